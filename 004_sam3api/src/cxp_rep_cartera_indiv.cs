@@ -1,0 +1,584 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using sam3_api.SamServer;
+
+namespace sam3_api
+{
+	public class cxp_rep_cartera_indiv : Form
+    {
+    #region VARS
+		private IContainer components;
+        private sam3_apiclass clscom = new sam3_apiclass();
+    #endregion
+    #region EVENTOS FORM
+        public cxp_rep_cartera_indiv()
+		{
+			InitializeComponent();
+        }
+        
+		private void fact_rep_xvend_resfacts_Load(System.Object sender, System.EventArgs e)
+		{
+            Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
+            Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
+            this.loadcircle.Stop();
+        }
+        
+		private void fact_rep_xvend_resfacts_FormClosed(System.Object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+            sam3_core.SaveSettingUsrInt(Name, "left", Left);
+            sam3_core.SaveSettingUsrInt(Name, "top", Top);
+        }
+        
+		private void fact_rep_xvend_resfacts_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if ((e.KeyCode == Keys.Escape && (!e.Alt && !e.Shift && !e.Control)))
+			{
+				e.SuppressKeyPress = true;
+				e.Handled = true;
+				// With a combo open, Escape only closes the list instead of closing the form.
+				if ((!combo_tiporeporte.DroppedDown && !combo_impresora.DroppedDown))
+				{
+					cmd_cancelar.PerformClick();
+				}
+            }
+            else if ((e.KeyCode == Keys.F10 && (!e.Alt && !e.Shift && !e.Control)))
+            {
+                e.SuppressKeyPress = true;
+                e.Handled = true;
+                this.cmd_imprimir.PerformClick();
+            }
+        }
+
+        private async void fact_rep_xvend_resfacts_Shown(System.Object sender, System.EventArgs e)
+        {
+            // The Tag keeps the initial date alongside the value.
+            txt_fecha2.Value = DateTime.Now.Date; txt_fecha2.Tag = DateTime.Now.Date;            
+            // The parsed response is not used further; printers are loaded only when the call
+            // succeeds, while the report lists below always load.
+            mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_rep_proveedores_init", "", true, e_servidor.cartera);
+            if (resp.valido) { Newtonsoft.Json.Linq.JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
+                //==combos
+                clscom.App_CargarImpresoras(combo_impresora);
+            }
+            
+            CargarListas();
+        }
+
+        private void CargarListas()
+        {
+            combo_tiporeporte.ClearItems();
+            combo_tiporeporte.AddItem("VENCIDA;VENCIDAS");
+            combo_tiporeporte.AddItem("POR VENCER;POR VENCER");
+            combo_tiporeporte.AddItem("SALDOS;SALDOS");
+            combo_tiporeporte.Splits[0].DisplayColumns[0].Width = 120;
+            combo_tiporeporte.Splits[0].DisplayColumns[1].Visible = false;
+            combo_tiporeporte.SelectedIndex = 0;
+            combo_tipoprov.ClearItems();
+            combo_tipoprov.AddItem("TODOS;");
+            combo_tipoprov.AddItem("LOCALES;L");
+            combo_tipoprov.AddItem("EXTERIOR;E");
+            combo_tipoprov.AddItem("OTROS;O");
+            combo_tipoprov.Splits[0].DisplayColumns[0].Width = 120;
+            combo_tipoprov.Splits[0].DisplayColumns[1].Visible = false;
+            combo_tipoprov.SelectedIndex = 0;
+        }
+    #endregion
+    #region BOTONES
+        private void cmd_cancelar_Click(System.Object sender, System.EventArgs e)
+		{
+			Close();
+		}
+		private void cmd_imprimir_Click(object sender, System.EventArgs e)
+		{
+            enablecontrols(false); loadcircle.Start();
+            try { DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
+                // Column 1 holds the hidden code sent to the server ("VENCIDAS", "POR VENCER",
+                // "SALDOS"); column 0 is only the visible caption. The comparisons below must
+                // match these codes exactly.
+                string tiporep = combo_tiporeporte.Columns[1].CellValue(combo_tiporeporte.SelectedIndex).ToString();
+                string tipoprov = combo_tipoprov.Columns[1].CellValue(combo_tipoprov.SelectedIndex).ToString();
+                // A blank or zero supplier (NullText is "0") means all suppliers; only a positive
+                // number adds the supplier name to the report header.
+                long proveedor = Mycls.tolng(txt_proveedor.Value);
+                string labelvenc = "";
+                // The label is the opposite of the chosen report: an overdue report labels its
+                // other column "POR VENCER", and a coming-due report labels it "VENCIDO". SALDOS
+                // leaves it empty and never sends it.
+                if (tiporep == "VENCIDAS") { labelvenc = "POR VENCER"; }
+                else if (tiporep == "POR VENCER") { labelvenc = "VENCIDO"; }
+                // Example: overdue, local suppliers, supplier 0, cut-off 5 March 2024 gives
+                // "tiporep=VENCIDAS&tipoprov=L&proveedor=0&fecha2=2024-03-05". Values are
+                // concatenated without URL encoding, so the codes must not contain '&' or '='.
+                string myparams = "tiporep=" + tiporep + "&tipoprov=" + tipoprov + "&proveedor=" + proveedor.ToString() + "&fecha2=" +
+                        fecha2.ToString("yyyy-MM-dd");
+                clscom.Report_Init("srv_cxp", "cxp_reps_cartera_indiv", myparams, "tmp_cxc_cartera", "");
+                clscom.Report_Addparam("periodo", " AL " + fecha2.ToString("dd/MM/yyyy"));
+                if (proveedor > 0) { clscom.Report_Addparam("proveedor", txt_nombre.Text); }
+                if (tipoprov != "") { clscom.Report_Addparam("tipoprov", combo_tipoprov.Text); }
+                if (tiporep == "VENCIDAS" || tiporep == "POR VENCER") { clscom.Report_Addparam("labelvenc", labelvenc); }
+                clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "");
+            }
+            catch (Exception ex) { clscom.msgerror_ex(ex); }
+            // Runs after the catch, so the spinner stops and the controls are re-enabled even when
+            // printing throws.
+            loadcircle.Stop(); enablecontrols(true);
+        }
+
+        private void enablecontrols(bool value)
+        {
+            // Only top-level controls are toggled; the form has no containers, so this covers
+            // every input, including the print button, which blocks a second F10 while a report is
+            // running.
+            foreach (Control ctrl in Controls) { ctrl.Enabled = value; }
+        }
+    #endregion
+    #region EVENTOS DE CONTROLES
+        private void EventoSimple_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            sam3_core.KeysProcessEvent(sender, e, true);
+        }
+
+        private void txt_fecha1_Validated(object sender, EventArgs e)
+		{
+            
+		}
+        private void txt_cliente_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_proveedor.Enabled)
+            {
+                e.SuppressKeyPress = true; e.Handled = true;
+                mod_cxp_proveedores_mini prov = clscom.Lista_Proveedores();
+                if (prov.encontrado == 1) {
+                    // Tag and Value are set together so the Validated handler sees them equal and
+                    // skips a second server lookup.
+                    txt_proveedor.Tag = prov.prov_num; txt_proveedor.Value = prov.prov_num;
+                    txt_nombre.Text = prov.prov_nombre;
+                    // Moves focus past the supplier box once a supplier is picked from the list.
+                    SendKeys.Send("{TAB}");
+                }
+            }
+            else { sam3_core.KeysProcessEventSoloEnter(e); }
+        }
+        private async void txt_cliente_Validated(object sender, EventArgs e)
+        {
+            // Tag holds the last number that was resolved; a lookup runs only when the typed
+            // number differs from it.
+            if (Mycls.tolng(txt_proveedor.Tag) != Mycls.tolng(txt_proveedor.Value))
+            {
+                mod_cxp_proveedores_mini prov = await clscom.Search_Proveedor(txt_proveedor.Value, "", true, false);
+                txt_proveedor.Tag = prov.prov_num; txt_proveedor.Value = prov.prov_num;
+                txt_nombre.Text = prov.prov_nombre;
+            }
+        }
+
+        #endregion
+        // region for designer 
+        protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+		private void InitializeComponent()
+		{
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(cxp_rep_cartera_indiv));
+            this.loadcircle = new tormerix.sam_spinner();
+            this.Label6 = new System.Windows.Forms.Label();
+            this.txt_fecha2 = new C1.Win.C1Input.C1DateEdit();
+            this.combo_impresora = new C1.Win.C1List.C1Combo();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.cmd_cancelar = new tormerix.sam_button();
+            this.cmd_imprimir = new tormerix.sam_button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txt_nombre = new C1.Win.C1Input.C1TextBox();
+            this.txt_proveedor = new C1.Win.C1Input.C1NumericEdit();
+            this.combo_tiporeporte = new C1.Win.C1List.C1Combo();
+            this.label3 = new System.Windows.Forms.Label();
+            this.C1Label13 = new C1.Win.C1Input.C1Label();
+            this.combo_tipoprov = new C1.Win.C1List.C1Combo();
+            this.Label8 = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_impresora)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_nombre)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_proveedor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_tiporeporte)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_tipoprov)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.loadcircle.Location = new System.Drawing.Point(428, 5);
+            this.loadcircle.Margin = new System.Windows.Forms.Padding(2);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(72, 64);
+            this.loadcircle.TabIndex = 353;
+            this.loadcircle.TabStop = false;
+            // 
+            // Label6
+            // 
+            this.Label6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label6.Location = new System.Drawing.Point(12, 83);
+            this.Label6.Margin = new System.Windows.Forms.Padding(2);
+            this.Label6.Name = "Label6";
+            this.Label6.Size = new System.Drawing.Size(92, 20);
+            this.Label6.TabIndex = 351;
+            this.Label6.Text = "Fecha de corte:";
+            this.Label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_fecha2
+            // 
+            this.txt_fecha2.AutoSize = false;
+            this.txt_fecha2.BackColor = System.Drawing.Color.White;
+            this.txt_fecha2.Calendar.DayNameLength = 1;
+            this.txt_fecha2.DisplayFormat.CustomFormat = "dd/MM/yyyy";
+            this.txt_fecha2.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(((((C1.Win.C1Input.FormatInfoInheritFlags.CustomFormat | C1.Win.C1Input.FormatInfoInheritFlags.NullText) 
+            | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) 
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) 
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_fecha2.EditMask = "##/##/####";
+            this.txt_fecha2.ExitOnLastChar = true;
+            this.txt_fecha2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_fecha2.FormatType = C1.Win.C1Input.FormatTypeEnum.LongDate;
+            this.txt_fecha2.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_fecha2.Location = new System.Drawing.Point(110, 83);
+            this.txt_fecha2.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_fecha2.MaskInfo.AutoTabWhenFilled = true;
+            this.txt_fecha2.Name = "txt_fecha2";
+            this.txt_fecha2.Size = new System.Drawing.Size(91, 20);
+            this.txt_fecha2.TabIndex = 3;
+            this.txt_fecha2.Tag = null;
+            this.txt_fecha2.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_fecha2.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
+            this.txt_fecha2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // combo_impresora
+            // 
+            this.combo_impresora.AllowColMove = false;
+            this.combo_impresora.AutoCompletion = true;
+            this.combo_impresora.AutoDropDown = true;
+            this.combo_impresora.AutoSize = false;
+            this.combo_impresora.Caption = "";
+            this.combo_impresora.CaptionHeight = 17;
+            this.combo_impresora.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.combo_impresora.ColumnCaptionHeight = 17;
+            this.combo_impresora.ColumnFooterHeight = 17;
+            this.combo_impresora.ColumnHeaders = false;
+            this.combo_impresora.ComboStyle = C1.Win.C1List.ComboStyleEnum.DropdownList;
+            this.combo_impresora.ContentHeight = 14;
+            this.combo_impresora.DataMode = C1.Win.C1List.DataModeEnum.AddItem;
+            this.combo_impresora.DeadAreaBackColor = System.Drawing.Color.Empty;
+            this.combo_impresora.EditorBackColor = System.Drawing.Color.White;
+            this.combo_impresora.ExtendRightColumn = true;
+            this.combo_impresora.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // combo_impresora.Images
+            // 
+            this.combo_impresora.Images.Add(((System.Drawing.Image)(resources.GetObject("combo_impresora.Images"))));
+            this.combo_impresora.LimitToList = true;
+            this.combo_impresora.Location = new System.Drawing.Point(110, 128);
+            this.combo_impresora.Margin = new System.Windows.Forms.Padding(2);
+            this.combo_impresora.MatchEntryTimeout = ((long)(2000));
+            this.combo_impresora.MaxDropDownItems = ((short)(10));
+            this.combo_impresora.MaxLength = 32767;
+            this.combo_impresora.MouseCursor = System.Windows.Forms.Cursors.Default;
+            this.combo_impresora.Name = "combo_impresora";
+            this.combo_impresora.RowSubDividerColor = System.Drawing.Color.DarkGray;
+            this.combo_impresora.Size = new System.Drawing.Size(297, 20);
+            this.combo_impresora.SuperBack = true;
+            this.combo_impresora.TabIndex = 4;
+            this.combo_impresora.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_impresora.PropBag = resources.GetString("combo_impresora.PropBag");
+            // 
+            // Label4
+            // 
+            this.Label4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label4.Location = new System.Drawing.Point(12, 128);
+            this.Label4.Margin = new System.Windows.Forms.Padding(2);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(92, 20);
+            this.Label4.TabIndex = 350;
+            this.Label4.Text = "Impresora:";
+            this.Label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cmd_cancelar
+            // 
+            this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.icon_noenter;
+            this.cmd_cancelar.Text = "Cancelar";
+            this.cmd_cancelar.ShortCut = "Esc";
+            this.cmd_cancelar.Location = new System.Drawing.Point(288, 169);
+            this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_cancelar.Name = "cmd_cancelar";
+            this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_cancelar.TabIndex = 9;
+            this.cmd_cancelar.Click += new System.EventHandler(this.cmd_cancelar_Click);
+            // 
+            // cmd_imprimir
+            // 
+            this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.icon_correct;
+            this.cmd_imprimir.Text = "Imprimir";
+            this.cmd_imprimir.ShortCut = "F10";
+            this.cmd_imprimir.Location = new System.Drawing.Point(99, 169);
+            this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_imprimir.Name = "cmd_imprimir";
+            this.cmd_imprimir.Size = new System.Drawing.Size(92, 32);
+            this.cmd_imprimir.TabIndex = 8;
+            this.cmd_imprimir.Click += new System.EventHandler(this.cmd_imprimir_Click);
+            // 
+            // label1
+            // 
+            this.label1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new System.Drawing.Point(12, 59);
+            this.label1.Margin = new System.Windows.Forms.Padding(2);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(92, 20);
+            this.label1.TabIndex = 429;
+            this.label1.Text = "Proveedor:";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_nombre
+            // 
+            this.txt_nombre.AcceptsEscape = false;
+            this.txt_nombre.AutoSize = false;
+            this.txt_nombre.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_nombre.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_nombre.DateTimeInput = false;
+            this.txt_nombre.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_nombre.Enabled = false;
+            this.txt_nombre.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_nombre.Location = new System.Drawing.Point(169, 59);
+            this.txt_nombre.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_nombre.MaxLength = 240;
+            this.txt_nombre.Name = "txt_nombre";
+            this.txt_nombre.NumericInput = false;
+            this.txt_nombre.ReadOnly = true;
+            this.txt_nombre.Size = new System.Drawing.Size(305, 20);
+            this.txt_nombre.TabIndex = 438;
+            this.txt_nombre.TabStop = false;
+            this.txt_nombre.Tag = null;
+            this.txt_nombre.TextDetached = true;
+            this.txt_nombre.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_nombre.WordWrap = false;
+            // 
+            // txt_proveedor
+            // 
+            this.txt_proveedor.AcceptsEscape = false;
+            this.txt_proveedor.AutoSize = false;
+            this.txt_proveedor.BackColor = System.Drawing.Color.White;
+            this.txt_proveedor.CustomFormat = "0";
+            this.txt_proveedor.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_proveedor.DisplayFormat.CustomFormat = "0";
+            this.txt_proveedor.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.Integer;
+            this.txt_proveedor.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) 
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) 
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_proveedor.EditFormat.CustomFormat = "#########";
+            this.txt_proveedor.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.Integer;
+            this.txt_proveedor.EditFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) 
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) 
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_proveedor.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_proveedor.FormatType = C1.Win.C1Input.FormatTypeEnum.Integer;
+            this.txt_proveedor.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_proveedor.Location = new System.Drawing.Point(110, 59);
+            this.txt_proveedor.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_proveedor.MaxLength = 9;
+            this.txt_proveedor.Name = "txt_proveedor";
+            this.txt_proveedor.NullText = "0";
+            this.txt_proveedor.Size = new System.Drawing.Size(55, 20);
+            this.txt_proveedor.TabIndex = 2;
+            this.txt_proveedor.Tag = null;
+            this.txt_proveedor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_proveedor.Value = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txt_proveedor.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_proveedor.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            this.txt_proveedor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cliente_KeyDown);
+            this.txt_proveedor.Validated += new System.EventHandler(this.txt_cliente_Validated);
+            // 
+            // combo_tiporeporte
+            // 
+            this.combo_tiporeporte.AllowColMove = false;
+            this.combo_tiporeporte.AllowSort = false;
+            this.combo_tiporeporte.AutoCompletion = true;
+            this.combo_tiporeporte.AutoDropDown = true;
+            this.combo_tiporeporte.AutoSize = false;
+            this.combo_tiporeporte.Caption = "";
+            this.combo_tiporeporte.CaptionHeight = 17;
+            this.combo_tiporeporte.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.combo_tiporeporte.ColumnCaptionHeight = 17;
+            this.combo_tiporeporte.ColumnFooterHeight = 17;
+            this.combo_tiporeporte.ColumnHeaders = false;
+            this.combo_tiporeporte.ComboStyle = C1.Win.C1List.ComboStyleEnum.DropdownList;
+            this.combo_tiporeporte.ContentHeight = 14;
+            this.combo_tiporeporte.DataMode = C1.Win.C1List.DataModeEnum.AddItem;
+            this.combo_tiporeporte.DeadAreaBackColor = System.Drawing.Color.Empty;
+            this.combo_tiporeporte.EditorBackColor = System.Drawing.Color.White;
+            this.combo_tiporeporte.ExtendRightColumn = true;
+            this.combo_tiporeporte.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // combo_tiporeporte.Images
+            // 
+            this.combo_tiporeporte.Images.Add(((System.Drawing.Image)(resources.GetObject("combo_tiporeporte.Images"))));
+            this.combo_tiporeporte.LimitToList = true;
+            this.combo_tiporeporte.Location = new System.Drawing.Point(110, 11);
+            this.combo_tiporeporte.Margin = new System.Windows.Forms.Padding(2);
+            this.combo_tiporeporte.MatchEntryTimeout = ((long)(2000));
+            this.combo_tiporeporte.MaxDropDownItems = ((short)(10));
+            this.combo_tiporeporte.MaxLength = 32767;
+            this.combo_tiporeporte.MouseCursor = System.Windows.Forms.Cursors.Default;
+            this.combo_tiporeporte.Name = "combo_tiporeporte";
+            this.combo_tiporeporte.RowSubDividerColor = System.Drawing.Color.DarkGray;
+            this.combo_tiporeporte.Size = new System.Drawing.Size(152, 20);
+            this.combo_tiporeporte.SuperBack = true;
+            this.combo_tiporeporte.TabIndex = 0;
+            this.combo_tiporeporte.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_tiporeporte.PropBag = resources.GetString("combo_tiporeporte.PropBag");
+            // 
+            // label3
+            // 
+            this.label3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new System.Drawing.Point(12, 11);
+            this.label3.Margin = new System.Windows.Forms.Padding(2);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(92, 20);
+            this.label3.TabIndex = 440;
+            this.label3.Text = "Tipo de reporte:";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // C1Label13
+            // 
+            this.C1Label13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.C1Label13.Font = new System.Drawing.Font("Times New Roman", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.C1Label13.Location = new System.Drawing.Point(298, 5);
+            this.C1Label13.Margin = new System.Windows.Forms.Padding(1);
+            this.C1Label13.Name = "C1Label13";
+            this.C1Label13.Size = new System.Drawing.Size(202, 24);
+            this.C1Label13.TabIndex = 441;
+            this.C1Label13.Tag = null;
+            this.C1Label13.Text = ".: Cartera individual :.";
+            this.C1Label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.C1Label13.TextDetached = true;
+            // 
+            // combo_tipoprov
+            // 
+            this.combo_tipoprov.AllowColMove = false;
+            this.combo_tipoprov.AllowSort = false;
+            this.combo_tipoprov.AutoCompletion = true;
+            this.combo_tipoprov.AutoDropDown = true;
+            this.combo_tipoprov.AutoSize = false;
+            this.combo_tipoprov.Caption = "";
+            this.combo_tipoprov.CaptionHeight = 17;
+            this.combo_tipoprov.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.combo_tipoprov.ColumnCaptionHeight = 17;
+            this.combo_tipoprov.ColumnFooterHeight = 17;
+            this.combo_tipoprov.ColumnHeaders = false;
+            this.combo_tipoprov.ComboStyle = C1.Win.C1List.ComboStyleEnum.DropdownList;
+            this.combo_tipoprov.ContentHeight = 14;
+            this.combo_tipoprov.DataMode = C1.Win.C1List.DataModeEnum.AddItem;
+            this.combo_tipoprov.DeadAreaBackColor = System.Drawing.Color.Empty;
+            this.combo_tipoprov.EditorBackColor = System.Drawing.Color.White;
+            this.combo_tipoprov.ExtendRightColumn = true;
+            this.combo_tipoprov.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // 
+            // combo_tipoprov.Images
+            // 
+            this.combo_tipoprov.Images.Add(((System.Drawing.Image)(resources.GetObject("combo_tipoprov.Images"))));
+            this.combo_tipoprov.LimitToList = true;
+            this.combo_tipoprov.Location = new System.Drawing.Point(110, 35);
+            this.combo_tipoprov.Margin = new System.Windows.Forms.Padding(2);
+            this.combo_tipoprov.MatchEntryTimeout = ((long)(2000));
+            this.combo_tipoprov.MaxDropDownItems = ((short)(10));
+            this.combo_tipoprov.MaxLength = 32767;
+            this.combo_tipoprov.MouseCursor = System.Windows.Forms.Cursors.Default;
+            this.combo_tipoprov.Name = "combo_tipoprov";
+            this.combo_tipoprov.RowSubDividerColor = System.Drawing.Color.DarkGray;
+            this.combo_tipoprov.Size = new System.Drawing.Size(152, 20);
+            this.combo_tipoprov.SuperBack = true;
+            this.combo_tipoprov.TabIndex = 1;
+            this.combo_tipoprov.PropBag = resources.GetString("combo_tipoprov.PropBag");
+            // 
+            // Label8
+            // 
+            this.Label8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label8.Location = new System.Drawing.Point(12, 35);
+            this.Label8.Margin = new System.Windows.Forms.Padding(2);
+            this.Label8.Name = "Label8";
+            this.Label8.Size = new System.Drawing.Size(92, 20);
+            this.Label8.TabIndex = 355;
+            this.Label8.Text = "Tipo proveedor:";
+            this.Label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cxp_rep_cartera_indiv
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.cmd_cancelar;
+            this.ClientSize = new System.Drawing.Size(500, 209);
+            this.Controls.Add(this.combo_tipoprov);
+            this.Controls.Add(this.C1Label13);
+            this.Controls.Add(this.combo_tiporeporte);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.loadcircle);
+            this.Controls.Add(this.txt_nombre);
+            this.Controls.Add(this.txt_proveedor);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.Label8);
+            this.Controls.Add(this.Label6);
+            this.Controls.Add(this.txt_fecha2);
+            this.Controls.Add(this.combo_impresora);
+            this.Controls.Add(this.Label4);
+            this.Controls.Add(this.cmd_cancelar);
+            this.Controls.Add(this.cmd_imprimir);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "cxp_rep_cartera_indiv";
+            this.Text = "Proveedores: Cartera individual";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.fact_rep_xvend_resfacts_FormClosed);
+            this.Load += new System.EventHandler(this.fact_rep_xvend_resfacts_Load);
+            this.Shown += new System.EventHandler(this.fact_rep_xvend_resfacts_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fact_rep_xvend_resfacts_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_impresora)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_nombre)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_proveedor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_tiporeporte)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_tipoprov)).EndInit();
+            this.ResumeLayout(false);
+
+		}
+		internal tormerix.sam_spinner loadcircle;
+		internal System.Windows.Forms.Label Label6;
+		internal C1.Win.C1Input.C1DateEdit txt_fecha2;
+		internal C1.Win.C1List.C1Combo combo_impresora;
+		internal System.Windows.Forms.Label Label4;
+		internal tormerix.sam_button cmd_cancelar;
+		internal tormerix.sam_button cmd_imprimir;
+		internal System.Windows.Forms.Label label1;
+		internal C1.Win.C1Input.C1TextBox txt_nombre;
+		internal C1.Win.C1Input.C1NumericEdit txt_proveedor;
+		internal C1.Win.C1List.C1Combo combo_tiporeporte;
+		internal System.Windows.Forms.Label label3;
+		internal C1.Win.C1Input.C1Label C1Label13;
+        internal C1.Win.C1List.C1Combo combo_tipoprov;
+        internal System.Windows.Forms.Label Label8;
+    }
+}

@@ -1,0 +1,675 @@
+namespace sam3_api
+{
+    partial class ban_trans_egresos
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ban_trans_egresos));
+            this.loadcircle = new tormerix.sam_spinner();
+            this.C1Label13 = new C1.Win.C1Input.C1Label();
+            this.label_buscar = new System.Windows.Forms.Label();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.label_registros = new C1.Win.C1Input.C1Label();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.txt_buscar = new C1.Win.C1Input.C1TextBox();
+            this.label_rango = new C1.Win.C1Input.C1Label();
+            this.txt_fecha2 = new C1.Win.C1Input.C1DateEdit();
+            this.txt_fecha1 = new C1.Win.C1Input.C1DateEdit();
+            this.txt_banco_desc = new C1.Win.C1Input.C1TextBox();
+            this.txt_banco = new C1.Win.C1Input.C1TextBox();
+            this.cmd_emitir = new tormerix.sam_button();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.cmd_auditoria = new tormerix.sam_button();
+            this.cmd_close = new tormerix.sam_button();
+            this.cmd_consultar = new tormerix.sam_button();
+            this.cmd_anular = new tormerix.sam_button();
+            this.cmd_modificar = new tormerix.sam_button();
+            this.cmd_nuevo = new tormerix.sam_button();
+            this.cmd_imprimir = new tormerix.sam_button();
+            this.cmd_actualizar = new tormerix.sam_button();
+            this.combo_rango = new C1.Win.C1List.C1Combo();
+            this.txt_numero2 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_numero1 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_papeleta = new C1.Win.C1Input.C1TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label_registros)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label_rango)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_banco_desc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_banco)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_rango)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_numero2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_numero1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_papeleta)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.Location = new System.Drawing.Point(886, -1);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(51, 49);
+            this.loadcircle.TabIndex = 371;
+            this.loadcircle.TabStop = false;
+            this.loadcircle.Stop();
+            // 
+            // C1Label13
+            // 
+            this.C1Label13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.C1Label13.Font = new System.Drawing.Font("Times New Roman", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.C1Label13.Location = new System.Drawing.Point(580, 2);
+            this.C1Label13.Margin = new System.Windows.Forms.Padding(1);
+            this.C1Label13.Name = "C1Label13";
+            this.C1Label13.Size = new System.Drawing.Size(303, 23);
+            this.C1Label13.TabIndex = 370;
+            this.C1Label13.Tag = null;
+            this.C1Label13.Text = ".: Bancos: Egresos bancarios :.";
+            this.C1Label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.C1Label13.TextDetached = true;
+            // 
+            // label_buscar
+            // 
+            this.label_buscar.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_buscar.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_buscar.Location = new System.Drawing.Point(334, 29);
+            this.label_buscar.Name = "label_buscar";
+            this.label_buscar.Size = new System.Drawing.Size(50, 20);
+            this.label_buscar.TabIndex = 369;
+            this.label_buscar.Text = "Buscar:";
+            this.label_buscar.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label4
+            // 
+            this.Label4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label4.Location = new System.Drawing.Point(5, 5);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(88, 20);
+            this.Label4.TabIndex = 368;
+            this.Label4.Text = "Banco:";
+            this.Label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label_registros
+            // 
+            this.label_registros.BackColor = System.Drawing.SystemColors.Control;
+            this.label_registros.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_registros.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_registros.Location = new System.Drawing.Point(600, 29);
+            this.label_registros.Margin = new System.Windows.Forms.Padding(1);
+            this.label_registros.Name = "label_registros";
+            this.label_registros.Size = new System.Drawing.Size(281, 20);
+            this.label_registros.TabIndex = 365;
+            this.label_registros.Tag = null;
+            this.label_registros.Text = "-";
+            this.label_registros.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.label_registros.TextDetached = true;
+            // 
+            // grid_lista
+            // 
+            this.grid_lista.AllowDragging = C1.Win.C1FlexGrid.AllowDraggingEnum.None;
+            this.grid_lista.AllowSorting = C1.Win.C1FlexGrid.AllowSortingEnum.None;
+            this.grid_lista.AutoClipboard = true;
+            this.grid_lista.AutoGenerateColumns = false;
+            this.grid_lista.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+            this.grid_lista.BackColor = System.Drawing.Color.White;
+            this.grid_lista.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.grid_lista.ColumnInfo = resources.GetString("grid_lista.ColumnInfo");
+            this.grid_lista.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.Heavy;
+            this.grid_lista.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.grid_lista.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.grid_lista.HighLight = C1.Win.C1FlexGrid.HighLightEnum.Never;
+            this.grid_lista.KeyActionEnter = C1.Win.C1FlexGrid.KeyActionEnum.MoveAcross;
+            this.grid_lista.Location = new System.Drawing.Point(3, 55);
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Rows.Count = 1;
+            this.grid_lista.Rows.DefaultSize = 19;
+            this.grid_lista.Rows.MaxSize = 19;
+            this.grid_lista.Rows.MinSize = 19;
+            this.grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.RowRange;
+            this.grid_lista.Size = new System.Drawing.Size(926, 407);
+            this.grid_lista.StyleInfo = resources.GetString("grid_lista.StyleInfo");
+            this.grid_lista.TabIndex = 0;
+            this.grid_lista.AfterSort += new C1.Win.C1FlexGrid.SortColEventHandler(this.grid_lista_AfterSort);
+            this.grid_lista.AfterScroll += new C1.Win.C1FlexGrid.RangeEventHandler(this.grid_lista_AfterScroll);
+            this.grid_lista.AfterRowColChange += new C1.Win.C1FlexGrid.RangeEventHandler(this.grid_lista_AfterRowColChange);
+            this.grid_lista.SetupEditor += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_lista_SetupEditor);
+            this.grid_lista.Click += new System.EventHandler(this.grid_lista_Click);
+            this.grid_lista.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grid_lista_KeyDown);
+            // 
+            // txt_buscar
+            // 
+            this.txt_buscar.AcceptsEscape = false;
+            this.txt_buscar.AutoSize = false;
+            this.txt_buscar.BackColor = System.Drawing.Color.White;
+            this.txt_buscar.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_buscar.DateTimeInput = false;
+            this.txt_buscar.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_buscar.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_buscar.Location = new System.Drawing.Point(388, 29);
+            this.txt_buscar.Margin = new System.Windows.Forms.Padding(1);
+            this.txt_buscar.MaxLength = 240;
+            this.txt_buscar.Name = "txt_buscar";
+            this.txt_buscar.NumericInput = false;
+            this.txt_buscar.Size = new System.Drawing.Size(98, 20);
+            this.txt_buscar.TabIndex = 5;
+            this.txt_buscar.Tag = null;
+            this.txt_buscar.TextDetached = true;
+            this.txt_buscar.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_buscar.WordWrap = false;
+            this.txt_buscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // label_rango
+            // 
+            this.label_rango.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_rango.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_rango.Location = new System.Drawing.Point(198, 30);
+            this.label_rango.Margin = new System.Windows.Forms.Padding(1);
+            this.label_rango.Name = "label_rango";
+            this.label_rango.Size = new System.Drawing.Size(25, 17);
+            this.label_rango.TabIndex = 364;
+            this.label_rango.Tag = null;
+            this.label_rango.Text = "Al";
+            this.label_rango.TextDetached = true;
+            // 
+            // txt_fecha2
+            // 
+            this.txt_fecha2.AutoSize = false;
+            this.txt_fecha2.BackColor = System.Drawing.Color.White;
+            this.txt_fecha2.Calendar.DayNameLength = 1;
+            this.txt_fecha2.DisplayFormat.CustomFormat = "dd/MM/yyyy";
+            this.txt_fecha2.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(((((C1.Win.C1Input.FormatInfoInheritFlags.FormatType | C1.Win.C1Input.FormatInfoInheritFlags.NullText)
+            | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_fecha2.EditMask = "##/##/####";
+            this.txt_fecha2.ExitOnLastChar = true;
+            this.txt_fecha2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_fecha2.FormatType = C1.Win.C1Input.FormatTypeEnum.ShortDate;
+            this.txt_fecha2.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_fecha2.Location = new System.Drawing.Point(226, 29);
+            this.txt_fecha2.MaskInfo.AutoTabWhenFilled = true;
+            this.txt_fecha2.Name = "txt_fecha2";
+            this.txt_fecha2.Size = new System.Drawing.Size(91, 20);
+            this.txt_fecha2.TabIndex = 4;
+            this.txt_fecha2.Tag = null;
+            this.txt_fecha2.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_fecha2.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
+            this.txt_fecha2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // txt_fecha1
+            // 
+            this.txt_fecha1.AutoSize = false;
+            this.txt_fecha1.BackColor = System.Drawing.Color.White;
+            this.txt_fecha1.Calendar.DayNameLength = 1;
+            this.txt_fecha1.DisplayFormat.CustomFormat = "dd/MM/yyyy";
+            this.txt_fecha1.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(((((C1.Win.C1Input.FormatInfoInheritFlags.FormatType | C1.Win.C1Input.FormatInfoInheritFlags.NullText)
+            | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_fecha1.EditMask = "##/##/####";
+            this.txt_fecha1.ExitOnLastChar = true;
+            this.txt_fecha1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_fecha1.FormatType = C1.Win.C1Input.FormatTypeEnum.ShortDate;
+            this.txt_fecha1.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_fecha1.Location = new System.Drawing.Point(99, 29);
+            this.txt_fecha1.MaskInfo.AutoTabWhenFilled = true;
+            this.txt_fecha1.Name = "txt_fecha1";
+            this.txt_fecha1.Size = new System.Drawing.Size(91, 20);
+            this.txt_fecha1.TabIndex = 3;
+            this.txt_fecha1.Tag = null;
+            this.txt_fecha1.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_fecha1.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
+            this.txt_fecha1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_fecha1.Validated += new System.EventHandler(this.txt_fecha1_Validated);
+            // 
+            // txt_banco_desc
+            // 
+            this.txt_banco_desc.AcceptsEscape = false;
+            this.txt_banco_desc.AutoSize = false;
+            this.txt_banco_desc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_banco_desc.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_banco_desc.DateTimeInput = false;
+            this.txt_banco_desc.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_banco_desc.Enabled = false;
+            this.txt_banco_desc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_banco_desc.Location = new System.Drawing.Point(231, 5);
+            this.txt_banco_desc.Margin = new System.Windows.Forms.Padding(1);
+            this.txt_banco_desc.MaxLength = 240;
+            this.txt_banco_desc.Name = "txt_banco_desc";
+            this.txt_banco_desc.NumericInput = false;
+            this.txt_banco_desc.ReadOnly = true;
+            this.txt_banco_desc.Size = new System.Drawing.Size(334, 20);
+            this.txt_banco_desc.TabIndex = 352;
+            this.txt_banco_desc.TabStop = false;
+            this.txt_banco_desc.Tag = null;
+            this.txt_banco_desc.TextDetached = true;
+            this.txt_banco_desc.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_banco_desc.WordWrap = false;
+            // 
+            // txt_banco
+            // 
+            this.txt_banco.AcceptsEscape = false;
+            this.txt_banco.AutoSize = false;
+            this.txt_banco.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_banco.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_banco.DateTimeInput = false;
+            this.txt_banco.DisabledForeColor = System.Drawing.SystemColors.WindowText;
+            this.txt_banco.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_banco.Location = new System.Drawing.Point(99, 5);
+            this.txt_banco.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_banco.MaxLength = 17;
+            this.txt_banco.Name = "txt_banco";
+            this.txt_banco.NumericInput = false;
+            this.txt_banco.Size = new System.Drawing.Size(128, 20);
+            this.txt_banco.TabIndex = 1;
+            this.txt_banco.Tag = null;
+            this.txt_banco.TextDetached = true;
+            this.txt_banco.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_banco.WordWrap = false;
+            this.txt_banco.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_banco_KeyDown);
+            this.txt_banco.Validated += new System.EventHandler(this.txt_banco_Validated);
+            // 
+            // cmd_emitir
+            // 
+            this.cmd_emitir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_emitir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_emitir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_emitir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_emitir.Image = null;
+            this.cmd_emitir.ImageIcon = tormerix.SamIcon.Cheque;
+            this.cmd_emitir.Location = new System.Drawing.Point(480, 467);
+            this.cmd_emitir.Name = "cmd_emitir";
+            this.cmd_emitir.ShortCut = "Ctrl+E";
+            this.cmd_emitir.Size = new System.Drawing.Size(92, 32);
+            this.cmd_emitir.TabIndex = 381;
+            this.cmd_emitir.TabStop = false;
+            this.cmd_emitir.Text = "Emitir";
+            this.cmd_emitir.Click += new System.EventHandler(this.cmd_emitir_Click);
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+            this.pictureBox1.Location = new System.Drawing.Point(886, 0);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(48, 48);
+            this.pictureBox1.TabIndex = 380;
+            this.pictureBox1.TabStop = false;
+            // 
+            // cmd_auditoria
+            // 
+            this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_auditoria.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_auditoria.Image = null;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Auditoria;
+            this.cmd_auditoria.Location = new System.Drawing.Point(742, 467);
+            this.cmd_auditoria.Name = "cmd_auditoria";
+            this.cmd_auditoria.ShortCut = "F10";
+            this.cmd_auditoria.Size = new System.Drawing.Size(92, 32);
+            this.cmd_auditoria.TabIndex = 379;
+            this.cmd_auditoria.TabStop = false;
+            this.cmd_auditoria.Text = "Auditoría";
+            this.cmd_auditoria.Visible = false;
+            this.cmd_auditoria.Click += new System.EventHandler(this.cmd_auditoria_Click);
+            // 
+            // cmd_close
+            // 
+            this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_close.Image = null;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_close.Location = new System.Drawing.Point(837, 467);
+            this.cmd_close.Name = "cmd_close";
+            this.cmd_close.ShortCut = "Esc";
+            this.cmd_close.Size = new System.Drawing.Size(92, 32);
+            this.cmd_close.TabIndex = 378;
+            this.cmd_close.TabStop = false;
+            this.cmd_close.Text = "Salir";
+            this.cmd_close.Click += new System.EventHandler(this.cmd_close_Click);
+            // 
+            // cmd_consultar
+            // 
+            this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_consultar.Image = null;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_consultar.Location = new System.Drawing.Point(193, 467);
+            this.cmd_consultar.Name = "cmd_consultar";
+            this.cmd_consultar.ShortCut = "F5";
+            this.cmd_consultar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_consultar.TabIndex = 377;
+            this.cmd_consultar.TabStop = false;
+            this.cmd_consultar.Text = "Consultar";
+            this.cmd_consultar.Click += new System.EventHandler(this.cmd_consultar_Click);
+            // 
+            // cmd_anular
+            // 
+            this.cmd_anular.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_anular.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_anular.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_anular.Image = null;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.Anular;
+            this.cmd_anular.Location = new System.Drawing.Point(288, 467);
+            this.cmd_anular.Name = "cmd_anular";
+            this.cmd_anular.ShortCut = "F3";
+            this.cmd_anular.Size = new System.Drawing.Size(92, 32);
+            this.cmd_anular.TabIndex = 376;
+            this.cmd_anular.TabStop = false;
+            this.cmd_anular.Text = "Anular";
+            this.cmd_anular.Click += new System.EventHandler(this.cmd_anular_Click);
+            // 
+            // cmd_modificar
+            // 
+            this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_modificar.Image = null;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Editar;
+            this.cmd_modificar.Location = new System.Drawing.Point(98, 467);
+            this.cmd_modificar.Name = "cmd_modificar";
+            this.cmd_modificar.ShortCut = "F6";
+            this.cmd_modificar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_modificar.TabIndex = 375;
+            this.cmd_modificar.TabStop = false;
+            this.cmd_modificar.Text = "Modificar";
+            this.cmd_modificar.Click += new System.EventHandler(this.cmd_modificar_Click);
+            // 
+            // cmd_nuevo
+            // 
+            this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_nuevo.Image = null;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+            this.cmd_nuevo.Location = new System.Drawing.Point(3, 467);
+            this.cmd_nuevo.Name = "cmd_nuevo";
+            this.cmd_nuevo.ShortCut = "F4";
+            this.cmd_nuevo.Size = new System.Drawing.Size(92, 32);
+            this.cmd_nuevo.TabIndex = 374;
+            this.cmd_nuevo.TabStop = false;
+            this.cmd_nuevo.Text = "Nuevo";
+            this.cmd_nuevo.Click += new System.EventHandler(this.cmd_nuevo_Click);
+            // 
+            // cmd_imprimir
+            // 
+            this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_imprimir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_imprimir.Image = null;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.Location = new System.Drawing.Point(384, 467);
+            this.cmd_imprimir.Name = "cmd_imprimir";
+            this.cmd_imprimir.ShortCut = "Ctrl+P";
+            this.cmd_imprimir.Size = new System.Drawing.Size(92, 32);
+            this.cmd_imprimir.TabIndex = 373;
+            this.cmd_imprimir.TabStop = false;
+            this.cmd_imprimir.Text = "Imprimir";
+            this.cmd_imprimir.Click += new System.EventHandler(this.cmd_imprimir_Click);
+            // 
+            // cmd_actualizar
+            // 
+            this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_actualizar.Image = null;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.Location = new System.Drawing.Point(489, 28);
+            this.cmd_actualizar.Name = "cmd_actualizar";
+            this.cmd_actualizar.Size = new System.Drawing.Size(90, 22);
+            this.cmd_actualizar.TabIndex = 6;
+            this.cmd_actualizar.Text = "Ver/Listar";
+            this.cmd_actualizar.Click += new System.EventHandler(this.cmd_actualizar_Click);
+            // 
+            // combo_rango
+            // 
+            this.combo_rango.AllowColMove = false;
+            this.combo_rango.AllowSort = false;
+            this.combo_rango.AutoCompletion = true;
+            this.combo_rango.AutoSize = false;
+            this.combo_rango.Caption = "";
+            this.combo_rango.CaptionHeight = 17;
+            this.combo_rango.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
+            this.combo_rango.ColumnCaptionHeight = 17;
+            this.combo_rango.ColumnFooterHeight = 17;
+            this.combo_rango.ColumnHeaders = false;
+            this.combo_rango.ComboStyle = C1.Win.C1List.ComboStyleEnum.DropdownList;
+            this.combo_rango.ContentHeight = 14;
+            this.combo_rango.DataMode = C1.Win.C1List.DataModeEnum.AddItem;
+            this.combo_rango.DeadAreaBackColor = System.Drawing.Color.Empty;
+            this.combo_rango.EditorBackColor = System.Drawing.SystemColors.Control;
+            this.combo_rango.EditorForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(1)))));
+            this.combo_rango.ExtendRightColumn = true;
+            this.combo_rango.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combo_rango.Images.Add(((System.Drawing.Image)(resources.GetObject("combo_rango.Images"))));
+            this.combo_rango.LimitToList = true;
+            this.combo_rango.Location = new System.Drawing.Point(4, 29);
+            this.combo_rango.Margin = new System.Windows.Forms.Padding(2);
+            this.combo_rango.MatchEntryTimeout = ((long)(2000));
+            this.combo_rango.MaxDropDownItems = ((short)(10));
+            this.combo_rango.MaxLength = 32767;
+            this.combo_rango.MouseCursor = System.Windows.Forms.Cursors.Default;
+            this.combo_rango.Name = "combo_rango";
+            this.combo_rango.Padding = new System.Windows.Forms.Padding(1, 0, 0, 0);
+            this.combo_rango.RowSubDividerColor = System.Drawing.Color.DarkGray;
+            this.combo_rango.Size = new System.Drawing.Size(89, 20);
+            this.combo_rango.SuperBack = true;
+            this.combo_rango.TabIndex = 2;
+            this.combo_rango.RowChange += new System.EventHandler(this.combo_rango_RowChange);
+            this.combo_rango.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_rango.PropBag = resources.GetString("combo_rango.PropBag");
+            // 
+            // txt_numero2
+            // 
+            this.txt_numero2.AcceptsEscape = false;
+            this.txt_numero2.AutoSize = false;
+            this.txt_numero2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_numero2.CustomFormat = "0";
+            this.txt_numero2.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_numero2.DisplayFormat.CustomFormat = "0";
+            this.txt_numero2.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_numero2.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_numero2.EditFormat.CustomFormat = "#########";
+            this.txt_numero2.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_numero2.EditFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_numero2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_numero2.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_numero2.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_numero2.Location = new System.Drawing.Point(225, 29);
+            this.txt_numero2.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_numero2.MaxLength = 9;
+            this.txt_numero2.Name = "txt_numero2";
+            this.txt_numero2.NullText = "0";
+            this.txt_numero2.Size = new System.Drawing.Size(70, 20);
+            this.txt_numero2.TabIndex = 4;
+            this.txt_numero2.Tag = null;
+            this.txt_numero2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_numero2.Value = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txt_numero2.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_numero2.Visible = false;
+            this.txt_numero2.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            this.txt_numero2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // txt_numero1
+            // 
+            this.txt_numero1.AcceptsEscape = false;
+            this.txt_numero1.AutoSize = false;
+            this.txt_numero1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_numero1.CustomFormat = "0";
+            this.txt_numero1.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_numero1.DisplayFormat.CustomFormat = "0";
+            this.txt_numero1.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_numero1.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_numero1.EditFormat.CustomFormat = "#########";
+            this.txt_numero1.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_numero1.EditFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart)
+            | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_numero1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_numero1.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_numero1.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_numero1.Location = new System.Drawing.Point(99, 29);
+            this.txt_numero1.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_numero1.MaxLength = 9;
+            this.txt_numero1.Name = "txt_numero1";
+            this.txt_numero1.NullText = "0";
+            this.txt_numero1.Size = new System.Drawing.Size(70, 20);
+            this.txt_numero1.TabIndex = 3;
+            this.txt_numero1.Tag = null;
+            this.txt_numero1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_numero1.Value = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txt_numero1.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_numero1.Visible = false;
+            this.txt_numero1.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            this.txt_numero1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_numero1.Validated += new System.EventHandler(this.txt_numero1_Validated);
+            // 
+            // txt_papeleta
+            // 
+            this.txt_papeleta.AcceptsEscape = false;
+            this.txt_papeleta.AutoSize = false;
+            this.txt_papeleta.BackColor = System.Drawing.Color.White;
+            this.txt_papeleta.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_papeleta.DateTimeInput = false;
+            this.txt_papeleta.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_papeleta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_papeleta.Location = new System.Drawing.Point(99, 29);
+            this.txt_papeleta.Margin = new System.Windows.Forms.Padding(1);
+            this.txt_papeleta.MaxLength = 240;
+            this.txt_papeleta.Name = "txt_papeleta";
+            this.txt_papeleta.NumericInput = false;
+            this.txt_papeleta.Size = new System.Drawing.Size(122, 20);
+            this.txt_papeleta.TabIndex = 3;
+            this.txt_papeleta.Tag = null;
+            this.txt_papeleta.TextDetached = true;
+            this.txt_papeleta.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_papeleta.Visible = false;
+            this.txt_papeleta.WordWrap = false;
+            this.txt_papeleta.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // ban_trans_egresos
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(934, 504);
+            this.Controls.Add(this.combo_rango);
+            this.Controls.Add(this.cmd_emitir);
+            this.Controls.Add(this.txt_banco);
+            this.Controls.Add(this.loadcircle);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.cmd_auditoria);
+            this.Controls.Add(this.cmd_close);
+            this.Controls.Add(this.cmd_consultar);
+            this.Controls.Add(this.cmd_anular);
+            this.Controls.Add(this.cmd_modificar);
+            this.Controls.Add(this.cmd_nuevo);
+            this.Controls.Add(this.cmd_imprimir);
+            this.Controls.Add(this.cmd_actualizar);
+            this.Controls.Add(this.label_buscar);
+            this.Controls.Add(this.Label4);
+            this.Controls.Add(this.label_registros);
+            this.Controls.Add(this.grid_lista);
+            this.Controls.Add(this.txt_buscar);
+            this.Controls.Add(this.label_rango);
+            this.Controls.Add(this.txt_banco_desc);
+            this.Controls.Add(this.C1Label13);
+            this.Controls.Add(this.txt_numero1);
+            this.Controls.Add(this.txt_fecha1);
+            this.Controls.Add(this.txt_numero2);
+            this.Controls.Add(this.txt_fecha2);
+            this.Controls.Add(this.txt_papeleta);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "ban_trans_egresos";
+            this.ShowInTaskbar = false;
+            this.Text = "Bancos: Egresos bancarios";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.cxc_trans_cobros_FormClosed);
+            this.Load += new System.EventHandler(this.cxc_trans_cobros_Load);
+            this.Shown += new System.EventHandler(this.cxc_trans_cobros_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cxc_trans_cobros_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label_registros)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label_rango)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_banco_desc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_banco)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_rango)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_numero2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_numero1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_papeleta)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        internal tormerix.sam_spinner loadcircle;
+        internal C1.Win.C1Input.C1Label C1Label13;
+        internal System.Windows.Forms.Label label_buscar;
+        internal System.Windows.Forms.Label Label4;
+        internal C1.Win.C1Input.C1Label label_registros;
+        internal C1.Win.C1FlexGrid.C1FlexGrid grid_lista;
+        internal C1.Win.C1Input.C1TextBox txt_buscar;
+        internal C1.Win.C1Input.C1Label label_rango;
+        internal C1.Win.C1Input.C1DateEdit txt_fecha2;
+        internal C1.Win.C1Input.C1DateEdit txt_fecha1;
+        internal C1.Win.C1Input.C1TextBox txt_banco_desc;
+        internal tormerix.sam_button cmd_actualizar;
+        internal tormerix.sam_button cmd_consultar;
+        internal tormerix.sam_button cmd_anular;
+        internal tormerix.sam_button cmd_modificar;
+        internal tormerix.sam_button cmd_nuevo;
+        internal tormerix.sam_button cmd_imprimir;
+        internal tormerix.sam_button cmd_auditoria;
+        internal tormerix.sam_button cmd_close;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        internal C1.Win.C1Input.C1TextBox txt_banco;
+        internal tormerix.sam_button cmd_emitir;
+        internal C1.Win.C1List.C1Combo combo_rango;
+        internal C1.Win.C1Input.C1NumericEdit txt_numero2;
+        internal C1.Win.C1Input.C1NumericEdit txt_numero1;
+        internal C1.Win.C1Input.C1TextBox txt_papeleta;
+    }
+}

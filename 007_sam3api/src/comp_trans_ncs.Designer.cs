@@ -1,0 +1,506 @@
+namespace sam3_api
+{
+    partial class comp_trans_ncs
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(comp_trans_ncs));
+            this.Label5 = new System.Windows.Forms.Label();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.Label3 = new System.Windows.Forms.Label();
+            this.Label1 = new System.Windows.Forms.Label();
+            this.loadcircle = new tormerix.sam_spinner();
+            this.label_registros = new C1.Win.C1Input.C1Label();
+            this.txt_buscar = new C1.Win.C1Input.C1TextBox();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.txt_fecha2 = new C1.Win.C1Input.C1DateEdit();
+            this.txt_fecha1 = new C1.Win.C1Input.C1DateEdit();
+            this.txt_proveedor = new C1.Win.C1Input.C1NumericEdit();
+            this.cmd_actualizar = new tormerix.sam_button();
+            this.txt_proveedor_nombre = new C1.Win.C1Input.C1TextBox();
+            this.C1Label13 = new C1.Win.C1Input.C1Label();
+            this.cmd_transacciones = new tormerix.sam_button();
+            this.cmd_consultar = new tormerix.sam_button();
+            this.cmd_anular = new tormerix.sam_button();
+            this.cmd_modificar = new tormerix.sam_button();
+            this.cmd_nuevo = new tormerix.sam_button();
+            this.cmd_auditoria = new tormerix.sam_button();
+            this.cmd_close = new tormerix.sam_button();
+            this.cmd_imprimir = new tormerix.sam_button();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            ((System.ComponentModel.ISupportInitialize)(this.label_registros)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_proveedor)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_proveedor_nombre)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // Label5
+            // 
+            this.Label5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label5.Location = new System.Drawing.Point(168, 5);
+            this.Label5.Name = "Label5";
+            this.Label5.Size = new System.Drawing.Size(24, 20);
+            this.Label5.TabIndex = 340;
+            this.Label5.Text = "Al:";
+            this.Label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label4
+            // 
+            this.Label4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label4.Location = new System.Drawing.Point(5, 29);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(64, 20);
+            this.Label4.TabIndex = 338;
+            this.Label4.Text = "Proveedor:";
+            this.Label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label3
+            // 
+            this.Label3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label3.Location = new System.Drawing.Point(311, 5);
+            this.Label3.Name = "Label3";
+            this.Label3.Size = new System.Drawing.Size(48, 20);
+            this.Label3.TabIndex = 337;
+            this.Label3.Text = "Buscar:";
+            this.Label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label1
+            // 
+            this.Label1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label1.Location = new System.Drawing.Point(5, 5);
+            this.Label1.Name = "Label1";
+            this.Label1.Size = new System.Drawing.Size(64, 20);
+            this.Label1.TabIndex = 336;
+            this.Label1.Text = "Fecha:";
+            this.Label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.BackColor = System.Drawing.Color.Transparent;
+            this.loadcircle.Location = new System.Drawing.Point(896, 0);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(64, 60);
+            this.loadcircle.TabIndex = 335;
+            this.loadcircle.TabStop = false;
+            this.loadcircle.Stop();
+            // 
+            // label_registros
+            // 
+            this.label_registros.BackColor = System.Drawing.SystemColors.Control;
+            this.label_registros.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_registros.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_registros.Location = new System.Drawing.Point(559, 31);
+            this.label_registros.Margin = new System.Windows.Forms.Padding(1);
+            this.label_registros.Name = "label_registros";
+            this.label_registros.Size = new System.Drawing.Size(334, 17);
+            this.label_registros.TabIndex = 334;
+            this.label_registros.Tag = null;
+            this.label_registros.Text = "-";
+            this.label_registros.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.label_registros.TextDetached = true;
+            // 
+            // txt_buscar
+            // 
+            this.txt_buscar.AcceptsEscape = false;
+            this.txt_buscar.AutoSize = false;
+            this.txt_buscar.BackColor = System.Drawing.Color.White;
+            this.txt_buscar.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_buscar.DateTimeInput = false;
+            this.txt_buscar.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_buscar.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_buscar.Location = new System.Drawing.Point(363, 5);
+            this.txt_buscar.Margin = new System.Windows.Forms.Padding(1);
+            this.txt_buscar.MaxLength = 240;
+            this.txt_buscar.Name = "txt_buscar";
+            this.txt_buscar.NumericInput = false;
+            this.txt_buscar.Size = new System.Drawing.Size(164, 20);
+            this.txt_buscar.TabIndex = 3;
+            this.txt_buscar.Tag = null;
+            this.txt_buscar.TextDetached = true;
+            this.txt_buscar.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_buscar.WordWrap = false;
+            this.txt_buscar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // grid_lista
+            // 
+            this.grid_lista.AllowDragging = C1.Win.C1FlexGrid.AllowDraggingEnum.None;
+            this.grid_lista.AutoClipboard = true;
+            this.grid_lista.AutoGenerateColumns = false;
+            this.grid_lista.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+            this.grid_lista.BackColor = System.Drawing.Color.White;
+            this.grid_lista.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.grid_lista.ColumnInfo = resources.GetString("grid_lista.ColumnInfo");
+            this.grid_lista.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.Heavy;
+            this.grid_lista.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.grid_lista.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(194)))));
+            this.grid_lista.HighLight = C1.Win.C1FlexGrid.HighLightEnum.Never;
+            this.grid_lista.KeyActionEnter = C1.Win.C1FlexGrid.KeyActionEnum.MoveAcross;
+            this.grid_lista.Location = new System.Drawing.Point(5, 55);
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Rows.Count = 1;
+            this.grid_lista.Rows.DefaultSize = 19;
+            this.grid_lista.Rows.MaxSize = 19;
+            this.grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.RowRange;
+            this.grid_lista.Size = new System.Drawing.Size(949, 403);
+            this.grid_lista.StyleInfo = resources.GetString("grid_lista.StyleInfo");
+            this.grid_lista.TabIndex = 0;
+            this.grid_lista.AfterScroll += new C1.Win.C1FlexGrid.RangeEventHandler(this.Grid_Lista_AfterScroll);
+            this.grid_lista.AfterRowColChange += new C1.Win.C1FlexGrid.RangeEventHandler(this.Grid_Lista_AfterRowColChange);
+            this.grid_lista.SetupEditor += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_lista_SetupEditor);
+            this.grid_lista.Click += new System.EventHandler(this.grid_lista_Click);
+            this.grid_lista.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Grid_Lista_KeyDown);
+            // 
+            // txt_fecha2
+            // 
+            this.txt_fecha2.AutoSize = false;
+            this.txt_fecha2.BackColor = System.Drawing.Color.White;
+            this.txt_fecha2.Calendar.DayNameLength = 1;
+            this.txt_fecha2.DisplayFormat.CustomFormat = "dd/MM/yyyy";
+            this.txt_fecha2.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(((((C1.Win.C1Input.FormatInfoInheritFlags.FormatType | C1.Win.C1Input.FormatInfoInheritFlags.NullText) | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_fecha2.EditMask = "##/##/####";
+            this.txt_fecha2.ExitOnLastChar = true;
+            this.txt_fecha2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_fecha2.FormatType = C1.Win.C1Input.FormatTypeEnum.ShortDate;
+            this.txt_fecha2.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_fecha2.Location = new System.Drawing.Point(195, 5);
+            this.txt_fecha2.MaskInfo.AutoTabWhenFilled = true;
+            this.txt_fecha2.Name = "txt_fecha2";
+            this.txt_fecha2.Size = new System.Drawing.Size(91, 20);
+            this.txt_fecha2.TabIndex = 2;
+            this.txt_fecha2.Tag = null;
+            this.txt_fecha2.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_fecha2.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
+            this.txt_fecha2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // txt_fecha1
+            // 
+            this.txt_fecha1.AutoSize = false;
+            this.txt_fecha1.BackColor = System.Drawing.Color.White;
+            this.txt_fecha1.Calendar.DayNameLength = 1;
+            this.txt_fecha1.DisplayFormat.CustomFormat = "dd/MM/yyyy";
+            this.txt_fecha1.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(((((C1.Win.C1Input.FormatInfoInheritFlags.FormatType | C1.Win.C1Input.FormatInfoInheritFlags.NullText) | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_fecha1.EditMask = "##/##/####";
+            this.txt_fecha1.ExitOnLastChar = true;
+            this.txt_fecha1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_fecha1.FormatType = C1.Win.C1Input.FormatTypeEnum.ShortDate;
+            this.txt_fecha1.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_fecha1.Location = new System.Drawing.Point(73, 5);
+            this.txt_fecha1.MaskInfo.AutoTabWhenFilled = true;
+            this.txt_fecha1.Name = "txt_fecha1";
+            this.txt_fecha1.Size = new System.Drawing.Size(91, 20);
+            this.txt_fecha1.TabIndex = 1;
+            this.txt_fecha1.Tag = null;
+            this.txt_fecha1.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_fecha1.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
+            this.txt_fecha1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // txt_proveedor
+            // 
+            this.txt_proveedor.AcceptsEscape = false;
+            this.txt_proveedor.AutoSize = false;
+            this.txt_proveedor.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.txt_proveedor.CustomFormat = "0";
+            this.txt_proveedor.DisplayFormat.CustomFormat = "0";
+            this.txt_proveedor.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_proveedor.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_proveedor.EditFormat.CustomFormat = "#######";
+            this.txt_proveedor.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_proveedor.EditFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)((((C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull) | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart) | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd)));
+            this.txt_proveedor.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_proveedor.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_proveedor.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_proveedor.Location = new System.Drawing.Point(73, 29);
+            this.txt_proveedor.MaxLength = 9;
+            this.txt_proveedor.Name = "txt_proveedor";
+            this.txt_proveedor.NullText = "0";
+            this.txt_proveedor.Size = new System.Drawing.Size(57, 20);
+            this.txt_proveedor.TabIndex = 4;
+            this.txt_proveedor.Tag = null;
+            this.txt_proveedor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_proveedor.Value = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.txt_proveedor.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_proveedor.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            this.txt_proveedor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_proveedor_KeyDown);
+            this.txt_proveedor.Validating += new System.ComponentModel.CancelEventHandler(this.txt_proveedor_Validating);
+            // 
+            // cmd_actualizar
+            // 
+            this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_actualizar.Text = "Ver/Listar";
+            this.cmd_actualizar.ShortCut = "";
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.Location = new System.Drawing.Point(437, 27);
+            this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_actualizar.Name = "cmd_actualizar";
+            this.cmd_actualizar.Size = new System.Drawing.Size(90, 22);
+            this.cmd_actualizar.TabIndex = 6;
+            this.cmd_actualizar.Click += new System.EventHandler(this.cmd_actualizar_Click);
+            // 
+            // txt_proveedor_nombre
+            // 
+            this.txt_proveedor_nombre.AcceptsEscape = false;
+            this.txt_proveedor_nombre.AutoSize = false;
+            this.txt_proveedor_nombre.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_proveedor_nombre.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_proveedor_nombre.DateTimeInput = false;
+            this.txt_proveedor_nombre.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_proveedor_nombre.Enabled = false;
+            this.txt_proveedor_nombre.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_proveedor_nombre.Location = new System.Drawing.Point(132, 29);
+            this.txt_proveedor_nombre.Margin = new System.Windows.Forms.Padding(1);
+            this.txt_proveedor_nombre.MaxLength = 240;
+            this.txt_proveedor_nombre.Name = "txt_proveedor_nombre";
+            this.txt_proveedor_nombre.NumericInput = false;
+            this.txt_proveedor_nombre.ReadOnly = true;
+            this.txt_proveedor_nombre.Size = new System.Drawing.Size(294, 20);
+            this.txt_proveedor_nombre.TabIndex = 5;
+            this.txt_proveedor_nombre.TabStop = false;
+            this.txt_proveedor_nombre.Tag = null;
+            this.txt_proveedor_nombre.TextDetached = true;
+            this.txt_proveedor_nombre.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_proveedor_nombre.WordWrap = false;
+            this.txt_proveedor_nombre.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // C1Label13
+            // 
+            this.C1Label13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.C1Label13.Font = new System.Drawing.Font("Times New Roman", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.C1Label13.Location = new System.Drawing.Point(559, 2);
+            this.C1Label13.Margin = new System.Windows.Forms.Padding(1);
+            this.C1Label13.Name = "C1Label13";
+            this.C1Label13.Size = new System.Drawing.Size(338, 23);
+            this.C1Label13.TabIndex = 339;
+            this.C1Label13.Tag = null;
+            this.C1Label13.Text = ".: NCs de proveedores (Dev) :.";
+            this.C1Label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.C1Label13.TextDetached = true;
+            // 
+            // cmd_transacciones
+            // 
+            this.cmd_transacciones.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_transacciones.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.List;
+            this.cmd_transacciones.Text = "Transacciones";
+            this.cmd_transacciones.ShortCut = "F7";
+            this.cmd_transacciones.Location = new System.Drawing.Point(385, 464);
+            this.cmd_transacciones.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_transacciones.Name = "cmd_transacciones";
+            this.cmd_transacciones.Size = new System.Drawing.Size(92, 32);
+            this.cmd_transacciones.TabIndex = 362;
+            this.cmd_transacciones.TabStop = false;
+            this.cmd_transacciones.Click += new System.EventHandler(this.cmd_transacciones_Click);
+            // 
+            // cmd_consultar
+            // 
+            this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.Text = "Consultar";
+            this.cmd_consultar.ShortCut = "F5";
+            this.cmd_consultar.Location = new System.Drawing.Point(194, 464);
+            this.cmd_consultar.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_consultar.Name = "cmd_consultar";
+            this.cmd_consultar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_consultar.TabIndex = 361;
+            this.cmd_consultar.TabStop = false;
+            this.cmd_consultar.Click += new System.EventHandler(this.cmd_consultar_Click);
+            // 
+            // cmd_anular
+            // 
+            this.cmd_anular.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_anular.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_anular.Text = "Anular";
+            this.cmd_anular.ShortCut = "F3";
+            this.cmd_anular.Location = new System.Drawing.Point(289, 464);
+            this.cmd_anular.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_anular.Name = "cmd_anular";
+            this.cmd_anular.Size = new System.Drawing.Size(92, 32);
+            this.cmd_anular.TabIndex = 360;
+            this.cmd_anular.TabStop = false;
+            this.cmd_anular.Click += new System.EventHandler(this.cmd_anular_Click);
+            // 
+            // cmd_modificar
+            // 
+            this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.Text = "Modificar";
+            this.cmd_modificar.ShortCut = "F6";
+            this.cmd_modificar.Location = new System.Drawing.Point(99, 464);
+            this.cmd_modificar.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_modificar.Name = "cmd_modificar";
+            this.cmd_modificar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_modificar.TabIndex = 359;
+            this.cmd_modificar.TabStop = false;
+            this.cmd_modificar.Click += new System.EventHandler(this.cmd_modificar_Click);
+            // 
+            // cmd_nuevo
+            // 
+            this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+            this.cmd_nuevo.Text = "Nuevo";
+            this.cmd_nuevo.ShortCut = "F4";
+            this.cmd_nuevo.Location = new System.Drawing.Point(4, 464);
+            this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_nuevo.Name = "cmd_nuevo";
+            this.cmd_nuevo.Size = new System.Drawing.Size(92, 32);
+            this.cmd_nuevo.TabIndex = 358;
+            this.cmd_nuevo.TabStop = false;
+            this.cmd_nuevo.Click += new System.EventHandler(this.cmd_nuevo_Click);
+            // 
+            // cmd_auditoria
+            // 
+            this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Audit;
+            this.cmd_auditoria.Text = "Auditoría";
+            this.cmd_auditoria.ShortCut = "F10";
+            this.cmd_auditoria.Location = new System.Drawing.Point(767, 464);
+            this.cmd_auditoria.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_auditoria.Name = "cmd_auditoria";
+            this.cmd_auditoria.Size = new System.Drawing.Size(92, 32);
+            this.cmd_auditoria.TabIndex = 365;
+            this.cmd_auditoria.TabStop = false;
+            this.cmd_auditoria.Visible = false;
+            this.cmd_auditoria.Click += new System.EventHandler(this.cmd_auditoria_Click);
+            // 
+            // cmd_close
+            // 
+            this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_close.Text = "Salir";
+            this.cmd_close.ShortCut = "Esc";
+            this.cmd_close.Location = new System.Drawing.Point(862, 464);
+            this.cmd_close.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_close.Name = "cmd_close";
+            this.cmd_close.Size = new System.Drawing.Size(92, 32);
+            this.cmd_close.TabIndex = 364;
+            this.cmd_close.TabStop = false;
+            this.cmd_close.Click += new System.EventHandler(this.cmd_close_Click);
+            // 
+            // cmd_imprimir
+            // 
+            this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_imprimir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.Text = "Imprimir";
+            this.cmd_imprimir.ShortCut = "Ctrl+P";
+            this.cmd_imprimir.Location = new System.Drawing.Point(481, 464);
+            this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_imprimir.Name = "cmd_imprimir";
+            this.cmd_imprimir.Size = new System.Drawing.Size(92, 32);
+            this.cmd_imprimir.TabIndex = 363;
+            this.cmd_imprimir.TabStop = false;
+            this.cmd_imprimir.Click += new System.EventHandler(this.cmd_imprimir_Click);
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Image = sam3_resources.Properties.Resources.cartfull48;
+            this.pictureBox1.Location = new System.Drawing.Point(912, 1);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(47, 48);
+            this.pictureBox1.TabIndex = 443;
+            this.pictureBox1.TabStop = false;
+            // 
+            // comp_trans_ncs
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(958, 501);
+            this.Controls.Add(this.loadcircle);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.cmd_auditoria);
+            this.Controls.Add(this.cmd_close);
+            this.Controls.Add(this.cmd_imprimir);
+            this.Controls.Add(this.cmd_transacciones);
+            this.Controls.Add(this.cmd_consultar);
+            this.Controls.Add(this.cmd_anular);
+            this.Controls.Add(this.cmd_modificar);
+            this.Controls.Add(this.cmd_nuevo);
+            this.Controls.Add(this.Label5);
+            this.Controls.Add(this.Label4);
+            this.Controls.Add(this.Label3);
+            this.Controls.Add(this.Label1);
+            this.Controls.Add(this.label_registros);
+            this.Controls.Add(this.txt_buscar);
+            this.Controls.Add(this.grid_lista);
+            this.Controls.Add(this.txt_fecha2);
+            this.Controls.Add(this.txt_fecha1);
+            this.Controls.Add(this.txt_proveedor);
+            this.Controls.Add(this.cmd_actualizar);
+            this.Controls.Add(this.txt_proveedor_nombre);
+            this.Controls.Add(this.C1Label13);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "comp_trans_ncs";
+            this.ShowInTaskbar = false;
+            this.Text = "NCs de proveedores";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.comp_trans_compras_FormClosed);
+            this.Load += new System.EventHandler(this.comp_trans_compras_Load);
+            this.Shown += new System.EventHandler(this.comp_trans_compras_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comp_trans_compras_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.label_registros)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_proveedor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_proveedor_nombre)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        internal System.Windows.Forms.Label Label5;
+        internal System.Windows.Forms.Label Label4;
+        internal System.Windows.Forms.Label Label3;
+        internal System.Windows.Forms.Label Label1;
+        internal tormerix.sam_spinner loadcircle;
+        internal C1.Win.C1Input.C1Label label_registros;
+        internal C1.Win.C1Input.C1TextBox txt_buscar;
+        internal C1.Win.C1FlexGrid.C1FlexGrid grid_lista;
+        internal C1.Win.C1Input.C1DateEdit txt_fecha2;
+        internal C1.Win.C1Input.C1DateEdit txt_fecha1;
+        internal C1.Win.C1Input.C1NumericEdit txt_proveedor;
+        internal tormerix.sam_button cmd_actualizar;
+        internal C1.Win.C1Input.C1TextBox txt_proveedor_nombre;
+        internal C1.Win.C1Input.C1Label C1Label13;
+        internal tormerix.sam_button cmd_transacciones;
+        internal tormerix.sam_button cmd_consultar;
+        internal tormerix.sam_button cmd_anular;
+        internal tormerix.sam_button cmd_modificar;
+        internal tormerix.sam_button cmd_nuevo;
+        internal tormerix.sam_button cmd_auditoria;
+        internal tormerix.sam_button cmd_close;
+        internal tormerix.sam_button cmd_imprimir;
+        private System.Windows.Forms.PictureBox pictureBox1;
+    }
+}

@@ -1,0 +1,412 @@
+namespace sam3_api
+{
+    partial class inv_mant_tipoegresos
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(inv_mant_tipoegresos));
+            this.panel_lista = new System.Windows.Forms.Panel();
+            this.GridLista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.panel_datos = new System.Windows.Forms.Panel();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.Label8 = new System.Windows.Forms.Label();
+            this.Label7 = new System.Windows.Forms.Label();
+            this.Label6 = new System.Windows.Forms.Label();
+            this.txt_cuenta = new C1.Win.C1Input.C1TextBox();
+            this.combo_tipo = new C1.Win.C1List.C1Combo();
+            this.txt_id = new C1.Win.C1Input.C1NumericEdit();
+            this.cmd_cancelar = new tormerix.sam_button();
+            this.cmd_grabar = new tormerix.sam_button();
+            this.txt_descripcion = new C1.Win.C1Input.C1TextBox();
+            this.panel_comandos = new System.Windows.Forms.Panel();
+            this.cmd_nuevo = new tormerix.sam_button();
+            this.cmd_eliminar = new tormerix.sam_button();
+            this.cmd_close = new tormerix.sam_button();
+            this.cmd_modificar = new tormerix.sam_button();
+            this.loadcircle = new tormerix.sam_spinner();
+            this.panel_lista.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.GridLista)).BeginInit();
+            this.panel_datos.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cuenta)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_tipo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_id)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_descripcion)).BeginInit();
+            this.panel_comandos.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel_lista
+            // 
+            this.panel_lista.Controls.Add(this.GridLista);
+            this.panel_lista.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_lista.Location = new System.Drawing.Point(0, 0);
+            this.panel_lista.Name = "panel_lista";
+            this.panel_lista.Size = new System.Drawing.Size(450, 335);
+            this.panel_lista.TabIndex = 16;
+            // 
+            // GridLista
+            // 
+            this.GridLista.AllowDragging = C1.Win.C1FlexGrid.AllowDraggingEnum.None;
+            this.GridLista.AllowEditing = false;
+            this.GridLista.AllowSorting = C1.Win.C1FlexGrid.AllowSortingEnum.None;
+            this.GridLista.AutoGenerateColumns = false;
+            this.GridLista.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+            this.GridLista.BackColor = System.Drawing.Color.White;
+            this.GridLista.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.GridLista.ColumnInfo = resources.GetString("GridLista.ColumnInfo");
+            this.GridLista.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.Heavy;
+            this.GridLista.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.GridLista.ForeColor = System.Drawing.Color.Black;
+            this.GridLista.HighLight = C1.Win.C1FlexGrid.HighLightEnum.Never;
+            this.GridLista.KeyActionEnter = C1.Win.C1FlexGrid.KeyActionEnum.MoveAcross;
+            this.GridLista.Location = new System.Drawing.Point(4, 3);
+            this.GridLista.Name = "GridLista";
+            this.GridLista.Rows.Count = 1;
+            this.GridLista.Rows.DefaultSize = 19;
+            this.GridLista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
+            this.GridLista.Size = new System.Drawing.Size(441, 328);
+            this.GridLista.StyleInfo = resources.GetString("GridLista.StyleInfo");
+            this.GridLista.TabIndex = 0;
+            this.GridLista.Click += new System.EventHandler(this.GridLista_Click);
+            this.GridLista.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GridLista_KeyPress);
+            // 
+            // panel_datos
+            // 
+            this.panel_datos.Controls.Add(this.Label4);
+            this.panel_datos.Controls.Add(this.Label8);
+            this.panel_datos.Controls.Add(this.Label7);
+            this.panel_datos.Controls.Add(this.Label6);
+            this.panel_datos.Controls.Add(this.txt_cuenta);
+            this.panel_datos.Controls.Add(this.combo_tipo);
+            this.panel_datos.Controls.Add(this.txt_id);
+            this.panel_datos.Controls.Add(this.cmd_cancelar);
+            this.panel_datos.Controls.Add(this.cmd_grabar);
+            this.panel_datos.Controls.Add(this.txt_descripcion);
+            this.panel_datos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_datos.Location = new System.Drawing.Point(0, 335);
+            this.panel_datos.Name = "panel_datos";
+            this.panel_datos.Size = new System.Drawing.Size(450, 285);
+            this.panel_datos.TabIndex = 17;
+            this.panel_datos.Visible = false;
+            // 
+            // Label4
+            // 
+            this.Label4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label4.Location = new System.Drawing.Point(7, 80);
+            this.Label4.Margin = new System.Windows.Forms.Padding(2);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(108, 20);
+            this.Label4.TabIndex = 362;
+            this.Label4.Text = "Cta. predeterminada:";
+            this.Label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label8
+            // 
+            this.Label8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label8.Location = new System.Drawing.Point(6, 7);
+            this.Label8.Margin = new System.Windows.Forms.Padding(2);
+            this.Label8.Name = "Label8";
+            this.Label8.Size = new System.Drawing.Size(108, 20);
+            this.Label8.TabIndex = 357;
+            this.Label8.Text = "ID:";
+            this.Label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label7
+            // 
+            this.Label7.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label7.Location = new System.Drawing.Point(6, 32);
+            this.Label7.Margin = new System.Windows.Forms.Padding(2);
+            this.Label7.Name = "Label7";
+            this.Label7.Size = new System.Drawing.Size(108, 20);
+            this.Label7.TabIndex = 356;
+            this.Label7.Text = "Descripción:";
+            this.Label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label6
+            // 
+            this.Label6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label6.Location = new System.Drawing.Point(6, 56);
+            this.Label6.Margin = new System.Windows.Forms.Padding(2);
+            this.Label6.Name = "Label6";
+            this.Label6.Size = new System.Drawing.Size(108, 20);
+            this.Label6.TabIndex = 355;
+            this.Label6.Text = "General:";
+            this.Label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_cuenta
+            // 
+            this.txt_cuenta.AcceptsEscape = false;
+            this.txt_cuenta.AutoSize = false;
+            this.txt_cuenta.BackColor = System.Drawing.Color.White;
+            this.txt_cuenta.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_cuenta.DateTimeInput = false;
+            this.txt_cuenta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_cuenta.Location = new System.Drawing.Point(121, 80);
+            this.txt_cuenta.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_cuenta.MaxLength = 17;
+            this.txt_cuenta.Name = "txt_cuenta";
+            this.txt_cuenta.NumericInput = false;
+            this.txt_cuenta.Size = new System.Drawing.Size(122, 20);
+            this.txt_cuenta.TabIndex = 5;
+            this.txt_cuenta.Tag = null;
+            this.txt_cuenta.TextDetached = true;
+            this.txt_cuenta.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_cuenta.WordWrap = false;
+            this.txt_cuenta.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ListCuentas);
+            // 
+            // combo_tipo
+            // 
+            this.combo_tipo.AllowColSelect = true;
+            this.combo_tipo.AllowSort = false;
+            this.combo_tipo.AutoCompletion = true;
+            this.combo_tipo.AutoDropDown = true;
+            this.combo_tipo.AutoSize = false;
+            this.combo_tipo.Caption = "";
+            this.combo_tipo.CaptionHeight = 0;
+            this.combo_tipo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.combo_tipo.ColumnCaptionHeight = 17;
+            this.combo_tipo.ColumnFooterHeight = 17;
+            this.combo_tipo.ColumnHeaders = false;
+            this.combo_tipo.ContentHeight = 14;
+            this.combo_tipo.DataMode = C1.Win.C1List.DataModeEnum.AddItem;
+            this.combo_tipo.DeadAreaBackColor = System.Drawing.Color.Empty;
+            this.combo_tipo.ExtendRightColumn = true;
+            this.combo_tipo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combo_tipo.Images.Add(((System.Drawing.Image)(resources.GetObject("combo_tipo.Images"))));
+            this.combo_tipo.ItemHeight = 15;
+            this.combo_tipo.LimitToList = true;
+            this.combo_tipo.Location = new System.Drawing.Point(121, 56);
+            this.combo_tipo.Margin = new System.Windows.Forms.Padding(2);
+            this.combo_tipo.MatchEntryTimeout = ((long)(2000));
+            this.combo_tipo.MaxDropDownItems = ((short)(10));
+            this.combo_tipo.MaxLength = 32767;
+            this.combo_tipo.MouseCursor = System.Windows.Forms.Cursors.Default;
+            this.combo_tipo.Name = "combo_tipo";
+            this.combo_tipo.RowSubDividerColor = System.Drawing.Color.DarkGray;
+            this.combo_tipo.Size = new System.Drawing.Size(213, 20);
+            this.combo_tipo.TabIndex = 4;
+            this.combo_tipo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_tipo.PropBag = resources.GetString("combo_tipo.PropBag");
+            // 
+            // txt_id
+            // 
+            this.txt_id.AcceptsEscape = false;
+            this.txt_id.AutoSize = false;
+            this.txt_id.BackColor = System.Drawing.Color.White;
+            this.txt_id.CustomFormat = "0";
+            this.txt_id.DisplayFormat.CustomFormat = "###0";
+            this.txt_id.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_id.DisplayFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(216));
+            this.txt_id.EditFormat.CustomFormat = "###0";
+            this.txt_id.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_id.EditFormat.Inherit = ((C1.Win.C1Input.FormatInfoInheritFlags)(216));
+            this.txt_id.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_id.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_id.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_id.Location = new System.Drawing.Point(121, 8);
+            this.txt_id.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_id.MaxLength = 4;
+            this.txt_id.Name = "txt_id";
+            this.txt_id.NullText = "0";
+            this.txt_id.ReadOnly = true;
+            this.txt_id.Size = new System.Drawing.Size(47, 20);
+            this.txt_id.TabIndex = 1;
+            this.txt_id.TabStop = false;
+            this.txt_id.Tag = null;
+            this.txt_id.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_id.Value = 0m;
+            this.txt_id.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_id.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            this.txt_id.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // cmd_cancelar
+            // 
+            this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.Text = "Cancelar";
+            this.cmd_cancelar.ShortCut = "Esc";
+            this.cmd_cancelar.Location = new System.Drawing.Point(274, 243);
+            this.cmd_cancelar.Name = "cmd_cancelar";
+            this.cmd_cancelar.Size = new System.Drawing.Size(94, 34);
+            this.cmd_cancelar.TabIndex = 15;
+            this.cmd_cancelar.Click += new System.EventHandler(this.cmd_cancelar_Click);
+            // 
+            // cmd_grabar
+            // 
+            this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            this.cmd_grabar.Text = "Grabar";
+            this.cmd_grabar.ShortCut = "F10";
+            this.cmd_grabar.Location = new System.Drawing.Point(89, 243);
+            this.cmd_grabar.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_grabar.Name = "cmd_grabar";
+            this.cmd_grabar.Size = new System.Drawing.Size(94, 34);
+            this.cmd_grabar.TabIndex = 14;
+            this.cmd_grabar.Click += new System.EventHandler(this.cmd_grabar_Click);
+            // 
+            // txt_descripcion
+            // 
+            this.txt_descripcion.AcceptsEscape = false;
+            this.txt_descripcion.AutoSize = false;
+            this.txt_descripcion.BackColor = System.Drawing.Color.White;
+            this.txt_descripcion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_descripcion.DateTimeInput = false;
+            this.txt_descripcion.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_descripcion.Location = new System.Drawing.Point(121, 32);
+            this.txt_descripcion.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_descripcion.MaxLength = 20;
+            this.txt_descripcion.Name = "txt_descripcion";
+            this.txt_descripcion.NumericInput = false;
+            this.txt_descripcion.Size = new System.Drawing.Size(300, 20);
+            this.txt_descripcion.TabIndex = 3;
+            this.txt_descripcion.Tag = null;
+            this.txt_descripcion.TextDetached = true;
+            this.txt_descripcion.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
+            this.txt_descripcion.WordWrap = false;
+            this.txt_descripcion.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // panel_comandos
+            // 
+            this.panel_comandos.Controls.Add(this.cmd_nuevo);
+            this.panel_comandos.Controls.Add(this.cmd_eliminar);
+            this.panel_comandos.Controls.Add(this.cmd_close);
+            this.panel_comandos.Controls.Add(this.cmd_modificar);
+            this.panel_comandos.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel_comandos.Location = new System.Drawing.Point(0, 701);
+            this.panel_comandos.Name = "panel_comandos";
+            this.panel_comandos.Size = new System.Drawing.Size(450, 44);
+            this.panel_comandos.TabIndex = 19;
+            // 
+            // cmd_nuevo
+            // 
+            this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+            this.cmd_nuevo.Text = "Nuevo";
+            this.cmd_nuevo.ShortCut = "F4";
+            this.cmd_nuevo.Location = new System.Drawing.Point(5, 6);
+            this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_nuevo.Name = "cmd_nuevo";
+            this.cmd_nuevo.Size = new System.Drawing.Size(94, 34);
+            this.cmd_nuevo.TabIndex = 1;
+            this.cmd_nuevo.TabStop = false;
+            this.cmd_nuevo.Click += new System.EventHandler(this.cmd_nuevo_Click);
+            // 
+            // cmd_eliminar
+            // 
+            this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_eliminar.Text = "Eliminar";
+            this.cmd_eliminar.ShortCut = "F3";
+            this.cmd_eliminar.Location = new System.Drawing.Point(201, 6);
+            this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_eliminar.Name = "cmd_eliminar";
+            this.cmd_eliminar.Size = new System.Drawing.Size(94, 34);
+            this.cmd_eliminar.TabIndex = 3;
+            this.cmd_eliminar.TabStop = false;
+            this.cmd_eliminar.Click += new System.EventHandler(this.cmd_eliminar_Click);
+            // 
+            // cmd_close
+            // 
+            this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_close.Text = "Cerrar";
+            this.cmd_close.ShortCut = "Esc";
+            this.cmd_close.Location = new System.Drawing.Point(351, 6);
+            this.cmd_close.Name = "cmd_close";
+            this.cmd_close.Size = new System.Drawing.Size(94, 34);
+            this.cmd_close.TabIndex = 6;
+            this.cmd_close.TabStop = false;
+            this.cmd_close.Click += new System.EventHandler(this.cmd_close_Click);
+            // 
+            // cmd_modificar
+            // 
+            this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Modificar;
+            this.cmd_modificar.Text = "Modificar";
+            this.cmd_modificar.ShortCut = "F6";
+            this.cmd_modificar.Location = new System.Drawing.Point(103, 6);
+            this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_modificar.Name = "cmd_modificar";
+            this.cmd_modificar.Size = new System.Drawing.Size(94, 34);
+            this.cmd_modificar.TabIndex = 2;
+            this.cmd_modificar.TabStop = false;
+            this.cmd_modificar.Click += new System.EventHandler(this.cmd_modificar_Click);
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.loadcircle.Location = new System.Drawing.Point(403, 626);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(47, 42);
+            this.loadcircle.TabIndex = 191;
+            this.loadcircle.TabStop = false;
+            // 
+            // inv_mant_tipoegresos
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(450, 745);
+            this.Controls.Add(this.loadcircle);
+            this.Controls.Add(this.panel_comandos);
+            this.Controls.Add(this.panel_datos);
+            this.Controls.Add(this.panel_lista);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "inv_mant_tipoegresos";
+            this.ShowInTaskbar = false;
+            this.Text = "Control de tipo de egresos";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.inv_mant_lineas_FormClosed);
+            this.Load += new System.EventHandler(this.inv_mant_lineas_Load);
+            this.Shown += new System.EventHandler(this.inv_mant_lineas_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.inv_mant_lineas_KeyDown);
+            this.panel_lista.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.GridLista)).EndInit();
+            this.panel_datos.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cuenta)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_tipo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_id)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_descripcion)).EndInit();
+            this.panel_comandos.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        internal System.Windows.Forms.Panel panel_lista;
+        internal C1.Win.C1FlexGrid.C1FlexGrid GridLista;
+        internal System.Windows.Forms.Panel panel_datos;
+        internal System.Windows.Forms.Label Label4;
+        internal System.Windows.Forms.Label Label8;
+        internal System.Windows.Forms.Label Label7;
+        internal System.Windows.Forms.Label Label6;
+        internal C1.Win.C1Input.C1TextBox txt_cuenta;
+        internal C1.Win.C1List.C1Combo combo_tipo;
+        internal C1.Win.C1Input.C1NumericEdit txt_id;
+        internal tormerix.sam_button cmd_cancelar;
+        internal tormerix.sam_button cmd_grabar;
+        internal C1.Win.C1Input.C1TextBox txt_descripcion;
+        internal System.Windows.Forms.Panel panel_comandos;
+        internal tormerix.sam_button cmd_nuevo;
+        internal tormerix.sam_button cmd_eliminar;
+        internal tormerix.sam_button cmd_close;
+        internal tormerix.sam_button cmd_modificar;
+        internal tormerix.sam_spinner loadcircle;
+    }
+}

@@ -1,0 +1,179 @@
+namespace sam3_api
+{
+    partial class fact_trans_facturas_data_facts
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fact_trans_facturas_data_facts));
+            this.loadcircle = new tormerix.sam_spinner();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.cmd_ok = new tormerix.sam_button();
+            this.cmd_cancelar = new tormerix.sam_button();
+            this.txt_buscar = new C1.Win.C1Input.C1TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.loadcircle.Location = new System.Drawing.Point(658, 2);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(65, 64);
+            this.loadcircle.TabIndex = 336;
+            this.loadcircle.TabStop = false;
+            // 
+            // grid_lista
+            // 
+            this.grid_lista.AllowDragging = C1.Win.C1FlexGrid.AllowDraggingEnum.None;
+            this.grid_lista.AllowSorting = C1.Win.C1FlexGrid.AllowSortingEnum.None;
+            this.grid_lista.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.grid_lista.AutoClipboard = true;
+            this.grid_lista.AutoGenerateColumns = false;
+            this.grid_lista.BackColor = System.Drawing.Color.White;
+            this.grid_lista.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.grid_lista.ColumnInfo = resources.GetString("grid_lista.ColumnInfo");
+            this.grid_lista.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.Heavy;
+            this.grid_lista.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.grid_lista.HighLight = C1.Win.C1FlexGrid.HighLightEnum.Never;
+            this.grid_lista.KeyActionEnter = C1.Win.C1FlexGrid.KeyActionEnum.MoveAcross;
+            this.grid_lista.Location = new System.Drawing.Point(6, 29);
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Rows.Count = 1;
+            this.grid_lista.Rows.DefaultSize = 19;
+            this.grid_lista.ShowButtons = C1.Win.C1FlexGrid.ShowButtonsEnum.Always;
+            this.grid_lista.Size = new System.Drawing.Size(713, 284);
+            this.grid_lista.StyleInfo = resources.GetString("grid_lista.StyleInfo");
+            this.grid_lista.TabIndex = 0;
+            this.grid_lista.BeforeSelChange += new C1.Win.C1FlexGrid.RangeEventHandler(this.grid_abonos_BeforeSelChange);
+            this.grid_lista.AfterSelChange += new C1.Win.C1FlexGrid.RangeEventHandler(this.grid_abonos_AfterSelChange);
+            this.grid_lista.StartEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_abonos_StartEdit);
+            this.grid_lista.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_abonos_AfterEdit);
+            this.grid_lista.SetupEditor += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_abonos_SetupEditor);
+            this.grid_lista.Click += new System.EventHandler(this.grid_abonos_Click);
+            this.grid_lista.KeyDown += new System.Windows.Forms.KeyEventHandler(this.grid_abonos_KeyDown);
+            this.grid_lista.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.grid_lista_KeyPress);
+            this.grid_lista.Leave += new System.EventHandler(this.grid_abonos_Leave);
+            // 
+            // cmd_ok
+            // 
+            this.cmd_ok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_ok.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_ok.FlatAppearance.BorderSize = 0;
+            this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_ok.Image = null;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.Aceptar;
+            this.cmd_ok.Location = new System.Drawing.Point(191, 321);
+            this.cmd_ok.Name = "cmd_ok";
+            this.cmd_ok.ShortCut = "Enter";
+            this.cmd_ok.Size = new System.Drawing.Size(94, 32);
+            this.cmd_ok.TabIndex = 407;
+            this.cmd_ok.TabStop = false;
+            this.cmd_ok.Text = "Aceptar";
+            this.cmd_ok.Click += new System.EventHandler(this.cmd_ok_Click);
+            // 
+            // cmd_cancelar
+            // 
+            this.cmd_cancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_cancelar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_cancelar.FlatAppearance.BorderSize = 0;
+            this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_cancelar.Image = null;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.Location = new System.Drawing.Point(428, 321);
+            this.cmd_cancelar.Name = "cmd_cancelar";
+            this.cmd_cancelar.ShortCut = "Esc";
+            this.cmd_cancelar.Size = new System.Drawing.Size(94, 32);
+            this.cmd_cancelar.TabIndex = 408;
+            this.cmd_cancelar.TabStop = false;
+            this.cmd_cancelar.Text = "Cancelar";
+            this.cmd_cancelar.Click += new System.EventHandler(this.cmd_cerrar_Click);
+            // 
+            // txt_buscar
+            // 
+            this.txt_buscar.AcceptsEscape = false;
+            this.txt_buscar.AutoSize = false;
+            this.txt_buscar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_buscar.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_buscar.DateTimeInput = false;
+            this.txt_buscar.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_buscar.Enabled = false;
+            this.txt_buscar.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_buscar.Location = new System.Drawing.Point(6, 2);
+            this.txt_buscar.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_buscar.MaxLength = 20;
+            this.txt_buscar.Name = "txt_buscar";
+            this.txt_buscar.NumericInput = false;
+            this.txt_buscar.Size = new System.Drawing.Size(345, 24);
+            this.txt_buscar.TabIndex = 409;
+            this.txt_buscar.Tag = null;
+            this.txt_buscar.TextDetached = true;
+            this.txt_buscar.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_buscar.WordWrap = false;
+            // 
+            // fact_trans_facturas_data_facts
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(722, 359);
+            this.Controls.Add(this.txt_buscar);
+            this.Controls.Add(this.cmd_ok);
+            this.Controls.Add(this.cmd_cancelar);
+            this.Controls.Add(this.loadcircle);
+            this.Controls.Add(this.grid_lista);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "fact_trans_facturas_data_facts";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Selección de facturas historial";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.comp_trans_compras_cruces_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.comp_trans_compras_cruces_FormClosed);
+            this.Load += new System.EventHandler(this.comp_trans_compras_cruces_Load);
+            this.Shown += new System.EventHandler(this.comp_trans_compras_cruces_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.comp_trans_compras_cruces_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        internal tormerix.sam_spinner loadcircle;
+        internal C1.Win.C1FlexGrid.C1FlexGrid grid_lista;
+        private tormerix.sam_button cmd_ok;
+        private tormerix.sam_button cmd_cancelar;
+        internal C1.Win.C1Input.C1TextBox txt_buscar;
+    }
+}

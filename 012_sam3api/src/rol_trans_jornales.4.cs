@@ -1,0 +1,2501 @@
+using C1.Win.C1FlexGrid;
+using C1.Win.C1Input;
+using System;
+using System.Collections;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace sam3_api
+{
+    // **** FORM ******************************************************************
+    // ****************************************************************************
+    public partial class rol_trans_jornales : Form
+    {
+        public rol_trans_jornales()
+        {
+            InitializeComponent();
+        }
+        sam_cls_procesosdet lib;
+        string[] iParams;
+        //mantiene los parametros enviados al form
+        string _FORM_ESTADO;//Mantiene el estado del formulario Inicio, Ingreso, Edicion, Borrado
+        string _JORNAL_ESTADO;//Mantiene el estado del jornal actual Inicio, Valida, Borrado
+        string _PARAM_PROCNRO;//Es el proceso_nro parametro
+        string _PARAM_TRN_FECHA1;//Es el proceso_fecha1
+        string _PARAM_TRN_FECHA2;//Es el proceso_fecha2
+        string _CTROL_FILA_ACTUAL;//Control para saber si el cambio de fila cambio el nro de empleado
+        string _EMPL_NRO;//Control del nro de empleado
+        double _HORA_VALOR;
+        int _EMPL_DIAS_LAB;
+        string _FERIADOS;
+        bool _BLOQUEON;
+
+        // ****************************************************************************
+        // ****************************************************************************
+        private void form_Load(object sender, EventArgs e)
+        {
+            lib = new sam_cls_procesosdet();
+
+            //detecta la forma en que se esta llamando a la ventana si viene x parametros o no
+            if (Tag != null)
+                lib.PassProcParams((string)Tag, out iParams);
+
+            //levanta la configuracion de columnas del grid de la base de datos
+            lib.get_config_window(this);
+            HabilitarForm(false);
+            LimpiarForm();
+
+            // Control default
+            txt_empleado.DoLostFocus();
+        }
+        private void form_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            lib.dispose();
+        }
+        private void form_Shown(object sender, EventArgs e)
+        {
+
+        }
+        private void form_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape &&
+                _FORM_ESTADO != "EDICION" && _FORM_ESTADO != "CORREGIR")
+            {
+                cmd_salir.PerformClick();
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.F3 && e.Control &&
+                (_FORM_ESTADO == "EDICION" || _FORM_ESTADO == "CORREGIR"))
+            {
+                cmd_jornalborrar.PerformClick();
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.F8 &&
+                (_FORM_ESTADO == "EDICION" || _FORM_ESTADO == "CORREGIR"))
+            {
+                cmd_jornalprocesar.PerformClick();
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.F7 &&
+                (_FORM_ESTADO == "EDICION" || _FORM_ESTADO == "CORREGIR"))
+            {
+                cmd_importmarcs.PerformClick();
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.F5)
+            {
+                cmd_vermarcas.PerformClick();
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.Escape &&
+                (_FORM_ESTADO == "EDICION" || _FORM_ESTADO == "CORREGIR"))
+            {
+                cmd_jornalsalir.PerformClick();
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.F6)
+            {
+                cmd_jornalconfig_Click(sender, e);
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.F9)
+            {
+                cmd_feriados_Click(sender, e);
+                e.SuppressKeyPress = true;
+                return;
+            }
+            else if (e.KeyCode == Keys.F11)
+            {
+                cmd_actualizar_Click(sender, e);
+                e.SuppressKeyPress = true;
+                return;
+            }
+        }
+
+        // ****************************************************************************
+        // ****************************************************************************
+        private void HabilitarForm(bool pEnab)
+        {
+            //habilita o No los controles del form
+
+            //panel_jornal
+            txt_empleado.Enabled = _FORM_ESTADO != "INICIO" || _BLOQUEON ;
+            label13.Visible = cmd_actualizar.Visible = true;
+            txt_empl_anticprc.Visible = cmd_actualizar.Visible = _FORM_ESTADO == "CORREGIR";
+            txt_diasbase_global.Enabled = _FORM_ESTADO != "CORREGIR";
+            label3.Enabled = _FORM_ESTADO != "CORREGIR";
+            cmd_feriados.Visible = _FORM_ESTADO != "CORREGIR";
+            switch_empl_calhorasext.Visible = _FORM_ESTADO != "CORREGIR";
+            cmd_jornalconfigurar.Visible = _FORM_ESTADO != "CORREGIR";
+            txt_empl_sueldo.Enabled = false;
+            txt_empl_horasbase.Enabled = false;
+            txt_empl_horasbase.Visible = label1.Visible = _FORM_ESTADO != "CORREGIR";
+
+            grid_lista.Enabled =(_FORM_ESTADO != "INICIO");
+
+            //panel_totales
+            panel_totales.Visible = _FORM_ESTADO == "CORREGIR" || _JORNAL_ESTADO != "INICIO";
+
+            //botonera
+            cmd_vermarcas.Visible = true;
+            cmd_salir.Visible = _FORM_ESTADO != "CORREGIR";
+
+            cmd_importmarcs.Visible = _JORNAL_ESTADO == "VALIDO" && _FORM_ESTADO != "CORREGIR";
+            cmd_jornalprocesar.Visible = _JORNAL_ESTADO == "VALIDO" && _FORM_ESTADO != "CORREGIR";
+            cmd_jornalborrar.Visible = (_FORM_ESTADO == "EDICION" || _FORM_ESTADO == "CORREGIR");
+            cmd_jornalsalir.Visible = (_FORM_ESTADO == "EDICION" || _FORM_ESTADO == "CORREGIR" );
+        }
+        private void LimpiarForm()
+        {
+            _FORM_ESTADO = "INICIO";
+            _JORNAL_ESTADO = "SINDATOS";
+            _PARAM_PROCNRO = "0";
+            _PARAM_TRN_FECHA1 = "0";
+            _PARAM_TRN_FECHA2 = "0";
+            _HORA_VALOR = 0;
+            _CTROL_FILA_ACTUAL = "-1";
+            _EMPL_NRO = "-1";
+            _EMPL_DIAS_LAB = 0;
+            _FERIADOS = "";
+
+            txt_fecha1.Text = "";
+            txt_fecha2.Text = "";
+
+            // AUX
+            txt_empleado.Text = "0";
+            txt_empleado_nombre.Text = "";
+            txt_diasbase_global.Value = 22;
+            txt_empl_diasbase.Value = 0;
+            txt_empl_sueldo.Value = 0;
+            txt_empl_anticprc.Value = 0;
+            txt_empl_horasbase.Value = 0;
+            txt_valorhora.Value = 0;
+
+            switch_empl_calhorasext.Value = false;
+
+            txt_horas_real_100.Value = 0;
+            txt_horas_valid_100.Value = 0;
+            txt_valor_100.Value = 0;
+
+            txt_horas_real_125.Value = 0;
+            txt_horas_valid_125.Value = 0;
+            txt_valor_125.Value = 0;
+
+            txt_horas_real_150.Value = 0;
+            txt_horas_valid_150.Value = 0;
+            txt_valor_150.Value = 0;
+
+            txt_horas_real_200.Value = 0;
+            txt_horas_valid_200.Value = 0;
+            txt_valor_200.Value = 0;
+
+            txt_total_horasextras.Value = 0;
+            txt_total_sueldobase.Value = 0;
+
+            _BLOQUEON = false;
+            grid_lista.Rows.Count = 3;
+        }
+
+        // **** CONFIGURACION GRID ****
+        private void load_grid_marcas() // datos_config
+        {
+            // Tomar datos de base
+            ArrayList existe = lib.BuscarConfigGrid("GRIDJORNALES");
+
+            // Setear configuracion del grid
+            if (existe.Count > 0)
+            {
+                grid_lista.SetData(0, 0, "");
+
+                grid_lista.Cols.Fixed = 1;
+                grid_lista.Cols[0].Width = 22;
+                grid_lista.Cols[0].AllowMerging = false;
+
+                // Poner los datos de ancho y titulo tomados de base
+                for (int i = 1; i < grid_lista.Cols.Count; i++)
+                {
+                    grid_lista.Cols[i].Caption = ((Hashtable)existe[i - 1])["caption"].ToString();
+                    grid_lista.Cols[i].Width = Convert.ToInt32(((Hashtable)existe[i - 1])["width"]);
+                    grid_lista.Cols[i].AllowMerging = false;
+                }
+            }
+        }
+
+        /// ****************************************************************************
+        /// ****************************************************************************
+        private void ShowRegistro(string pEmpNro, string pFecha1, string pFecha2)
+        {
+            //muestra el jornal de un empleado
+            ArrayList parametros = new ArrayList();
+            parametros.Add(new SqlParam("@EmpNro", pEmpNro));
+            parametros.Add(new SqlParam("@Fecha1", pFecha1));
+            parametros.Add(new SqlParam("@Fecha2", pFecha2));
+            parametros.Add(new SqlParam("@DiasLab", txt_diasbase_global.Text));
+
+            loadcircle.BringToFront();
+            loadcircle.Visible = true;
+            System.Threading.Tasks.Task mytask = Task.Factory.StartNew(() => lib.ExecuteStoreProcedure("sp_sel_jornal", parametros));
+            mytask.ContinueWith(t =>
+            {
+                loadcircle.Visible = false;
+                ViewRegistro(lib.GetObjectProcess());
+            }, TaskScheduler.FromCurrentSynchronizationContext());
+
+
+        }
+        /// ****************************************************************************
+        /// ****************************************************************************
+        private void ViewRegistro(DataSet data)
+        {
+            if (data.Tables[0].Rows.Count <= 0)
+            {
+                HabilitarForm(false);
+                LimpiarForm();
+                return;
+            }
+            MostrarRegistro(data);
+            HabilitarForm(true);
+        }
+
+        /// ****************************************************************************
+        /// ****************************************************************************
+        private void MostrarRegistro(DataSet data)
+        {
+            //muestra el jornal en el grid y los totales
+
+            txt_diasbase_global.Value = Convert.ToInt32(data.Tables[0].Rows[0]["diasbase"].ToString());
+            txt_empl_diasbase.Value = Convert.ToInt32(data.Tables[0].Rows[0]["emplDiasBase"].ToString());
+            switch_empl_calhorasext.Value = (data.Tables[0].Rows[0]["calhorasext"].ToString().ToLower() == "s" ? true : false);
+            txt_empl_sueldo.Value = Convert.ToDouble(data.Tables[0].Rows[0]["sueldo"].ToString());
+            txt_empl_horasbase.Value = Convert.ToDouble(data.Tables[0].Rows[0]["sueldoHora"].ToString());
+            txt_empl_anticprc.Value = Convert.ToDouble(data.Tables[0].Rows[0]["emplanticprc"].ToString());
+
+            txt_valorhora.Value = Convert.ToDouble(data.Tables[0].Rows[0]["horavalor"].ToString());
+            _HORA_VALOR = Convert.ToDouble(data.Tables[0].Rows[0]["horavalor"].ToString());
+            if (_FORM_ESTADO == "CORREGIR")
+            {
+                txt_total_sueldobase.Value = Convert.ToDouble(txt_empl_sueldo.Value) * (1 - Convert.ToDouble(txt_empl_anticprc.Value) / 100);
+            }
+            else 
+            {
+                txt_total_sueldobase.Value = _HORA_VALOR * Convert.ToDouble(txt_empl_horasbase.Value); ;
+            }
+
+            txt_horas_real_100.Value = 0.00;
+            txt_horas_valid_100.Value = 0.00;
+            txt_valor_100.Value = 0.00;
+            txt_horas_real_125.Value = 0.00;
+            txt_horas_valid_125.Value = 0.00;
+            txt_valor_125.Value = 0.00;
+            txt_horas_real_150.Value = 0.00;
+            txt_horas_valid_150.Value = 0.00;
+            txt_valor_150.Value = 0.00;
+            txt_horas_real_200.Value = 0.00;
+            txt_horas_valid_200.Value = 0.00;
+            txt_valor_200.Value = 0.00;
+            txt_total_horasextras.Value = 0.00;
+
+            double hvalor;
+            if (switch_empl_calhorasext.Value == true)
+            {
+                hvalor = Convert.ToDouble(txt_empl_sueldo.Value) / (Convert.ToDouble(txt_empl_horasbase.Value) * _EMPL_DIAS_LAB / Convert.ToDouble(txt_diasbase_global.Value));
+            }
+            else
+            {
+                if (Convert.ToDouble(txt_empl_diasbase.Value) != 0 && Convert.ToDouble(txt_empl_sueldo.Value) != 0)
+                {
+                    hvalor = Convert.ToDouble(txt_empl_sueldo.Value) / Convert.ToDouble(txt_empl_diasbase.Value) / 8;
+                }
+                else
+                {
+                    txt_valorhora.Value = 0.00;
+                    hvalor = 0;
+                }
+            }
+            txt_valorhora.Value = hvalor;
+
+            // GRID    
+            // Crear nuevas filas para todas las fechas, aunque no tenga jornal
+            txt_fecha1.Text = data.Tables[0].Rows[0]["Fecha1"].ToString();
+            txt_fecha2.Text = data.Tables[0].Rows[0]["Fecha2"].ToString();
+            _PARAM_TRN_FECHA1 = txt_fecha1.Text;
+            _PARAM_TRN_FECHA2 = txt_fecha2.Text;
+
+            // Primera fila en 0
+            if (grid_lista.Rows[1][COL_FECHA].Str() == "")
+            {
+                grid_lista.Rows[0][COL_TIPO_BITMAP] = _FORM_ESTADO == "CORREGIR" ? "IMG_JORNAL" : "IMG_MARCAS";
+                grid_lista.Rows[0][COL_FECHA] = txt_fecha1.Text;
+                grid_lista.Rows[0][COL_FECHA_2] = txt_fecha1.Text;
+                grid_lista.Rows[0][COL_BANDERIN_INICIO] = true;
+                grid_lista.Rows[0].AllowMerging= true;
+
+                grid_lista.Rows.Count = 3;
+                grid_lista.Rows[1][COL_FECHA] = txt_fecha2.Text;
+                grid_lista.Rows[1][COL_FECHA_2] = txt_fecha2.Text;
+                grid_lista.Rows[1][COL_BANDERIN_FINAL] = true;
+                grid_lista.Rows[1].AllowMerging = true;
+                grid_lista.Rows[1].StyleNew.BackColor = Color.White;
+            }
+
+            // Reinicia todo
+            for (int i = 2; i < grid_lista.Rows.Count; i++)
+            {
+                grid_lista.Rows[i][COL_ENCONTRADO] = false;
+                grid_lista.Rows[i][COL_TIPO_BITMAP] = _FORM_ESTADO == "CORREGIR" ? "IMG_JORNAL" : "IMG_MARCAS";
+                grid_lista.Rows[i][COL_HORAS_TOTAL] = 0;
+                grid_lista.Rows[i][COL_VALORIZADO_TOTAL] = 0;
+            }
+
+            // Busca si la fecha existe, en cuyo caso remplaza los valores
+            foreach (DataRow row in data.Tables[0].Rows)
+            {
+                // Control del empnro en la tabla para validar cambio de fecha
+                _EMPL_NRO = row["empnro"].ToString();
+                txt_empleado_nombre.Text = row["EmplNombre"].ToString();
+
+                for (int i = 2; i < grid_lista.Rows.Count; i++)
+                {
+                    if (grid_lista.Rows[i][COL_FECHA].Str() == row["dia"].ToString())
+                    {
+                        grid_lista.Rows[i][COL_ENCONTRADO] = true;
+                        grid_lista.Rows[i][COL_JORDET_NRO] = row["jordetnro"].ToString();
+                        grid_lista.Rows[i][COL_FECHA_2] = row["dia"].ToString();
+
+                        grid_lista.Rows[i][COL_HORAS_100] = Convert.ToDouble(row["litotalhoras100"].ToString());
+                        grid_lista.Rows[i][COL_VALOR_100] = Convert.ToDouble(row["columnavalor100"].ToString());
+                        grid_lista.Rows[i][COL_HORVAL_100] = Convert.ToDouble(row["valorhora100"].ToString());
+                        grid_lista.Rows[i][COL_HORAV_100] = Convert.ToDouble(row["horasvalidadas100"].ToString());
+
+                        grid_lista.Rows[i][COL_HORAS_125] = Convert.ToDouble(row["litotalhoras125"].ToString());
+                        grid_lista.Rows[i][COL_VALOR_125] = Convert.ToDouble(row["columnavalor125"].ToString());
+                        grid_lista.Rows[i][COL_HORVAL_125] = Convert.ToDouble(row["valorhora125"].ToString());
+                        grid_lista.Rows[i][COL_HORAV_125] = Convert.ToDouble(row["horasvalidadas125"].ToString());
+
+                        grid_lista.Rows[i][COL_HORAS_150] = Convert.ToDouble(row["litotalhoras150"].ToString());
+                        grid_lista.Rows[i][COL_VALOR_150] = Convert.ToDouble(row["columnavalor150"].ToString());
+                        grid_lista.Rows[i][COL_HORVAL_150] = Convert.ToDouble(row["valorhora150"].ToString());
+                        grid_lista.Rows[i][COL_HORAV_150] = Convert.ToDouble(row["horasvalidadas150"].ToString());
+
+                        grid_lista.Rows[i][COL_HORAS_200] = Convert.ToDouble(row["litotalhoras200"].ToString());
+                        grid_lista.Rows[i][COL_VALOR_200] = Convert.ToDouble(row["columnavalor200"].ToString());
+                        grid_lista.Rows[i][COL_HORVAL_200] = Convert.ToDouble(row["valorhora200"].ToString());
+                        grid_lista.Rows[i][COL_HORAV_200] = Convert.ToDouble(row["horasvalidadas200"].ToString());
+
+                        grid_lista.Rows[i][COL_VALOR_MANUAL] = Convert.ToBoolean(row["columnamanual"].ToString());
+
+                        double hextras = Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_100]) +
+                                    Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_125]) +
+                                    Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_150]) +
+                                    Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_200])
+                                    ;
+                        grid_lista.Rows[i][COL_IMG_TIPOHORAS] = hextras > 0 ? "IMG_CHKSTAR" : "IMG_UNCHK";
+
+                        grid_lista.Rows[i][COL_HORAS_TOTAL] = 
+                            ( Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_100]) + 
+                              Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_125]) + 
+                              Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_150]) + 
+                              Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_200]) ) ;
+                        grid_lista.Rows[i][COL_VALORIZADO_TOTAL] = 
+                            ( Convert.ToDouble(grid_lista.Rows[i][COL_VALOR_100]) + 
+                              Convert.ToDouble(grid_lista.Rows[i][COL_VALOR_125]) + 
+                              Convert.ToDouble(grid_lista.Rows[i][COL_VALOR_150]) + 
+                              Convert.ToDouble(grid_lista.Rows[i][COL_VALOR_200]) ) ;
+
+                        grid_lista.Rows[i].StyleNew.BackColor = Color.FromArgb(244, 244, 244);
+                        grid_lista.Rows[i][COL_VIGENTE] = true;
+                    }
+                }
+
+                // Totales en la grilla superior
+                txt_horas_real_100.Value = Convert.ToDouble(txt_horas_real_100.Value) + Convert.ToDouble(row["litotalhoras100"].ToString());
+                txt_horas_valid_100.Value = Convert.ToDouble(txt_horas_valid_100.Value) + Convert.ToDouble(row["horasvalidadas100"].ToString());
+                txt_valor_100.Value = Convert.ToDouble(txt_valor_100.Value) + Convert.ToDouble(row["columnavalor100"].ToString());
+
+                txt_horas_real_125.Value = Convert.ToDouble(txt_horas_real_125.Value) + Convert.ToDouble(row["litotalhoras125"].ToString());
+                txt_horas_valid_125.Value = Convert.ToDouble(txt_horas_valid_125.Value) + Convert.ToDouble(row["horasvalidadas125"].ToString()); ;
+                txt_valor_125.Value = Convert.ToDouble(txt_valor_125.Value) + Convert.ToDouble(row["columnavalor125"].ToString());
+
+                txt_horas_real_150.Value = Convert.ToDouble(txt_horas_real_150.Value) + Convert.ToDouble(row["litotalhoras150"].ToString());
+                txt_horas_valid_150.Value = Convert.ToDouble(txt_horas_valid_150.Value) + Convert.ToDouble(row["horasvalidadas150"].ToString()); ;
+                txt_valor_150.Value = Convert.ToDouble(txt_valor_150.Value) + Convert.ToDouble(row["columnavalor150"].ToString());
+
+                txt_horas_real_200.Value = Convert.ToDouble(txt_horas_real_200.Value) + Convert.ToDouble(row["litotalhoras200"].ToString());
+                txt_horas_valid_200.Value = Convert.ToDouble(txt_horas_valid_200.Value) + Convert.ToDouble(row["horasvalidadas200"].ToString()); ;
+                txt_valor_200.Value = Convert.ToDouble(txt_valor_200.Value) + Convert.ToDouble(row["columnavalor200"].ToString());
+
+                txt_total_horasextras.Value = Convert.ToDouble(txt_valor_100.Value) + Convert.ToDouble(txt_valor_125.Value) + Convert.ToDouble(txt_valor_150.Value) + Convert.ToDouble(txt_valor_200.Value);
+            }
+
+            // Eliminar filas sin datos
+            for (int i = grid_lista.Rows.Count - 1; i > 1; i--)
+            {
+                if (Convert.ToBoolean(grid_lista.Rows[i][COL_ENCONTRADO]) == false)
+                {
+                    grid_lista.Rows.Remove(i);
+                }
+                else if (Convert.ToString(grid_lista.Rows[i][COL_FECHA]) != this._FERIADOS && Convert.ToString(grid_lista.Rows[i][COL_FECHA]).Substring(6, 4) != this._PARAM_PROCNRO.Substring(3, 4))
+                {
+                    grid_lista.Rows.Remove(i);
+                }
+
+            }
+
+            for (int i = 2; i < grid_lista.Rows.Count; i++)
+            {
+                grid_lista.Rows[i][COL_HORAS_RESUMEN] = 
+                        "N" + Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_100]) +  " " +
+                        "A" + Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_125]) +  " " +
+                        "E" + Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_150]) +  " " +
+                        "F" + Convert.ToDouble(grid_lista.Rows[i][COL_HORAS_200]);
+            }
+        }
+
+
+        // **** SETEAR CONEXION ****
+        #region SETEAR CONEXION
+        private void txt_empleado_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (sam_libnet.ProcesosNet.SearchControlHelp(e.KeyCode, "select emplnro, empleg || ' ' || terape || ' ' || terape2 || ' ' || ternom || ' ' || ternom2 as nombre from empleado order by terape", sam_libnet.ArrayListNet.BuscarEnArray(iParams, "fldemplnro")) == true)
+            {
+                txt_empleado.DoLostFocus();
+                e.SuppressKeyPress = true;
+            }
+        }
+        #endregion
+
+        // **** ACTIONS ****
+        #region ACTIONS
+        private void cmd_vermarcas_Click(object sender, EventArgs e)
+        {
+            // proximo prooesonor de cabjor
+            this._PARAM_PROCNRO = lib.GetString("select proxnro from proximo where tipnro = 267");
+            ShowRegistro(txt_empleado.Text, txt_fecha1.Text, txt_fecha2.Text);
+            _JORNAL_ESTADO = "VALIDO";
+        }
+
+        private void cmd_importmarcs_Click(object sender, System.EventArgs e)
+        {
+            DialogResult respuesta = MessageBox.Show("¿ Esta seguro de regenerar los datos del comprobante ?", "Pregunta", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+
+            if (respuesta == DialogResult.No)
+            {
+                return;
+            }
+
+            // Sp
+            ArrayList parametros = new ArrayList();
+            parametros.Add(new SqlParam("@EmpNro", txt_empleado.Text));
+            parametros.Add(new SqlParam("@Fecha1", txt_fecha1.Text));
+            parametros.Add(new SqlParam("@Fecha2", txt_fecha2.Text));
+            parametros.Add(new SqlParam("@DiasLab", txt_diasbase_global.Text));
+            parametros.Add(new SqlParam("@DiasLabGlobal", _EMPL_DIAS_LAB.ToString()));
+
+            lib = new sam_cls_procesosdet();
+            loadcircle.BringToFront();
+            loadcircle.Visible = true;
+            System.Threading.Tasks.Task mytask = Task.Factory.StartNew(() => lib.ExecuteStoreProcedure("sp_proc_marcas_jornal", parametros));
+            mytask.ContinueWith(t =>
+            {
+                loadcircle.Visible = false;
+                ViewRegistro(lib.GetObjectProcess());
+            }, TaskScheduler.FromCurrentSynchronizationContext());
+
+            _JORNAL_ESTADO = "VALIDO";
+        }
+
+        private void cmd_jornalprocesar_Click(object sender, System.EventArgs e)
+        {
+            // Guarda el jornal del dia (nuevo o editado)
+            // Elimina los jornales ya existentes en base y recalcula los subtotales totales
+            if (_FORM_ESTADO != "CORREGIR")
+            {
+                DialogResult respuesta = MessageBox.Show("¿ Esta seguro de guardar los datos del comprobante ?", "Pregunta", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+
+                if (respuesta == DialogResult.No)
+                {
+                    return;
+                }
+            }
+
+            int procnro = 0;
+            int procnro_r = 0;
+            bool ok = true;
+            if (_FORM_ESTADO == "CORREGIR")
+            {
+                _PARAM_PROCNRO = lib.GetString("select proxnro from proximo where tipnro = 267");
+            }
+            procnro = Convert.ToInt32(_PARAM_PROCNRO);
+            procnro_r = procnro;
+
+            DataSet beginTransPS267 = lib.GetDataSet("begin transaction");
+
+            // **** SP WIP
+            ArrayList parametros = new ArrayList();
+            parametros.Add(new SqlParam("@procnro", Convert.ToInt32(procnro_r)));
+            parametros.Add(new SqlParam("@Empleado", txt_empleado.Text));
+            parametros.Add(new SqlParam("@Fecha1", txt_fecha1.Text));
+            parametros.Add(new SqlParam("@Fecha2", txt_fecha2.Text));
+            DataSet wip;
+            try
+            {
+                loadcircle.BringToFront();
+                loadcircle.Visible = true;
+                wip = lib.GetDataSet("sp_del_jornal_wip", parametros);
+                if (wip.Tables[0].Rows[0][0].ToString() != "true")
+                {
+                    lib.GetDataSet("rollback transaction");
+                    MessageBox.Show("Error de proceso", "¡Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "¡Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                loadcircle.Visible = false;
+                lib.GetDataSet("rollback transaction");
+                return;
+            }
+            loadcircle.Visible = false;
+
+            // **** INSERCIÓN
+            // Recorro cada fila con jornales y analizo cuales agregar en base
+            for (int i = 2; i < grid_lista.Rows.Count; i++)
+            {
+                // Si la fecha es una fila de feriados, o no pertenece al año del jornal, pasa por alto la inserción
+                bool feriados = this._FERIADOS.Contains(grid_lista.Rows[i][COL_FECHA].Str());
+                int año = Convert.ToInt32(grid_lista.Rows[i][COL_FECHA].Str().Substring(6, 4));
+                int añoProcNro = Convert.ToInt32(this._PARAM_PROCNRO.Substring(3, 4));
+                if (feriados || año != añoProcNro)
+                {
+                    continue;
+                }
+
+                if (Convert.ToBoolean(grid_lista.Rows[i][COL_ENCONTRADO]) == false)
+                {
+                    continue;
+                }
+
+                string query = "INSERT INTO jornales (empleado, fecha_1_" +
+                    ", columnahoras100, columnahoras125, columnahoras150, columnahoras200" +
+                    ", calculoValorAuto" +
+                    ", valoraux1, valoraux2, valoraux3, valoraux4" +
+                    ", importe, anticipov, banpolicia" +
+                    ", aut, observ, fecha_2" +
+                    ", columnavalor100, columnavalor125, columnavalor150, columnavalor200" +
+                    ", valorhora100, valorhora125, valorhora150, valorhora200" +
+                    ", horasvalidadas100, horasvalidadas125, horasvalidadas150, horasvalidadas200" +
+                    ", tipo, columnamanual, th, EsComp, esrr, abrev, horastrab" +
+                    ", lit_hs_50," +
+                    " lit_hs_100," +
+                    " lit_nhs_50," +
+                    " lit_nhs_100," +
+                    " lit_hs_nt_50," +
+                    " lit_hs_nt_100," +
+                    " lit_hs_ft_50," +
+                    " lit_hs_ft_100)  VALUES (" +
+
+                    txt_empleado.Text + // EMPLEADO
+                    ", '" + grid_lista.Rows[i][COL_FECHA_2] + "' " + // FECHA_1_" +
+
+                    ", " + grid_lista.Rows[i][COL_HORAS_100] + // columnahoras100" +
+                    ", " + grid_lista.Rows[i][COL_HORAS_125] + // columnahoras125" +
+                    ", " + grid_lista.Rows[i][COL_HORAS_150] + // columnahoras150" +
+                    ", " + grid_lista.Rows[i][COL_HORAS_200] + // columnahoras200" +
+
+                    ", " + Convert.ToInt32(switch_empl_calhorasext.Value) + // calculoValorAuto" +
+
+                    ", 0" + // valoraux1, valoraux2, valoraux3, valoraux4" +
+                    ", 0" +
+                    ", 0" +
+                    ", 0" +
+
+                    ", 0" + // importe, anticipov
+                    ", 0" + // anticipov
+                    ", '' " + // banpolicia
+                    ", False" + // aut, observ
+
+                    ", ''" + // observ
+                    ", '" + grid_lista.Rows[i][COL_FECHA_2] + "' " + // fecha_2
+
+                    ", " + grid_lista.Rows[i][COL_VALOR_100] + // columnavalor100
+                    ", " + grid_lista.Rows[i][COL_VALOR_125] + // columnavalor125
+                    ", " + grid_lista.Rows[i][COL_VALOR_150] + // columnavalor150
+                    ", " + grid_lista.Rows[i][COL_VALOR_200] + // columnavalor200
+
+                    ", " + grid_lista.Rows[i][COL_HORVAL_100] + // valorhora100
+                    ", " + grid_lista.Rows[i][COL_HORVAL_125] + // valorhora125
+                    ", " + grid_lista.Rows[i][COL_HORVAL_150] + // valorhora150
+                    ", " + grid_lista.Rows[i][COL_HORVAL_200] + // valorhora200
+
+                    ", " + grid_lista.Rows[i][COL_HORAV_100] + // horasvalidadas100, horasvalidadas125, horasvalidadas150, horasvalidadas200" +
+                    ", " + grid_lista.Rows[i][COL_HORAV_125] + // horasvalidadas100, horasvalidadas125, horasvalidadas150, horasvalidadas200" +
+                    ", " + grid_lista.Rows[i][COL_HORAV_150] + // horasvalidadas100, horasvalidadas125, horasvalidadas150, horasvalidadas200" +
+                    ", " + grid_lista.Rows[i][COL_HORAV_200] + // horasvalidadas100, horasvalidadas125, horasvalidadas150, horasvalidadas200" +
+
+                    ", 'L'" +// tipo
+                    ", " + grid_lista.Rows[i][COL_VALOR_MANUAL] + // columnamanual
+                    ", " + Convert.ToInt32(grid_lista.Rows[i][COL_VALOR_MANUAL]) + // th
+
+                    ", 0" +// EsComp
+
+                    ", False" +// arr
+
+                    ", (select FC_GetAbrev ('LIC',3, '" + grid_lista.Rows[i][COL_FECHA_2] + "'))" +// abrev
+                    ", '" + grid_lista.Rows[i][COL_HORAS_TOTAL] + "'" +// horastrab
+
+                    ", 0, 0, 0, 0, 0, 0, 0, 0" +
+                    ");";
+
+                if (!lib.InsertUpdateDelete(query))
+                {
+                    ok = false;
+                }
+            }
+
+            // Actualiza cab de jornal
+            if (ok)
+            {
+                double hoviaj = 0;
+
+                ok = lib.InsertUpdateDelete("INSERT INTO cabJor " +
+
+                    " (procNro, empleado, fecha_desde, valhora, dias_trab, hs_trab, hs_noct, hs_esp, " +
+                    " hovi, hsdiur, vigente, cant100, cant125, cant150, cant200, emplanticprc, " +
+                    " imp100, imp125, imp150, imp200, imp100cod, imp125cod, imp150cod, imp200cod, preaprob_grabo, anticipo) " +
+
+                    " VALUES ( " + procnro + "," +
+                    txt_empleado.Text + "," +
+                    "'" + txt_fecha1.Text + "'," +
+                    Convert.ToDouble(_HORA_VALOR) + "," +
+                    Convert.ToDouble(_EMPL_DIAS_LAB) + "," +
+                    (Convert.ToDouble(txt_horas_real_100.Value) + Convert.ToDouble(txt_horas_real_125.Value) + Convert.ToDouble(txt_horas_real_150.Value) + Convert.ToDouble(txt_horas_real_200.Value)) + "," +
+                    0 + "," +
+                    0 + "," +
+                    Convert.ToDouble(hoviaj) + "," +
+                    0 + "," +
+                    1 + "," +
+                    Convert.ToDouble(txt_horas_real_100.Value) + "," + // cant100
+                    Convert.ToDouble(txt_horas_real_125.Value) + "," + // cant125
+                    Convert.ToDouble(txt_horas_real_150.Value) + "," + // cant150
+                    Convert.ToDouble(txt_horas_real_200.Value) + "," + // cant200
+
+                    Convert.ToDouble(txt_empl_anticprc.Value) + "," +
+
+                    Convert.ToDouble(txt_valor_100.Value) + "," + // imp100
+                    Convert.ToDouble(txt_valor_125.Value) + "," + // imp125
+                    Convert.ToDouble(txt_valor_150.Value) + "," + // imp150
+                    Convert.ToDouble(txt_valor_200.Value) + "," + // imp200
+                    "'100'" + "," + // imp100cod
+                    "'125'" + "," + // imp125cod
+                    "'150'" + "," + // imp150cod
+                    "'200'" + "," + // imp200cod
+                    0 + "," + // preaprob_grabo
+                    0 + ")"
+                    );
+
+                if (!ok)
+                {
+                    lib.GetDataSet("rollback transaction");
+                    MessageBox.Show("Error al agregar cabecera del comprobante", "¡Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+
+                // Incrementar nro de procedimientos
+                if (_FORM_ESTADO != "CORREGIR")
+                {
+                    ok = lib.IncrementarProximo(267);
+
+                    if (!ok)
+                    {
+                        lib.GetDataSet("rollback transaction");
+                        MessageBox.Show("Error incrementar nro siguiente de comprobante", "¡Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
+                }
+            }
+
+            if (ok)
+            {
+                lib.GetDataSet("commit transaction");
+                _FORM_ESTADO = "EDICION";
+                MessageBox.Show("Comprobante guardado con exito", "Informacion", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                lib.GetDataSet("rollback transaction");
+                MessageBox.Show("Error en comprobantes de jornales", "Informacion", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+
+        private void cmd_jornalborrar_Click(object sender, EventArgs e)
+        {
+            DialogResult respuesta = MessageBox.Show("¿ Esta seguro de anular el comprobante ?", "Pregunta", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
+
+            if (respuesta == DialogResult.No)
+            {
+                return;
+            }
+
+            DataSet beginTransPS267 = lib.GetDataSet("begin transaction PS267");
+
+            // SP
+            ArrayList parametros = new ArrayList();
+            parametros.Add(new SqlParam("@procnro", Convert.ToInt32(_PARAM_PROCNRO)));
+            parametros.Add(new SqlParam("@Empleado", txt_empleado.Text));
+            DataSet resultado;
+            try
+            {
+                resultado = lib.GetDataSet("sp_del_jornal_cabecera", parametros);
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                lib.GetDataSet("rollback transaction PS267");
+                return;
+            }
+            lib.GetDataSet("commit transaction PS267");
+
+            MessageBox.Show("Jornal anulado", "¡Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            cmd_salir_Click(sender, e);
+        }
+
+        private void cmd_jornalsalir_Click(object sender, System.EventArgs e)
+        {
+            if (_FORM_ESTADO == "CORREGIR")
+            {
+                _FORM_ESTADO = "INICIO";
+                this.Close();
+                return;
+            }
+            if (_FERIADOS == "")
+            {
+                _FERIADOS = lib.GetString("select isnull('') as dummy");
+            }
+
+            ArrayList parametros = new ArrayList();
+            parametros.Add(new SqlParam("@Empleado", txt_empleado.Text));
+            parametros.Add(new SqlParam("@Fecha1", _PARAM_TRN_FECHA1));
+            parametros.Add(new SqlParam("@Fecha2", _PARAM_TRN_FECHA2));
+            parametros.Add(new SqlParam("@Feriados", _FERIADOS));
+            parametros.Add(new SqlParam("@Modo", "LIMPIAR")); //paso el modo para q el sp actue en consecuencia
+            parametros.Add(new SqlParam("@procnro", 0));
+
+            loadcircle.BringToFront();
+            loadcircle.Visible = true;
+            System.Threading.Tasks.Task mytask = Task.Factory.StartNew(() => lib.ExecuteStoreProcedure("sp_get_jornal_check", parametros));
+            mytask.ContinueWith(t =>
+            {
+                loadcircle.Visible = false;
+                ViewRegistro(lib.GetObjectProcess());
+            }, TaskScheduler.FromCurrentSynchronizationContext());
+
+            _JORNAL_ESTADO = "INICIO";
+        }
+        private void cmd_salir_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+
+        // **** OTROS CONTROLES ****
+        #region OTROS CONTROLES
+        private void GridLista_KeyDown(object sender, KeyEventArgs e)
+        {
+            int lin = grid_lista.Row;
+            int col = grid_lista.Col;
+            bool hideed = true;
+
+            // Ultima fila editable es la fecha 2 del panel base
+            if (e.KeyCode == Keys.Down && lin == grid_lista.Rows.Count - 1)
+                e.SuppressKeyPress = true;
+
+            // En cada columna de validacion
+            if (col != COL_VALOR_MANUAL)
+                return;
+
+            if (col == COL_VALOR_MANUAL && _FORM_ESTADO != "CORREGIR")
+                return;
+            if (_CTROL_FILA_ACTUAL != lin.ToString())
+                return;
+
+            // En cada columna vigente
+            if (lin != grid_lista.Row || col != grid_lista.Col)
+                return;
+            if (Convert.ToBoolean(grid_lista.GetData(lin, COL_VIGENTE)) == false)
+                return;
+
+            // completa todos los enters con el valor de fila actual
+            if (e.KeyCode == Keys.Enter)
+            {
+                if (Convert.ToBoolean(grid_lista.GetData(lin, COL_VALOR_MANUAL)) == false)
+                {
+                    grid_lista.SetData(lin, COL_VALOR_MANUAL, false);
+                    grid_lista.SetData(lin, COL_VALOR_100, 0);
+                    grid_lista.SetData(lin, COL_VALOR_125, 0);
+                    grid_lista.SetData(lin, COL_VALOR_150, 0);
+                    grid_lista.SetData(lin, COL_VALOR_200, 0);
+                    grid_lista.SetData(lin, COL_HORVAL_100, 0);
+                    grid_lista.SetData(lin, COL_HORVAL_125, 0);
+                    grid_lista.SetData(lin, COL_HORVAL_150, 0);
+                    grid_lista.SetData(lin, COL_HORVAL_200, 0);
+                    grid_lista.SetData(lin, COL_HORAV_100, grid_lista.GetData(lin, COL_HORAS_100));
+                    grid_lista.SetData(lin, COL_HORAV_125, grid_lista.GetData(lin, COL_HORAS_125));
+                    grid_lista.SetData(lin, COL_HORAV_150, grid_lista.GetData(lin, COL_HORAS_150));
+                    grid_lista.SetData(lin, COL_HORAV_200, grid_lista.GetData(lin, COL_HORAS_200));
+                }
+                else
+                {
+                    grid_lista.SetData(lin, COL_VALOR_MANUAL, false);
+                    grid_lista.SetData(lin, COL_VALOR_100, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_VALOR_125, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_VALOR_150, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_VALOR_200, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_HORVAL_100, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_HORVAL_125, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_HORVAL_150, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_HORVAL_200, _HORA_VALOR);
+                    grid_lista.SetData(lin, COL_HORAV_100, grid_lista.GetData(lin, COL_HORAS_100));
+                    grid_lista.SetData(lin, COL_HORAV_125, grid_lista.GetData(lin, COL_HORAS_125));
+                    grid_lista.SetData(lin, COL_HORAV_150, grid_lista.GetData(lin, COL_HORAS_150));
+                    grid_lista.SetData(lin, COL_HORAV_200, grid_lista.GetData(lin, COL_HORAS_200));
+                }
+                DoTotalLabels();
+
+                e.SuppressKeyPress = true;
+            }
+        }
+
+        private void cmd_jornalconfig_Click(object sender, EventArgs e)
+        {
+            lib.ShowFormDialog("sam3.rol_trans_config_jornal", _EMPL_NRO);
+            ShowRegistro(_EMPL_NRO, _PARAM_TRN_FECHA1, _PARAM_TRN_FECHA2);
+        }
+        private void cmd_feriados_Click(object sender, EventArgs e)
+        {
+            DataSet caracteresF = lib.GetDataSet(@"
+                select dias.dia as dia from
+                (
+                SELECT DATEADD(valtipo,cast(string_1 as int)-1,@fdesde) AS 'dia'
+                FROM tabla
+	                JOIN val_tipos of2 on of2.valnro = 997
+                WHERE tablaNro = 998 AND @fdesde BETWEEN fecdesde AND fechasta
+	                and cast(string_1 as int) >= 0
+	                and cast(string_1 as int) <= DATEDIFF(valtipo, @fdesde, @fhasta)+1
+                ) as dias
+                left join ferprestacion on ferprestacion.fecha1 = dias.dia
+                where  (dias.dia is not null)
+                ", @"@fdesde, varchar, " + _PARAM_TRN_FECHA1 + @"
+                    @fhasta, varchar, " + _PARAM_TRN_FECHA2 + "");
+
+            if (caracteresF.Tables[0].Rows.Count <= 0)
+            {
+                this._FERIADOS = "";
+                ShowRegistro(_EMPL_NRO, _PARAM_TRN_FECHA1, _PARAM_TRN_FECHA2);
+                return;
+            }
+
+            System.Text.StringBuilder stbFeriados = new System.Text.StringBuilder();
+            string[] returnParams = new string[] { "fldferiadosdias" };
+            if (lib.ShowFormParameterDialog("Administrar feriados", ref stbFeriados, 65, ref returnParams))
+            {
+                _FERIADOS = stbFeriados.ToString();
+                ShowRegistro(_EMPL_NRO, _PARAM_TRN_FECHA1, _PARAM_TRN_FECHA2);
+                return;
+            }
+        }
+
+        private void cmd_actualizar_Click(object sender, EventArgs e)
+        {
+            DataSet vigente = lib.GetDataSet("select empleado from legajo where empleado = " + this._EMPL_NRO + " and vigente = -1");
+            if (vigente.Tables[0].Rows.Count <= 0)
+            {
+                MessageBox.Show("El legajo seleccionado no se encuentra vigente", "Atencion", MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                this.txt_empleado.Value = "";
+                this.txt_empleado.Focus();
+                return;
+            }
+
+            // Guardar el jornal. Hacer lo mismo que en el boton guardar
+            if (this._FORM_ESTADO == "CORREGIR")
+            {
+                _PARAM_PROCNRO = lib.GetString("select proxnro from proximo where proyecnro = 100 and tipnro = 267");
+            }
+            int procnro = Convert.ToInt32(_PARAM_PROCNRO);
+            int procnro_r = procnro;
+
+            DataSet beginTransPS267 = lib.GetDataSet("begin transaction");
+
+            // Elimina los jornales del dia y recalcula los subtotales totales
+            // **** SP WIP
+            ArrayList parametros2 = new ArrayList();
+            parametros2.Add(new SqlParam("@procnro", Convert.ToInt32(procnro_r)));
+            parametros2.Add(new SqlParam("@Empleado", txt_empleado.Text));
+            parametros2.Add(new SqlParam("@Fecha1", txt_fecha1.Text));
+            parametros2.Add(new SqlParam("@Fecha2", txt_fecha2.Text));
+            DataSet wip3;
+            try
+            {
+                loadcircle.BringToFront();
+                loadcircle.Visible = true;
+                wip3 = lib.GetDataSet("sp_del_jornal_wip", parametros2);
+                if (wip3.Tables[0].Rows[0][0].ToString() != "true")
+                {
+                    lib.GetDataSet("rollback transaction");
+                    MessageBox.Show("Error de proceso", "¡Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+            catch (Exception x)
+            {
+                MessageBox.Show(x.Message, "¡Atencion!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                loadcircle.Visible = false;
+                lib.GetDataSet("rollback transaction");
+                return;
+            }
+            loadcircle.Visible = false;
+
+            // **** INSERCIÓN
+            // Recorro cada fila con jornales y analizo cuales agregar en base
+            for (int i = 2; i < grid_lista.Rows.Count; i++)
+            {
+                // Si la fecha es una fila de feriados, no agrega
+                bool feriados = this._FERIADOS.Contains(grid_lista.Rows[i][COL_FECHA].Str());
+
+                // Si la fecha es de una año diferente en donde se supone que está no agrega
+                int año = Convert.ToInt32(grid_lista.Rows[i][COL_FECHA].Str().Substring(6, 4));
+                int añoProcNro = Convert.ToInt32(this._PARAM_PROCNRO.Substring(3, 4));
+                if (feriados || año != añoProcNro)
+                {
+                    continue;
+                }
+
+                if (Convert.ToBoolean(grid_lista.Rows[i][COL_ENCONTRADO]) == false)
+                {
+                    continue;
+                }
+
+                string query = "INSERT INTO jornales (empleado, fecha_1_" +
+                    ", columnahoras100, columnahoras125, columnahoras150, columnahoras200" +
+                    ", calculoValorAuto" +
+                    ", valoraux1, valoraux2, valoraux3, valoraux4" +
+                    ", importe, anticipov, banpolicia" +
+                    ", aut, observ, fecha_2" +
+                    ", columnavalor100, columnavalor125, columnavalor150, columnavalor200" +
+                    ", valorhora100, valorhora125, valorhora150, valorhora200" +
+                    ", horasvalidadas100, horasvalidadas125, horasvalidadas150, horasvalidadas200" +
+                    ", tipo, columnamanual, th, EsComp, esrr, abrev, horastrab" +
+                    ", lit_hs_50," +
+                    " lit_hs_100," +
+                    " lit_nhs_50," +
+                    " lit_nhs_100," +
+                    " lit_hs_nt_50," +
+                    " lit_hs_nt_100," +
+                    " lit_hs_ft_50," +
+                    " lit_hs_ft_100)  VALUES (" +
+
+                    txt_empleado.Text + // EMPLEADO
+                    ", '" + grid_lista.Rows[i][COL_FECHA_2] + "' " + // FECHA_1_" +
+
+                    ", " + grid_lista.Rows[i][COL_HORAS_100] + // columnahoras100" +
+                    ", " + grid_lista.Rows[i][COL_HORAS_125] + // columnahoras125" +
+                    ", " + grid_lista.Rows[i][COL_HORAS_150] + // columnahoras150" +
+                    ", " + grid_lista.Rows[i][COL_HORAS_200] + // columnahoras200" +
+
+                    ", 0" + // calculoValorAuto" +
+
+                    ", 0" + // valoraux1, valoraux2, valoraux3, valoraux4" +
+                    ", 0" +
+                    ", 0" +
+                    ", 0" +
+
+                    ", 0" + // importe, anticipov
+                    ", 0" + // anticipov
+                    ", '' " + // banpolicia
+                    ", False" + // aut, observ
+
+                    ", ''" + // observ
+                    ", '" + grid_lista.Rows[i][COL_FECHA_2] + "' " + // fecha_2
+
+                    ", " + grid_lista.Rows[i][COL_VALOR_100] + // columnavalor100
+                    ", " + grid_lista.Rows[i][COL_VALOR_125] + // columnavalor125
+                    ", " + grid_lista.Rows[i][COL_VALOR_150] + // columnavalor150
+                    ", " + grid_lista.Rows[i][COL_VALOR_200] + // columnavalor200
+                    ", " + grid_lista.Rows[i][COL_HORVAL_100] + // valorhora100
+                    ", " + grid_lista.Rows[i][COL_HORVAL_125] + // valorhora125
+                    ", " + grid_lista.Rows[i][COL_HORVAL_150] + // valorhora150
+                    ", " + grid_lista.Rows[i][COL_HORVAL_200] + // valorhora200
+                    ", " + grid_lista.Rows[i][COL_HORAV_100] + // horasvalidadas100
+                    ", " + grid_lista.Rows[i][COL_HORAV_125] + // horasvalidadas125
+                    ", " + grid_lista.Rows[i][COL_HORAV_150] + // horasvalidadas150
+                    ", " + grid_lista.Rows[i][COL_HORAV_200] + // horasvalidadas200
+
+                    ", 'L'" +// tipo
+
+                    ", " + grid_lista.Rows[i][COL_VALOR_MANUAL] + // columnamanual
+
+                    ", " + Convert.ToInt32(grid_lista.Rows[i][COL_VALOR_MANUAL]) + // th
+                    ", 0" +// EsComp
+                    ", False" +// arr
+                    ", (select FC_GetAbrev ('LIC',3, '" + grid_lista.Rows[i][COL_FECHA_2] + "'))" +// abrev
+                    ", '" + grid_lista.Rows[i][COL_HORAS_TOTAL] + "'" +// horastrab
+
+                    ", 0, 0, 0, 0, 0, 0, 0, 0" +
+                    ");";
+
+                if (!lib.InsertUpdateDelete(query))
+                {
+                    MessageBox.Show("Error en comprobantes de jornales", "Informacion", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    lib.GetDataSet("rollback transaction");
+                    return;
+                }
+            }
+
+            // Si tiene datos, haga el calculo de totales y gurdarlos con los datos necesarios (viajes, anticipo)
+            if (grid_lista.Rows.Count > 2 && Convert.ToBoolean(grid_lista.Rows[2][COL_ENCONTRADO]))
+            {
+                // Calcular cabecera
+                double hoviaj = Convert.ToDouble(lib.GetDecimalValue(@"
+                    select coalesce(sum(round(convert(float,salida-ida)*24.0,4)),0) as hoviaj
+                    from cabviaje where viajestado = 5 
+	                    and empleado =" + txt_empleado.Text + @"
+	                    and salida >= '" + txt_fecha1.Text + @"' 
+	                    and ida <= '" + txt_fecha2.Text + @"'
+                    ", "hoviaj"));
+
+                // Actualiza cabecera de jornal y anticipo
+                bool ok = lib.InsertUpdateDelete(
+                        "INSERT INTO cabJor " +
+                        "(procNro, empleado, fecha_desde, valhora, dias_trab, hs_trab, hs_noct, hs_esp, hovi, hsdiur, " +
+                        "vigente, cant100, cant125, cant150, cant200, emplanticprc, " +
+                        "imp100, imp125, imp150, imp200, imp100cod, imp125cod, imp150cod, imp200cod, preaprob_grabo, anticipo) " +
+
+                        "VALUES ( " +
+                        procnro + "," + 
+                        txt_empleado.Text + "," +
+                        "'" + txt_fecha1.Text + "'," +
+                        Convert.ToDouble(_HORA_VALOR) + "," +
+                        Convert.ToDouble(_EMPL_DIAS_LAB) + "," +
+                        (
+                            Convert.ToDouble(txt_horas_real_100.Value) + 
+                            Convert.ToDouble(txt_horas_real_125.Value) + 
+                            Convert.ToDouble(txt_horas_real_150.Value) + 
+                            Convert.ToDouble(txt_horas_real_200.Value)
+                        ) + "," +
+                        0 + "," +
+                        0 + "," +
+                        Convert.ToDouble(hoviaj) + "," +
+                        0 + "," +
+                        1 + "," +
+                        Convert.ToDouble(txt_horas_real_100.Value) + "," + // cant100
+                        Convert.ToDouble(txt_horas_real_125.Value) + "," + // cant125
+                        Convert.ToDouble(txt_horas_real_150.Value) + "," + // cant150
+                        Convert.ToDouble(txt_horas_real_200.Value) + "," + // cant200
+
+                        Convert.ToDouble(txt_empl_anticprc.Value) + "," +
+
+                        Convert.ToDouble(txt_valor_100.Value) + "," + // imp100
+                        Convert.ToDouble(txt_valor_125.Value) + "," + // imp125
+                        Convert.ToDouble(txt_valor_150.Value) + "," + // imp150
+                        Convert.ToDouble(txt_valor_200.Value) + "," + // imp200
+                        "'100'" + "," + // imp100cod
+                        "'125'" + "," + // imp125cod
+                        "'150'" + "," + // imp150cod
+                        "'200'" + "," + // imp200cod
+                        0 + "," + // preaprob_grabo
+                        0 + ")"
+                    );
+
+                if (!ok)
+                {
+                    MessageBox.Show("Error en comprobantes de jornales", "Informacion", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    lib.GetDataSet("rollback transaction");
+                    return;
+                }
+
+                // Incrementar nro de procedimientos
+                if (this._FORM_ESTADO != "CORREGIR")
+                {
+                    ok = lib.IncrementarProximo(267);
+
+                    if (!ok)
+                    {
+                        MessageBox.Show("Error en comprobantes de jornales", "Informacion", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        lib.GetDataSet("rollback transaction");
+                        return;
+                    }
+                }
+            }
+
+            lib.GetDataSet("commit transaction");
+            return;
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rol_trans_jornales));
+            this.loadcircle = new tormerix.sam_spinner();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.label2 = new System.Windows.Forms.Label();
+            this.C1Label13 = new C1.Win.C1Input.C1Label();
+            this.txt_fecha2 = new C1.Win.C1Input.C1DateEdit();
+            this.txt_fecha1 = new C1.Win.C1Input.C1DateEdit();
+            this.Label4 = new System.Windows.Forms.Label();
+            this.txt_empleado = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_empleado_nombre = new C1.Win.C1Input.C1TextBox();
+            this.txt_empl_diasbase = new C1.Win.C1Input.C1NumericEdit();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.panel_jornal = new System.Windows.Forms.Panel();
+            this.txt_empl_anticprc = new C1.Win.C1Input.C1NumericEdit();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txt_empl_sueldo = new C1.Win.C1Input.C1NumericEdit();
+            this.label12 = new System.Windows.Forms.Label();
+            this.switch_empl_calhorasext = new tormerix.sam_switch();
+            this.cmd_actualizar = new tormerix.sam_button();
+            this.cmd_feriados = new tormerix.sam_button();
+            this.label3 = new System.Windows.Forms.Label();
+            this.txt_diasbase_global = new C1.Win.C1Input.C1NumericEdit();
+            this.label8 = new System.Windows.Forms.Label();
+            this.txt_empl_horasbase = new C1.Win.C1Input.C1NumericEdit();
+            this.cmd_jornalconfigurar = new tormerix.sam_button();
+            this.txt_valor_100 = new C1.Win.C1Input.C1NumericEdit();
+            this.label5 = new System.Windows.Forms.Label();
+            this.txt_horas_valid_100 = new C1.Win.C1Input.C1NumericEdit();
+            this.label7 = new System.Windows.Forms.Label();
+            this.txt_horas_real_100 = new C1.Win.C1Input.C1NumericEdit();
+            this.label10 = new System.Windows.Forms.Label();
+            this.txt_horas_real_125 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_horas_valid_125 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_valor_125 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_horas_real_150 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_horas_valid_150 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_valor_150 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_horas_real_200 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_horas_valid_200 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_valor_200 = new C1.Win.C1Input.C1NumericEdit();
+            this.txt_total_horasextras = new C1.Win.C1Input.C1NumericEdit();
+            this.label11 = new System.Windows.Forms.Label();
+            this.txt_valorhora = new C1.Win.C1Input.C1NumericEdit();
+            this.label_valorhora = new System.Windows.Forms.Label();
+            this.panel_totales = new System.Windows.Forms.Panel();
+            this.label14 = new System.Windows.Forms.Label();
+            this.txt_total_sueldobase = new C1.Win.C1Input.C1NumericEdit();
+            this.cmd_jornalprocesar = new tormerix.sam_button();
+            this.cmd_importmarcs = new tormerix.sam_button();
+            this.cmd_vermarcas = new tormerix.sam_button();
+            this.cmd_salir = new tormerix.sam_button();
+            this.cmd_jornalsalir = new tormerix.sam_button();
+            this.cmd_jornalborrar = new tormerix.sam_button();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empleado)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empleado_nombre)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_diasbase)).BeginInit();
+            this.panel_jornal.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_anticprc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_sueldo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_diasbase_global)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_horasbase)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_100)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_100)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_100)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_125)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_125)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_125)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_150)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_150)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_150)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_200)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_200)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_200)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_total_horasextras)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valorhora)).BeginInit();
+            this.panel_totales.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_total_sueldobase)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.loadcircle.Location = new System.Drawing.Point(384, 189);
+            this.loadcircle.Margin = new System.Windows.Forms.Padding(2);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(96, 85);
+            this.loadcircle.TabIndex = 322;
+            this.loadcircle.TabStop = false;
+            // 
+            // grid_lista
+            // 
+            this.grid_lista.AllowDragging = C1.Win.C1FlexGrid.AllowDraggingEnum.None;
+            this.grid_lista.AllowFreezing = C1.Win.C1FlexGrid.AllowFreezingEnum.Columns;
+            this.grid_lista.AllowMerging = C1.Win.C1FlexGrid.AllowMergingEnum.RestrictRows;
+            this.grid_lista.AllowResizing = C1.Win.C1FlexGrid.AllowResizingEnum.Both;
+            this.grid_lista.AllowSorting = C1.Win.C1FlexGrid.AllowSortingEnum.None;
+            this.grid_lista.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.grid_lista.AutoClipboard = true;
+            this.grid_lista.AutoGenerateColumns = false;
+            this.grid_lista.BackColor = System.Drawing.Color.White;
+            this.grid_lista.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.grid_lista.ColumnInfo = resources.GetString("grid_lista.ColumnInfo");
+            this.grid_lista.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.Heavy;
+            this.grid_lista.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.grid_lista.ForeColor = System.Drawing.Color.Black;
+            this.grid_lista.KeyActionEnter = C1.Win.C1FlexGrid.KeyActionEnum.MoveAcross;
+            this.grid_lista.Location = new System.Drawing.Point(1, 54);
+            this.grid_lista.Margin = new System.Windows.Forms.Padding(2);
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Rows.Count = 1;
+            this.grid_lista.Rows.DefaultSize = 19;
+            this.grid_lista.Rows.MaxSize = 31;
+            this.grid_lista.Rows.MinSize = 19;
+            this.grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Cell;
+            this.grid_lista.ShowButtons = C1.Win.C1FlexGrid.ShowButtonsEnum.Always;
+            this.grid_lista.Size = new System.Drawing.Size(925, 345);
+            this.grid_lista.StyleInfo = resources.GetString("grid_lista.StyleInfo");
+            this.grid_lista.TabIndex = 7;
+            this.grid_lista.AfterRowColChange += new C1.Win.C1FlexGrid.RangeEventHandler(this.grid_lista_AfterRowColChange);
+            this.grid_lista.BeforeSelChange += new C1.Win.C1FlexGrid.RangeEventHandler(this.grid_lista_BeforeSelChange);
+            this.grid_lista.StartEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_lista_StartEdit);
+            this.grid_lista.AfterEdit += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_lista_AfterEdit);
+            this.grid_lista.SetupEditor += new C1.Win.C1FlexGrid.RowColEventHandler(this.grid_lista_SetupEditor);
+            this.grid_lista.Click += new System.EventHandler(this.GridLista_Click);
+            this.grid_lista.KeyDown += new System.Windows.Forms.KeyEventHandler(this.GridLista_KeyDown);
+            this.grid_lista.Leave += new System.EventHandler(this.grid_lista_Leave);
+            // 
+            // label2
+            // 
+            this.label2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label2.Location = new System.Drawing.Point(4, 5);
+            this.label2.Margin = new System.Windows.Forms.Padding(2);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(52, 20);
+            this.label2.TabIndex = 348;
+            this.label2.Text = "Fecha:";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // C1Label13
+            // 
+            this.C1Label13.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.C1Label13.Font = new System.Drawing.Font("Times New Roman", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.C1Label13.Location = new System.Drawing.Point(674, 2);
+            this.C1Label13.Margin = new System.Windows.Forms.Padding(2);
+            this.C1Label13.Name = "C1Label13";
+            this.C1Label13.Size = new System.Drawing.Size(255, 25);
+            this.C1Label13.TabIndex = 354;
+            this.C1Label13.Tag = null;
+            this.C1Label13.Text = ".: Registro de jornales :.";
+            this.C1Label13.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.C1Label13.TextDetached = true;
+            // 
+            // txt_fecha2
+            // 
+            this.txt_fecha2.AutoSize = false;
+            this.txt_fecha2.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_fecha2.Calendar.DayNameLength = 1;
+            this.txt_fecha2.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_fecha2.DisplayFormat.CustomFormat = "dd/MM/yyyy";
+            this.txt_fecha2.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.CustomFormat | C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_fecha2.EditMask = "##/##/####";
+            this.txt_fecha2.ExitOnLastChar = true;
+            this.txt_fecha2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_fecha2.FormatType = C1.Win.C1Input.FormatTypeEnum.ShortDate;
+            this.txt_fecha2.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_fecha2.Location = new System.Drawing.Point(193, 5);
+            this.txt_fecha2.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_fecha2.MaskInfo.AutoTabWhenFilled = true;
+            this.txt_fecha2.Name = "txt_fecha2";
+            this.txt_fecha2.ReadOnly = true;
+            this.txt_fecha2.Size = new System.Drawing.Size(91, 20);
+            this.txt_fecha2.TabIndex = 0;
+            this.txt_fecha2.Tag = null;
+            this.txt_fecha2.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_fecha2.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
+            // 
+            // txt_fecha1
+            // 
+            this.txt_fecha1.AutoSize = false;
+            this.txt_fecha1.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_fecha1.Calendar.DayNameLength = 1;
+            this.txt_fecha1.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_fecha1.DisplayFormat.CustomFormat = "dd/MM/yyyy";
+            this.txt_fecha1.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.CustomFormat | C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_fecha1.EditMask = "##/##/####";
+            this.txt_fecha1.Enabled = false;
+            this.txt_fecha1.ExitOnLastChar = true;
+            this.txt_fecha1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_fecha1.FormatType = C1.Win.C1Input.FormatTypeEnum.ShortDate;
+            this.txt_fecha1.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_fecha1.Location = new System.Drawing.Point(60, 5);
+            this.txt_fecha1.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_fecha1.MaskInfo.AutoTabWhenFilled = true;
+            this.txt_fecha1.Name = "txt_fecha1";
+            this.txt_fecha1.Size = new System.Drawing.Size(91, 20);
+            this.txt_fecha1.TabIndex = 1;
+            this.txt_fecha1.Tag = null;
+            this.txt_fecha1.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_fecha1.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
+            // 
+            // Label4
+            // 
+            this.Label4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label4.Location = new System.Drawing.Point(1, 2);
+            this.Label4.Margin = new System.Windows.Forms.Padding(2);
+            this.Label4.Name = "Label4";
+            this.Label4.Size = new System.Drawing.Size(62, 20);
+            this.Label4.TabIndex = 445;
+            this.Label4.Text = "Empleado:";
+            this.Label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_empleado
+            // 
+            this.txt_empleado.AcceptsEscape = false;
+            this.txt_empleado.AutoSize = false;
+            this.txt_empleado.BackColor = System.Drawing.Color.White;
+            this.txt_empleado.CustomFormat = "0";
+            this.txt_empleado.DisplayFormat.CustomFormat = "0";
+            this.txt_empleado.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empleado.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empleado.EditFormat.CustomFormat = "#######";
+            this.txt_empleado.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empleado.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empleado.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_empleado.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empleado.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_empleado.Location = new System.Drawing.Point(68, 2);
+            this.txt_empleado.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_empleado.MaxLength = 9;
+            this.txt_empleado.Name = "txt_empleado";
+            this.txt_empleado.NullText = "0";
+            this.txt_empleado.Size = new System.Drawing.Size(61, 20);
+            this.txt_empleado.TabIndex = 3;
+            this.txt_empleado.Tag = null;
+            this.txt_empleado.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_empleado.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_empleado.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_empleado.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            this.txt_empleado.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_empleado_KeyDown);
+            this.txt_empleado.Validated += new System.EventHandler(this.txt_empleado_Validated);
+            // 
+            // txt_empleado_nombre
+            // 
+            this.txt_empleado_nombre.AcceptsEscape = false;
+            this.txt_empleado_nombre.AutoSize = false;
+            this.txt_empleado_nombre.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_empleado_nombre.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_empleado_nombre.DateTimeInput = false;
+            this.txt_empleado_nombre.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_empleado_nombre.Enabled = false;
+            this.txt_empleado_nombre.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_empleado_nombre.Location = new System.Drawing.Point(132, 2);
+            this.txt_empleado_nombre.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_empleado_nombre.MaxLength = 240;
+            this.txt_empleado_nombre.Name = "txt_empleado_nombre";
+            this.txt_empleado_nombre.NumericInput = false;
+            this.txt_empleado_nombre.ReadOnly = true;
+            this.txt_empleado_nombre.Size = new System.Drawing.Size(347, 20);
+            this.txt_empleado_nombre.TabIndex = 444;
+            this.txt_empleado_nombre.TabStop = false;
+            this.txt_empleado_nombre.Tag = null;
+            this.txt_empleado_nombre.TextDetached = true;
+            this.txt_empleado_nombre.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_empleado_nombre.WordWrap = false;
+            // 
+            // txt_empl_diasbase
+            // 
+            this.txt_empl_diasbase.AcceptsEscape = false;
+            this.txt_empl_diasbase.AutoSize = false;
+            this.txt_empl_diasbase.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_empl_diasbase.CustomFormat = "0";
+            this.txt_empl_diasbase.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_empl_diasbase.DisplayFormat.CustomFormat = "##,##0";
+            this.txt_empl_diasbase.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_diasbase.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_diasbase.EditFormat.CustomFormat = "##,##0";
+            this.txt_empl_diasbase.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_diasbase.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_diasbase.Enabled = false;
+            this.txt_empl_diasbase.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_empl_diasbase.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_diasbase.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_empl_diasbase.Location = new System.Drawing.Point(563, 27);
+            this.txt_empl_diasbase.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_empl_diasbase.MaxLength = 9;
+            this.txt_empl_diasbase.Name = "txt_empl_diasbase";
+            this.txt_empl_diasbase.NullText = "0";
+            this.txt_empl_diasbase.Size = new System.Drawing.Size(39, 20);
+            this.txt_empl_diasbase.TabIndex = 5;
+            this.txt_empl_diasbase.TabStop = false;
+            this.txt_empl_diasbase.Tag = null;
+            this.txt_empl_diasbase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_empl_diasbase.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_empl_diasbase.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_empl_diasbase.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label9
+            // 
+            this.label9.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label9.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label9.Location = new System.Drawing.Point(461, 27);
+            this.label9.Margin = new System.Windows.Forms.Padding(2);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(98, 20);
+            this.label9.TabIndex = 484;
+            this.label9.Text = "# Días base lab.:";
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label1
+            // 
+            this.label1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new System.Drawing.Point(618, 27);
+            this.label1.Margin = new System.Windows.Forms.Padding(2);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(69, 20);
+            this.label1.TabIndex = 490;
+            this.label1.Text = "Horas base:";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // label6
+            // 
+            this.label6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label6.Location = new System.Drawing.Point(160, 5);
+            this.label6.Margin = new System.Windows.Forms.Padding(2);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(28, 20);
+            this.label6.TabIndex = 496;
+            this.label6.Text = "Al:";
+            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // panel_jornal
+            // 
+            this.panel_jornal.Controls.Add(this.txt_empl_anticprc);
+            this.panel_jornal.Controls.Add(this.label13);
+            this.panel_jornal.Controls.Add(this.txt_empl_sueldo);
+            this.panel_jornal.Controls.Add(this.label12);
+            this.panel_jornal.Controls.Add(this.loadcircle);
+            this.panel_jornal.Controls.Add(this.switch_empl_calhorasext);
+            this.panel_jornal.Controls.Add(this.cmd_actualizar);
+            this.panel_jornal.Controls.Add(this.cmd_feriados);
+            this.panel_jornal.Controls.Add(this.label3);
+            this.panel_jornal.Controls.Add(this.txt_diasbase_global);
+            this.panel_jornal.Controls.Add(this.label8);
+            this.panel_jornal.Controls.Add(this.txt_empl_horasbase);
+            this.panel_jornal.Controls.Add(this.txt_empleado_nombre);
+            this.panel_jornal.Controls.Add(this.txt_empleado);
+            this.panel_jornal.Controls.Add(this.Label4);
+            this.panel_jornal.Controls.Add(this.label9);
+            this.panel_jornal.Controls.Add(this.grid_lista);
+            this.panel_jornal.Controls.Add(this.txt_empl_diasbase);
+            this.panel_jornal.Controls.Add(this.label1);
+            this.panel_jornal.Controls.Add(this.cmd_jornalconfigurar);
+            this.panel_jornal.Location = new System.Drawing.Point(3, 35);
+            this.panel_jornal.Name = "panel_jornal";
+            this.panel_jornal.Size = new System.Drawing.Size(926, 402);
+            this.panel_jornal.TabIndex = 498;
+            this.panel_jornal.Visible = false;
+            // 
+            // txt_empl_anticprc
+            // 
+            this.txt_empl_anticprc.AcceptsEscape = false;
+            this.txt_empl_anticprc.AutoSize = false;
+            this.txt_empl_anticprc.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_empl_anticprc.CustomFormat = "0";
+            this.txt_empl_anticprc.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_empl_anticprc.DisplayFormat.CustomFormat = "##0.0";
+            this.txt_empl_anticprc.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_anticprc.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_anticprc.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_empl_anticprc.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_anticprc.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_anticprc.Enabled = false;
+            this.txt_empl_anticprc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_empl_anticprc.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_anticprc.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_empl_anticprc.Location = new System.Drawing.Point(219, 27);
+            this.txt_empl_anticprc.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_empl_anticprc.MaxLength = 9;
+            this.txt_empl_anticprc.Name = "txt_empl_anticprc";
+            this.txt_empl_anticprc.NullText = "0";
+            this.txt_empl_anticprc.Size = new System.Drawing.Size(41, 20);
+            this.txt_empl_anticprc.TabIndex = 508;
+            this.txt_empl_anticprc.TabStop = false;
+            this.txt_empl_anticprc.Tag = null;
+            this.txt_empl_anticprc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_empl_anticprc.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_empl_anticprc.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_empl_anticprc.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label13
+            // 
+            this.label13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label13.Location = new System.Drawing.Point(154, 27);
+            this.label13.Margin = new System.Windows.Forms.Padding(2);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(61, 20);
+            this.label13.TabIndex = 507;
+            this.label13.Text = "% Anticip.:";
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_empl_sueldo
+            // 
+            this.txt_empl_sueldo.AcceptsEscape = false;
+            this.txt_empl_sueldo.AutoSize = false;
+            this.txt_empl_sueldo.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_empl_sueldo.CustomFormat = "0";
+            this.txt_empl_sueldo.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_empl_sueldo.DisplayFormat.CustomFormat = "##,##0.00";
+            this.txt_empl_sueldo.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_sueldo.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_sueldo.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_empl_sueldo.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_sueldo.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_sueldo.Enabled = false;
+            this.txt_empl_sueldo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_empl_sueldo.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_sueldo.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_empl_sueldo.Location = new System.Drawing.Point(68, 27);
+            this.txt_empl_sueldo.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_empl_sueldo.MaxLength = 9;
+            this.txt_empl_sueldo.Name = "txt_empl_sueldo";
+            this.txt_empl_sueldo.NullText = "0";
+            this.txt_empl_sueldo.Size = new System.Drawing.Size(71, 20);
+            this.txt_empl_sueldo.TabIndex = 505;
+            this.txt_empl_sueldo.TabStop = false;
+            this.txt_empl_sueldo.Tag = null;
+            this.txt_empl_sueldo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_empl_sueldo.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_empl_sueldo.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_empl_sueldo.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label12
+            // 
+            this.label12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label12.Location = new System.Drawing.Point(2, 27);
+            this.label12.Margin = new System.Windows.Forms.Padding(2);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(61, 20);
+            this.label12.TabIndex = 504;
+            this.label12.Text = "Sueldo:";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // switch_empl_calhorasext
+            // 
+            this.switch_empl_calhorasext.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.switch_empl_calhorasext.ReadOnly = true;
+            this.switch_empl_calhorasext.Location = new System.Drawing.Point(393, 27);
+            this.switch_empl_calhorasext.Name = "switch_empl_calhorasext";
+            this.switch_empl_calhorasext.OffBackColor = System.Drawing.SystemColors.Control;
+            this.switch_empl_calhorasext.TextOff = "NO";
+            this.switch_empl_calhorasext.OffTextColor = System.Drawing.Color.Gray;
+            this.switch_empl_calhorasext.OnBackColor = System.Drawing.Color.FromArgb(128, 255, 128);
+            this.switch_empl_calhorasext.TextOn = "SI";
+            this.switch_empl_calhorasext.OnTextColor = System.Drawing.Color.Black;
+            this.switch_empl_calhorasext.Size = new System.Drawing.Size(52, 20);
+            this.switch_empl_calhorasext.TabIndex = 503;
+            this.switch_empl_calhorasext.TabStop = false;
+            // 
+            // cmd_actualizar
+            // 
+            this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_actualizar.FlatAppearance.BorderColor = System.Drawing.Color.Teal;
+            this.cmd_actualizar.FlatAppearance.BorderSize = 0;
+            this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_actualizar.Image = null;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageOffsetX = 2;
+            this.cmd_actualizar.Location = new System.Drawing.Point(483, 1);
+            this.cmd_actualizar.Name = "cmd_actualizar";
+            this.cmd_actualizar.Size = new System.Drawing.Size(135, 22);
+            this.cmd_actualizar.TabIndex = 502;
+            this.cmd_actualizar.TabStop = false;
+            this.cmd_actualizar.Text = "[F11] Actualizar";
+            this.cmd_actualizar.Click += new System.EventHandler(this.cmd_actualizar_Click);
+            // 
+            // cmd_feriados
+            // 
+            this.cmd_feriados.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_feriados.FlatAppearance.BorderColor = System.Drawing.Color.Teal;
+            this.cmd_feriados.FlatAppearance.BorderSize = 0;
+            this.cmd_feriados.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_feriados.Font = new System.Drawing.Font("Verdana", 8F);
+            this.cmd_feriados.Image = null;
+            this.cmd_feriados.ImageIcon = tormerix.SamIcon.Calendar;
+            this.cmd_feriados.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_feriados.ImageOffsetX = 2;
+            this.cmd_feriados.Location = new System.Drawing.Point(680, 1);
+            this.cmd_feriados.Name = "cmd_feriados";
+            this.cmd_feriados.Size = new System.Drawing.Size(118, 22);
+            this.cmd_feriados.TabIndex = 501;
+            this.cmd_feriados.TabStop = false;
+            this.cmd_feriados.Text = "[F9] Feriados";
+            this.cmd_feriados.Click += new System.EventHandler(this.cmd_feriados_Click);
+            // 
+            // label3
+            // 
+            this.label3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new System.Drawing.Point(812, 3);
+            this.label3.Margin = new System.Windows.Forms.Padding(2);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(68, 20);
+            this.label3.TabIndex = 499;
+            this.label3.Text = "# Días lab:";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_diasbase_global
+            // 
+            this.txt_diasbase_global.AcceptsEscape = false;
+            this.txt_diasbase_global.AutoSize = false;
+            this.txt_diasbase_global.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_diasbase_global.CustomFormat = "0";
+            this.txt_diasbase_global.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_diasbase_global.DisplayFormat.CustomFormat = "##,##0";
+            this.txt_diasbase_global.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_diasbase_global.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_diasbase_global.EditFormat.CustomFormat = "##,##0";
+            this.txt_diasbase_global.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_diasbase_global.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_diasbase_global.Enabled = false;
+            this.txt_diasbase_global.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_diasbase_global.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_diasbase_global.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_diasbase_global.Location = new System.Drawing.Point(884, 3);
+            this.txt_diasbase_global.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_diasbase_global.MaxLength = 9;
+            this.txt_diasbase_global.Name = "txt_diasbase_global";
+            this.txt_diasbase_global.NullText = "0";
+            this.txt_diasbase_global.Padding = new System.Windows.Forms.Padding(0, 0, 0, 1);
+            this.txt_diasbase_global.Size = new System.Drawing.Size(39, 20);
+            this.txt_diasbase_global.TabIndex = 498;
+            this.txt_diasbase_global.Tag = null;
+            this.txt_diasbase_global.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_diasbase_global.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_diasbase_global.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_diasbase_global.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label8
+            // 
+            this.label8.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label8.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label8.Location = new System.Drawing.Point(275, 27);
+            this.label8.Margin = new System.Windows.Forms.Padding(2);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(114, 20);
+            this.label8.TabIndex = 496;
+            this.label8.Text = "Calcular horas extras:";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_empl_horasbase
+            // 
+            this.txt_empl_horasbase.AcceptsEscape = false;
+            this.txt_empl_horasbase.AutoSize = false;
+            this.txt_empl_horasbase.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_empl_horasbase.CustomFormat = "0";
+            this.txt_empl_horasbase.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_empl_horasbase.DisplayFormat.CustomFormat = "##,##0.00";
+            this.txt_empl_horasbase.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_horasbase.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_horasbase.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_empl_horasbase.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_horasbase.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_empl_horasbase.Enabled = false;
+            this.txt_empl_horasbase.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_empl_horasbase.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_empl_horasbase.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_empl_horasbase.Location = new System.Drawing.Point(693, 27);
+            this.txt_empl_horasbase.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_empl_horasbase.MaxLength = 9;
+            this.txt_empl_horasbase.Name = "txt_empl_horasbase";
+            this.txt_empl_horasbase.NullText = "0";
+            this.txt_empl_horasbase.Size = new System.Drawing.Size(52, 20);
+            this.txt_empl_horasbase.TabIndex = 495;
+            this.txt_empl_horasbase.TabStop = false;
+            this.txt_empl_horasbase.Tag = null;
+            this.txt_empl_horasbase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_empl_horasbase.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_empl_horasbase.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_empl_horasbase.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // cmd_jornalconfigurar
+            // 
+            this.cmd_jornalconfigurar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_jornalconfigurar.Enabled = false;
+            this.cmd_jornalconfigurar.FlatAppearance.BorderColor = System.Drawing.Color.Teal;
+            this.cmd_jornalconfigurar.FlatAppearance.BorderSize = 0;
+            this.cmd_jornalconfigurar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_jornalconfigurar.Font = new System.Drawing.Font("Verdana", 8F);
+            this.cmd_jornalconfigurar.Image = null;
+            this.cmd_jornalconfigurar.ImageIcon = tormerix.SamIcon.Settings;
+            this.cmd_jornalconfigurar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalconfigurar.ImageOffsetX = 2;
+            this.cmd_jornalconfigurar.Location = new System.Drawing.Point(762, 26);
+            this.cmd_jornalconfigurar.Name = "cmd_jornalconfigurar";
+            this.cmd_jornalconfigurar.Size = new System.Drawing.Size(160, 22);
+            this.cmd_jornalconfigurar.TabIndex = 4;
+            this.cmd_jornalconfigurar.TabStop = false;
+            this.cmd_jornalconfigurar.Text = "[F6] Conf. jornal empl.";
+            this.cmd_jornalconfigurar.Click += new System.EventHandler(this.cmd_jornalconfig_Click);
+            // 
+            // txt_valor_100
+            // 
+            this.txt_valor_100.AcceptsEscape = false;
+            this.txt_valor_100.AutoSize = false;
+            this.txt_valor_100.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.txt_valor_100.CustomFormat = "0";
+            this.txt_valor_100.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_valor_100.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_valor_100.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_100.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_100.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_valor_100.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_100.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_100.Enabled = false;
+            this.txt_valor_100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_valor_100.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_100.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_valor_100.Location = new System.Drawing.Point(94, 47);
+            this.txt_valor_100.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_valor_100.MaxLength = 9;
+            this.txt_valor_100.Name = "txt_valor_100";
+            this.txt_valor_100.NullText = "0";
+            this.txt_valor_100.Size = new System.Drawing.Size(68, 20);
+            this.txt_valor_100.TabIndex = 503;
+            this.txt_valor_100.TabStop = false;
+            this.txt_valor_100.Tag = null;
+            this.txt_valor_100.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_valor_100.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_valor_100.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_valor_100.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label5
+            // 
+            this.label5.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label5.Location = new System.Drawing.Point(1, 47);
+            this.label5.Margin = new System.Windows.Forms.Padding(2);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(90, 20);
+            this.label5.TabIndex = 502;
+            this.label5.Text = "Sueldo $:";
+            this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_horas_valid_100
+            // 
+            this.txt_horas_valid_100.AcceptsEscape = false;
+            this.txt_horas_valid_100.AutoSize = false;
+            this.txt_horas_valid_100.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_valid_100.CustomFormat = "0";
+            this.txt_horas_valid_100.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_valid_100.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_valid_100.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_100.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_100.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_valid_100.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_100.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_100.Enabled = false;
+            this.txt_horas_valid_100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_valid_100.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_100.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_valid_100.Location = new System.Drawing.Point(94, 24);
+            this.txt_horas_valid_100.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_valid_100.MaxLength = 9;
+            this.txt_horas_valid_100.Name = "txt_horas_valid_100";
+            this.txt_horas_valid_100.NullText = "0";
+            this.txt_horas_valid_100.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_valid_100.TabIndex = 505;
+            this.txt_horas_valid_100.TabStop = false;
+            this.txt_horas_valid_100.Tag = null;
+            this.txt_horas_valid_100.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_valid_100.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_valid_100.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_valid_100.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label7
+            // 
+            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label7.Location = new System.Drawing.Point(1, 24);
+            this.label7.Margin = new System.Windows.Forms.Padding(2);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(90, 20);
+            this.label7.TabIndex = 504;
+            this.label7.Text = "Horas validadas:";
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_horas_real_100
+            // 
+            this.txt_horas_real_100.AcceptsEscape = false;
+            this.txt_horas_real_100.AutoSize = false;
+            this.txt_horas_real_100.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_real_100.CustomFormat = "0";
+            this.txt_horas_real_100.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_real_100.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_real_100.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_100.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_100.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_real_100.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_100.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_100.Enabled = false;
+            this.txt_horas_real_100.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_real_100.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_100.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_real_100.Location = new System.Drawing.Point(94, 1);
+            this.txt_horas_real_100.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_real_100.MaxLength = 9;
+            this.txt_horas_real_100.Name = "txt_horas_real_100";
+            this.txt_horas_real_100.NullText = "0";
+            this.txt_horas_real_100.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_real_100.TabIndex = 507;
+            this.txt_horas_real_100.TabStop = false;
+            this.txt_horas_real_100.Tag = null;
+            this.txt_horas_real_100.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_real_100.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_real_100.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_real_100.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label10
+            // 
+            this.label10.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label10.Location = new System.Drawing.Point(1, 1);
+            this.label10.Margin = new System.Windows.Forms.Padding(2);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(90, 20);
+            this.label10.TabIndex = 506;
+            this.label10.Text = "Horas totales:";
+            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_horas_real_125
+            // 
+            this.txt_horas_real_125.AcceptsEscape = false;
+            this.txt_horas_real_125.AutoSize = false;
+            this.txt_horas_real_125.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_real_125.CustomFormat = "0";
+            this.txt_horas_real_125.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_real_125.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_real_125.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_125.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_125.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_real_125.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_125.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_125.Enabled = false;
+            this.txt_horas_real_125.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_real_125.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_125.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_real_125.Location = new System.Drawing.Point(165, 1);
+            this.txt_horas_real_125.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_real_125.MaxLength = 9;
+            this.txt_horas_real_125.Name = "txt_horas_real_125";
+            this.txt_horas_real_125.NullText = "0";
+            this.txt_horas_real_125.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_real_125.TabIndex = 510;
+            this.txt_horas_real_125.TabStop = false;
+            this.txt_horas_real_125.Tag = null;
+            this.txt_horas_real_125.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_real_125.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_real_125.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_real_125.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_horas_valid_125
+            // 
+            this.txt_horas_valid_125.AcceptsEscape = false;
+            this.txt_horas_valid_125.AutoSize = false;
+            this.txt_horas_valid_125.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_valid_125.CustomFormat = "0";
+            this.txt_horas_valid_125.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_valid_125.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_valid_125.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_125.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_125.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_valid_125.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_125.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_125.Enabled = false;
+            this.txt_horas_valid_125.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_valid_125.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_125.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_valid_125.Location = new System.Drawing.Point(165, 24);
+            this.txt_horas_valid_125.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_valid_125.MaxLength = 9;
+            this.txt_horas_valid_125.Name = "txt_horas_valid_125";
+            this.txt_horas_valid_125.NullText = "0";
+            this.txt_horas_valid_125.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_valid_125.TabIndex = 509;
+            this.txt_horas_valid_125.TabStop = false;
+            this.txt_horas_valid_125.Tag = null;
+            this.txt_horas_valid_125.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_valid_125.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_valid_125.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_valid_125.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_valor_125
+            // 
+            this.txt_valor_125.AcceptsEscape = false;
+            this.txt_valor_125.AutoSize = false;
+            this.txt_valor_125.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.txt_valor_125.CustomFormat = "0";
+            this.txt_valor_125.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_valor_125.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_valor_125.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_125.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_125.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_valor_125.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_125.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_125.Enabled = false;
+            this.txt_valor_125.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_valor_125.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_125.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_valor_125.Location = new System.Drawing.Point(165, 47);
+            this.txt_valor_125.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_valor_125.MaxLength = 9;
+            this.txt_valor_125.Name = "txt_valor_125";
+            this.txt_valor_125.NullText = "0";
+            this.txt_valor_125.Size = new System.Drawing.Size(68, 20);
+            this.txt_valor_125.TabIndex = 508;
+            this.txt_valor_125.TabStop = false;
+            this.txt_valor_125.Tag = null;
+            this.txt_valor_125.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_valor_125.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_valor_125.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_valor_125.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_horas_real_150
+            // 
+            this.txt_horas_real_150.AcceptsEscape = false;
+            this.txt_horas_real_150.AutoSize = false;
+            this.txt_horas_real_150.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_real_150.CustomFormat = "0";
+            this.txt_horas_real_150.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_real_150.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_real_150.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_150.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_150.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_real_150.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_150.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_150.Enabled = false;
+            this.txt_horas_real_150.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_real_150.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_150.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_real_150.Location = new System.Drawing.Point(235, 1);
+            this.txt_horas_real_150.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_real_150.MaxLength = 9;
+            this.txt_horas_real_150.Name = "txt_horas_real_150";
+            this.txt_horas_real_150.NullText = "0";
+            this.txt_horas_real_150.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_real_150.TabIndex = 513;
+            this.txt_horas_real_150.TabStop = false;
+            this.txt_horas_real_150.Tag = null;
+            this.txt_horas_real_150.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_real_150.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_real_150.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_real_150.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_horas_valid_150
+            // 
+            this.txt_horas_valid_150.AcceptsEscape = false;
+            this.txt_horas_valid_150.AutoSize = false;
+            this.txt_horas_valid_150.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_valid_150.CustomFormat = "0";
+            this.txt_horas_valid_150.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_valid_150.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_valid_150.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_150.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_150.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_valid_150.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_150.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_150.Enabled = false;
+            this.txt_horas_valid_150.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_valid_150.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_150.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_valid_150.Location = new System.Drawing.Point(235, 24);
+            this.txt_horas_valid_150.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_valid_150.MaxLength = 9;
+            this.txt_horas_valid_150.Name = "txt_horas_valid_150";
+            this.txt_horas_valid_150.NullText = "0";
+            this.txt_horas_valid_150.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_valid_150.TabIndex = 512;
+            this.txt_horas_valid_150.TabStop = false;
+            this.txt_horas_valid_150.Tag = null;
+            this.txt_horas_valid_150.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_valid_150.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_valid_150.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_valid_150.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_valor_150
+            // 
+            this.txt_valor_150.AcceptsEscape = false;
+            this.txt_valor_150.AutoSize = false;
+            this.txt_valor_150.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.txt_valor_150.CustomFormat = "0";
+            this.txt_valor_150.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_valor_150.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_valor_150.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_150.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_150.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_valor_150.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_150.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_150.Enabled = false;
+            this.txt_valor_150.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_valor_150.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_150.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_valor_150.Location = new System.Drawing.Point(235, 47);
+            this.txt_valor_150.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_valor_150.MaxLength = 9;
+            this.txt_valor_150.Name = "txt_valor_150";
+            this.txt_valor_150.NullText = "0";
+            this.txt_valor_150.Size = new System.Drawing.Size(68, 20);
+            this.txt_valor_150.TabIndex = 511;
+            this.txt_valor_150.TabStop = false;
+            this.txt_valor_150.Tag = null;
+            this.txt_valor_150.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_valor_150.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_valor_150.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_valor_150.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_horas_real_200
+            // 
+            this.txt_horas_real_200.AcceptsEscape = false;
+            this.txt_horas_real_200.AutoSize = false;
+            this.txt_horas_real_200.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_real_200.CustomFormat = "0";
+            this.txt_horas_real_200.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_real_200.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_real_200.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_200.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_200.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_real_200.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_200.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_real_200.Enabled = false;
+            this.txt_horas_real_200.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_real_200.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_real_200.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_real_200.Location = new System.Drawing.Point(305, 1);
+            this.txt_horas_real_200.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_real_200.MaxLength = 9;
+            this.txt_horas_real_200.Name = "txt_horas_real_200";
+            this.txt_horas_real_200.NullText = "0";
+            this.txt_horas_real_200.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_real_200.TabIndex = 516;
+            this.txt_horas_real_200.TabStop = false;
+            this.txt_horas_real_200.Tag = null;
+            this.txt_horas_real_200.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_real_200.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_real_200.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_real_200.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_horas_valid_200
+            // 
+            this.txt_horas_valid_200.AcceptsEscape = false;
+            this.txt_horas_valid_200.AutoSize = false;
+            this.txt_horas_valid_200.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_horas_valid_200.CustomFormat = "0";
+            this.txt_horas_valid_200.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_horas_valid_200.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_horas_valid_200.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_200.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_200.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_horas_valid_200.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_200.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_horas_valid_200.Enabled = false;
+            this.txt_horas_valid_200.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_horas_valid_200.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_horas_valid_200.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_horas_valid_200.Location = new System.Drawing.Point(305, 24);
+            this.txt_horas_valid_200.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_horas_valid_200.MaxLength = 9;
+            this.txt_horas_valid_200.Name = "txt_horas_valid_200";
+            this.txt_horas_valid_200.NullText = "0";
+            this.txt_horas_valid_200.Size = new System.Drawing.Size(68, 20);
+            this.txt_horas_valid_200.TabIndex = 515;
+            this.txt_horas_valid_200.TabStop = false;
+            this.txt_horas_valid_200.Tag = null;
+            this.txt_horas_valid_200.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_horas_valid_200.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_horas_valid_200.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_horas_valid_200.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_valor_200
+            // 
+            this.txt_valor_200.AcceptsEscape = false;
+            this.txt_valor_200.AutoSize = false;
+            this.txt_valor_200.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.txt_valor_200.CustomFormat = "0";
+            this.txt_valor_200.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_valor_200.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_valor_200.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_200.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_200.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_valor_200.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_200.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valor_200.Enabled = false;
+            this.txt_valor_200.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_valor_200.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valor_200.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_valor_200.Location = new System.Drawing.Point(305, 47);
+            this.txt_valor_200.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_valor_200.MaxLength = 9;
+            this.txt_valor_200.Name = "txt_valor_200";
+            this.txt_valor_200.NullText = "0";
+            this.txt_valor_200.Size = new System.Drawing.Size(68, 20);
+            this.txt_valor_200.TabIndex = 514;
+            this.txt_valor_200.TabStop = false;
+            this.txt_valor_200.Tag = null;
+            this.txt_valor_200.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_valor_200.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_valor_200.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_valor_200.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // txt_total_horasextras
+            // 
+            this.txt_total_horasextras.AcceptsEscape = false;
+            this.txt_total_horasextras.AutoSize = false;
+            this.txt_total_horasextras.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.txt_total_horasextras.CustomFormat = "0";
+            this.txt_total_horasextras.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_total_horasextras.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_total_horasextras.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_total_horasextras.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_total_horasextras.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_total_horasextras.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_total_horasextras.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_total_horasextras.Enabled = false;
+            this.txt_total_horasextras.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_total_horasextras.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_total_horasextras.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_total_horasextras.Location = new System.Drawing.Point(550, 36);
+            this.txt_total_horasextras.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_total_horasextras.MaxLength = 9;
+            this.txt_total_horasextras.Name = "txt_total_horasextras";
+            this.txt_total_horasextras.NullText = "0";
+            this.txt_total_horasextras.Size = new System.Drawing.Size(95, 24);
+            this.txt_total_horasextras.TabIndex = 517;
+            this.txt_total_horasextras.TabStop = false;
+            this.txt_total_horasextras.Tag = null;
+            this.txt_total_horasextras.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_total_horasextras.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_total_horasextras.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_total_horasextras.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label11
+            // 
+            this.label11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label11.Location = new System.Drawing.Point(449, 36);
+            this.label11.Margin = new System.Windows.Forms.Padding(2);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(97, 24);
+            this.label11.TabIndex = 518;
+            this.label11.Text = "T. H.Extras $:";
+            this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_valorhora
+            // 
+            this.txt_valorhora.AcceptsEscape = false;
+            this.txt_valorhora.AutoSize = false;
+            this.txt_valorhora.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.txt_valorhora.CustomFormat = "0";
+            this.txt_valorhora.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_valorhora.DisplayFormat.CustomFormat = "##,##0.0000";
+            this.txt_valorhora.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valorhora.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valorhora.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_valorhora.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valorhora.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_valorhora.Enabled = false;
+            this.txt_valorhora.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_valorhora.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_valorhora.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_valorhora.Location = new System.Drawing.Point(196, 439);
+            this.txt_valorhora.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_valorhora.MaxLength = 9;
+            this.txt_valorhora.Name = "txt_valorhora";
+            this.txt_valorhora.NullText = "0";
+            this.txt_valorhora.Size = new System.Drawing.Size(66, 20);
+            this.txt_valorhora.TabIndex = 520;
+            this.txt_valorhora.TabStop = false;
+            this.txt_valorhora.Tag = null;
+            this.txt_valorhora.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_valorhora.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_valorhora.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_valorhora.Visible = false;
+            this.txt_valorhora.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // label_valorhora
+            // 
+            this.label_valorhora.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label_valorhora.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_valorhora.Location = new System.Drawing.Point(103, 439);
+            this.label_valorhora.Margin = new System.Windows.Forms.Padding(2);
+            this.label_valorhora.Name = "label_valorhora";
+            this.label_valorhora.Size = new System.Drawing.Size(89, 20);
+            this.label_valorhora.TabIndex = 519;
+            this.label_valorhora.Text = "Valor/Hora $:";
+            this.label_valorhora.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label_valorhora.Visible = false;
+            // 
+            // panel_totales
+            // 
+            this.panel_totales.Controls.Add(this.label14);
+            this.panel_totales.Controls.Add(this.txt_total_sueldobase);
+            this.panel_totales.Controls.Add(this.label5);
+            this.panel_totales.Controls.Add(this.txt_valor_100);
+            this.panel_totales.Controls.Add(this.label11);
+            this.panel_totales.Controls.Add(this.label7);
+            this.panel_totales.Controls.Add(this.txt_total_horasextras);
+            this.panel_totales.Controls.Add(this.txt_horas_valid_100);
+            this.panel_totales.Controls.Add(this.txt_horas_real_200);
+            this.panel_totales.Controls.Add(this.label10);
+            this.panel_totales.Controls.Add(this.txt_horas_valid_200);
+            this.panel_totales.Controls.Add(this.txt_horas_real_100);
+            this.panel_totales.Controls.Add(this.txt_valor_200);
+            this.panel_totales.Controls.Add(this.txt_valor_125);
+            this.panel_totales.Controls.Add(this.txt_horas_real_150);
+            this.panel_totales.Controls.Add(this.txt_horas_valid_125);
+            this.panel_totales.Controls.Add(this.txt_horas_valid_150);
+            this.panel_totales.Controls.Add(this.txt_horas_real_125);
+            this.panel_totales.Controls.Add(this.txt_valor_150);
+            this.panel_totales.Location = new System.Drawing.Point(280, 438);
+            this.panel_totales.Name = "panel_totales";
+            this.panel_totales.Size = new System.Drawing.Size(649, 70);
+            this.panel_totales.TabIndex = 521;
+            this.panel_totales.Visible = false;
+            // 
+            // label14
+            // 
+            this.label14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label14.Location = new System.Drawing.Point(449, 8);
+            this.label14.Margin = new System.Windows.Forms.Padding(2);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(97, 24);
+            this.label14.TabIndex = 520;
+            this.label14.Text = "Sueldo base $:";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_total_sueldobase
+            // 
+            this.txt_total_sueldobase.AcceptsEscape = false;
+            this.txt_total_sueldobase.AutoSize = false;
+            this.txt_total_sueldobase.BackColor = System.Drawing.Color.FromArgb(255, 255, 254);
+            this.txt_total_sueldobase.CustomFormat = "0";
+            this.txt_total_sueldobase.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_total_sueldobase.DisplayFormat.CustomFormat = "##,##0.00;-##,##0.00; ";
+            this.txt_total_sueldobase.DisplayFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_total_sueldobase.DisplayFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_total_sueldobase.EditFormat.CustomFormat = "##,##0.00";
+            this.txt_total_sueldobase.EditFormat.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_total_sueldobase.EditFormat.Inherit = C1.Win.C1Input.FormatInfoInheritFlags.NullText | C1.Win.C1Input.FormatInfoInheritFlags.EmptyAsNull | C1.Win.C1Input.FormatInfoInheritFlags.TrimStart | C1.Win.C1Input.FormatInfoInheritFlags.TrimEnd;
+            this.txt_total_sueldobase.Enabled = false;
+            this.txt_total_sueldobase.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txt_total_sueldobase.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+            this.txt_total_sueldobase.ImagePadding = new System.Windows.Forms.Padding(0);
+            this.txt_total_sueldobase.Location = new System.Drawing.Point(550, 8);
+            this.txt_total_sueldobase.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_total_sueldobase.MaxLength = 9;
+            this.txt_total_sueldobase.Name = "txt_total_sueldobase";
+            this.txt_total_sueldobase.NullText = "0";
+            this.txt_total_sueldobase.Size = new System.Drawing.Size(95, 24);
+            this.txt_total_sueldobase.TabIndex = 519;
+            this.txt_total_sueldobase.TabStop = false;
+            this.txt_total_sueldobase.Tag = null;
+            this.txt_total_sueldobase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_total_sueldobase.Value = new decimal(new int[] { 0, 0, 0, 0 });
+            this.txt_total_sueldobase.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_total_sueldobase.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            // 
+            // cmd_jornalprocesar
+            // 
+            this.cmd_jornalprocesar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_jornalprocesar.FlatAppearance.BorderColor = System.Drawing.Color.Teal;
+            this.cmd_jornalprocesar.FlatAppearance.BorderSize = 0;
+            this.cmd_jornalprocesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_jornalprocesar.Font = new System.Drawing.Font("Verdana", 8F);
+            this.cmd_jornalprocesar.Image = null;
+            this.cmd_jornalprocesar.ImageIcon = tormerix.SamIcon.Process;
+            this.cmd_jornalprocesar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalprocesar.ImageOffsetX = 2;
+            this.cmd_jornalprocesar.Location = new System.Drawing.Point(290, 4);
+            this.cmd_jornalprocesar.Name = "cmd_jornalprocesar";
+            this.cmd_jornalprocesar.Size = new System.Drawing.Size(146, 22);
+            this.cmd_jornalprocesar.TabIndex = 1;
+            this.cmd_jornalprocesar.Text = "[F8] Procesar jornal";
+            this.cmd_jornalprocesar.Visible = false;
+            this.cmd_jornalprocesar.Click += new System.EventHandler(this.cmd_jornalprocesar_Click);
+            // 
+            // cmd_importmarcs
+            // 
+            this.cmd_importmarcs.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_importmarcs.FlatAppearance.BorderColor = System.Drawing.Color.Teal;
+            this.cmd_importmarcs.FlatAppearance.BorderSize = 0;
+            this.cmd_importmarcs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_importmarcs.Font = new System.Drawing.Font("Verdana", 8F);
+            this.cmd_importmarcs.Image = null;
+            this.cmd_importmarcs.ImageIcon = tormerix.SamIcon.Import;
+            this.cmd_importmarcs.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_importmarcs.ImageOffsetX = 2;
+            this.cmd_importmarcs.Location = new System.Drawing.Point(455, 4);
+            this.cmd_importmarcs.Name = "cmd_importmarcs";
+            this.cmd_importmarcs.Size = new System.Drawing.Size(154, 22);
+            this.cmd_importmarcs.TabIndex = 501;
+            this.cmd_importmarcs.TabStop = false;
+            this.cmd_importmarcs.Text = "[F7] Importar marcas";
+            this.cmd_importmarcs.Visible = false;
+            this.cmd_importmarcs.Click += new System.EventHandler(this.cmd_importmarcs_Click);
+            // 
+            // cmd_vermarcas
+            // 
+            this.cmd_vermarcas.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_vermarcas.Enabled = false;
+            this.cmd_vermarcas.FlatAppearance.BorderSize = 0;
+            this.cmd_vermarcas.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_vermarcas.Image = null;
+            this.cmd_vermarcas.ImageIcon = tormerix.SamIcon.View;
+            this.cmd_vermarcas.Location = new System.Drawing.Point(4, 473);
+            this.cmd_vermarcas.Name = "cmd_vermarcas";
+            this.cmd_vermarcas.ShortCut = "F5";
+            this.cmd_vermarcas.Size = new System.Drawing.Size(93, 32);
+            this.cmd_vermarcas.TabIndex = 489;
+            this.cmd_vermarcas.TabStop = false;
+            this.cmd_vermarcas.Text = "Ver marcas";
+            this.cmd_vermarcas.Click += new System.EventHandler(this.cmd_vermarcas_Click);
+            // 
+            // cmd_salir
+            // 
+            this.cmd_salir.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.cmd_salir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_salir.FlatAppearance.BorderSize = 0;
+            this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_salir.Image = null;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.Location = new System.Drawing.Point(101, 473);
+            this.cmd_salir.Name = "cmd_salir";
+            this.cmd_salir.ShortCut = "Esc";
+            this.cmd_salir.Size = new System.Drawing.Size(84, 32);
+            this.cmd_salir.TabIndex = 446;
+            this.cmd_salir.TabStop = false;
+            this.cmd_salir.Text = "Salir";
+            this.cmd_salir.Click += new System.EventHandler(this.cmd_salir_Click);
+            // 
+            // cmd_jornalsalir
+            // 
+            this.cmd_jornalsalir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_jornalsalir.FlatAppearance.BorderColor = System.Drawing.Color.Teal;
+            this.cmd_jornalsalir.FlatAppearance.BorderSize = 0;
+            this.cmd_jornalsalir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_jornalsalir.Font = new System.Drawing.Font("Verdana", 8F);
+            this.cmd_jornalsalir.Image = null;
+            this.cmd_jornalsalir.ImageIcon = tormerix.SamIcon.Back;
+            this.cmd_jornalsalir.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalsalir.Location = new System.Drawing.Point(290, 4);
+            this.cmd_jornalsalir.Name = "cmd_jornalsalir";
+            this.cmd_jornalsalir.Size = new System.Drawing.Size(161, 22);
+            this.cmd_jornalsalir.TabIndex = 500;
+            this.cmd_jornalsalir.TabStop = false;
+            this.cmd_jornalsalir.Text = "[Esc] Salir del jornal";
+            this.cmd_jornalsalir.Visible = false;
+            this.cmd_jornalsalir.Click += new System.EventHandler(this.cmd_jornalsalir_Click);
+            // 
+            // cmd_jornalborrar
+            // 
+            this.cmd_jornalborrar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.cmd_jornalborrar.FlatAppearance.BorderColor = System.Drawing.Color.Teal;
+            this.cmd_jornalborrar.FlatAppearance.BorderSize = 0;
+            this.cmd_jornalborrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.cmd_jornalborrar.Font = new System.Drawing.Font("Verdana", 8F);
+            this.cmd_jornalborrar.Image = null;
+            this.cmd_jornalborrar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_jornalborrar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalborrar.ImageOffsetX = 2;
+            this.cmd_jornalborrar.Location = new System.Drawing.Point(455, 4);
+            this.cmd_jornalborrar.Name = "cmd_jornalborrar";
+            this.cmd_jornalborrar.Size = new System.Drawing.Size(173, 22);
+            this.cmd_jornalborrar.TabIndex = 499;
+            this.cmd_jornalborrar.TabStop = false;
+            this.cmd_jornalborrar.Text = "[Ctrl+F3] Eliminar jornal";
+            this.cmd_jornalborrar.Visible = false;
+            this.cmd_jornalborrar.Click += new System.EventHandler(this.cmd_jornalborrar_Click);
+            // 
+            // rol_trans_jornales
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(930, 511);
+            this.Controls.Add(this.cmd_jornalprocesar);
+            this.Controls.Add(this.label_valorhora);
+            this.Controls.Add(this.panel_totales);
+            this.Controls.Add(this.txt_valorhora);
+            this.Controls.Add(this.cmd_importmarcs);
+            this.Controls.Add(this.cmd_vermarcas);
+            this.Controls.Add(this.cmd_salir);
+            this.Controls.Add(this.cmd_jornalsalir);
+            this.Controls.Add(this.cmd_jornalborrar);
+            this.Controls.Add(this.panel_jornal);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.txt_fecha2);
+            this.Controls.Add(this.txt_fecha1);
+            this.Controls.Add(this.C1Label13);
+            this.Controls.Add(this.label2);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "rol_trans_jornales";
+            this.ShowInTaskbar = false;
+            this.Text = "Registro de jornales";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.form_FormClosed);
+            this.Load += new System.EventHandler(this.form_Load);
+            this.Shown += new System.EventHandler(this.form_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.form_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.C1Label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_fecha1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empleado)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empleado_nombre)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_diasbase)).EndInit();
+            this.panel_jornal.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_anticprc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_sueldo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_diasbase_global)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_empl_horasbase)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_100)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_100)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_100)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_125)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_125)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_125)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_150)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_150)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_150)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_real_200)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_horas_valid_200)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valor_200)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_total_horasextras)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_valorhora)).EndInit();
+            this.panel_totales.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_total_sueldobase)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
