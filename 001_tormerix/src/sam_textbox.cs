@@ -12,7 +12,7 @@ namespace tormerix
     /// icon, while this control paints the border and background around them.
     /// </summary>
     [DefaultEvent("Click")]
-    public class mitarix_textbox : UserControl
+    public class sam_textbox : UserControl
     {
         /// <summary>
         /// Last size for which the inner controls were laid out, so that OnSizeChanged and OnResize
@@ -39,7 +39,7 @@ namespace tormerix
         private Color _ForeColor = Color.FromArgb(0, 0, 0);
         private Color _ForeColorDisabled = Color.FromArgb(150, 150, 150);
         private HotKeys _ActionButtonHotKey = HotKeys.None;
-        private MitarixActionIcon _ActionButtonIcon = MitarixActionIcon.none;
+        private SamActionIcon _ActionButtonIcon = SamActionIcon.none;
         /// <summary>
         /// Zero means the action button is as wide as the control is tall, for example 21 pixels at
         /// the default height.
@@ -58,7 +58,7 @@ namespace tormerix
 
         #region Initialization related
 
-        public mitarix_textbox()
+        public sam_textbox()
         {
             InitializeComponent();
             Padding = new Padding(1);
@@ -292,8 +292,8 @@ namespace tormerix
 
         // ActionButtonIcon
         [Browsable(true)]
-        [DefaultValue(MitarixActionIcon.none)]
-        public MitarixActionIcon ActionButtonIcon
+        [DefaultValue(SamActionIcon.none)]
+        public SamActionIcon ActionButtonIcon
         {
             get
             {
@@ -570,7 +570,7 @@ namespace tormerix
                 newBorderWeight = (int)_BorderWeight;
             }
             // Calculate the extra width needed for the potential Action button
-            int actionBtnWidth = (_ActionButtonIcon == MitarixActionIcon.none) ? 0 : (_ActionButtonWidth > 0) ? _ActionButtonWidth : Height;
+            int actionBtnWidth = (_ActionButtonIcon == SamActionIcon.none) ? 0 : (_ActionButtonWidth > 0) ? _ActionButtonWidth : Height;
 
             // Define the space to draw
             Rectangle rectTextBox = new Rectangle(0, 0, Width - ((actionBtnWidth > 0) ? actionBtnWidth + 1 : 0), Height);
@@ -694,10 +694,10 @@ namespace tormerix
         {
             // Start by calculating the needed space for action button
             int _BorderWeight = 3;
-            int actionBtnWidth = (_ActionButtonIcon == MitarixActionIcon.none) ? 0 : (_ActionButtonWidth > 0) ? _ActionButtonWidth : Height;
+            int actionBtnWidth = (_ActionButtonIcon == SamActionIcon.none) ? 0 : (_ActionButtonWidth > 0) ? _ActionButtonWidth : Height;
 
             // Set image and position of the action button
-            if (_ActionButtonIcon == MitarixActionIcon.none)
+            if (_ActionButtonIcon == SamActionIcon.none)
             {
                 // Clean it up and hide it
                 btn_actionbrowse.Image = null;
@@ -882,7 +882,7 @@ namespace tormerix
             this.btn_actionbrowse.Click += new System.EventHandler(this.btn_actionbrowse_Click);
             this.btn_actionbrowse.Enter += new System.EventHandler(this.btn_actionbrowse_Enter);
             // 
-            // mitarix_textbox
+            // sam_textbox
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -890,7 +890,7 @@ namespace tormerix
             this.Controls.Add(this.btn_actionbrowse);
             this.Controls.Add(this.txt_texto);
             this.ForeColor = System.Drawing.Color.Black;
-            this.Name = "mitarix_textbox";
+            this.Name = "sam_textbox";
             this.Size = new System.Drawing.Size(200, 21);
             this.Load += new System.EventHandler(this.mitarix_textbox_Load);
             this.ResumeLayout(false);

@@ -7,7 +7,7 @@ using System.Drawing.Drawing2D;
 
 namespace tormerix
 {
-    public class mitarix_spinner : Control
+    public class sam_spinner : Control
     {
         /// <summary>
         /// Start angle in degrees for the arc, moved on by 10 each tick and wrapped at 360, so one
@@ -21,7 +21,7 @@ namespace tormerix
         private System.Windows.Forms.Timer _spinTimer;
         private int _SpinThickness = 6;
         private int _SpinTickInterval = 100;       
-        private MitarixSpinType _SpinType = MitarixSpinType.star;
+        private SamSpinType _SpinType = SamSpinType.star;
         private int _SpinStarPadding = 4;
         private int _SpinStarSegments = 10;
         private int _SpinStarInnerRadius = 10;
@@ -33,7 +33,7 @@ namespace tormerix
 
         #region Initialization related
 
-        public mitarix_spinner()
+        public sam_spinner()
         {
             InitializeComponent();
             Size = new Size(80, 80);
@@ -51,7 +51,7 @@ namespace tormerix
         {
             // Every type except star moves the arc angle. The star frame is only moved for the
             // star type.
-            if (SpinType == MitarixSpinType.origami)
+            if (SpinType != SamSpinType.star)
             {
                 _spinRadialAngle += 10;
                 if (_spinRadialAngle >= 360)
@@ -248,8 +248,8 @@ namespace tormerix
 
         // Spintype
         [Browsable(true)]
-        [DefaultValue(MitarixSpinType.star)]
-        public MitarixSpinType SpinType
+        [DefaultValue(SamSpinType.star)]
+        public SamSpinType SpinType
         {
             get
             {
@@ -288,7 +288,7 @@ namespace tormerix
         protected override void OnPaint(PaintEventArgs pe)
         {
             base.OnPaint(pe);
-            if (SpinType == MitarixSpinType.star)
+            if (SpinType == SamSpinType.star)
             {
                 PaintStar(pe.Graphics);
                 return;
@@ -375,7 +375,7 @@ namespace tormerix
         {
             this.SuspendLayout();
             // 
-            // mitarix_spinner
+            // sam_spinner
             // 
             this.BackColor = System.Drawing.SystemColors.Control;
             this.ResumeLayout(false);

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace tormerix
 {
-    public class mitarix_progress : Control
+    public class sam_progress : Control
     {
         private int _Value;
         private IContainer components;
@@ -16,7 +16,7 @@ namespace tormerix
         private Color _ForeColor = Color.Black;
         private Color _ForeColorZero = Color.Black;
 
-        public mitarix_progress()
+        public sam_progress()
         {
             InitializeComponent();
             // Also overrides the 200x24 size set in InitializeComponent.
