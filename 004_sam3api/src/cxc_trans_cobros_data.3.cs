@@ -11,11 +11,6 @@ namespace sam3_api
 {
     public partial class cxc_trans_cobros_data : System.Windows.Forms.Form
     {
-        private e_estado m_estado;
-        private decimal last_abono;
-        private bool m_mustclose;
-        private string m_clienteid;
-        private sam3_apiclass clscom;
 
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {

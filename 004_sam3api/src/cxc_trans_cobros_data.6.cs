@@ -8,30 +8,8 @@ using System.Windows.Forms;
 
 namespace sam3_api
 {
-    public class cxc_trans_cobros_data : Form
+    public partial class cxc_trans_cobros_data : Form
     {
-        private DataTable dt_tippagos;
-        private DataTable dt_tippagsub;
-        private DataTable dt_bancos;
-        private DataTable dt_tarjetas;
-        internal C1NumericEdit txt_fact_iva;
-        internal C1NumericEdit txt_fact_subtotal;
-        internal C1TextBox txt_fact_auth;
-        internal C1NumericEdit txt_fact_secuencial;
-        internal C1NumericEdit txt_fact_estab;
-        internal C1NumericEdit txt_fact_punto;
-        internal C1DateEdit txt_ret_emision;
-        internal C1TextBox txt_ret_auth;
-        internal C1NumericEdit txt_ret_secuencial;
-        internal C1NumericEdit txt_ret_estab;
-        internal C1NumericEdit txt_ret_punto;
-        internal C1TextBox txt_concepto;
-        internal Label label_saldo;
-        internal C1NumericEdit txt_totalabonos;
-        internal C1NumericEdit txt_totalsaldoanticipo;
-        internal C1FlexGrid grid_pagos;
-        internal C1NumericEdit txt_totaldocumentos;
-        private sam3_apiclass clscom;
         /// <summary>
         /// This decides which cells of the current row the cursor may land on. The type column is
         /// always reachable. The other columns depend on the row's payment type, and none is

@@ -4,7 +4,7 @@ using System;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using System.Data;
-using static SamServer;
+using SamServer;
 
 namespace sam3_api
 {

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using static brilevia.clscore;
-using static SamServer;
+using SamServer;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 
 

@@ -2,11 +2,6 @@ namespace sam3_api
 {
     partial class fact_trans_puntodev
     {
-        private System.ComponentModel.IContainer components = null;
-        internal C1.Win.C1Input.C1TextBox txt_vendedor_nombre;
-        internal C1.Win.C1Input.C1NumericEdit txt_vendedor;
-
-        private sam3_apiclass clscom = null;
 
         private void txt_vendedor_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {

@@ -12,7 +12,7 @@ using System.IO;
 using C1.Win.C1List;
 
 
-namespace soltalix
+namespace sam3_api
 {
 	public partial class cxc_exp_clientes : Form
 	{
@@ -26,7 +26,7 @@ namespace soltalix
 		/// True while a status poll from the timer is awaiting its response.
 		/// </summary>
 		bool m_procesando;
-		soltalixclass clscom = new soltalixclass();
+		sam3_apiclass clscom = new sam3_apiclass();
 		#endregion
 
 		#region "FORM"
@@ -38,14 +38,14 @@ namespace soltalix
 		{
 			// Restores the window position saved per user on close, falling back to the designer
 			// position.
-			this.Left = melvario_core.GetSettingUsrInt(this.Name, "left", this.Left);
-			this.Top = melvario_core.GetSettingUsrInt(this.Name, "top", this.Top);
+			this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
+			this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
 			loadcircle.Stop();
 		}
 		private void cxc_rep_clientes_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			melvario_core.SaveSettingUsrInt(this.Name, "left", this.Left);
-			melvario_core.SaveSettingUsrInt(this.Name, "top", this.Top);
+			sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
+			sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
 		}
 		private void cxc_rep_clientes_KeyDown(object sender, KeyEventArgs e)
 		{
@@ -119,7 +119,7 @@ namespace soltalix
 		}
 		private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
 		{
-			melvario_core.KeysProcessEvent(sender, e, true);
+			sam3_core.KeysProcessEvent(sender, e, true);
 		}
 		private async void cmd_imprimir_Click(object sender, EventArgs e)
 		{
@@ -204,7 +204,7 @@ namespace soltalix
 				}
             }
 			else
-				melvario_core.KeysProcessEvent(sender, e, true);
+				sam3_core.KeysProcessEvent(sender, e, true);
 		}
 		private async void txt_vendedor_Validated(object sender, EventArgs e)
 		{

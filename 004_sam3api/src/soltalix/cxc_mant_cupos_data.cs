@@ -6,7 +6,7 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using tormerix;
 
-namespace soltalix
+namespace sam3_api
 {
     public partial class cxc_mant_cupos_data : Form
     {
@@ -14,7 +14,7 @@ namespace soltalix
         {
             InitializeComponent();
         }
-        soltalixclass clscom = new soltalixclass();
+        sam3_apiclass clscom = new sam3_apiclass();
 
         private int m_diastransucrridos = 0;
 
@@ -23,8 +23,8 @@ namespace soltalix
             loadcircle.Stop();
 
             //posicionar controles
-            this.Left = melvario_core.GetSettingUsrInt(Name, "left", this.Left);
-            this.Top = melvario_core.GetSettingUsrInt(Name, "top", this.Top);
+            this.Left = sam3_core.GetSettingUsrInt(Name, "left", this.Left);
+            this.Top = sam3_core.GetSettingUsrInt(Name, "top", this.Top);
         }
 
         private void fact_mant_descuentos_data_Shown(object sender, EventArgs e)
@@ -39,8 +39,8 @@ namespace soltalix
         private void cxp_mant_proveedores_data_FormClosed(object sender, FormClosedEventArgs e)
         {
             //guardar configuración
-            melvario_core.SaveSettingUsrInt(Name, "left", Left);
-            melvario_core.SaveSettingUsrInt(Name, "top", Top);
+            sam3_core.SaveSettingUsrInt(Name, "left", Left);
+            sam3_core.SaveSettingUsrInt(Name, "top", Top);
         }
 
         private void cxp_mant_proveedores_data_KeyDown(object sender, KeyEventArgs e)
@@ -130,7 +130,7 @@ namespace soltalix
 
         private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEvent(sender, e);
+            sam3_core.KeysProcessEvent(sender, e);
         }
 
         private void CalcularSugerido()

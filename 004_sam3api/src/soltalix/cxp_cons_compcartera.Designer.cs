@@ -1,5 +1,5 @@
 using C1.Win.C1Input;
-namespace soltalix
+namespace sam3_api
 {
 	partial class cxp_cons_compcartera : System.Windows.Forms.Form
 	{

@@ -7,7 +7,7 @@ using System.Data;
 using System.Windows.Forms;
 
 
-namespace soltalix
+namespace sam3_api
 {
     public partial class cxp_cons_compcartera : Form
     {
@@ -16,21 +16,21 @@ namespace soltalix
         {
             InitializeComponent();
         }
-        soltalixclass clscom = new soltalixclass();
+        sam3_apiclass clscom = new sam3_apiclass();
         private async void fact_cons_retesxfacts_Load(object sender, EventArgs e)
         {
             // Restores the position saved on close. The current values are the fallback when no
             // setting exists.
-            this.Left = melvario_core.GetSettingUsrInt(this.Name, "left", this.Left);
-            this.Top = melvario_core.GetSettingUsrInt(this.Name, "top", this.Top);
+            this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
+            this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
             combo_tipocons.ClearItems();
             combo_tipocons.AddItem("CARTERA");
             combo_tipocons.AddItem("ANTICIPOS");
             combo_tipocons.AddItem("N/C");
             combo_tipocons.SelectedIndex = 0;
-            melvario_core.GridSeteaColumnas(grid_lista.Cols["nombre"].Index, grid_lista);
-            grid_lista.Cols["cartera"].Style.BackColor = melvario_styles.ColorBackProveedores1;
-            txt_cartera.BackColor = melvario_styles.ColorBackProveedores1;
+            sam3_core.GridSeteaColumnas(grid_lista.Cols["nombre"].Index, grid_lista);
+            grid_lista.Cols["cartera"].Style.BackColor = sam3_styles.ColorBackProveedores1;
+            txt_cartera.BackColor = sam3_styles.ColorBackProveedores1;
             loadcircle.Start();
 
             //  CARGAR FECHAS INICIAL
@@ -61,8 +61,8 @@ namespace soltalix
             // the form is not minimized.
             if (this.WindowState != FormWindowState.Minimized)
             {
-                melvario_core.SaveSettingUsrInt(this.Name, "left", this.Left);
-                melvario_core.SaveSettingUsrInt(this.Name, "top", this.Top);
+                sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
+                sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
             }
         }
 
@@ -124,7 +124,7 @@ namespace soltalix
         /// </summary>
         private async void CargarData()
         {
-            soltalixclass clscom = new soltalixclass();
+            sam3_apiclass clscom = new sam3_apiclass();
             if (m_cargando == false)
             {
                 // Set before the first await, so a click that arrives during the request sees the
@@ -192,7 +192,7 @@ namespace soltalix
                 m_cargando = false;
             }
             else
-                melvario_styles.Beep();
+                sam3_styles.Beep();
         }
 
         private void cmd_close_Click(object sender, EventArgs e)
@@ -225,11 +225,11 @@ namespace soltalix
                 long proveedor = Mycls.tolng(grid_lista[grid_lista.Row, "proveedor" ]);
                 // An open statement form is reused, and only its data is reloaded. Otherwise a new
                 // one is created as a child of the main window.
-                cxp_cons_proveedores_saldos frm = (cxp_cons_proveedores_saldos)melvario_core.FormaGetObj("cxp_cons_proveedores_saldos");
+                cxp_cons_proveedores_saldos frm = (cxp_cons_proveedores_saldos)sam3_core.FormaGetObj("cxp_cons_proveedores_saldos");
                 if (frm == null)
                 {
                     frm = new cxp_cons_proveedores_saldos();
-                    frm.MdiParent = melvario_core.m_mainform;
+                    frm.MdiParent = sam3_core.m_mainform;
                 }
 
                 // The detail form gets the same date range as this screen, so its figures line up
@@ -239,7 +239,7 @@ namespace soltalix
                 frm.Focus();
                 return;
             }
-            melvario_styles.Beep();
+            sam3_styles.Beep();
         }
 
         private void Grid_Lista_KeyDown(object sender, KeyEventArgs e)
@@ -292,27 +292,27 @@ namespace soltalix
 
         private void combo_sucursal_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void combo_grupo_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void txt_fecha1_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void txt_fecha2_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void txt_buscar_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void txt_fecha1_Validating(object sender, CancelEventArgs e)
@@ -352,11 +352,11 @@ namespace soltalix
             if (grid_lista.Row > 0)
             {
                 long proveedor = Mycls.tolng(grid_lista[grid_lista.Row, "proveedor"]);
-                cxp_cons_proveedores_estadocta frm = (cxp_cons_proveedores_estadocta)melvario_core.FormaGetObj("cxp_cons_proveedores_estadocta");
+                cxp_cons_proveedores_estadocta frm = (cxp_cons_proveedores_estadocta)sam3_core.FormaGetObj("cxp_cons_proveedores_estadocta");
                 if (frm == null)
                 {
                     frm = new cxp_cons_proveedores_estadocta();
-                    frm.MdiParent = melvario_core.m_mainform;
+                    frm.MdiParent = sam3_core.m_mainform;
                 }
 
                 frm.CargarMovimientos(proveedor, 1, "CXP", Mycls.todate(txt_fecha1.Value), Mycls.todate(txt_fecha2.Value));
@@ -364,7 +364,7 @@ namespace soltalix
                 frm.Focus();
                 return;
             }
-            melvario_styles.Beep();
+            sam3_styles.Beep();
         }
     }
 }

@@ -11,11 +11,11 @@ using C1.Win.C1List;
 using C1.Win.C1FlexGrid;
 
 using tormerix;
-using soltalix;
+using sam3_api;
 
 using brilevia;
 
-namespace soltalix
+namespace sam3_api
 {
     public partial class comp_trans_ncs_data : Form
     {

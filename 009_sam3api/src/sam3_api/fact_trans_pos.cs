@@ -78,7 +78,6 @@ namespace sam3_api
         private CellStyle StylePink;
         private CellStyle StyleWhite;
 
-        private System.ComponentModel.IContainer components;
         internal System.Windows.Forms.Label Label10;
         internal C1.Win.C1Input.C1NumericEdit txt_descuento;
         internal C1.Win.C1Input.C1NumericEdit txt_subtotal;

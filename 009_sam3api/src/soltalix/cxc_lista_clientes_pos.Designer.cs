@@ -1,4 +1,4 @@
-namespace soltalix
+namespace sam3_api
 {
 	partial class cxc_lista_clientes_pos
 	{

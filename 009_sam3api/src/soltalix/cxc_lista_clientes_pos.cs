@@ -9,7 +9,7 @@ using static brilevia.sam_context;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace soltalix
+namespace sam3_api
 {
 	public partial class cxc_lista_clientes_pos : Form
 	{
@@ -18,7 +18,7 @@ namespace soltalix
 		string m_lastsearch_string = "";
 		System.Windows.Forms.Timer m_timer_search = new System.Windows.Forms.Timer();
 		DateTime m_lastseach_time;
-		soltalixclass clscom = new soltalixclass();
+		sam3_apiclass clscom = new sam3_apiclass();
 
 		public SamServer.mod_cxc_clientes_mini m_return = new SamServer.mod_cxc_clientes_mini();
 
@@ -33,8 +33,8 @@ namespace soltalix
 
 			// Restores the saved position, falling back to the designer position when nothing is
 			// stored.
-			Left = melvario_core.GetSettingUsrInt(Name, "left", Left);
-			Top = melvario_core.GetSettingUsrInt(Name, "top", Top);
+			Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
+			Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
 
 			grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
 			grid_lista.HighLight = C1.Win.C1FlexGrid.HighLightEnum.Always;
@@ -49,9 +49,9 @@ namespace soltalix
 			grid_lista.Styles.Highlight.Border.Direction = C1.Win.C1FlexGrid.BorderDirEnum.Horizontal;
 			grid_lista.Styles.Highlight.Border.Color = Color.Gray;
 
-			grid_lista.Cols["cliente_num"].StyleNew.BackColor = melvario_styles.ColorBackClientes1;
-			melvario_core.GridSeteaColumnas(grid_lista.Cols["cliente_nombre"].Index, grid_lista);
-			m_timer_search.Interval = melvario_core.m_searchinterval;
+			grid_lista.Cols["cliente_num"].StyleNew.BackColor = sam3_styles.ColorBackClientes1;
+			sam3_core.GridSeteaColumnas(grid_lista.Cols["cliente_nombre"].Index, grid_lista);
+			m_timer_search.Interval = sam3_core.m_searchinterval;
 			m_timer_search.Tick += new EventHandler(m_timer_search_Tick);
 		}
 
@@ -63,8 +63,8 @@ namespace soltalix
 
 		private void cxc_lista_clientes_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			melvario_core.SaveSettingUsrInt(Name, "left", Left);
-			melvario_core.SaveSettingUsrInt(Name, "top", Top);
+			sam3_core.SaveSettingUsrInt(Name, "left", Left);
+			sam3_core.SaveSettingUsrInt(Name, "top", Top);
 		}
 
 		private void cxc_lista_clientes_KeyDown(object sender, KeyEventArgs e)
@@ -87,7 +87,7 @@ namespace soltalix
 				// Debounce: a reload starts only once no key has been pressed for m_searchloadtime
 				// milliseconds, and only if the text differs from the last query, so an idle timer
 				// sends no repeat requests.
-				if ((DateTime.Now - m_lastseach_time).TotalMilliseconds > melvario_core.m_searchloadtime)
+				if ((DateTime.Now - m_lastseach_time).TotalMilliseconds > sam3_core.m_searchloadtime)
 				{
 					if (txt_buscar.Text != m_lastsearch_string)
 					{
@@ -213,17 +213,17 @@ namespace soltalix
 					}
 					else
 					{
-						melvario_styles.Beep();
+						sam3_styles.Beep();
 					}
 				}
 				else
 				{
-					melvario_styles.Beep();
+					sam3_styles.Beep();
 				}
 			}
 			else
 			{
-				melvario_styles.Beep();
+				sam3_styles.Beep();
 			}
 		}
 

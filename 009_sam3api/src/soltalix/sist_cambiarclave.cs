@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace soltalix
+namespace sam3_api
 {
     public partial class sist_cambiarclave : Form
     {
@@ -45,7 +45,7 @@ namespace soltalix
 
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
-            soltalixclass clscom = new soltalixclass();
+            sam3_apiclass clscom = new sam3_apiclass();
 
             // Checks the new password as typed. The request below sends trimmed values.
             if (txt_clavenueva.Text.Length < 5)

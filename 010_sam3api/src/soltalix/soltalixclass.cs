@@ -24,13 +24,13 @@ using System.Xml.Linq;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using static SamServer;
-namespace soltalix
+using SamServer;
+namespace sam3_api
 {
     /// <summary>
     /// Llamada a funciones API (Serverside)
     /// </summary>
-    public class soltalixclass
+    public class sam3_apiclass
     {
         #region "VAR"
 
@@ -72,11 +72,11 @@ namespace soltalix
                     if (ds_conf.Tables["servidor"].Rows.Count > 0)
                     {
                         DataRow dr_conf = ds_conf.Tables["servidor"].Rows[0];
-                        melvario_core.m_apiserveraddr = dr_conf["wslocal_direccion"].ToString();
-                        melvario_core.m_apicentraladdr = dr_conf["wscentral_direccion"].ToString();
+                        sam3_core.m_apiserveraddr = dr_conf["wslocal_direccion"].ToString();
+                        sam3_core.m_apicentraladdr = dr_conf["wscentral_direccion"].ToString();
                         // This flag is set only when the address comes from the file, not from the
                         // fallback list.
-                        melvario_core.m_apicustomconfig = true;
+                        sam3_core.m_apicustomconfig = true;
                         ret = true;
                     }
                 }
@@ -84,23 +84,23 @@ namespace soltalix
                 {
                     // An app name not in this list leaves m_apiserveraddr unchanged.
                     if (app == "BRIBERA")
-                        melvario_core.m_apiserveraddr = "http://cliente-a.example:1558/";
+                        sam3_core.m_apiserveraddr = "http://cliente-a.example:1558/";
                     else if (app == "ELVEREL")
-                        melvario_core.m_apiserveraddr = "http://cliente-b.example:1558/";
+                        sam3_core.m_apiserveraddr = "http://cliente-b.example:1558/";
                     else if (app == "TORVEVEL")
-                        melvario_core.m_apiserveraddr = "http://cliente-c.example:1558/";
+                        sam3_core.m_apiserveraddr = "http://cliente-c.example:1558/";
                     else if (app == "MEDIC")
                     {
-                        melvario_core.m_apiserveraddr = "http://192.168.0.254:1558/";
+                        sam3_core.m_apiserveraddr = "http://192.168.0.254:1558/";
                     }
                     else if (app == "TELLENIX")
-                        melvario_core.m_apiserveraddr = "http://srvapi01.example:1558/";
+                        sam3_core.m_apiserveraddr = "http://srvapi01.example:1558/";
                     else if (app == "DALMERA")
                     {
                         // This is the only fallback that turns on the SSL flag, and it goes with
                         // an https address.
-                        melvario_core.m_apiconfigssl = true;
-                        melvario_core.m_apiserveraddr = "https://webapi01.example/";
+                        sam3_core.m_apiconfigssl = true;
+                        sam3_core.m_apiserveraddr = "https://webapi01.example/";
                     }
                 }
                 return ret;
@@ -207,11 +207,11 @@ namespace soltalix
             using (HttpClient client = new())
             {
                 client.Timeout = TimeSpan.FromMinutes(3);
-                client.DefaultRequestHeaders.Add("Authorization", $"Bearer {melvario_core.m_usersession.token}");
+                client.DefaultRequestHeaders.Add("Authorization", $"Bearer {sam3_core.m_usersession.token}");
                 // The base address comes from the local or central server setting, which must end
                 // with '/'. "?" is added only when prmts is not empty, and prmts is sent as given,
                 // without escaping.
-                HttpResponseMessage response = await client.GetAsync((server == e_servidor.local ? melvario_core.m_apiserveraddr : melvario_core.m_apicentraladdr) + ctrller + "/" + tarea + (prmts != "" ? "?" : "") + prmts);
+                HttpResponseMessage response = await client.GetAsync((server == e_servidor.local ? sam3_core.m_apiserveraddr : sam3_core.m_apicentraladdr) + ctrller + "/" + tarea + (prmts != "" ? "?" : "") + prmts);
                 // The body is read even on failure so it can be shown as the error text.
                 apiresp.content = await response.Content.ReadAsStringAsync();
                 if (response.IsSuccessStatusCode)
@@ -244,16 +244,16 @@ namespace soltalix
             using (HttpClient client = new())
             {
                 client.Timeout = TimeSpan.FromMinutes(3);
-                client.DefaultRequestHeaders.Add("Authorization", $"Bearer {melvario_core.m_usersession.token}");
+                client.DefaultRequestHeaders.Add("Authorization", $"Bearer {sam3_core.m_usersession.token}");
                 HttpResponseMessage response;
                 // With null data the POST has no body; otherwise data is sent as UTF-8 JSON.
                 if (data != null)
                 {
-                    response = await client.PostAsync((server == e_servidor.local ? melvario_core.m_apiserveraddr : melvario_core.m_apicentraladdr) + ctrller + "/" + tarea + (prmts != "" ? "?" : "") + prmts, new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json"));
+                    response = await client.PostAsync((server == e_servidor.local ? sam3_core.m_apiserveraddr : sam3_core.m_apicentraladdr) + ctrller + "/" + tarea + (prmts != "" ? "?" : "") + prmts, new StringContent(JsonConvert.SerializeObject(data), Encoding.UTF8, "application/json"));
                 }
                 else
                 {
-                    response = await client.PostAsync((server == e_servidor.local ? melvario_core.m_apiserveraddr : melvario_core.m_apicentraladdr) + ctrller + "/" + tarea + (prmts != "" ? "?" : "") + prmts, null);
+                    response = await client.PostAsync((server == e_servidor.local ? sam3_core.m_apiserveraddr : sam3_core.m_apicentraladdr) + ctrller + "/" + tarea + (prmts != "" ? "?" : "") + prmts, null);
                 }
                 apiresp.content = await response.Content.ReadAsStringAsync();
                 if (response.IsSuccessStatusCode)
@@ -341,7 +341,7 @@ namespace soltalix
             forma.CargarYesNo(msg, titulo);
             // The owner is the active form, or the main form when no form is active, so the dialog
             // stays in front of the form that asked.
-            bool ret = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : melvario_core.m_mainform) == DialogResult.Yes;
+            bool ret = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : sam3_core.m_mainform) == DialogResult.Yes;
             forma.Dispose();
             return ret;
         }
@@ -353,7 +353,7 @@ namespace soltalix
         {
             ctl_mensajes forma = new();
             forma.CargarOkCancel(msg, titulo);
-            bool ret = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : melvario_core.m_mainform) == DialogResult.OK;
+            bool ret = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : sam3_core.m_mainform) == DialogResult.OK;
             forma.Dispose();
             return ret;
         }
@@ -368,8 +368,8 @@ namespace soltalix
             // Same owner choice as msgyesno, but with no owner at all when neither form exists.
             if (Form.ActiveForm != null)
                 _ = forma.ShowDialog(Form.ActiveForm);
-            else if (melvario_core.m_mainform != null)
-                _ = forma.ShowDialog(melvario_core.m_mainform);
+            else if (sam3_core.m_mainform != null)
+                _ = forma.ShowDialog(sam3_core.m_mainform);
             else
                 _ = forma.ShowDialog();
             forma.Dispose();
@@ -380,10 +380,10 @@ namespace soltalix
         /// <param name="msg"></param>
         public void msgexcl(string msg, string titulo = "")
         {
-            melvario_styles.Beep();
+            sam3_styles.Beep();
             ctl_mensajes forma = new();
             forma.CargarExclamation(msg, titulo);
-            _ = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : melvario_core.m_mainform);
+            _ = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : sam3_core.m_mainform);
             forma.Dispose();
         }
         /// <summary>
@@ -397,8 +397,8 @@ namespace soltalix
             forma.CargarError(msg, titulo);
             if (Form.ActiveForm != null)
                 _ = forma.ShowDialog(Form.ActiveForm);
-            else if (melvario_core.m_mainform != null)
-                _ = forma.ShowDialog(melvario_core.m_mainform);
+            else if (sam3_core.m_mainform != null)
+                _ = forma.ShowDialog(sam3_core.m_mainform);
             else
                 _ = forma.ShowDialog();
             forma.Dispose();
@@ -424,7 +424,7 @@ namespace soltalix
                 SystemSounds.Hand.Play();
                 ctl_mensajes forma = new();
                 forma.CargarError(msgerr, titulo);
-                _ = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : melvario_core.m_mainform);
+                _ = forma.ShowDialog(Form.ActiveForm != null ? Form.ActiveForm : sam3_core.m_mainform);
                 forma.Dispose();
             }
             catch { }
@@ -446,11 +446,11 @@ namespace soltalix
             if (temp > 0)
             {
                 //num de veces mostrado
-                int cuentaview = melvario_core.GetSettingUsrInt("ToastMsgs", tempID, 0);
+                int cuentaview = sam3_core.GetSettingUsrInt("ToastMsgs", tempID, 0);
                 if (cuentaview >= temp)
                     return;
                 //guardar nuevo num de veces mostrado
-                melvario_core.SaveSettingUsrInt("ToastMsgs", tempID, cuentaview + 1);
+                sam3_core.SaveSettingUsrInt("ToastMsgs", tempID, cuentaview + 1);
             }
         }
         #endregion
@@ -860,7 +860,7 @@ namespace soltalix
                 // The stored value is encrypted and has the form "SKNT@<id>@STRC". It is accepted
                 // only when it splits into exactly three parts with both markers, so a corrupt or
                 // foreign value causes a new ID to be built.
-                string uidconfig = melvario_core.GetSettingUsrStr("mant_config_pid", "pid");
+                string uidconfig = sam3_core.GetSettingUsrStr("mant_config_pid", "pid");
                 if (uidconfig != "")
                 {
                     uidconfig = StringDecrypt(uidconfig);
@@ -899,13 +899,13 @@ namespace soltalix
                 }
                 // Saved only when a new ID was built, so a valid stored ID is never rewritten.
                 if (saveconfig)
-                    melvario_core.SaveSettingUsrStr("mant_config_pid", "pid", StringEncrypt("SKNT@" + uidpc + "@STRC"));
+                    sam3_core.SaveSettingUsrStr("mant_config_pid", "pid", StringEncrypt("SKNT@" + uidpc + "@STRC"));
 
                 return uidpc;
             }
             catch
             {
-                melvario_core.SaveSettingUsrStr("mant_config_pid", "pid", "");
+                sam3_core.SaveSettingUsrStr("mant_config_pid", "pid", "");
                 return "";
             }
         }
@@ -1227,22 +1227,22 @@ namespace soltalix
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "razonsocial"),
-                        new JProperty("valor", melvario_core.m_current_suc.suc_razsocial)
+                        new JProperty("valor", sam3_core.m_current_suc.suc_razsocial)
                     });
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "direccion"),
-                        new JProperty("valor", melvario_core.m_current_suc.suc_direccion)
+                        new JProperty("valor", sam3_core.m_current_suc.suc_direccion)
                     });
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "sucursal"),
-                        new JProperty("valor", melvario_core.m_current_suc.suc_nombre)
+                        new JProperty("valor", sam3_core.m_current_suc.suc_nombre)
                     });
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "usuario"),
-                        new JProperty("valor", melvario_core.m_usersession.user_nombre)
+                        new JProperty("valor", sam3_core.m_usersession.user_nombre)
                     });
                     m_reppar.Add(new JObject
                     {
@@ -1303,8 +1303,8 @@ namespace soltalix
                 //armar cdato a enviar				
                 JObject m_oprn = new()
                 {
-                    new JProperty("addr", melvario_core.m_apiserveraddr),
-                    new JProperty("tkn", melvario_core.m_usersession.token),
+                    new JProperty("addr", sam3_core.m_apiserveraddr),
+                    new JProperty("tkn", sam3_core.m_usersession.token),
                     new JProperty("modulo", m_report_modulo),
                     new JProperty("tarea", m_report_tarea),
                     new JProperty("tarea_params", m_report_param),
@@ -1328,7 +1328,7 @@ namespace soltalix
                     new JProperty("permexportreps", permexportreps ? "1" : "0"),
                     new JProperty("printrazsocial", printrazsocial ? "1" : "0"),
                     new JProperty("forma", forma),
-                    new JProperty("objparam", melvario_core.ObjectToJSON(objparam)),
+                    new JProperty("objparam", sam3_core.ObjectToJSON(objparam)),
                 };
                 // On an HTTP error, Api_Post has already shown the message and null is returned.
                 // An exception comes back as a message object built by fun_returnreturnmsg
@@ -1342,7 +1342,7 @@ namespace soltalix
             }
             catch (Exception ex)
             {
-                return melvario_core.fun_returnreturnmsg(false, ex.Message);
+                return sam3_core.fun_returnreturnmsg(false, ex.Message);
             }
         }
 
@@ -1401,7 +1401,7 @@ namespace soltalix
             }
             catch (Exception ex)
             {
-                return melvario_core.fun_returnreturnmsg(false, ex.Message);
+                return sam3_core.fun_returnreturnmsg(false, ex.Message);
             }
         }
 
@@ -1412,8 +1412,8 @@ namespace soltalix
         public void Report_PrintExt2(string impresora = "", string forma = "", bool permexportreps = true, bool permprintreps = true)
         {
             //credenciales
-            m_report_req.addr = melvario_core.m_apiserveraddr;
-            m_report_req.tkn = melvario_core.m_usersession.token;
+            m_report_req.addr = sam3_core.m_apiserveraddr;
+            m_report_req.tkn = sam3_core.m_usersession.token;
             m_report_req.impresora = impresora;
             m_report_req.permexportreps = permexportreps;
             m_report_req.permprintreps = permprintreps;

@@ -1,4 +1,4 @@
-namespace soltalix
+namespace sam3_api
 {
     partial class rol_trans_jornales_config
     {

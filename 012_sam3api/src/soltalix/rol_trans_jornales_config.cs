@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-namespace soltalix
+namespace sam3_api
 {
     public partial class rol_trans_jornales_config : Form
     {
-        soltalixclass clscom = new soltalixclass();
+        sam3_apiclass clscom = new sam3_apiclass();
 
         private int m_diasbase;
         private decimal m_horasbase;
@@ -28,16 +28,16 @@ namespace soltalix
         {
             // Position is stored per user under the form's Name; the current Left and Top serve as
             // defaults on first use.
-            this.Left = melvario_core.GetSettingUsrInt(this.Name, "left", this.Left);
-            this.Top = melvario_core.GetSettingUsrInt(this.Name, "top", this.Top);
+            this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
+            this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
             loadcircle.Stop();
         }
 
         private void fact_trans_facturas_anul_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Saved on every close, OK or Cancel, so the next open restores it.
-            melvario_core.SaveSettingUsrInt(this.Name, "left", this.Left);
-            melvario_core.SaveSettingUsrInt(this.Name, "top", this.Top);
+            sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
+            sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
         }
 
 
@@ -50,12 +50,12 @@ namespace soltalix
 
         private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void EventoSoloEnter_KeyDown(object sender, KeyEventArgs e)
         {
-            melvario_core.KeysProcessEventSoloEnter(e);
+            sam3_core.KeysProcessEventSoloEnter(e);
         }
 
 

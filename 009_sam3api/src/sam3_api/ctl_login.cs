@@ -12,7 +12,7 @@ namespace sam3_api
     /// Sign-in dialog. It ends with DialogResult.OK only after auth_Login accepts the user and the
     /// shared session has been filled; cancelling leaves it at Cancel.
     /// </summary>
-    public class ctl_ingresar : System.Windows.Forms.Form
+    public class ctl_login : System.Windows.Forms.Form
     {
 
         private bool m_runonce;
@@ -34,7 +34,7 @@ namespace sam3_api
         private tormerix.sam_button cmd_cancelar;
         private tormerix.sam_button cmd_prelogin;
 
-        public ctl_ingresar()
+        public ctl_login()
         {
             InitializeComponent();
         }
@@ -321,6 +321,7 @@ namespace sam3_api
             if (ingresado)
             {
                 this.DialogResult = DialogResult.OK;
+                (MdiParent as ctl_mainfrm)?.LoginEjecutar(false);
                 Close();
             }
             else
@@ -348,7 +349,7 @@ namespace sam3_api
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctl_ingresar));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctl_login));
             this.loadcircle = new tormerix.sam_spinner();
             this.panel_user = new System.Windows.Forms.Panel();
             this.label_usuario = new System.Windows.Forms.Label();
@@ -495,7 +496,7 @@ namespace sam3_api
             this.PictureBox1.TabIndex = 316;
             this.PictureBox1.TabStop = false;
             // 
-            // ctl_ingresar
+            // ctl_login
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -511,7 +512,7 @@ namespace sam3_api
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "ctl_ingresar";
+            this.Name = "ctl_login";
             this.ShowInTaskbar = false;
             this.Text = "Ingresar al sistema";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ctl_ingresar_FormClosed);

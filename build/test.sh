@@ -1,0 +1,26 @@
+#!/usr/bin/env bash
+# Builds everything, starts the server stand-in on an empty data folder and runs the tests
+# under Mono and Xvfb. Ends with a line "N passed, N failed".
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build sam3.slnx -v q -nologo
+mkdir -p tests/TestResults
+data=$(mktemp -d)
+dotnet stubs/sam3_server/bin/Debug/net10.0/sam3_server.dll --data "$data" > "$data/server.log" 2>&1 &
+server=$!
+trap 'kill $server 2>/dev/null || true; rm -rf "$data"' EXIT
+for i in $(seq 1 50); do curl -s -o /dev/null http://127.0.0.1:1558/ && break; sleep 0.2; done
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+set +e
+xvfb-run -a mono "$runner" tests/bin/Debug/sam3_tests.dll -noshadow -xml tests/TestResults/results.xml
+rc=$?
+set -e
+python3 - <<'PY'
+import xml.etree.ElementTree as ET
+r = ET.parse('tests/TestResults/results.xml').getroot()
+p = sum(int(a.get('passed', 0)) for a in r.iter('assembly'))
+f = sum(int(a.get('failed', 0)) for a in r.iter('assembly'))
+print(f"{p} passed, {f} failed")
+PY
+exit $rc

@@ -1,0 +1,1 @@
+namespace C1.Win.C1FlexGrid{} namespace C1.Win.C1FlexGrid.Util{} namespace C1.Win.C1FlexGrid.Editors{} namespace C1.Win.C1Input{} namespace C1.Win.C1Input.Util{} namespace C1.Win.C1List{} namespace C1.Framework{} namespace C1.Util.Win{}

@@ -1,0 +1,350 @@
+// Part of the stand-in for the ERP's REST server: the table-driven answers.
+// Each task is looked up in tasks.json ("controller/task" first, then "task"); what the table
+// leaves out follows from the task name's suffix (the format is described at the top of
+// tasks.json). Named handlers (Handlers.cs) answer what needs more than storing and reading.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+
+namespace sam3_server
+{
+    public class Req
+    {
+        public string Ctl, Task, Token;
+        public Dictionary<string, string> Q = new(StringComparer.OrdinalIgnoreCase);
+        public List<string> QKeys = new();
+        public JsonNode Body;
+        public JsonObject Ses, User, Cia;
+        public string P(string name) => Q.TryGetValue(name, out string v) ? v ?? "" : "";
+    }
+
+    public class Answer
+    {
+        public int Status = 200;
+        public string Body, Type = "application/json; charset=utf-8";
+        public static Answer Json(JsonNode n) => new() { Body = n == null ? "null" : n.ToJsonString(Store.JsonOut) };
+        public static Answer Text(string s) => new() { Body = s, Type = "text/plain; charset=utf-8" };
+        public static Answer Fail(int status, string msg) => new() { Status = status, Body = msg, Type = "text/plain; charset=utf-8" };
+    }
+
+    /// <summary>One row of the table, completed by the suffix rules.</summary>
+    public class TaskDef
+    {
+        public string Op, Coll, Body, As, Rows, Dates, Handler, Msg;
+        public string[] Key, Param, Search, Hide, Config;
+        public Dictionary<string, string> Filter, Lists;
+        public JsonObject Set;
+        public JsonNode Answer;
+    }
+
+    public partial class Server
+    {
+        private readonly Store st;
+        private readonly JsonObject m_table;
+
+        public Server(Store store, string tasksfile)
+        {
+            st = store;
+            m_table = File.Exists(tasksfile) ? (JsonNode.Parse(File.ReadAllText(tasksfile), null, Store.JsonIn) as JsonObject) : new JsonObject();
+        }
+
+        public void SeedIfEmpty(string seedfile)
+        {
+            if (!st.IsEmpty || !File.Exists(seedfile)) return;
+            var seed = JsonNode.Parse(File.ReadAllText(seedfile), null, Store.JsonIn).AsObject();
+            foreach (var kv in seed)
+            {
+                var rows = st.Rows(kv.Key);
+                foreach (var r in kv.Value.AsArray()) rows.Add(r.DeepClone());
+                // A seeded user's clear password is kept only as its hash.
+                foreach (var u in rows.OfType<JsonObject>().Where(u => u["user_clave"] != null).ToList())
+                {
+                    u["user_clavehash"] = HashClave(Store.Str(u["user_clave"]));
+                    u.Remove("user_clave");
+                }
+                st.Save(kv.Key);
+            }
+        }
+
+        // ---------------------------------------------------------------- dispatch
+
+        public Answer Run(Req r)
+        {
+            if (r.Ctl != "srv_noauthcls" && r.Ctl != "srv_auth") CheckToken(r);
+            TaskDef d = Def(r.Ctl, r.Task);
+            if (d.Handler != null)
+            {
+                if (!m_handlers.TryGetValue(d.Handler, out var h)) throw new Refusal(500, "Manejador no definido: " + d.Handler);
+                return h(this, r, d);
+            }
+            switch (d.Op)
+            {
+                case "list": return OpList(r, d);
+                case "get": return OpGet(r, d, "Registro no encontrado.");
+                case "search": return OpGet(r, d, "No se encontró el registro indicado.");
+                case "save": return OpSave(r, d);
+                case "replace": return OpReplace(r, d);
+                case "delete": return OpDelete(r, d);
+                case "void": return OpVoid(r, d);
+                case "init": return OpInit(r, d);
+                case "value": return Out(Template(d.Answer, null, d, r));
+                case "refuse": return Answer.Fail(501, d.Msg ?? "Esta tarea no está disponible en este servidor.");
+                default: return Answer.Fail(501, "La tarea '" + r.Ctl + "/" + r.Task + "' no está disponible en este servidor.");
+            }
+        }
+
+        /// <summary>The table row for a task, with what it leaves out taken from the suffix.</summary>
+        public TaskDef Def(string ctl, string task)
+        {
+            JsonObject e = (m_table[ctl + "/" + task] ?? m_table[task]) as JsonObject ?? new JsonObject();
+            string[] Arr(string k) => e[k] == null ? null : e[k] is JsonArray a ? a.Select(Store.Str).ToArray() : new[] { Store.Str(e[k]) };
+            Dictionary<string, string> Map(string k) => e[k] switch
+            {
+                JsonObject o => o.ToDictionary(p => p.Key, p => Store.Str(p.Value)),
+                JsonArray a => a.Select(Store.Str).ToDictionary(x => x, x => x),
+                _ => null
+            };
+            var d = new TaskDef
+            {
+                Op = e["op"] == null ? null : Store.Str(e["op"]),
+                Coll = e["coll"] == null ? null : Store.Str(e["coll"]),
+                Body = e["body"] == null ? null : Store.Str(e["body"]),
+                As = e["as"] == null ? null : Store.Str(e["as"]),
+                Rows = e["rows"] == null ? null : Store.Str(e["rows"]),
+                Dates = e["dates"] == null ? null : Store.Str(e["dates"]),
+                Handler = e["handler"] == null ? null : Store.Str(e["handler"]),
+                Msg = e["msg"] == null ? null : Store.Str(e["msg"]),
+                Key = Arr("key"), Param = Arr("param"), Search = Arr("search"), Hide = Arr("hide"), Config = Arr("config"),
+                Filter = Map("filter"), Lists = Map("lists"),
+                Set = e["set"] as JsonObject, Answer = e["answer"]
+            };
+            string t = task.ToLowerInvariant(), stem = null;
+            (string op, string[] marks)[] rules =
+            {
+                ("init", new[] { "_init" }),
+                ("search", new[] { "_search" }),
+                ("list", new[] { "_lista", "_list" }),
+                ("get", new[] { "_get", "_ver" }),
+                ("save", new[] { "_save", "_crear", "_grabar", "_guardar" }),
+                ("delete", new[] { "_delete", "_del", "_eliminar", "_borrar" }),
+                ("void", new[] { "_anul", "_anular", "_cancel", "_cancelar" }),
+            };
+            foreach (var (op, marks) in rules)
+            {
+                foreach (string m in marks)
+                {
+                    // "xxx_lista" at the end, or "xxx_list_yyy" / "xxx_search_yyy" in the middle.
+                    if (t.EndsWith(m)) stem = task.Substring(0, task.Length - m.Length);
+                    else if (t.Contains(m + "_")) { int i = t.IndexOf(m + "_"); stem = task.Substring(0, i) + task.Substring(i + m.Length); }
+                    else continue;
+                    d.Op ??= op;
+                    break;
+                }
+                if (stem != null) break;
+            }
+            if (d.Coll == null && stem != null)
+            {
+                // sist_mant_usuarios -> mant_usuarios, inv_mant_bodegas -> inv_bodegas; a singular
+                // name (inv_search_bodega) takes the stored plural when there is one.
+                string c = stem.StartsWith("sist_") ? stem.Substring(5) : stem.Replace("_mant_", "_");
+                foreach (string x in new[] { c, c + "s", c + "es" })
+                    if (st.Collections().Contains(x)) { c = x; break; }
+                d.Coll = c;
+            }
+            return d;
+        }
+
+        // ---------------------------------------------------------------- generic operations
+
+        private Answer OpList(Req r, TaskDef d)
+        {
+            var res = new JsonArray();
+            foreach (var rec in st.Rows(d.Coll).OfType<JsonObject>())
+            {
+                var row = d.Rows == null ? rec : At(rec, d.Rows) as JsonObject;
+                if (row != null && Matches(r, d, row)) res.Add(Store.Public(row, d.Hide));
+            }
+            return Answer.Json(new JsonObject { [d.As ?? d.Coll] = res });
+        }
+
+        private Answer OpGet(Req r, TaskDef d, string notfound)
+        {
+            var rec = Find(r, d).FirstOrDefault() ?? throw new Refusal(404, notfound);
+            JsonNode o = Store.Public(rec, d.Hide);
+            if (d.Answer != null) return Out(Template(d.Answer, rec, d, r));
+            return Answer.Json(d.As == null ? o : new JsonObject { [d.As] = o });
+        }
+
+        private Answer OpSave(Req r, TaskDef d)
+        {
+            JsonNode body = d.Body == null ? r.Body : At(r.Body, d.Body);
+            var recs = body is JsonArray a ? a.OfType<JsonObject>().ToList() : body is JsonObject o ? new List<JsonObject> { o } : throw new Refusal(400, "No se recibieron datos para grabar.");
+            var rows = st.Rows(d.Coll);
+            JsonObject last = null;
+            foreach (var rec in recs)
+            {
+                string[] keys = d.Key ?? new[] { rec.First().Key };
+                if (keys.Length == 1 && Store.IsBlank(At(rec, keys[0])))
+                    SetAt(rec, keys[0], JsonValue.Create(rows.OfType<JsonObject>().Select(x => Store.Num(At(x, keys[0]))).DefaultIfEmpty(0).Max() + 1));
+                var old = rows.OfType<JsonObject>().FirstOrDefault(x => keys.All(k => Store.Same(Store.Str(At(x, k)), Store.Str(At(rec, k)))));
+                if (old != null && r.P("esnuevo") == "1") throw new Refusal(400, "El registro ya existe: " + string.Join(" ", keys.Select(k => Store.Str(At(rec, k)))));
+                if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
+                if (d.Set != null) foreach (var kv in d.Set) old[kv.Key] = kv.Value?.DeepClone();
+                last = old;
+            }
+            st.Save(d.Coll);
+            return d.Answer != null ? Out(Template(d.Answer, last, d, r)) : Answer.Json(last == null ? new JsonArray() : Store.Public(last, d.Hide));
+        }
+
+        private Answer OpReplace(Req r, TaskDef d)
+        {
+            JsonNode body = d.Body == null ? r.Body : At(r.Body, d.Body);
+            var rows = st.Rows(d.Coll);
+            rows.Clear();
+            foreach (var rec in (body as JsonArray ?? new JsonArray()).OfType<JsonObject>()) rows.Add(rec.DeepClone());
+            st.Save(d.Coll);
+            return Out(d.Answer != null ? Template(d.Answer, null, d, r) : JsonValue.Create(1));
+        }
+
+        private Answer OpDelete(Req r, TaskDef d)
+        {
+            var found = Find(r, d).ToList();
+            if (found.Count == 0) throw new Refusal(404, "Registro no encontrado.");
+            var rows = st.Rows(d.Coll);
+            foreach (var x in found) rows.Remove(x);
+            st.Save(d.Coll);
+            return Out(d.Answer != null ? Template(d.Answer, found[0], d, r) : JsonValue.Create(1));
+        }
+
+        private Answer OpVoid(Req r, TaskDef d)
+        {
+            var found = Find(r, d).ToList();
+            if (found.Count == 0) throw new Refusal(404, "Registro no encontrado.");
+            foreach (var x in found)
+                foreach (var kv in d.Set ?? new JsonObject { ["anulado"] = 1 }) SetAt(x, kv.Key, kv.Value?.DeepClone());
+            st.Save(d.Coll);
+            return Out(d.Answer != null ? Template(d.Answer, found[0], d, r) : JsonValue.Create(1));
+        }
+
+        /// <summary>The lookup lists a form reads when it opens, its "config" row, and the
+        /// branches the user may work in.</summary>
+        private Answer OpInit(Req r, TaskDef d)
+        {
+            var o = new JsonObject { ["config"] = new JsonArray(ConfigRow(r, d.Config)), ["mant_sucursales"] = UserBranches(r) };
+            foreach (var kv in d.Lists ?? new Dictionary<string, string>())
+                o[kv.Key] = new JsonArray(st.Rows(kv.Value).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x, d.Hide)).ToArray());
+            return Answer.Json(o);
+        }
+
+        // ---------------------------------------------------------------- helpers
+
+        /// <summary>Records picked by the query: by the table's "param" list, else by query fields
+        /// that the records have, else by the first query value against the key.</summary>
+        private IEnumerable<JsonObject> Find(Req r, TaskDef d)
+        {
+            var rows = st.Rows(d.Coll).OfType<JsonObject>().ToList();
+            var pairs = new List<(string field, string value)>();
+            string[] keys = d.Key ?? (rows.Count > 0 ? new[] { rows[0].First().Key } : new string[0]);
+            if (d.Param != null)
+                for (int i = 0; i < d.Param.Length && i < keys.Length; i++) pairs.Add((keys[i], r.P(d.Param[i])));
+            else
+            {
+                foreach (string k in r.QKeys.Where(k => rows.Any(x => x.ContainsKey(k)))) pairs.Add((k, r.P(k)));
+                if (pairs.Count == 0 && r.QKeys.Count > 0 && keys.Length > 0) pairs.Add((keys[0], r.P(r.QKeys[0])));
+                if (pairs.Count == 0 && r.Body is JsonValue && keys.Length > 0) pairs.Add((keys[0], Store.Str(r.Body)));
+            }
+            if (pairs.Count == 0) return Enumerable.Empty<JsonObject>();
+            return rows.Where(x => pairs.All(p => Store.Same(Store.Str(At(x, p.field)), p.value)));
+        }
+
+        private static readonly string[] m_skipvalues = { "", "0", "TODOS", "TODAS", "T", "*" };
+
+        /// <summary>List filter: "buscar" is looked for in the search fields, the table's filter
+        /// (or else any query field that the row has, or has as a suffix) must be equal, and
+        /// fecha1/fecha2 bound the date field.</summary>
+        private static bool Matches(Req r, TaskDef d, JsonObject row)
+        {
+            string buscar = r.P("buscar").Trim();
+            if (buscar != "")
+            {
+                var fields = d.Search ?? row.Where(p => p.Value is JsonValue v && v.GetValueKind() == JsonValueKind.String).Select(p => p.Key).ToArray();
+                if (!fields.Any(f => Store.Str(row[f]).Contains(buscar, StringComparison.OrdinalIgnoreCase))) return false;
+            }
+            foreach (string k in r.QKeys)
+            {
+                string v = r.P(k).Trim();
+                if (m_skipvalues.Contains(v.ToUpperInvariant()) || k.Equals("buscar", StringComparison.OrdinalIgnoreCase) || k.StartsWith("fecha", StringComparison.OrdinalIgnoreCase)) continue;
+                string field;
+                if (d.Filter != null) { if (!d.Filter.TryGetValue(k, out field)) continue; }
+                else
+                {
+                    var cands = row.Select(p => p.Key).Where(f => f == k || f.EndsWith("_" + k)).ToList();
+                    if (cands.Count != 1) continue;
+                    field = cands[0];
+                }
+                if (!Store.Same(Store.Str(At(row, field)), v)) return false;
+            }
+            DateTime? f1 = Store.Date(r.P("fecha1")), f2 = Store.Date(r.P("fecha2"));
+            if (f1 != null || f2 != null)
+            {
+                string df = d.Dates ?? row.Select(p => p.Key).FirstOrDefault(k => k.Contains("fecha") && Store.Date(Store.Str(row[k])) != null);
+                DateTime? v = df == null ? null : Store.Date(Store.Str(At(row, df)));
+                if (v != null && ((f1 != null && v.Value.Date < f1.Value.Date) || (f2 != null && v.Value.Date > f2.Value.Date))) return false;
+            }
+            return true;
+        }
+
+        /// <summary>Posted fields replace stored ones; fields posted as null leave them.</summary>
+        private static void Merge(JsonObject old, JsonObject rec)
+        {
+            foreach (var kv in rec.ToList())
+                if (kv.Value != null) old[kv.Key] = kv.Value.DeepClone();
+        }
+
+        public static JsonNode At(JsonNode n, string path)
+        {
+            foreach (string p in path.Split('.'))
+            {
+                if (n is not JsonObject o) return null;
+                n = o[p];
+            }
+            return n;
+        }
+
+        public static void SetAt(JsonObject o, string path, JsonNode v)
+        {
+            string[] parts = path.Split('.');
+            for (int i = 0; i < parts.Length - 1; i++)
+            {
+                if (o[parts[i]] is not JsonObject c) { c = new JsonObject(); o[parts[i]] = c; }
+                o = c;
+            }
+            o[parts[^1]] = v;
+        }
+
+        /// <summary>The table's "answer": strings "$key", "$record", "$now" or "$a.b" (a field of
+        /// the record) are replaced; objects and arrays are filled in the same way.</summary>
+        private JsonNode Template(JsonNode t, JsonObject rec, TaskDef d, Req r)
+        {
+            switch (t)
+            {
+                case JsonObject o: return new JsonObject(o.Select(kv => KeyValuePair.Create(kv.Key, Template(kv.Value, rec, d, r))));
+                case JsonArray a: return new JsonArray(a.Select(x => Template(x, rec, d, r)).ToArray());
+                case JsonValue v when v.TryGetValue(out string s) && s.StartsWith("$"):
+                    if (s == "$now") return Store.Now();
+                    if (rec == null) return null;
+                    if (s == "$record") return Store.Public(rec, d.Hide);
+                    string path = s == "$key" ? (d.Key?[0] ?? rec.First().Key) : s.Substring(1);
+                    return At(rec, path)?.DeepClone();
+                default: return t?.DeepClone();
+            }
+        }
+
+        /// <summary>A text value goes out as plain text, anything else as JSON.</summary>
+        private static Answer Out(JsonNode n) =>
+            n is JsonValue v && v.TryGetValue(out string s) ? Answer.Text(s) : Answer.Json(n);
+    }
+}
