@@ -11,10 +11,10 @@ PNG = 'iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAA
 ICO = ('AAABAAEAEBACAAEAAQCwAAAAFgAAACgAAAAQAAAAIAAAAAEAAQAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA////AAAAAAAA'
        'AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAD/////////////////'
        '////////////////////////////////////////////////////////////////////')  # 16x16, all transparent
-WAV = base64.b64encode(b'RIFF' + struct.pack('<I', 38) + b'WAVEfmt ' + struct.pack('<IHHIIHH', 16, 1, 1, 8000, 8000, 1, 8)
-                       + b'data' + struct.pack('<I', 2) + b'\x80\x80').decode()  # 2 samples of silence
+WAV = (b'RIFF' + struct.pack('<I', 38) + b'WAVEfmt ' + struct.pack('<IHHIIHH', 16, 1, 1, 8000, 8000, 1, 8) +
+       b'data' + struct.pack('<I', 2) + b'\x80\x80')  # 2 samples of silence; streams are file references (.wav beside)
 TYPES = {'Bitmap': 'System.Drawing.Bitmap, System.Drawing', 'Icon': 'System.Drawing.Icon, System.Drawing',
-         'Bytes': 'System.Byte[], mscorlib', 'Stream': 'System.IO.MemoryStream, mscorlib'}
+         'Bytes': 'System.Byte[], mscorlib'}
 CONV = {'toint': 'Int32', 'ToInt32': 'Int32', 'int': 'Int32', 'tolng': 'Int64', 'ToInt64': 'Int64', 'long': 'Int64',
         'todec': 'Decimal', 'round': 'Decimal', 'ToDecimal': 'Decimal', 'decimal': 'Decimal', 'ToDouble': 'Double',
         'double': 'Double', 'todate': 'DateTime', 'isdatevalid': 'DateTime', 'ToDateTime': 'DateTime',
@@ -145,7 +145,10 @@ def entry(name, kind, value=''):
         return '  <data name="%s" xml:space="preserve"><value>%s</value></data>\n' % (escape(name, {'"': '&quot;'}), escape(value))
     if kind == 'ImageList':
         return '  <data name="%s" mimetype="application/x-microsoft.net.object.binary.base64"><value>%s</value></data>\n' % (name, value)
-    data = {'Bitmap': PNG, 'Icon': ICO, 'Stream': WAV, 'Bytes': ''}[kind]
+    if kind == 'Stream':
+        return ('  <data name="%s" type="System.Resources.ResXFileRef, System.Windows.Forms"><value>%s.wav;System.IO.MemoryStream, '
+                'mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></data>\n' % (name, name))
+    data = {'Bitmap': PNG, 'Icon': ICO, 'Bytes': ''}[kind]
     return ('  <data name="%s" type="%s" mimetype="application/x-microsoft.net.object.bytearray.base64"><value>%s</value></data>\n'
             % (escape(name, {'"': '&quot;'}), TYPES[kind], data))
 
@@ -154,8 +157,8 @@ def write(path, body):
     text = ('<?xml version="1.0" encoding="utf-8"?>\n<root>\n'
             '  <resheader name="resmimetype"><value>text/microsoft-resx</value></resheader>\n'
             '  <resheader name="version"><value>2.0</value></resheader>\n'
-            '  <resheader name="reader"><value>System.Resources.ResXResourceReader, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></resheader>\n'
-            '  <resheader name="writer"><value>System.Resources.ResXResourceWriter, System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></resheader>\n'
+            '  <resheader name="reader"><value>System.Resources.ResXResourceReader, System.Windows.Forms</value></resheader>\n'
+            '  <resheader name="writer"><value>System.Resources.ResXResourceWriter, System.Windows.Forms</value></resheader>\n'
             + ''.join(body) + '</root>\n')
     old = open(path, encoding='utf-8').read() if os.path.exists(path) else None
     if old != text:
@@ -187,7 +190,7 @@ def main():
         paths = [f for f, _, _ in mine]
         code, blank = '\n'.join(b for _, b, _ in mine), '\n'.join(b for _, _, b in mine)
         main_cs = ([f for f in paths if os.path.basename(f).lower() == cls.lower() + '.cs'] +
-                   sorted((f for f in paths if first.get(f) == cls), key=lambda f: ('designer' in f.lower(), f)) + paths)[0]
+                   sorted((f for f in paths if first.get(f) == cls), key=lambda f: ('designer' in f.lower(), len(f), f)) + paths)[0]
         base = os.path.basename(main_cs)[:-3] if first.get(main_cs) == cls else cls
         body = []
         for name, call in names:
@@ -212,6 +215,9 @@ def main():
             kind = ('String' if call == 'GetString' else 'Stream' if call == 'GetStream' else 'Icon' if typ.endswith('Icon')
                     else 'Bytes' if typ.endswith('[]') else 'Bitmap')
             body.append(entry(name, kind))
+            if kind == 'Stream':
+                with open(os.path.join(os.path.dirname(rd), name + '.wav'), 'wb') as f:
+                    f.write(WAV)
         out = os.path.join(os.path.dirname(rd), 'Resources.resx')
         write(out, body)
         written += 1

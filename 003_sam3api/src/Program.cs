@@ -105,7 +105,7 @@ namespace sam3_api
             try
             {
                 mod_apiresp response;
-                response = await clscom.Api_Get("srv_noauthcls", "app_sam3_getupdatestate", "app=" + app.Aplicacion, false, e_servidor.base1);
+                response = await clscom.Api_Get("srv_noauthcls", "app_sam3_getupdatestate", "app=" + app.Aplicacion, false, e_servidor.local);
                 if (response.valido)
                 {
                     // The server sends the last-update value as text and it is converted to a long

@@ -30,7 +30,7 @@ namespace sam3_api
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
             this.Height = 417;
             GridLista_Init();
-            m_estado = e_estado.nigun_modo;
+            m_estado = e_estado.e_estado_none;
 
         }
         private void inv_mant_marcas_Shown(object sender, EventArgs e)
@@ -52,7 +52,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
 
-                if (m_estado == e_estado.nigun_modo) { cmd_close.PerformClick(); return; }
+                if (m_estado == e_estado.e_estado_none) { cmd_close.PerformClick(); return; }
                 if (GridDetalle.Focused == true)
                 {
                     txt_ubicacion.Focus();
@@ -79,14 +79,14 @@ namespace sam3_api
                 // Saving is ignored outside an edit. cmd_grabar_Click has no state check of its
                 // own, so this guard is what keeps F10 from posting an empty contract from the
                 // list view.
-                if (m_estado != e_estado.nigun_modo) cmd_grabar.PerformClick();
+                if (m_estado != e_estado.e_estado_none) cmd_grabar.PerformClick();
             }
             else if (e.KeyCode == Keys.F11 && !e.Control && !e.Alt && !e.Shift)
             {
                 e.SuppressKeyPress = true; e.Handled = true;
                 // Reloading is allowed only from the list, so a refresh cannot replace the grid
                 // while a contract is being edited.
-                if (m_estado == e_estado.nigun_modo)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar();
                 }
@@ -104,7 +104,7 @@ namespace sam3_api
             try
             {
                 this.pendiente = false;
-                mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_getlista", $"buscar=" + txt_buscar.Text, true, e_servidor.nwsam);
+                mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_getlista", $"buscar=" + txt_buscar.Text, true, e_servidor.local);
 
                 if (res.valido == true)
                 {
@@ -178,9 +178,9 @@ namespace sam3_api
         /// </summary>
         private async void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.nigun_modo) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
 
-            mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_get", $"cliente=0&sucursal=0", true, e_servidor.nwsam);
+            mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_get", $"cliente=0&sucursal=0", true, e_servidor.local);
 
             if (res.valido == true)
             {
@@ -209,12 +209,12 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.en_nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_cliente.Focus();
         }
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.nigun_modo) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (GridLista.Row > 0)
             {
                 loadcircle.Start();
@@ -226,7 +226,7 @@ namespace sam3_api
                     Int64 cliente = Mycls.tolng(GridLista[GridLista.Row, "cont_cliente"]);
                     Int32 sucursal = Mycls.toint(GridLista[GridLista.Row, "cont_sucursal"]);
 
-                    mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_get", $"cliente=" + cliente.ToString() + "&sucursal="+sucursal.ToString(), true, e_servidor.nwsam);
+                    mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_get", $"cliente=" + cliente.ToString() + "&sucursal="+sucursal.ToString(), true, e_servidor.local);
 
                     if (res.valido == true)
                     {
@@ -265,7 +265,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.en_modificar;
+                    m_estado = e_estado.e_estado_modificar;
                     txt_ubicacion.Focus();
                 }
                 catch (Exception ex) { clscom.msgerror_ex(ex, ""); }
@@ -275,7 +275,7 @@ namespace sam3_api
         }
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.nigun_modo) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             // Row 0 is the header, so a data row has to be selected. The same check appears in the
             // edit handler.
             if (GridLista.Row > 0)
@@ -290,7 +290,7 @@ namespace sam3_api
                     Int64 cliente = Mycls.tolng(GridLista[GridLista.Row, "cont_cliente"]);
                     Int32 sucursal = Mycls.toint(GridLista[GridLista.Row, "cont_sucursal"]);
 
-                    mod_apiresp res = await clscom.Api_Post(null, "srv_food", "cate_mant_contratos_delete", $"cliente=" + cliente.ToString() + "&sucursal=" + sucursal.ToString(), true, e_servidor.nwsam);
+                    mod_apiresp res = await clscom.Api_Post(null, "srv_food", "cate_mant_contratos_delete", $"cliente=" + cliente.ToString() + "&sucursal=" + sucursal.ToString(), true, e_servidor.local);
                     if (res.valido == true)
                     {
                         // The row is removed locally only after the server accepts the delete, so
@@ -373,10 +373,10 @@ namespace sam3_api
             }
             // The esnuevo flag tells the server whether to insert or update. It has to be read
             // before m_estado is reset below.
-            mod_apiresp res = await clscom.Api_Post(grp, "srv_food", "cate_mant_contratos_save", $"esnuevo=" + (m_estado == e_estado.en_nuevo ? "1" : "0"), true, e_servidor.nwsam);
+            mod_apiresp res = await clscom.Api_Post(grp, "srv_food", "cate_mant_contratos_save", $"esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
             if (res.valido == true)
             {
-                if (m_estado == e_estado.en_nuevo)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     // When the list is empty, the grid may still be bound to a DataTable, which
                     // does not allow AddItem. Unbinding it and running Init again restores the
@@ -392,7 +392,7 @@ namespace sam3_api
                 // After an edit, GridLista.Row still points to the row that was edited, so only
                 // its end date is refreshed.
                 GridLista[GridLista.Row, "cont_fecha_fin"] = Mycls.totime_dat(txt_fecha2.Value).ToString("dd/MM/yyyy");
-                m_estado = e_estado.nigun_modo;
+                m_estado = e_estado.e_estado_none;
                 
                 LimpiarCampos();
 
@@ -410,7 +410,7 @@ namespace sam3_api
         }
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.nigun_modo;
+            m_estado = e_estado.e_estado_none;
             LimpiarCampos();
             txt_cliente.Enabled = false;
             combo_sucursal.Enabled = false;
@@ -515,7 +515,7 @@ namespace sam3_api
             if (Mycls.tolng(txt_cliente.Value) > 0)
             {
                 var queryString = $"id=" + txt_cliente.Value.ToString() + "&bydoc=0";
-                mod_apiresp res = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", queryString, true, e_servidor.nwsam);
+                mod_apiresp res = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", queryString, true, e_servidor.local);
 
                 if (res.valido == true)
                 {

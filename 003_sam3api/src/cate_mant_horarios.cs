@@ -8,7 +8,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 {
 	// ANCHOR: Clases locales
 	private sam3_apiclass clscom = new sam3_apiclass();
-	private e_estado m_estado = (e_estado)e_estado.Consultando;
+	private e_estado m_estado = (e_estado)e_estado.e_estado_consulta;
 
 	private bool pendiente;
 	public cate_mant_horarios()
@@ -25,7 +25,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 		this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
 		this.Height = 417;
 		GridLista_Init();
-		m_estado = (e_estado)e_estado.Consultando;
+		m_estado = (e_estado)e_estado.e_estado_consulta;
 	}
 
 	private void inv_mant_marcas_Shown(object sender, EventArgs e)
@@ -51,7 +51,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 		if (e.KeyCode == System.Windows.Forms.Keys.Escape & e.Control == false & e.Shift == false & e.Alt == false) {
 			e.SuppressKeyPress = true;
 			e.Handled = true;
-			if (m_estado == (e_estado)e_estado.Consultando) {
+			if (m_estado == (e_estado)e_estado.e_estado_consulta) {
 				cmd_close.PerformClick();
 			} else {
 				cmd_cancelar.PerformClick();
@@ -67,7 +67,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 		} else if (e.KeyCode == System.Windows.Forms.Keys.F10 & e.Control == false & e.Alt == false & e.Shift == false) {
 			e.SuppressKeyPress = true;
 			e.Handled = true;
-			if (m_estado == (e_estado)e_estado.Consultando) {
+			if (m_estado == (e_estado)e_estado.e_estado_consulta) {
 				GridLista_Cargar();
 			} else {
 				cmd_grabar.PerformClick();
@@ -140,7 +140,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 
 	private void cmd_nuevo_Click(object sender, EventArgs e)
 	{
-		if (m_estado != (e_estado)e_estado.Consultando) {
+		if (m_estado != (e_estado)e_estado.e_estado_consulta) {
 			sam3_styles.Beep();
 			return;
 		}
@@ -152,13 +152,13 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 		this.panel_lista.Visible = false;
 		this.panel_comandos.Visible = false;
 		this.panel_datos.Visible = true;
-		m_estado = (e_estado)e_estado.Adicionando;
+		m_estado = (e_estado)e_estado.e_estado_crear;
 		txt_id.Focus();
 	}
 
 	private async void cmd_modificar_Click(object sender, EventArgs e)
 	{
-		if (m_estado != (e_estado)e_estado.Consultando) {
+		if (m_estado != (e_estado)e_estado.e_estado_consulta) {
 			sam3_styles.Beep();
 			return;
 		}
@@ -184,7 +184,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 				this.panel_lista.Visible = false;
 				this.panel_comandos.Visible = false;
 				this.panel_datos.Visible = true;
-				m_estado = (e_estado)e_estado.Modificando;
+				m_estado = (e_estado)e_estado.e_estado_modificar;
 				txt_descripcion.Focus();
 			} catch (Exception ex) {
 				clscom.msgerror_ex(ex);
@@ -197,7 +197,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 
 	private async void cmd_eliminar_Click(object sender, EventArgs e)
 	{
-		if (m_estado != (e_estado)e_estado.Consultando) {
+		if (m_estado != (e_estado)e_estado.e_estado_consulta) {
 			sam3_styles.Beep();
 			return;
 		}
@@ -243,11 +243,11 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 		x_data.hor_descripcion = this.txt_descripcion.Text;
 		x_data.hor_hora = Mycls.totime_dat(txt_hora.Value);
 		// The esnuevo flag comes from the state, so the server can tell an insert from an update.
-		mod_apiresp x_api = await clscom.Api_Post(x_data, "srv_food", "cate_mant_horario_save", "esnuevo=" + ((m_estado == (e_estado)e_estado.Adicionando) ? "1" : "0"));
+		mod_apiresp x_api = await clscom.Api_Post(x_data, "srv_food", "cate_mant_horario_save", "esnuevo=" + ((m_estado == (e_estado)e_estado.e_estado_crear) ? "1" : "0"));
 		if (x_api.valido) {
 			// The edited row is updated in place instead of reloading. The hour uses HH:mm, the
 			// same format the time box shows.
-			if (m_estado == (e_estado)e_estado.Modificando) {
+			if (m_estado == (e_estado)e_estado.e_estado_modificar) {
 				GridLista[GridLista.Row, "hor_descripcion"] = txt_descripcion.Text;
 				GridLista[GridLista.Row, "hor_hora"] = Mycls.totime_dat(txt_hora.Value).ToString("HH:mm");
 			} else {
@@ -263,7 +263,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 				GridLista.AddItem(txt_id.Value.ToString() + sam3_core.vbTab + txt_descripcion.Text + sam3_core.vbTab + Mycls.totime_dat(txt_hora.Value).ToString("HH:mm"));
 				GridLista.Row = GridLista.Rows.Count - 1;
 			}
-			m_estado = (e_estado)e_estado.Consultando;
+			m_estado = (e_estado)e_estado.e_estado_consulta;
 			txt_id.Value = 0;
 			txt_descripcion.Text = "";
 			txt_hora.Value = null;
@@ -281,7 +281,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 
 	private void cmd_cancelar_Click(object sender, EventArgs e)
 	{
-		m_estado = (e_estado)e_estado.Consultando;
+		m_estado = (e_estado)e_estado.e_estado_consulta;
 		txt_id.Value = 0;
 		txt_descripcion.Text = "";
 		txt_hora.Value = null;

@@ -151,7 +151,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 this.Text = "Catering: Creando plato";
-                m_estado = e_estado.c_creando;
+                m_estado = e_estado.e_estado_crear;
 
                 // Asking with an empty id returns only the lookup data, the horarios, that a new
                 // dish needs.
@@ -184,7 +184,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 this.Text = "Cetaring: Modificando plato";
-                m_estado = e_estado.c_modif;
+                m_estado = e_estado.e_estado_modificar;
 
                 var resp = await clscom.Api_Get("srv_food", "cate_mant_platos_get", "id=" + codigo, true);
                 if (resp.valido)
@@ -251,7 +251,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 this.Text = "Cetaring: Creando plato";
-                m_estado = e_estado.c_creando;
+                m_estado = e_estado.e_estado_crear;
 
                 string url = "cliente=" + cliente.ToString() + "&sucursal=" + sucursal.ToString() + "&fecha=" + fecha.ToString("yyyy-MM-dd");
                 url += "&horario=" + horario.ToString() + "&opcion=" + opcion.ToString();
@@ -357,7 +357,7 @@ namespace sam3_api
 
                 // esnuevo follows m_estado, so a form opened through Transacc_CargarMenu is also
                 // saved as a new dish.
-                var resp = await clscom.Api_Post(v, "srv_food", "cate_mant_platos_save", "esnuevo=" + (m_estado == e_estado.c_creando ? "1" : "0"), true);
+                var resp = await clscom.Api_Post(v, "srv_food", "cate_mant_platos_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (resp.valido)
                 {
                     grabadocorrectamente = true;

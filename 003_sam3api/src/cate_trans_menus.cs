@@ -597,7 +597,7 @@ namespace sam3_api
         {
             loadcircle.Start();
             DateTime fecha1 = DateTime.Now.Date;
-            mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_init", "", true, e_servidor.Interno);
+            mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_init", "", true, e_servidor.local);
             if (resp.valido)
             {
                 JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -707,7 +707,7 @@ namespace sam3_api
                 // Dates are sent as yyyy-MM-dd so the query does not depend on the regional date
                 // format.
                 string parametros = "cliente=" + txt_cliente.Value.ToString() + "&sucursal=" + int_sucursal.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-                mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_lista", parametros, true, e_servidor.Interno);
+                mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_lista", parametros, true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -914,7 +914,7 @@ namespace sam3_api
             try
             {
                 string parametros = "linea=&buscar=&solostock=";
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_bajarxls", parametros, true, e_servidor.Interno);
+                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_bajarxls", parametros, true, e_servidor.local);
                 if (resp.valido)
                 {
                     SamServer.mod_imagen x = JsonConvert.DeserializeObject<SamServer.mod_imagen>(resp.content);
@@ -1047,7 +1047,7 @@ namespace sam3_api
                 try
                 {
                     loadcircle.Start();
-                    mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_searchclient", "id=" + txt_cliente.Value.ToString(), true, e_servidor.Interno);
+                    mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_searchclient", "id=" + txt_cliente.Value.ToString(), true, e_servidor.local);
                     if (resp.valido)
                     {
                         JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -1223,7 +1223,7 @@ namespace sam3_api
                             }
                         }
                         string parametros = "cliente=" + txt_cliente.Value.ToString() + "&sucursal=" + int_sucursal.ToString() + "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&horario=" + int_horario.ToString() + "&opcion=" + int_opcion.ToString() + "&solomenu=1";
-                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_cargardia", parametros, true, e_servidor.Interno);
+                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_cargardia", parametros, true, e_servidor.local);
                         if (resp.valido)
                         {
                             JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -1341,7 +1341,7 @@ namespace sam3_api
                     // the day belongs to.
                     string parametros = "cliente=" + txt_cliente.Value.ToString() + "&sucursal=" + int_sucursal.ToString() + "&fechaini=" + fecha1.ToString("yyyy-MM-dd");
                     parametros += "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&horario=" + int_horario.ToString() + "&opcion=" + int_opcion.ToString() + "&comidid=" + coimidform.m_return_id;
-                    mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savecomddia", parametros, true, e_servidor.Interno);
+                    mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savecomddia", parametros, true, e_servidor.local);
                     if (resp.valido)
                     {
                         JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -1473,7 +1473,7 @@ namespace sam3_api
                         DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
                         int int_dia = Mycls.datediff("D", fecha1, fecha) + 1;
                         string parametros = "cliente=" + txt_cliente.Value.ToString() + "&sucursal=" + int_sucursal.ToString() + "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&horario=" + int_horario.ToString() + "&opcion=" + int_opcion.ToString();
-                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_eliminardia", parametros, true, e_servidor.Interno);
+                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_eliminardia", parametros, true, e_servidor.local);
                         if (resp.valido)
                         {
                             for (int row = 1; row <= GridLista.Rows.Count - 1; row++)
@@ -1568,7 +1568,7 @@ namespace sam3_api
                         DateTime int_fecha = semform.m_return_fecha;
                         string parametros = "cliente=" + txt_cliente.Value.ToString() + "&sucursal=" + int_sucursal.ToString() + "&fecha=" + fecha1.ToString("yyyy-MM-dd");
                         parametros += "&semclie=" + int_clien.ToString() + "&semsuc=" + int_sucur.ToString() + "&semfecha=" + int_fecha.ToString("yyyy-MM-dd");
-                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savemenusemanal", parametros, true, e_servidor.Interno);
+                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savemenusemanal", parametros, true, e_servidor.local);
                         if (resp.valido)
                         {
                             GridLista_Cargar();
@@ -1617,7 +1617,7 @@ namespace sam3_api
                         DateTime int_fecha = diaform.m_return_fecha;
                         string parametros = "cliente=" + txt_cliente.Value.ToString() + "&sucursal=" + int_sucursal.ToString() + "&fechaini=" + fecha1.ToString("yyyy-MM-dd") + "&fecha=" + fecha.ToString("yyyy-MM-dd");
                         parametros += "&diaclie=" + int_clien.ToString() + "&diasuc=" + int_sucur.ToString() + "&diafecha=" + int_fecha.ToString("yyyy-MM-dd");
-                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savemenudiario", parametros, true, e_servidor.Interno);
+                        mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savemenudiario", parametros, true, e_servidor.local);
                         if (resp.valido)
                         {
                             JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);

@@ -81,7 +81,7 @@ namespace sam3_api
                 string queryString = "cliente=" + cliente.ToString() + "&sucursal=" + sucursal.ToString();
                 queryString = queryString + "&horario=" + horario.ToString()+ "&receta=" + receta+ "&articulo=" + articulo;
 
-                mod_apiresp data_resp = await clscom.Api_Get("srv_food", "cate_trans_progconsumos_cargardia", queryString, true, e_servidor.Server_01);
+                mod_apiresp data_resp = await clscom.Api_Get("srv_food", "cate_trans_progconsumos_cargardia", queryString, true, e_servidor.local);
                 if (data_resp.valido == true)
                 {
                     JObject data_info = JsonConvert.DeserializeObject<JObject>(data_resp.content);
@@ -128,7 +128,7 @@ namespace sam3_api
                 queryString = queryString + "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
                 queryString = queryString + "&horario=" + txt_horario.Value.ToString() + "&receta=" + txt_receta.Text + "&oldarticulo=" + m_oldarticulo + "&newarticulo=" + txt_articulo.Text ;
                 queryString = queryString + "&cantidad=" + txt_cantidad.Value.ToString() ;
-                mod_apiresp data_resp = await clscom.Api_Post(null, "srv_food", "cate_trans_progconsumos_savedia", queryString, true, e_servidor.Server_01);
+                mod_apiresp data_resp = await clscom.Api_Post(null, "srv_food", "cate_trans_progconsumos_savedia", queryString, true, e_servidor.local);
                 if (data_resp.valido == true)
                 {
                     this.DialogResult = DialogResult.OK;
@@ -246,7 +246,7 @@ namespace sam3_api
                     {
                         string queryString = "art=" + txt_articulo.Text +  "&bod=0";
 
-                        mod_apiresp data_resp = await clscom.Api_Get("srv_inv", "inv_search_articulos", queryString, true, e_servidor.Server_01);
+                        mod_apiresp data_resp = await clscom.Api_Get("srv_inv", "inv_search_articulos", queryString, true, e_servidor.local);
 
                         if (data_resp.valido == true)
                         {

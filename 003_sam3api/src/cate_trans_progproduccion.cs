@@ -71,7 +71,7 @@ namespace sam3_api
 
 
             DateTime fecha1 = DateTime.Now.Date;
-            mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_programacion_init", "", true, e_servidor.PRINCIPAL);
+            mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_programacion_init", "", true, e_servidor.local);
             if (x.valido == true)
             {
                 JObject dbmodel = JsonConvert.DeserializeObject<dynamic>(x.content);
@@ -252,7 +252,7 @@ namespace sam3_api
                 sqlget += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&horario=" + horario;
                 sqlget += "&grpdias=" + combo_grp_fechas.SelectedIndex;
                 sqlget += "&grpopciones=" + combo_grp_opciones.SelectedIndex;
-                mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_programacion_lista", sqlget, true, e_servidor.PRINCIPAL);
+                mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_programacion_lista", sqlget, true, e_servidor.local);
                 if (x.valido == true)
                 {
                     JObject dbmodel = JsonConvert.DeserializeObject<dynamic>(x.content);
@@ -441,7 +441,7 @@ namespace sam3_api
             {
 
                 string sqlget = "linea=&buscar=&solostock=";
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_bajarxls", sqlget, true, e_servidor.PRINCIPAL);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_bajarxls", sqlget, true, e_servidor.local);
                 if (x.valido == true)
                 {
                     mod_imagen arc = JsonConvert.DeserializeObject<mod_imagen>(x.content);
@@ -548,7 +548,7 @@ namespace sam3_api
                 try
                 {
                     loadcircle.Start();
-                    mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_searchclient", "id=" + txt_cliente.Value.ToString(), true, e_servidor.PRINCIPAL);
+                    mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_searchclient", "id=" + txt_cliente.Value.ToString(), true, e_servidor.local);
                     if (x.valido == true)
                     {
                         JObject dbmodel = JsonConvert.DeserializeObject<dynamic>(x.content);

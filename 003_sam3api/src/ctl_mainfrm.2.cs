@@ -89,7 +89,7 @@ namespace sam3_api
                 var m_apiclass = new sam3_apiclass();
                 try
                 {
-                    if ((await m_apiclass.Api_Post(null, "srv_app", "auth_logout", "", false, e_servidor.ServerMain)).valido)
+                    if ((await m_apiclass.Api_Post(null, "srv_app", "auth_logout", "", false, e_servidor.local)).valido)
                     {
                         e.Cancel = true;
                         app.ToolBarLoaded = false;
@@ -165,7 +165,7 @@ namespace sam3_api
                     if (sam3_core.m_usersession.user_logged == 1)
                     {
                         var m_apiclass = new sam3_apiclass();
-                        mod_apiresp resultado = await m_apiclass.Api_Post("", "srv_app", "auth_ping", "", false, e_servidor.ServerMain);
+                        mod_apiresp resultado = await m_apiclass.Api_Post("", "srv_app", "auth_ping", "", false, e_servidor.local);
                         if (!resultado.valido)
                             sam3_core.notifmsg(e_notiftype.Error, "PING!", resultado.content);
                     }
@@ -211,7 +211,7 @@ namespace sam3_api
                 {
                     string Url = "srv_app";
                     string Action = "sist_confgeneral_get";
-                    mod_apiresp HttpResp = await clsApicom.Api_Get(Url, Action, "", true, e_servidor.ServerMain);
+                    mod_apiresp HttpResp = await clsApicom.Api_Get(Url, Action, "", true, e_servidor.local);
                     if (HttpResp.valido)
                     {
                         mod_mainconfigresp mainconfigresp = JsonConvert.DeserializeObject<mod_mainconfigresp>(HttpResp.content);
@@ -250,7 +250,7 @@ namespace sam3_api
                     }
 
                     this.loadcircle.Start();
-                    HttpResp = await clsApicom.Api_Get(Url, "sist_background_get", "", true, e_servidor.ServerMain);
+                    HttpResp = await clsApicom.Api_Get(Url, "sist_background_get", "", true, e_servidor.local);
                     if (HttpResp.valido)
                     {
                         var mod_imagenr = JsonConvert.DeserializeObject<mod_imagen>(HttpResp.content);
@@ -361,7 +361,7 @@ namespace sam3_api
         /// the second and third checks. An already open form is focused instead, and false is
         /// returned.
         /// </summary>
-        private async Task<bool> VerificaFormaPermiso(bool validasusp, string nombreforma, string modulo1, string opcion1, e_permiso permiso1, string modulo2 = "", string opcion2 = "", e_permiso permiso2 = e_permiso.Modificar, string andor = "AND", string modulo3 = "", string opcion3 = "", e_permiso permiso3 = e_permiso.Modificar)
+        private async Task<bool> VerificaFormaPermiso(bool validasusp, string nombreforma, string modulo1, string opcion1, e_permiso permiso1, string modulo2 = "", string opcion2 = "", e_permiso permiso2 = e_permiso.e_perm_mod, string andor = "AND", string modulo3 = "", string opcion3 = "", e_permiso permiso3 = e_permiso.e_perm_mod)
         {
             var m_Apiclass = new sam3_apiclass();
             foreach (Form formnview in MdiChildren)
@@ -384,7 +384,7 @@ namespace sam3_api
                 // The permission enums are sent as their integer values, and unused module slots
                 // are sent as empty strings.
                 var datasolicitud = "validasusp=" + (validasusp ? "1" : "0") + "&mod1=" + modulo1 + "&opt1=" + opcion1 + "&perm1=" + ((int)permiso1).ToString() + "&mod2=" + modulo2 + "&opt2=" + opcion2 + "&perm2=" + ((int)permiso2).ToString() + "&andor=" + andor + "&mod3=" + modulo3 + "&opt3=" + opcion3 + "&perm3=" + ((int)permiso3).ToString();
-                mod_apiresp mod_Apiresp = await m_Apiclass.Api_Get("srv_app", "sist_auth_getpermiso2", datasolicitud, true, e_servidor.ServerMain);
+                mod_apiresp mod_Apiresp = await m_Apiclass.Api_Get("srv_app", "sist_auth_getpermiso2", datasolicitud, true, e_servidor.local);
                 if (mod_Apiresp.valido)
                 {
                     authrespuesta = JsonConvert.DeserializeObject<mod_authresponse>(mod_Apiresp.content);
@@ -598,41 +598,41 @@ namespace sam3_api
             switch (((ToolStripButton)sender).Name)
             {
                 case "ARTICULOS":
-                    if (await this.VerificaFormaPermiso(false, "inv_mant_articulos", "IN", "ARTICULOS", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "inv_mant_articulos", "IN", "ARTICULOS", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new inv_mant_articulos());
                     break;
 
                 case "KARDEX":
-                    if (await this.VerificaFormaPermiso(false, "inv_cons_kardexstock", "IN", "CONSULTAS", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "inv_cons_kardexstock", "IN", "CONSULTAS", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new inv_cons_kardexstock());
                     break;
 
                 case "PROVEEDORES":
-                    if (await this.VerificaFormaPermiso(false, "cxp_mant_proveedores", "PR", "MANT. PROVEEDORES", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "cxp_mant_proveedores", "PR", "MANT. PROVEEDORES", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new cxp_mant_proveedores());
                     break;
 
                 case "COMPRAS":
-                    if (await this.VerificaFormaPermiso(false, "comp_trans_compras", "CM", "COMPRAS", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "comp_trans_compras", "CM", "COMPRAS", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new comp_trans_compras());
                     break;
 
                 case "CLIENTES":
-                    if (await this.VerificaFormaPermiso(false, "cxc_mant_clientes", "CL", "MANT. CLIENTES", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "cxc_mant_clientes", "CL", "MANT. CLIENTES", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new cxc_mant_clientes());
                     break;
 
                 case "CLIENTESCONS":
-                    if (await this.VerificaFormaPermiso(false, "cxc_cons_clientes", "CL", "CONSULTAS", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "cxc_cons_clientes", "CL", "CONSULTAS", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new cxc_cons_clientes());
                     break;
 
                 case "FACTURAS":
-                    if (await this.VerificaFormaPermiso(false, "fact_trans_facturas", "FA", "FACTURAS", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "fact_trans_facturas", "FA", "FACTURAS", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new fact_trans_facturas());
                     break;            
                 case "COBROS":
-                    if (await this.VerificaFormaPermiso(false, "cxc_trans_cobros", "CL", "COBROS", e_permiso.Modificar))
+                    if (await this.VerificaFormaPermiso(false, "cxc_trans_cobros", "CL", "COBROS", e_permiso.e_perm_mod))
                         this.CargarFormaNueva(new cxc_trans_cobros());
                     break;
             }
@@ -672,7 +672,7 @@ namespace sam3_api
                 if (sam3_core.m_usersession.user_logged == 1)
                 {
                     var m_apiclass = new sam3_apiclass();
-                    var resolt = await m_apiclass.Api_Post("", "srv_app", "auth_logout", "", true, e_servidor.ServerMain);
+                    var resolt = await m_apiclass.Api_Post("", "srv_app", "auth_logout", "", true, e_servidor.local);
                 }
                 app.ToolBarLoaded = false;
                 sam3_core.ClearLoginData();
@@ -792,7 +792,7 @@ namespace sam3_api
         private async void mnu_efact_docsemitidos_Click(object sender, EventArgs e)
         {
             // Opens the form if the user holds this option in FA or CM, or in IN.
-            if (await this.VerificaFormaPermiso(false, "efact_trans_docsemitidos", "FA", "FE: DOCS EMITIDOS", e_permiso.Modificar, "CM", "FE: DOCS EMITIDOS", e_permiso.Modificar, "OR", "IN", "FE: DOCS EMITIDOS", e_permiso.Modificar))
+            if (await this.VerificaFormaPermiso(false, "efact_trans_docsemitidos", "FA", "FE: DOCS EMITIDOS", e_permiso.e_perm_mod, "CM", "FE: DOCS EMITIDOS", e_permiso.e_perm_mod, "OR", "IN", "FE: DOCS EMITIDOS", e_permiso.e_perm_mod))
                 this.CargarFormaNueva(new efact_trans_docsemitidos());
         }
 
@@ -800,37 +800,37 @@ namespace sam3_api
         {
             // The third check is left at its defaults here, so it is sent with empty module and
             // option values.
-            if (await this.VerificaFormaPermiso(false, "efact_trans_docsrecibidos", "CM", "FE: DOCS RECIBIDOS", e_permiso.Modificar, "CL", "FE: DOCS RECIBIDOS", e_permiso.Modificar, "OR"))
+            if (await this.VerificaFormaPermiso(false, "efact_trans_docsrecibidos", "CM", "FE: DOCS RECIBIDOS", e_permiso.e_perm_mod, "CL", "FE: DOCS RECIBIDOS", e_permiso.e_perm_mod, "OR"))
                 this.CargarFormaNueva(new efact_trans_docsrecibidos());
         }
 
         private async void mnu_efact_trans_emisores_Click(object sender, EventArgs e)
         {
-            if (await this.VerificaFormaPermiso(false, "efact_trans_emisores", "PR", "MANT. PROVEEDORES", e_permiso.OtraOpcion))
+            if (await this.VerificaFormaPermiso(false, "efact_trans_emisores", "PR", "MANT. PROVEEDORES", e_permiso.e_perm_mant))
                 this.CargarFormaNueva(new efact_trans_emisores());
         }
 
         private async void mnu_efact_rep_retencionesrecib_Click(object sender, EventArgs e)
         {
-            if (await this.VerificaFormaPermiso(false, "efact_rep_recib_retenciones", "CM", "REPORTES", e_permiso.Modificar))
+            if (await this.VerificaFormaPermiso(false, "efact_rep_recib_retenciones", "CM", "REPORTES", e_permiso.e_perm_mod))
                 this.CargarFormaNueva(new efact_rep_recib_retenciones());
         }
 
         private async void mnu_inv_mant_bodegas_Click(object sender, EventArgs e)
         {
-            if (await this.VerificaFormaPermiso(false, "inv_mant_bodegas", "IN", "MANTENIMIENTO", e_permiso.Modificar))
+            if (await this.VerificaFormaPermiso(false, "inv_mant_bodegas", "IN", "MANTENIMIENTO", e_permiso.e_perm_mod))
                 this.CargarFormaNueva(new inv_mant_bodegas());
         }
 
         private async void mnu_inv_mant_lineas_Click(object sender, EventArgs e)
         {
-            if (await this.VerificaFormaPermiso(false, "inv_mant_lineas", "IN", "MANTENIMIENTO", e_permiso.Modificar))
+            if (await this.VerificaFormaPermiso(false, "inv_mant_lineas", "IN", "MANTENIMIENTO", e_permiso.e_perm_mod))
                 this.CargarFormaNueva(new inv_mant_lineas());
         }
 
         private async void mnu_inv_mant_marcas_Click(object sender, EventArgs e)
         {
-            if (await this.VerificaFormaPermiso(false, "inv_mant_marcas", "IN", "MANTENIMIENTO", e_permiso.Modificar))
+            if (await this.VerificaFormaPermiso(false, "inv_mant_marcas", "IN", "MANTENIMIENTO", e_permiso.e_perm_mod))
                 this.CargarFormaNueva(new inv_mant_marcas());
         }
 

@@ -30,7 +30,7 @@ namespace sam3_api
             // Pattern shared by the permission-checked entries: first a boolean flag, then the
             // form name, then a module code, an option name and an e_permiso level. The form is
             // created only when the awaited check returns true.
-            if (await VerificaFormaPermiso(false, "inv_mant_articulos", "IN", "ARTICULOS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_mant_articulos", "IN", "ARTICULOS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_mant_articulos());
             }
@@ -38,7 +38,7 @@ namespace sam3_api
 
         private async void mnu_inv_mant_transportistas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_mant_transportistas", "IN", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_mant_transportistas", "IN", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_mant_transportistas());
             }
@@ -46,7 +46,7 @@ namespace sam3_api
 
         private async void mnu_inv_mant_vehiculos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_mant_vehiculos", "IN", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_mant_vehiculos", "IN", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_mant_vehiculos());
             }
@@ -54,7 +54,7 @@ namespace sam3_api
 
         private async void mnu_inv_mant_authguias_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_mant_authguias", "IN", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_mant_authguias", "IN", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_mant_authguias());
             }
@@ -62,7 +62,7 @@ namespace sam3_api
 
         private async void mnu_inv_mant_labels_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_mant_labels", "IN", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_mant_labels", "IN", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_mant_labels());
             }
@@ -70,7 +70,7 @@ namespace sam3_api
 
         private async void mnu_inv_trans_ingresos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_trans_ingresos", "IN", "INGRESOS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_trans_ingresos", "IN", "INGRESOS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_trans_ingresos());
             }
@@ -78,7 +78,7 @@ namespace sam3_api
 
         private async void mnu_inv_trans_egresos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_trans_egresos", "IN", "EGRESOS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_trans_egresos", "IN", "EGRESOS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_trans_egresos());
             }
@@ -86,7 +86,7 @@ namespace sam3_api
 
         private async void mnu_inv_trans_guias_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_trans_guias", "IN", "GUIAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_trans_guias", "IN", "GUIAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_trans_guias());
             }
@@ -94,7 +94,7 @@ namespace sam3_api
 
         private async void mnu_inv_trans_pedidos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_trans_pedidos", "IN", "PEDIDOS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_trans_pedidos", "IN", "PEDIDOS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_trans_pedidos());
             }
@@ -105,7 +105,7 @@ namespace sam3_api
 
             // The process entries pass true as the first argument. Maintenance, transaction, query
             // and report entries pass false.
-            if (await VerificaFormaPermiso(true, "inv_proc_preliminarcost", "IN", "PROCESOS NIVEL2", e_permiso.Todos))
+            if (await VerificaFormaPermiso(true, "inv_proc_preliminarcost", "IN", "PROCESOS NIVEL2", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_proc_preliminarcost());
             }     
@@ -114,7 +114,7 @@ namespace sam3_api
         {
             // The name passed to the check is inv_proc_cierremodulo, but the form created is
             // inv_proc_cierrecostos. Here the two strings are not equal.
-            if (await VerificaFormaPermiso(true, "inv_proc_cierremodulo", "IN", "PROCESOS NIVEL2", e_permiso.Todos))
+            if (await VerificaFormaPermiso(true, "inv_proc_cierremodulo", "IN", "PROCESOS NIVEL2", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_proc_cierrecostos());
             }
@@ -124,7 +124,7 @@ namespace sam3_api
         {
             // Checked against PROCESOS NIVEL1. The other inventory processes shown use PROCESOS
             // NIVEL2.
-            if (await VerificaFormaPermiso(true, "inv_proc_reconteostock", "IN", "PROCESOS NIVEL1", e_permiso.Todos))
+            if (await VerificaFormaPermiso(true, "inv_proc_reconteostock", "IN", "PROCESOS NIVEL1", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_proc_reconteostock());
             }
@@ -132,7 +132,7 @@ namespace sam3_api
 
         private async void mnu_inv_procs_contabilizacion_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(true, "inv_proc_contabilizacion", "IN", "PROCESOS NIVEL2", e_permiso.Todos))
+            if (await VerificaFormaPermiso(true, "inv_proc_contabilizacion", "IN", "PROCESOS NIVEL2", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_proc_contabilizacion());
             }
@@ -140,7 +140,7 @@ namespace sam3_api
 
         private async void mnu_inv_procs_reconteoord_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(true, "inv_proc_reconteoordenes", "IN", "PROCESOS NIVEL2", e_permiso.Todos))
+            if (await VerificaFormaPermiso(true, "inv_proc_reconteoordenes", "IN", "PROCESOS NIVEL2", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_proc_reconteoordenes());
             }
@@ -150,7 +150,7 @@ namespace sam3_api
         {
             // Physical count is checked against the CONTEO FISICO option, and its first argument
             // is false, unlike the other inventory processes.
-            if (await VerificaFormaPermiso(false, "inv_proc_tomafisicainv", "IN", "CONTEO FISICO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_proc_tomafisicainv", "IN", "CONTEO FISICO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_proc_tomafisicainv());
             }
@@ -173,8 +173,8 @@ namespace sam3_api
             // Passes a second module / option / level triple: IN, COSTOS, ver. The same extra
             // triple appears on the other inventory screens checked against COSTOS. Dropping it
             // changes what the check is given.
-            if (await VerificaFormaPermiso(false, "inv_cons_indic_rotacion", "IN", "CONSULTAS", e_permiso.Todos,
-           "IN", "COSTOS", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "inv_cons_indic_rotacion", "IN", "CONSULTAS", e_permiso.e_perm_ejec,
+           "IN", "COSTOS", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva(new inv_cons_indic_rotacion());
             }
@@ -182,8 +182,8 @@ namespace sam3_api
 
         private async void inv_indic_minimosmax_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_indic_minmax", "IN", "CONSULTAS", e_permiso.Todos,
-           "IN", "COSTOS", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "inv_cons_indic_minmax", "IN", "CONSULTAS", e_permiso.e_perm_ejec,
+           "IN", "COSTOS", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva(new inv_cons_indic_minmax());
             }
@@ -191,7 +191,7 @@ namespace sam3_api
 
         private async void mnu_inv_cons_existencias_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_existencias", "IN", "CONSULTAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_cons_existencias", "IN", "CONSULTAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_cons_existencias());
             }
@@ -199,7 +199,7 @@ namespace sam3_api
 
         private async void mnu_inv_cons_existenciadet_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_existsdetalle", "IN", "CONSULTAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_cons_existsdetalle", "IN", "CONSULTAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_cons_existsdetalle());
             }
@@ -207,8 +207,8 @@ namespace sam3_api
 
         private async void mnu_inv_cons_kardexstock_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_kardexstock", "IN", "CONSULTAS", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_cons_kardexstock", "IN", "CONSULTAS", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_cons_kardexstock());
             }
@@ -216,8 +216,8 @@ namespace sam3_api
 
         private async void mnu_inv_cons_kardexcosto_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_kardexcosto", "IN", "CONSULTAS", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_cons_kardexcosto", "IN", "CONSULTAS", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_cons_kardexcosto());
             }
@@ -225,7 +225,7 @@ namespace sam3_api
 
         private async void mnu_inv_cons_existenciacostos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_existenciacostos", "IN", "COSTOS", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "inv_cons_existenciacostos", "IN", "COSTOS", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva(new inv_cons_existenciacostos());
             }
@@ -233,8 +233,8 @@ namespace sam3_api
 
         private async void mnu_inv_cons_compbodvscont_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_compresbodvscont", "IN", "CONSULTAS", e_permiso.Todos,
-                "IN", "COSTOS", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "inv_cons_compresbodvscont", "IN", "CONSULTAS", e_permiso.e_perm_ejec,
+                "IN", "COSTOS", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva(new inv_cons_compresbodvscont());
             }
@@ -242,8 +242,8 @@ namespace sam3_api
 
         private async void mnu_inv_cons_compcontable_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_compcontable", "IN", "CONSULTAS", e_permiso.Todos,
-                "IN", "COSTOS", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "inv_cons_compcontable", "IN", "CONSULTAS", e_permiso.e_perm_ejec,
+                "IN", "COSTOS", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva(new inv_cons_compcontable());
             }
@@ -251,7 +251,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_listlineas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_listlineas", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_listlineas", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_listlineas());
             }
@@ -259,7 +259,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_listartículos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_listarticulos", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_listarticulos", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_listarticulos());
             }
@@ -267,7 +267,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_listartsinmovs_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_listartsinmovs", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_listartsinmovs", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_listartsinmovs());
             }
@@ -275,7 +275,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_listexistencias_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_listexitencias", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_listexitencias", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_listexitencias());
             }
@@ -284,8 +284,8 @@ namespace sam3_api
         private async void mnu_inv_reps_costeomercs_Click(object sender, EventArgs e)
         {
             // Costing reports pass REPORTES first, then COSTOS ver as the second triple.
-            if (await VerificaFormaPermiso(false, "inv_rep_listcosteomerc", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "COSTOS", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "inv_rep_listcosteomerc", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "COSTOS", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva(new inv_rep_listcosteomerc());
             }
@@ -293,7 +293,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_listconteos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_listconteos", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_listconteos", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_listconteos());
             }
@@ -301,7 +301,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_listexistxfecha_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_listexistxfecha", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_listexistxfecha", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_listexistxfecha());
             }
@@ -309,8 +309,8 @@ namespace sam3_api
 
         private async void mnu_inv_reps_costeomercxfecha_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_listcosteoxfecha", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "COSTOS", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "inv_rep_listcosteoxfecha", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "COSTOS", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva(new inv_rep_listcosteoxfecha());
             }
@@ -318,7 +318,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_printlabels_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_printlabels", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_printlabels", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_printlabels());
             }
@@ -326,8 +326,8 @@ namespace sam3_api
 
         private async void mnu_inv_reps_kardexmerc_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_kardex", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_kardex", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_kardex());
             }
@@ -335,8 +335,8 @@ namespace sam3_api
 
         private async void mnu_inv_reps_kardexrexmov_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_kardex_resxtmov", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_kardex_resxtmov", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_kardex_resxtmov());
             }
@@ -344,8 +344,8 @@ namespace sam3_api
 
         private async void mnu_inv_reps_kardexrexbod_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_kardex_resxbod", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_kardex_resxbod", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_kardex_resxbod());
             }
@@ -353,8 +353,8 @@ namespace sam3_api
 
         private async void mnu_inv_reps_movimientos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_movimientos", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_movimientos", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_movimientos());
             }
@@ -362,8 +362,8 @@ namespace sam3_api
 
         private async void mnu_inv_reps_movimientos_std_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_movimientos_std", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_movimientos_std", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_movimientos_std());
             }
@@ -372,8 +372,8 @@ namespace sam3_api
         private async void mnu_inv_reps_transfer_comp_Click(object sender, EventArgs e)
         {
             // The same two-triple KARDEX check as the other kardex reports.
-            if (await VerificaFormaPermiso(false, "inv_rep_transfercomp", "IN", "REPORTES", e_permiso.Todos,
-  "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_transfercomp", "IN", "REPORTES", e_permiso.e_perm_ejec,
+  "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_transfercomp());
             }
@@ -381,8 +381,8 @@ namespace sam3_api
 
         private async void mnu_inv_reps_resumenmensmovs_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_resumenmensmovs", "IN", "REPORTES", e_permiso.Todos,
-                "IN", "KARDEX", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_resumenmensmovs", "IN", "REPORTES", e_permiso.e_perm_ejec,
+                "IN", "KARDEX", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_resumenmensmovs());
             }
@@ -390,7 +390,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_guiasemitidas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_guiasemitidas", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_guiasemitidas", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_guiasemitidas());
             }
@@ -398,7 +398,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_guiasconguias_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_guiasfacturas", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_guiasfacturas", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_guiasfacturas());
             }
@@ -406,7 +406,7 @@ namespace sam3_api
 
         private async void mnu_inv_cons_serieslotes_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_serieslotes", "IN", "CONSULTAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_cons_serieslotes", "IN", "CONSULTAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_cons_serieslotes());
             }
@@ -414,7 +414,7 @@ namespace sam3_api
 
         private async void mnu_inv_reps_existserieslotes_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_rep_serieslistexist", "IN", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_rep_serieslistexist", "IN", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_rep_serieslistexist());
             }
@@ -422,7 +422,7 @@ namespace sam3_api
 
         private async void mnu_inv_cons_seriesxexpirar_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_seriesxexpirar", "IN", "CONSULTAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_cons_seriesxexpirar", "IN", "CONSULTAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_cons_seriesxexpirar());
             }
@@ -430,7 +430,7 @@ namespace sam3_api
 
         private async void mnu_inv_cons_serieserroneas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "inv_cons_serieserroneas", "IN", "CONSULTAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "inv_cons_serieserroneas", "IN", "CONSULTAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new inv_cons_serieserroneas());
             }
@@ -440,7 +440,7 @@ namespace sam3_api
 
         private async void mnu_comp_mant_retenciones_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_mant_retenciones", "CM", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_mant_retenciones", "CM", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_mant_retenciones());
             }
@@ -450,7 +450,7 @@ namespace sam3_api
 
         private async void comp_mant_retenlaces_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_mant_retsenlaces", "CM", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_mant_retsenlaces", "CM", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_mant_retsenlaces());
             }
@@ -458,7 +458,7 @@ namespace sam3_api
 
         private async void mnu_comp_mant_ivas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_mant_ivas", "CM", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_mant_ivas", "CM", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_mant_ivas());
             }
@@ -466,7 +466,7 @@ namespace sam3_api
 
         private async void mnu_comp_mant_rubrosimport_Click_1(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_mant_rubrosimport", "CM", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_mant_rubrosimport", "CM", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_mant_rubrosimport());
             }
@@ -474,7 +474,7 @@ namespace sam3_api
 
         private async void mnu_comp_mant_aranceles_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_mant_aranceles", "CM", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_mant_aranceles", "CM", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_mant_aranceles());
             }
@@ -482,7 +482,7 @@ namespace sam3_api
 
         private async void mnu_comp_mant_authdocs_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_mant_authdocs", "CM", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_mant_authdocs", "CM", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_mant_authdocs());
             }
@@ -490,7 +490,7 @@ namespace sam3_api
 
         private async void mnu_comp_trans_ordenes_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_trans_ordenes", "CM", "ORDENES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_trans_ordenes", "CM", "ORDENES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_trans_ordenes());
             }
@@ -498,7 +498,7 @@ namespace sam3_api
 
         private async void mnu_comp_trans_importaciones_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_trans_imports", "CM", "IMPORTACIONES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_trans_imports", "CM", "IMPORTACIONES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_trans_imports());
             }
@@ -506,7 +506,7 @@ namespace sam3_api
 
         private async void mnu_comp_trans_compras_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_trans_compras", "CM", "COMPRAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_trans_compras", "CM", "COMPRAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_trans_compras());
             }
@@ -514,7 +514,7 @@ namespace sam3_api
 
         private async void mnu_comp_trans_ncdev_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_trans_ncs", "CM", "DEVOLUCIONES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_trans_ncs", "CM", "DEVOLUCIONES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_trans_ncs());
             }
@@ -523,7 +523,7 @@ namespace sam3_api
         {
             // Withholdings transactions share the CM COMPRAS option with purchases, so permission
             // on one covers the same option as the other.
-            if (await VerificaFormaPermiso(false, "comp_trans_retenciones", "CM", "COMPRAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_trans_retenciones", "CM", "COMPRAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_trans_retenciones());
             }
@@ -535,7 +535,7 @@ namespace sam3_api
         {
             // This purchasing process is checked against the CM MANTENIMIENTO option, not a
             // process option, and passes true as the first argument.
-            if (await VerificaFormaPermiso(true, "comp_proc_contabilizacion", "CM", "MANTENIMIENTO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(true, "comp_proc_contabilizacion", "CM", "MANTENIMIENTO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_proc_contabilizacion());
             }
@@ -545,7 +545,7 @@ namespace sam3_api
         {
             // This purchasing process is checked against module CO, option DIARIOS, not the CM
             // module used by the other purchasing entries.
-            if (await VerificaFormaPermiso(true, "comp_proc_revisionctas", "CO", "DIARIOS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(true, "comp_proc_revisionctas", "CO", "DIARIOS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_proc_revisionctas());
             }
@@ -554,7 +554,7 @@ namespace sam3_api
         private async void mnu_comp_cons_analisisrotacion_Click(object sender, EventArgs e)
         {
             // A query screen that is checked against the CM REPORTES option.
-            if (await VerificaFormaPermiso(false, "comp_cons_estad_analisisrot", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_cons_estad_analisisrot", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_cons_estad_analisisrot());
             }
@@ -562,7 +562,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_listcomprasdev_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_comprasdev", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_comprasdev", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_comprasdev());
             }
@@ -570,7 +570,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_rescompraxsust_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_rescompras", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_rescompras", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_rescompras());
             }
@@ -578,7 +578,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_detcompras_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_detcompras", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_detcompras", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_detcompras());
             }
@@ -586,7 +586,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_detcompraxprov_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_detcompras_prov", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_detcompras_prov", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_detcompras_prov());
             }
@@ -595,7 +595,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_comprasgrav_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_compras_grav", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_compras_grav", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_compras_grav());
             }
@@ -603,7 +603,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_compras_abonadas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_compras_abonadas", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_compras_abonadas", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_compras_abonadas());
             }
@@ -611,7 +611,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_detcompraxseries_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_detcompras_series", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_detcompras_series", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_detcompras_series());
             }
@@ -620,7 +620,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_retenciones_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_retenciones", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_retenciones", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_retenciones());
             }
@@ -628,7 +628,7 @@ namespace sam3_api
 
         private async void mnu_comp_reps_retenciones_audit_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "comp_rep_retenciones_audit", "CM", "REPORTES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "comp_rep_retenciones_audit", "CM", "REPORTES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new comp_rep_retenciones_audit());
             }
@@ -640,7 +640,7 @@ namespace sam3_api
         {
             // The billing module entries use module code FA with one option per document type. The
             // quick entries further down ask the server for the same FA options.
-            if (await VerificaFormaPermiso(false, "fact_trans_proformas", "FA", "PROFORMAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "fact_trans_proformas", "FA", "PROFORMAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new fact_trans_proformas());
             }
@@ -648,7 +648,7 @@ namespace sam3_api
 
         private async void mnu_fact_trans_actas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "fact_trans_actasentg", "FA", "ACTAS DE ENTREGA", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "fact_trans_actasentg", "FA", "ACTAS DE ENTREGA", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new fact_trans_actasentg());
             }
@@ -658,7 +658,7 @@ namespace sam3_api
             // Opens the invoice list screen after the shared check. This path has no limit on how
             // many are open. The single-draft rule applies only to the quick entry, which opens
             // fact_trans_facturas_data.
-            if (await VerificaFormaPermiso(false, "fact_trans_facturas", "FA", "FACTURAS", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "fact_trans_facturas", "FA", "FACTURAS", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new fact_trans_facturas());
             }
@@ -666,7 +666,7 @@ namespace sam3_api
 
         private async void mnu_fact_trans_ncs_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "fact_trans_ncs", "FA", "DEVOLUCIONES", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "fact_trans_ncs", "FA", "DEVOLUCIONES", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new fact_trans_ncs());
             }
@@ -674,7 +674,7 @@ namespace sam3_api
 
         private async void mnu_fact_trans_nds_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "fact_trans_nds", "FA", "NOTAS DE DEBITO", e_permiso.Todos))
+            if (await VerificaFormaPermiso(false, "fact_trans_nds", "FA", "NOTAS DE DEBITO", e_permiso.e_perm_ejec))
             {
                 CargarFormaNueva(new fact_trans_nds());
             }
@@ -695,14 +695,14 @@ namespace sam3_api
             try
             {
                 // Builds the query string for sist_auth_getpermiso. Only the first slot is filled:
-                // module FA, option FACTURAS, and the numeric value of e_permiso.crear. mod2 and
+                // module FA, option FACTURAS, and the numeric value of e_permiso.e_perm_crear. mod2 and
                 // opt2 are left blank with perm2=0, and andor is left empty. Keep the keys and
                 // their order as they are if the server parses them by name.
-                x = "mod1=FA" + "&opt1=" + "FACTURAS" + "&perm1=" + Mycls.toint(e_permiso.crear).ToString() + "&mod2=" + "" + "&opt2=" + "" + "&perm2=0" + "&andor=" + "";
+                x = "mod1=FA" + "&opt1=" + "FACTURAS" + "&perm1=" + Mycls.toint(e_permiso.e_perm_crear).ToString() + "&mod2=" + "" + "&opt2=" + "" + "&perm2=0" + "&andor=" + "";
                 // The call is awaited, so the UI thread stays free while the server answers. The
                 // handler resumes on the UI thread, which is what lets the code below create and
                 // show the form.
-                var getresp = await clscom.Api_Get("srv_app", "sist_auth_getpermiso", x, true, sam3_apiclass.e_servidor.local);
+                var getresp = await clscom.Api_Get("srv_app", "sist_auth_getpermiso", x, true, e_servidor.local);
                 // If the response is not valido, autorizado stays false. No "not authorized"
                 // message is shown on this path and nothing opens.
                 if (getresp.valido)
@@ -768,8 +768,8 @@ namespace sam3_api
             {
                 // The query has the same layout as the invoice version. Only the option name
                 // differs (PROFORMAS); the second slot is blank and perm2 is 0.
-                x = "mod1=FA" + "&opt1=" + "PROFORMAS" + "&perm1=" + Mycls.toint(e_permiso.crear).ToString() + "&mod2=" + "" + "&opt2=" + "" + "&perm2=0" + "&andor=" + "";
-                var getresp = await clscom.Api_Get("srv_app", "sist_auth_getpermiso", x, true, sam3_apiclass.e_servidor.local);
+                x = "mod1=FA" + "&opt1=" + "PROFORMAS" + "&perm1=" + Mycls.toint(e_permiso.e_perm_crear).ToString() + "&mod2=" + "" + "&opt2=" + "" + "&perm2=0" + "&andor=" + "";
+                var getresp = await clscom.Api_Get("srv_app", "sist_auth_getpermiso", x, true, e_servidor.local);
                 // An invalid response leaves autorizado false and shows no message. A valid
                 // response with content other than 1 shows the "not authorized" message.
                 if (getresp.valido)

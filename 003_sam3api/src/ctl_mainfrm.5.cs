@@ -25,7 +25,7 @@ namespace sam3_api
 			// that flag matched to the kind of screen when adding an entry. This handler is async
 			// void because it is a WinForms event handler. An exception thrown by the awaited
 			// check is not returned to any caller and surfaces on the UI thread.
-			if (await VerificaFormaPermiso(true, "cxc_proc_cierrecartera", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(true, "cxc_proc_cierrecartera", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				// The form is constructed only after the check succeeds. A denied user never
 				// triggers the new screen's constructor, or any loading it does there.
@@ -36,7 +36,7 @@ namespace sam3_api
 		{
 			// Uses the same true flag and "MANTENIMIENTO" option as the receivables closing entry
 			// above.
-			if (await VerificaFormaPermiso(true, "cxc_proc_contabilizacion", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(true, "cxc_proc_contabilizacion", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_proc_contabilizacion());
 			}
@@ -46,21 +46,21 @@ namespace sam3_api
 		{
 			// The string passed as form name matches the class instantiated below. Renaming the
 			// class without updating this string checks the permission against the old name.
-			if (await VerificaFormaPermiso(false, "cxc_cons_clientes", "CL", "CONSULTAS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_cons_clientes", "CL", "CONSULTAS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_cons_clientes());
 			}
 		}
 		private async void mnu_cxc_cons_conssaldoscupos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_cons_saldosclientes", "CL", "CONSULTAS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_cons_saldosclientes", "CL", "CONSULTAS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_cons_saldosclientes());
 			}
 		}
 		private async void mnu_cxc_cons_valoresxdep_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_cons_valoresxdep", "CL", "CONSULTAS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_cons_valoresxdep", "CL", "CONSULTAS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_cons_valoresxdep());
 			}
@@ -69,14 +69,14 @@ namespace sam3_api
 		{
 			// Comparison screens are checked against the "CARTERA" option rather than "CONSULTAS",
 			// so a user with only query rights cannot open them.
-			if (await VerificaFormaPermiso(false, "cxc_cons_compcartera", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_cons_compcartera", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_cons_compcartera());
 			}
 		}
 		private async void mnu_cxc_cons_comparatcontab_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_cons_compcontable", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_cons_compcontable", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_cons_compcontable());
 			}
@@ -87,7 +87,7 @@ namespace sam3_api
 			// and on "EXPORTAR REPORTES". How the triples combine is decided inside
 			// VerificaFormaPermiso. This is the only receivables entry that names a second option,
 			// and its form name belongs to the "fact" group while being checked under module "CL".
-			if (await VerificaFormaPermiso(false, "fact_cons_prodsugeridos", "CL", "CONSULTAS", e_permiso.Consulta, "CL", "EXPORTAR REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "fact_cons_prodsugeridos", "CL", "CONSULTAS", e_permiso.e_perm_cons, "CL", "EXPORTAR REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new fact_cons_prodsugeridos());
 			}
@@ -95,7 +95,7 @@ namespace sam3_api
 
 		private async void mnu_cxc_rep_listclientes_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_clientes", "CL", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_clientes", "CL", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_clientes());
 			}
@@ -104,70 +104,70 @@ namespace sam3_api
 		{
 			// The export screen is checked against the "EXPORTAR REPORTES" option instead of
 			// "REPORTES", so listing and exporting clients can be granted separately.
-			if (await VerificaFormaPermiso(false, "cxc_exp_clientes", "CL", "EXPORTAR REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_exp_clientes", "CL", "EXPORTAR REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_exp_clientes());
 			}
 		}
 		private async void mnu_cxc_rep_cartera_unif_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_unif", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_unif", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_cartera_unif());
 			}
 		}
 		private async void mnu_cxc_rep_rescartera_unif_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_rescartera_unif", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_rescartera_unif", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_rescartera_unif());
 			}
 		}
 		private async void mnu_cxc_rep_cartera_vend_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_vend", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_vend", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_cartera_vend());
 			}
 		}
 		private async void mnu_cxc_rep_estado_client_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_estadocta", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_estadocta", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_estadocta());
 			}
 		}
 		private async void mnu_cxc_rep_cartera_client_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_indiv", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_indiv", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_cartera_indiv());
 			}
 		}
 		private async void mnu_cxc_rep_cartera_anticip_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_anticipos", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_anticipos", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_cartera_anticipos());
 			}
 		}
 		private async void mnu_cxc_rep_cartera_valores_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_valores", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_valores", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_cartera_valores());
 			}
 		}
 		private async void mnu_cxc_rep_cartera_dev_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_devs", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_devs", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_cartera_devs());
 			}
 		}
 		private async void mnu_cxc_rep_cartera_voucher_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_vouchers", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_cartera_vouchers", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_cartera_vouchers());
 			}
@@ -176,21 +176,21 @@ namespace sam3_api
 
 		private async void mnu_cxc_rep_listado_voucher_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_listado_vouchers", "CL", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_listado_vouchers", "CL", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_listado_vouchers());
 			}
 		}
 		private async void mnu_cxc_rep_transacciones_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_transacciones", "CL", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_transacciones", "CL", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_transacciones());
 			}
 		}
 		private async void mnu_cxc_rep_ingresoxcob_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_ingresosxcobr", "CL", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_ingresosxcobr", "CL", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_ingresosxcobr());
 			}
@@ -198,7 +198,7 @@ namespace sam3_api
 
 		private async void mnu_cxc_rep_retenciones_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_retencionesrecib", "CL", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_retencionesrecib", "CL", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_retencionesrecib());
 			}
@@ -206,7 +206,7 @@ namespace sam3_api
 
 		private async void mnu_cxc_rep_ingreso_vouchers_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_rep_ingresotarjetas", "CL", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_rep_ingresotarjetas", "CL", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_rep_ingresotarjetas());
 			}
@@ -216,21 +216,21 @@ namespace sam3_api
 		{
 			// Client maintenance has its own option, "MANT. CLIENTES". The other maintenance
 			// catalogs below share "MANTENIMIENTO".
-			if (await VerificaFormaPermiso(false, "cxc_mant_clientes", "CL", "MANT. CLIENTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_clientes", "CL", "MANT. CLIENTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_clientes());
 			}
 		}
 		private async void mnu_cxc_mant_cupos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_cupos", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_cupos", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_cupos());
 			}
 		}
 		private async void mnu_cxc_mant_tipoclientes_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_tipoclientes", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_tipoclientes", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_tipoclientes());
 			}
@@ -238,7 +238,7 @@ namespace sam3_api
 
 		private async void mnu_cxc_mant_tipopagos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_tipopagos", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_tipopagos", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_tipopagos());
 			}
@@ -246,7 +246,7 @@ namespace sam3_api
 
 		private async void mnu_cxc_mant_instbancos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_instbancarias", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_instbancarias", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_instbancarias());
 			}
@@ -254,7 +254,7 @@ namespace sam3_api
 
 		private async void mnu_cxc_mant_emisorastarj_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_emisorastarj", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_emisorastarj", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_emisorastarj());
 			}
@@ -262,7 +262,7 @@ namespace sam3_api
 
 		private async void mnu_cxc_mant_tarjetas_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_tarjetas", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_tarjetas", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_tarjetas());
 			}
@@ -270,21 +270,21 @@ namespace sam3_api
 
 		private async void mnu_cxc_mant_segmentos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_segmentos", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_segmentos", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_segmentos());
 			}
 		}
 		private async void mnu_cxc_mant_sectores_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_sectores", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_sectores", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_sectores());
 			}
 		}
 		private async void mnu_cxc_mant_benefrecaud_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxc_mant_benefrecaudac", "CL", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxc_mant_benefrecaudac", "CL", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxc_mant_benefrecaudac());
 			}
@@ -298,7 +298,7 @@ namespace sam3_api
 		/// </summary>
 		private async void mnu_provs_trans_nds_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_trans_nds", "PR", "N/D", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_trans_nds", "PR", "N/D", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_trans_nds());
 			}
@@ -306,7 +306,7 @@ namespace sam3_api
 
 		private async void mnu_provs_trans_ncs_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_trans_ncs", "PR", "N/C", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_trans_ncs", "PR", "N/C", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_trans_ncs());
 			}
@@ -315,7 +315,7 @@ namespace sam3_api
 		private async void mnu_provs_procs_contabilizacion_Click(object sender, System.EventArgs e)
 		{
 			// Payables posting and closing pass true, like the receivables and ledger processes.
-			if (await VerificaFormaPermiso(true, "cxp_proc_contabilizacion", "PR", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(true, "cxp_proc_contabilizacion", "PR", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_proc_contabilizacion());
 			}
@@ -323,7 +323,7 @@ namespace sam3_api
 
 		private async void mnu_provs_procs_cierremod_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(true, "cxp_proc_cierrecartera", "PR", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(true, "cxp_proc_cierrecartera", "PR", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_proc_cierrecartera());
 			}
@@ -331,7 +331,7 @@ namespace sam3_api
 
 		private async void mnu_provs_cons_proveedores_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_cons_proveedores", "PR", "CONSULTAS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_cons_proveedores", "PR", "CONSULTAS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_cons_proveedores());
 			}
@@ -339,7 +339,7 @@ namespace sam3_api
 
 		private async void mnu_provs_cons_rescompcont_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_cons_compcontable", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_cons_compcontable", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_cons_compcontable());
 			}
@@ -347,7 +347,7 @@ namespace sam3_api
 
 		private async void mnu_provs_cons_rescompcart_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_cons_compcartera", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_cons_compcartera", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_cons_compcartera());
 			}
@@ -355,7 +355,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_proveedores_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_proveedores", "PR", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_proveedores", "PR", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_proveedores());
 			}
@@ -363,7 +363,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_transacciones_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_transacciones", "PR", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_transacciones", "PR", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_transacciones());
 			}
@@ -371,7 +371,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_carteraunif_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_unif", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_unif", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_cartera_unif());
 			}
@@ -379,7 +379,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_cartunifvenc_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_vencunif", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_vencunif", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_cartera_vencunif());
 			}
@@ -387,7 +387,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_estadoctaprovs_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_estadocta", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_estadocta", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_estadocta());
 			}
@@ -395,7 +395,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_carteraprovsind_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_indiv", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_indiv", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_cartera_indiv());
 			}
@@ -403,7 +403,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_carteraanticipos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_anticipos", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_anticipos", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_cartera_anticipos());
 			}
@@ -411,7 +411,7 @@ namespace sam3_api
 
 		private async void mnu_provs_rep_carteradevs_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_devol", "PR", "CARTERA", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_rep_cartera_devol", "PR", "CARTERA", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_rep_cartera_devol());
 			}
@@ -421,7 +421,7 @@ namespace sam3_api
 		{
 			// Supplier maintenance has its own option, "MANT. PROVEEDORES", separate from the
 			// shared "MANTENIMIENTO" option.
-			if (await VerificaFormaPermiso(false, "cxp_mant_proveedores", "PR", "MANT. PROVEEDORES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_mant_proveedores", "PR", "MANT. PROVEEDORES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_mant_proveedores());
 			}
@@ -429,7 +429,7 @@ namespace sam3_api
 
 		private async void mnu_provs_mant_formaspago_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cxp_mant_formaspago", "PR", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cxp_mant_formaspago", "PR", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cxp_mant_formaspago());
 			}
@@ -466,7 +466,7 @@ namespace sam3_api
 
 		private async void mnu_cont_trans_diarios_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_trans_diarios", "CO", "DIARIOS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_trans_diarios", "CO", "DIARIOS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_trans_diarios());
 			}
@@ -475,14 +475,14 @@ namespace sam3_api
 		{
 			// Approvals use their own "APROBACIONES" option. A user allowed to enter journals
 			// under "DIARIOS" still needs this grant to approve them.
-			if (await VerificaFormaPermiso(false, "cont_trans_aprobacion", "CO", "APROBACIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_trans_aprobacion", "CO", "APROBACIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_trans_aprobacion());
 			}
 		}
 		private async void mnu_cont_cons_movimientos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_cons_movimientos", "CO", "CONSULTAS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_cons_movimientos", "CO", "CONSULTAS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_cons_movimientos());
 			}
@@ -491,7 +491,7 @@ namespace sam3_api
 		{
 			// The erroneous-entries query is checked against "DIARIOS", not "CONSULTAS". Access
 			// follows journal rights rather than general query rights.
-			if (await VerificaFormaPermiso(false, "cont_cons_comperroneos", "CO", "DIARIOS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_cons_comperroneos", "CO", "DIARIOS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_cons_comperroneos());
 			}
@@ -499,42 +499,42 @@ namespace sam3_api
 
 		private async void mnu_cont_rep_cuentaslist_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_listcuentas", "CO", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_rep_listcuentas", "CO", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_rep_listcuentas());
 			}
 		}
 		private async void mnu_cont_rep_cuentasutilizadas_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_cuentasutilizadas", "CO", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_rep_cuentasutilizadas", "CO", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_rep_cuentasutilizadas());
 			}
 		}
 		private async void mnu_cont_rep_listdiarios_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_listdiarios", "CO", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_rep_listdiarios", "CO", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_rep_listdiarios());
 			}
 		}
 		private async void mnu_cont_rep_resumendiarios_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_resumendiarios", "CO", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_rep_resumendiarios", "CO", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_rep_resumendiarios());
 			}
 		}
 		private async void mnu_cont_rep_movimientos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_movimientos", "CO", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_rep_movimientos", "CO", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_rep_movimientos());
 			}
 		}
 		private async void mnu_cont_rep_movistdcuentas_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_movimientosstd", "CO", "REPORTES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_rep_movimientosstd", "CO", "REPORTES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_rep_movimientosstd());
 			}
@@ -545,14 +545,14 @@ namespace sam3_api
 			// for Consulta and one for Imprimir, so the print level takes part in deciding whether
 			// the screen opens at all. Every statement entry in this region uses the same pair; a
 			// new one should follow it so its access matches the others.
-			if (await VerificaFormaPermiso(false, "cont_rep_balancecomprob", "CO", "BALANCES", e_permiso.Consulta, "CO", "BALANCES", e_permiso.Imprimir))
+			if (await VerificaFormaPermiso(false, "cont_rep_balancecomprob", "CO", "BALANCES", e_permiso.e_perm_cons, "CO", "BALANCES", e_permiso.e_perm_print))
 			{
 				this.CargarFormaNueva(new cont_rep_balancecomprob());
 			}
 		}
 		private async void mnu_cont_rep_estadofinanciero_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_estadofinan", "CO", "BALANCES", e_permiso.Consulta, "CO", "BALANCES", e_permiso.Imprimir))
+			if (await VerificaFormaPermiso(false, "cont_rep_estadofinan", "CO", "BALANCES", e_permiso.e_perm_cons, "CO", "BALANCES", e_permiso.e_perm_print))
 			{
 				this.CargarFormaNueva(new cont_rep_estadofinan());
 			}
@@ -560,7 +560,7 @@ namespace sam3_api
 
 		private async void mnu_cont_rep_estadofinan_comp_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_estadofinan_comp", "CO", "BALANCES", e_permiso.Consulta, "CO", "BALANCES", e_permiso.Imprimir))
+			if (await VerificaFormaPermiso(false, "cont_rep_estadofinan_comp", "CO", "BALANCES", e_permiso.e_perm_cons, "CO", "BALANCES", e_permiso.e_perm_print))
 			{
 				this.CargarFormaNueva(new cont_rep_estadofinan_comp());
 			}
@@ -568,28 +568,28 @@ namespace sam3_api
 
 		private async void mnu_cont_rep_estadoresult_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult", "CO", "BALANCES", e_permiso.Consulta, "CO", "BALANCES", e_permiso.Imprimir))
+			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult", "CO", "BALANCES", e_permiso.e_perm_cons, "CO", "BALANCES", e_permiso.e_perm_print))
 			{
 				this.CargarFormaNueva(new cont_rep_estadoresult());
 			}
 		}
 		private async void mnu_cont_rep_estadoresult_comp_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult_comp", "CO", "BALANCES", e_permiso.Consulta, "CO", "BALANCES", e_permiso.Imprimir))
+			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult_comp", "CO", "BALANCES", e_permiso.e_perm_cons, "CO", "BALANCES", e_permiso.e_perm_print))
 			{
 				this.CargarFormaNueva(new cont_rep_estadoresult_comp());
 			}
 		}
 		private async void mnu_cont_rep_estadoresult_centro_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult_centro", "CO", "BALANCES", e_permiso.Consulta, "CO", "BALANCES", e_permiso.Imprimir))
+			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult_centro", "CO", "BALANCES", e_permiso.e_perm_cons, "CO", "BALANCES", e_permiso.e_perm_print))
 			{
 				this.CargarFormaNueva(new cont_rep_estadoresult_centro());
 			}
 		}
 		private async void mnu_cont_rep_estadoresult_tab_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult_tab", "CO", "BALANCES", e_permiso.Consulta, "CO", "BALANCES", e_permiso.Imprimir))
+			if (await VerificaFormaPermiso(false, "cont_rep_estadoresult_tab", "CO", "BALANCES", e_permiso.e_perm_cons, "CO", "BALANCES", e_permiso.e_perm_print))
 			{
 				this.CargarFormaNueva(new cont_rep_estadoresult_tab());
 			}
@@ -602,7 +602,7 @@ namespace sam3_api
 			// Tax-annex transaction screens are checked under module "CO" with option "ANEXOS
 			// TRANSACCIONES". The annex configuration, export and catalog screens use "ANEXOS
 			// MANTENIMIENTO", so these two groups are granted separately.
-			if (await VerificaFormaPermiso(false, "sri_trans_periodos", "CO", "ANEXOS TRANSACCIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_trans_periodos", "CO", "ANEXOS TRANSACCIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_trans_periodos());
 			}
@@ -610,7 +610,7 @@ namespace sam3_api
 
 		private async void mnu_sri_trans_compras_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_trans_compras", "CO", "ANEXOS TRANSACCIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_trans_compras", "CO", "ANEXOS TRANSACCIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_trans_compras());
 			}
@@ -618,7 +618,7 @@ namespace sam3_api
 
 		private async void mnu_sri_trans_ventasloc_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_trans_ventas", "CO", "ANEXOS TRANSACCIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_trans_ventas", "CO", "ANEXOS TRANSACCIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_trans_ventas());
 			}
@@ -626,7 +626,7 @@ namespace sam3_api
 
 		private async void mnu_sri_trans_resextab_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_trans_resestab", "CO", "ANEXOS TRANSACCIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_trans_resestab", "CO", "ANEXOS TRANSACCIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_trans_resestab());
 			}
@@ -634,7 +634,7 @@ namespace sam3_api
 
 		private async void mnu_sri_trans_exports_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_trans_exports", "CO", "ANEXOS TRANSACCIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_trans_exports", "CO", "ANEXOS TRANSACCIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_trans_exports());
 			}
@@ -642,7 +642,7 @@ namespace sam3_api
 
 		private async void mnu_sri_trans_anuladas_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_trans_anulados", "CO", "ANEXOS TRANSACCIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_trans_anulados", "CO", "ANEXOS TRANSACCIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_trans_anulados());
 			}
@@ -652,7 +652,7 @@ namespace sam3_api
 		{
 			// The export entry is checked under "ANEXOS MANTENIMIENTO", not under the transactions
 			// option, even though it reads transaction data.
-			if (await VerificaFormaPermiso(false, "sri_proc_export_xml", "CO", "ANEXOS MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_proc_export_xml", "CO", "ANEXOS MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_proc_export_xml());
 			}
@@ -661,14 +661,14 @@ namespace sam3_api
 		{
 			// The voucher-book report is gated by the transactions option and not by a reports
 			// option.
-			if (await VerificaFormaPermiso(false, "sri_rep_ats_talonario", "CO", "ANEXOS TRANSACCIONES", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_rep_ats_talonario", "CO", "ANEXOS TRANSACCIONES", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_rep_ats_talonario());
 			}
 		}
 		private async void mnu_sri_mant_configuracion_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_mant_config", "CO", "ANEXOS MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_mant_config", "CO", "ANEXOS MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_mant_config());
 			}
@@ -676,14 +676,14 @@ namespace sam3_api
 
 		private async void mnu_sri_mant_retenciones_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_mant_conceptrets", "CO", "ANEXOS MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_mant_conceptrets", "CO", "ANEXOS MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_mant_conceptrets());
 			}
 		}
 		private async void mnu_sri_mant_establecimientos_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(false, "sri_mant_establecimientos", "CO", "ANEXOS MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "sri_mant_establecimientos", "CO", "ANEXOS MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new sri_mant_establecimientos());
 			}
@@ -695,14 +695,14 @@ namespace sam3_api
 		{
 			// Ledger closing and balance transfer pass true, like the other closing processes, and
 			// share the "MANTENIMIENTO" option of module "CO".
-			if (await VerificaFormaPermiso(true, "cont_proc_cierrecontable", "CO", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(true, "cont_proc_cierrecontable", "CO", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_proc_cierrecontable());
 			}
 		}
 		private async void mnu_cont_proc_transfer_Click(object sender, System.EventArgs e)
 		{
-			if (await VerificaFormaPermiso(true, "cont_proc_transfersaldos", "CO", "MANTENIMIENTO", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(true, "cont_proc_transfersaldos", "CO", "MANTENIMIENTO", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_proc_transfersaldos());
 			}
@@ -711,7 +711,7 @@ namespace sam3_api
 		{
 			// The chart-of-accounts maintenance has its own "CUENTAS" option and passes false,
 			// unlike the two processes above.
-			if (await VerificaFormaPermiso(false, "cont_mant_cuentas", "CO", "CUENTAS", e_permiso.Consulta))
+			if (await VerificaFormaPermiso(false, "cont_mant_cuentas", "CO", "CUENTAS", e_permiso.e_perm_cons))
 			{
 				this.CargarFormaNueva(new cont_mant_cuentas());
 			}

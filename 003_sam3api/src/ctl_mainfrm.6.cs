@@ -20,8 +20,8 @@ namespace sam3_api
             // rests on the "CO" / "MANTENIMIENTO" option with view rights. Screens that need an
             // extra right fill in the second slot instead; see the bank-account and salary-report
             // handlers.
-            if (await VerificaFormaPermiso(false, "cont_mant_centros", "CO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "cont_mant_centros", "CO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 // A new instance is built on every click, so each permitted click hands
                 // CargarFormaNueva a fresh form. Any reuse of an already open screen would have to
@@ -35,8 +35,8 @@ namespace sam3_api
             // The option text, "EGR. CAJA" here, must match the option stored for the "CA" module
             // character for character. A mismatch makes the check fail and the menu item simply
             // does nothing.
-            if (await VerificaFormaPermiso(false, "caj_trans_egresos", "CA", "EGR. CAJA", e_permiso.ver,
-                                           "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "caj_trans_egresos", "CA", "EGR. CAJA", e_permiso.e_perm_cons,
+                                           "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_trans_egresos()));
             }
@@ -44,8 +44,8 @@ namespace sam3_api
 
         private async void mnu_cajas_trans_ingresos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "caj_trans_ingresos", "CA", "ING. CAJA", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "caj_trans_ingresos", "CA", "ING. CAJA", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_trans_ingresos()));
             }
@@ -54,8 +54,8 @@ namespace sam3_api
 
         private async void mnu_cajas_trans_transfers_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "caj_trans_transfers", "CA", "TRANSFERENCIAS CAJA", e_permiso.ver, 
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "caj_trans_transfers", "CA", "TRANSFERENCIAS CAJA", e_permiso.e_perm_cons, 
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_trans_transfers()));
             }
@@ -63,8 +63,8 @@ namespace sam3_api
 
         private async void mnu_cajas_trans_conteos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "caj_trans_conteos", "CA", "CONTEO CAJA", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "caj_trans_conteos", "CA", "CONTEO CAJA", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_trans_conteos()));
             }
@@ -77,8 +77,8 @@ namespace sam3_api
             // the first argument. This flag is set only on the closing and re-accounting processes
             // shown in this file. Keep it true if this handler is copied for another process
             // screen.
-            if(await VerificaFormaPermiso(true, "caj_proc_cierrecajas", "CA", "CIERRES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(true, "caj_proc_cierrecajas", "CA", "CIERRES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_proc_cierrecajas()));
             }
@@ -86,8 +86,8 @@ namespace sam3_api
 
         private async void mnu_cajas_cons_saldoscaja_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "caj_cons_cajas", "CA", "CONSULTA CAJAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "caj_cons_cajas", "CA", "CONSULTA CAJAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_cons_cajas()));
             }
@@ -97,8 +97,8 @@ namespace sam3_api
         {
             // This handler shares the "CONSULTA CAJAS" option with the balance query. One grant
             // therefore opens both cash-box query screens.
-            if(await VerificaFormaPermiso(false, "caj_cons_cajas_conteos", "CA", "CONSULTA CAJAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "caj_cons_cajas_conteos", "CA", "CONSULTA CAJAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_cons_cajas_conteos()));
             }
@@ -106,8 +106,8 @@ namespace sam3_api
 
         private async void mnu_caj_reps_cuadrecaja_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "caj_rep_cuadrecaja", "CA", "REPORTES CAJAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "caj_rep_cuadrecaja", "CA", "REPORTES CAJAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_rep_cuadrecaja()));
             }
@@ -115,8 +115,8 @@ namespace sam3_api
 
         private async void mnu_caj_reps_listtransacciones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "caj_rep_transacciones", "CA", "REPORTES CAJAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "caj_rep_transacciones", "CA", "REPORTES CAJAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_rep_transacciones()));
             }
@@ -124,8 +124,8 @@ namespace sam3_api
 
         private async void mnu_caj_mant_cuentas_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "caj_mant_cuentas", "CA", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "caj_mant_cuentas", "CA", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new caj_mant_cuentas()));
             }
@@ -135,8 +135,8 @@ namespace sam3_api
         {
             // Bank screens are checked under the "CA" module code, the same one the cash-box
             // screens use. No separate bank module code appears in these checks.
-            if(await VerificaFormaPermiso(false, "ban_trans_egresos", "CA", "CHEQUES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_trans_egresos", "CA", "CHEQUES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_trans_egresos()));
             }
@@ -146,8 +146,8 @@ namespace sam3_api
         {
             // Debit and credit notes share the "NOTAS D/C" option, so view rights on it open both
             // screens.
-            if (await VerificaFormaPermiso(false, "ban_trans_nds", "CA", "NOTAS D/C", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "ban_trans_nds", "CA", "NOTAS D/C", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_trans_nds()));
             }
@@ -155,8 +155,8 @@ namespace sam3_api
 
         private async void mnu_ban_trans_depositos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_trans_ingresos", "CA", "DEPOSITOS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_trans_ingresos", "CA", "DEPOSITOS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_trans_ingresos()));
             }
@@ -164,8 +164,8 @@ namespace sam3_api
 
         private async void mnu_ban_trans_ncs_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_trans_ncs", "CA", "NOTAS D/C", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_trans_ncs", "CA", "NOTAS D/C", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_trans_ncs()));
             }
@@ -173,8 +173,8 @@ namespace sam3_api
 
         private async void mnu_ban_procs_conciliacion_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_proc_conciliacion", "CA", "CONCILIACIONES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_proc_conciliacion", "CA", "CONCILIACIONES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_proc_conciliacion()));
             }
@@ -184,8 +184,8 @@ namespace sam3_api
         {
             // The category cash-flow process is gated by "CONCILIACIONES", the same option as
             // reconciliation. One grant opens both screens.
-            if(await VerificaFormaPermiso(false, "ban_proc_flujocajacat", "CA", "CONCILIACIONES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_proc_flujocajacat", "CA", "CONCILIACIONES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_proc_flujocajacat()));
             }
@@ -193,8 +193,8 @@ namespace sam3_api
 
         private async void mnu_ban_cons_saldosbancos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_cons_bancos", "CA", "CONSULTA BANCOS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_cons_bancos", "CA", "CONSULTA BANCOS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_cons_bancos()));
             }
@@ -202,8 +202,8 @@ namespace sam3_api
 
         private async void mnu_ban_cons_conciliaciones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_cons_conciliaciones", "CA", "CONCILIACIONES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_cons_conciliaciones", "CA", "CONCILIACIONES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_cons_conciliaciones()));
             }
@@ -211,8 +211,8 @@ namespace sam3_api
 
         private async void mnu_ban_cons_flujocaja_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_cons_flujocaja", "CA", "CONSULTA BANCOS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_cons_flujocaja", "CA", "CONSULTA BANCOS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_cons_flujocaja()));
             }
@@ -220,8 +220,8 @@ namespace sam3_api
 
         private async void mnu_ban_rep_transacciones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_rep_transacciones", "CA", "REPORTES BANCOS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_rep_transacciones", "CA", "REPORTES BANCOS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_rep_transacciones()));
             }
@@ -229,8 +229,8 @@ namespace sam3_api
 
         private async void mnu_ban_rep_chequesxcob_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_rep_chequesxcobrar", "CA", "REPORTES BANCOS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_rep_chequesxcobrar", "CA", "REPORTES BANCOS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_rep_chequesxcobrar()));
             }
@@ -238,8 +238,8 @@ namespace sam3_api
 
         private async void mnu_ban_mant_chequeras_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_mant_chequeras", "CA", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_mant_chequeras", "CA", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_mant_chequeras()));
             }
@@ -247,8 +247,8 @@ namespace sam3_api
 
         private async void mnu_ban_mant_cuentas_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "ban_mant_cuentas", "CA", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "ban_mant_cuentas", "CA", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_mant_cuentas()));
             }
@@ -256,8 +256,8 @@ namespace sam3_api
 
         private async void mnu_ban_mant_flujodisenio_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "ban_mant_flujodisenio", "CA", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "ban_mant_flujodisenio", "CA", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new ban_mant_flujodisenio()));
             }
@@ -267,8 +267,8 @@ namespace sam3_api
         {
             // Payroll screens use the "RO" module code. The option names that follow group several
             // screens under one grant, such as "MANTENIMIENTO", "REPORTES" and "CONSULTAS".
-            if(await VerificaFormaPermiso(false, "rol_mant_empleados", "RO", "DATOS DE EMPLEADOS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_empleados", "RO", "DATOS DE EMPLEADOS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_empleados()));
             }
@@ -276,8 +276,8 @@ namespace sam3_api
 
         private async void mnu_rol_mant_sueldos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_mant_sueldos", "RO", "SUELDOS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_sueldos", "RO", "SUELDOS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_sueldos()));
             }
@@ -289,8 +289,8 @@ namespace sam3_api
             // on this screen's option. The second is modify on "DATOS DE EMPLEADOS". A user who
             // can only view employee data is turned away, even though the first slot alone would
             // let them in.
-            if(await VerificaFormaPermiso(false, "rol_mant_cuentasbanc", "RO", "DATOS DE EMPLEADOS", e_permiso.ver,
-                                            "RO", "DATOS DE EMPLEADOS", e_permiso.modificar, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_cuentasbanc", "RO", "DATOS DE EMPLEADOS", e_permiso.e_perm_cons,
+                                            "RO", "DATOS DE EMPLEADOS", e_permiso.e_perm_mod, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_cuentasbanc()));
             }
@@ -298,8 +298,8 @@ namespace sam3_api
 
         private async void mnu_rol_mant_departamentos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_mant_departamentos", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_departamentos", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_departamentos()));
             }
@@ -307,8 +307,8 @@ namespace sam3_api
 
         private async void mnu_rol_mant_debitos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_mant_tiposdebito", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_tiposdebito", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_tiposdebito()));
             }
@@ -316,8 +316,8 @@ namespace sam3_api
 
         private async void mnu_rol_mant_creditos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_mant_tiposcredito", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_tiposcredito", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_tiposcredito()));
             }
@@ -325,8 +325,8 @@ namespace sam3_api
 
         private async void mnu_rol_mant_ingresos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_mant_tiposingreso", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_tiposingreso", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_tiposingreso()));
             }
@@ -334,8 +334,8 @@ namespace sam3_api
 
         private async void mnu_rol_mant_tiposgrupos_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "rol_mant_tiposgrupo", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "rol_mant_tiposgrupo", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_tiposgrupo()));
             }
@@ -343,8 +343,8 @@ namespace sam3_api
 
         private async void mnu_rol_mant_instituciones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_mant_instbancarias", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_mant_instbancarias", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_mant_instbancarias()));
             }
@@ -352,8 +352,8 @@ namespace sam3_api
 
         private async void mnu_rol_trans_nds_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "rol_trans_nds", "RO", "NOTAS DE DEBITO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "rol_trans_nds", "RO", "NOTAS DE DEBITO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_nds()));
             }
@@ -361,8 +361,8 @@ namespace sam3_api
 
         private async void mnu_rol_trans_cruce_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_trans_cruces", "RO", "NOTAS DE DEBITO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_trans_cruces", "RO", "NOTAS DE DEBITO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_cruces()));
             }
@@ -370,8 +370,8 @@ namespace sam3_api
 
         private async void mnu_rol_trans_ncs_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_trans_ncs", "RO", "NOTAS DE CREDITO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_trans_ncs", "RO", "NOTAS DE CREDITO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_ncs()));
             }
@@ -381,8 +381,8 @@ namespace sam3_api
         {
             // Payroll income entries are checked against "NOTAS DE DEBITO" rather than an option
             // of their own. Debit-note view rights are therefore enough to open this screen.
-            if(await VerificaFormaPermiso(false, "rol_trans_ingresos", "RO", "NOTAS DE DEBITO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_trans_ingresos", "RO", "NOTAS DE DEBITO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_ingresos()));
             }
@@ -393,8 +393,8 @@ namespace sam3_api
         {
             // The string passed to the check, "rol_trans_jornales_fun", differs from the class
             // that is built, rol_trans_jornales. Renaming either one does not change the other.
-            if(await VerificaFormaPermiso(false, "rol_trans_jornales_fun", "RO", "ROLES MENSUALES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_trans_jornales_fun", "RO", "ROLES MENSUALES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_jornales()));
             }
@@ -402,8 +402,8 @@ namespace sam3_api
 
         private async void mnu_rol_trans_sueldomens_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_trans_rolmensual", "RO", "ROLES MENSUALES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_trans_rolmensual", "RO", "ROLES MENSUALES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_rolmensual()));
             }
@@ -416,8 +416,8 @@ namespace sam3_api
 
         private async void mnu_rol_trans_notifrolmensual_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_trans_notifrolmens", "RO", "ROLES MENSUALES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_trans_notifrolmens", "RO", "ROLES MENSUALES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_notifrolmens()));
             }
@@ -425,8 +425,8 @@ namespace sam3_api
 
         private async void mnu_rol_trans_emisionarchbanc_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_trans_archivobanco", "RO", "ROLES MENSUALES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_trans_archivobanco", "RO", "ROLES MENSUALES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_trans_archivobanco()));
             }
@@ -434,8 +434,8 @@ namespace sam3_api
 
         private async void mnu_rol_cons_consempleados_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_cons_empleados", "RO", "CONSULTAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_cons_empleados", "RO", "CONSULTAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_cons_empleados()));
             }
@@ -443,8 +443,8 @@ namespace sam3_api
 
         private async void mnu_rol_cons_rolpagosmens_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "rol_cons_rolmensual", "RO", "ROLES MENSUALES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "rol_cons_rolmensual", "RO", "ROLES MENSUALES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_cons_rolmensual()));
             }
@@ -452,8 +452,8 @@ namespace sam3_api
 
         private async void mnu_rol_cons_rescompcartera_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "rol_cons_compcartera", "RO", "CONSULTAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "rol_cons_compcartera", "RO", "CONSULTAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_cons_compcartera()));
             }
@@ -461,8 +461,8 @@ namespace sam3_api
 
         private async void mnu_rol_cons_rescompcontable_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_cons_compcontable", "RO", "CONSULTAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_cons_compcontable", "RO", "CONSULTAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_cons_compcontable()));
             }
@@ -470,8 +470,8 @@ namespace sam3_api
 
         private async void mnu_rol_cons_rescompsucursales_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_cons_compsucursales", "RO", "CONSULTAS", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_cons_compsucursales", "RO", "CONSULTAS", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_cons_compsucursales()));
             }
@@ -479,8 +479,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_listempleados_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_empleados", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_empleados", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_empleados()));
             }
@@ -488,8 +488,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_listcumpleanios_Click(object sender, EventArgs e)
         {
-            if (await VerificaFormaPermiso(false, "rol_rep_empleados", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if (await VerificaFormaPermiso(false, "rol_rep_empleados", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_empleados()));
             }
@@ -500,8 +500,8 @@ namespace sam3_api
             // The salary list needs print rights on the "SUELDOS" option as well as view rights on
             // "REPORTES". Tightening or loosening salary report access belongs in this second
             // slot, not the first.
-            if(await VerificaFormaPermiso(false, "rol_rep_sueldos", "RO", "REPORTES", e_permiso.ver,
-                                            "RO", "SUELDOS", e_permiso.imprimir, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_sueldos", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "RO", "SUELDOS", e_permiso.e_perm_print, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_sueldos()));
             }
@@ -509,8 +509,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_transacciones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_transacciones", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_transacciones", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_transacciones()));
             }
@@ -518,8 +518,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_cartera_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_cartera", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_cartera", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_cartera()));
             }
@@ -527,8 +527,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_estcuenta_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_estadocta", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_estadocta", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_estadocta()));
             }
@@ -536,8 +536,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_sobresmensuales_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_sobres", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_sobres", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_sobres()));
             }
@@ -545,8 +545,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_rolpagos_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_rolpagos", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_rolpagos", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_rolpagos()));
             }
@@ -554,8 +554,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_rolpagosgen_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_rolpagosgen", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_rolpagosgen", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_rolpagosgen()));
             }
@@ -563,8 +563,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_listprovisiones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_listprovisiones", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_listprovisiones", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_listprovisiones()));
             }
@@ -572,8 +572,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_resprovisiones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_resprovisiones", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_resprovisiones", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_resprovisiones()));
             }
@@ -581,8 +581,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_listaportaciones_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_listaportaciones", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_listaportaciones", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_listaportaciones()));
             }
@@ -590,8 +590,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_listsueldosxpago_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_listasueldosxpago", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_listasueldosxpago", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_listasueldosxpago()));
             }
@@ -599,8 +599,8 @@ namespace sam3_api
 
         private async void mnu_rol_reps_jornales_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(false, "rol_rep_jornales", "RO", "REPORTES", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(false, "rol_rep_jornales", "RO", "REPORTES", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_rep_jornales()));
             }
@@ -612,8 +612,8 @@ namespace sam3_api
             // argument, matching the cash-box closing. Each is checked against "RO" /
             // "MANTENIMIENTO" rather than a dedicated option. Granting that maintenance option
             // therefore also opens these processes.
-            if(await VerificaFormaPermiso(true, "rol_proc_cierresueldomens", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(true, "rol_proc_cierresueldomens", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_proc_cierresueldomens()));
             }
@@ -624,8 +624,8 @@ namespace sam3_api
             // The string passed here must match the screen's registered name,
             // "rol_proc_contabilizar_rolmens". It differs from the menu item name, so copy it from
             // the class being created and not from the handler name.
-            if(await VerificaFormaPermiso(true, "rol_proc_contabilizar_rolmens", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(true, "rol_proc_contabilizar_rolmens", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_proc_contabilizar_rolmens()));
             }
@@ -633,8 +633,8 @@ namespace sam3_api
 
         private async void mnu_rol_proc_cierrecartera_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(true, "rol_proc_cierrecartera", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(true, "rol_proc_cierrecartera", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_proc_cierrecartera()));
             }
@@ -642,8 +642,8 @@ namespace sam3_api
 
         private async void mnu_rol_proc_reconttrans_Click(object sender, EventArgs e)
         {
-            if(await VerificaFormaPermiso(true, "rol_proc_contabilizacion", "RO", "MANTENIMIENTO", e_permiso.ver,
-                                            "", "", e_permiso.ver, "AND", "", "", e_permiso.ver))
+            if(await VerificaFormaPermiso(true, "rol_proc_contabilizacion", "RO", "MANTENIMIENTO", e_permiso.e_perm_cons,
+                                            "", "", e_permiso.e_perm_cons, "AND", "", "", e_permiso.e_perm_cons))
             {
                 CargarFormaNueva((new rol_proc_contabilizacion()));
             }

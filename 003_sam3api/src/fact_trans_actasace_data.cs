@@ -201,7 +201,7 @@ public class fact_trans_actasace_data : Form
     /// </summary>
     public async void Transacc_Crear()
     {
-        m_estado = e_estado.Creacion;
+        m_estado = e_estado.e_estado_crear;
         txt_tipo.Text = "ACT";
 
         txt_cliente.Value = 0;
@@ -213,7 +213,7 @@ public class fact_trans_actasace_data : Form
         txt_vendedor.Value = 1;
         last_vendedor = 1;
         txt_vendedor_nombre.Text = "VENTAS DE OFICINA/LOCAL";
-        mod_apiresp xresp = await clscom.Api_Get("srv_food", "fact_trans_actas_data_init", "", true, e_servidor.INVENTARIO);
+        mod_apiresp xresp = await clscom.Api_Get("srv_food", "fact_trans_actas_data_init", "", true, e_servidor.local);
         if (xresp.valido)
         {
             JObject xjobj = JsonConvert.DeserializeObject<JObject>(xresp.content);
@@ -245,15 +245,15 @@ public class fact_trans_actasace_data : Form
 
             // Each of these permissions decides whether the field can be edited. Disabled fields
             // keep the server defaults.
-            combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.ESP2);
-            combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.ESP2);
-            combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.ESP2);
-            txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.ESP2);
+            combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_mant);
+            combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mant);
+            combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_mant);
+            txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mant);
             txt_hora.Enabled = txt_fecha.Enabled;
             m_permiso_clientes = xjobj["config"].First["PERMISO_CLIENTES"].ToString();
-            m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.ESP2);
-            m_permiso_precio = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.ESP2);
-            m_permiso_descuento = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.ESP2);
+            m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_mant);
+            m_permiso_precio = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_mant);
+            m_permiso_descuento = sam3_core.PermisoLeerEspecifico(xjobj["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_mant);
 
             txt_fecha.Value = Mycls.todate(xjobj["config"].First["FECHAACTUAL"]);
             txt_fecha.Tag = Mycls.todate(xjobj["config"].First["FECHAACTUAL"]);
@@ -968,7 +968,7 @@ public class fact_trans_actasace_data : Form
             {
                 if (grid_detalle[row, "articulo"].ToString() != "-")
                 {
-                    mod_apiresp xresp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + xsucursal.ToString() + "&bod=" + xbodega.ToString(), true, e_servidor.INVENTARIO);
+                    mod_apiresp xresp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + xsucursal.ToString() + "&bod=" + xbodega.ToString(), true, e_servidor.local);
                     if (xresp.valido)
                     {
                         SamServer.mod_fact_search_productstock xprod = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(xresp.content);
@@ -1108,7 +1108,7 @@ public class fact_trans_actasace_data : Form
             {
                 string pagaivahead = combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
                 int xsucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
-                mod_apiresp xresp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + xsucursal.ToString() + "&bod=0", true, e_servidor.INVENTARIO);
+                mod_apiresp xresp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + xsucursal.ToString() + "&bod=0", true, e_servidor.local);
                 if (xresp.valido)
                 {
                     SamServer.mod_fact_search_productstock xprod = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(xresp.content);
@@ -1353,7 +1353,7 @@ public class fact_trans_actasace_data : Form
     {
         bool found = false;
         string xparam = "id=" + txt_cliente.Value.ToString() + "&bydoc=0";
-        mod_apiresp xresp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", xparam, true, e_servidor.INVENTARIO);
+        mod_apiresp xresp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", xparam, true, e_servidor.local);
         if (xresp.valido)
         {
             SamServer.mod_cxc_clientes xcliente = JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(xresp.content);
@@ -1438,7 +1438,7 @@ public class fact_trans_actasace_data : Form
     private async void EncontrarVendedor()
     {
         string xparam = "id=" + txt_vendedor.Value.ToString() + "&esvend=1";
-        var xresp = await clscom.Api_Get("srv_fact", "fact_search_empleados", xparam, false, e_servidor.INVENTARIO);
+        var xresp = await clscom.Api_Get("srv_fact", "fact_search_empleados", xparam, false, e_servidor.local);
         if (xresp.valido)
         {
             var xjobj = JsonConvert.DeserializeObject<JObject>(xresp.content);
@@ -1654,7 +1654,7 @@ public class fact_trans_actasace_data : Form
                 }
             }
             SamServer.mod_fact_trans_fbresumen resumen = new SamServer.mod_fact_trans_fbresumen();
-            xresp = await clscom.Api_Post(xentity, "srv_food", "fact_trans_actas_data_save", "", true, e_servidor.INVENTARIO);
+            xresp = await clscom.Api_Post(xentity, "srv_food", "fact_trans_actas_data_save", "", true, e_servidor.local);
             if (xresp.valido)
             {
                 resumen = JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(xresp.content);
@@ -1667,7 +1667,7 @@ public class fact_trans_actasace_data : Form
                 {
                     xform.Lista_Cargar(true);
                 }
-                if (m_estado == e_estado.Creacion && clscom.msgyesno("Imprimir acta de entrega?"))
+                if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir acta de entrega?"))
                 {
                     clscom.Report_Init("srv_food", "fact_trans_actas_print", "tipo=" + txt_tipo.Text + "&suc=" + xsucursal.ToString() + "&num=" + resumen.fbres_numero.ToString(), "fact_acta_head", "totales");
                     clscom.Report_PrintExt2("", "", true, true);

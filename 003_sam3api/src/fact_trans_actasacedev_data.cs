@@ -206,7 +206,7 @@ namespace sam3_api
         /// </summary>
         public async void Transacc_Crear()
         {
-            m_estado = e_estado.Nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_tipo.Text = "DEV";
             txt_cliente.Value = 0;
             last_cliente = 0L;
@@ -239,15 +239,15 @@ namespace sam3_api
                 m_config_decprecio = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_TRN"]);
                 m_config_deccalculo = Mycls.toint(jObject["config"].First["DECIMAL_CALCULO"]);
                 m_config_desglocevta = Mycls.toint(jObject["config"].First["DESGLOCE_IVA"]);
-                combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.Nuevo, modomsg: false);
-                combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.Nuevo, modomsg: false);
-                combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.Nuevo, modomsg: false);
-                txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.Nuevo, modomsg: false);
+                combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_crear, modomsg: false);
+                combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_crear, modomsg: false);
+                combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_crear, modomsg: false);
+                txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear, modomsg: false);
                 txt_hora.Enabled = txt_fecha.Enabled;
                 m_permiso_clientes = jObject["config"].First["PERMISO_CLIENTES"].ToString();
-                m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.Nuevo, modomsg: false);
-                m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.Nuevo, modomsg: false);
-                m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.Nuevo, modomsg: false);
+                m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear, modomsg: false);
+                m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear, modomsg: false);
+                m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear, modomsg: false);
                 txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
                 txt_fecha.Tag = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
                 txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
@@ -1540,7 +1540,7 @@ namespace sam3_api
                     {
                         fact_trans_actasacedev.Lista_Cargar(modobusq: true);
                     }
-                    if (m_estado == e_estado.Nuevo && clscom.msgyesno("Imprimir acta de devolución?"))
+                    if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir acta de devolución?"))
                     {
                         clscom.Report_Init("srv_food", "fact_trans_actasdev_print", "tipo=" + txt_tipo.Text + "&suc=" + sucursal + "&num=" + resumen.fbres_numero, "fact_acta_head", "totales");
                         clscom.Report_PrintExt2();

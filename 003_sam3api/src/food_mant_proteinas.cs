@@ -60,7 +60,7 @@ namespace sam3_api
             m_timer_search.Interval = sam3_core.m_searchinterval;
             m_timer_search.Tick += this.m_timer_search_Tick;
 
-            m_estado = e_estado.inactivo;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void inv_mant_marcas_Shown(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.inactivo)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();
                     return;
@@ -117,7 +117,7 @@ namespace sam3_api
                 e.Handled = true;
                 // F10 refreshes the list when idle and saves while editing, matching the save
                 // button's shortcut.
-                if (m_estado == e_estado.inactivo)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     grid_lista_Cargar(false);
                     return;
@@ -510,7 +510,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.inactivo)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -524,14 +524,14 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.agregando;
+            m_estado = e_estado.e_estado_crear;
             txt_id.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
             // Modificar un registro
-            if (m_estado != e_estado.inactivo)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -582,7 +582,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.modificando;
+                    m_estado = e_estado.e_estado_modificar;
                     txt_color.Focus();
 
                 }
@@ -601,7 +601,7 @@ namespace sam3_api
             // the delete is refused.
             grid_lista.TableControl.Focus();
             // Eliminar un registro
-            if (m_estado != e_estado.inactivo)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep(); return;
             }
@@ -671,17 +671,17 @@ namespace sam3_api
             r.prot_color = txt_color.Text;
             
             // esnuevo tells the service whether to insert or update the same id.
-            mod_apiresp Response = await clscom.Api_Post(r, "srv_food", "food_mant_proteinas_save", "esnuevo=" + (m_estado == e_estado.agregando ? "1" : "0"));
+            mod_apiresp Response = await clscom.Api_Post(r, "srv_food", "food_mant_proteinas_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
             if (Response.valido == true)
             {
-                if (m_estado == e_estado.modificando)
+                if (m_estado == e_estado.e_estado_modificar)
                 {
                     // Updates the shared row object, so the grid shows the change without a
                     // reload.
                     m_currentrecord.prot_descripcion = txt_descripcion.Text;
                     m_currentrecord.prot_color = txt_color.Text;
                 }
-                else if (m_estado == e_estado.agregando)
+                else if (m_estado == e_estado.e_estado_crear)
                 {
                     // New rows are placed at the top and selected instead of being sorted; a
                     // reload later puts them where the service returns them.
@@ -696,7 +696,7 @@ namespace sam3_api
 
                 // Left in edit mode when the save is rejected, so the user can correct the data
                 // and retry.
-                m_estado = e_estado.inactivo;
+                m_estado = e_estado.e_estado_none;
                 LimpiarCampos();
                 txt_id.Value = 0;
                 txt_descripcion.Text = "";
@@ -717,7 +717,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.inactivo;
+            m_estado = e_estado.e_estado_none;
             txt_id.Value = 0;
             txt_descripcion.Text = "";
             txt_id.ReadOnly = true; txt_id.TabStop = false;

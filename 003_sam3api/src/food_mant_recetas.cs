@@ -217,7 +217,7 @@ namespace sam3_api
                     // The search text is placed into the query string as typed, with no escaping,
                     // so characters such as '&' or '=' travel as they are.
                     var parameters = $"buscar={txt_buscar.Text}";
-                    mod_apiresp resultado_recibido = await clscom.Api_Get("srv_food", "food_mant_recetas_getlista", parameters, true, e_servidor.APPSERVER);
+                    mod_apiresp resultado_recibido = await clscom.Api_Get("srv_food", "food_mant_recetas_getlista", parameters, true, e_servidor.local);
 
                     if (resultado_recibido.valido)
                     {
@@ -521,7 +521,7 @@ namespace sam3_api
                     {
                         // On success the row is removed from the local list only, with no reload,
                         // and the count label is left unchanged.
-                        var respuesta = await clscom.Api_Post(null, "srv_food", "food_mant_recetas_delete", "id=" + record.recet_id, true, e_servidor.APPSERVER);
+                        var respuesta = await clscom.Api_Post(null, "srv_food", "food_mant_recetas_delete", "id=" + record.recet_id, true, e_servidor.local);
 
                         if (respuesta.valido)
                         {
@@ -616,7 +616,7 @@ namespace sam3_api
                     cmd_importar.Enabled = false;
 
 
-                    var resp =  await clscom.Api_Post(null, "srv_food", "food_mant_recetas_import", "", true, e_servidor.APPSERVER);
+                    var resp =  await clscom.Api_Post(null, "srv_food", "food_mant_recetas_import", "", true, e_servidor.local);
 
                     if(resp.valido == true)
                     {

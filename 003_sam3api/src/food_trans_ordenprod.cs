@@ -79,7 +79,7 @@ namespace sam3_api
         {
             loadcircle.Start();
             label_registros.Text = "...";
-            mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_ordenprod_init", "", true, e_servidor.DEFAULT);
+            mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_ordenprod_init", "", true, e_servidor.local);
             if (dt.valido)
             {
                 JObject jObject = JsonConvert.DeserializeObject<JObject>(dt.content);
@@ -211,7 +211,7 @@ namespace sam3_api
                 mydata = mydata + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                 mydata = mydata + "&num1=" + txt_numero1.Text.ToString() + "&num2=" + txt_numero2.Text.ToString();
                 mydata = mydata + "&buscar=" + txt_buscar.Text.Trim();
-                mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_ordenprod_lista", mydata, true, e_servidor.DEFAULT);
+                mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_ordenprod_lista", mydata, true, e_servidor.local);
                 if (dt.valido)
                 {
                     JObject jObject = JsonConvert.DeserializeObject<JObject>(dt.content);
@@ -424,7 +424,7 @@ namespace sam3_api
         }
         private void cmd_imprimir_costo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.PRINT))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -450,7 +450,7 @@ namespace sam3_api
         }
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.NEW))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -474,7 +474,7 @@ namespace sam3_api
         }
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.MODIFY))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -505,7 +505,7 @@ namespace sam3_api
         }
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.SEE))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -536,7 +536,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.DELETE))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -560,7 +560,7 @@ namespace sam3_api
                         if (clscom.msgyesno("Confirma la anulacion del pedido: " + _bod.ToString("00") + "-" + _num.ToString() + "?"))
                         {
                             loadcircle.Start();
-                            mod_apiresp dta = await clscom.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", "bod=" + _bod.ToString() + "&num=" + _num.ToString(), true, e_servidor.DEFAULT);
+                            mod_apiresp dta = await clscom.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", "bod=" + _bod.ToString() + "&num=" + _num.ToString(), true, e_servidor.local);
                             if (dta.valido)
                             {
                                 // On success, the row is marked as voided locally instead of
@@ -604,7 +604,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click_1(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.PRINT))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

@@ -131,7 +131,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                m_estado = e_estado.Nuevo;
+                m_estado = e_estado.e_estado_crear;
                 txt_trans_tipo.Text = "OPR";
                 Text = "Creando nueva orden de producción";
                 label_titulo.Text = "Creando: Orden de producción";
@@ -164,7 +164,7 @@ namespace sam3_api
 
                     // Each PERMISO_* entry in config names a permission. The date, time, branch
                     // and warehouse fields are editable only when the user holds it.
-                    bool permiso_modfechas = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.Leer, false);
+                    bool permiso_modfechas = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_cons, false);
                     txt_fecha.Value = Mycls.todate(j["config"].First["FECHAACTUAL"]);
                     txt_hora.Value = Mycls.todate(j["config"].First["HORAACTUAL"]);
                     txt_fecha.Enabled = permiso_modfechas;
@@ -173,10 +173,10 @@ namespace sam3_api
                     grid_detalle.Enabled = true;
                     txt_cliente.Enabled = true;
 
-                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.Leer, false);
+                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.e_perm_cons, false);
 
-                    txt_boddestino.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.Leer, false);
-                    txt_bodconsumo.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.Leer, false);
+                    txt_boddestino.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_cons, false);
+                    txt_bodconsumo.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_cons, false);
 
                     txt_centro.Enabled = true;
                     cmd_grabar.Enabled = true;
@@ -239,7 +239,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                m_estado = e_estado.Modificar;
+                m_estado = e_estado.e_estado_modificar;
                 Text = "Modificando Orden de producción";
                 label_titulo.Text = "Modificando: Orden de producción";
                 txt_trans_suc.Value = bod;
@@ -257,7 +257,7 @@ namespace sam3_api
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(j["mant_sucursales"].ToString());
                     dt_bodegas = JsonConvert.DeserializeObject<DataTable>(j["inv_bodegas"].ToString());
 
-                    bool permiso_modfechas = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.Leer, false);
+                    bool permiso_modfechas = sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_cons, false);
 
                     if (data_head != null)
                     {
@@ -1115,7 +1115,7 @@ namespace sam3_api
                 {
                     inv_trans_pedidos v_form = (inv_trans_pedidos)sam3_core.FormaGetObj("inv_trans_pedidos");
 
-                    if (m_estado == e_estado.Modificar)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_inv", "inv_trans_pedidos_data_cancel", "bod=" + txt_trans_suc.Value.ToString() + "&num=" + txt_trans_num.Value.ToString());
                         if (v_form != null)
@@ -1209,7 +1209,7 @@ namespace sam3_api
 
                 // A new order takes its warehouse key from the selected branch. The number stays 0
                 // until the server returns one.
-                if (m_estado == e_estado.Nuevo)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     txt_trans_suc.Value = Mycls.toint(txt_sucursal.Value);
                 }
@@ -1254,11 +1254,11 @@ namespace sam3_api
                 }
 
                 var nuevo_datos = new mod_inv_trans_fbresumen();
-                mod_apiresp resultado = await clscom.Api_Post(data, "srv_inv", "inv_trans_pedidos_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"));
+                mod_apiresp resultado = await clscom.Api_Post(data, "srv_inv", "inv_trans_pedidos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (resultado.valido)
                 {
                     grabadocorrectamente = true;
-                    if (m_estado == e_estado.Nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         // Only a new save returns a body, holding the number the server assigned.
                         // The print prompt uses it.
@@ -1273,7 +1273,7 @@ namespace sam3_api
                     if (v_form != null)
                         v_form.Lista_Cargar(true);
 
-                    if (m_estado == e_estado.Nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno("Imprimir pedido de mercadería " + txt_trans_suc.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?"))
                         {

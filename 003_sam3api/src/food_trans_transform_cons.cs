@@ -69,7 +69,7 @@ namespace sam3_api
 		{
 			loadcircle.Start();
 			label_registros.Text = "...";
-			mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_transformxcons_init", "", true, e_servidor.srv_main);
+			mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_transformxcons_init", "", true, e_servidor.local);
 			
 			if (dt.valido == true)
 			{
@@ -187,7 +187,7 @@ namespace sam3_api
 				// rango and is expected to use the pair that matches it.
 				tmpparms = tmpparms + "&num1=" + this.txt_numero1.Text.ToString() + "&num2=" + this.txt_numero2.Text.ToString();
 				tmpparms = tmpparms + "&buscar=" + this.txt_buscar.Text.Trim();
-				mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_transformxcons_list", tmpparms, true, e_servidor.srv_main);
+				mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_transformxcons_list", tmpparms, true, e_servidor.local);
 				if (dt.valido == true)
 				{
 					JObject jsonResult = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(dt.content);
@@ -391,7 +391,7 @@ namespace sam3_api
 		}
 		private void cmd_imprimir_costo_Click(object sender, EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p06, false) == false)
+			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_print, false) == false)
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -422,7 +422,7 @@ namespace sam3_api
 
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p05, false) == false)
+			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_crear, false) == false)
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -444,7 +444,7 @@ namespace sam3_api
 
 		private void cmd_modificar_Click(object sender, EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p04, false) == false)
+			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mod, false) == false)
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -475,7 +475,7 @@ namespace sam3_api
 
 		private void cmd_consultar_Click(object sender, EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p03, false) == false)
+			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_cons, false) == false)
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -501,7 +501,7 @@ namespace sam3_api
 
 		private async void cmd_anular_Click(object sender, EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p07, false) == false)
+			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mant, false) == false)
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -523,7 +523,7 @@ namespace sam3_api
 						{ 
 							loadcircle.Start();
 							string tmpparms = "bod=" + sucursal.ToString() + "&num=" + numero.ToString();
-							mod_apiresp dt2 = await this.clscom.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", tmpparms, true, e_servidor.srv_main);
+							mod_apiresp dt2 = await this.clscom.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", tmpparms, true, e_servidor.local);
 							if (dt2.valido == true)
 							{
 								// The server confirmed the void, so the row is marked and
@@ -561,7 +561,7 @@ namespace sam3_api
 		}
 		private void cmd_imprimir_Click_1(object sender, EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p06, false) == false)
+			if (sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_print, false) == false)
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 			}

@@ -155,7 +155,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
 
-                m_estado = e_estado.create;
+                m_estado = e_estado.e_estado_crear;
 
                 ((Control)txt_trans_tipo).Text = "TRC";
                 base.Text = "Creando Transformación x consumo";
@@ -171,7 +171,7 @@ namespace sam3_api
 
                     // Cost columns and totals are shown only with the cost permission. The values
                     // are still calculated and saved without it.
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.Normal, mostrarmsg: false);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, mostrarmsg: false);
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
                     dt_bodegas = JsonConvert.DeserializeObject<DataTable>(jObject["inv_bodegas"].ToString());
 
@@ -186,15 +186,15 @@ namespace sam3_api
                     ((Control)txt_bodega).Tag = num;
                     BuscarBodega(txt_bodega, txt_bodega_desc);
 
-                    ((Control)txt_sucursal).Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.Modificar, mostrarmsg: false);
-                    ((Control)txt_bodega).Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.Modificar, mostrarmsg: false);
+                    ((Control)txt_sucursal).Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
+                    ((Control)txt_bodega).Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
 
                     m_config_convertlbrtokil = Mycls.todec(jObject["config"].First["CONV_LBR_KIL"]);
                     // The decimal count is read from the server, so the field default of 2 only
                     // applies if this line is never reached.
                     m_config_decimalkilos = Mycls.toint(jObject["config"].First["PROD_DECIMKILO"]);
 
-                    bool editarfecha = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.Modificar, mostrarmsg: false);
+                    bool editarfecha = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
                     ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
                     ((C1.Win.C1Input.C1TextBox)txt_hora).Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
                     ((Control)txt_fecha).Enabled = editarfecha;
@@ -271,7 +271,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
 
-                m_estado = e_estado.edit;
+                m_estado = e_estado.e_estado_modificar;
 
                 base.Text = "Modificando Transformación x consumo";
                 ((Control)label_titulo).Text = "Modificando: Transformación x consumo";
@@ -292,7 +292,7 @@ namespace sam3_api
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
                     dt_bodegas = JsonConvert.DeserializeObject<DataTable>(jObject["inv_bodegas"].ToString());
 
-                    bool editarfecha = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.Modificar, mostrarmsg: false);
+                    bool editarfecha = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
 
                     if (mod_inv_pedidoshead != null)
                     {
@@ -1678,7 +1678,7 @@ namespace sam3_api
                 if (clscom.msgyesno("Cancelar la transacción actual?"))
                 {
                     inv_trans_pedidos inv_trans_pedidos = (inv_trans_pedidos)sam3_core.FormaGetObj("inv_trans_pedidos");
-                    if (m_estado == e_estado.edit)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // In edit mode the server is told the edit was abandoned, and the caller's
                         // list is refreshed.
@@ -1758,7 +1758,7 @@ namespace sam3_api
 
                     // A new transaction is numbered under the branch entered; the number itself
                     // comes back from the server.
-                    if (m_estado == e_estado.create)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         ((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Value);
                     }
@@ -1857,12 +1857,12 @@ namespace sam3_api
 
                     mod_inv_trans_fbresumen mod_inv_trans_fbresumen = new mod_inv_trans_fbresumen();
                     // esnuevo tells the server whether to insert (1) or update (0).
-                    mod_apiresp mod_apiresp = await clscom.Api_Post(grp_food_ordprod, "srv_food", "inv_trans_pedidos_data_save", "esnuevo=" + ((m_estado == e_estado.create) ? "1" : "0"));
+                    mod_apiresp mod_apiresp = await clscom.Api_Post(grp_food_ordprod, "srv_food", "inv_trans_pedidos_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
                     if (mod_apiresp.valido)
                     {
                         grabadocorrectamente = true;
 
-                        if (m_estado == e_estado.create)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             mod_inv_trans_fbresumen = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(mod_apiresp.content);
                             ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value = mod_inv_trans_fbresumen.fbres_num;

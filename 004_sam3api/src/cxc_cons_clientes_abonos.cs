@@ -51,7 +51,7 @@ namespace sam3_api
             try
             {
                 var parametros = $"cartera={cartera}&tipo={tipo}&suc={suc.ToString()}&num={num.ToString()}&linea={linea.ToString()}";
-                var x = await clscom.Api_Get("srv_cxc", "cxc_cons_clientes_abonos", parametros, true, e_servidor.principal);
+                var x = await clscom.Api_Get("srv_cxc", "cxc_cons_clientes_abonos", parametros, true, e_servidor.local);
                 if (x.valido)
                 {
                     var jsonObject = JsonConvert.DeserializeObject<JObject>(x.content);

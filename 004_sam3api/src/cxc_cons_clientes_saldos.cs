@@ -166,7 +166,7 @@ namespace sam3_api
                 
                 // Dates go out as yyyy-MM-dd whatever the culture of the user.
                 string param = "cliente=" + txt_cliente.Value.ToString() + "&suc=" + id_sucursal + "&tiposaldo=" + tiposaldo  +"&getsucs=" + inicial+ "&desde=" + desde.ToString("yyyy-MM-dd") + "&hasta=" + hasta.ToString("yyyy-MM-dd") ;
-                var r = await clscom.Api_Get("srv_cxc", "cxc_cons_clientes_saldos", param,true,e_servidor.Produccion);
+                var r = await clscom.Api_Get("srv_cxc", "cxc_cons_clientes_saldos", param,true,e_servidor.local);
                 if (r.valido == true) {
                     // The response must carry both "config" (with at least one row) and
                     // "tmp_cxc_cartera"; "mant_sucursales" is read only on the first load, when

@@ -81,7 +81,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_cons_general_init","",true, e_servidor.PUB);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_cons_general_init","",true, e_servidor.local);
 
                 if(apiresp.valido)
                 {
@@ -140,7 +140,7 @@ namespace sam3_api
                     mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_cons_saldoscorte_lista", 
                         "buscar=" + txt_buscar.Text
                         + "&estado=" + estado
-                        , true, e_servidor.PUB);
+                        , true, e_servidor.local);
 
                     if (apiresp.valido)
                     {
@@ -211,7 +211,7 @@ namespace sam3_api
                 string sesion = clscom.Report_GetUniqueSesion();
                 string prog = "cxc_cons_saldoscorte_proc";
                 string param = "sesion=" + sesion;
-                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=START", true, e_servidor.PUB);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=START", true, e_servidor.local);
 
 
                 // Validar respuesta
@@ -224,7 +224,7 @@ namespace sam3_api
                 }
 
                 label_mensaje.Text = "PROCESANDO SALDOS: CARTERA DE CLIENTES";
-                apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=CXC", true, e_servidor.PUB);
+                apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=CXC", true, e_servidor.local);
                 
 
 
@@ -237,7 +237,7 @@ namespace sam3_api
 
                 label_mensaje.Text = "PROCESANDO SALDOS: CARTERA DE VALORES";
 
-                apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=CHE", true, e_servidor.PUB);
+                apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=CHE", true, e_servidor.local);
 
 
 
@@ -251,7 +251,7 @@ namespace sam3_api
                 label_mensaje.Text = "CONSOLIDANDO SALDOS.";
 
 
-                apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=END", true, e_servidor.PUB);
+                apiresp = await clscom.Api_Get("srv_cxc", prog, param + "&posicion=END", true, e_servidor.local);
 
 
 

@@ -92,7 +92,7 @@ namespace sam3_api
                         "&mod_tip=" + m_param_mod_tipo +
                         "&mod_num=" + m_param_mod_num.ToString();
                 //--------------------------------------------------
-                mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_list_vouchers", args, true, e_servidor.MATRIZ_LOCAL);
+                mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_list_vouchers", args, true, e_servidor.local);
                 // When the call is not valid, dt_saldos stays as it was and the grid is not
                 // rebuilt, so no count message appears.
                 if (x.valido == true)

@@ -33,7 +33,7 @@ namespace sam3_api
             Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
             // The height is fixed at load, whatever the designer client size.
             Height = 350 + 65;// alto del form
-            m_estado = e_estado.no_modificando;
+            m_estado = e_estado.e_estado_none;
         }
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
         {
@@ -62,7 +62,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // Esc closes the form from the list but only cancels while editing.
-                if (m_estado == e_estado.no_modificando)//form normal
+                if (m_estado == e_estado.e_estado_none)//form normal
                     cmd_close.PerformClick();
                 else//cancela el nuevo o modificacion
                     cmd_cancelar.PerformClick();
@@ -84,7 +84,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 reloads the list when not editing and saves otherwise.
-                if (m_estado == e_estado.no_modificando)//form normal
+                if (m_estado == e_estado.e_estado_none)//form normal
                     GridLista_Cargar(false);
                 else//grabar
                     cmd_grabar.PerformClick();
@@ -158,7 +158,7 @@ namespace sam3_api
         {
             // New, modify and delete are refused while a record is being edited, so the data panel
             // is never reloaded over unsaved input.
-            if (m_estado != e_estado.no_modificando)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -167,14 +167,14 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo_registro;
+            m_estado = e_estado.e_estado_crear;
             //controles activar aqui
             txt_id.Enabled = true;
             txt_id.Focus();
         }
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.no_modificando)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -211,7 +211,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.modificar_registro;
+                    m_estado = e_estado.e_estado_modificar;
                     //controles activar aqui
                     txt_id.Enabled = false;
                     txt_descripcion.Focus();
@@ -229,7 +229,7 @@ namespace sam3_api
         }
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.no_modificando)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -293,14 +293,14 @@ namespace sam3_api
                 enviar.recaud_cuenta = txt_cuenta.Text;
                 // esnuevo is "1" for a new record and "0" for an edit. The record body itself is
                 // the same in both cases.
-                var x = await clscom.Api_Post(enviar, "srv_cxc", "cxc_mant_benefrecaudaciones_save", "esnuevo=" + ((m_estado == e_estado.nuevo_registro) ? "1" : "0"), true);
+                var x = await clscom.Api_Post(enviar, "srv_cxc", "cxc_mant_benefrecaudaciones_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"), true);
                 if (x.valido)
                 {
                     // The reload is not awaited and keeps the previous row and scroll position.
                     // The panels switch back while it runs.
                     GridLista_Cargar(true);
                     //salida y limpieza
-                    m_estado = e_estado.no_modificando;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -324,7 +324,7 @@ namespace sam3_api
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
             // Cancel discards the input without asking and does not reload the list.
-            m_estado = e_estado.no_modificando;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

@@ -640,7 +640,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.Cart_ClientesOpcNuevo, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_crear, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.","");
                 return;
@@ -660,7 +660,7 @@ namespace sam3_api
             {
                 // The full form needs the Cart_Clientes permission and DATCLIEN_RESUMEN = 0.
                 // Without both, the summary form opens.
-                if (sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.Cart_Clientes, false) == true && m_datclient_resumen == 0)
+                if (sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mant, false) == true && m_datclient_resumen == 0)
                 {
                     // con modulo de datos comerciales
                     cxc_mant_clientes_data oData = new cxc_mant_clientes_data(0, m_permisos);
@@ -684,7 +684,7 @@ namespace sam3_api
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.Cart_ClientesOpcModificar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mod, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.","");
                 return;
@@ -704,7 +704,7 @@ namespace sam3_api
                 }
                 else
                 {
-                    if (sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.Cart_Clientes, false) == true && m_datclient_resumen == 0)
+                    if (sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mant, false) == true && m_datclient_resumen == 0)
                     {
                         // con modulo de datos comerciales
                         cxc_mant_clientes_data oData = new cxc_mant_clientes_data(pnum, m_permisos);
@@ -733,7 +733,7 @@ namespace sam3_api
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.Cart_Clientes, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mant, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.","");
                 return;
@@ -847,7 +847,7 @@ namespace sam3_api
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.CxC_ClientesOpcConsultar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.","");
                 return;
@@ -873,7 +873,7 @@ namespace sam3_api
         private void cmd_inactivar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.Cart_ClientesOpcModificar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mod, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.","");
                 return;
@@ -967,7 +967,7 @@ namespace sam3_api
         private void cmd_importar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permisos, SamWin32.e_permiso.Cart_Clientes, false) == true)
+            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mant, false) == true)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;

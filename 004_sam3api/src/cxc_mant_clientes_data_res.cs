@@ -22,7 +22,7 @@ namespace sam3_api
 
         // #Region Variables para uso interno"
 
-        private e_estado m_estado = e_estado.normal;
+        private e_estado m_estado = e_estado.e_estado_none;
         private bool m_edited = false;
         private int m_config_cellformat = 0;
         private int m_config_oblig_ubic = 0;
@@ -112,7 +112,7 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             this.Text = "Creando Cliente.";
-            m_estado = e_estado.creating;
+            m_estado = e_estado.e_estado_crear;
             this.loadcircle.Start();
             // "id=0" asks for the lookup lists and configuration only. No client row is read for a
             // new record.
@@ -171,7 +171,7 @@ namespace sam3_api
         public async void Transacc_Modificar(long numero)
         {
             this.Text = "Modificando Cliente.";
-            m_estado = e_estado.modify;
+            m_estado = e_estado.e_estado_modificar;
             this.loadcircle.Start();
             var ret_front = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_get", "id=" + numero.ToString(),true);
             {
@@ -918,10 +918,10 @@ namespace sam3_api
                 grp.cxc_clientes.cliente_observacion = this.cliente_observacion;
                 // esnuevo tells the server whether to insert (1) or update (0), based on which
                 // Transacc_ method opened the form.
-                var ret_save = await clscom.Api_Post((object)grp, "srv_cxc", "cxc_mant_clientes_save", "esnuevo=" + (m_estado == e_estado.creating ? "1" : "0"), true);
+                var ret_save = await clscom.Api_Post((object)grp, "srv_cxc", "cxc_mant_clientes_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (ret_save.valido == true)
                 {
-                    if (m_estado == e_estado.creating)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         // On creation the server returns the new client number as JSON. It is
                         // written back to txt_numero so the caller can read it after DialogResult
@@ -1033,7 +1033,7 @@ namespace sam3_api
             // Name-based prediction only runs while creating, with the server flag on and a
             // changed, non-empty name. last_nombre prevents a repeat server call when focus leaves
             // an unchanged name.
-            if (m_config_prediction == 1 && m_estado == e_estado.creating && last_nombre != this.txt_nombre.Text && this.txt_nombre.Text != "" )
+            if (m_config_prediction == 1 && m_estado == e_estado.e_estado_crear && last_nombre != this.txt_nombre.Text && this.txt_nombre.Text != "" )
             {
                 await EncontrarPersona();
             }
@@ -1047,7 +1047,7 @@ namespace sam3_api
             if (last_documento != this.txt_documento.Text)
             {
                 ValidaDoc();
-                if (m_config_prediction == 1 && m_estado == e_estado.creating && this.txt_documento.Text != "" && this.txt_nombre.Text != "")
+                if (m_config_prediction == 1 && m_estado == e_estado.e_estado_crear && this.txt_documento.Text != "" && this.txt_nombre.Text != "")
                 {
                     await EncontrarPersona();
                 }
@@ -1090,7 +1090,7 @@ namespace sam3_api
 
             // Gender prediction only runs when the persona code actually changed, so setting the
             // same value again does not call the server.
-            if (m_config_prediction == 1 && m_estado == e_estado.creating && last_persona != val)
+            if (m_config_prediction == 1 && m_estado == e_estado.e_estado_crear && last_persona != val)
             {
                 await EncontrarGenero();
             }

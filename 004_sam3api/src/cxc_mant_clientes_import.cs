@@ -247,7 +247,7 @@ namespace sam3_api
 
                     // The server checks the rows and sends them back with cliente_estado filled in
                     // for any error, along with the resolved segment and sector ids.
-                    mod_apiresp modApiresp = await clscom.Api_Post((object)list, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.sam_cart);
+                    mod_apiresp modApiresp = await clscom.Api_Post((object)list, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.local);
                     if (modApiresp.valido)
                     {
                         List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);
@@ -352,7 +352,7 @@ namespace sam3_api
                         }
                         ++num1;
                     }
-                    mod_apiresp modApiresp = await clscom.Api_Post((object)list, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.sam_cart);
+                    mod_apiresp modApiresp = await clscom.Api_Post((object)list, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.local);
                     if (modApiresp.valido)
                     {
                         List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);

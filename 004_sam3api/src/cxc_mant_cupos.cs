@@ -38,7 +38,7 @@ namespace sam3_api
                 // spinner keeps running.
                 this.loadcircle.Start();
 
-                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_mant_cupos_init", "", true, e_servidor.Azure);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_mant_cupos_init", "", true, e_servidor.central);
 
                 if (apiresp.valido) {
 
@@ -158,7 +158,7 @@ namespace sam3_api
                 // The search text is appended as typed, without URL encoding, so '&' or '=' in it
                 // changes the query.
                 string svar = "tipclient=" + tipcliente.ToString() + "&buscar=" + txt_buscar.Text;
-                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_mant_cupos_lista", svar, true, e_servidor.Azure);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_mant_cupos_lista", svar, true, e_servidor.central);
                 if (apiresp.valido) {
 
                     JObject jsres = JsonConvert.DeserializeObject<JObject>(apiresp.content);

@@ -63,7 +63,7 @@ namespace sam3_api
             // The height is fixed here whatever the designer ClientSize says, so the form opens at
             // 415 pixels tall.
             this.Height = 415;
-            m_estado = e_estado.consulta;
+            m_estado = e_estado.e_estado_consulta;
         }
 
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
@@ -96,7 +96,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.consulta)
+                if (m_estado == e_estado.e_estado_consulta)
                 {
                     cmd_close.PerformClick();
                 }
@@ -122,7 +122,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 reloads the list while browsing and saves while editing.
-                if (m_estado == e_estado.consulta)
+                if (m_estado == e_estado.e_estado_consulta)
                 {
                     GridLista_Cargar(false);
                 }
@@ -233,7 +233,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.consulta)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -241,7 +241,7 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             // The number can be typed only for new records. On edit it identifies the record, so
             // it stays locked.
             txt_id.Enabled = true;
@@ -252,7 +252,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.consulta)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -281,7 +281,7 @@ namespace sam3_api
                         combo_retiva.SelectedIndex = combo_retiva.FindStringExact(dat.ban_abreviacion, 0, 1);
                         switch_baseinccom.Checked = dat.ban_base_inc_com == 1;
                         switch_retfte.Checked = dat.ban_ret_fte == 1;
-                        m_estado = e_estado.modificar;
+                        m_estado = e_estado.e_estado_modificar;
                         panel_lista.Visible = false;
                         panel_comandos.Visible = false;
                         panel_datos.Visible = true;
@@ -304,7 +304,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.consulta)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -377,13 +377,13 @@ namespace sam3_api
                 {
                     d.ban_ret_iva = 1;
                 }
-                mod_apiresp xy = await clscom.Api_Post(d, "srv_cxc", "cxc_mant_instituciones_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"));
+                mod_apiresp xy = await clscom.Api_Post(d, "srv_cxc", "cxc_mant_instituciones_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (xy.valido)
                 {
                     // Not awaited, so the list reloads while the panels switch back. recordarrow
                     // keeps the user near the edited row.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.consulta;
+                    m_estado = e_estado.e_estado_consulta;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -405,7 +405,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.consulta;
+            m_estado = e_estado.e_estado_consulta;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

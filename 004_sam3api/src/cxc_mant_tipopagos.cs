@@ -15,7 +15,7 @@ namespace sam3_api
     public partial class cxc_mant_tipopagos : Form
     {
         private DataTable dt_tippagsub;
-        private e_estado m_estado = e_estado.DISPLAY;
+        private e_estado m_estado = e_estado.e_estado_consulta;
         private sam3_apiclass clscom = new sam3_apiclass();
         /// <summary>
         /// True while the search text has been typed into the grid but not yet sent to the server;
@@ -36,7 +36,7 @@ namespace sam3_api
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
             // The height fits the list and command panels while the data panel is hidden.
             this.Height = 415;
-            this.m_estado = e_estado.DISPLAY;
+            this.m_estado = e_estado.e_estado_consulta;
         }
 
         private void inv_mant_transportistas_Shown(Object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.DISPLAY)
+                if (m_estado == e_estado.e_estado_consulta)
                     cmd_close.PerformClick();
                 else
                     cmd_cancelar.PerformClick();
@@ -90,7 +90,7 @@ namespace sam3_api
                 e.Handled = true;
                 // F10 reloads the list in display mode and saves in edit mode; this reload does
                 // not refresh dt_tippagsub.
-                if (m_estado == e_estado.DISPLAY)
+                if (m_estado == e_estado.e_estado_consulta)
                     GridLista_Cargar(false, 0);
                 else
                     cmd_grabar.PerformClick();
@@ -193,11 +193,11 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             // Add, edit and delete act only from the list view; in edit mode they just beep.
-            if (m_estado != e_estado.DISPLAY) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_consulta) { sam3_styles.Beep(); return; }
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.NUEVO;
+            m_estado = e_estado.e_estado_crear;
 
             txt_id.Enabled = true;
             Limpiar_Campos();
@@ -207,7 +207,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.DISPLAY) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_consulta) { sam3_styles.Beep(); return; }
             if (this.grid_lista.Row > 0)
             {
                 grid_lista.Focus();
@@ -242,7 +242,7 @@ namespace sam3_api
                         // may fill in after the panel is shown.
                         txt_cuenta_Validated(txt_cuenta, null);
                         switch_mostrar.Checked = clsreg.cxctp_cajafact == 1;
-                        m_estado = e_estado.MODIFICAR;
+                        m_estado = e_estado.e_estado_modificar;
                         panel_lista.Visible = false;
                         panel_comandos.Visible = false;
                         panel_datos.Visible = true;
@@ -262,7 +262,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(Object sender, EventArgs e)
         {
-            if (m_estado != e_estado.DISPLAY) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_consulta) { sam3_styles.Beep(); return; }
             if (this.grid_lista.Row > 0)
             {
                 loadcircle.Start();
@@ -335,13 +335,13 @@ namespace sam3_api
 
                 // The server inserts when esnuevo is 1 and updates when it is 0; the number field
                 // is locked in edit mode so the key cannot change.
-                mod_apiresp wb_resp = await clscom.Api_Post(clsreg, "srv_cxc", "cxc_mant_tipopago_save", "esnuevo=" + (m_estado == e_estado.NUEVO ? "1" : "0"));
+                mod_apiresp wb_resp = await clscom.Api_Post(clsreg, "srv_cxc", "cxc_mant_tipopago_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (wb_resp.valido == true)
                 {
                     // Not awaited: the form returns to the list at once while the reload runs.
                     // Passing true keeps the user's row when it is still in range.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.DISPLAY;
+                    m_estado = e_estado.e_estado_consulta;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -361,7 +361,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(Object sender, EventArgs e)
         {
-            m_estado = e_estado.DISPLAY;
+            m_estado = e_estado.e_estado_consulta;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

@@ -84,7 +84,7 @@ namespace sam3_api
                 this.cmd_reabrir.Enabled = false;
                 this.cmd_cerrarper.Enabled = false;
                 this.cmd_actualizar.Enabled = false;
-                mod_apiresp _getdata = await clscom.Api_Get("srv_cxc", "cxc_proc_cierremensual_init", "", true, e_servidor.sam3_webserver);
+                mod_apiresp _getdata = await clscom.Api_Get("srv_cxc", "cxc_proc_cierremensual_init", "", true, e_servidor.local);
                 if (_getdata.valido)
                 {
                     var _rjson = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(_getdata.content);
@@ -143,7 +143,7 @@ namespace sam3_api
                 {
                     // The date goes out as yyyy-MM-dd regardless of the dd/MM/yyyy display format.
                     string _queryparams = "cierreactual=" + Mycls.todate(this.txt_cierreactual.Value).ToString("yyyy-MM-dd");
-                    mod_apiresp _data = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_cierremensual_reabrir", _queryparams, true, e_servidor.sam3_webserver);
+                    mod_apiresp _data = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_cierremensual_reabrir", _queryparams, true, e_servidor.local);
                     if (_data.valido == true)
                     {
                         clscom.msginfo("Cierre de módulo actual ha sido eliminado, se ha retrocedido al anterior.", "");
@@ -180,7 +180,7 @@ namespace sam3_api
                     // The end date is always sent. It is either the computed next month-end or the
                     // fixed date set by the supervisor shortcut.
                     _queryparams = _queryparams + "&cierreforzado=" + Mycls.todate(this.txt_periodo_final.Value).ToString("yyyy-MM-dd");
-                    mod_apiresp _data = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_cierremensual_cerrar", _queryparams, true, e_servidor.sam3_webserver);
+                    mod_apiresp _data = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_cierremensual_cerrar", _queryparams, true, e_servidor.local);
                     if (_data.valido == true)
                     {
                         clscom.msginfo("Se ha cerrado el módulo, se avanza al siguiente periodo.", "");

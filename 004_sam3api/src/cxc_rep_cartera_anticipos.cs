@@ -61,7 +61,7 @@ namespace sam3_api
 
             // Branches come from the server once, when the form is shown; if the call is not
             // valid, dt_sucursales stays null and the printer list is not filled.
-            mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.DATOS);
+            mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.local);
             if (x.valido)
             {
                 JObject json = JsonConvert.DeserializeObject<JObject>(x.content);

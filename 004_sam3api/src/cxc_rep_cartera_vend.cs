@@ -64,7 +64,7 @@ namespace sam3_api
             // the other inputs.
             txt_fecha2.Tag = DateTime.Now.Date;
 
-            mod_apiresp api_respuesta = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.CENTRAL);
+            mod_apiresp api_respuesta = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.central);
             // The branch table and printer list load only on a valid response; otherwise
             // dt_sucursales stays null for later branch lookups.
             if (api_respuesta.valido == true)
@@ -125,7 +125,7 @@ namespace sam3_api
                                 + "&fecha2=" + mi_fecha2.ToString("yyyy-MM-dd");
 
                 // Inicializar
-                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=START", true, e_servidor.CENTRAL)).valido == false)
+                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=START", true, e_servidor.central)).valido == false)
                 {
                     enablecontrols(true);
                     return;
@@ -133,7 +133,7 @@ namespace sam3_api
 
                 // CXC
                 label_mensaje.Text = "PROCESANDO REPORTE: CARTERA DE CLIENTES";
-                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=CXC", true, e_servidor.CENTRAL)).valido == false)
+                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=CXC", true, e_servidor.central)).valido == false)
                 {
                     enablecontrols(true);
                     return;
@@ -141,7 +141,7 @@ namespace sam3_api
 
                 // CHEQUES
                 label_mensaje.Text = "PROCESANDO REPORTE: CARTERA DE VALORES";
-                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=CHE", true, e_servidor.CENTRAL)).valido == false)
+                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=CHE", true, e_servidor.central)).valido == false)
                 {
                     enablecontrols(true);
                     return;
@@ -149,7 +149,7 @@ namespace sam3_api
 
                 // NOTAS DE CREDITO
                 label_mensaje.Text = "PROCESANDO REPORTE: CARTERA DE N/C";
-                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=DEV", true, e_servidor.CENTRAL)).valido == false)
+                if ((await clscom.Api_Get("srv_cxc", mi_prog, mi_param + "&posicion=DEV", true, e_servidor.central)).valido == false)
                 {
                     enablecontrols(true);
                     return;

@@ -58,7 +58,7 @@ namespace sam3_api
             // accepted value.
             txt_fecha2.Tag = DateTime.Now.Date;
 
-            mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.PrincipalLocalV3);
+            mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.local);
             // Branches and printers are loaded only on a successful response; otherwise
             // dt_sucursales stays null and the printer list stays empty.
             if (x.valido)

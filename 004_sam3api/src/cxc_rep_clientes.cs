@@ -148,7 +148,7 @@ namespace sam3_api
                 long nvend = Mycls.tolng(txt_vendedor.Value);
                 DateTime dfecha1 = Mycls.todate(txt_fecha1.Value);
                 DateTime dfecha2 = Mycls.todate(txt_fecha2.Value);
-                bool nversqlreport = sam3_core.PermisoLeerEspecifico(m_permiso_exportreps, e_permiso.Ver);
+                bool nversqlreport = sam3_core.PermisoLeerEspecifico(m_permiso_exportreps, e_permiso.e_perm_cons);
                 // The report is chosen by comparing the visible caption text, so renaming an item
                 // in CargarListas without changing these strings leaves strtr empty. The general
                 // and birthday listings share one server report and differ only by the cumple

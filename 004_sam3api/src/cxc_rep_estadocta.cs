@@ -76,7 +76,7 @@ namespace sam3_api
 
             // The branch table and the printer list load only when the init call is valid.
             // Otherwise dt_sucursales stays null and the printer combo stays empty.
-            mod_apiresp x_dp = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.srv_cxc);
+            mod_apiresp x_dp = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.local);
 			if (x_dp.valido == true)
 			{
 				JObject o1 = JsonConvert.DeserializeObject<JObject>(x_dp.content);

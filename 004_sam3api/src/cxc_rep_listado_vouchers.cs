@@ -66,7 +66,7 @@ namespace sam3_api
             txt_fecha1.Value = Mycls.datebeginofmonth(System.DateTime.Now.Date);
             txt_fecha1.Tag = Mycls.datebeginofmonth(System.DateTime.Now.Date);
 
-            var x = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.srv_supercentro);
+            var x = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.local);
             if (x.valido == true)
             {
                 JObject y = JsonConvert.DeserializeObject<JObject>(x.content);

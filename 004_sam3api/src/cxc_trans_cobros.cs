@@ -58,7 +58,7 @@ namespace sam3_api
             this.loadcircle.Start();
             label_registros.Text = "...";
             //INITS
-            var rp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_init", "", true, e_servidor.solvirix);
+            var rp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_init", "", true, e_servidor.local);
             if (rp.valido)
             {
                 var cjson_inits = JsonConvert.DeserializeObject<JObject>(rp.content);
@@ -214,7 +214,7 @@ namespace sam3_api
             // so a later edit can land before this name does. last_cliente is set again only on
             // success, which lets a failed lookup be retried the next time the field is validated.
             var n = "id=" + this.txt_cliente.Value.ToString() + "&bydoc=0";
-            var rp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", n, true, e_servidor.solvirix);
+            var rp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", n, true, e_servidor.local);
             if (rp.valido)
             {
                 var cjsonm = JsonConvert.DeserializeObject<mod_cxc_clientes>(rp.content);
@@ -253,7 +253,7 @@ namespace sam3_api
                 // the query does not depend on the user's culture.
                 var n = "suc=" + suc.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                         n +=  "&cliente=" + this.txt_cliente.Value.ToString() + "&buscar=" + this.txt_buscar.Text.Trim();
-                var rp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_lista", n, true, e_servidor.solvirix);
+                var rp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_lista", n, true, e_servidor.local);
                 if (rp.valido)
                 {
                     var cjson = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataSet>(rp.content);
@@ -358,7 +358,7 @@ namespace sam3_api
         //BOTONES NAVEGACION--------------------------------------------
         private void cmd_nuevo_Click(object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.kAgregar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -382,7 +382,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.kEditar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -428,7 +428,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.kConsultar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -465,7 +465,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.kEliminar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -506,7 +506,7 @@ namespace sam3_api
                                 var m_parametros = "tipo=" + tipo + "&suc=" + suc + "&num=" + num.ToString();
                                 // The reason typed in the void dialog is sent as the request body,
                                 // while type, branch and number go in the query.
-                                var rp_anul = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_cxc", "cxc_trans_cobros_data_anul", m_parametros, true, e_servidor.solvirix);
+                                var rp_anul = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_cxc", "cxc_trans_cobros_data_anul", m_parametros, true, e_servidor.local);
                                 if (rp_anul.valido)
                                 {
                                     procesado = true;
@@ -543,7 +543,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.kImprimir, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -628,7 +628,7 @@ namespace sam3_api
                     this.loadcircle.Start();
                     //Ir al servidor
                     var m_parametros = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
-                    var rp = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", m_parametros, true, e_servidor.solvirix);
+                    var rp = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", m_parametros, true, e_servidor.local);
                     if (rp.valido)
                     {
                         // The list is reloaded with the row position kept so the posted receipt's

@@ -122,7 +122,7 @@ namespace sam3_api
                 {
                     // Only an entry already in edit state has a pending record on the server to
                     // release. New entries just close the form.
-                    if (m_estado == e_estado.edicion)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         var apiresp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString());
 

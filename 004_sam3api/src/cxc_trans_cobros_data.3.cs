@@ -235,7 +235,7 @@ namespace sam3_api
                 // The new or edit mode travels as a query flag, so the server decides whether to
                 // insert or update. A response that is not valid leaves grabadocorrectamente
                 // false, and the buttons are re-enabled below.
-                mod_apiresp response = await clscom.Api_Post(x, "srv_cxc", "cxc_trans_cobros_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true);
+                mod_apiresp response = await clscom.Api_Post(x, "srv_cxc", "cxc_trans_cobros_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (response.valido)
                 {
                     // The summary carries the type, branch and number the server assigned. The
@@ -258,7 +258,7 @@ namespace sam3_api
                     }
 
                     // Printing is offered only for new receipts. Edits close without a prompt.
-                    if (m_estado == e_estado.Nuevo && clscom.msgyesno("Imprimir transacción?", ""))
+                    if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?", ""))
                     {
                         var param = "tipo=" +
                                     resumen.fbres_tipo + "&suc=" +

@@ -64,7 +64,7 @@ namespace sam3_api
 
 
                         // si es modificacion saco el doc. que esta actualmente seleccionado
-                        if (m_estado == e_estado.Modificar)
+                        if (m_estado == e_estado.e_estado_modificar)
                         {
                             int iSuc = Mycls.toint(txt_sucursal.Value);
 
@@ -123,7 +123,7 @@ namespace sam3_api
 
 
                         // si es modificacion saco el doc. que esta actualmente seleccionado
-                        if (m_estado == e_estado.Modificar)
+                        if (m_estado == e_estado.e_estado_modificar)
                         {
                             int iSuc = Mycls.toint(txt_sucursal.Value);
 

@@ -95,11 +95,11 @@ namespace sam3_api
 
             if (num == 0) 
             { 
-                m_estado = e_estado.crear; 
+                m_estado = e_estado.e_estado_crear; 
             }
             else 
             { 
-                m_estado = e_estado.modificar; 
+                m_estado = e_estado.e_estado_modificar; 
             }
 
         }
@@ -199,11 +199,11 @@ namespace sam3_api
         {
             // Loading runs in Shown instead of Load so the window is painted and the spinner is
             // visible during the server call.
-            if (m_estado == e_estado.crear)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 Transacc_Crear();
             }
-            else if (m_estado == e_estado.modificar)
+            else if (m_estado == e_estado.e_estado_modificar)
             {
                 Transacc_Modificar();
             }
@@ -220,7 +220,7 @@ namespace sam3_api
             label_estado.Text = "* Nuevo comprobante *";
             try
             {
-                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_data_init", "", true, e_servidor.matriz);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_data_init", "", true, e_servidor.central);
                 // If the server reply is not valid, the permissions stay false and the save button
                 // and grids stay disabled, but the default fields below are still filled, so the
                 // form opens read-only.
@@ -230,9 +230,9 @@ namespace sam3_api
                     // Each config value is read from the first element of the config array; a
                     // missing key raises an error that the catch below reports.
                     m_permiso_clientes = json_data["config"].First["PERMISO_CLIENTES"].ToString();
-                    m_permiso_modsucursal = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.Modificar, false);
-                    m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.Modificar, false);
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.Modificar, false);
+                    m_permiso_modsucursal = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_mod, false);
+                    m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.e_perm_mod, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     m_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<List<mod_mant_sucursales_mini>>(json_data["mant_sucursales"].ToString());
                     dt_cajas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(json_data["caja_cuentas"].ToString());
                     dt_tippagos = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(json_data["cxc_tippagos"].ToString());
@@ -312,7 +312,7 @@ namespace sam3_api
             try
             {
                 string param = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
-                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_data_mod", param, true, e_servidor.matriz);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_data_mod", param, true, e_servidor.central);
                 if (apiresp.valido)
                 {
                     Newtonsoft.Json.Linq.JObject json_data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp.content);
@@ -324,8 +324,8 @@ namespace sam3_api
 
 
                     m_permiso_clientes = json_data["config"].First["PERMISO_CLIENTES"].ToString();
-                    m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.Modificar, false);
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.Modificar, false);
+                    m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.e_perm_mod, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(json_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     m_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<List<mod_mant_sucursales_mini>>(json_data["mant_sucursales"].ToString());
                     dt_cajas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(json_data["caja_cuentas"].ToString());
                     dt_tippagos = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(json_data["cxc_tippagos"].ToString());

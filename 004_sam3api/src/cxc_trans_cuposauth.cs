@@ -70,7 +70,7 @@ namespace sam3_api
             // Initial configuration comes back as JSON: the branch list, the permission key used
             // by every action button, today's date and the customer closing date. If the call is
             // not valid these keep their defaults and the list is still loaded below.
-            mod_apiresp xurl2 = await clscom.Api_Get("srv_cxc", "cxc_trans_cuposauth_init", "", true, e_servidor.srv_main);
+            mod_apiresp xurl2 = await clscom.Api_Get("srv_cxc", "cxc_trans_cuposauth_init", "", true, e_servidor.local);
             if (xurl2.valido)
             {
                 JObject jsonResultado = JsonConvert.DeserializeObject<JObject>(xurl2.content);
@@ -223,7 +223,7 @@ namespace sam3_api
         private async void EncontrarCliente()
         {
             string content = "id=" + txt_cliente.Value.ToString() + "&bydoc=0";
-            mod_apiresp xurl1 = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", content, true, e_servidor.srv_main);
+            mod_apiresp xurl1 = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", content, true, e_servidor.local);
             if (xurl1.valido)
             {
                 SamServer.mod_cxc_clientes m_cliente = JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(xurl1.content);
@@ -267,7 +267,7 @@ namespace sam3_api
                 // The list request is a GET query string; all filters travel as suc, fecha1,
                 // fecha2 (yyyy-MM-dd), cliente and buscar, with buscar trimmed but not otherwise
                 // encoded.
-                mod_apiresp xurl2 = await clscom.Api_Get("srv_cxc", "cxc_trans_cuposauth_lista", scontent2, true, e_servidor.srv_main);
+                mod_apiresp xurl2 = await clscom.Api_Get("srv_cxc", "cxc_trans_cuposauth_lista", scontent2, true, e_servidor.local);
                 if (xurl2.valido)
                 {
                     DataSet jsonResultado = JsonConvert.DeserializeObject<DataSet>(xurl2.content);
@@ -331,7 +331,7 @@ namespace sam3_api
         {
             // Each action checks its own permission against m_permiso, which stays empty until the
             // initial configuration load succeeds.
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Ingresar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -366,7 +366,7 @@ namespace sam3_api
             grid_lista.Focus();
 
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Aprobar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -427,7 +427,7 @@ namespace sam3_api
                             string scontent2 = "suc=" + xsuc.ToString() +
                                               "&num=" + xnum.ToString() +
                                               "&concepto=" + concepto; 
-                            mod_apiresp xurl1 = await clscom.Api_Post( "",  "srv_cxc", "cxc_trans_cuposauth_data_aprob", scontent2, true, e_servidor.srv_main);
+                            mod_apiresp xurl1 = await clscom.Api_Post( "",  "srv_cxc", "cxc_trans_cuposauth_data_aprob", scontent2, true, e_servidor.local);
                             if (xurl1.valido)
                             {
                                 // The row is updated in place instead of reloading the list, so
@@ -463,7 +463,7 @@ namespace sam3_api
         }
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consultar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -502,7 +502,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Anular))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -544,7 +544,7 @@ namespace sam3_api
 
  
                         string scontent2 = "suc=" + xsuc.ToString() + "&num=" + xnum.ToString();
-                        mod_apiresp xurl2 = await clscom.Api_Post( "", "srv_cxc", "cxc_trans_cuposauth_data_anul", scontent2, true, e_servidor.srv_main);
+                        mod_apiresp xurl2 = await clscom.Api_Post( "", "srv_cxc", "cxc_trans_cuposauth_data_anul", scontent2, true, e_servidor.local);
                         if (xurl2.valido)
                         {
                             procesado = true;

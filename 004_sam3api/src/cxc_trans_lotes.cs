@@ -26,7 +26,7 @@ namespace sam3_api
         #region COMANDOS_FORMA --------------------------------------------------
         private void cmd_nuevo_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.crear, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -48,7 +48,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -99,7 +99,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -137,7 +137,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -190,7 +190,7 @@ namespace sam3_api
                                 // suc and num identify the batch in the query string. Only a valid
                                 // response marks the row voided; a failed post leaves the grid
                                 // unchanged.
-                                mod_apiresp resp = await clscom.Api_Post(motivo, "srv_cxc", metodo_web, query, true, e_servidor.elremex3);
+                                mod_apiresp resp = await clscom.Api_Post(motivo, "srv_cxc", metodo_web, query, true, e_servidor.local);
 
                                 if (resp.valido)
                                 {
@@ -239,7 +239,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(System.Object sender, System.EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -342,7 +342,7 @@ namespace sam3_api
             this.loadcircle.Start();
             this.label_registros.Text = "...";
 
-            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_init", "", true, e_servidor.elremex3);
+            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_init", "", true, e_servidor.local);
             if (resp.valido)
             {
                 Newtonsoft.Json.Linq.JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
@@ -526,7 +526,7 @@ namespace sam3_api
         {
             string query = "id=" + this.txt_cliente.Value.ToString() + "&bydoc=0";
 
-            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", query, true, e_servidor.elremex3);
+            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", query, true, e_servidor.local);
             if (resp.valido)
             {
                 mod_cxc_clientes cliente = Newtonsoft.Json.JsonConvert.DeserializeObject<mod_cxc_clientes>(resp.content);
@@ -572,7 +572,7 @@ namespace sam3_api
                 string query = "suc=" + suc.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                 query = query + "&cliente=" + this.txt_cliente.Value.ToString() + "&buscar=" + this.txt_buscar.Text.Trim();
 
-                mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_lista", query, true, e_servidor.elremex3);
+                mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_lista", query, true, e_servidor.local);
                 if (resp.valido)
                 {
                     DataSet ds = Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(resp.content);
@@ -699,7 +699,7 @@ namespace sam3_api
                     // scroll position kept, so the refreshed data for the batch appears in place.
                     string query = "tipo=" + tipo + "&suc=" + sucursal.ToString() + "&num=" + numero.ToString();
 
-                    mod_apiresp resp = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", query, true, e_servidor.elremex3);
+                    mod_apiresp resp = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", query, true, e_servidor.local);
                     if (resp.valido)
                     {
                         Lista_Cargar(true);

@@ -282,7 +282,7 @@ namespace sam3_api
                 SamServer.mod_fact_trans_fbresumen resumen = new SamServer.mod_fact_trans_fbresumen();
                 // The esnuevo flag tells the server whether to insert a new batch or update an
                 // existing one.
-                mod_apiresp resp = await clscom.Api_Post(x, "srv_cxc", "cxc_trans_lotes_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true);
+                mod_apiresp resp = await clscom.Api_Post(x, "srv_cxc", "cxc_trans_lotes_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (resp.valido)
                 {
                     // The response body is deserialized only when the server marks it valid.
@@ -301,7 +301,7 @@ namespace sam3_api
                         frmula.Lista_Cargar(true);
                     // Printing is offered only for new batches. The summary returned by the server
                     // supplies the type, branch and number used in the report filter.
-                    if (m_estado == e_estado.Nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno("Imprimir transacción?",""))
                         {

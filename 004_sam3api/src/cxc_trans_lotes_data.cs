@@ -177,7 +177,7 @@ namespace sam3_api
         {
             loadcircle.Start();
 
-            m_estado = e_estado.crear;
+            m_estado = e_estado.e_estado_crear;
             this.Text = "Creando Lote de voucher";
             label_estado.Text = "* Nuevo comprobante *";
 
@@ -185,7 +185,7 @@ namespace sam3_api
             try
             {
 
-                mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_data_init", "", true, e_servidor.cartera);
+                mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_data_init", "", true, e_servidor.local);
                 // If the init call fails, the tables stay null and the defaults keep their initial
                 // values. The lookups below then fail inside their own try blocks and show an
                 // error, and the save button and grids stay disabled.
@@ -200,11 +200,11 @@ namespace sam3_api
                     m_def_caja = resp["config"].First["DEFAULT_CAJA"].ToString();
                     m_permiso_clientes = resp["config"].First["PERMISO_CLIENTES"].ToString();
                     m_permiso_modsucursal = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODSUCURSAL"].ToString(),
-                                                                e_permiso.permiso_modificar, false);
+                                                                e_permiso.e_perm_mod, false);
                     m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODCAJA"].ToString(),
-                                                                e_permiso.permiso_modificar, false);
+                                                                e_permiso.e_perm_mod, false);
                     m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODFECHA"].ToString(),
-                                                                e_permiso.permiso_modificar, false);
+                                                                e_permiso.e_perm_mod, false);
                     //2do, obtener valores en datatable.
                     dt_ivas = JsonConvert.DeserializeObject<DataTable>(resp["fact_iva"].ToString());
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(resp["mant_sucursales"].ToString());
@@ -267,7 +267,7 @@ namespace sam3_api
         {
 
 
-            m_estado = e_estado.modificar;
+            m_estado = e_estado.e_estado_modificar;
             this.Text = "Modificando Lote de voucher";
             label_estado.Text = "* Modificando comprobante *";
 
@@ -280,7 +280,7 @@ namespace sam3_api
             string param = "tipo=" + tipo +
                 "&suc=" + suc.ToString() +
                 "&num=" + num.ToString();
-            mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_data_mod", param, true, e_servidor.cartera);
+            mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_data_mod", param, true, e_servidor.local);
             if (result.valido)
             {
                 JObject resp = JsonConvert.DeserializeObject<JObject>(result.content);
@@ -294,9 +294,9 @@ namespace sam3_api
                 //1ro, llenar datatables.
                 m_permiso_clientes = resp["config"].First["PERMISO_CLIENTES"].ToString();
                 m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODCAJA"].ToString(),
-                                                             e_permiso.permiso_modificar, false);
+                                                             e_permiso.e_perm_mod, false);
                 m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODFECHA"].ToString(),
-                                                            e_permiso.permiso_modificar, false);
+                                                            e_permiso.e_perm_mod, false);
                 
                 dt_ivas = JsonConvert.DeserializeObject<DataTable>(resp["fact_iva"].ToString());
                 dt_sucursales = JsonConvert.DeserializeObject<DataTable>(resp["mant_sucursales"].ToString());
@@ -643,7 +643,7 @@ namespace sam3_api
         {
             bool found = false;
             string param = "id=" + txt_cliente.Value.ToString() + "&bydoc=0";
-            mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", param, true, e_servidor.cartera);
+            mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", param, true, e_servidor.local);
             if (result.valido)
             {
                 mod_cxc_clientes data = JsonConvert.DeserializeObject<mod_cxc_clientes>(result.content);
@@ -673,12 +673,12 @@ namespace sam3_api
                 {
                     // Only an edited record holds a server lock. A new batch has no number on the
                     // server yet, so there is nothing to release.
-                    if (m_estado == e_estado.modificar)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         //desbloquea la transaccion en el servidor.
                         await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_data_cancel", "tipo=" + txt_tipotrans.Text +
                                                     "&suc=" + txt_sucursal.Value.ToString() +
-                                                        "&num=" + txt_numero.Value.ToString(), true, e_servidor.cartera);
+                                                        "&num=" + txt_numero.Value.ToString(), true, e_servidor.local);
 
                     }
 

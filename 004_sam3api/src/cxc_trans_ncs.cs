@@ -361,7 +361,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.agregar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -386,7 +386,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.editar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -436,7 +436,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.leer, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -472,7 +472,7 @@ namespace sam3_api
         }
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -552,7 +552,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

@@ -187,7 +187,7 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             loadcircle.Start();
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
 
             Text = "Creando Nota de Crédito (Interna)";
             label_estado.Text = "* Nuevo comprobante *";
@@ -206,8 +206,8 @@ namespace sam3_api
                     txt_hora.Value = Mycls.todate(obj["config"].First["HORAACTUAL"]);
                     m_def_sucursal = Mycls.toint(obj["config"].First["DEFAULT_SUCURSAL"]);
                     m_permiso_clientes = obj["config"].First["PERMISO_CLIENTES"].ToString();
-                    m_permiso_modsucursal = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.consultar);
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.consultar);
+                    m_permiso_modsucursal = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_cons);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
 
                     dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["mant_sucursales"].ToString());
                     dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["cxc_tiponotas"].ToString());
@@ -285,7 +285,7 @@ namespace sam3_api
 
         public async void Transacc_Modificar(string tipo, int suc, long num)
         {
-            m_estado = e_estado.modificar;
+            m_estado = e_estado.e_estado_modificar;
 
             Text = "Modificando Nota de crédito (Interna)";
             label_estado.Text = "* Modificando *";
@@ -305,7 +305,7 @@ namespace sam3_api
                 System.Collections.Generic.List<SamServer.mod_cxc_pagos> cxc_pago = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_pagos>>(obj["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
 
                 m_permiso_clientes = obj["config"].First["PERMISO_CLIENTES"].ToString();
-                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.consultar);
+                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
                 dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["mant_sucursales"].ToString());
                 dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["cxc_tiponotas"].ToString());
                 dt_centros = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["cont_centcostos"].ToString());
@@ -523,7 +523,7 @@ namespace sam3_api
             {
                 if (clscom.msgyesno("Cancelar la transacción actual?"))
                 {
-                    if (m_estado == e_estado.modificar)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_nds_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true, (e_servidor)1);
                     }
@@ -776,7 +776,7 @@ namespace sam3_api
 
                 // esnuevo tells the server whether to insert a new note or replace the one being
                 // modified.
-                mod_apiresp ret1 = await clscom.Api_Post(param, "srv_cxc", "cxc_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"), true, (e_servidor)1);
+                mod_apiresp ret1 = await clscom.Api_Post(param, "srv_cxc", "cxc_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, (e_servidor)1);
                 if (ret1.valido)
                 {
                     res = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(ret1.content);
@@ -790,7 +790,7 @@ namespace sam3_api
 
                     // Only new notes offer printing. The number returned by the server is used
                     // because a new note has no number on the form.
-                    if (m_estado == e_estado.nuevo && clscom.msgyesno("Imprimir transacción?"))
+                    if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?"))
                     {
                         string urldata = "tipo=" + res.fbres_tipo + "&suc=" + res.fbres_sucursal.ToString() + "&num=" + res.fbres_numero.ToString();
                         clscom.Report_Init("srv_cxc", "cxc_trans_ncs_print", urldata, "cxc_notas", "cxc_notas_det", "cxc_pagos");
@@ -967,7 +967,7 @@ namespace sam3_api
                     {
                         cxc_lista_deudas f = new cxc_lista_deudas(true);
                         f.m_param_cliente = Mycls.tolng(txt_cliente.Value);
-                        if (m_estado == e_estado.modificar)
+                        if (m_estado == e_estado.e_estado_modificar)
                         {
                             int sucursal = Mycls.toint(txt_sucursal.Value);
                             f.m_param_mod_suc = sucursal;
@@ -1023,7 +1023,7 @@ namespace sam3_api
                     {
                         cxc_lista_chequesfecha f = new cxc_lista_chequesfecha();
                         f.m_param_cliente = Mycls.tolng(txt_cliente.Value);
-                        if (m_estado == e_estado.modificar)
+                        if (m_estado == e_estado.e_estado_modificar)
                         {
                             int sucursal = Mycls.toint(txt_sucursal.Value);
                             f.m_param_mod_suc = sucursal;

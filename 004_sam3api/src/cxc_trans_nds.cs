@@ -314,7 +314,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(System.Object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.porcliente_nuevo) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
             // Only one create/edit form may be open at a time; a second request brings the open
             // one forward.
             if (sam3_core.FormaExiste("cxc_trans_nds_data") is false)
@@ -332,7 +332,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(System.Object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.porcliente_editar) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
             // Row 0 is the header, so a selected row must be above 0; otherwise the user gets a
             // beep.
             if (grid_lista.Row > 0)
@@ -372,7 +372,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(System.Object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.porcliente_ver) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
             if (grid_lista.Row > 0)
             {
                 try
@@ -395,7 +395,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(System.Object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.porcliente_anular) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
             if (grid_lista.Row > 0)
             {
                 try
@@ -464,7 +464,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(System.Object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.porcliente_imprimir) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print) is false) { clscom.msgexcl("Usuario No autorizado."); return; }
             if (grid_lista.Row > 0)
             {
                 try

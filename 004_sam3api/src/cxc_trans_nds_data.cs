@@ -153,7 +153,7 @@ namespace sam3_api
 		public async void Transacc_Crear()
 		{
 			loadcircle.Start();
-			m_estado = e_estado.creando;
+			m_estado = e_estado.e_estado_crear;
 			this.Text = "Creando Nota de Débito (Interna)";
 			label_estado.Text = "* Nuevo comprobante *";
 			txt_tipotrans.Text = "DEB";
@@ -171,8 +171,8 @@ namespace sam3_api
 					m_permiso_clientes = json["config"].First["PERMISO_CLIENTES"].ToString();
 					// Branch and date are editable only with the special modify permission.
 					// Without it they keep the server's defaults.
-					m_permiso_modsucursal = (sam3_core.PermisoLeerEspecifico(json["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.especial_mod) == true);
-					m_permiso_modfecha = (sam3_core.PermisoLeerEspecifico(json["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.especial_mod) == true);
+					m_permiso_modsucursal = (sam3_core.PermisoLeerEspecifico(json["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_mant) == true);
+					m_permiso_modfecha = (sam3_core.PermisoLeerEspecifico(json["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mant) == true);
 					dt_sucursales = JsonConvert.DeserializeObject<DataTable>(json["mant_sucursales"].ToString());
 					dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(json["cxc_tiponotas"].ToString());
 					dt_centros = JsonConvert.DeserializeObject<DataTable>(json["cont_centcostos"].ToString());
@@ -226,7 +226,7 @@ namespace sam3_api
 
 		public async void Transacc_Modificar(string tipo, int suc, long num)
 		{
-			m_estado = e_estado.modificando;
+			m_estado = e_estado.e_estado_modificar;
 			this.Text = "Modificando Nota de débito (Interna)";
 			label_estado.Text = "* Modificando *";
 			txt_tipotrans.Text = tipo;
@@ -241,7 +241,7 @@ namespace sam3_api
 					var tran = JsonConvert.DeserializeObject<mod_cxc_notas>(json["cxc_notas"].First.ToString(), clscom.ApiSettingNullable());
 					var pago = JsonConvert.DeserializeObject<System.Collections.Generic.List<mod_cxc_pagos>>(json["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
 					m_permiso_clientes = json["config"].First["PERMISO_CLIENTES"].ToString();
-					m_permiso_modfecha = (sam3_core.PermisoLeerEspecifico(json["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.especial_mod) == true);
+					m_permiso_modfecha = (sam3_core.PermisoLeerEspecifico(json["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mant) == true);
 					dt_sucursales = JsonConvert.DeserializeObject<DataTable>(json["mant_sucursales"].ToString());
 					dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(json["cxc_tiponotas"].ToString());
 					dt_centros = JsonConvert.DeserializeObject<DataTable>(json["cont_centcostos"].ToString());
@@ -393,7 +393,7 @@ namespace sam3_api
 
 				if (clscom.msgyesno("Cancelar la transacción actual?") == true) {
 
-					if ((m_estado == e_estado.modificando)) {
+					if ((m_estado == e_estado.e_estado_modificar)) {
 						// In modify mode the server is told the edit was abandoned before the form
 						// closes.
 						mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_trans_nds_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true);
@@ -589,7 +589,7 @@ namespace sam3_api
 					mod_fact_trans_fbresumen resumen = new mod_fact_trans_fbresumen();
 					// esnuevo tells the server whether to insert a new note (1) or replace an
 					// existing one (0).
-					mod_apiresp resp = await clscom.Api_Post(data, "srv_cxc", "cxc_trans_nds_data_save", "esnuevo=" + (m_estado == e_estado.creando ? "1" : "0"), true);
+					mod_apiresp resp = await clscom.Api_Post(data, "srv_cxc", "cxc_trans_nds_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
 					if ((resp.valido)) {
 						resumen = JsonConvert.DeserializeObject<mod_fact_trans_fbresumen>(resp.content);
 						grabadocorrectamente = true;
@@ -602,7 +602,7 @@ namespace sam3_api
 						}
 						// Printing is offered only for new notes, using the number, type and
 						// branch returned by the server.
-						if ((m_estado == e_estado.creando && clscom.msgyesno("Imprimir transacción?"))) {
+						if ((m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?"))) {
 							string uri = "tipo=" + resumen.fbres_tipo + "&suc=" + resumen.fbres_sucursal + "&num=" + resumen.fbres_numero.ToString();
 							clscom.Report_Init("srv_cxc", "cxc_trans_nds_print", uri, "cxc_notas", "cxc_pagos");
 							clscom.Report_PrintExt2();

@@ -79,7 +79,7 @@ namespace sam3_api
                 // The filter text is appended as typed, without URL encoding; the date always goes
                 // out as yyyy-MM-dd regardless of the user's culture.
                 string url_parametros = "cliente=" + m_param_cliente.ToString() + "&fecha=" + m_param_fecha.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text.Trim();
-                mod_apiresp resultapi = await clscom.Api_Get("srv_efact", "efact_list_docsretsrecibidas", url_parametros, true, e_servidor.HOSTINGER);
+                mod_apiresp resultapi = await clscom.Api_Get("srv_efact", "efact_list_docsretsrecibidas", url_parametros, true, e_servidor.central);
                 if (resultapi.valido)
                 {
                     JObject json_data = JsonConvert.DeserializeObject<JObject>(resultapi.content);
@@ -196,7 +196,7 @@ namespace sam3_api
                         return;
                     }
                        
-                    mod_apiresp resultapi = await clscom.Api_Post(jarchivoenviar, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=R", true, e_servidor.HOSTINGER);
+                    mod_apiresp resultapi = await clscom.Api_Post(jarchivoenviar, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=R", true, e_servidor.central);
                     if (resultapi.valido)
                     {
                         SamServer.mod_efact_docrecibidos fila = JsonConvert.DeserializeObject<SamServer.mod_efact_docrecibidos>(resultapi.content);
@@ -252,7 +252,7 @@ namespace sam3_api
                         {
                             jarchivoenviar.archivo = "clipboard.XML";
                             jarchivoenviar.xml = clscom.CompressString(miXML);
-                            mod_apiresp resultapi = await clscom.Api_Post(jarchivoenviar, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=R", true, e_servidor.HOSTINGER);
+                            mod_apiresp resultapi = await clscom.Api_Post(jarchivoenviar, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=R", true, e_servidor.central);
                             if (resultapi.valido)
                             {
                                 SamServer.mod_efact_docrecibidos fila = JsonConvert.DeserializeObject<SamServer.mod_efact_docrecibidos>(resultapi.content);

@@ -112,7 +112,7 @@ namespace sam3_api
                     "&tiposaldo=" + tipodoc +
                     "&desde=" + fechadesde.ToString("yyyy-MM-dd") +
                     "&hasta=" + fechahasta.ToString("yyyy-MM-dd");
-                mod_apiresp retorno = await this.clscom.Api_Get("srv_cxp", "cxp_cons_proveedores_estadocta", _param, true, e_servidor.TP_APIKEY);
+                mod_apiresp retorno = await this.clscom.Api_Get("srv_cxp", "cxp_cons_proveedores_estadocta", _param, true, e_servidor.local);
                 if (retorno.valido) {
                     JObject objson = JsonConvert.DeserializeObject<JObject>(retorno.content);
                     // The grid binds straight to the "tmp_cxc_estadocta" array. Column names such

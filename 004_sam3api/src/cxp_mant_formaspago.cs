@@ -11,7 +11,7 @@ namespace sam3_api
 	public partial class cxp_mant_formaspago : Form
 	{
 
-        private e_estado m_estado = e_estado.Inactivo;
+        private e_estado m_estado = e_estado.e_estado_none;
         private sam3_apiclass clscom = new sam3_apiclass();
         private bool pendiente = false;
 
@@ -31,7 +31,7 @@ namespace sam3_api
             // The designer height is 715; the form starts at 415 so only the list and command bar
             // show while idle.
             this.Height = 415;
-            m_estado = e_estado.Inactivo;
+            m_estado = e_estado.e_estado_none;
 
         }
 
@@ -61,7 +61,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.Inactivo)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();
                 }
@@ -89,7 +89,7 @@ namespace sam3_api
                 // Grabar
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.Inactivo)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     // When idle, F10 opens the audit history, and only for administrators;
                     // otherwise it saves.
@@ -108,7 +108,7 @@ namespace sam3_api
                 // Actualizar
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.Inactivo)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar(false);
                 }
@@ -137,7 +137,7 @@ namespace sam3_api
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
 
-                var x = await clscom.Api_Get("srv_cxp", "cxp_mant_formaspago_lista", "buscar=" + txt_buscar.Text, true, e_servidor.sam3_server);
+                var x = await clscom.Api_Get("srv_cxp", "cxp_mant_formaspago_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
                 if (x.valido)
                 {
                     var y = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -189,7 +189,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Inactivo)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -199,7 +199,7 @@ namespace sam3_api
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
 
-            m_estado = e_estado.Adicionando;
+            m_estado = e_estado.e_estado_crear;
 
             txt_id.Enabled = true;
             Limpiar_Campos();
@@ -210,7 +210,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Inactivo)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -233,7 +233,7 @@ namespace sam3_api
             {
                 Limpiar_Campos();
                 int id = Mycls.toint(grid_lista[grid_lista.Row, "cxpfpag_numero"]);
-                var x = await clscom.Api_Get("srv_cxp", "cxp_mant_formaspago_get", "id=" + id.ToString(), true, e_servidor.sam3_server);
+                var x = await clscom.Api_Get("srv_cxp", "cxp_mant_formaspago_get", "id=" + id.ToString(), true, e_servidor.local);
                 if (x.valido)
                 {
                     var y = JsonConvert.DeserializeObject<SamServer.mod_cxp_forma_pagos>(x.content);
@@ -245,7 +245,7 @@ namespace sam3_api
 
                     // The state changes and the data panel opens only after a successful load; on
                     // failure the form stays idle on the list.
-                    m_estado = e_estado.Modificando;
+                    m_estado = e_estado.e_estado_modificar;
 
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
@@ -267,7 +267,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Inactivo)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -290,7 +290,7 @@ namespace sam3_api
                 int id = Mycls.toint(grid_lista[grid_lista.Row, "cxpfpag_numero"]);
                 if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "cxpfpag_descripcion"] + "?"))
                 {
-                    var x = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_formaspago_del", "id=" + id.ToString(), true, e_servidor.sam3_server);
+                    var x = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_formaspago_del", "id=" + id.ToString(), true, e_servidor.local);
                     if (x.valido)
                     {
                         // The row is removed locally instead of reloading, which keeps the grid
@@ -343,13 +343,13 @@ namespace sam3_api
 
                 // esnuevo tells the server whether to insert ("1" while adding) or update ("0"
                 // while modifying).
-                var data = await clscom.Api_Post(x, "srv_cxp", "cxp_mant_formaspago_save", "esnuevo=" + (m_estado == e_estado.Adicionando ? "1" : "0"), true, e_servidor.sam3_server);
+                var data = await clscom.Api_Post(x, "srv_cxp", "cxp_mant_formaspago_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (data.valido)
                 {
                     // The reload is not awaited, so the state reset and panel switch below run
                     // while the list is still loading; true restores the previous row and scroll.
                     this.GridLista_Cargar(true);
-                    m_estado = e_estado.Inactivo;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
 
                     panel_datos.Visible = false;
@@ -377,7 +377,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.Inactivo;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

@@ -51,7 +51,7 @@ namespace sam3_api
 			{
 				// Permissions come from this call. If it fails, m_permisos stays null and each
 				// action passes null to PermisoLeerEspecifico.
-				var resp = await clscom.Api_Get("srv_cxp", "cxp_mant_proveedores_init", "", true, e_servidor.srv_api);
+				var resp = await clscom.Api_Get("srv_cxp", "cxp_mant_proveedores_init", "", true, e_servidor.local);
 				if (resp.valido == true)
 				{
 					JObject jsondata = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -216,7 +216,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			try
 		        {
 
-				var resp = await clscom.Api_Get("srv_cxp", "cxp_mant_proveedores_lista", "&buscar=" + txt_buscar.Text, true, e_servidor.srv_api);
+				var resp = await clscom.Api_Get("srv_cxp", "cxp_mant_proveedores_lista", "&buscar=" + txt_buscar.Text, true, e_servidor.local);
 				if (resp.valido == true)
 				{
 					JObject jsondata = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -265,7 +265,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			grid_lista.Focus();
             // Every action checks its own permission right before it runs, using the string
             // received at load time.
-            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.createOnly)) {
+            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_crear)) {
                 return;
             }
 
@@ -288,7 +288,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
             {
                 grid_lista.Focus();
 
-                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.modifyOnly)) {
+                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mod)) {
                     return;
                 }
 
@@ -317,13 +317,13 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 		    grid_lista.Focus();
 			if (grid_lista.Row>0)
 			{
-                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.deleteOnly)) {
+                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mant)) {
                     return;
                 }
 			    if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "prov_nombre"]?.ToString() + "?","") ==true)
 			    {
 					long id_row = Mycls.tolng(grid_lista[grid_lista.Row, "prov_num"]);
-					var resp = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_proveedores_eliminar", "id=" + id_row.ToString(), true, e_servidor.srv_api);
+					var resp = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_proveedores_eliminar", "id=" + id_row.ToString(), true, e_servidor.local);
 					if (resp.valido == true)
 					{
 					// The row is removed locally only after the server accepts the delete, so the
@@ -422,7 +422,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
             {
                 grid_lista.Focus();
 
-                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.readOnly)) {
+                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_cons)) {
                     return;
                 }
 

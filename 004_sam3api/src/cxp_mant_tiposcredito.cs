@@ -13,7 +13,7 @@ namespace sam3_api
 {
     public class cxp_mant_tiposcredito : Form
     {
-        private e_estado m_estado = e_estado.Vacio;
+        private e_estado m_estado = e_estado.e_estado_none;
         private bool pendiente = false;
         private System.ComponentModel.IContainer components = null;
         internal tormerix.sam_spinner loadcircle;
@@ -56,7 +56,7 @@ namespace sam3_api
             // The height is fixed here regardless of the designer size. Only the position is
             // restored from the user's saved settings.
             this.Height = 415;
-            m_estado = e_estado.Vacio;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
@@ -88,7 +88,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
 
-                if (m_estado == e_estado.Vacio)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     this.cmd_close.PerformClick();
                     return;
@@ -118,7 +118,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
 
-                if (m_estado == e_estado.Vacio)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar(false);
                     return;
@@ -157,7 +157,7 @@ namespace sam3_api
                 int lasttoprow = (int)grid_lista.TopRow;
 
                 // consulta
-                var apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_lista", $"tipo=CRE&buscar={txt_buscar.Text}", true, e_servidor.Taldarix);
+                var apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_lista", $"tipo=CRE&buscar={txt_buscar.Text}", true, e_servidor.local);
 
                 // If the response is not valid the grid keeps whatever it showed before, which may
                 // be the empty table set by the search keys.
@@ -199,7 +199,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             // Crear un nuevo registro
-            if (m_estado != e_estado.Vacio)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -209,7 +209,7 @@ namespace sam3_api
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
 
-            m_estado = e_estado.Nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_abreviacion.Enabled = true;
             Limpiar_Campos();
             txt_abreviacion.Focus();
@@ -223,7 +223,7 @@ namespace sam3_api
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
             // Modificar un registro
-            if (m_estado != e_estado.Vacio)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -243,7 +243,7 @@ namespace sam3_api
 
                     string abrv = grid_lista[grid_lista.Row, "cxptnot_abreviacion"].ToString();
 
-                    var apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_get", $"tipo=CRE&abrv={abrv}", true, e_servidor.Taldarix);
+                    var apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_get", $"tipo=CRE&abrv={abrv}", true, e_servidor.local);
 
                     if (apiresp.valido)
                     {
@@ -255,7 +255,7 @@ namespace sam3_api
                         txt_cuenta.Text = _datos.cxptnot_cta;
                         txt_cuenta_desc.Text = _datos.cta_nombre;
 
-                        m_estado = e_estado.Modificar;
+                        m_estado = e_estado.e_estado_modificar;
                         panel_lista.Visible = false;
                         panel_comandos.Visible = false;
                         panel_datos.Visible = true;
@@ -281,7 +281,7 @@ namespace sam3_api
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
             // Eliminar un registro
-            if (m_estado != e_estado.Vacio)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -300,7 +300,7 @@ namespace sam3_api
 
                     if (clscom.msgyesno($"Confirme la eliminación del registro: {grid_lista[grid_lista.Row, "cxptnot_descripcion"].ToString()}?"))
                     {
-                        var apiresp = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_tiponotas_del", $"tipo=CRE&abrv={abrv}", true, e_servidor.Taldarix);
+                        var apiresp = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_tiponotas_del", $"tipo=CRE&abrv={abrv}", true, e_servidor.local);
 
                         if (apiresp.valido)
                         {
@@ -355,11 +355,11 @@ namespace sam3_api
 
                 };
 
-                var apiresp = await clscom.Api_Post(_save, "srv_cxp", "cxp_mant_tiponotas_save", $"esnuevo={(m_estado == e_estado.Nuevo ? "1" : "0")}", true, e_servidor.Taldarix);
+                var apiresp = await clscom.Api_Post(_save, "srv_cxp", "cxp_mant_tiponotas_save", $"esnuevo={(m_estado == e_estado.e_estado_crear ? "1" : "0")}", true, e_servidor.local);
 
                 if (apiresp.valido)
                 {
-                    m_estado = e_estado.Vacio;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     // The list is reloaded keeping the row position. This call is not awaited, so
                     // the panels switch back while the data is still arriving.
@@ -383,7 +383,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.Vacio;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

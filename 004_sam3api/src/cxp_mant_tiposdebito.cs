@@ -42,7 +42,7 @@ namespace sam3_api
 			Height = 415;
 			//================================================
 			// Inicializa Formulario
-			m_estado = e_estado.browse;
+			m_estado = e_estado.e_estado_none;
 			//================================================
 		}
 		//**************************************************************
@@ -75,7 +75,7 @@ namespace sam3_api
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				// Escape closes the form while browsing. In new or edit mode it cancels instead.
-				if (m_estado == e_estado.browse) { cmd_close.PerformClick(); } else { cmd_cancelar.PerformClick(); }
+				if (m_estado == e_estado.e_estado_none) { cmd_close.PerformClick(); } else { cmd_cancelar.PerformClick(); }
 			}
 			else if (e.KeyCode == Keys.F4 && e.Control == false && e.Alt == false && e.Shift == false)
 			{
@@ -96,7 +96,7 @@ namespace sam3_api
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				// F10 reloads the list while browsing. In new or edit mode it saves.
-				if (m_estado == e_estado.browse) { GridLista_Cargar(false); } else { cmd_grabar.PerformClick(); }
+				if (m_estado == e_estado.e_estado_none) { GridLista_Cargar(false); } else { cmd_grabar.PerformClick(); }
 			}
 			else if (e.KeyCode == Keys.F3 && e.Control == false && e.Alt == false && e.Shift == false)
 			{
@@ -127,7 +127,7 @@ namespace sam3_api
                 string getparam = "tipo=DEB";
                 getparam += "&buscar=" + txt_buscar.Text;
 
-                apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_lista", getparam, true, e_servidor.servidor);
+                apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_lista", getparam, true, e_servidor.local);
                 // When the response is not valid, the previous grid contents stay.
                 if (apiresp.valido)
                 {
@@ -186,7 +186,7 @@ namespace sam3_api
 		{
 			//***********************************************
 			//Creae un registro nuevo en la base de datos
-			if (m_estado != e_estado.browse)
+			if (m_estado != e_estado.e_estado_none)
 			{
 				sam3_styles.Beep();
 				return;
@@ -198,7 +198,7 @@ namespace sam3_api
 
 			// The state is set before fields are cleared, because cmd_grabar_Click reads it to
 			// choose between create and update.
-			m_estado = e_estado.modnuevo;
+			m_estado = e_estado.e_estado_crear;
 			txt_abreviacion.Enabled = true;
 			Limpiar_Campos();
             txt_abreviacion.Focus();
@@ -209,7 +209,7 @@ namespace sam3_api
 		{
 			//***********************************************
 			//Carga los datos del registro seleccionado para modificar los valores y grabarlos
-			if (m_estado != e_estado.browse)
+			if (m_estado != e_estado.e_estado_none)
 			{
 				sam3_styles.Beep();
 				return;
@@ -233,7 +233,7 @@ namespace sam3_api
 					string getparam = "tipo=DEB";
 					getparam += "&abrv=" + abrv;
 
-					apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_get", getparam, true, e_servidor.servidor);
+					apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_get", getparam, true, e_servidor.local);
 					if (apiresp.valido)
 					{
 						mod_cxp_tip_notas tip_notas = JsonConvert.DeserializeObject<mod_cxp_tip_notas>(apiresp.content);
@@ -243,7 +243,7 @@ namespace sam3_api
                         this.txt_cuenta.Text = tip_notas.cxptnot_cta;
 						this.txt_cuenta_desc.Text = tip_notas.cta_nombre;
 
-						m_estado = e_estado.modedicion;
+						m_estado = e_estado.e_estado_modificar;
 
 						panel_lista.Visible = false;
 						panel_comandos.Visible = false;
@@ -272,7 +272,7 @@ namespace sam3_api
 		{
 			//***********************************************
 			//Elimina el registro de la base de datos
-			if (m_estado != e_estado.browse)
+			if (m_estado != e_estado.e_estado_none)
 			{
 				sam3_styles.Beep();
 				return;
@@ -293,7 +293,7 @@ namespace sam3_api
 						string getparam = "tipo=DEB";
 						getparam += "&abrv=" + abrv;
 
-						apiresp = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_tiponotas_del", getparam, true, e_servidor.servidor);
+						apiresp = await clscom.Api_Post(null, "srv_cxp", "cxp_mant_tiponotas_del", getparam, true, e_servidor.local);
 						if (apiresp.valido)
 						{
 
@@ -345,15 +345,15 @@ namespace sam3_api
                 objdata.cxptnot_cta = this.txt_cuenta.Text;
 
                 // esnuevo=1 tells the server to create the record, 0 to update the existing one.
-                string postparam = $"esnuevo=" + (m_estado == e_estado.modnuevo ? "1" : "0");
+                string postparam = $"esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0");
 
                 mod_apiresp apiresp;
-                apiresp = await clscom.Api_Post(objdata, "srv_cxp", "cxp_mant_tiponotas_save", postparam, true, e_servidor.servidor);
+                apiresp = await clscom.Api_Post(objdata, "srv_cxp", "cxp_mant_tiponotas_save", postparam, true, e_servidor.local);
                 if (apiresp.valido) {
 
                     // The form returns to browse only on success. On failure the data panel stays
                     // open with the entered values.
-                    m_estado = e_estado.browse;
+                    m_estado = e_estado.e_estado_none;
 
                     Limpiar_Campos();
                     // GridLista_Cargar is async void and is not awaited. It returns before the
@@ -381,7 +381,7 @@ namespace sam3_api
 		{
 			//***********************************************
 			//Cancela los cambios efectuados sobre el registro seleccionado. Revierte cualquier cambio efectuado
-			m_estado = e_estado.browse;
+			m_estado = e_estado.e_estado_none;
 			// Fields are cleared before the list is shown again, so the next new record starts
 			// empty.
 			Limpiar_Campos();

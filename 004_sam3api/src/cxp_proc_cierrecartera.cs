@@ -74,7 +74,7 @@ namespace sam3_api
 
                this.loadcircle.Start();
 
-               var x = await this.clscom.Api_Get("srv_cxp", "cxp_proc_cierremensual_init", "", true, e_servidor.Contrl);
+               var x = await this.clscom.Api_Get("srv_cxp", "cxp_proc_cierremensual_init", "", true, e_servidor.local);
                if (x.valido)
                {
                     // Only the first element of the "cxp_cierres" array is read; an empty array
@@ -134,7 +134,7 @@ namespace sam3_api
                 /******************
                  * Aquí el cierre *
                  ******************/
-                var x = await clscom.Api_Post(null, "srv_cxp" , l_metodo, l_querystr, true, e_servidor.Contrl);
+                var x = await clscom.Api_Post(null, "srv_cxp" , l_metodo, l_querystr, true, e_servidor.local);
                 if (x.valido)
                 {
                     mod_cxp_cierres l_cierre = Newtonsoft.Json.JsonConvert.DeserializeObject<mod_cxp_cierres>(Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(x.content)["cxp_cierres"].First.ToString());

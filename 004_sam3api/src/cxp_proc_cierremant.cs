@@ -80,7 +80,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                var q = await clscom.Api_Get("srv_cxp", "cxp_proc_cierremensual_init", "", true, e_servidor.srv_medular);
+                var q = await clscom.Api_Get("srv_cxp", "cxp_proc_cierremensual_init", "", true, e_servidor.local);
                 if (q.valido)
                 {
                     var oJsonResultado = JsonConvert.DeserializeObject<JObject>(q.content);
@@ -124,7 +124,7 @@ namespace sam3_api
                     // The date is sent as yyyy-MM-dd so the argument does not depend on the
                     // dd/MM/yyyy display format or the machine culture.
                     var myarg = "cierreactual=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd");
-                    var q = await clscom.Api_Post(null, "srv_cxp", "cxp_proc_cierremensual_cerrar", myarg, true, e_servidor.srv_medular);
+                    var q = await clscom.Api_Post(null, "srv_cxp", "cxp_proc_cierremensual_cerrar", myarg, true, e_servidor.local);
                     if (q.valido)
                     {
                         var oJsonResultado = JsonConvert.DeserializeObject<JObject>(q.content);

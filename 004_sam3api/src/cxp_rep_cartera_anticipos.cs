@@ -60,7 +60,7 @@ namespace sam3_api
             txt_fecha2.Value = DateTime.Now.Date;
             txt_fecha2.Tag = DateTime.Now.Date;
 
-            mod_apiresp resx = await clscom.Api_Get("srv_cxp", "cxp_rep_proveedores_init", "", true, e_servidor.actual);
+            mod_apiresp resx = await clscom.Api_Get("srv_cxp", "cxp_rep_proveedores_init", "", true, e_servidor.local);
 
 
             // The printer list is filled only when the init call succeeds; the type list is filled

@@ -57,7 +57,7 @@ namespace sam3_api
             txt_fecha2.Value = DateTime.Now.Date; txt_fecha2.Tag = DateTime.Now.Date;            
             // The parsed response is not used further; printers are loaded only when the call
             // succeeds, while the report lists below always load.
-            mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_rep_proveedores_init", "", true, e_servidor.cartera);
+            mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_rep_proveedores_init", "", true, e_servidor.local);
             if (resp.valido) { Newtonsoft.Json.Linq.JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
                 //==combos
                 clscom.App_CargarImpresoras(combo_impresora);

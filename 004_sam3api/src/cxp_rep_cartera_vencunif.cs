@@ -45,7 +45,7 @@ namespace sam3_api
 			txt_fecha2.Value = DateTime.Now.Date;
 			txt_fecha2.Tag = DateTime.Now.Date;
 			
-			mod_apiresp x = await clscom.Api_Get("srv_cxp", "cxp_rep_proveedores_init", "", true, e_servidor.NORMAL);
+			mod_apiresp x = await clscom.Api_Get("srv_cxp", "cxp_rep_proveedores_init", "", true, e_servidor.local);
 			if (x.valido == true) {
 
 				var s = JObject.Parse(x.content);
@@ -103,7 +103,7 @@ namespace sam3_api
 				
 				label_mensaje.Text = "PROCESANDO REPORTE: INICIANDO";
 				
-				x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=START&" + param, true, e_servidor.NORMAL);
+				x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=START&" + param, true, e_servidor.local);
 				
 				if (x.valido == false) {
 					error = true;
@@ -113,7 +113,7 @@ namespace sam3_api
 				// step never runs after an earlier one fails, and nothing is printed then.
 				if (error == false) {
 					label_mensaje.Text = "PROCESANDO REPORTE: PROCESANDO SALDOS";
-					x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=CXP&" + param, true, e_servidor.NORMAL);
+					x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=CXP&" + param, true, e_servidor.local);
 					
 					if (x.valido == false) {
 						error = true;
@@ -122,7 +122,7 @@ namespace sam3_api
 				
 				if (error == false) {
 					label_mensaje.Text = "PROCESANDO REPORTE: PROCESANDO ANTICIPOS";
-					x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=ANT&" + param, true, e_servidor.NORMAL);
+					x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=ANT&" + param, true, e_servidor.local);
 					
 					if (x.valido == false) {
 						error = true;
@@ -131,7 +131,7 @@ namespace sam3_api
 				
 				if (error == false) {
 					label_mensaje.Text = "PROCESANDO REPORTE: PROCESANDO N/Cs";
-					x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=N/C&" + param, true, e_servidor.NORMAL);
+					x = await clscom.Api_Get("srv_cxp", reporte, "sesion=" + sesion + "&pos=N/C&" + param, true, e_servidor.local);
 					
 					if (x.valido == false) {
 						error = true;

@@ -128,7 +128,7 @@ namespace sam3_api
 				string m_serverfunc = "";
 				string apiparams = "";
 				string m_tipo = combo_tipo.Columns[1].CellValue(combo_tipo.SelectedIndex).ToString();
-				sam3_core.PermisoLeerEspecifico(m_permiso_exportreps, e_permiso.ModificarCambiar, false);
+				sam3_core.PermisoLeerEspecifico(m_permiso_exportreps, e_permiso.e_perm_mod, false);
 				
 				if (combo_reporte.Columns[0].CellValue(combo_reporte.SelectedIndex).ToString() == "LISTADO GENERAL")
 				{

@@ -277,7 +277,7 @@ namespace sam3_api
         {
             //carga ncs
 
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Nuevo) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
             // Only one create/modify form may exist at a time. A second request focuses the open
             // one instead.
             if (sam3_core.FormaExiste("cxp_trans_ncs_data") == false)
@@ -301,7 +301,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Modificar) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
             // Row 0 is the header, so a data row must be selected.
             if (grid_lista.Row > 0)
             {
@@ -348,7 +348,7 @@ namespace sam3_api
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consultar) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
             if (grid_lista.Row > 0)
             {
                 try
@@ -380,7 +380,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Anular) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
             if (grid_lista.Row > 0)
             {
                 try
@@ -454,7 +454,7 @@ namespace sam3_api
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
 
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprimir) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
             if (grid_lista.Row > 0)
             {
                 try

@@ -61,7 +61,7 @@ namespace sam3_api
 		{
 			this.loadcircle.Start();
 			label_registros.Text = "...";
-            mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_trans_nds_init", "", true, e_servidor.srv_cxp);
+            mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_trans_nds_init", "", true, e_servidor.local);
             if (resp.valido)
             {
                 JObject jsonresult = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -195,7 +195,7 @@ namespace sam3_api
 				// The search text is added without URL encoding, so an ampersand or equals sign
 				// typed by the user would split the parameter.
 				parameters += "&proveedor=" + txt_proveedor.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
-				mod_apiresp x = await clscom.Api_Get("srv_cxp", "cxp_trans_nds_lista", parameters, true, e_servidor.srv_cxp);
+				mod_apiresp x = await clscom.Api_Get("srv_cxp", "cxp_trans_nds_lista", parameters, true, e_servidor.local);
 				if (x.valido) {
 					DataSet ds = JsonConvert.DeserializeObject<DataSet>(x.content);
 					grid_lista.DataSource = ds.Tables["cxp_notas"];
@@ -292,7 +292,7 @@ namespace sam3_api
 
 		private void cmd_nuevo_Click(System.Object sender, System.EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.crear, false) == false) {
+			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false) == false) {
 				clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -312,7 +312,7 @@ namespace sam3_api
 
 		private void cmd_modificar_Click(System.Object sender, System.EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar, false) == false) {
+			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false) == false) {
 				clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -350,7 +350,7 @@ namespace sam3_api
 		private void cmd_consultar_Click(System.Object sender, System.EventArgs e)
 		{
 			grid_lista.Focus();
-			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.leer, false) == false) {
+			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false) == false) {
 				clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -379,7 +379,7 @@ namespace sam3_api
 		private async void cmd_anular_Click(System.Object sender, System.EventArgs e)
 		{
 			grid_lista.Focus();
-			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular, false) == false) {
+			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false) {
 				clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -411,7 +411,7 @@ namespace sam3_api
 							string parms = "tipo=" + tra_id + "&num=" + tra_numero.ToString();
 							// The void reason is sent as the request body, and the note is
 							// identified only by type and number in the query string.
-							if ((await clscom.Api_Post(anulform.txt_motivo.Text, "srv_cxp", "cxp_trans_nds_data_anul", parms, true, e_servidor.srv_cxp)).valido)
+							if ((await clscom.Api_Post(anulform.txt_motivo.Text, "srv_cxp", "cxp_trans_nds_data_anul", parms, true, e_servidor.local)).valido)
 							{
                                 procesado = true;
                             }
@@ -450,7 +450,7 @@ namespace sam3_api
 
 		private void cmd_imprimir_Click(System.Object sender, System.EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir, false) == false) {
+			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false) == false) {
 				clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -516,7 +516,7 @@ namespace sam3_api
 					long tra_numero = Mycls.toint(grid_lista[grid_lista.Row, "not_numero"]);
 					this.loadcircle.Start();
 					String parameters = "tipo=" + tra_id + "&num=" + tra_numero.ToString();
-					if ((await clscom.Api_Post(null, "srv_cxp", "cxp_proc_contabilizacion_indiv", parameters, true, e_servidor.srv_cxp)).valido)
+					if ((await clscom.Api_Post(null, "srv_cxp", "cxp_proc_contabilizacion_indiv", parameters, true, e_servidor.local)).valido)
 					{ }
 				} else {
 					sam3_styles.Beep();

@@ -97,7 +97,7 @@ namespace sam3_api
 
                 // The search text goes into the query string as typed, with no encoding; isrep=0
                 // asks for the on-screen list, while printing sends isrep=1 to the same endpoint.
-                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_cons_bancos_lista", "isrep=0" + "&" + "buscar=" + this.txt_buscar.Text, true, e_servidor.actual);
+                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_cons_bancos_lista", "isrep=0" + "&" + "buscar=" + this.txt_buscar.Text, true, e_servidor.local);
                 if (resp.valido)
                 {
                     DataSet ds = JsonConvert.DeserializeObject<DataSet>(resp.content);

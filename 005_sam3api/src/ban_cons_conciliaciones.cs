@@ -258,7 +258,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Agrega, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -287,7 +287,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Modifica, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -340,7 +340,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consulta, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -380,7 +380,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Elimina, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -454,7 +454,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprime, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

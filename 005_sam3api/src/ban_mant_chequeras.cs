@@ -86,7 +86,7 @@ namespace sam3_api
 			// The height is fixed at load, overriding the designer's ClientSize.
 			this.Height = 415;
 			CargarVariosCombos();
-			m_estado = e_estado.sin_seleccion;
+			m_estado = e_estado.e_estado_none;
 		}
 		
 		private void inv_mant_lineas_Shown(object sender, EventArgs e)
@@ -113,7 +113,7 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				if (((this.m_estado == e_estado.sin_seleccion)))
+				if (((this.m_estado == e_estado.e_estado_none)))
 				{
 					cmd_close.PerformClick();
 				}
@@ -140,7 +140,7 @@ namespace sam3_api
 				e.Handled = true;
 				// F10 also has two meanings. From the list it reloads using the current filter;
 				// while editing it saves.
-				if (((this.m_estado == e_estado.sin_seleccion)))
+				if (((this.m_estado == e_estado.e_estado_none)))
 				{
 					GridLista_Cargar(false);
 				}
@@ -277,7 +277,7 @@ namespace sam3_api
 		{
 			// New, Modify and Delete act only from the list state. During an edit they just beep,
 			// so a second edit cannot start over the first.
-			if ((m_estado != e_estado.sin_seleccion))
+			if ((m_estado != e_estado.e_estado_none))
 			{
 				sam3_styles.Beep();
 				return;
@@ -290,13 +290,13 @@ namespace sam3_api
 			panel_lista.Visible = false;
 			panel_comandos.Visible = false;
 			panel_datos.Visible = true;
-			this.m_estado = e_estado.creacion;
+			this.m_estado = e_estado.e_estado_crear;
 			txt_id.Focus();
 		}
 		
 		private async void cmd_modificar_Click(object sender, EventArgs e)
 		{
-			if ((m_estado != e_estado.sin_seleccion))
+			if ((m_estado != e_estado.e_estado_none))
 			{
 				sam3_styles.Beep();
 				return;
@@ -349,7 +349,7 @@ namespace sam3_api
 					panel_lista.Visible = false;
 					panel_comandos.Visible = false;
 					panel_datos.Visible = true;
-					this.m_estado = e_estado.modificacion;
+					this.m_estado = e_estado.e_estado_modificar;
 					txt_descripcion.Focus();
 				}
 				catch (Exception ex)
@@ -367,7 +367,7 @@ namespace sam3_api
 		
 		private async void cmd_eliminar_Click(object sender, EventArgs e)
 		{
-			if ((m_estado != e_estado.sin_seleccion))
+			if ((m_estado != e_estado.e_estado_none))
 			{
 				sam3_styles.Beep();
 				return;
@@ -463,14 +463,14 @@ namespace sam3_api
 
 				// esnuevo tells the service whether to insert (1) or update (0). It is derived
 				// only from m_estado.
-				var resp = await clscom.Api_Post(reg, "srv_ban", "ban_mant_chequeras_save", "esnuevo=" + (m_estado == e_estado.creacion ? "1" : "0"));
+				var resp = await clscom.Api_Post(reg, "srv_ban", "ban_mant_chequeras_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
 				if (resp.valido)
 				{
 					// The list is reloaded keeping the current row, so the user returns to where
 					// they were. This call is not awaited, so the panels switch back while the
 					// load is still running.
 					GridLista_Cargar(true);
-					m_estado = e_estado.sin_seleccion;
+					m_estado = e_estado.e_estado_none;
 					txt_id.Value = 0;
 					txt_descripcion.Text = "";
 					txt_id.ReadOnly = true;
@@ -496,7 +496,7 @@ namespace sam3_api
 		{
 			// Only the id and description are cleared here. The layout fields are reset the next
 			// time New or Modify runs LimpiarCampos.
-			this.m_estado = e_estado.sin_seleccion;
+			this.m_estado = e_estado.e_estado_none;
 			txt_id.Value = 0;
 			txt_descripcion.Text = "";
 			txt_id.ReadOnly = true;

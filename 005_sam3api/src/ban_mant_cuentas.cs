@@ -12,7 +12,7 @@ namespace sam3_api
     {
 
         private sam3_apiclass clscom = new sam3_apiclass();
-        private e_estado m_estado = e_estado.normal;
+        private e_estado m_estado = e_estado.e_estado_none;
         private bool pendiente = false;
 
         #region ClassConstructor
@@ -41,7 +41,7 @@ namespace sam3_api
             panel_lista.Dock = DockStyle.Fill;
             panel_datos.Dock = DockStyle.Fill;
 
-            m_estado = e_estado.normal;
+            m_estado = e_estado.e_estado_none;
 
             CargarTipos();
 
@@ -97,11 +97,11 @@ namespace sam3_api
             {
                 // While a grid cell editor is open, Escape is left to the editor.
                 if (grid_lista.Editor == null)
-                { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.normal) { cmd_close.PerformClick(); } else { cmd_cancelar.PerformClick(); } }
+                { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.e_estado_none) { cmd_close.PerformClick(); } else { cmd_cancelar.PerformClick(); } }
             }
             else if (e.KeyCode == Keys.F4 && e.Control == false && e.Alt == false && e.Shift == false) { e.SuppressKeyPress = true; e.Handled = true; cmd_nuevo.PerformClick(); }
             else if (e.KeyCode == Keys.F6 && e.Control == false && e.Alt == false && e.Shift == false) { e.SuppressKeyPress = true; e.Handled = true; cmd_modificar.PerformClick(); }
-            else if (e.KeyCode == Keys.F10 && e.Control == false && e.Alt == false && e.Shift == false) { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.normal) { cmd_auditoria.PerformClick(); } else { cmd_grabar.PerformClick(); } }
+            else if (e.KeyCode == Keys.F10 && e.Control == false && e.Alt == false && e.Shift == false) { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.e_estado_none) { cmd_auditoria.PerformClick(); } else { cmd_grabar.PerformClick(); } }
             else if (e.KeyCode == Keys.F11 && e.Control == false && e.Alt == false && e.Shift == false) { e.SuppressKeyPress = true; e.Handled = true; GridLista_Cargar(false); }
             else if (e.KeyCode == Keys.F3 && e.Control == false && e.Alt == false && e.Shift == false) { e.SuppressKeyPress = true; e.Handled = true; cmd_eliminar.PerformClick(); }
 
@@ -114,7 +114,7 @@ namespace sam3_api
                 var lastrow = grid_lista.Row;
                 var lasttoprow = grid_lista.TopRow;
                 // The current filter text goes to the server as the buscar parameter.
-                var e = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_lista", "buscar=" + txt_buscar.Text, true, e_servidor.app);
+                var e = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
                 if (e.valido)
                 {
 
@@ -195,18 +195,18 @@ namespace sam3_api
 
             // New and Edit are refused with a beep unless the list is showing, so a half-edited
             // record is never replaced.
-            if (m_estado != e_estado.normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
 
             Limpiar_Campos();
 
             panel_lista.Visible = false;
             panel_datos.Visible = true;
             loadcircle.Start();
-            m_estado = e_estado.modnuevo;
+            m_estado = e_estado.e_estado_crear;
 
             try
             {
-                var e = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_data_init", "", true, e_servidor.app);
+                var e = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_data_init", "", true, e_servidor.local);
                 if (e.valido)
                 {
                     var jo = JsonConvert.DeserializeObject<JObject>(e.content);
@@ -231,7 +231,7 @@ namespace sam3_api
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
 
-            if (m_estado != e_estado.normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             try
             {
                 if (grid_lista.Row > 0)
@@ -240,7 +240,7 @@ namespace sam3_api
                     loadcircle.Start();
                     Limpiar_Campos();
                     var cuenta = grid_lista[grid_lista.Row, "bancta_cuenta"].ToString();
-                    var res = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_data_get", "cuenta=" + cuenta, true, e_servidor.app);
+                    var res = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_data_get", "cuenta=" + cuenta, true, e_servidor.local);
                     if (res.valido)
                     {
 
@@ -286,7 +286,7 @@ namespace sam3_api
 
                         panel_lista.Visible = false;
                         panel_datos.Visible = true;
-                        m_estado = e_estado.modeditar;
+                        m_estado = e_estado.e_estado_modificar;
                         txt_cta_banco.Enabled = false;
                         txt_descripcion.Focus();
 
@@ -311,7 +311,7 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "bancta_descripcion"]?.ToString() + "?", "")== true)
                     {
                         var cuenta = grid_lista[grid_lista.Row, "bancta_cuenta"].ToString();
-                        var res = await clscom.Api_Post(null, "srv_ban", "ban_mant_cuentas_data_del", "cuenta=" + cuenta, true, e_servidor.app);
+                        var res = await clscom.Api_Post(null, "srv_ban", "ban_mant_cuentas_data_del", "cuenta=" + cuenta, true, e_servidor.local);
                         // On a successful delete only the grid row is removed; the list is not
                         // reloaded from the server.
                         if (res.valido) { grid_lista.RemoveItem(grid_lista.Row); }
@@ -395,7 +395,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.normal;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;
@@ -456,8 +456,8 @@ namespace sam3_api
 
                 // The same save call serves create and edit; esnuevo=1 only while the form is in
                 // new mode.
-                var res = await clscom.Api_Post(oe, "srv_ban", "ban_mant_cuentas_data_save", "esnuevo=" + (m_estado == e_estado.modnuevo ? "1" : "0"), true, e_servidor.app);
-                if (res.valido) { GridLista_Cargar(true); m_estado = e_estado.normal; Limpiar_Campos(); panel_datos.Visible = false; panel_lista.Visible = true; grid_lista.Focus(); }
+                var res = await clscom.Api_Post(oe, "srv_ban", "ban_mant_cuentas_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
+                if (res.valido) { GridLista_Cargar(true); m_estado = e_estado.e_estado_none; Limpiar_Campos(); panel_datos.Visible = false; panel_lista.Visible = true; grid_lista.Focus(); }
                 else { txt_descripcion.Focus(); }
             }
             catch (Exception ex) { clscom.msgerror_ex(ex); }
@@ -537,7 +537,7 @@ namespace sam3_api
         {
             try
             {
-                var res = await clscom.Api_Get("srv_ban", "ban_search_ctasdisponibles", "cuenta=" + txt_cta_banco.Text, true, e_servidor.app);
+                var res = await clscom.Api_Get("srv_ban", "ban_search_ctasdisponibles", "cuenta=" + txt_cta_banco.Text, true, e_servidor.local);
                 if (res.valido)
                 {
                     var obj = JsonConvert.DeserializeObject<mod_cont_cuentas_mini>(res.content);

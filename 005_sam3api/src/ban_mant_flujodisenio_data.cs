@@ -79,11 +79,11 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             Text = "Creando Item de flujo";
-            m_estado = e_estado.Creando;
+            m_estado = e_estado.e_estado_crear;
             loadcircle.Start();
             try
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_mant_flujoefect_data_init", "", true, e_servidor.cabinas);
+                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_mant_flujoefect_data_init", "", true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject jo = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -109,12 +109,12 @@ namespace sam3_api
         public async void Transacc_Modificar(int id)
         {
             Text = "Modificando Campaña (Cupón)";
-            m_estado = e_estado.Modificando;
+            m_estado = e_estado.e_estado_modificar;
             txt_id.Value = id;
             loadcircle.Start();
             try
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_mant_flujoefect_data_get", "id=" + id, true, e_servidor.cabinas);
+                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_mant_flujoefect_data_get", "id=" + id, true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject jo = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -268,7 +268,7 @@ namespace sam3_api
 
                 // The server tells insert from update by esnuevo=1 in create mode and 0 in modify
                 // mode.
-                mod_apiresp resp = await clscom.Api_Post(x, "srv_ban", "ban_mant_flujoefect_data_save", "esnuevo=" + ((m_estado == e_estado.Creando) ? "1" : "0"), true, e_servidor.cabinas);
+                mod_apiresp resp = await clscom.Api_Post(x, "srv_ban", "ban_mant_flujoefect_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"), true, e_servidor.local);
                 if (resp.valido)
                 {
                     // DialogResult is set to OK before Close so FormClosing skips the discard

@@ -194,7 +194,7 @@ namespace sam3_api
 
         private void cmd_conciliar_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ESCRITURA) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -236,7 +236,7 @@ namespace sam3_api
 
 		private void cmd_imprimir_Click(object sender, EventArgs e)
 		{
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.PRINTANDDUPLICATE) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -279,7 +279,7 @@ namespace sam3_api
 
 		private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.DELETE) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -320,7 +320,7 @@ namespace sam3_api
 
 		private void cmd_consultar_Click(object sender, EventArgs e)
 		{
-			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.CONSULTA) == false)
+			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

@@ -815,7 +815,7 @@ namespace sam3_api
                     {
                         fc.GridLista_Cargar();
                     }
-                    if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.bandi2040_imprimir, false))
+                    if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
                     {
                         Imprimir();
                     }
@@ -939,7 +939,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.bandi2040_imprimir, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
             {
                 this.clscom.msgexcl("Usuario No autorizado.", "");
                 return;

@@ -313,7 +313,7 @@ namespace sam3_api
             {
                 // The print permission comes from the loaded data. Printing is refused before the
                 // options dialog opens.
-                if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir))
+                if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
                 {
                     clscom.msgexcl("Usuario No autorizado.");
                     return;

@@ -113,7 +113,7 @@ namespace sam3_api
             this.label_registros.Text = "...";
             try
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_proc_flujocats_init", "", true, e_servidor.SAM);
+                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_proc_flujocats_init", "", true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject j = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -241,7 +241,7 @@ namespace sam3_api
                 string vParametros = "comprobante=" + vtipo + "&estado=" + vEstado;
                 vParametros = vParametros + "&fecha1=" + vFecha1Int.ToString("yyyy-MM-dd") + "&fecha2=" + vFecha2Int.ToString("yyyy-MM-dd");
                 vParametros = vParametros + "&buscar=" + this.txt_buscar.Text.Trim();
-                var resp = await clscom.Api_Get("srv_ban", "ban_proc_flujocats_lista", vParametros, true, e_servidor.SAM);
+                var resp = await clscom.Api_Get("srv_ban", "ban_proc_flujocats_lista", vParametros, true, e_servidor.local);
                 if (resp.valido)
                 {
                     DataSet ds = JsonConvert.DeserializeObject<DataSet>(resp.content);
@@ -345,7 +345,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Insert, false) == false))
+            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false) == false))
             {
                 this.clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -369,7 +369,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Update, false) == false))
+            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false) == false))
             {
                 this.clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -417,7 +417,7 @@ namespace sam3_api
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Query, false) == false))
+            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false) == false))
             {
                 this.clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -455,7 +455,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Anul, false) == false))
+            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false))
             {
                 this.clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -491,7 +491,7 @@ namespace sam3_api
                             id = "tipo=" + vtipo + "&num=" + vnum.ToString();
                             // The reason typed in the dialog is the request body; type and number
                             // go in the query.
-                            var resp = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_egresos_data_anul", id, true, e_servidor.SAM);
+                            var resp = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_egresos_data_anul", id, true, e_servidor.local);
                             if (resp.valido) procesado = true;
                             if (procesado)
                             {
@@ -524,7 +524,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Print, false) == false))
+            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false) == false))
             {
                 this.clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -614,7 +614,7 @@ namespace sam3_api
 
         private void cmd_emitir_Click(object sender, EventArgs e)
         {
-            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Print, false) == false))
+            if ((sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false) == false))
             {
                 this.clscom.msgexcl("Usuario No autorizado.", "");
                 return;

@@ -80,7 +80,7 @@ namespace sam3_api
             try
             {
                 //Cargar datos necesarios para esta forma
-                mod_apiresp res = await clscom.Api_Get("srv_ban", "ban_trans_egresos_init", "", true, e_servidor.AD);
+                mod_apiresp res = await clscom.Api_Get("srv_ban", "ban_trans_egresos_init", "", true, e_servidor.local);
                 if (res.valido)
                 {
                     var jsonres = JsonConvert.DeserializeObject<JObject>(res.content);
@@ -318,7 +318,7 @@ namespace sam3_api
                 // which ones apply.
                 param += "&num1=" + txt_numero1.Text.ToString() + "&num2=" + txt_numero2.Text.ToString();
                 param += "&cheque=" + this.txt_papeleta.Text.Trim() + "&buscar=" + this.txt_buscar.Text.Trim();
-                mod_apiresp res = await clscom.Api_Get("srv_ban", "ban_trans_egresos_lista", param, true, e_servidor.AD);
+                mod_apiresp res = await clscom.Api_Get("srv_ban", "ban_trans_egresos_lista", param, true, e_servidor.local);
                 if (res.valido)
                 {
                     var ds = JsonConvert.DeserializeObject<DataSet>(res.content);
@@ -440,7 +440,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             //Permiso
-            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.i, false))
+            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -469,7 +469,7 @@ namespace sam3_api
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
             //CONSULTAR ITEM SELECCIONADO
-            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.m, false))
+            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -525,7 +525,7 @@ namespace sam3_api
             grid_lista.Focus();
 
             //CONSULTAR ITEM SELECCIONADO
-            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.c, false))
+            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -568,7 +568,7 @@ namespace sam3_api
             grid_lista.Focus();
 
             //CONSULTAR ITEM SELECCIONADO
-            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.d, false))
+            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -614,7 +614,7 @@ namespace sam3_api
                             string param = "tipo=" + tipo + "&num=" + num.ToString();
                             // The reason typed in the void dialog is sent as the request body.
                             // Type and number in the query identify the document.
-                            var resultado = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_egresos_data_anul", param, true, e_servidor.AD);
+                            var resultado = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_egresos_data_anul", param, true, e_servidor.local);
                             if (resultado.valido)
                             {
                                 procesado = true;
@@ -657,7 +657,7 @@ namespace sam3_api
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
             //CONSULTAR ITEM SELECCIONADO
-            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p, false))
+            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_print, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -778,7 +778,7 @@ namespace sam3_api
         private void cmd_emitir_Click(object sender, EventArgs e)
         {
             //CONSULTAR ITEM SELECCIONADO
-            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.p, false))
+            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_print, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;

@@ -227,12 +227,12 @@ namespace sam3_api
                     // esnuevo tells the server whether to insert or update. For a new voucher the
                     // server's response supplies the assigned number, which is written back to the
                     // form.
-                    var p = await clscom.Api_Post(s, "srv_ban", "ban_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true);
+                    var p = await clscom.Api_Post(s, "srv_ban", "ban_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                     if (p.valido)
                     {
                         grabadocorrectamente = true;
                         resumen = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_comp_trans_fbresumen>(p.content);
-                        if (m_estado == e_estado.Nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             txt_egr_numero.Value = resumen.fbres_numero;
                         }
@@ -246,7 +246,7 @@ namespace sam3_api
 
                         // Printing is offered only for new vouchers, and the cheque is offered
                         // only for the CHE classification.
-                        if (m_estado == e_estado.Nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             if (clscom.msgyesno("Imprimir transacción?", ""))
                             {

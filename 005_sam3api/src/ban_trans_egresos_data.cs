@@ -227,11 +227,11 @@ namespace sam3_api
                     cmd_grabar.Enabled = true;
                     combo_tipopago.Enabled = true;
 
-                    m_estado = e_estado.Create;
+                    m_estado = e_estado.e_estado_crear;
 
                     // The date and time are editable only when the user holds the permission named
                     // by PERMISO_MODFECHA.
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.Leer, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.e_perm_cons, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
 
                 }
@@ -388,7 +388,7 @@ namespace sam3_api
                     Detalle_Sumatoria();
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.Update;
+                    m_estado = e_estado.e_estado_modificar;
 
                     // A count of 1 means only the header row exists, so an empty voucher still
                     // gets one editable line.
@@ -404,7 +404,7 @@ namespace sam3_api
                         txt_proveedor.Enabled = false;
                     }
 
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.Leer, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(j["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.e_perm_cons, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
 
                     txt_concepto.Focus();
@@ -437,7 +437,7 @@ namespace sam3_api
                     cmd_grabar.Enabled = false;
                     // Only an existing voucher has anything to cancel on the server. A new one is
                     // just discarded locally.
-                    if (m_estado == e_estado.Update)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_ban", "ban_trans_egresos_data_cancel", "tipo=" + txt_egr_tipo.Text + "&num=" + txt_egr_numero.Value.ToString(), true);
                     }

@@ -425,7 +425,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             //valida si tiene permiso o si es administrador
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Crear) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -451,7 +451,7 @@ namespace sam3_api
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
             //valida si tiene permiso o si es administrador
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Modificar) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -499,7 +499,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consultar) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -539,7 +539,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Anular) == false)
+            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -627,7 +627,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprimir) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

@@ -640,7 +640,7 @@ namespace sam3_api
 
                     mod_comp_trans_fbresumen resumen = new mod_comp_trans_fbresumen();
                     // GRABAR.
-                    MyResp = await clscom.Api_Post(MyData, "srv_ban", "ban_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true);
+                    MyResp = await clscom.Api_Post(MyData, "srv_ban", "ban_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                     // COMPROBAR RESPUESTA.
                     if (MyResp.valido)
                     {
@@ -648,7 +648,7 @@ namespace sam3_api
                         // CONVERTIR RESULTADO.
                         resumen = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(MyResp.content);
                         // NUEVO O MODIFICADO ?
-                        if (m_estado == e_estado.Nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             // New transactions get their number from the server response.
                             txt_ing_numero.Value = resumen.fbres_numero;
@@ -666,7 +666,7 @@ namespace sam3_api
                         }
 
                         // IMPRIMIR DIRECTO ?
-                        if (m_estado == e_estado.Nuevo && clscom.msgyesno("Imprimir transacción?") == true)
+                        if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?") == true)
                         {
                             // Printing uses the number returned by the server, which only a
                             // successful save provides.

@@ -216,8 +216,8 @@ namespace sam3_api
 
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.buscar_listo;
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(info_send["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.mod_todo, false);
+                    m_estado = e_estado.e_estado_crear;
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(info_send["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
                 }
                 else
@@ -355,7 +355,7 @@ namespace sam3_api
                     
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.modificar_listo;
+                    m_estado = e_estado.e_estado_modificar;
                     // Row 0 is the header row of the grid, so a count above 1 means at least one
                     // detail line was loaded. If none was loaded, one empty line is added so the
                     // grid can be edited.
@@ -368,7 +368,7 @@ namespace sam3_api
                     else
                         Detalle_AgregarLinea(0);
 
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(info_send["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.mod_todo, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(info_send["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
 
                     txt_concepto.Focus();
@@ -406,7 +406,7 @@ namespace sam3_api
                     // only for a record loaded through Transacc_Modificar. A new record, or an
                     // edit load that failed before reaching that state, sends nothing to the
                     // server.
-                    if (m_estado==e_estado.modificar_listo)
+                    if (m_estado==e_estado.e_estado_modificar)
                     {
                         //cancelar si los datos originales se bloquearon
                         string param = "tipo=" + txt_ing_tipo.Text + "&num=" + txt_ing_numero.Value.ToString();

@@ -48,7 +48,7 @@ namespace sam3_api
             label_registros.Text = "...";
             try
             {
-                mod_apiresp X = await clscom.Api_Get("srv_ban", "ban_trans_ncs_init", "", true, e_servidor.SERVER1);
+                mod_apiresp X = await clscom.Api_Get("srv_ban", "ban_trans_ncs_init", "", true, e_servidor.local);
                 if (X.valido)
                 {
 
@@ -170,7 +170,7 @@ namespace sam3_api
                 string parametros = "banco=" + txt_banco.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") +
                 "&buscar=" + txt_buscar.Text.Trim();
 
-                mod_apiresp X = await clscom.Api_Get("srv_ban", "ban_trans_ncs_lista", parametros, true, e_servidor.SERVER1);
+                mod_apiresp X = await clscom.Api_Get("srv_ban", "ban_trans_ncs_lista", parametros, true, e_servidor.local);
                 if (X.valido)
                 {
                     DataSet DS = JsonConvert.DeserializeObject<DataSet>(X.content);
@@ -279,7 +279,7 @@ namespace sam3_api
         //CLICK BOTONES
         private void cmd_nuevo_Click(object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.NUEVOS, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -303,7 +303,7 @@ namespace sam3_api
         }
         private void cmd_modificar_Click(object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.EDICION, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -348,7 +348,7 @@ namespace sam3_api
         private void cmd_consultar_Click(object sender, System.EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.CONSULTA_DETALLE, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -385,7 +385,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, System.EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ANULACION, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -423,7 +423,7 @@ namespace sam3_api
                             // The note is identified by type and number only. The other fields
                             // shown in the dialog are for the user to read.
                             string json = "tipo=" + tipo + "&num=" + num.ToString();
-                            mod_apiresp X = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_ncs_data_anul", json, true, e_servidor.SERVER1);
+                            mod_apiresp X = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_ncs_data_anul", json, true, e_servidor.local);
                             if (X.valido)
                             {
                                 procesado = true;
@@ -462,7 +462,7 @@ namespace sam3_api
         }
         private void cmd_imprimir_Click(object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.IMPRESION, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;

@@ -129,10 +129,10 @@ namespace sam3_api
                     txt_hora.Value = Mycls.todate(init["config"].First["HORAACTUAL"]);
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.Creando;
+                    m_estado = e_estado.e_estado_crear;
                     // The date and time can be edited only with the permission named in the server
                     // config. Time follows the date field.
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(init["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.Mayor_Acceso, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(init["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_ejec, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
                 }
                 else
@@ -222,7 +222,7 @@ namespace sam3_api
                     Detalle_Sumatoria();
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.Modificando;
+                    m_estado = e_estado.e_estado_modificar;
                     // Place the cursor on the first loaded line. If none were loaded, add a blank
                     // one so the grid is never left with only the header.
                     if (grid_detalle.Rows.Count > 1)
@@ -234,7 +234,7 @@ namespace sam3_api
                     {
                         Detalle_AgregarLinea(0);
                     }
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(init["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.Mayor_Acceso, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(init["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_ejec, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
                     txt_concepto.Focus();
                     txt_concepto.SelectAll();
@@ -264,7 +264,7 @@ namespace sam3_api
                     cmd_grabar.Enabled = false;
                     // Only an existing note being modified is reported to the server as cancelled,
                     // since a note being created has nothing stored yet.
-                    if (m_estado == e_estado.Modificando)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_ban", "ban_trans_ncs_data_cancel", "tipo=" + txt_ing_tipo.Text + "&num=" + txt_ing_numero.Value.ToString(), true);
                     }
@@ -1096,14 +1096,14 @@ namespace sam3_api
                     SamServer.mod_comp_trans_fbresumen resumen = new SamServer.mod_comp_trans_fbresumen();
                     // esnuevo tells the server whether to insert or update. It is derived from
                     // m_estado, which Transacc_Crear or Transacc_Modificar set.
-                    mod_apiresp resp = await clscom.Api_Post(transaccion, "srv_ban", "ban_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.Creando ? "1" : "0"), true);
+                    mod_apiresp resp = await clscom.Api_Post(transaccion, "srv_ban", "ban_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                     if (resp.valido)
                     {
                         grabadook = true;
                         resumen = JsonConvert.DeserializeObject<SamServer.mod_comp_trans_fbresumen>(resp.content);
                         // Only a new note gets its number from the server response. When
                         // modifying, the number already shown is kept.
-                        if (m_estado == e_estado.Creando)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             txt_ing_numero.Value = resumen.fbres_numero;
                         }
@@ -1117,7 +1117,7 @@ namespace sam3_api
                             clib.Lista_Cargar(true);
                         }
                         // Imprimir
-                        if (m_estado == e_estado.Creando && clscom.msgyesno("Imprimir transacción?", ""))
+                        if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?", ""))
                         {
                             string par = "tipo=" + txt_ing_tipo.Text + "&num=" + resumen.fbres_numero.ToString();
                             clscom.Report_Init("srv_ban", "ban_trans_ncs_print", par, "ban_banco_head", "ban_banco_det", "", "");

@@ -225,7 +225,7 @@ namespace sam3_api
 		}
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.crear)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear)) {
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
 			}
@@ -245,7 +245,7 @@ namespace sam3_api
 		}
 		private void cmd_modificar_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modifica)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod)) {
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
 			}
@@ -278,7 +278,7 @@ namespace sam3_api
 		private void cmd_consultar_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consulta)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons)) {
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
 			}
@@ -306,7 +306,7 @@ namespace sam3_api
 		}
 		private async void cmd_anular_Click(System.Object sender, System.EventArgs e) {
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anula)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant)) {
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
 			}
@@ -375,7 +375,7 @@ namespace sam3_api
 		}
 		private void cmd_imprimir_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprime)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print)) {
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
 			}

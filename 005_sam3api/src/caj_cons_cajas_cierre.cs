@@ -115,7 +115,7 @@ namespace sam3_api
                 request = request + "&user=&impvent=0&repmatric=0";
 
                 // api
-                mod_apiresp resp = await clscom.Api_Get("srv_caj", "caja_reps_cuadrecaja", request, true, e_servidor.PROD);
+                mod_apiresp resp = await clscom.Api_Get("srv_caj", "caja_reps_cuadrecaja", request, true, e_servidor.local);
 
                 // This early return skips the Stop call at the end of the method, so the spinner
                 // is stopped here. Neither grid gets any rows in this case.

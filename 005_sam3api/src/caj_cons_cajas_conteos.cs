@@ -59,7 +59,7 @@ namespace sam3_api
                 loadcircle.Start();
                 // Loads branches, registers and the current date in one call; the two lists are
                 // kept for the F5 pickers and the branch search.
-                mod_apiresp result = await clscom.Api_Get("srv_caj", "caj_cons_general_init", "", true, e_servidor.dorvator);
+                mod_apiresp result = await clscom.Api_Get("srv_caj", "caj_cons_general_init", "", true, e_servidor.local);
                 if (result.valido)
                 {
                     JObject j = JsonConvert.DeserializeObject<JObject>(result.content);
@@ -147,7 +147,7 @@ namespace sam3_api
                 // 0 and toint is used here.
                 var p = "isrep=0&suc=" + suc.ToString() + "&caja=" + txt_caja.Text + "&desde=" + fechadesde.ToString("yyyy-MM-dd") + "&hasta=" + fechahasta.ToString("yyyy-MM-dd");
 
-                mod_apiresp result = await clscom.Api_Get("srv_caj", "caj_cons_cajas_conteo", p, true, e_servidor.dorvator);
+                mod_apiresp result = await clscom.Api_Get("srv_caj", "caj_cons_cajas_conteo", p, true, e_servidor.local);
                 if (result.valido)
                 {
                     JObject j = JsonConvert.DeserializeObject<JObject>(result.content);

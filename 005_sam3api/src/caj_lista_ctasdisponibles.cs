@@ -44,7 +44,7 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_caj", "caj_lista_ctasdisponibles", "", true, e_servidor.SAM_3);
+				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_caj", "caj_lista_ctasdisponibles", "", true, e_servidor.local);
 				if (mod_apiresp.valido)
 				{
 					JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);

@@ -12,7 +12,7 @@ namespace sam3_api
     public partial class caj_mant_cuentas : Form
     {
         sam3_apiclass clscom = new sam3_apiclass();
-        e_estado m_estado = e_estado.Ninguno;
+        e_estado m_estado = e_estado.e_estado_none;
         bool pendiente;
         DataTable dt_sucursales;
 
@@ -30,7 +30,7 @@ namespace sam3_api
             this.Height = 400;
             panel_lista.Dock = DockStyle.Fill;
             panel_datos.Dock = DockStyle.Fill;
-            m_estado = e_estado.Ninguno;
+            m_estado = e_estado.e_estado_none;
         }
 
         private async void sist_mant_sucursales_Shown(object sender, EventArgs e)
@@ -77,7 +77,7 @@ namespace sam3_api
                 {
                     e.SuppressKeyPress = true;
                     e.Handled = true;
-                    if (m_estado == e_estado.Ninguno)
+                    if (m_estado == e_estado.e_estado_none)
                         this.cmd_close.PerformClick();
                     else
                         this.cmd_cancelar.PerformClick();
@@ -107,7 +107,7 @@ namespace sam3_api
                 e.Handled = true;
                 // F10 opens the audit in list mode and saves in edit mode, the same key doing both
                 // depending on state.
-                if (m_estado == e_estado.Ninguno)
+                if (m_estado == e_estado.e_estado_none)
                     this.cmd_auditoria.PerformClick();
                 else
                     this.cmd_grabar.PerformClick();
@@ -175,13 +175,13 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             // New and Modify only act from the list state; any other state just beeps.
-            if (m_estado == e_estado.Ninguno)
+            if (m_estado == e_estado.e_estado_none)
             {
                 this.Limpiar_Campos();
 
                 panel_lista.Visible = false;
                 panel_datos.Visible = true;
-                m_estado = e_estado.Nuevo;
+                m_estado = e_estado.e_estado_crear;
                 txt_saldoini.Enabled = true;
                 txt_fechaarranque.Enabled = true;
                 txt_fechaarranque.Value = DateTime.Now.Date;
@@ -198,7 +198,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado == e_estado.Ninguno)
+            if (m_estado == e_estado.e_estado_none)
             {
                 try
                 {
@@ -254,7 +254,7 @@ namespace sam3_api
 
                             panel_lista.Visible = false;
                             panel_datos.Visible = true;
-                            m_estado = e_estado.Modificar;
+                            m_estado = e_estado.e_estado_modificar;
                             txt_cuenta.Enabled = false;
                             txt_descripcion.Focus();
                         }
@@ -368,7 +368,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.Ninguno;
+            m_estado = e_estado.e_estado_none;
             this.Limpiar_Campos();
 
             panel_datos.Visible = false;
@@ -432,13 +432,13 @@ namespace sam3_api
 
                 // The server tells an insert from an update only through the esnuevo flag, which
                 // comes from the screen state.
-                mod_apiresp resp = await clscom.Api_Post(data, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true);
+                mod_apiresp resp = await clscom.Api_Post(data, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (resp.valido)
                 {
                     // The list reloads keeping the current row and scroll position so the saved
                     // account stays in view.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.Ninguno;
+                    m_estado = e_estado.e_estado_none;
                     this.Limpiar_Campos();
 
                     panel_datos.Visible = false;

@@ -109,7 +109,7 @@ namespace sam3_api
             txt_fecha2.Tag = txt_fecha1.Value;
             // The branch and cash-account tables and the printer list are loaded only on a valid
             // response. Otherwise dt_sucursales and dt_cajas stay null for the F5 lookups.
-            mod_apiresp clweb = await clscom.Api_Get("srv_caj", "caja_reps_general_init", "", true, e_servidor.srv_cajas);
+            mod_apiresp clweb = await clscom.Api_Get("srv_caj", "caja_reps_general_init", "", true, e_servidor.local);
             if (clweb.valido)
             {
                 JObject res = JsonConvert.DeserializeObject<JObject>(clweb.content);

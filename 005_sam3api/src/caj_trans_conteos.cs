@@ -288,7 +288,7 @@ namespace sam3_api
         }
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.crear, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -312,7 +312,7 @@ namespace sam3_api
         }
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -353,7 +353,7 @@ namespace sam3_api
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -382,7 +382,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular, false)) 
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false)) 
             { 
                 clscom.msgexcl("Usuario No autorizado.", ""); 
                 return; 
@@ -461,7 +461,7 @@ namespace sam3_api
         }
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir, false))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 				return;

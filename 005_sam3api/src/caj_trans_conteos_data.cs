@@ -136,7 +136,7 @@ namespace sam3_api
 
                 Text = "Cajas: Creando conteo de valores";
      
-                mod_apiresp rp = await clscom.Api_Get("srv_caj", "caj_trans_conteos_data_init", "", true, e_servidor.samfarma);
+                mod_apiresp rp = await clscom.Api_Get("srv_caj", "caj_trans_conteos_data_init", "", true, e_servidor.local);
                 if (rp.valido)
                 {
                     var djson = JObject.Parse(rp.content);
@@ -157,9 +157,9 @@ namespace sam3_api
                     txt_caja_desc.Text = datcaja.caja_descripcion;
 
                     // permisos
-                    m_permiso_modsucursal    = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.consultar, false);
-                    m_permiso_modcaja        = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.consultar, false);
-                    m_permiso_modfecha       = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.consultar, false);
+                    m_permiso_modsucursal    = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_cons, false);
+                    m_permiso_modcaja        = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.e_perm_cons, false);
+                    m_permiso_modfecha       = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons, false);
 
                     // fecha actual
                     txt_fecha.Value = Mycls.todate(djson["config"].First["FECHAACTUAL"]);
@@ -203,7 +203,7 @@ namespace sam3_api
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
 
-                    m_estado = e_estado.creando;
+                    m_estado = e_estado.e_estado_crear;
                 }
                 else
                 {
@@ -240,7 +240,7 @@ namespace sam3_api
             {
                 string parametros = "suc=" + sucursal.ToString() + "&num=" + numero.ToString();
 
-                mod_apiresp rp = await clscom.Api_Get("srv_caj", "caj_trans_conteos_data_mod", parametros, true, e_servidor.samfarma);
+                mod_apiresp rp = await clscom.Api_Get("srv_caj", "caj_trans_conteos_data_mod", parametros, true, e_servidor.local);
                 if (rp.valido)
                 {
                     var djson = JObject.Parse(rp.content);
@@ -252,7 +252,7 @@ namespace sam3_api
                     // permisos
                     m_permiso_modsucursal = false;
                     m_permiso_modcaja = false;
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.consultar, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(djson["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons, false);
 
                     txt_sucursal.Value = cabecera[0].cajcont_sucursal;
                     txt_sucursal_desc.Text = cabecera[0].suc_descripcion;
@@ -291,7 +291,7 @@ namespace sam3_api
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
 
-                    m_estado = e_estado.modificando;
+                    m_estado = e_estado.e_estado_modificar;
                     txt_fecha.Enabled = m_permiso_modfecha;
                     txt_concepto.Focus();
                     txt_concepto.SelectAll();
@@ -325,11 +325,11 @@ namespace sam3_api
                     cmd_grabar.Enabled = false;
 
                     // eliminar el id de proceso del servidor si estábamos modificando
-                    if (m_estado == e_estado.modificando)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // When modifying, this cancel call is sent so the server can drop the
                         // process id it holds for this count. A new count has nothing to release.
-                        await clscom.Api_Get("srv_caj", "caj_trans_conteos_data_cancel", "suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true, e_servidor.samfarma);
+                        await clscom.Api_Get("srv_caj", "caj_trans_conteos_data_cancel", "suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true, e_servidor.local);
                     }
 
                     // actualizar
@@ -673,14 +673,14 @@ namespace sam3_api
 
                     var requestdata = new mod_comp_trans_fbresumen();
 
-                    mod_apiresp rp = await clscom.Api_Post(head, "srv_caj", "caj_trans_conteos_data_save", "esnuevo=" + (m_estado == e_estado.creando ? "1" : "0"), true, e_servidor.samfarma);
+                    mod_apiresp rp = await clscom.Api_Post(head, "srv_caj", "caj_trans_conteos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                     if (rp.valido)
                     {
                         grabadocorrectamente = true;
                         requestdata = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(rp.content);
                         // Only a new count takes the number assigned by the server. An edited
                         // count keeps its own number.
-                        if (m_estado == e_estado.creando)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             txt_numero.Value = requestdata.fbres_numero;
                         }

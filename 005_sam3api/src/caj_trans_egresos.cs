@@ -358,7 +358,7 @@ namespace sam3_api
         /// </summary>
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_agregar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -381,7 +381,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_modificar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -430,7 +430,7 @@ namespace sam3_api
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_consultar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -475,7 +475,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_anular))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -562,7 +562,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_imprimir))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

@@ -224,7 +224,7 @@ namespace sam3_api
                 this.loadcircle.Start();
                 this.txt_egr_tipo.Text = "EG";
                 this.Text = "Cajas: Creando egreso (Vale)";
-                mod_apiresp x = await this.clscom.Api_Get("srv_caj", "caj_trans_egresos_data_init", "", true, e_servidor.Cloud);
+                mod_apiresp x = await this.clscom.Api_Get("srv_caj", "caj_trans_egresos_data_init", "", true, e_servidor.central);
                 if (x.valido)
                 {
                     JObject datos = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -249,12 +249,12 @@ namespace sam3_api
                     this.m_cta_rol_sueldoxpag_desc = datos["config"].First["CTA_ROL_SUELDOXPAG_DESC"].ToString();
                     // Date and time can be edited only with the specific date-change permission.
                     // Time always follows the date field.
-                    this.txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(datos["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.seleccionar, false);
+                    this.txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(datos["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     this.txt_hora.Enabled = this.txt_fecha.Enabled;
                     this.grid_detalle.Enabled = true;
                     this.cmd_grabar.Enabled = true;
                     this.combo_tipopago.Enabled = true;
-                    this.m_estado = e_estado.ctransnuevo;
+                    this.m_estado = e_estado.e_estado_crear;
                 }
                 else
                 {
@@ -294,7 +294,7 @@ namespace sam3_api
             try
             {
                 string s = "tipo=" + tipo + "&num=" + numero.ToString();
-                mod_apiresp x = await this.clscom.Api_Get("srv_caj", "caj_trans_egresos_data_mod", s, true, e_servidor.Cloud);
+                mod_apiresp x = await this.clscom.Api_Get("srv_caj", "caj_trans_egresos_data_mod", s, true, e_servidor.central);
                 if (x.valido)
                 {
                     JObject datos = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -372,7 +372,7 @@ namespace sam3_api
                     this.Detalle_Sumatoria();
                     this.grid_detalle.Enabled = true;
                     this.cmd_grabar.Enabled = true;
-                    this.m_estado = e_estado.ctransmodificar;
+                    this.m_estado = e_estado.e_estado_modificar;
                     // Rows.Count 1 means only the header row, so no lines loaded; a blank line is
                     // added to keep the grid editable.
                     if (this.grid_detalle.Rows.Count == 1)
@@ -390,7 +390,7 @@ namespace sam3_api
                     {
                         this.txt_proveedor.Enabled = false;
                     }
-                    this.txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(datos["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.seleccionar, false);
+                    this.txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(datos["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     this.txt_hora.Enabled = this.txt_fecha.Enabled;
                     this.txt_concepto.Focus();
                     this.txt_concepto.SelectAll();
@@ -426,9 +426,9 @@ namespace sam3_api
                     this.loadcircle.Start();
                     this.cmd_cancelar.Enabled = false;
                     this.cmd_grabar.Enabled = false;
-                    if (this.m_estado == e_estado.ctransmodificar)
+                    if (this.m_estado == e_estado.e_estado_modificar)
                     {
-                        await this.clscom.Api_Get("srv_caj", "caj_trans_egresos_data_cancel", "tipo=" + this.txt_egr_tipo.Text + "&num=" + this.txt_egr_numero.Value.ToString(), true, e_servidor.Cloud);
+                        await this.clscom.Api_Get("srv_caj", "caj_trans_egresos_data_cancel", "tipo=" + this.txt_egr_tipo.Text + "&num=" + this.txt_egr_numero.Value.ToString(), true, e_servidor.central);
                     }
                     caj_trans_egresos frmParent = (caj_trans_egresos)sam3_core.FormaGetObj("caj_trans_egresos");
                     if (frmParent != null)
@@ -1373,12 +1373,12 @@ namespace sam3_api
                             }
                             jsondata.ban_transpagos = this.m_pagos;
                             mod_comp_trans_fbresumen resumen = new mod_comp_trans_fbresumen();
-                            mod_apiresp x = await this.clscom.Api_Post(jsondata, "srv_caj", "caj_trans_egresos_data_save", "esnuevo=" + ((this.m_estado == e_estado.ctransnuevo) ? "1" : "0"), true, e_servidor.Cloud);
+                            mod_apiresp x = await this.clscom.Api_Post(jsondata, "srv_caj", "caj_trans_egresos_data_save", "esnuevo=" + ((this.m_estado == e_estado.e_estado_crear) ? "1" : "0"), true, e_servidor.central);
                             if (x.valido)
                             {
                                 grabadocorrectamente = true;
                                 resumen = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(x.content);
-                                if (this.m_estado == e_estado.ctransnuevo)
+                                if (this.m_estado == e_estado.e_estado_crear)
                                 {
                                     this.txt_egr_numero.Value = resumen.fbres_numero;
                                 }
@@ -1390,7 +1390,7 @@ namespace sam3_api
                                 {
                                     frmParent.Lista_Cargar(true);
                                 }
-                                if (this.m_estado == e_estado.ctransnuevo && this.clscom.msgyesno("Imprimir transacción?", ""))
+                                if (this.m_estado == e_estado.e_estado_crear && this.clscom.msgyesno("Imprimir transacción?", ""))
                                 {
                                     string s = "tipo=" + this.txt_egr_tipo.Text + "&num=" + resumen.fbres_numero.ToString();
                                     this.clscom.Report_Init("srv_caj", "caj_trans_egresos_print", s, "ban_banco_head", "ban_banco_det", "", "");

@@ -100,7 +100,7 @@ namespace sam3_api
 				// Loads the permission string and server date before the first list query; if this
 				// fails, m_permiso stays empty and the date fields keep their prior values, yet
 				// the list is still requested.
-				mod_apiresp x = await clscom.Api_Get("srv_caj", "caj_trans_transfers_init", "", true, e_servidor.srv_1);
+				mod_apiresp x = await clscom.Api_Get("srv_caj", "caj_trans_transfers_init", "", true, e_servidor.local);
 				if (x.valido)
 				{
 					JObject y = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -222,7 +222,7 @@ namespace sam3_api
 				// typed by the user changes the parameters the server receives. Dates go as
 				// yyyy-MM-dd whatever the display format.
 				string lwhere = "caja=" + txt_caja.Text + "&fecha1=" + mfechasis.ToString("yyyy-MM-dd") + "&fecha2=" + mfechasis2.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text.Trim();
-				mod_apiresp result = await clscom.Api_Get("srv_caj", "caj_trans_transfers_lista", lwhere, true, e_servidor.srv_1);
+				mod_apiresp result = await clscom.Api_Get("srv_caj", "caj_trans_transfers_lista", lwhere, true, e_servidor.local);
 				if (result.valido)
 				{
 					DataSet dts = JsonConvert.DeserializeObject<DataSet>(result.content);
@@ -333,7 +333,7 @@ namespace sam3_api
 
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.crear))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 			}
@@ -355,7 +355,7 @@ namespace sam3_api
 
 		private void cmd_modificar_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 			}
@@ -404,7 +404,7 @@ namespace sam3_api
 		private void cmd_consultar_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 			}
@@ -442,7 +442,7 @@ namespace sam3_api
 		private async void cmd_anular_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -475,7 +475,7 @@ namespace sam3_api
 						string pars = "tipo=" + ltipo + "&num=" + lnum.ToString();
 						// The void reason from the dialog is sent as the request body; tipo and
 						// num identify the document.
-						mod_apiresp result = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_caj", "caj_trans_transfers_data_anul", pars, true, e_servidor.srv_1);
+						mod_apiresp result = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_caj", "caj_trans_transfers_data_anul", pars, true, e_servidor.local);
 						if (result.valido)
 						{
 							procesado = true;
@@ -517,7 +517,7 @@ namespace sam3_api
 
 		private void cmd_imprimir_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 			}

@@ -122,11 +122,11 @@ namespace sam3_api
                     dt_cajas_todas = JsonConvert.DeserializeObject<DataTable>(respjson["caja_cuentas_todas"].ToString());
                     // Date and time are editable only when the user holds the permission named by
                     // the server; both share one enabled state.
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(respjson["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.Read_Only, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(respjson["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.e_perm_cons, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
                     cmd_grabar.Enabled = true;
 
-                    m_estado = e_estado.Nuevo;
+                    m_estado = e_estado.e_estado_crear;
                 }
                 else
                 {
@@ -199,9 +199,9 @@ namespace sam3_api
                         txt_destino_desc.Text = ban_banco_det[0].cta_nombre;
                     }
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.Modificar;
+                    m_estado = e_estado.e_estado_modificar;
 
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(respjson["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.Read_Only, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(respjson["config"].First[("PERMISO_MODFECHA")].ToString(), e_permiso.e_perm_cons, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
                     txt_concepto.Focus();
                     txt_concepto.SelectAll();
@@ -237,7 +237,7 @@ namespace sam3_api
 
                     // Only an edit is released on the server; a new transfer has nothing stored
                     // yet to release.
-                    if (m_estado == e_estado.Modificar)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_caj", "caj_trans_transfers_data_cancel", $"tipo={txt_egr_tipo.Text}&num={txt_egr_numero.Value.ToString()}");
                     }
@@ -373,12 +373,12 @@ namespace sam3_api
                     // esnuevo is "1" only for a new transfer, so the same endpoint serves both
                     // create and update; on a new save the server's number comes back in the
                     // summary.
-                    mod_apiresp resp = await clscom.Api_Post(grp_bancos, "srv_caj", "caj_trans_transfers_data_save", $"esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"));
+                    mod_apiresp resp = await clscom.Api_Post(grp_bancos, "srv_caj", "caj_trans_transfers_data_save", $"esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                     if (resp.valido)
                     {
                         grabadocorrectamente = true;
                         resumen = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(resp.content);
-                        if (m_estado == e_estado.Nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             // A new transfer has no number until the server assigns it, so the
                             // returned number is written back before the list refresh and the
@@ -396,7 +396,7 @@ namespace sam3_api
                         }
 
 
-                        if (m_estado == e_estado.Nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             if (clscom.msgyesno("Imprimir transacción?"))
                             {

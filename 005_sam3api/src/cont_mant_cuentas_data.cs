@@ -13,7 +13,7 @@ namespace sam3_api
 {
     public partial class cont_mant_cuentas_data : Form
     {
-        e_estado m_estado = e_estado.Ninguno;
+        e_estado m_estado = e_estado.e_estado_none;
         bool m_edited = false;
         String m_ctaorigen = "";
         String m_ctageneral = "";
@@ -99,7 +99,7 @@ namespace sam3_api
         {
             int nivelactual = 0;
             this.Text = "Contabilidad: Creando cuenta.";
-            m_estado = e_estado.Creando;
+            m_estado = e_estado.e_estado_crear;
 
             combo_auxiliar.AddItem("GENERAL;G");
             combo_auxiliar.AddItem("AUXILIAR;A");
@@ -230,7 +230,7 @@ namespace sam3_api
         public async void Transacc_Modificar(String cta)
         {
             this.Text = "Contabilidad: Modificando cuenta.";
-            m_estado = e_estado.Modificando;
+            m_estado = e_estado.e_estado_modificar;
 
             CargarVariosCombos();
             combo_nivel.ClearItems();
@@ -286,7 +286,7 @@ namespace sam3_api
             // hidden and the code comes unchanged from txt_cuenta_base, so its value is ignored.
             if (Mycls.toint(txt_nodo.Value) < 1 || Mycls.toint(txt_nodo.Value) > 999)
             {
-                if (m_estado == e_estado.Creando)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     clscom.msgexcl("Debe ingresar una cuenta correcta (1-999).", "");
                     txt_nodo.Focus();
@@ -302,7 +302,7 @@ namespace sam3_api
             int nivel = Mycls.toint(combo_nivel.Columns[1].CellValue(combo_nivel.SelectedIndex));
             mod_cont_cuentas mod = new mod_cont_cuentas();
             int nomayor = Mycls.toint(txt_nodo.Value);
-            if (m_estado == e_estado.Creando)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 // The node is padded to the width its level uses: level 1 one digit, levels 2 and
                 // 3 two digits, level 4 and up three. With base "1101" at level 4 and node 7, the
@@ -340,7 +340,7 @@ namespace sam3_api
             bool grabadocorrectamente = false;
             // esnuevo tells the server whether to insert (1) or update (0); the same model is sent
             // in both cases.
-            mod_apiresp resp = await clscom.Api_Post(mod, "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=" + (m_estado == e_estado.Creando ? "1" : "0"), true);
+            mod_apiresp resp = await clscom.Api_Post(mod, "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
             if (resp.valido == true)
             {
                 grabadocorrectamente = true;
@@ -399,7 +399,7 @@ namespace sam3_api
         {
             // RowChange also fires while the combos are being filled; the ListCount check and the
             // creating state keep it from acting during setup or on modify.
-            if (combo_auxiliar.ListCount > 0 && m_estado == e_estado.Creando)
+            if (combo_auxiliar.ListCount > 0 && m_estado == e_estado.e_estado_crear)
             {
                 int nivelactual = Mycls.toint(combo_nivel.Columns[1].CellValue(combo_nivel.SelectedIndex));
 
@@ -489,7 +489,7 @@ namespace sam3_api
 
         private void combo_auxiliar_RowChange(object sender, EventArgs e)
         {
-            if (combo_auxiliar.ListCount > 0 && m_estado == e_estado.Creando)
+            if (combo_auxiliar.ListCount > 0 && m_estado == e_estado.e_estado_crear)
             {
                 // A non-auxiliary account has no type: the type is reset to the blank first entry
                 // and locked.

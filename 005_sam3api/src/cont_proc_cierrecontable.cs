@@ -114,7 +114,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 cmd_actualizar.Enabled = false;
-                SamWinApi.mod_apiresp response = await clscom.Api_Get("srv_cont", "cont_proc_cierre_init", "", true, SamWinApi.e_servidor.Local);
+                SamWinApi.mod_apiresp response = await clscom.Api_Get("srv_cont", "cont_proc_cierre_init", "", true, e_servidor.local);
                 // When the response is not valid nothing on the form is changed and the buttons
                 // keep whatever state they had.
                 if (response.valido)
@@ -192,7 +192,7 @@ namespace sam3_api
                 {
                     // The period sent is the date currently shown, formatted as yyyy-MM-dd, e.g.
                     // 31/03/2024 on screen is sent as cierre=2024-03-31.
-                    SamWinApi.mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_cerrar", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, SamWinApi.e_servidor.Local);
+                    SamWinApi.mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_cerrar", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, e_servidor.local);
                     if (response.valido)
                     {
                         clscom.msginfo("Proceso de cierre ejecutado.");
@@ -224,7 +224,7 @@ namespace sam3_api
                 {
                     // Same date parameter as closing; the server decides which period is reopened
                     // from this date alone.
-                    SamWinApi.mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_reabrir", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, SamWinApi.e_servidor.Local);
+                    SamWinApi.mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_reabrir", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, e_servidor.local);
                     if (response.valido)
                     {
                         clscom.msginfo("Proceso de re-apertura ejecutado.");

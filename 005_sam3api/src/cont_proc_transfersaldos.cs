@@ -64,7 +64,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp resp = await this.clscom.Api_Get("srv_cont", "cont_proc_cierre_init", "", true, e_servidor.cont);
+                mod_apiresp resp = await this.clscom.Api_Get("srv_cont", "cont_proc_cierre_init", "", true, e_servidor.local);
                 if (resp.valido == true)
                 {
                     JObject xobj1 = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -128,7 +128,7 @@ namespace sam3_api
                     // Sent as ISO date text, e.g. "cierre=2023-12-31", independent of the
                     // dd/MM/yyyy display format.
                     string ceierre = Mycls.todate(this.txt_cierreactual.Value).ToString("yyyy-MM-dd");
-                    mod_apiresp resp = await this.clscom.Api_Post(null, "srv_cont", "cont_proc_transfer_saldos", "cierre=" + ceierre, true, e_servidor.cont);
+                    mod_apiresp resp = await this.clscom.Api_Post(null, "srv_cont", "cont_proc_transfer_saldos", "cierre=" + ceierre, true, e_servidor.local);
                     if (resp.valido == true)
                     {
                         clscom.msginfo("Proceso de transferencia ejecutado.", "");

@@ -56,7 +56,7 @@ namespace sam3_api
             try
             {
                 mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_trans_diarios_init",
-                  "", true, e_servidor.SRV_CONT);
+                  "", true, e_servidor.local);
                 if (resp.valido == true)
                 {
                     JObject obj = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -209,7 +209,7 @@ namespace sam3_api
                 // no escaping in this method.
                 string param = "clasif=" + clasif.ToString() +
                   "&buscar=" + txt_buscar.Text.Trim();
-                mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_trans_aprobacion_lista", param, true, e_servidor.SRV_CONT);
+                mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_trans_aprobacion_lista", param, true, e_servidor.local);
                 if (resp.valido == true)
                 {
                     JObject resulJson = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -265,7 +265,7 @@ namespace sam3_api
         {
             // A read check for MASCARA_ESPECIAL3 against the permission string loaded at startup.
             // If the init call failed, that string is still empty.
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.MASCARA_ESPECIAL3, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false)
             {
                 clscom.msgerror("Usuario No autorizado." + "", "");
                 return;
@@ -331,7 +331,7 @@ namespace sam3_api
             // Focus returns to the grid first, so keyboard work continues there after the check or
             // the dialog.
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.MASCARA_ESPECIAL3, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -373,7 +373,7 @@ namespace sam3_api
                     {
                         string param = "tipo=" + tipo +
                           "&num=" + numero.ToString();
-                        var resp = await clscom.Api_Post("", "srv_cont", "cont_trans_aprobacion_data_aprob", param, true, e_servidor.SRV_CONT);
+                        var resp = await clscom.Api_Post("", "srv_cont", "cont_trans_aprobacion_data_aprob", param, true, e_servidor.local);
                         if(resp.valido)
                         {
                             // Only a valid response removes the row, so a failed approval leaves

@@ -66,7 +66,7 @@ namespace sam3_api
 			try
 			{
 				mod_apiresp result = await clscom.Api_Get("srv_cont", "cont_trans_diarios_init", "", true, 
-					e_servidor.MyServidorDefault);
+					e_servidor.local);
 				if (result.valido)
 				{
 					var config = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(result.content);
@@ -229,7 +229,7 @@ namespace sam3_api
 				var parametros = "clasif=" + clasif.ToString() +
 					"&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 				parametros += "&buscar=" + txt_buscar.Text.Trim();
-				var result = await clscom.Api_Get("srv_cont", "cont_trans_diarios_lista", parametros, true, e_servidor.MyServidorDefault);
+				var result = await clscom.Api_Get("srv_cont", "cont_trans_diarios_lista", parametros, true, e_servidor.local);
 				if (result.valido)
 				{
 					var data_result = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(result.content);
@@ -308,7 +308,7 @@ namespace sam3_api
 
 		private void cmd_consultar_Click(System.Object sender, System.EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consultar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
 			{
 				clscom.msgerror("Usuario No autorizado.", "");
 				return;
@@ -327,7 +327,7 @@ namespace sam3_api
 
 		private void cmd_imprimir_Click(System.Object sender, System.EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprimir))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
 			{
 				clscom.msgerror("Usuario No autorizado.", "");
 				return;
@@ -371,7 +371,7 @@ namespace sam3_api
 
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Nuevo))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -396,7 +396,7 @@ namespace sam3_api
 
 		private void cmd_modificar_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Modificar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -444,7 +444,7 @@ namespace sam3_api
 		private async void cmd_anular_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Anular))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -476,7 +476,7 @@ namespace sam3_api
 							// while type and number go in the query string.
 							var result = await clscom.Api_Post(frmref.txt_motivo.Text,
 								"srv_cont", "cont_trans_diarios_data_anul", parametros, 
-								true, e_servidor.MyServidorDefault);
+								true, e_servidor.local);
 							if(result.valido)
 								procesado = true;
 
@@ -546,7 +546,7 @@ namespace sam3_api
 		private void cmd_transacciones_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consultar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;

@@ -38,7 +38,7 @@ namespace sam3_api
             Left = sam3_core.GetSettingUsrInt(this.Name, "left", Left);
             Top = sam3_core.GetSettingUsrInt(this.Name, "top", Top);
             this.Height = 497;
-            m_estado = e_estado.nada;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
@@ -64,7 +64,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.nada)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     this.cmd_close.PerformClick();
                 }
@@ -90,7 +90,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 refreshes the list while browsing and saves the record while editing.
-                if (m_estado == e_estado.nada)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar(false);
                 }
@@ -230,7 +230,7 @@ namespace sam3_api
         {
             // New, modify and delete are refused with a beep while a record is being edited, so
             // only one edit runs at a time.
-            if (this.m_estado != e_estado.nada)
+            if (this.m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -239,14 +239,14 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            this.m_estado = e_estado.nuevo;
+            this.m_estado = e_estado.e_estado_crear;
             txt_codigo.Enabled = true;
             txt_fecha_validez.Enabled = true;
             this.txt_codigo.Focus();
         }
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (this.m_estado != e_estado.nada)
+            if (this.m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -287,7 +287,7 @@ namespace sam3_api
                         // and can be typed only for a new record.
                         txt_codigo.Enabled = false;
                         txt_fecha_validez.Enabled = false;
-                        this.m_estado = e_estado.modificar;
+                        this.m_estado = e_estado.e_estado_modificar;
                         txt_fecha_vencimiento.Focus();
                     }
                 }
@@ -305,7 +305,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (this.m_estado != e_estado.nada)
+            if (this.m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -381,13 +381,13 @@ namespace sam3_api
                 obj.ret_ingprc = switch_modificar.Checked ? 1 : 0;
                 // esnuevo tells the service whether to insert (1) or update (0); it follows the
                 // screen state, not whether the code already exists.
-                mod_apiresp res = await clscom.Api_Post(obj, "srv_sri", "sri_mant_conceptorets_save", "esnuevo=" + ((m_estado == e_estado.nuevo) ? "1" : "0"), true);
+                mod_apiresp res = await clscom.Api_Post(obj, "srv_sri", "sri_mant_conceptorets_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"), true);
                 if (res.valido)
                 {
                     // The list is reloaded keeping the previous position, so the saved record
                     // stays near where the user was working.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.nada;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -408,7 +408,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.nada;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

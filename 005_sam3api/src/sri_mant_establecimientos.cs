@@ -31,7 +31,7 @@ namespace sam3_api
             Left = sam3_core.GetSettingUsrInt(this.Name, "left", Left);
             Top = sam3_core.GetSettingUsrInt(this.Name, "top", Top);
             Height = 445;
-            this.m_estado = e_estado.CONSULTANDO;
+            this.m_estado = e_estado.e_estado_consulta;
         }
 
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
@@ -62,7 +62,7 @@ namespace sam3_api
                 e.Handled = true;
                 // Escape closes the form while the list is showing, and cancels the edit
                 // otherwise.
-                if (this.m_estado == e_estado.CONSULTANDO) cmd_close.PerformClick(); else cmd_cancelar.PerformClick();
+                if (this.m_estado == e_estado.e_estado_consulta) cmd_close.PerformClick(); else cmd_cancelar.PerformClick();
             }
             else if (e.KeyCode == Keys.F4 && !e.Control && !e.Alt && !e.Shift)
             {
@@ -81,7 +81,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 reloads the list in list mode and saves in edit mode.
-                if (this.m_estado == e_estado.CONSULTANDO) this.GridLista_Cargar(false); else cmd_grabar.PerformClick(); 
+                if (this.m_estado == e_estado.e_estado_consulta) this.GridLista_Cargar(false); else cmd_grabar.PerformClick(); 
             }
             else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift)
             {
@@ -152,7 +152,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (this.m_estado != e_estado.CONSULTANDO)
+            if (this.m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -163,14 +163,14 @@ namespace sam3_api
             this.panel_lista.Visible = false;
             this.panel_comandos.Visible = false;
             this.panel_datos.Visible = true;
-            this.m_estado = e_estado.NUEVO;
+            this.m_estado = e_estado.e_estado_crear;
             txt_id.Enabled = true;
             txt_id.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (this.m_estado != e_estado.CONSULTANDO)
+            if (this.m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -202,7 +202,7 @@ namespace sam3_api
                         // The code is the record's key, so it is locked while editing and unlocked
                         // only for new records.
                         txt_id.Enabled = false;
-                        this.m_estado = e_estado.MODIFICANDO;
+                        this.m_estado = e_estado.e_estado_modificar;
                         txt_descripcion.Focus();
                     }
                 }
@@ -219,7 +219,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (this.m_estado != e_estado.CONSULTANDO)
+            if (this.m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -280,13 +280,13 @@ namespace sam3_api
                 objx.estab_descripcion = txt_descripcion.Text;
                 objx.estab_activo = switch_modificar.Checked == true ? 1 : 0;
                 var rx = await this.clscom.Api_Post(objx, "srv_sri", "sri_mant_establecimientos_save",
-                    "esnuevo=" + (this.m_estado == e_estado.NUEVO ? "1" : "0"));
+                    "esnuevo=" + (this.m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (rx.valido)
                 {
                     // This call is not awaited. The panels switch back and the state resets while
                     // the list is still reloading.
                     this.GridLista_Cargar(true);
-                    this.m_estado = e_estado.CONSULTANDO;
+                    this.m_estado = e_estado.e_estado_consulta;
                     Limpiar_Campos();
                     this.panel_datos.Visible = false;
                     this.panel_lista.Visible = true;
@@ -308,7 +308,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            this.m_estado = e_estado.CONSULTANDO;
+            this.m_estado = e_estado.e_estado_consulta;
             Limpiar_Campos();
             this.panel_datos.Visible = false;
             this.panel_lista.Visible = true;

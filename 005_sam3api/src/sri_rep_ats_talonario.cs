@@ -59,7 +59,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                var respuesta = await clscom.Api_Get("srv_sri", "sri_trans_init", "", true, e_servidor.Local);
+                var respuesta = await clscom.Api_Get("srv_sri", "sri_trans_init", "", true, e_servidor.local);
                 if ((respuesta.valido))
                 {
                     var jsonrequest = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(respuesta.content);

@@ -29,7 +29,7 @@ namespace sam3_api
 				"ENERO", "FEBRERO", "MARZO", "ABRIL", "MAYO", "JUNIO", "JULIO", "AGOSTO", "SEPTIEMBRE", "OCTUBRE",
 				"NOVIEMBRE", "DICIEMBRE"
 			};
-			m_estado = e_estado.Modificando;
+			m_estado = e_estado.e_estado_modificar;
 			// Stays 0 when the load fails, so the period is then treated as monthly.
 			int num = 0;
 			// Lists must exist before the FindStringExact lookups below select rows in them.

@@ -664,7 +664,7 @@ namespace sam3_api
                     }
                     // The esnuevo flag tells the service whether to insert or update, depending on
                     // whether the form was opened in the new state.
-                    var result = await clscom.Api_Post(newsri_compras, "srv_sri", "sri_trans_compras_save", ("esnuevo=" + (this.m_estado == e_estado.nuevo ? "1" : "0")));
+                    var result = await clscom.Api_Post(newsri_compras, "srv_sri", "sri_trans_compras_save", ("esnuevo=" + (this.m_estado == e_estado.e_estado_crear ? "1" : "0")));
                     if (result.valido)
                     {
                         grabadocorrectamente = true;

@@ -424,7 +424,7 @@ namespace sam3_api
         public async void Transacc_Crear(int anio, int mes, int semestral)
         {
             string[] meses = { "ENERO", "FEBRERO", "MARZO", "ABRIL", "MAYO", "JUNIO", "JULIO", "AGOSTO", "SEPTIEMBRE", "OCTUBRE", "NOVIEMBRE", "DICIEMBRE" };
-            m_estado = e_estado.create;
+            m_estado = e_estado.e_estado_crear;
             CargarListas();
             loadcircle.Start();
 
@@ -433,7 +433,7 @@ namespace sam3_api
                 string param = "anio=" + anio.ToString() +
                                "&mes=" + mes.ToString() +
                                "&id=0";
-                mod_apiresp retx = await clscom.Api_Get("srv_sri", "sri_trans_compras_get", param, true, e_servidor.nube);
+                mod_apiresp retx = await clscom.Api_Get("srv_sri", "sri_trans_compras_get", param, true, e_servidor.central);
                 if (retx.valido)
                 {
                     JObject jsondata = JsonConvert.DeserializeObject<JObject>(retx.content);

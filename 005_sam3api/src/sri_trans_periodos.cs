@@ -59,7 +59,7 @@ namespace sam3_api
             m_cargando = false;
 
             // Especifica los comandos disponibles para el formulario
-            m_estado = e_estado.NONE;
+            m_estado = e_estado.e_estado_none;
         }
         /// <summary>
         /// The list is loaded in Shown, not Load, so the form is already visible while the
@@ -88,7 +88,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true; e.Handled = true;
                 // Escape closes the form while browsing and cancels the edit while the data panel
                 // is open.
-                if (m_estado == e_estado.NONE) { cmd_close.PerformClick(); }
+                if (m_estado == e_estado.e_estado_none) { cmd_close.PerformClick(); }
                 else { cmd_cancelar.PerformClick(); }
                 return;
             }
@@ -104,7 +104,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true; e.Handled = true;
                 // In browse mode F10 reloads the list; while editing it saves.
-                if (m_estado == e_estado.NONE)
+                if (m_estado == e_estado.e_estado_none)
                 { this.GridLista_Cargar(false); return; }
                 else
                 { cmd_grabar.PerformClick(); return; }
@@ -130,7 +130,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_periodos_list", "", true, e_servidor.sam);
+                mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_periodos_list", "", true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject resultados = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -182,7 +182,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             // Adding is refused while an edit is already in progress.
-            if (m_estado != e_estado.NONE)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep(); return;
             }
@@ -193,14 +193,14 @@ namespace sam3_api
             panel_comandos.Visible = false;
 
             panel_datos.Visible = true;
-            m_estado = e_estado.NEW;
+            m_estado = e_estado.e_estado_crear;
             txt_anio.Focus();
         }
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
             // Deletion is allowed only in browse mode, because the list is hidden while editing.
-            if (m_estado != e_estado.NONE)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep(); return;
             }
@@ -221,7 +221,7 @@ namespace sam3_api
                     int mes = Mycls.toint(grid_lista[grid_lista.Row, "per_mes"]);
                     if (clscom.msgyesno("Confirma la eliminación del periodo: " + anio.ToString()+"/"+mes.ToString("00")+"?", ""))
                     {
-                        mod_apiresp resp = await clscom.Api_Post(null,"srv_sri", "sri_trans_periodos_delete", "anio=" + anio.ToString() + "&mes=" + mes.ToString(), true, e_servidor.sam);
+                        mod_apiresp resp = await clscom.Api_Post(null,"srv_sri", "sri_trans_periodos_delete", "anio=" + anio.ToString() + "&mes=" + mes.ToString(), true, e_servidor.local);
                         if (resp.valido)
                         {
                             // On success only the local row is removed, without reloading the
@@ -261,14 +261,14 @@ namespace sam3_api
                 // The service receives the half-yearly flag as 1 or 0.
                 n.per_semestral = switch_modificar.Checked==true ? 1 : 0;
 
-                mod_apiresp resp = await clscom.Api_Post(n,"srv_sri", "sri_trans_periodos_save", "", true, e_servidor.sam);
+                mod_apiresp resp = await clscom.Api_Post(n,"srv_sri", "sri_trans_periodos_save", "", true, e_servidor.local);
                 if (resp.valido)
                 {
                     // The list is reloaded keeping the previous row and scroll position. This call
                     // is not awaited, so the form returns to browse mode while the reload is still
                     // running.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.NONE;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -283,7 +283,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.NONE;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;
@@ -335,7 +335,7 @@ namespace sam3_api
 
                 try
                 {
-                    mod_apiresp resp = await clscom.Api_Post(null,"srv_sri", "sri_trans_periodos_import", "", true, e_servidor.sam);
+                    mod_apiresp resp = await clscom.Api_Post(null,"srv_sri", "sri_trans_periodos_import", "", true, e_servidor.local);
                     if (resp.valido)
                     {
                         // This reload is not awaited, so the message below may appear before the

@@ -152,7 +152,7 @@ namespace sam3_api
             int semestral = 0;
 
             // Activar
-            m_estado = e_estado.Creacion;
+            m_estado = e_estado.e_estado_crear;
             loadcircle.Start();
 
             // Tomar datos necesarios
@@ -213,7 +213,7 @@ namespace sam3_api
             int semestral = 0;
 
             // Activar
-            m_estado = e_estado.Modificacion;
+            m_estado = e_estado.e_estado_modificar;
             loadcircle.Start();
 
             // Tomar datos necesarios
@@ -343,7 +343,7 @@ namespace sam3_api
                 // ---------------------------------
                 // Grabación del Datos en el BACKEND
                 // ---------------------------------
-                bool valido = (await clscom.Api_Post(vend, "srv_sri", "sri_trans_resestab_save", "esnuevo=" + (m_estado == e_estado.Creacion ? "1" : "0"))).valido;
+                bool valido = (await clscom.Api_Post(vend, "srv_sri", "sri_trans_resestab_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"))).valido;
                 if (valido)
                 {
                     // Indicador

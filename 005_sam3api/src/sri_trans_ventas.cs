@@ -63,7 +63,7 @@ namespace sam3_api
             loadcircle.Start();
             label_registros.Text = "...";
 
-            mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_init", "", true, e_servidor.srv_sam);
+            mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_init", "", true, e_servidor.local);
 
             if (resp.valido)
             {
@@ -230,7 +230,7 @@ namespace sam3_api
                 // The search text is appended as typed, after trimming.
                 string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString() + "&comp=" + tcomp.ToString() + "&buscar=" + txt_buscar.Text.Trim() + "&erroneas=" + combo_estado.SelectedIndex.ToString();
 
-                mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_ventas_lista", ssql, true, e_servidor.srv_sam);
+                mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_ventas_lista", ssql, true, e_servidor.local);
 
                 if (resp.valido)
                 {
@@ -308,7 +308,7 @@ namespace sam3_api
         {
           grid_lista.Focus();
 
-          if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Crear, false))
+          if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false))
           {
             clscom.msgexcl("Usuario No autorizado.");
             return;
@@ -352,7 +352,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Editar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -406,7 +406,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consulta, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -455,7 +455,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Eliminar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -490,7 +490,7 @@ namespace sam3_api
                         label_registros.Text = "Eliminando...";
 
                         string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString() + "&tdoc=" + tpid.ToString() + "&doc=" + iden + "&tcomp=" + tcomp.ToString() + "&temi=" + temi;
-                        mod_apiresp resp = await clscom.Api_Post(null, "srv_sri", "sri_trans_ventas_delete", ssql, true, e_servidor.srv_sam);
+                        mod_apiresp resp = await clscom.Api_Post(null, "srv_sri", "sri_trans_ventas_delete", ssql, true, e_servidor.local);
                         if (resp.valido)
                         {
                             // The row is removed locally only when the server accepts the
@@ -525,7 +525,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Eliminar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -558,7 +558,7 @@ namespace sam3_api
                     grid_lista.DataSource = new DataTable();
 
                     string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString();
-                    mod_apiresp resp = await clscom.Api_Post(null, "srv_sri", "sri_trans_ventas_import", ssql, true, e_servidor.srv_sam);
+                    mod_apiresp resp = await clscom.Api_Post(null, "srv_sri", "sri_trans_ventas_import", ssql, true, e_servidor.local);
                     if (resp.valido)
                     {
                         // The list is reloaded only on success. The controls below are re-enabled
@@ -589,7 +589,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Eliminar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -613,7 +613,7 @@ namespace sam3_api
                     grid_lista.DataSource = new DataTable();
 
                     string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString();
-                    mod_apiresp resp = await clscom.Api_Post(null, "srv_sri", "sri_trans_ventas_chequear", ssql, true, e_servidor.srv_sam);
+                    mod_apiresp resp = await clscom.Api_Post(null, "srv_sri", "sri_trans_ventas_chequear", ssql, true, e_servidor.local);
                     if (resp.valido)
                     {
                         // The response content is the number of errors found. Zero or any
@@ -696,7 +696,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprimir, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

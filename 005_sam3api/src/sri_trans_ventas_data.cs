@@ -233,7 +233,7 @@ namespace sam3_api
         "DICIEMBRE"
             };
             int semestral = 0;
-            this.m_estado = e_estado.adding;
+            this.m_estado = e_estado.e_estado_crear;
             this.loadcircle.Start();
             try
             {
@@ -305,7 +305,7 @@ namespace sam3_api
         "DICIEMBRE"
             };
             int semestral = 0;
-            this.m_estado = e_estado.editing;
+            this.m_estado = e_estado.e_estado_modificar;
             this.loadcircle.Start();
             try
             {
@@ -504,7 +504,7 @@ namespace sam3_api
                             oData.ven_formapago4 = 0;
                         // esnuevo tells the server whether to insert or update, based on whether
                         // the form was opened by Transacc_Crear or Transacc_Modificar.
-                        if ((await this.clscom.Api_Post(oData, "srv_sri", "sri_trans_ventas_save", "esnuevo=" + (this.m_estado == e_estado.adding ? "1" : "0"), true, e_servidor.local)).valido)
+                        if ((await this.clscom.Api_Post(oData, "srv_sri", "sri_trans_ventas_save", "esnuevo=" + (this.m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local)).valido)
                         {
                             grabadocorrectamente = true;
                             // Refreshes the list window if it is open, so the saved line appears

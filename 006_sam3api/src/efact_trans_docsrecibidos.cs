@@ -62,7 +62,7 @@ namespace sam3_api
             loadcircle.Start();
             // Startup data is loaded in Shown rather than Load so the window is already painted
             // while the request runs.
-            mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_init", "", true, e_servidor.SamCloud);
+            mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_init", "", true, e_servidor.central);
             if (vApi.valido)
             {
                 JObject msrv = JsonConvert.DeserializeObject<JObject>(vApi.content);
@@ -208,17 +208,17 @@ namespace sam3_api
         {
             // "TODAS" is offered only to users who may consult both purchases and receivables.
             // Index 0 is then the first type the user may see.
-            if (sam3_core.PermisoLeerEspecifico(m_permiso_comp, e_permiso.Consultar, false) == true && sam3_core.PermisoLeerEspecifico(m_permiso_cxc, e_permiso.Consultar, false) == true)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso_comp, e_permiso.e_perm_cons, false) == true && sam3_core.PermisoLeerEspecifico(m_permiso_cxc, e_permiso.e_perm_cons, false) == true)
             {
                 combo_documento.AddItem("TODAS;");
             }
-            if (sam3_core.PermisoLeerEspecifico(m_permiso_comp, e_permiso.Consultar, false) == true)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso_comp, e_permiso.e_perm_cons, false) == true)
             {
                 combo_documento.AddItem("FACTURAS;F");
                 combo_documento.AddItem("N/C;C");
                 combo_documento.AddItem("N/D;D");
             }
-            if (sam3_core.PermisoLeerEspecifico(m_permiso_cxc, e_permiso.Consultar, false) == true)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso_cxc, e_permiso.e_perm_cons, false) == true)
             {
                 combo_documento.AddItem("RETENCIONES;R");
             }
@@ -251,7 +251,7 @@ namespace sam3_api
                 // format.
                 string vParam = "fecha1=" + vFecha1.ToString("yyyy-MM-dd") + "&fecha2=" + vFecha2.ToString("yyyy-MM-dd") + "&recept=" + vReceptor;
                 vParam = vParam + "&doc=" + vDocs + "&buscar=" + txt_buscar.Text + "&estado=" + combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
-                mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_lista", vParam, true, e_servidor.SamCloud);
+                mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_lista", vParam, true, e_servidor.central);
                 if (vApi.valido)
                 {
                     JObject msrv = JsonConvert.DeserializeObject<JObject>(vApi.content);
@@ -358,7 +358,7 @@ namespace sam3_api
                     {
                         vPermiso = m_permiso_cxc;
                     }
-                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.Imprimir, false) == false)
+                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.e_perm_print, false) == false)
                     {
                         clscom.msgexcl("Opción no autorizada.");
                         return;
@@ -410,7 +410,7 @@ namespace sam3_api
                 cmd_chequear.Enabled = false;
                 loadcircle.Start();
                 string vParam = "fecha1=" + vFecha1.ToString("yyyy-MM-dd") + "&fecha2=" + vFecha2.ToString("yyyy-MM-dd") + "&recept=" + vReceptor + "&doc=" + vDocs + "&buscar=" + txt_buscar.Text;
-                mod_apiresp vApi = await clscom.Api_Post("", "srv_efact", "efact_trans_docsrecibidos_check", vParam, true, e_servidor.SamCloud);
+                mod_apiresp vApi = await clscom.Api_Post("", "srv_efact", "efact_trans_docsrecibidos_check", vParam, true, e_servidor.central);
                 if (vApi.valido)
                 {
                     // The list is reloaded after the check so any status change shows at once.
@@ -432,7 +432,7 @@ namespace sam3_api
             {
                 grid_lista.Focus();
                 // Deletion is guarded by the accounting permission, not by the per-type one.
-                if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.Eliminar, false) == false)
+                if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.e_perm_mant, false) == false)
                 {
                     clscom.msgexcl("Opción no autorizada.");
                     return;
@@ -454,7 +454,7 @@ namespace sam3_api
                         cmd_exportride.Enabled = false;
                         cmd_eliminar.Enabled = false;
                         string vParam = "emisor=" + vRuc + "&compr=" + vComp + "&estab=" + vEstab.ToString() + "&local=" + vLocal.ToString() + "&sec=" + vSecuen.ToString();
-                        mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_eliminar", vParam, true, e_servidor.SamCloud);
+                        mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_eliminar", vParam, true, e_servidor.central);
                         if (vApi.valido)
                         {
                             // The row is removed locally instead of reloading the list, so the
@@ -501,7 +501,7 @@ namespace sam3_api
                     {
                         vPermiso = m_permiso_cxc;
                     }
-                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.Eliminar, false) == false)
+                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.e_perm_mant, false) == false)
                     {
                         clscom.msgexcl("Opción no autorizada.");
                         return;
@@ -512,7 +512,7 @@ namespace sam3_api
                     cmd_exportride.Enabled = false;
                     loadcircle.Start();
                     string vParam = "emisor=" + vRuc + "&compr=" + vComp + "&estab=" + vEstab.ToString() + "&local=" + vLocal.ToString() + "&sec=" + vSecuen.ToString();
-                    mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_bajarXML", vParam, true, e_servidor.SamCloud);
+                    mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_bajarXML", vParam, true, e_servidor.central);
                     if (vApi.valido)
                     {
                         DataSet vData = JsonConvert.DeserializeObject<DataSet>(vApi.content);
@@ -583,7 +583,7 @@ namespace sam3_api
                     {
                         vPermiso = m_permiso_cxc;
                     }
-                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.Imprimir, false) == false)
+                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.e_perm_print, false) == false)
                     {
                         clscom.msgexcl("Opción no autorizada.");
                         return;
@@ -594,7 +594,7 @@ namespace sam3_api
                     cmd_exportxml.Enabled = false;
                     loadcircle.Start();
                     string vParam = "emisor=" + vRuc + "&compr=" + vComp + "&estab=" + vEstab.ToString() + "&local=" + vLocal.ToString() + "&sec=" + vSecuen.ToString();
-                    mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_bajarPDF", vParam, true, e_servidor.SamCloud);
+                    mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_bajarPDF", vParam, true, e_servidor.central);
                     if (vApi.valido)
                     {
                         mod_downfiles vData = JsonConvert.DeserializeObject<mod_downfiles>(vApi.content);
@@ -648,7 +648,7 @@ namespace sam3_api
         private async void cmd_pegarxml_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.Consultar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Opción no autorizada.");
                 return;
@@ -677,7 +677,7 @@ namespace sam3_api
                         // The XML is sent compressed; the server replies with the saved document,
                         // whose number and business name are shown.
                         vReg.xml = clscom.CompressString(vContent);
-                        mod_apiresp vApi = await clscom.Api_Post(vReg, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=", true, e_servidor.SamCloud);
+                        mod_apiresp vApi = await clscom.Api_Post(vReg, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=", true, e_servidor.central);
                         if (vApi.valido)
                         {
                             mod_efact_docrecibidos vData = JsonConvert.DeserializeObject<mod_efact_docrecibidos>(vApi.content);
@@ -711,7 +711,7 @@ namespace sam3_api
         private void cmd_importxml_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.Consultar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Opción no autorizada.");
                 return;
@@ -746,7 +746,7 @@ namespace sam3_api
         private void cmd_importlote_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.Consultar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso_cont, e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Opción no autorizada.");
                 return;

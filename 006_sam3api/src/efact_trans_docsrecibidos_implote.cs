@@ -243,7 +243,7 @@ namespace sam3_api
 
                 // The batch is posted only after every row has passed the RUC check. The dialog
                 // closes with OK only when the service reports the batch as valid.
-                var x1 = await clscom.Api_Post(objfac, "srv_efact", "efact_trans_docsrecibidos_lotesave", "", true, e_servidor.efact);
+                var x1 = await clscom.Api_Post(objfac, "srv_efact", "efact_trans_docsrecibidos_lotesave", "", true, e_servidor.local);
                 if (x1.valido)
                 {
                     clscom.msginfo("Importación finalizada.", "");

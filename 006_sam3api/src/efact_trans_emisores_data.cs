@@ -100,10 +100,10 @@ namespace sam3_api
                                     string permiso)
         {
             Text = "Creando Proveedor...";
-            m_estado = e_estado.Creando;
+            m_estado = e_estado.e_estado_crear;
 
             // fecha de ingreso
-            if (sam3_core.PermisoLeerEspecifico(permiso, e_permiso.OnlyCreateIngDate))
+            if (sam3_core.PermisoLeerEspecifico(permiso, e_permiso.e_perm_crear))
             {
                 txt_fechaing.Enabled = true;
             }
@@ -143,10 +143,10 @@ namespace sam3_api
                                              string permiso)           // existe y se solicito edicion
         {
             Text = "Modificando Proveedor...";
-            m_estado = e_estado.Modificando;
+            m_estado = e_estado.e_estado_modificar;
 
             // fecha de ingreso
-            if (sam3_core.PermisoLeerEspecifico(permiso, e_permiso.OnlyCreateIngDate))
+            if (sam3_core.PermisoLeerEspecifico(permiso, e_permiso.e_perm_crear))
             {
                 txt_fechaing.Enabled = true;
             }
@@ -339,12 +339,12 @@ namespace sam3_api
                 };
                 // The "esnuevo" flag tells the server whether to insert (1) or update (0) the
                 // record.
-                mod_apiresp resp = await clscom.Api_Post(prv, "srv_cxp", "cxp_mant_proveedores_save", "esnuevo=" + (m_estado == e_estado.Creando ? "1" : "0"));
+                mod_apiresp resp = await clscom.Api_Post(prv, "srv_cxp", "cxp_mant_proveedores_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (resp.valido)
                 {
                     // On creation, the server returns the new supplier number as the response
                     // body.
-                    if (m_estado == e_estado.Creando) { txt_numero.Value = Mycls.tolng(resp.content.Trim()); }
+                    if (m_estado == e_estado.e_estado_crear) { txt_numero.Value = Mycls.tolng(resp.content.Trim()); }
                     // The m_return_* fields are set only after a valid response. A caller can read
                     // them once DialogResult is OK.
                     m_return_id = Mycls.tolng(txt_numero.Value);

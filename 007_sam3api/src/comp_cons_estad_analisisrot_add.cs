@@ -51,7 +51,7 @@ namespace sam3_api
             String l_param_api = "id=" + m_param_id + "&solomarc=0";
 
 
-            mod_apiresp l_api = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_listlineas", l_param_api, true, e_servidor.Servidor1);
+            mod_apiresp l_api = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_listlineas", l_param_api, true, e_servidor.local);
             if (l_api.valido)
             {
                 DataSet ds = JsonConvert.DeserializeObject<DataSet>(l_api.content);
@@ -123,7 +123,7 @@ namespace sam3_api
                         marcado = (int)Mycls.toint(Grid_Lista[i, "marcado"])
                     });
                 }
-                mod_apiresp l_api = await clscom.Api_Post(l_lista, "srv_comp", "comp_cons_estad_analisisrot_addlinea", "id=" + m_param_id, true, e_servidor.Servidor1);
+                mod_apiresp l_api = await clscom.Api_Post(l_lista, "srv_comp", "comp_cons_estad_analisisrot_addlinea", "id=" + m_param_id, true, e_servidor.local);
                 if (l_api.valido)
                 {
                     // The dialog result is set to OK only after the server accepts the post; on

@@ -60,7 +60,7 @@ namespace sam3_api
 
         public void CrearAnalisis()
         {
-            m_estado = e_estado.creando;
+            m_estado = e_estado.e_estado_crear;
             this.Text = "Creando nuevo análisis";
             // An empty id is still sent to the server; any row it returns fills the numeric fields
             // and warehouses.
@@ -74,7 +74,7 @@ namespace sam3_api
 
         public void ModificarAnalisis(string id)
         {
-            m_estado = e_estado.modificando;
+            m_estado = e_estado.e_estado_modificar;
             this.Text = "Modificando configuración de análisis";
             CargarData(id);
             // The id is "yyyy-MM-dd" optionally followed by "-" and the suffix, so the date is the
@@ -141,7 +141,7 @@ namespace sam3_api
             };
 
             // 2. Enviar los datos a la api
-            var json = await clscom.Api_Post(parametros, "srv_comp", "comp_cons_estad_analisisrot_crear", "nuevo=" + ((m_estado == e_estado.creando) ? "1" : "0"));
+            var json = await clscom.Api_Post(parametros, "srv_comp", "comp_cons_estad_analisisrot_crear", "nuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
             if (json.valido)
             {
                 // On failure the dialog stays open with the user's input so the save can be

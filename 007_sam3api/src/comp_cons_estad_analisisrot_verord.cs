@@ -61,7 +61,7 @@ namespace sam3_api
 
             string Param = "producto=" + producto+ "&id=" + id;
 
-            mod_apiresp respuesta = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_verord", Param, true, e_servidor.Seguridad);
+            mod_apiresp respuesta = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_verord", Param, true, e_servidor.local);
             // When the response is not valid, the grid keeps whatever DataSource it had before.
             if (respuesta.valido)
             {

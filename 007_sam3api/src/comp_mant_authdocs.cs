@@ -34,7 +34,7 @@ namespace sam3_api
             // Both panels are docked at the top and only one is visible at a time, so each one is
             // sized to fill the client area.
             grid_lista.Height = panel_lista.Height - grid_lista.Top - cmd_grabar.Height - 12;            panel_datos.Height = this.ClientRectangle.Height - panel_lista.Top;
-            m_estado = e_estado.normal;
+            m_estado = e_estado.e_estado_none;
             // Audit access is shown only to administrator users.
             if (sam3_core.m_usersession.usuario_administrador == 1) { cmd_auditoria.Visible = true; }
             //Parametros del grid
@@ -80,7 +80,7 @@ namespace sam3_api
                 {
                     e.SuppressKeyPress = true;
                     e.Handled = true;
-                    if (m_estado == e_estado.normal)
+                    if (m_estado == e_estado.e_estado_none)
                     {
                         cmd_salir.PerformClick();
                     }
@@ -112,7 +112,7 @@ namespace sam3_api
                 e.Handled = true;
                 // F10 is shared: in normal state it opens the audit (only when the button is shown
                 // for administrators), and in edit states it saves.
-                if (m_estado == e_estado.normal)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     if (cmd_auditoria.Visible) { cmd_auditoria.PerformClick(); }
                 }
@@ -127,7 +127,7 @@ namespace sam3_api
                 //Recargar la lista
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.normal)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar();
                 }
@@ -161,7 +161,7 @@ namespace sam3_api
                 // The search text is appended without escaping; characters that have a meaning in
                 // a query string would change the request.
                 string param = "buscar=" + txt_buscar.Text;
-                mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_lista", param, true, e_servidor.principal);
+                mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_lista", param, true, e_servidor.local);
                 if (x.valido)
                 {
                     Newtonsoft.Json.Linq.JObject y = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
@@ -238,10 +238,10 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             panel_lista.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             //Activar controles
             combo_documento.Enabled = true;
             combo_tipo.Enabled = true;
@@ -259,7 +259,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (this.grid_lista.Row > 0)
             {
                 grid_lista.Focus();
@@ -279,7 +279,7 @@ namespace sam3_api
                     int auth_local = Mycls.toint(grid_lista[grid_lista.Row, "auth_local"]);
 
                     string param = "doc=" + auth_doc + "&auth=" + auth_autorizacion + "&estab=" + auth_establecimiento.ToString() + "&loc=" + auth_local.ToString();
-                    mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_get", param, true, e_servidor.principal);
+                    mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_get", param, true, e_servidor.local);
                     if (x.valido)
                     {
                         SamServer.mod_fact_autorizaciones y = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_autorizaciones>(x.content);
@@ -311,7 +311,7 @@ namespace sam3_api
                         switch_default.Checked = (y.auth_default == 1);
 
                         //Apariencia
-                        m_estado = e_estado.modificar;
+                        m_estado = e_estado.e_estado_modificar;
                         panel_lista.Visible = false;
                         panel_datos.Visible = true;
                         //Habilitar
@@ -338,7 +338,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (this.grid_lista.Row > 0)
             {
                 loadcircle.Start();
@@ -352,7 +352,7 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + auth_autorizacion + "-" + auth_establecimiento.ToString("000") + "-" + auth_local.ToString("000") + "?"))
                     {
                         string param = "doc=" + auth_doc + "&auth=" + auth_autorizacion + "&estab=" + auth_establecimiento.ToString() + "&loc=" + auth_local.ToString();
-                        mod_apiresp x = await clscom.Api_Post(null, "srv_comp", "comp_mant_authdocs_delete", param, true, e_servidor.principal);
+                        mod_apiresp x = await clscom.Api_Post(null, "srv_comp", "comp_mant_authdocs_delete", param, true, e_servidor.local);
                         if (x.valido)
                         {
                             // Only the grid row is removed; the list is not reloaded from the
@@ -453,15 +453,15 @@ namespace sam3_api
                 // The server gets the nuevo/modificar state as esnuevo=1 or 0; in edit mode the
                 // key fields (document, authorization, establishment, local) are disabled, so they
                 // still match the record read earlier.
-                string param = "esnuevo=" + ((m_estado == e_estado.nuevo) ? "1" : "0");
-                mod_apiresp r = await clscom.Api_Post(x, "srv_comp", "comp_mant_authdocs_save", param, true, e_servidor.principal);
+                string param = "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0");
+                mod_apiresp r = await clscom.Api_Post(x, "srv_comp", "comp_mant_authdocs_save", param, true, e_servidor.local);
                 if (r.valido)
                 {
                     // The list reloads while keeping the previous top row and selected row, so the
                     // user returns to the same place. This call is not awaited, so the panels
                     // switch back before the reload finishes.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.normal;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -483,7 +483,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.normal;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;
@@ -624,7 +624,7 @@ namespace sam3_api
 
         private void combo_tipo_RowChange(object sender, EventArgs e)
         {
-            if (m_estado == e_estado.nuevo)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 ValidarCampos();
             }
@@ -632,7 +632,7 @@ namespace sam3_api
 
         private void combo_documento_RowChange(object sender, EventArgs e)
         {
-            if (m_estado == e_estado.nuevo)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 ValidarCampos();
             }

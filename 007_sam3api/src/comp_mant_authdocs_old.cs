@@ -69,7 +69,7 @@ namespace sam3_api
             // The height is forced at load, overriding the designer ClientSize.
             Height = 415;
             GridLista_Init();
-            m_estado = e_estado.idle;
+            m_estado = e_estado.e_estado_none;
 
             // The audit button is shown only to administrators. The F10 handler checks Visible, so
             // for other users F10 does nothing while idle.
@@ -112,7 +112,7 @@ namespace sam3_api
                         {
                             e.SuppressKeyPress = true;
                             e.Handled = true;
-                            if (m_estado == e_estado.idle)
+                            if (m_estado == e_estado.e_estado_none)
                             {
                                 cmd_close.PerformClick();
                             }
@@ -157,7 +157,7 @@ namespace sam3_api
                             e.Handled = true;
                             // F10 has two roles: audit while idle, save while editing. The data
                             // panel's save button also declares F10 as its shortcut.
-                            if (m_estado == e_estado.idle)
+                            if (m_estado == e_estado.e_estado_none)
                             {
                                 if (cmd_auditoria.Visible)
                                     cmd_auditoria.PerformClick();
@@ -180,7 +180,7 @@ namespace sam3_api
                             e.Handled = true;
                             // Reloading is blocked during an edit, so the row the save writes back
                             // to (grid_lista.Row) is not replaced underneath it.
-                            if (m_estado == e_estado.idle)
+                            if (m_estado == e_estado.e_estado_none)
                             {
                                 GridLista_Cargar();
                             }
@@ -211,7 +211,7 @@ namespace sam3_api
                 // Cleared before the await, so keys typed during the request set it again and need
                 // a new Enter.
                 pendiente = false;
-                var X = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_lista", "buscar=" + txt_buscar.Text, true, sam3_apiclass.e_servidor.normal);
+                var X = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
                 if (X.valido)
                 {
                     var y = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(X.content);
@@ -343,7 +343,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.idle)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -353,7 +353,7 @@ namespace sam3_api
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
 
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
 
             combo_documento.Enabled = true;
             combo_tipo.Enabled = true;
@@ -373,7 +373,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.idle)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -397,7 +397,7 @@ namespace sam3_api
                     int estb = Mycls.toint(grid_lista[grid_lista.Row, "auth_establecimiento"]);
                     int loc = Mycls.toint(grid_lista[grid_lista.Row, "auth_local"]);
 
-                    var X = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_get", "doc=" + doc + "&auth=" + aut + "&estab=" + estb + "&loc=" + loc, true, sam3_apiclass.e_servidor.normal);
+                    var X = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_get", "doc=" + doc + "&auth=" + aut + "&estab=" + estb + "&loc=" + loc, true, e_servidor.local);
                     if (X.valido)
                     {
                         var m = JsonConvert.DeserializeObject<mod_fact_autorizaciones>(X.content);
@@ -412,7 +412,7 @@ namespace sam3_api
                         txt_fecha_ini.Value = m.auth_fechaini;
                         txt_fecha_fin.Value = m.auth_fechafin;
 
-                        m_estado = e_estado.modif;
+                        m_estado = e_estado.e_estado_modificar;
 
                         panel_lista.Visible = false;
                         panel_comandos.Visible = false;
@@ -443,7 +443,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.idle)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -463,7 +463,7 @@ namespace sam3_api
                     // For example, aut "1234567890", estb 1 and loc 2 give "1234567890-001-002".
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + aut + "-" + estb.ToString("000") + "-" + loc.ToString("000") + "?"))
                     {
-                        var X = await clscom.Api_Post(null, "srv_comp", "comp_mant_authdocs_delete", "doc=" + doc + "&auth=" + aut + "&estab=" + estb + "&loc=" + loc, true,sam3_apiclass.e_servidor.normal);
+                        var X = await clscom.Api_Post(null, "srv_comp", "comp_mant_authdocs_delete", "doc=" + doc + "&auth=" + aut + "&estab=" + estb + "&loc=" + loc, true,e_servidor.local);
                         if (X.valido)
                         {
                             // The row is removed locally instead of reloading the list, which
@@ -538,10 +538,10 @@ namespace sam3_api
                 x.auth_authelectronica = combo_tipo.SelectedIndex == 0 ? 1 : 0;
 
                 // The server is told whether to insert or update through esnuevo=1 or 0.
-                var api = await clscom.Api_Post(x, "srv_comp", "comp_mant_authdocs_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"), true, sam3_apiclass.e_servidor.normal);
+                var api = await clscom.Api_Post(x, "srv_comp", "comp_mant_authdocs_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (api.valido)
                 {
-                    if (m_estado == e_estado.modif)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         grid_lista[grid_lista.Row, "tipo"] = combo_tipo.SelectedIndex == 0 ? "ELECTRONICA" : "FISICA";
                         grid_lista[grid_lista.Row, "auth_autorizacion"] = txt_autorizacion.Text;
@@ -588,7 +588,7 @@ namespace sam3_api
                         grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.FromArgb(0, 0, 194);
                     }
 
-                    m_estado = e_estado.idle;
+                    m_estado = e_estado.e_estado_none;
 
                     Limpiar_Campos();
                     panel_datos.Visible = false;
@@ -612,7 +612,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.idle;
+            m_estado = e_estado.e_estado_none;
 
             Limpiar_Campos();
             panel_datos.Visible = false;
@@ -753,7 +753,7 @@ namespace sam3_api
             // Applies only while creating a record. In modif state the type combo is disabled and
             // the loaded number is kept. Switching to physical clears the field so a real
             // ten-digit number must be typed.
-            if (m_estado == e_estado.nuevo)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 if (combo_tipo.SelectedIndex == 0)
                 {

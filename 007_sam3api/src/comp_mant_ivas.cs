@@ -83,7 +83,7 @@ public class comp_mant_ivas : Form
         grid_lista.Styles.Highlight.Border.Color = Color.Gray;
         this.GridLista_Init();
         // The form starts in Normal state, showing the list and the command buttons.
-        this.m_estado = e_estado.Normal;
+        this.m_estado = e_estado.e_estado_none;
     }
 
     private void inv_mant_transportistas_Shown(object sender, EventArgs e)
@@ -114,7 +114,7 @@ public class comp_mant_ivas : Form
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if(this.m_estado == e_estado.Normal)
+                if(this.m_estado == e_estado.e_estado_none)
                 {
                     this.cmd_close.PerformClick();
                 }
@@ -144,7 +144,7 @@ public class comp_mant_ivas : Form
             e.SuppressKeyPress = true;
             e.Handled = true;
             // F10 reloads the list in Normal state and saves in the edit states.
-            if(this.m_estado == e_estado.Normal)
+            if(this.m_estado == e_estado.e_estado_none)
             {
                 this.GridLista_Cargar();
             }
@@ -290,7 +290,7 @@ public class comp_mant_ivas : Form
     {
         // New, modify and delete are only allowed from Normal state; in any other state they just
         // beep.
-        if(this.m_estado != e_estado.Normal)
+        if(this.m_estado != e_estado.e_estado_none)
         {
             sam3_styles.Beep();
             return;
@@ -301,7 +301,7 @@ public class comp_mant_ivas : Form
         panel_comandos.Visible = false;
         panel_datos.Visible = true;
         panel_lista.Visible = false;
-        this.m_estado = e_estado.Nuevo;
+        this.m_estado = e_estado.e_estado_crear;
         // focus en codigo
         txt_numero.Enabled = true;
         txt_numero.Focus();
@@ -309,7 +309,7 @@ public class comp_mant_ivas : Form
 
     private async void cmd_modificar_Click(object sender, EventArgs e)
     {
-        if (this.m_estado != e_estado.Normal)
+        if (this.m_estado != e_estado.e_estado_none)
         {
             sam3_styles.Beep();
             return;
@@ -352,7 +352,7 @@ public class comp_mant_ivas : Form
                     // The number is the key sent as id, so it is locked while an existing rate is
                     // edited.
                     this.txt_numero.Enabled = false;
-                    this.m_estado = e_estado.Modificando;
+                    this.m_estado = e_estado.e_estado_modificar;
                     this.combo_categoria.Focus();
                 }
             }
@@ -370,7 +370,7 @@ public class comp_mant_ivas : Form
 
     private async void cmd_eliminar_Click(object sender, EventArgs e)
     {
-        if (this.m_estado != e_estado.Normal)
+        if (this.m_estado != e_estado.e_estado_none)
         {
             sam3_styles.Beep();
             return;
@@ -452,13 +452,13 @@ public class comp_mant_ivas : Form
             item.iva_cuenta = this.txt_cuenta.Text;
 
             // guarda informacion
-            mod_apiresp resp = await clscom.Api_Post(item, "srv_comp", "comp_mant_ivas_save", "esnuevo=" + (this.m_estado == e_estado.Nuevo ? "1" : "0"));
+            mod_apiresp resp = await clscom.Api_Post(item, "srv_comp", "comp_mant_ivas_save", "esnuevo=" + (this.m_estado == e_estado.e_estado_crear ? "1" : "0"));
             if(resp.valido)
             {
 
                 // On a successful save the grid is patched in place rather than reloaded. Dates
                 // are written as dd/MM/yyyy to match the format of the date editors.
-                if (this.m_estado == e_estado.Modificando)
+                if (this.m_estado == e_estado.e_estado_modificar)
                 {
                     this.grid_lista[this.grid_lista.Row, "categoria"] = this.combo_categoria.Text;
                     this.grid_lista[this.grid_lista.Row, "accion"] = this.combo_accion.Text;
@@ -514,7 +514,7 @@ public class comp_mant_ivas : Form
                         this.grid_lista[this.grid_lista.Row, "vencimiento"] = "";
                     }
                 }
-                this.m_estado = e_estado.Normal;
+                this.m_estado = e_estado.e_estado_none;
                 this.Limpiar_Campos();
                 panel_comandos.Visible = true;
                 panel_datos.Visible = false;
@@ -535,7 +535,7 @@ public class comp_mant_ivas : Form
 
     private void cmd_cancelar_Click(object sender, EventArgs e)
     {
-        this.m_estado = e_estado.Normal;
+        this.m_estado = e_estado.e_estado_none;
         this.Limpiar_Campos();
         panel_comandos.Visible = true;
         panel_datos.Visible = false;

@@ -75,7 +75,7 @@ namespace sam3_api
             grid_lista.Styles.Highlight.Border.Width = 2;
             grid_lista.Styles.Highlight.Border.Direction = C1.Win.C1FlexGrid.BorderDirEnum.Horizontal; 
             grid_lista.Styles.Highlight.Border.Color = Color.Gray;
-            m_estado = e_estado.Normal;
+            m_estado = e_estado.e_estado_none;
             m_timer_search .Interval = sam3_core.m_searchinterval;
             m_timer_search.Tick += m_timer_search_Tick;
         }
@@ -110,7 +110,7 @@ namespace sam3_api
                 if (grid_lista.Editor == null)
                 {
                     e.SuppressKeyPress = true; e.Handled = true;
-                    if (m_estado == e_estado.Normal) { cmd_salir.PerformClick(); }
+                    if (m_estado == e_estado.e_estado_none) { cmd_salir.PerformClick(); }
                     else { cmd_cancelar.PerformClick(); }
                 }
             }
@@ -125,7 +125,7 @@ namespace sam3_api
             else if (e.KeyCode == Keys.F11 && !e.Control && !e.Alt && !e.Shift)
             {
                 e.SuppressKeyPress = true; e.Handled = true;
-                if (m_estado == e_estado.Normal) { GridLista_Cargar(false); }
+                if (m_estado == e_estado.e_estado_none) { GridLista_Cargar(false); }
                 else { cmd_grabar.PerformClick(); }
             }
             else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift)
@@ -153,7 +153,7 @@ namespace sam3_api
                     // again for the same text while this load is in flight.
                     m_lastsearch_string = txt_buscar.Text; 
                     string get_params = "buscar=" + txt_buscar.Text;
-                    mod_apiresp x_api_resp = await clscom.Api_Get("srv_comp", "comp_mant_retenciones_lista", get_params, true, e_servidor.Principal);
+                    mod_apiresp x_api_resp = await clscom.Api_Get("srv_comp", "comp_mant_retenciones_lista", get_params, true, e_servidor.local);
                     if (x_api_resp.valido)
                     {
                         JObject j = JsonConvert.DeserializeObject<JObject>(x_api_resp.content);
@@ -199,17 +199,17 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             // New, modify and delete work only from the list state; in any other state they beep.
-            if (m_estado != e_estado.Normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             Limpiar_Campos();
             panel_lista.Visible = false; this.panel_comandos.Visible = false; panel_datos.Visible = true;
-            m_estado = e_estado.Nuevo; this.txt_codigo.Enabled = true; 
+            m_estado = e_estado.e_estado_crear; this.txt_codigo.Enabled = true; 
             this.txt_fecha_validez.Enabled = true;
             this.txt_codigo.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (grid_lista.Row > 0)
             {
                 grid_lista.Focus(); loadcircle.Start();
@@ -222,7 +222,7 @@ namespace sam3_api
                     string code = grid_lista[grid_lista.Row, "ret_codigo"].ToString();
                     DateTime vali = Mycls.todate(grid_lista[grid_lista.Row, "validez"]);
                     string urlGetParams = "tipo=" + tipo + "&code=" + code + "&validez=" + vali.ToString("yyyy-MM-dd");
-                    mod_apiresp x_api_resp = await clscom.Api_Get("srv_comp", "comp_mant_retenciones_get", urlGetParams, true, e_servidor.Principal);
+                    mod_apiresp x_api_resp = await clscom.Api_Get("srv_comp", "comp_mant_retenciones_get", urlGetParams, true, e_servidor.local);
                     if (x_api_resp.valido)
                     {
                         mod_comp_retenciones x = JsonConvert.DeserializeObject<mod_comp_retenciones>(x_api_resp.content);
@@ -239,7 +239,7 @@ namespace sam3_api
                         // Code and validity date are part of the record key, so they are locked
                         // while editing an existing record.
                         this.txt_codigo.Enabled = false; this.txt_fecha_validez.Enabled = false;
-                        m_estado = e_estado.Editando;
+                        m_estado = e_estado.e_estado_modificar;
                         this.txt_fecha_vencimiento.Focus();
                     }
                 }
@@ -251,7 +251,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (grid_lista.Row > 0)
             {
                 loadcircle.Start();
@@ -265,7 +265,7 @@ namespace sam3_api
                         string code = grid_lista[grid_lista.Row, "ret_codigo"].ToString();
                         DateTime vali = Mycls.todate(grid_lista[grid_lista.Row, "validez"]);
                         string urlGetParams = "tipo=" + tipo + "&code=" + code + "&validez=" + vali.ToString("yyyy-MM-dd");
-                        var x_api_resp =  await clscom.Api_Post(null, "srv_comp", "comp_mant_retenciones_delete", urlGetParams, true, e_servidor.Principal);
+                        var x_api_resp =  await clscom.Api_Post(null, "srv_comp", "comp_mant_retenciones_delete", urlGetParams, true, e_servidor.local);
                         if (x_api_resp.valido)
                         {
                             // On success only the local row is removed; the list is not reloaded
@@ -303,13 +303,13 @@ namespace sam3_api
                     x.ret_descripcion = this.txt_descripcion.Text;
                     x.ret_valor = Mycls.todec(this.txt_valor.Value);
                     x.ret_ingprc = (this.switch_modificar.Checked ? 1 : 0);
-                    mod_apiresp x_api_resp = await clscom.Api_Post(x, "srv_comp", "comp_mant_retenciones_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true, e_servidor.Principal);
+                    mod_apiresp x_api_resp = await clscom.Api_Post(x, "srv_comp", "comp_mant_retenciones_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                     if (x_api_resp.valido)
                     {
                         // GridLista_Cargar is not awaited, so the panels switch back to the list
                         // while the reload is still running.
                         GridLista_Cargar(true);
-                        m_estado = e_estado.Normal; Limpiar_Campos();
+                        m_estado = e_estado.e_estado_none; Limpiar_Campos();
                         panel_datos.Visible = false; panel_lista.Visible = true; panel_comandos.Visible = true;
                         grid_lista.Focus(); blank = false;
                     }
@@ -325,7 +325,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.Normal; Limpiar_Campos();
+            m_estado = e_estado.e_estado_none; Limpiar_Campos();
             panel_datos.Visible = false; panel_lista.Visible = true; panel_comandos.Visible = true;
             grid_lista.Focus();
         }

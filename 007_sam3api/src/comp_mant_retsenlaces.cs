@@ -37,7 +37,7 @@ namespace sam3_api
             // Tag.ToString() in txt_cuenta_Validating would throw on the first validation.
             txt_cuenta.Tag = "";
             GridLista_Init();
-            m_estado = e_estado.listado;
+            m_estado = e_estado.e_estado_none;
         }
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
         {
@@ -62,7 +62,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.listado) cmd_close.PerformClick();
+                if (m_estado == e_estado.e_estado_none) cmd_close.PerformClick();
                 else cmd_cancelar.PerformClick();
             }
             else if (e.KeyCode == Keys.F4 && !e.Control && !e.Alt && !e.Shift)
@@ -81,7 +81,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.listado) GridLista_Cargar();
+                if (m_estado == e_estado.e_estado_none) GridLista_Cargar();
                 else cmd_grabar.PerformClick();
             }
             else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift)
@@ -158,7 +158,7 @@ namespace sam3_api
         {
             // New, edit and delete act only from the list state. Otherwise they beep, so an F-key
             // cannot start a second operation mid-edit.
-            if (m_estado != e_estado.listado)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -167,14 +167,14 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             combo_categoria.Enabled = true;
             txt_valor.Enabled = true;
             combo_categoria.Focus();
         }
         private async void cmd_modificar_Click(System.Object sender, System.EventArgs e)
         {
-            if (m_estado != e_estado.listado)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -208,7 +208,7 @@ namespace sam3_api
                         // Type and percentage form the key, so they are locked while editing. Only
                         // the account can change.
                         txt_valor.Enabled = false;
-                        m_estado = e_estado.modificando;
+                        m_estado = e_estado.e_estado_modificar;
                         txt_cuenta.Focus();
                     }
                 }
@@ -227,7 +227,7 @@ namespace sam3_api
         }
         private async void cmd_eliminar_Click(System.Object sender, System.EventArgs e)
         {
-            if (m_estado != e_estado.listado)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -288,10 +288,10 @@ namespace sam3_api
                 pdatos.retenl_cuenta = txt_cuenta.Text;
                 // The server is told whether this is an insert (1) or an update (0) of the type
                 // and percentage key.
-                mod_apiresp apiresp = await clscom.Api_Post(pdatos, "srv_comp", "comp_mant_retsenlaces_save", "esnuevo=" + ((m_estado == e_estado.nuevo) ? "1" : "0"));
+                mod_apiresp apiresp = await clscom.Api_Post(pdatos, "srv_comp", "comp_mant_retsenlaces_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
                 if (apiresp.valido == true)
                 {
-                    if (m_estado == e_estado.modificando)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // In edit mode only the account and its description changed, so the
                         // current row is updated in place without reloading the list.
@@ -314,7 +314,7 @@ namespace sam3_api
                         // hidden one.
                         grid_lista.AddItem(combo_categoria.Text + sam3_core.vbTab + txt_valor.Value.ToString() + sam3_core.vbTab + txt_cuenta.Text + sam3_core.vbTab + txt_cuenta_desc.Text + sam3_core.vbTab + combo_categoria.Columns[1].CellValue(combo_categoria.SelectedIndex).ToString());
                     }
-                    m_estado = e_estado.listado;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -338,7 +338,7 @@ namespace sam3_api
         {
             // Cancel discards the entry without contacting the server and returns to the list
             // state.
-            m_estado = e_estado.listado;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

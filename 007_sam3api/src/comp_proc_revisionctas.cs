@@ -112,7 +112,7 @@ namespace sam3_api
 			// Loads permissions, the current date and the purchase closing date. These must be set
 			// before the first Lista_Cargar call, because the row coloring depends on the closing
 			// date.
-			mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_trans_compras_init", "", true, e_servidor.primario);
+			mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_trans_compras_init", "", true, e_servidor.local);
 			if (mod_apiresp.valido)
 			{
 				JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
@@ -219,7 +219,7 @@ namespace sam3_api
 				string urlargs = "trans=" + text;
 				urlargs = urlargs + "&fecha1=" + dateTime.ToString("yyyy-MM-dd") + "&fecha2=" + dateTime2.ToString("yyyy-MM-dd");
 				urlargs = urlargs + "&cuenta=" + txt_cuenta.Text + "&buscar=" + txt_buscar.Text;
-				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_proc_revisionctas_lista", urlargs, true, e_servidor.primario);
+				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_proc_revisionctas_lista", urlargs, true, e_servidor.local);
 				if (mod_apiresp.valido)
 				{
 					DataSet dataSet = JsonConvert.DeserializeObject<DataSet>(mod_apiresp.content);
@@ -297,7 +297,7 @@ namespace sam3_api
 		private void cmd_modificar_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso_diarios, e_permiso.insertar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso_diarios, e_permiso.e_perm_crear))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -330,7 +330,7 @@ namespace sam3_api
 		private void cmd_consultar_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 			}
@@ -494,7 +494,7 @@ namespace sam3_api
 		private void cmd_transacciones_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 			}

@@ -79,7 +79,7 @@ namespace sam3_api
         /// </summary>
         private async void fact_rep_xvend_resfacts_Shown(object sender, EventArgs e)
         {
-            mod_apiresp resultado = await clscom.Api_Get("srv_comp", "comp_reps_general_init", "", true, e_servidor.app);
+            mod_apiresp resultado = await clscom.Api_Get("srv_comp", "comp_reps_general_init", "", true, e_servidor.local);
 
             if (resultado.valido)
             {
@@ -227,7 +227,7 @@ namespace sam3_api
 
                 parametros += "&fecha1=" + fecha1.ToString("yyyy-MM-dd")
                     + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-                mod_apiresp resultado = await clscom.Api_Get("srv_comp", "comp_rep_comprasdev", parametros, true, e_servidor.app);
+                mod_apiresp resultado = await clscom.Api_Get("srv_comp", "comp_rep_comprasdev", parametros, true, e_servidor.local);
                 if (resultado.valido)
                 {
                     StreamWriter sw = new StreamWriter(@"d:\temp\json.txt");

@@ -72,7 +72,7 @@ namespace sam3_api
 		/// </summary>
 		private async void fact_rep_xvend_resfacts_Shown(object sender, EventArgs e)
 		{
-			var x = await clscom.Api_Get("srv_comp", "comp_reps_general_init", "", true, e_servidor.srv_emp_lotes);
+			var x = await clscom.Api_Get("srv_comp", "comp_reps_general_init", "", true, e_servidor.local);
 			if (x.valido)
 			{
 				var json = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -181,7 +181,7 @@ namespace sam3_api
 				var param = "doc=" + doc + "&tipoart=" + tipoart;
 				param += "&bod=" + txt_bodega.Value.ToString() + "&linea=" + txt_linea.Value.ToString() + "&prov=" + txt_proveedor.Value.ToString();
 				param += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-				var x = await clscom.Api_Get("srv_comp", "comp_rep_detcomprasxprov", param, true, e_servidor.srv_emp_lotes);
+				var x = await clscom.Api_Get("srv_comp", "comp_rep_detcomprasxprov", param, true, e_servidor.local);
 				if (x.valido)
 				{
 					var sw = new System.IO.StreamWriter("d:\\temp\\json.txt");

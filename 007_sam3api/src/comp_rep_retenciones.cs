@@ -64,7 +64,7 @@ namespace sam3_api
 
         private async void fact_rep_xvend_resfacts_Shown(System.Object sender, System.EventArgs e)
         {
-            var retlista = await clscom.Api_Get("srv_comp", "comp_reps_general_init", "", true, e_servidor.VPS);
+            var retlista = await clscom.Api_Get("srv_comp", "comp_reps_general_init", "", true, e_servidor.central);
             if (retlista.valido)
             {
                 JObject jsonresp = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(retlista.content);
@@ -158,7 +158,7 @@ namespace sam3_api
 
                 strparam += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 
-                var retlista = await clscom.Api_Get("srv_comp", reporte, strparam, true, e_servidor.VPS);
+                var retlista = await clscom.Api_Get("srv_comp", reporte, strparam, true, e_servidor.central);
                 if (retlista.valido)
                 {
                     System.IO.StreamWriter file = new System.IO.StreamWriter(@"d:\temp\json.txt");

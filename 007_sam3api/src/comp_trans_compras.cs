@@ -82,7 +82,7 @@ namespace sam3_api
 
             // The init call returns the user's purchase and journal permissions, the server date
             // and the purchases closing date.
-            mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_init", "", true, e_servidor.COMP);
+            mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_init", "", true, e_servidor.local);
             if (resp.valido == true)
             {
                 JObject jSon = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -272,7 +272,7 @@ namespace sam3_api
             {
                 string par = "id=" + txt_proveedor.Value.ToString() + "&doc=";
 
-                mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", par,false,e_servidor.COMP);
+                mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", par,false,e_servidor.local);
                 if (resp.valido == true)
                 {
                     var prov = JsonConvert.DeserializeObject<mod_cxp_proveedores>(resp.content);
@@ -328,7 +328,7 @@ namespace sam3_api
 
                 par = par + "&factura=" + txt_factura.Text.Trim();
                 par = par + "&buscar=" + txt_buscar.Text;
-                mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_lista", par,true,e_servidor.COMP);
+                mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_lista", par,true,e_servidor.local);
                 if (resp.valido == true)
                 {
 
@@ -417,7 +417,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.NUEVO, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.e_perm_crear, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -484,7 +484,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (sam3_core.PermisoLeerEspecifico( m_permiso, e_permiso.EDITAR, false) == false)
+            if (sam3_core.PermisoLeerEspecifico( m_permiso, e_permiso.e_perm_mod, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -512,7 +512,7 @@ namespace sam3_api
                     if (opcion != "CUENTAS")
                     {
                         string par0 = "tipo=" + tipo + "&num=" + numero.ToString();
-                        mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_verifica", par0,true,e_servidor.COMP);
+                        mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_verifica", par0,true,e_servidor.local);
                         if (resp.valido == true)
                         {
                             var d0 = JsonConvert.DeserializeObject<mod_comp_compra_head>(resp.content, clscom.ApiSettingNullable());
@@ -658,7 +658,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.VER, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -797,7 +797,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ANULAR, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -812,7 +812,7 @@ namespace sam3_api
                     long numero = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
                     string par0 = "tipo=" + tipo + "&num=" + numero.ToString();
 
-                    mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_verifica", par0,true,e_servidor.COMP);
+                    mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_verifica", par0,true,e_servidor.local);
                     if (resp.valido == true)
                     {
                         var d0 = JsonConvert.DeserializeObject<mod_comp_compra_head>(resp.content, clscom.ApiSettingNullable());
@@ -899,7 +899,7 @@ namespace sam3_api
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.IMPRIMIR, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.e_perm_print, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -1007,7 +1007,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.VER, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso,e_permiso.e_perm_cons, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -1064,7 +1064,7 @@ namespace sam3_api
                     string par = "tipo=" + tipo + "&num=" + numero.ToString();
                     // After posting succeeds, the list is reloaded but keeps its position, so the
                     // row's new state shows in place.
-                    mod_apiresp resp = await clscom.Api_Post(null,"srv_comp", "comp_trans_compras_contabilizar", par,true,e_servidor.COMP);
+                    mod_apiresp resp = await clscom.Api_Post(null,"srv_comp", "comp_trans_compras_contabilizar", par,true,e_servidor.local);
                     if (resp.valido == true)
                     {                        
                         Lista_Cargar(true);

@@ -26,7 +26,7 @@ namespace sam3_api
         /// <summary>
         /// Loads a saved purchase identified by voucher type and number into the form for editing.
         /// On a failed response or any exception the form sets m_mustclose and closes. On success
-        /// it ends in the e_estado.mostrando state, which cancel uses to decide whether to release
+        /// it ends in the e_estado.e_estado_modificar state, which cancel uses to decide whether to release
         /// the transaction on the server.
         /// </summary>
         public async void Transacc_Modificar(string tipo, long numero) //compras
@@ -96,7 +96,7 @@ namespace sam3_api
                     m_permiso_proveedor = obj[ "config" ].First[ "PERMISO_PROVEEDOR" ].ToString();
                     m_permiso_restringido = sam3_core.PermisoLeerEspecifico(
                             obj[ "config" ].First[ "PERMISO_RESTRINGIDOS" ].ToString() ,
-                            e_permiso.permiso_documento ) ;
+                            e_permiso.e_perm_cons ) ;
                     combo_restringido.Enabled = m_permiso_restringido ;
                     m_enlace_cxp_anticipo = obj[ "config" ].First[ "ENLACE_CXP_ANTICIPO" ].ToString() ;
                     // Kept local because it is only used after the detail grid is filled, to widen
@@ -471,7 +471,7 @@ namespace sam3_api
                     Detalle_Sumatoria( 0 ) ;
                     grid_detalle.Enabled = true ;
                     cmd_grabar.Enabled = true ;
-                    m_estado = e_estado.mostrando ;
+                    m_estado = e_estado.e_estado_modificar ;
                     // Only the header row exists, meaning no line was loaded, so one blank line is
                     // added for entry.
                     if( grid_detalle.Rows.Count == 1 )
@@ -548,7 +548,7 @@ namespace sam3_api
                     cmd_cancelar.Enabled = false ;
                     cmd_grabar.Enabled = false ;
 
-                    if( m_estado == e_estado.mostrando )
+                    if( m_estado == e_estado.e_estado_modificar )
                     {
                         // The response of the release call is not checked, so the form closes even
                         // when the server rejects the release.

@@ -103,7 +103,7 @@ namespace sam3_api
 
             // Advances are shown only once per lookup in add mode. Zeroing the count stops the
             // dialog from reopening each time the field loses focus.
-            if (m_estado == e_estado.add && Mycls.tolng(txt_proveedor.Value) > 0 && m_proveedor_anticipos > 0)
+            if (m_estado == e_estado.e_estado_crear && Mycls.tolng(txt_proveedor.Value) > 0 && m_proveedor_anticipos > 0)
             {
                 cxp_cons_anticipos form = new cxp_cons_anticipos(Mycls.tolng(txt_proveedor.Value));
                 form.ShowDialog();

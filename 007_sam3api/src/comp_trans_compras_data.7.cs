@@ -209,7 +209,7 @@ public partial class comp_trans_compras_data : Form
 							// The advances dialog is shown once per supplier, only while the
 							// purchase is pending; resetting the counter stops it from appearing
 							// again.
-							if (m_estado == e_estado.pendiente && Mycls.tolng(txt_proveedor.Value) > 0 && m_proveedor_anticipos > 0)
+							if (m_estado == e_estado.e_estado_crear && Mycls.tolng(txt_proveedor.Value) > 0 && m_proveedor_anticipos > 0)
 							{
 								cxp_cons_anticipos frm_anticipos = new cxp_cons_anticipos(Mycls.tolng(txt_proveedor.Value));
 								frm_anticipos.ShowDialog();

@@ -379,7 +379,7 @@ namespace sam3_api
                     mod_comp_trans_fbresumen fbresu = new mod_comp_trans_fbresumen();
                     // The esnuevo flag tells the server whether this is an insert or an update of
                     // an existing number.
-                    var fbres = await clscom.Api_Post(grp, "srv_comp", "comp_trans_compras_data_save",m_estado == e_estado.Agregando ? "esnuevo=1" : "esnuevo=0");
+                    var fbres = await clscom.Api_Post(grp, "srv_comp", "comp_trans_compras_data_save",m_estado == e_estado.e_estado_crear ? "esnuevo=1" : "esnuevo=0");
                     if (fbres.valido)
                     {
                         grabadocorrectamente = true;
@@ -387,7 +387,7 @@ namespace sam3_api
                         // The response body is read only when the call is valid. On failure,
                         // fbresu stays a new, empty object.
                         fbresu = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(fbres.content);
-                        if (m_estado == e_estado.Agregando)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             // For new purchases the number assigned by the server replaces the one
                             // shown on the form.
@@ -409,7 +409,7 @@ namespace sam3_api
                         }
 
                         // IMPRIMIR?
-                        if ((m_estado == e_estado.Agregando) && (clscom.msgyesno("Imprimir transacción?").Equals(true)))
+                        if ((m_estado == e_estado.e_estado_crear) && (clscom.msgyesno("Imprimir transacción?").Equals(true)))
                         {
                             // The print criteria use the number returned by the server, not the
                             // one that was typed.

@@ -334,7 +334,7 @@ namespace sam3_api
                         // The restricted-document combo is enabled only when the user has the
                         // search permission named in PERMISO_RESTRINGIDOS; the default passed is
                         // false.
-                        m_permiso_restringido = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_RESTRINGIDOS"].ToString(), e_permiso.buscardatos,false);
+                        m_permiso_restringido = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_RESTRINGIDOS"].ToString(), e_permiso.e_perm_cons,false);
                         combo_restringido.Enabled = m_permiso_restringido;
                         m_fechaactual = Mycls.todate(jsondata["config"].First["FECHAACTUAL"]);
                         // The server date is also kept in Tag, so the original issue date stays
@@ -383,7 +383,7 @@ namespace sam3_api
                         cmd_grabar.Enabled = true;
                         // The form is ready for a new document only after every table and combo
                         // has loaded; grid, XML load and save stay disabled until then.
-                        m_estado = e_estado.insertar;
+                        m_estado = e_estado.e_estado_crear;
                     }
                     else
                     {

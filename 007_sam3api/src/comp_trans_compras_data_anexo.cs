@@ -107,7 +107,7 @@ namespace sam3_api
             CargarReservas();                                                                                          //carga de reservas grupo factura
 
             string param = "tipo=" + tipo + "&num=" + numero.ToString();
-            mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_data_anex_mod", param, true, e_servidor.GEN_001);
+            mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_data_anex_mod", param, true, e_servidor.local);
             if (resp.valido)
             {
                 JObject mclass = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -120,7 +120,7 @@ namespace sam3_api
                 mod_comp_compra_head registro = JsonConvert.DeserializeObject<mod_comp_compra_head>(mclass["comp_compra_head"].First.ToString(),clscom.ApiSettingNullable());
                 // Only users with modify rights on the restricted-documents permission can change
                 // the access combo; others still save the loaded value back.
-                m_permiso_restringido = sam3_core.PermisoLeerEspecifico(mclass["config"].First["PERMISO_RESTRINGIDOS"].ToString(),e_permiso.ConModificacion,false);
+                m_permiso_restringido = sam3_core.PermisoLeerEspecifico(mclass["config"].First["PERMISO_RESTRINGIDOS"].ToString(),e_permiso.e_perm_mod,false);
                 
                 combo_restringido.Enabled = m_permiso_restringido;
                 
@@ -379,7 +379,7 @@ namespace sam3_api
                 comp_data.comph_concepto = txt_concepto.Text;
 
 
-                mod_apiresp apiresp = await clscom.Api_Post(comp_data, "srv_comp", "comp_trans_compras_data_anex_save", "", true, e_servidor.GEN_001);
+                mod_apiresp apiresp = await clscom.Api_Post(comp_data, "srv_comp", "comp_trans_compras_data_anex_save", "", true, e_servidor.local);
                 if (apiresp.valido)
                 {
                     grabadocorrectamente = true;

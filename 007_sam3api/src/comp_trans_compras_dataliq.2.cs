@@ -228,7 +228,7 @@ namespace sam3_api
                     // Habilita la grilla
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.disponible;
+                    m_estado = e_estado.e_estado_modificar;
 
                     // Agrega una nueva linea
                     if (grid_detalle.Rows.Count == 1) Detalle_AgregarLinea();
@@ -300,7 +300,7 @@ namespace sam3_api
                     cmd_cancelar.Enabled = false;
                     cmd_grabar.Enabled = false;
 
-                    if (m_estado == e_estado.disponible)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // Libera la asignacion del codigo
                         string prm = "tipo=" + txt_comp_tipo.Text + "&num=" + txt_comp_numero.Value.ToString();

@@ -580,7 +580,7 @@ namespace sam3_api
                     mod_comp_trans_fbresumen fbres1 = new mod_comp_trans_fbresumen();
                     // The esnuevo flag tells the server whether to create a new record or update
                     // the existing one.
-                    mod_apiresp r1 = await clscom.Api_Post(param, "srv_comp", "comp_trans_compras_data_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"), true, e_servidor.campus);
+                    mod_apiresp r1 = await clscom.Api_Post(param, "srv_comp", "comp_trans_compras_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
 
                     if ((r1.valido))
                     {
@@ -589,7 +589,7 @@ namespace sam3_api
                         // Only a new record reads the assigned number back from the response.
                         // fbres1 stays empty for edits, and printing is only offered for new
                         // records.
-                        if (m_estado == e_estado.nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             fbres1 = Newtonsoft.Json.JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(r1.content);
                             txt_comp_numero.Value = fbres1.fbres_numero;
@@ -607,7 +607,7 @@ namespace sam3_api
                             frm1.Lista_Cargar(true);
                         }
 
-                        if ((m_estado == e_estado.nuevo && clscom.msgyesno("Imprimir transacción?", "")))
+                        if ((m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?", "")))
                         {
                             string param1 = "tipo=" + txt_comp_tipo.Text + "&num=" + fbres1.fbres_numero;
                             clscom.Report_Init("srv_comp", "comp_trans_compras_print", param1, "comp_compra_head", "comp_compra_det");

@@ -295,7 +295,7 @@ namespace sam3_api
                     cmd_grabar.Enabled = true;
                     // The grid and the save button are only enabled when loading succeeds, so a
                     // failed load leaves nothing editable.
-                    m_estado = e_estado.en_edicion;
+                    m_estado = e_estado.e_estado_crear;
                 }
                 else
                 {

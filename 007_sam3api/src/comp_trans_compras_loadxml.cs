@@ -159,7 +159,7 @@ namespace sam3_api
                 string query = "&buscar=" + this.txt_buscar.Text + 
                                "&tipodoc=" + m_param_tipodoc;
                 
-                mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_list_docsfactsrecibid", query, true, e_servidor.api2); 
+                mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_list_docsfactsrecibid", query, true, e_servidor.local); 
                 
                 if (resp.valido)
                 {
@@ -261,7 +261,7 @@ namespace sam3_api
                         return;
                     }
                     
-                    resp = await clscom.Api_Post(apidata, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=" + m_param_tipodoc, true, e_servidor.api2); 
+                    resp = await clscom.Api_Post(apidata, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=" + m_param_tipodoc, true, e_servidor.local); 
                     if (resp.valido)
                     {
                         mod_efact_docrecibidos dtRow_recibidos = JsonConvert.DeserializeObject<mod_efact_docrecibidos>(resp.content);
@@ -311,7 +311,7 @@ namespace sam3_api
                 query = query + "&loc=" + this.txt_doc_ptoemi.Value.ToString();
                 query = query + "&sec=" + this.txt_doc_sec.Value.ToString();
                 
-                mod_apiresp resp = await clscom.Api_Get("srv_efact", "efact_docsrecibidos_get", query, true, e_servidor.api2); 
+                mod_apiresp resp = await clscom.Api_Get("srv_efact", "efact_docsrecibidos_get", query, true, e_servidor.local); 
                 
                 if (resp.valido)
                 {
@@ -417,7 +417,7 @@ namespace sam3_api
                             // place.
                             apidata.archivo = "clipboard.XML";
                             apidata.xml = clscom.CompressString(StringChain);
-                            mod_apiresp resp = await clscom.Api_Post(apidata, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=" + m_param_tipodoc, true, e_servidor.api2); 
+                            mod_apiresp resp = await clscom.Api_Post(apidata, "srv_efact", "efact_trans_docsrecibidos_xmlfactsave", "tipodoc=" + m_param_tipodoc, true, e_servidor.local); 
         
                             if (resp.valido)
                             {

@@ -26,7 +26,7 @@ public string m_opcion = "";
 		// Accounts button starts disabled in the designer and is enabled only when this permission
 		// check passes, with no error shown on failure, so users without it can still use the
 		// other options.
-		if (sam3_core.PermisoLeerEspecifico(permiso_diarios, e_permiso.e_permiso_1, false/*MostrarError*/))
+		if (sam3_core.PermisoLeerEspecifico(permiso_diarios, e_permiso.e_perm_ejec, false/*MostrarError*/))
 		{
 			cmd_cuentas.Enabled = true;
 		}

@@ -54,7 +54,7 @@ namespace sam3_api
 		{
 			this.loadcircle.Start();
 			this.label_registros.Text = "...";
-			mod_apiresp x = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_init", "", true, e_servidor.APISAM_EXE);
+			mod_apiresp x = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_init", "", true, e_servidor.local);
 			if (x.valido)
 			{
 				JObject xobjeto = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -234,7 +234,7 @@ namespace sam3_api
 		{
 			try
 			{
-				mod_apiresp xx = await this.clscom.Api_Get("srv_cxp", "cxp_search_proveedor", "id=" + this.txt_proveedor.Value.ToString() + "&doc=", false, e_servidor.APISAM_EXE);
+				mod_apiresp xx = await this.clscom.Api_Get("srv_cxp", "cxp_search_proveedor", "id=" + this.txt_proveedor.Value.ToString() + "&doc=", false, e_servidor.local);
 				if (xx.valido)
 				{
 					mod_cxp_proveedores xprovee = JsonConvert.DeserializeObject<mod_cxp_proveedores>(xx.content);
@@ -281,7 +281,7 @@ namespace sam3_api
 				this.grid_lista.DataSource = new DataTable();
 				string x = "fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 				x = x + "&prov=" + this.txt_proveedor.Value.ToString() + "&estado=" + estado + "&buscar=" + this.txt_buscar.Text;
-				mod_apiresp xapi3 = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_lista", x, true, e_servidor.APISAM_EXE);
+				mod_apiresp xapi3 = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_lista", x, true, e_servidor.local);
 				if (xapi3.valido)
 				{
 					DataSet dset = JsonConvert.DeserializeObject<DataSet>(xapi3.content);
@@ -352,7 +352,7 @@ namespace sam3_api
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.INGRESAR, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_crear, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
@@ -373,7 +373,7 @@ namespace sam3_api
 		private async void cmd_modificar_Click(object sender, EventArgs e)
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.ACTUALIZAR, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mod, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -385,7 +385,7 @@ namespace sam3_api
 				long ordenh_numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "ordenh_numero"]);
 				string txtsend = "tipo=" + ordenh_tipo + "&num=" + ordenh_numero.ToString();
 				// The server state is checked again before editing, because the grid may be stale.
-				mod_apiresp apiresp = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_verifica", txtsend, true, e_servidor.APISAM_EXE);
+				mod_apiresp apiresp = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_verifica", txtsend, true, e_servidor.local);
 				if (apiresp.valido)
 				{
 					mod_comp_compra_head xdato = (mod_comp_compra_head)JsonConvert.DeserializeObject(apiresp.content, typeof(mod_comp_compra_head), this.clscom.ApiSettingNullable());
@@ -431,7 +431,7 @@ namespace sam3_api
 		private void cmd_consultar_Click(object sender, EventArgs e)
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.VERDETALLE, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_cons, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
@@ -536,7 +536,7 @@ namespace sam3_api
 		private async void cmd_anular_Click(object sender, EventArgs e)
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.ANULAR, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mant, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -548,7 +548,7 @@ namespace sam3_api
 					string ordenh_tipo = this.grid_lista[this.grid_lista.Row, "ordenh_tipo"].ToString();
 					long ordenh_numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "ordenh_numero"]);
 					string txtsend = "tipo=" + ordenh_tipo + "&num=" + ordenh_numero.ToString();
-					mod_apiresp apiresp = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_verifica", txtsend, true, e_servidor.APISAM_EXE);
+					mod_apiresp apiresp = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_verifica", txtsend, true, e_servidor.local);
 					if (apiresp.valido)
 					{
 						mod_comp_ordenhead xdato = (mod_comp_ordenhead)JsonConvert.DeserializeObject(apiresp.content, typeof(mod_comp_ordenhead), this.clscom.ApiSettingNullable());
@@ -637,7 +637,7 @@ namespace sam3_api
 		private void cmd_imprimir_Click(object sender, EventArgs e)
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.IMPRIMIR, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_print, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
@@ -668,7 +668,7 @@ namespace sam3_api
 		private void cmd_transacciones_Click(object sender, EventArgs e)
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.VERDETALLE, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_cons, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
@@ -707,7 +707,7 @@ namespace sam3_api
 		private async void CerrarImport()
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.ANULAR, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mant, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -735,7 +735,7 @@ namespace sam3_api
 							ordenh_numero.ToString(),
 							"&cerrar=1"
 						});
-						mod_apiresp apiresp = await this.clscom.Api_Post("", "srv_comp", "comp_trans_imports_costeo", x, true, e_servidor.APISAM_EXE);
+						mod_apiresp apiresp = await this.clscom.Api_Post("", "srv_comp", "comp_trans_imports_costeo", x, true, e_servidor.local);
 						if (apiresp.valido)
 						{
 							// Only the local row is updated. ordenh_entregado = 1 gives it the
@@ -772,7 +772,7 @@ namespace sam3_api
 		private async void ReAbrirImport()
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.ANULAR, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mant, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -797,7 +797,7 @@ namespace sam3_api
 							"&num=",
 							ordenh_numero.ToString()
 						});
-						mod_apiresp apiresp = await this.clscom.Api_Post("", "srv_comp", "comp_trans_imports_reabrir", x, true, e_servidor.APISAM_EXE);
+						mod_apiresp apiresp = await this.clscom.Api_Post("", "srv_comp", "comp_trans_imports_reabrir", x, true, e_servidor.local);
 						if (apiresp.valido)
 						{
 							this.grid_lista[this.grid_lista.Row, "ordenh_entregado"] = 0;
@@ -847,7 +847,7 @@ namespace sam3_api
 		private async void CostearImport()
 		{
 			this.grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.ACTUALIZAR, false))
+			if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_mod, false))
 			{
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 			}
@@ -873,7 +873,7 @@ namespace sam3_api
 							ordenh_numero.ToString(),
 							"&cerrar=0"
 						});
-						mod_apiresp apiresp = await this.clscom.Api_Post("", "srv_comp", "comp_trans_imports_costeo", x, true, e_servidor.APISAM_EXE);
+						mod_apiresp apiresp = await this.clscom.Api_Post("", "srv_comp", "comp_trans_imports_costeo", x, true, e_servidor.local);
 						if (apiresp.valido)
 						{
 							this.clscom.msginfo("Proceso de costeo terminado.", "");

@@ -98,7 +98,7 @@ namespace sam3_api
 					cmd_grabar.Enabled = false;
 
 					string parametros = "tipo=" + txt_tipo.Text + "&num=" + txt_numero.Value.ToString();
-					var resultado = await clscom.Api_Post(txt_motivo.Text, "srv_comp", "comp_trans_imports_data_anul", parametros, true, e_servidor.api);
+					var resultado = await clscom.Api_Post(txt_motivo.Text, "srv_comp", "comp_trans_imports_data_anul", parametros, true, e_servidor.local);
 
 					if (resultado.valido) procesado = true;
 				}

@@ -68,7 +68,7 @@ namespace sam3_api
                 // Both the number and the type travel in the query string. The type is passed
                 // unescaped, so a value with '&', '=' or spaces would change the request
                 // arguments.
-                mod_apiresp rpt = await clscom.Api_Get("srv_comp", "comp_trans_imports_data_ver", qArgm, true, e_servidor.SERVER_FILE_INVENT);
+                mod_apiresp rpt = await clscom.Api_Get("srv_comp", "comp_trans_imports_data_ver", qArgm, true, e_servidor.local);
                 if (rpt.valido)
                 {
                     var json = JsonConvert.DeserializeObject<JObject>(rpt.content);

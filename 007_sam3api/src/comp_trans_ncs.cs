@@ -65,7 +65,7 @@ namespace sam3_api
             loadcircle.Start();
             label_registros.Text = "...";
 
-            mod_apiresp request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_init", "", true, e_servidor.WAN);
+            mod_apiresp request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_init", "", true, e_servidor.central);
             if (request.valido)
             {
                 var data = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(request.content);
@@ -233,7 +233,7 @@ namespace sam3_api
                 mod_apiresp request = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor",
                     "id=" + txt_proveedor.Value.ToString() +
                     "&doc="
-                    , false, e_servidor.WAN);
+                    , false, e_servidor.central);
                 if(request.valido)
                 {
                     var prov = JsonConvert.DeserializeObject<SamServer.mod_cxp_proveedores>(request.content);
@@ -284,7 +284,7 @@ namespace sam3_api
                 // as & or spaces in it reach the server as typed.
                 urlparams += "&prov=" + txt_proveedor.Value.ToString() + "&buscar=" + txt_buscar.Text;
 
-                var request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_lista", urlparams, true, e_servidor.WAN);
+                var request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_lista", urlparams, true, e_servidor.central);
                 if (request.valido)
                 {
                     DataSet data = JsonConvert.DeserializeObject<DataSet>(request.content);
@@ -353,7 +353,7 @@ namespace sam3_api
         {
             //verificar permisos
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.NUEVO))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -383,7 +383,7 @@ namespace sam3_api
         {
             //verificar permisos
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.MODIFICAR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -396,7 +396,7 @@ namespace sam3_api
 
                 //buscar si existe y si el usuario es administrador:
                 string urlparams = "tipo=" + tipo + "&num=" + numero.ToString();
-                var request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_verifica", urlparams, true, e_servidor.WAN);
+                var request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_verifica", urlparams, true, e_servidor.central);
                 if (request.valido)
                 {
                     var data = JsonConvert.DeserializeObject<SamServer.mod_comp_compra_head>(request.content, clscom.ApiSettingNullable());
@@ -452,7 +452,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
             //verificar permisos
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.CONSULTAR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -570,7 +570,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
             //verificar permisos
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ANULAR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -587,7 +587,7 @@ namespace sam3_api
 
                     //buscar si existe y si el usuario es administrador:
                     string urlparams = "tipo=" + tipo + "&num=" + numero.ToString();
-                    var request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_verifica", urlparams, true, e_servidor.WAN);
+                    var request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_verifica", urlparams, true, e_servidor.central);
                     if (request.valido)
                     {
                         var data = JsonConvert.DeserializeObject<SamServer.mod_comp_compra_head>(request.content, clscom.ApiSettingNullable());
@@ -685,7 +685,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
             //verificar permisos
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.IMPRIMIR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -722,7 +722,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
             //verificar permisos
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.CONSULTAR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -779,7 +779,7 @@ namespace sam3_api
                     loadcircle.Start();
 
                     string urlparams = "tipo=" + tipo + "&num=" + numero.ToString();
-                    var request = await clscom.Api_Post(null, "srv_comp", "comp_trans_ncs_contabilizar", urlparams, true, e_servidor.WAN);
+                    var request = await clscom.Api_Post(null, "srv_comp", "comp_trans_ncs_contabilizar", urlparams, true, e_servidor.central);
                     if (request.valido)
                     {
                         // Lista_Cargar is async void and not awaited, so the spinner stopped below

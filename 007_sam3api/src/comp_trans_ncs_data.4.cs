@@ -51,7 +51,7 @@ namespace sam3_api
 							string dato_query = "emisor=" + emisor + "&comp=" + comp_tipo + "&estab=" + consecord_estab;
 							dato_query = dato_query + "&loc=" + consecord_local + "&sec=" + consecord_sec + "&getdet=1";
 
-                            mod_apiresp reqnubeefact = await clscom.Api_Get("srv_efact", "efact_docsrecibidos_get", dato_query, true, e_servidor.biosam);
+                            mod_apiresp reqnubeefact = await clscom.Api_Get("srv_efact", "efact_docsrecibidos_get", dato_query, true, e_servidor.local);
                             if(reqnubeefact.valido)
                             {
                                 grp_efact_docrecibidos docrecibido = JsonConvert.DeserializeObject<grp_efact_docrecibidos>(reqnubeefact.content, clscom.ApiSettingNullable());

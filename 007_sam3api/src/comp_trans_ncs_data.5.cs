@@ -240,12 +240,12 @@ public partial class comp_trans_ncs_data : Form
                     // The query string tells the server whether this is a new document
                     // ("esnuevo=1" while adding) or a change to an existing one ("0"); the
                     // server's reply is only read when dato.valido is true.
-                    dato = await clscom.Api_Post(data, "srv_comp", "comp_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.agregando ? "1" : "0"), true, e_servidor.samloc); //esnuevo=<0,1>
+                    dato = await clscom.Api_Post(data, "srv_comp", "comp_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local); //esnuevo=<0,1>
                     if (dato.valido)
                     {
                         grabadocorrectamente = true;
                         resumen = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(dato.content);
-                        if (m_estado == e_estado.agregando)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             // Only a new document gets its number from the server reply, so the
                             // form shows the number that was actually saved.
@@ -263,7 +263,7 @@ public partial class comp_trans_ncs_data : Form
                         {
                             xf.Lista_Cargar(true);
                         }
-                        if (m_estado == e_estado.agregando)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             if (clscom.msgyesno("Imprimir transacción?", ""))
                             {

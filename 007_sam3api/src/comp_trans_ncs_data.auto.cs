@@ -234,7 +234,7 @@ namespace sam3_api
         {
             try
             {
-                var m_valido = await clscom.Api_Get("srv_app", "sist_sucursales_search", "id=" + (grid_detalle[row, "sucursal"]).ToString(), false, e_servidor.Sistemas);
+                var m_valido = await clscom.Api_Get("srv_app", "sist_sucursales_search", "id=" + (grid_detalle[row, "sucursal"]).ToString(), false, e_servidor.local);
                 if (!m_valido.valido)
                 {
                     grid_detalle[row, "sucursal"] = 0;

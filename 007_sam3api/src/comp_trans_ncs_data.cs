@@ -167,7 +167,7 @@ namespace sam3_api {
             try {
                 // preparar data
                 loadcircle.Start();
-                mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_trans_ncs_data_init", "", true, e_servidor.via_API);
+                mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_trans_ncs_data_init", "", true, e_servidor.local);
                 if (x.valido) {
                     var o = JsonConvert.DeserializeObject<JObject>(x.content);
                     dt_sucursales = JsonConvert.DeserializeObject<System.Data.DataTable>(o["mant_sucursales"].ToString());
@@ -201,7 +201,7 @@ namespace sam3_api {
                     }
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.agregando;
+                    m_estado = e_estado.e_estado_crear;
                 } else {
                     // no validacion
                     m_mustclose = true;
@@ -230,7 +230,7 @@ namespace sam3_api {
                 txt_comp_numero.Value = numero;
                 // preparar data
                 string qry = "tipo=" + tipo + "&num=" + numero.ToString();
-                mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_trans_ncs_data_mod", qry, true, e_servidor.via_API);
+                mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_trans_ncs_data_mod", qry, true, e_servidor.local);
                 if (x.valido) {
                     var o = JsonConvert.DeserializeObject<JObject>(x.content);
                     // Only the first header record is used; the header, detail and series lists
@@ -388,7 +388,7 @@ namespace sam3_api {
                     Detalle_Sumatoria(0);
                     grid_detalle.Enabled = true;
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.modificando;
+                    m_estado = e_estado.e_estado_modificar;
                     // agregamos una linea
                     if (grid_detalle.Rows.Count == 1) {
                         Detalle_AgregarLinea(0);
@@ -454,9 +454,9 @@ namespace sam3_api {
                     cmd_grabar.Enabled = false;
                     // Only an existing voucher being edited is released on the server; a new one
                     // has nothing to cancel there.
-                    if (m_estado == e_estado.modificando) {
+                    if (m_estado == e_estado.e_estado_modificar) {
                         string qry = "tipo=" + txt_comp_tipo.Text + "&num=" + txt_comp_numero.Value.ToString();
-                        await clscom.Api_Get("srv_comp", "comp_trans_ncs_data_cancel", qry, true, e_servidor.via_API);
+                        await clscom.Api_Get("srv_comp", "comp_trans_ncs_data_cancel", qry, true, e_servidor.local);
                     }
                     // Refreshes the list form if it is open.
                     comp_trans_ncs x = (comp_trans_ncs)sam3_core.FormaGetObj("comp_trans_ncs");

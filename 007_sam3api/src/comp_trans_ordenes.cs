@@ -382,7 +382,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(System.Object sender, System.EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.pcrear))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                  clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -406,7 +406,7 @@ namespace sam3_api
         private async void cmd_modificar_Click(System.Object sender, System.EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.pmodificar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                  clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -473,7 +473,7 @@ namespace sam3_api
         private void cmd_consultar_Click(System.Object sender, System.EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.pleer))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                  clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -592,7 +592,7 @@ namespace sam3_api
         private async void cmd_anular_Click(System.Object sender, System.EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.panular))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                  clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -708,7 +708,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.pimprimir))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                  clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -770,7 +770,7 @@ namespace sam3_api
         private void cmd_transacciones_Click(System.Object sender, System.EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.pleer))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                  clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -811,7 +811,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.panular))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                  clscom.msgexcl("Usuario No autorizado.");
                 return;

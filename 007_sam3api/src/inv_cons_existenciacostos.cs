@@ -170,7 +170,7 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				mod_apiresp m_apiResp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_init", "", classOrigenProg: true, e_servidor.ServidorREST);
+				mod_apiresp m_apiResp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_init", "", classOrigenProg: true, e_servidor.local);
 				if (m_apiResp.valido)
 				{
 					JObject jObject = JsonConvert.DeserializeObject<JObject>(m_apiResp.content);
@@ -220,7 +220,7 @@ namespace sam3_api
 				}
 				// This request is awaited but its result is not read; only an exception from it
 				// would surface.
-				m_apiResp = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", classOrigenProg: true, e_servidor.ServidorREST);
+				m_apiResp = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", classOrigenProg: true, e_servidor.local);
 			}
 			catch (Exception ex2)
 			{
@@ -341,7 +341,7 @@ namespace sam3_api
 			try
 			{
 				m_lastsearch_string = txt_buscar.Text;
-				mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos", "buscar=" + txt_buscar.Text, classOrigenProg: true, e_servidor.ServidorREST);
+				mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos", "buscar=" + txt_buscar.Text, classOrigenProg: true, e_servidor.local);
 				if (modApiresp.valido)
 				{
 					var tDataSet = JsonConvert.DeserializeObject<System.Data.DataSet>(modApiresp.content);

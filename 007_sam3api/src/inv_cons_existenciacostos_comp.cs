@@ -94,7 +94,7 @@ namespace sam3_api
                 content = "art=" + m_articulo +
                               "&buscar=" + txt_buscar.Text.Trim();
 
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_compras", content, true, e_servidor.srv_intercambio);
+                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_compras", content, true, e_servidor.local);
 
                 if (resp.valido == true)
                 {

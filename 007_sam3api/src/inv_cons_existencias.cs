@@ -70,7 +70,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_general_init", "", true, e_servidor.sam3_http);
+                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_general_init", "", true, e_servidor.local);
                 if (resp.valido == true)
                 {
                     JObject ret = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -206,7 +206,7 @@ namespace sam3_api
                     // The search text goes into the query string as typed, without escaping.
                     // Warehouse 0 is the "STOCK GLOBAL" entry and asks for all warehouses
                     // combined.
-                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_kardex_lista", "bod=" + v_bodega.ToString() + "&buscar=" + txt_buscar.Text + "&impcosto=0", true, e_servidor.sam3_http);
+                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_kardex_lista", "bod=" + v_bodega.ToString() + "&buscar=" + txt_buscar.Text + "&impcosto=0", true, e_servidor.local);
                     if (resp.valido == true)
                     {
                         System.Data.DataSet ds_lista = JsonConvert.DeserializeObject<System.Data.DataSet>(resp.content);

@@ -394,7 +394,7 @@ namespace sam3_api
         {
             // The permission key comes from the init response. It stays empty if the Shown request
             // failed.
-            if (!sam3_core.PermisoLeerEspecifico(m_perm_factconsultas, e_permiso.Acceder))
+            if (!sam3_core.PermisoLeerEspecifico(m_perm_factconsultas, e_permiso.e_perm_ejec))
             {
                 clscom.msgerror("Usuario No autorizado.");
                 return;

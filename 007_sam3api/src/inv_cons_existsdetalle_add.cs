@@ -51,7 +51,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp res = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_init", "", true, e_servidor.DEV);
+                mod_apiresp res = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_init", "", true, e_servidor.local);
                 if (res.valido)
                 {
                     DataSet ds = Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(res.content);
@@ -114,7 +114,7 @@ namespace sam3_api
                         bodxusr_select = Mycls.toint(GridLista[i, "bodxusr_select"])
                     });
                 }
-                mod_apiresp response = await clscom.Api_Post(mybodegas, "srv_inv", "inv_cons_existenciadet_add", "", true, e_servidor.DEV);
+                mod_apiresp response = await clscom.Api_Post(mybodegas, "srv_inv", "inv_cons_existenciadet_add", "", true, e_servidor.local);
                 // On an invalid response the dialog stays open with the user's ticks intact.
                 if (response.valido)
                 {

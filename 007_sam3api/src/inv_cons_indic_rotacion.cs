@@ -87,7 +87,7 @@ namespace sam3_api
             try
             {
 
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_init", "", true, e_servidor.srvlocal);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_init", "", true, e_servidor.local);
                 if (x.valido==true)
                 {
                     JObject j = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -106,7 +106,7 @@ namespace sam3_api
                 // Asks for the state of the calculation by process name with pid 0, so a
                 // calculation already running, possibly started by another user, is picked up and
                 // its polling resumed when the screen opens.
-                x = await clscom.Api_Get("srv_inv", "inv_procesos_estado", "pid=0&procname=INV_CALCROTACION", true, e_servidor.srvlocal);
+                x = await clscom.Api_Get("srv_inv", "inv_procesos_estado", "pid=0&procname=INV_CALCROTACION", true, e_servidor.local);
                 if (x.valido == true)
                 {
                     SamServer.mod_mant_procesos mod = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(x.content);
@@ -252,7 +252,7 @@ namespace sam3_api
                 // The second, hidden combo column holds the filter value sent to the server; the
                 // first item has an empty value, which lists all products.
                 string _estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_rotacion_list", @"bod=0&estado=" + _estado + "&buscar=" + txt_buscar.Text, true, e_servidor.srvlocal);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_rotacion_list", @"bod=0&estado=" + _estado + "&buscar=" + txt_buscar.Text, true, e_servidor.local);
                 if (x.valido == true)
                 {
 
@@ -441,7 +441,7 @@ namespace sam3_api
                     loadcircle_series.Start();
 
                     string v = "art=" + txt_articulo.Text + "&bod=0";
-                    mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_cierres", v, true, e_servidor.srvlocal);
+                    mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_cierres", v, true, e_servidor.local);
                     if (x.valido == true)
                     {
                         DataSet ds = JsonConvert.DeserializeObject<DataSet>(x.content);
@@ -708,7 +708,7 @@ namespace sam3_api
                 string _estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
 
                 string v = "bod=0&estado=" + _estado;
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_rotacion_xls", v, true, e_servidor.srvlocal);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_rotacion_xls", v, true, e_servidor.local);
                 if (x.valido == true)
                 {
 
@@ -768,7 +768,7 @@ namespace sam3_api
 
                 label_registros.Text = "Ejecutando proceso de cálculo de indices...";
               
-                mod_apiresp x = await clscom.Api_Post(null, "srv_inv", "inv_cons_indices_runasync", "", true, e_servidor.srvlocal);
+                mod_apiresp x = await clscom.Api_Post(null, "srv_inv", "inv_cons_indices_runasync", "", true, e_servidor.local);
                 if (x.valido == true)
                 {
 
@@ -836,7 +836,7 @@ namespace sam3_api
                 {
                     m_procesando = true;
 
-                    mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_procesos_estado", "pid=" + label_pid.Text, true, e_servidor.srvlocal);
+                    mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_procesos_estado", "pid=" + label_pid.Text, true, e_servidor.local);
                     if (x.valido == true)
                     {
                         SamServer.mod_mant_procesos mod = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(x.content);

@@ -81,7 +81,7 @@ namespace sam3_api
                 {
                     JObject jlist = JsonConvert.DeserializeObject<JObject>(x.content);
                     CargarBodegas((JArray)jlist["inv_bodegas"]);
-                    if (!sam3_core.PermisoLeerEspecifico(jlist["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.Lectura, false))
+                    if (!sam3_core.PermisoLeerEspecifico(jlist["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons, false))
                     {
                         clscom.msgerror("Se necesita accesos a costo para ejecutar esta consulta.", "");
                         this.Close();

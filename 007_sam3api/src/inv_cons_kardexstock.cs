@@ -135,7 +135,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_general_init", "", true, e_servidor.CENTRAL);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_general_init", "", true, e_servidor.central);
                 if (x.valido)
                 {
                     JObject erow = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -348,7 +348,7 @@ namespace sam3_api
                     // The text is recorded before the await, so timer ticks during the request do
                     // not see a change and do not reload again.
                     m_lastsearch_string = txt_buscar.Text;
-                    mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_kardex_lista", "bod=" + bodega.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text) + "&impcosto=1", true, e_servidor.CENTRAL);
+                    mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_kardex_lista", "bod=" + bodega.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text) + "&impcosto=1", true, e_servidor.central);
 
                     if (x.valido)
                     {
@@ -613,7 +613,7 @@ namespace sam3_api
                 // dd/MM/yyyy.
                 m_params = m_params + "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
 
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_kardexdet_movs", m_params, true, e_servidor.CENTRAL);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_kardexdet_movs", m_params, true, e_servidor.central);
 
                 if (x.valido)
                 {
@@ -862,7 +862,7 @@ namespace sam3_api
                 int bodega = Mycls.toint(combo_bodegas.Columns[1].CellValue(combo_bodegas.SelectedIndex));
                 string m_params = "prod=" + txt_articulo_serie.Text + "&bod=" + bodega.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscarseries.Text) + "&activos=" + (combo_serieestado.SelectedIndex == 0 ? "1" : "0");
                 
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_series_stock_list", m_params, true, e_servidor.CENTRAL);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_series_stock_list", m_params, true, e_servidor.central);
                 if (x.valido)
                 {
                     DataSet ds = (DataSet)JsonConvert.DeserializeObject(x.content, typeof(DataSet));
@@ -953,7 +953,7 @@ namespace sam3_api
                         m_params = m_params + "&id2=" + grid_series_lista[grid_series_lista.Row, "stkserie_id2"].ToString();
                         m_params = m_params + "&bod=" + bodega.ToString();
 
-                        mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_series_movs", m_params, true, e_servidor.CENTRAL);
+                        mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_series_movs", m_params, true, e_servidor.central);
                         if (x.valido)
                         {
                             DataSet ds = (DataSet)JsonConvert.DeserializeObject(x.content, typeof(DataSet));

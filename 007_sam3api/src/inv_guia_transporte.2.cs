@@ -151,7 +151,7 @@ namespace sam3_api
                     string qstr = "art=" + grid_detalle[row, "articulo"].ToString() + "&bod=" + m_bodega_default.ToString();
                     // This method is async void, so the caller carries on before the lookup
                     // returns. Grid cells are written later, once the API answers.
-                    var x = await clscom.Api_Get("srv_inv", "inv_search_articulos", qstr, true, e_servidor.M1);
+                    var x = await clscom.Api_Get("srv_inv", "inv_search_articulos", qstr, true, e_servidor.local);
                     if (x.valido == true)
                     {
                         var j = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(x.content);
@@ -312,7 +312,7 @@ namespace sam3_api
             try
             {
                 string qstr = "id=" + txt_cliente.Value.ToString() + "&bydoc=0";
-                mod_apiresp a = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", qstr, true, e_servidor.M1);
+                mod_apiresp a = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", qstr, true, e_servidor.local);
                 if (a.valido == true)
                 {
                     var j = JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes_mini>(a.content);

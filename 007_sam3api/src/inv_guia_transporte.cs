@@ -221,13 +221,13 @@ namespace sam3_api
 
             try
             {
-                m_estado = e_estado.nuevo;
+                m_estado = e_estado.e_estado_crear;
                 Text = "Creando nueva guía";
                 label_titulo.Text = "Creando: Guía de remisión";
 
                 // The content is expected to hold a "config" array whose first element carries
                 // every default read below, and an "inv_guiasmotivos" array of reasons.
-                mod_apiresp m = await clscom.Api_Get("srv_inv", "inv_trans_guias_data_init", "", true, e_servidor.sam3);
+                mod_apiresp m = await clscom.Api_Get("srv_inv", "inv_trans_guias_data_init", "", true, e_servidor.local);
                 if (m.valido)
                 {
                     JObject r = JsonConvert.DeserializeObject<JObject>(m.content);
@@ -240,7 +240,7 @@ namespace sam3_api
                     config_guias_tipie_traslado = Mycls.toint(r["config"].First["CONFIG_GUIAS_TIPIETRA"]);
                     txt_partida.Text = (r["config"].First["SUCURSAL_DIR"]).ToString();
 
-                    bool permiso_fechas = sam3_core.PermisoLeerEspecifico((r["config"].First["PERMISO_FECHAS"]).ToString(), e_permiso.modifica, false);
+                    bool permiso_fechas = sam3_core.PermisoLeerEspecifico((r["config"].First["PERMISO_FECHAS"]).ToString(), e_permiso.e_perm_mod, false);
 
                     txt_fecha.Value = Mycls.todate(r["config"].First["FECHAACTUAL"]);
                     txt_hora.Value = Mycls.todate(r["config"].First["HORAACTUAL"]);

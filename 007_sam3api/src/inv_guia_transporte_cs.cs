@@ -125,7 +125,7 @@ namespace sam3_api
 
 				// Only a valid response counts as saved; an invalid one leaves
 				// grabadocorrectamente false and the button comes back for another try.
-				mod_apiresp res = await clscom.Api_Post(data, "srv_inv", "inv_trans_guias_data_save", "", true, e_servidor.sam_server);
+				mod_apiresp res = await clscom.Api_Post(data, "srv_inv", "inv_trans_guias_data_save", "", true, e_servidor.local);
 
 				if (res.valido)
 				{
@@ -144,7 +144,7 @@ namespace sam3_api
 						mstfrm.Lista_Cargar(true);
 					}
 					// Printing is only offered for a new guide.
-					if (m_estado == e_estado.nuevo)
+					if (m_estado == e_estado.e_estado_crear)
 					{
 						if (clscom.msgyesno("Imprimir guía de remisión GUI-" + txt_trans_suc.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?", ""))
 						{
@@ -304,7 +304,7 @@ namespace sam3_api
 			{
 				loadcircle.Start();
 				string param = "tipo=FAC&suc=" + txt_ref_suc.Value.ToString() + "&num=" + txt_ref_num.Value.ToString();
-				mod_apiresp res = await clscom.Api_Get("srv_inv", "inv_trans_guias_factget", param, true, e_servidor.sam_server);
+				mod_apiresp res = await clscom.Api_Get("srv_inv", "inv_trans_guias_factget", param, true, e_servidor.local);
 				if (res.valido)
 				{
 					Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(res.content);
@@ -414,7 +414,7 @@ namespace sam3_api
 			{
 				loadcircle.Start();
 				string param = "ie=E&bod=" + txt_ref_suc.Value.ToString() + "&num=" + txt_ref_num.Value.ToString();
-				mod_apiresp res = await clscom.Api_Get("srv_inv", "inv_trans_guias_egresget", param, true, e_servidor.sam_server);
+				mod_apiresp res = await clscom.Api_Get("srv_inv", "inv_trans_guias_egresget", param, true, e_servidor.local);
 				if (res.valido)
 				{
 					Newtonsoft.Json.Linq.JObject joResponse = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(res.content);

@@ -144,7 +144,7 @@ namespace sam3_api
                 string parametros = "bod=" + m_param_bodega.ToString() + "&buscar=" + (Mycls.apiparamsendclean(txt_buscar.Text));
 
                 //ejecutar la consulta via api
-                var take_resp = await clscom.Api_Get("srv_inv", "inv_list_articulos_stock", parametros, true, e_servidor.INVENTARIO);
+                var take_resp = await clscom.Api_Get("srv_inv", "inv_list_articulos_stock", parametros, true, e_servidor.local);
 
                 //comprobar si la respuesta fue correcta
                 if (take_resp.valido)
@@ -348,7 +348,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ALTA,false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear,false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -370,7 +370,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.CONSULTAR, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -397,7 +397,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.MODIFICAR, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -445,7 +445,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ALTA, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;

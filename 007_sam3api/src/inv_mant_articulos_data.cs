@@ -165,7 +165,7 @@ namespace sam3_api
         {
             string m_art_leyenda_unidxempq = "";
             this.Text = "Creando Artículo...";
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
 
             mod_apiresp res = await clscom.Api_Get("srv_inv", "inv_mant_productos_crear", "");
             if (res.valido == true)
@@ -329,12 +329,12 @@ namespace sam3_api
                 if (duplicar == false)
                 {
                     this.Text = "Modificando Art...";
-                    m_estado = e_estado.modificar;
+                    m_estado = e_estado.e_estado_modificar;
                 }
                 else
                 {
                     this.Text = "Creando Artículo...";
-                    m_estado = e_estado.nuevo;
+                    m_estado = e_estado.e_estado_crear;
                     txt_codigo.ReadOnly = !(config_modonumerar.Trim() == "");
                 }
                 if (config_art_imagenes == 1)

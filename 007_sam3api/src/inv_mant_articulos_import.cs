@@ -227,7 +227,7 @@ namespace sam3_api
 			}
 			// Only rows with a non-empty CODIGO are sent; the server returns each row with
 			// art_estado holding its error text, or an empty string when the row is clean.
-			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importverif", "", entregar_token_usuario: true, e_servidor.SamServer_Nube);
+			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importverif", "", entregar_token_usuario: true, e_servidor.central);
 			if (respuesta.valido)
 			{
 				// A null deserialization leaves the grid empty but still counts as finished, so
@@ -401,7 +401,7 @@ namespace sam3_api
 			}
 			// Same flow as ImportarExcel, but the server verifies the rows as updates to existing
 			// items.
-			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_actualverif", "", entregar_token_usuario: true, e_servidor.SamServer_Nube);
+			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_actualverif", "", entregar_token_usuario: true, e_servidor.central);
 			if (respuesta.valido)
 			{
 				List<mod_inv_articulos_import> retorno = JsonConvert.DeserializeObject<List<mod_inv_articulos_import>>(respuesta.content);
@@ -515,7 +515,7 @@ namespace sam3_api
 							datos.Add(ent);
 						}
 					}
-					var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importsave", "", entregar_token_usuario: true, e_servidor.SamServer_Nube);
+					var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importsave", "", entregar_token_usuario: true, e_servidor.central);
 					if (respuesta.valido)
 					{
 						List<mod_inv_articulos_import> retorno = JsonConvert.DeserializeObject<List<mod_inv_articulos_import>>(respuesta.content);

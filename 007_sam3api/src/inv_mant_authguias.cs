@@ -82,7 +82,7 @@ namespace sam3_api
             grid_lista.Height = (panel_lista.Height - grid_lista.Top) - cmd_grabar.Height - 12;
             panel_datos.Height = this.ClientRectangle.Height - panel_lista.Top;
 
-            m_estado = e_estado.SelActual;
+            m_estado = e_estado.e_estado_none;
             // The Tag holds the last branch number that was resolved. txt_sucursal_Validated
             // compares against it to decide whether a lookup is needed.
             txt_sucursal.Tag = 0;
@@ -120,7 +120,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                mod_apiresp respuesta = await clscom.Api_Get("srv_inv", "inv_mant_authguias_init", "", true, e_servidor.Principal);
+                mod_apiresp respuesta = await clscom.Api_Get("srv_inv", "inv_mant_authguias_init", "", true, e_servidor.local);
                 if (respuesta.valido)
                 {
                     JObject datos = JsonConvert.DeserializeObject<JObject>(respuesta.content);
@@ -162,7 +162,7 @@ namespace sam3_api
                 {
                     e.SuppressKeyPress = true;
                     e.Handled = true;
-                    if (m_estado == e_estado.SelActual)
+                    if (m_estado == e_estado.e_estado_none)
                     {
                         cmd_salir.PerformClick();
                         return;
@@ -188,7 +188,7 @@ namespace sam3_api
                 // button was made visible for administrators. In edit mode it saves.
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.SelActual)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     if (cmd_auditoria.Visible)
                         cmd_auditoria.PerformClick();
@@ -202,7 +202,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.SelActual)
+                if (m_estado == e_estado.e_estado_none)
                     GridLista_Cargar(false);
             }
             else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift)
@@ -232,7 +232,7 @@ namespace sam3_api
                 int lasttoprow = grid_lista.TopRow;
 
                 string parametros = "sucursal=" + sucursal.ToString() + "&buscar=" + txt_buscar.Text;
-                mod_apiresp respuesta = await clscom.Api_Get("srv_inv", "inv_mant_authguias_lista", parametros, true, e_servidor.Principal);
+                mod_apiresp respuesta = await clscom.Api_Get("srv_inv", "inv_mant_authguias_lista", parametros, true, e_servidor.local);
                 if (respuesta.valido)
                 {
                     JObject datos = JsonConvert.DeserializeObject<JObject>(respuesta.content);
@@ -298,7 +298,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.SelActual)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -306,7 +306,7 @@ namespace sam3_api
 
             panel_lista.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.Nuevo;
+            m_estado = e_estado.e_estado_crear;
             combo_tipo.Enabled = true;
             txt_estab.Enabled = true;
             txt_local.Enabled = true;
@@ -321,7 +321,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.SelActual)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -340,7 +340,7 @@ namespace sam3_api
                     string auth = grid_lista[grid_lista.Row, "auth_autorizacion"].ToString();
                     int estab = Mycls.toint(grid_lista[grid_lista.Row, "auth_establecimiento"]);
                     int local = Mycls.toint(grid_lista[grid_lista.Row, "auth_local"]);
-                    mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_mant_authdocs_get", "doc=" + doc + "&auth=" + auth + "&estab=" + estab.ToString() + "&loc=" + local.ToString(), true, e_servidor.Principal);
+                    mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_mant_authdocs_get", "doc=" + doc + "&auth=" + auth + "&estab=" + estab.ToString() + "&loc=" + local.ToString(), true, e_servidor.local);
                     if (respuesta.valido)
                     {
                         mod_fact_autorizaciones autorizacion = JsonConvert.DeserializeObject<mod_fact_autorizaciones>(respuesta.content);
@@ -372,7 +372,7 @@ namespace sam3_api
                         txt_sucursal.Tag = autorizacion.auth_sucursal;
                         txt_sucursal_desc.Text = autorizacion.suc_descripcion;
                         switch_default.Checked = autorizacion.auth_default == 1;
-                        m_estado = e_estado.Modificacion;
+                        m_estado = e_estado.e_estado_modificar;
                         panel_lista.Visible = false;
                         panel_datos.Visible = true;
                         // Type, authorization, establishment and local stay locked while editing.
@@ -399,7 +399,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.SelActual)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -419,7 +419,7 @@ namespace sam3_api
                     // 2 appear as "001-002".
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + auth + "-" + estab.ToString("000") + "-" + local.ToString("000") + "?", ""))
                     {
-                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_inv", "inv_mant_authguias_delete", "doc=" + doc + "&auth=" + auth + "&estab=" + estab.ToString() + "&loc=" + local.ToString(), true, e_servidor.Principal);
+                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_inv", "inv_mant_authguias_delete", "doc=" + doc + "&auth=" + auth + "&estab=" + estab.ToString() + "&loc=" + local.ToString(), true, e_servidor.local);
                         if (respuesta.valido)
                         {
                             // After a successful delete, only the grid row is removed and no
@@ -510,13 +510,13 @@ namespace sam3_api
 
                 // esnuevo tells the server whether to insert (1) or update (0). The same payload
                 // is used in both cases.
-                mod_apiresp respuesta = await clscom.Api_Post(autorizacion, "srv_inv", "inv_mant_authguias_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true, e_servidor.Principal);
+                mod_apiresp respuesta = await clscom.Api_Post(autorizacion, "srv_inv", "inv_mant_authguias_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (respuesta.valido)
                 {
                     // This reload runs without being awaited. The panels switch back right away,
                     // and the grid fills in when the server answers.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.SelActual;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -536,7 +536,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.SelActual;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;
@@ -678,7 +678,7 @@ namespace sam3_api
 
         private void combo_tipo_RowChange(object sender, EventArgs e)
         {
-            if (m_estado == e_estado.Nuevo)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 ValidarCampos();
             }
@@ -686,7 +686,7 @@ namespace sam3_api
 
         private void combo_documento_RowChange(object sender, EventArgs e)
         {
-            if (m_estado == e_estado.Nuevo)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 ValidarCampos();
             }

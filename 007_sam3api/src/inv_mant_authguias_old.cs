@@ -44,7 +44,7 @@ namespace sam3_api
 			
 			this.Height = 415;
 			
-			m_estado = e_estado.Ninguno;
+			m_estado = e_estado.e_estado_none;
 			if (sam3_core.m_usersession.usuario_administrador == 1 ) {
 				cmd_auditoria.Visible = true;
 			}
@@ -65,7 +65,7 @@ namespace sam3_api
 			try {
 				
 				string argurl = "";
-				var output = await clscom.Api_Get("srv_inv", "inv_mant_authguias_init", argurl, true, e_servidor.prod);
+				var output = await clscom.Api_Get("srv_inv", "inv_mant_authguias_init", argurl, true, e_servidor.local);
 				if (output.valido)
 				{
 					JObject resp = JsonConvert.DeserializeObject<JObject>(output.content);
@@ -106,7 +106,7 @@ namespace sam3_api
 				e.Handled = true;
 				// Escape closes the form from the list but cancels edits from the data panel; F10
 				// likewise opens the audit trail from the list and saves while editing.
-				if (m_estado == e_estado.Ninguno) {
+				if (m_estado == e_estado.e_estado_none) {
 					cmd_close.PerformClick();
 				} else {
 					cmd_cancelar.PerformClick();
@@ -122,7 +122,7 @@ namespace sam3_api
 			} else if ((e.KeyCode == Keys.F10) & (!e.Control & !e.Alt & !e.Shift)) {
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				if (m_estado == e_estado.Ninguno) {
+				if (m_estado == e_estado.e_estado_none) {
 					// The audit button is only made visible for administrators, so F10 does
 					// nothing in the list for other users.
 					if (cmd_auditoria.Visible)
@@ -135,7 +135,7 @@ namespace sam3_api
 			} else if ((e.KeyCode == Keys.F11) & (!e.Control & !e.Alt & !e.Shift)) {
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				if (m_estado == e_estado.Ninguno) {
+				if (m_estado == e_estado.e_estado_none) {
 					GridLista_Cargar(false);
 				}
 			} else if ((e.KeyCode == Keys.F3) & (!e.Control & !e.Alt & !e.Shift)) {
@@ -168,7 +168,7 @@ namespace sam3_api
 				
 				string argfilter = "buscar=" + txt_buscar.Text;
 				
-				var output = await clscom.Api_Get("srv_inv", "inv_mant_authguias_lista", argfilter, true, e_servidor.prod);
+				var output = await clscom.Api_Get("srv_inv", "inv_mant_authguias_lista", argfilter, true, e_servidor.local);
 				if (output.valido)
 				{
 					JObject resp = JsonConvert.DeserializeObject<JObject>(output.content);
@@ -234,13 +234,13 @@ namespace sam3_api
 		
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
-			if (m_estado != e_estado.Ninguno) {sam3_styles.Beep(); return;}
+			if (m_estado != e_estado.e_estado_none) {sam3_styles.Beep(); return;}
 			
 			panel_lista.Visible = false;
 			panel_comandos.Visible = false;
 			panel_datos.Visible = true;
 			
-			m_estado = e_estado.Nuevo;
+			m_estado = e_estado.e_estado_crear;
 			
 			combo_tipo.Enabled = true;
 			txt_estab.Enabled = true;
@@ -261,7 +261,7 @@ namespace sam3_api
 		async private void cmd_modificar_Click(object sender, EventArgs e)
 		{
 			
-			if (m_estado != e_estado.Ninguno) {sam3_styles.Beep(); return;}
+			if (m_estado != e_estado.e_estado_none) {sam3_styles.Beep(); return;}
 			
 			if (grid_lista.Row <= 0) { sam3_styles.Beep(); return; }
 			grid_lista.Focus();
@@ -273,7 +273,7 @@ namespace sam3_api
 				// The state is set before the fetch so that keys pressed while waiting are treated
 				// as edit mode; if the fetch fails the data panel still opens with cmd_grabar
 				// disabled.
-				m_estado = e_estado.Modificar;
+				m_estado = e_estado.e_estado_modificar;
 				
 				Limpiar_Campos();
 				
@@ -283,7 +283,7 @@ namespace sam3_api
 				
 				string argfilter = "auth=" + auth + "&estab=" + estab + "&loc=" + loc;
 				
-				var output = await clscom.Api_Get("srv_inv", "inv_mant_authguias_get", argfilter, true, e_servidor.prod);
+				var output = await clscom.Api_Get("srv_inv", "inv_mant_authguias_get", argfilter, true, e_servidor.local);
 				if (output.valido)
 				{
 					mod_fact_autorizaciones resp = JsonConvert.DeserializeObject<mod_fact_autorizaciones>(output.content);
@@ -330,7 +330,7 @@ namespace sam3_api
 		
 		async private void cmd_eliminar_Click(object sender, EventArgs e)
 		{
-			if (m_estado != e_estado.Ninguno) {sam3_styles.Beep(); return;}
+			if (m_estado != e_estado.e_estado_none) {sam3_styles.Beep(); return;}
 			if (grid_lista.Row <= 0) { sam3_styles.Beep(); return; }
 			loadcircle.Start();
 			
@@ -350,7 +350,7 @@ namespace sam3_api
 					
 					string argfilter = "auth=" + auth + "&estab=" + estab + "&loc=" + loc;
 					
-					var output = await clscom.Api_Post(null, "srv_inv", "inv_mant_authguias_delete", argfilter, true, e_servidor.prod);
+					var output = await clscom.Api_Post(null, "srv_inv", "inv_mant_authguias_delete", argfilter, true, e_servidor.local);
 					if (output.valido)
 					{
 						// The row is removed locally only when the server reports success; nothing
@@ -420,9 +420,9 @@ namespace sam3_api
 				var argpost = rq;
 				// The server decides between insert and update from this flag, since the key
 				// fields are locked while modifying.
-				string argfilter = "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0");
+				string argfilter = "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0");
 				
-				var output = await clscom.Api_Post(argpost, "srv_inv", "inv_mant_authguias_save", argfilter, true, e_servidor.prod);
+				var output = await clscom.Api_Post(argpost, "srv_inv", "inv_mant_authguias_save", argfilter, true, e_servidor.local);
 				if (output.valido)
 				{
 					
@@ -430,7 +430,7 @@ namespace sam3_api
 					// list, and passing true restores the previous scroll position and selected
 					// row.
 					GridLista_Cargar(true);
-					m_estado = e_estado.Ninguno;
+					m_estado = e_estado.e_estado_none;
 					
 					Limpiar_Campos();
 					
@@ -455,7 +455,7 @@ namespace sam3_api
 		
 		private void cmd_cancelar_Click(object sender, EventArgs e)
 		{
-			m_estado = e_estado.Ninguno;
+			m_estado = e_estado.e_estado_none;
 			
 			Limpiar_Campos();
 			
@@ -576,7 +576,7 @@ namespace sam3_api
             // Only a new record reacts to type changes: electronic (index 0) fixes the number at
             // ten zeros and locks the field, while paper clears it for manual entry. In modify
             // mode the combo is disabled.
-            if (m_estado == e_estado.Nuevo) {
+            if (m_estado == e_estado.e_estado_crear) {
                 if (combo_tipo.SelectedIndex == 0) {
                     txt_autorizacion.Text = "0000000000";
                     txt_autorizacion.Enabled = false;

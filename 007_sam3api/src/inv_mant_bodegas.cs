@@ -27,7 +27,7 @@ namespace sam3_api
             // The height shows only panel_lista. The designer size of 715 leaves room for
             // panel_datos, which is hidden until a record is opened.
             this.Height = 415;
-            m_estado = e_estado.lista;
+            m_estado = e_estado.e_estado_none;
 
             // MaxSize and DefaultSize are both set so rows stay at exactly 21 pixels.
             grid_lista.Rows.MaxSize = 21;
@@ -71,7 +71,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.lista)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_cerrar.PerformClick();
                 }
@@ -97,14 +97,14 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado != e_estado.lista)
+                if (m_estado != e_estado.e_estado_none)
                 {
                     cmd_grabar.PerformClick();
                 }
             }
             else
             {
-                if (e.KeyCode == Keys.F11 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.lista)
+                if (e.KeyCode == Keys.F11 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
                 {
                     e.SuppressKeyPress = true;
                     e.Handled = true;
@@ -129,7 +129,7 @@ namespace sam3_api
         /// </summary>
         private async void Load_Data(bool recordarrow)
         {
-            mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_bodegas_list", "buscar=", true, e_servidor.samv3);
+            mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_bodegas_list", "buscar=", true, e_servidor.local);
             if (resp.valido)
             {
                 // The position is read before DataSource is replaced, because rebinding resets it.
@@ -184,7 +184,7 @@ namespace sam3_api
         }
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.lista)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -201,12 +201,12 @@ namespace sam3_api
                       
             panel_lista.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_id.Focus();
         }
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.lista)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -224,7 +224,7 @@ namespace sam3_api
                 // Only the number is taken from the grid. Every other field is fetched again from
                 // the server, and m_sucursales is filled here for the branch lookups.
                 int id = Mycls.toint(grid_lista[grid_lista.Row, "bod_numero"]);
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_bodegas_get", "id=" + id, true, e_servidor.samv3);
+                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_bodegas_get", "id=" + id, true, e_servidor.local);
                 if (resp.valido)
                 {
                     SamServer.grp_inv_bodegas bodegacls = JsonConvert.DeserializeObject<SamServer.grp_inv_bodegas>(resp.content);
@@ -253,7 +253,7 @@ namespace sam3_api
 
                 panel_lista.Visible = false;
                 panel_datos.Visible = true;
-                m_estado = e_estado.modificar;
+                m_estado = e_estado.e_estado_modificar;
                 txt_descripcion.Focus();
             }
             else
@@ -263,7 +263,7 @@ namespace sam3_api
         }
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.lista)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -278,7 +278,7 @@ namespace sam3_api
                         int id = Mycls.toint(grid_lista[grid_lista.Row, "bod_numero"]);
                         // The row is removed only from the grid, with no reload, so the other rows
                         // keep their place and colours.
-                        mod_apiresp resp = await clscom.Api_Post(null, "srv_inv", "inv_mant_bodegas_delete", "id=" + id, true, e_servidor.samv3);
+                        mod_apiresp resp = await clscom.Api_Post(null, "srv_inv", "inv_mant_bodegas_delete", "id=" + id, true, e_servidor.local);
                         if (resp.valido)
                         {
                             grid_lista.RemoveItem(grid_lista.Row);
@@ -325,14 +325,14 @@ namespace sam3_api
             registro.bod_sucursal = Mycls.toint(txt_sucursal.Value);
             // Whether the server inserts or updates follows the screen state: nuevo sends
             // esnuevo=1, and modificar sends 0.
-            mod_apiresp resp = await clscom.Api_Post(registro, "srv_inv", "inv_mant_bodegas_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"), true, e_servidor.samv3);
+            mod_apiresp resp = await clscom.Api_Post(registro, "srv_inv", "inv_mant_bodegas_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
             if (resp.valido)
             {
                 // Reloads with recordarrow so the list keeps its scroll and selection after the
                 // save.
                 Load_Data(true);
 
-                m_estado = e_estado.lista;
+                m_estado = e_estado.e_estado_none;
                 LimpiarCampos();
 
                 txt_id.ReadOnly = true;
@@ -349,7 +349,7 @@ namespace sam3_api
         }
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.lista;
+            m_estado = e_estado.e_estado_none;
             LimpiarCampos();
 
             txt_id.ReadOnly = true;

@@ -47,7 +47,7 @@ namespace sam3_api
             this.Height = 415;
 
             // modo navegacion
-            m_estado = e_estado.normal;
+            m_estado = e_estado.e_estado_none;
 
             // cargar combos
             CargarVariosCombos();
@@ -109,7 +109,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
 
-                if (m_estado == e_estado.normal)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();
                 }
@@ -149,7 +149,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
 
-                if (m_estado == e_estado.normal)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     grid_lista_Cargar(false);
                 }
@@ -201,7 +201,7 @@ namespace sam3_api
             // actualizar
             grid_lista.TableControl.Focus();
             // Reloading keeps the current row and is refused while a record is being edited.
-            if (m_estado == e_estado.normal)
+            if (m_estado == e_estado.e_estado_none)
             {
                 grid_lista_Cargar(true);
             }
@@ -416,7 +416,7 @@ namespace sam3_api
                 // Si se pulsa ESC
                 m_timer_search.Enabled = false;
                 e.Handled = true;
-                if (m_estado == e_estado.normal)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();//close form
                 }
@@ -635,7 +635,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.normal)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -653,7 +653,7 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
 
             // ir a campo primario de busqueda
             txt_id.Focus();
@@ -661,7 +661,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.normal)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -722,7 +722,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.modificar;
+                    m_estado = e_estado.e_estado_modificar;
 
                     // ir a campo
                     txt_codigo.Focus();
@@ -746,7 +746,7 @@ namespace sam3_api
             grid_lista.TableControl.Focus();
             // Deleting is allowed only in list mode; in edit mode the record on screen is not the
             // grid selection.
-            if (m_estado != e_estado.normal)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -864,11 +864,11 @@ namespace sam3_api
                 registro.linea_prcstockseg = Mycls.toint(txt_prc_stockseg.Value);
 
                 // post (crear registro)
-                mod_apiresp resp = await clscom.Api_Post(registro, "srv_inv", "inv_mant_lineas_save", "esnuevo=" + ((m_estado == e_estado.nuevo) ? "1" : "0"), true);
+                mod_apiresp resp = await clscom.Api_Post(registro, "srv_inv", "inv_mant_lineas_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"), true);
                 if (resp.valido == true)
                 {
                     // si se edito actualizar campos de la fila en ventana inmediatamente
-                    if (m_estado == e_estado.modificar)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         m_currentrecord.linea_nombre = txt_descripcion.Text;
                         m_currentrecord.linea_tipo = combo_tipo.Columns[0].CellValue(combo_tipo.SelectedIndex).ToString();
@@ -878,7 +878,7 @@ namespace sam3_api
                         m_currentrecord.linea_mesesabast = Mycls.toint(txt_mesesabast.Value);
                     }
                     // o si se agrego nuevo, insertar en grid y ventana
-                    else if (m_estado == e_estado.nuevo)
+                    else if (m_estado == e_estado.e_estado_crear)
                     {
                         // Inserted at the top and selected, because the list is not reloaded after
                         // saving.
@@ -896,7 +896,7 @@ namespace sam3_api
                     }
                     // Going back to list mode happens only on success; a failed save keeps every
                     // field for another try.
-                    m_estado = e_estado.normal;
+                    m_estado = e_estado.e_estado_none;
                     m_currentrecord = null;
                     txt_id.Value = 0;
                     txt_descripcion.Text = "";
@@ -930,7 +930,7 @@ namespace sam3_api
         /// </summary>
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.normal;
+            m_estado = e_estado.e_estado_none;
             m_currentrecord = null;
             txt_id.Value = 0;
             txt_descripcion.Text = "";

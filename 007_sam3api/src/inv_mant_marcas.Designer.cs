@@ -34,7 +34,7 @@ namespace sam3_api
 			this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
 			this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
 			this.Height = 417;
-			m_estado = e_estado.Ninguno;
+			m_estado = e_estado.e_estado_none;
 		}
 
 		private void inv_mant_marcas_Shown(object sender, EventArgs e)
@@ -57,7 +57,7 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				if (m_estado == e_estado.Ninguno)
+				if (m_estado == e_estado.e_estado_none)
 				{
 					cmd_close.PerformClick();
 				}
@@ -82,7 +82,7 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				if (m_estado == e_estado.Ninguno)
+				if (m_estado == e_estado.e_estado_none)
 				{
 					GridLista_Cargar(false);
 				}
@@ -107,7 +107,7 @@ namespace sam3_api
 			try
 			{
 				pendiente = false;
-				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_marcas_list", "buscar=" + txt_buscar.Text, true, e_servidor.Principal);
+				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_marcas_list", "buscar=" + txt_buscar.Text, true, e_servidor.local);
 				if (resp.valido)
 				{
 					JObject datos = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -151,7 +151,7 @@ namespace sam3_api
 
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
-			if (m_estado != e_estado.Ninguno)
+			if (m_estado != e_estado.e_estado_none)
 			{
 				sam3_styles.Beep();
 				return;
@@ -165,13 +165,13 @@ namespace sam3_api
 			panel_lista.Visible = false;
 			panel_comandos.Visible = false;
 			panel_datos.Visible = true;
-			m_estado = e_estado.Nuevo;
+			m_estado = e_estado.e_estado_crear;
 			txt_id.Focus();
 		}
 
 		private async void cmd_modificar_Click(object sender, EventArgs e)
 		{
-			if (m_estado != e_estado.Ninguno)
+			if (m_estado != e_estado.e_estado_none)
 			{
 				sam3_styles.Beep();
 				return;
@@ -183,7 +183,7 @@ namespace sam3_api
 				grid_lista.Focus();
 				LimpiarCampos();
 				int id = Mycls.toint(grid_lista[grid_lista.Row, "marca_num"]);
-				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_marcas_get", "id=" + id.ToString(), true, e_servidor.Principal);
+				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_marcas_get", "id=" + id.ToString(), true, e_servidor.local);
 				if (resp.valido)
 				{
 					SamServer.mod_inv_marcas marca = JsonConvert.DeserializeObject<SamServer.mod_inv_marcas>(resp.content);
@@ -205,7 +205,7 @@ namespace sam3_api
 				panel_lista.Visible = false;
 				panel_comandos.Visible = false;
 				panel_datos.Visible = true;
-				m_estado = e_estado.Modificar;
+				m_estado = e_estado.e_estado_modificar;
 				txt_codigo.Focus();
 			}
 			else
@@ -217,7 +217,7 @@ namespace sam3_api
 
 		private async void cmd_eliminar_Click(object sender, EventArgs e)
 		{
-			if (m_estado != e_estado.Ninguno)
+			if (m_estado != e_estado.e_estado_none)
 			{
 				sam3_styles.Beep();
 				return;
@@ -229,7 +229,7 @@ namespace sam3_api
 				if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "marca_desc"]?.ToString() + "?", ""))
 				{
 					int id = Mycls.toint(grid_lista[grid_lista.Row, "marca_num"]);
-					mod_apiresp resp = await clscom.Api_Post(null, "srv_inv", "inv_mant_marcas_delete", "id=" + id.ToString(), true, e_servidor.Principal);
+					mod_apiresp resp = await clscom.Api_Post(null, "srv_inv", "inv_mant_marcas_delete", "id=" + id.ToString(), true, e_servidor.local);
 					if (resp.valido)
 					{
 						grid_lista.RemoveItem(grid_lista.Row);
@@ -274,11 +274,11 @@ namespace sam3_api
 			{
 				marca.imagen = Convert.ToBase64String(sam3_styles.ImageToByte(m_imagen));
 			}
-			mod_apiresp resp = await clscom.Api_Post(marca, "srv_inv", "inv_mant_marcas_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true, e_servidor.Principal);
+			mod_apiresp resp = await clscom.Api_Post(marca, "srv_inv", "inv_mant_marcas_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
 			if (resp.valido)
 			{
 				GridLista_Cargar(true);
-				m_estado = e_estado.Ninguno;
+				m_estado = e_estado.e_estado_none;
 				txt_id.Value = 0;
 				txt_descripcion.Text = "";
 				txt_codigo.Text = "";
@@ -300,7 +300,7 @@ namespace sam3_api
 
 		private void cmd_cancelar_Click(object sender, EventArgs e)
 		{
-			m_estado = e_estado.Ninguno;
+			m_estado = e_estado.e_estado_none;
 			txt_id.Value = 0;
 			txt_descripcion.Text = "";
 			txt_codigo.Text = "";

@@ -32,7 +32,7 @@ namespace sam3_api
 
             CargarVariosCombos();
             GridLista_Init();
-            m_estado = e_estado.listado;
+            m_estado = e_estado.e_estado_none;
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.listado)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();
                 }
@@ -91,7 +91,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.listado)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar();
                 }
@@ -199,7 +199,7 @@ namespace sam3_api
 
             // New, edit and delete are only allowed from the list. A shortcut pressed while
             // editing only beeps.
-            if (m_estado != e_estado.listado)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -211,14 +211,14 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_id.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
 
-            if (m_estado != e_estado.listado)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -255,7 +255,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.modificar;
+                    m_estado = e_estado.e_estado_modificar;
                     txt_descripcion.Focus();
 
                 }
@@ -275,7 +275,7 @@ namespace sam3_api
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
 
-            if (m_estado != e_estado.listado)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -353,13 +353,13 @@ namespace sam3_api
 
                 // esnuevo=1 tells the service to insert and 0 to update. This comes from m_estado,
                 // so the state must still be nuevo or modificar at this point.
-                mod_apiresp _resp = await clscom.Api_Post(_obj, "srv_inv", "inv_mant_tipoingegr_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"), true);
+                mod_apiresp _resp = await clscom.Api_Post(_obj, "srv_inv", "inv_mant_tipoingegr_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (_resp.valido)
                 {
                     // In edit mode the grid row is updated in place instead of being reloaded from
                     // the server. The id column is left unchanged because it is read-only while
                     // editing.
-                    if (m_estado == e_estado.modificar)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         GridLista[GridLista.Row, "ie_desc"] = txt_descripcion.Text;
                         GridLista[GridLista.Row, "ie_lista"] = combo_tipo.Columns[1].CellValue(combo_tipo.SelectedIndex);
@@ -383,7 +383,7 @@ namespace sam3_api
                         GridLista.Row = GridLista.Rows.Count - 1;
                     }
 
-                    m_estado = e_estado.listado;
+                    m_estado = e_estado.e_estado_none;
                     txt_id.Value = 0;
                     txt_descripcion.Text = "";
                     txt_id.ReadOnly = true;
@@ -413,7 +413,7 @@ namespace sam3_api
         /// </summary>
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.listado;
+            m_estado = e_estado.e_estado_none;
             txt_id.Value = 0;
             txt_descripcion.Text = "";
             txt_id.ReadOnly = true;

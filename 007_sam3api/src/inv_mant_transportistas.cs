@@ -31,7 +31,7 @@ namespace sam3_api
             this.Height = 415;
 
             GridLista_Init();
-            m_estado = e_estado.consulta;
+            m_estado = e_estado.e_estado_consulta;
         }
 
         private void inv_mant_transportistas_Shown(object sender, System.EventArgs e)
@@ -64,7 +64,7 @@ namespace sam3_api
                 e.Handled = true;
                 // In list mode Esc closes the form. While a record is open, Esc cancels the edit
                 // instead.
-                if (m_estado == e_estado.consulta)
+                if (m_estado == e_estado.e_estado_consulta)
                     cmd_close.PerformClick();
                 else
                     cmd_cancelar.PerformClick();
@@ -89,7 +89,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // In list mode F10 reloads the list. While editing it saves.
-                if (m_estado == e_estado.consulta)
+                if (m_estado == e_estado.e_estado_consulta)
                     GridLista_Cargar();
                 else
                     cmd_grabar.PerformClick();
@@ -203,7 +203,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, System.EventArgs e)
         {
             // New, modify and delete work only from list mode. Any other state just beeps.
-            if (m_estado != e_estado.consulta)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -213,13 +213,13 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             combo_documento.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, System.EventArgs e)
         {
-            if (m_estado != e_estado.consulta)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -257,7 +257,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.modifica;
+                    m_estado = e_estado.e_estado_modificar;
                     combo_documento.Focus();
                 }
                 catch (Exception ex)
@@ -274,7 +274,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, System.EventArgs e)
         {
-            if (m_estado != e_estado.consulta)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -364,12 +364,12 @@ namespace sam3_api
 
                 // esnuevo is "1" only for a new record. On insert, resp.content is read as the new
                 // id.
-                mod_apiresp resp = await clscom.Api_Post(c, "srv_inv", "inv_mant_transportistas_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"));
+                mod_apiresp resp = await clscom.Api_Post(c, "srv_inv", "inv_mant_transportistas_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (resp.valido)
                 {
                     // After an edit, only the three visible text columns are refreshed. The id
                     // column keeps its value.
-                    if (m_estado == e_estado.modifica)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         GridLista[GridLista.Row, "trans_razonsocial"] = txt_nombre.Text;
                         GridLista[GridLista.Row, "trans_documento"] = txt_documento.Text;
@@ -391,7 +391,7 @@ namespace sam3_api
                         GridLista.Row = GridLista.Rows.Count - 1;
                     }
 
-                    m_estado = e_estado.consulta;
+                    m_estado = e_estado.e_estado_consulta;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -412,7 +412,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, System.EventArgs e)
         {
-            m_estado = e_estado.consulta;
+            m_estado = e_estado.e_estado_consulta;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

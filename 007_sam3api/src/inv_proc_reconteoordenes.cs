@@ -75,7 +75,7 @@ namespace sam3_api
             try
             {
                 // The reply is parsed but nothing from it is used yet.
-                mod_apiresp apr = await clscom.Api_Get("srv_inv", "inv_procesos_init", "", true, e_servidor.izqapi);
+                mod_apiresp apr = await clscom.Api_Get("srv_inv", "inv_procesos_init", "", true, e_servidor.local);
                 if (apr.valido)
                 {
                     JObject data = JsonConvert.DeserializeObject<JObject>(apr.content);
@@ -104,7 +104,7 @@ namespace sam3_api
                 cmd_procesar.Enabled = false;
                 try
                 {
-                    mod_apiresp apr = await clscom.Api_Post(null, "srv_inv", "inv_proc_reconteoordenes", "", true, e_servidor.izqapi);
+                    mod_apiresp apr = await clscom.Api_Post(null, "srv_inv", "inv_proc_reconteoordenes", "", true, e_servidor.local);
                     if (apr.valido)
                     {
                         loadcircle.Stop();
@@ -133,7 +133,7 @@ namespace sam3_api
             {
                 // The cancel request goes out after a warning; the button is disabled only if the
                 // server accepts it.
-                mod_apiresp apr = await clscom.Api_Post(null, "srv_inv", "inv_procesos_cancel", "pid=", true, e_servidor.izqapi);
+                mod_apiresp apr = await clscom.Api_Post(null, "srv_inv", "inv_procesos_cancel", "pid=", true, e_servidor.local);
                 if (apr.valido) cmd_cancelar.Enabled = false;
             }
         }

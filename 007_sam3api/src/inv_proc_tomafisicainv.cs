@@ -123,10 +123,10 @@ namespace sam3_api
                     // Only the first config row is read. If the key or the row is missing, an
                     // exception is thrown and the catch shows it.
                     m_permiso = res["config"].First["PERMISO"].ToString();
-                    m_permiso_cons = sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ver, false);
-                    // Both flags are read from e_permiso.ver, so editing ajustar follows the same
+                    m_permiso_cons = sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false);
+                    // Both flags are read from e_permiso.e_perm_cons, so editing ajustar follows the same
                     // permission as viewing stock.
-                    m_permiso_mod = sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.ver, false);
+                    m_permiso_mod = sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false);
 
                     //fecha
                     txt_fecha.Value = Mycls.todate(res["config"].First["FECHAACTUAL"]);

@@ -90,7 +90,7 @@ namespace sam3_api
         private async void inv_rep_kardexstock_Shown(object sender, EventArgs e)
         {
             //CARGANDO LISTA DE SUCURSALES
-            var data = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.LOCAL);
+            var data = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             // If the service call fails, the branch table stays null and the dates keep their
             // designer defaults. The printer list is still loaded.
             if (data.valido == true)

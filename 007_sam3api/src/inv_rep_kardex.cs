@@ -99,7 +99,7 @@ namespace sam3_api
             // The report choices are filled before the server call, so a failed call still leaves
             // a usable form. In that case the dates, the warehouse list and the cost permission
             // are left unset.
-            mod_apiresp r = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.NEW_ASPNET_API);
+            mod_apiresp r = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             if (r.valido)
             {
                 JObject resultado = JsonConvert.DeserializeObject<JObject>(r.content);
@@ -119,7 +119,7 @@ namespace sam3_api
                 if(
                     !PermisoLeerEspecifico(
                         resultado["config"].First["PERMISO_COSTOS"].ToString(),
-                        e_permiso.VER_MOSTRAR,
+                        e_permiso.e_perm_cons,
                         false
                         )
                     )

@@ -59,7 +59,7 @@ namespace sam3_api
         }
         private async void inv_rep_kardexstock_Shown(object sender, EventArgs e)
         {
-            mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.ctapp);
+            mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             // If the init call fails, lines and dates are not loaded and printing stays disabled,
             // but printers are still listed.
             if (resp.valido)
@@ -74,7 +74,7 @@ namespace sam3_api
                 txt_fecha2.Value = txt_fecha1.Value;
 
                 //activa impresion si tiene permiso de costos
-                if (sam3_core.PermisoLeerEspecifico(jsonObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.especial1, false))
+                if (sam3_core.PermisoLeerEspecifico(jsonObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false))
                 {
                     this.cmd_imprimir.Enabled = true;
                 }

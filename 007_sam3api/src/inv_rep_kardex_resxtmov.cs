@@ -96,7 +96,7 @@ namespace sam3_api
             combo_reporte.AddItem("COSTO $");
             combo_reporte.SelectedIndex = 0;
             //CARGAR BODEGAS / IMPRESORAS
-            mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.SAM3_PRODUCCION);
+            mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             if (x.valido == true)
             {
                 JObject y = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -109,7 +109,7 @@ namespace sam3_api
                 // The report-type combo starts disabled in the designer. It is enabled only when
                 // the config grants cost permission. If the init call is not valid, it stays
                 // disabled on index 0, which means units.
-                if (sam3_core.PermisoLeerEspecifico(y["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.PERMISO_COSTOS, false))
+                if (sam3_core.PermisoLeerEspecifico(y["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false))
                 {
                     combo_reporte.Enabled = true;
                 }

@@ -68,7 +68,7 @@ namespace sam3_api
         {
             CargarListas();
 
-            var apiresponse = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.SRV_REPORTES);
+            var apiresponse = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             if (apiresponse.valido == true)
             {
                 JObject jdata = JsonConvert.DeserializeObject<JObject>(apiresponse.content);

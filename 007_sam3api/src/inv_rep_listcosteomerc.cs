@@ -58,7 +58,7 @@ namespace sam3_api
 			CargarListas();
 			// Print stays disabled, as set in the designer, unless this init call succeeds. If it
 			// fails, the warehouse combo stays empty and the printer list still loads.
-			mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.SAM3);
+			mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
 			bool valido = modApiresp.valido;
 			if (valido)
 			{

@@ -64,7 +64,7 @@ namespace sam3_api
             // Today's date is a fallback; the server's FECHAACTUAL replaces it when the init call
             // is valid.
             txt_fechacorte.Value = DateTime.Now.Date;
-            var g = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.FICHA);
+            var g = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             if (g.valido == true)
             {
                 var v = JsonConvert.DeserializeObject<JObject>(g.content);

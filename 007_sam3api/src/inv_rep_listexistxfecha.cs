@@ -5,7 +5,7 @@ using static brilevia.sam3_global;
 using static sam3_resources.sam3_control;
 using brilevia;
 using SamServer = brilevia.sam3_apiclass.SamServer;
-using e_servidor = brilevia.sam3_apiclass.e_servidor;
+using e_servidor = sam3_api.e_servidor;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 namespace sam3_api
@@ -62,7 +62,7 @@ namespace sam3_api
             // pending.
             txt_fechacorte.Value =DateTime.Now.Date;
 
-            mod_apiresp dapi = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.solo_central);
+            mod_apiresp dapi = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.central);
             if (dapi.valido)
             {
                 JObject r = JsonConvert.DeserializeObject<JObject>(dapi.content);

@@ -95,7 +95,7 @@ namespace sam3_api
             combo_movimiento.Splits[0].DisplayColumns[1].Visible = false;
             combo_movimiento.SelectedIndex = 0;
 
-            mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.POST);
+            mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             if (resp.valido == true)
             {
                 var jsondata = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
@@ -114,7 +114,7 @@ namespace sam3_api
 
                 // Without permission the switch is forced off and locked, so impcosto is always
                 // sent as 0.
-                if (sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.modulo, false) == false)
+                if (sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_ejec, false) == false)
                 {
                     switch_impcostos.Checked = false;
                     switch_impcostos.Enabled = false;

@@ -110,7 +110,7 @@ namespace sam3_api
             combo_movimiento.SelectedIndex = 0;
 
 
-            var x = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.SAM3);
+            var x = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             if (x.valido)
             {
                 var j = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -128,7 +128,7 @@ namespace sam3_api
                 txt_fecha2.Value = txt_fecha1.Value;
                 // Without the costs permission the switch is forced off and locked, so impcosto is
                 // always sent as 0.
-                if (!sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.sis_only, false))
+                if (!sam3_core.PermisoLeerEspecifico(j["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false))
                 {
                     switch_impcostos.Checked = false;
                     switch_impcostos.Enabled = false;

@@ -89,7 +89,7 @@ namespace sam3_api
 
                 // The print button starts disabled in the designer. It is enabled only when the
                 // cost permission check passes, and it stays disabled if the init call fails.
-                if (sam3_core.PermisoLeerEspecifico(init["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.PERM_PPAL, false))
+                if (sam3_core.PermisoLeerEspecifico(init["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_ejec, false))
                     cmd_imprimir.Enabled = true;
                 else
                     clscom.msgerror("Reporte necesita accesos a costo para emitir.", "");

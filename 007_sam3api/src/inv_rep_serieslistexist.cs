@@ -76,7 +76,7 @@ namespace sam3_api
 		private async void inv_rep_kardexstock_Shown(object sender, EventArgs e)
 		{
 			txt_fechacorte.Value = DateTime.Now.Date;
-			var x = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.SAM3CORE);
+			var x = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
 			if (x.valido == true)
 			{
 				Newtonsoft.Json.Linq.JObject u = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
@@ -112,7 +112,7 @@ namespace sam3_api
 				// The article code is appended unescaped; it is uppercase and at most 17
 				// characters by the text box settings.
 				param = param + "&art=" + txt_articulo.Text + "&fechacorte=" + p.ToString("yyyy-MM-dd");
-				var x = await clscom.Api_Post(null, "srv_inv", "inv_series_listexistxfecha_runasync", param, true, e_servidor.SAM3CORE);
+				var x = await clscom.Api_Post(null, "srv_inv", "inv_series_listexistxfecha_runasync", param, true, e_servidor.local);
 				if (x.valido == true)
 				{
 					// The call returns the job id as text, which the timer sends back as pid to
@@ -210,7 +210,7 @@ namespace sam3_api
 				if (m_procesando == false)
 				{
 					m_procesando = true;
-					var x = await clscom.Api_Get("srv_inv", "inv_procesos_estado", "pid=" + label_pid.Text, true, e_servidor.SAM3CORE);
+					var x = await clscom.Api_Get("srv_inv", "inv_procesos_estado", "pid=" + label_pid.Text, true, e_servidor.local);
 					if (x.valido == true)
 					{
 						SamServer.mod_mant_procesos d = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(x.content);

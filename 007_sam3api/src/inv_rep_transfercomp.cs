@@ -67,7 +67,7 @@ namespace sam3_api
             combo_movimiento.Splits[0].DisplayColumns[1].Visible = false;
             combo_movimiento.SelectedIndex = 0;
 
-            mod_apiresp respuesta = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.LOCAL);
+            mod_apiresp respuesta = await clscom.Api_Get("srv_inv", "inv_reps_general_init", "", true, e_servidor.local);
             // When the call fails, the warehouse and type lists and the dates stay unfilled;
             // printers are still loaded.
             if (respuesta.valido == true)

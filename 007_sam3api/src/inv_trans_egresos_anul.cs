@@ -115,7 +115,7 @@ namespace sam3_api
                         rpta = "inv_trans_egresos_data_anul"; 
                     }
 
-                    api_result ret = await clscom.Api_Post(txt_motivo.Text, "srv_inv", rpta, p, true, e_servidor.leer_tres);
+                    api_result ret = await clscom.Api_Post(txt_motivo.Text, "srv_inv", rpta, p, true, e_servidor.local);
 
                     if (ret.valido)
                     {

@@ -167,8 +167,8 @@ namespace sam3_api
                     JObject jObject = JsonConvert.DeserializeObject<JObject>(api.content);
                     m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
                     m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.inv_ver_costos, false);
-                    bool permFechaEditar = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.fecha_hora, false);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
+                    bool permFechaEditar = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
                     txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
                     txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
                     CargarTipoIE((JArray)jObject["inv_tipo_ie"]);
@@ -189,7 +189,7 @@ namespace sam3_api
                     this.combo_tipoegreso.Enabled = true;
                     
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.Creando;
+                    m_estado = e_estado.e_estado_crear;
                 }
                 else
                 {
@@ -250,7 +250,7 @@ namespace sam3_api
                     m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
                     m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
                     int modtipo = Mycls.toint(jObject["config"].First["TRANS_MODTIPO"]);
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.inv_ver_costos, false);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
                     CargarTipoIE((JArray)jObject["inv_tipo_ie"]);
                     clscom.App_CargarBodegas((JArray)jObject["inv_bodegas"], combo_bodega, false);
                     CargarDestinos((JArray)jObject["inv_bodegas_todas"]);
@@ -373,7 +373,7 @@ namespace sam3_api
                     this.combo_tipoegreso.Enabled = modtipo != 0;
 
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.Modificando;
+                    m_estado = e_estado.e_estado_modificar;
                 }
                 else
                 {
@@ -1329,7 +1329,7 @@ namespace sam3_api
 
                 // Reference fields are reset only while creating, so changing the type of a loaded
                 // transaction keeps its reference.
-                if (m_estado == e_estado.Creando)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     // Type 91 fixes the reference type to "I" and shows the destination warehouse.
                     if (tipoie == 91)
@@ -1385,7 +1385,7 @@ namespace sam3_api
                 if (remquestion)
                 {
                     // When modifying, the server is told about the cancel before the form closes.
-                    if(m_estado == e_estado.Modificando)
+                    if(m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString());
                     }
@@ -1501,7 +1501,7 @@ namespace sam3_api
 
                 // A new transaction takes its warehouse from the combo. A modified one keeps the
                 // warehouse it was loaded with, because the combo is disabled.
-                if (m_estado == e_estado.Creando)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     txt_trans_bod.Value = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
                 }
@@ -1593,11 +1593,11 @@ namespace sam3_api
                 
                 // esnuevo tells the server whether to insert or update. Only an insert returns the
                 // assigned number.
-                mod_apiresp api = await clscom.Api_Post(myrow, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.Creando ? "1" : "0"));
+                mod_apiresp api = await clscom.Api_Post(myrow, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (api.valido)
                 {
                     grabadocorrectamente = true;
-                    if (m_estado == e_estado.Creando)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         resp = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(api.content);
                         txt_trans_num.Value = resp.fbres_num;
@@ -1613,7 +1613,7 @@ namespace sam3_api
                     }
 
                     // Printing is offered only for new transactions, once the number is known.
-                    if (m_estado == e_estado.Creando && clscom.msgyesno("Imprimir comprobante de egreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?"))
+                    if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir comprobante de egreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?"))
                     {
                         string param = "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString() + "&cost=0";
                         clscom.Report_Init("srv_inv", "inv_trans_egresos_print", param, "inv_trnhead");

@@ -108,7 +108,7 @@ namespace sam3_api
 		{
 			try
 			{
-                m_estado = e_estado.Creacion;
+                m_estado = e_estado.e_estado_crear;
                 Text = "Creando Egreso x ajuste al costo";
                 label_titulo.Text = ".: Creando: Egreso x ajuste al costo :.";
 
@@ -157,7 +157,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.Modificacion;
+                m_estado = e_estado.e_estado_modificar;
                 Text = "Modificando Egreso x ajuste al costo";
                 label_titulo.Text = "Modificando: Egreso x ajuste al costo";
 
@@ -754,7 +754,7 @@ namespace sam3_api
 			{
 				if (clscom.msgyesno("Cancelar la transacción actual?"))
 				{
-                    if (m_estado == e_estado.Modificacion)
+                    if (m_estado == e_estado.e_estado_modificar)
                         await clscom.Api_Get("srv_inv", "inv_trans_egrajustes_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString(), true);
 
                     inv_trans_egresos frm;
@@ -831,7 +831,7 @@ namespace sam3_api
                     // For a new transaction the warehouse comes from the combo. For a modification
                     // it keeps the value loaded in Transacc_Modificar, because the combo is
                     // disabled in that mode.
-                    if (m_estado == e_estado.Creacion)
+                    if (m_estado == e_estado.e_estado_crear)
                         txt_trans_bod.Value = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
                     
                     int tipoie=Mycls.toint(combo_tipoingreso.Columns[1].CellValue(combo_tipoingreso.SelectedIndex));
@@ -888,11 +888,11 @@ namespace sam3_api
                     // esnuevo tells the server whether to insert or update. Only on insert does
                     // the response hold the number the server assigned, and the printed voucher
                     // uses that number.
-                    mod_apiresp apiresp = await clscom.Api_Post(grptrn, "srv_inv", "inv_trans_egrajustes_data_save", "esnuevo=" + (m_estado == e_estado.Creacion ? "1" : "0"), true);
+                    mod_apiresp apiresp = await clscom.Api_Post(grptrn, "srv_inv", "inv_trans_egrajustes_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                     if (apiresp.valido)
                     {
                         grabadocorrectamente = true;
-                        if (m_estado == e_estado.Creacion)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             objtrnres = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_trans_fbresumen>(apiresp.content);
                             txt_trans_num.Value = objtrnres.fbres_num;
@@ -906,7 +906,7 @@ namespace sam3_api
                         if (frm != null)
                             frm.Lista_Cargar(true);
 
-                        if (m_estado == e_estado.Creacion)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             if (clscom.msgyesno("Imprimir comprobante de egreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?"))
                             {

@@ -167,7 +167,7 @@ namespace sam3_api
 			try
 			{
 				// Opens the form for a new withdrawal. Number and warehouse are filled in on save.
-				m_estado = e_estado.Nuevo;
+				m_estado = e_estado.e_estado_crear;
 
 				this.Text = "Creando nuevo egreso";
 				label_titulo.Text = "Creando: Egreso de mercadería";
@@ -178,7 +178,7 @@ namespace sam3_api
 				//traigo en json data de parametros
 				string url = "ie=E&tipoie=0";
 				// Loads configuration, withdrawal types and warehouses for withdrawals ("E").
-				mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_init", url, true, e_servidor.ApiV2);
+				mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_init", url, true, e_servidor.local);
 				if (resp_data.valido)
 				{
 					JObject jsonen = JsonConvert.DeserializeObject<JObject>(resp_data.content);
@@ -187,8 +187,8 @@ namespace sam3_api
 					m_ubicaciones = Mycls.toint(jsonen["config"].First["STOCK_UBICACIONES"]);
 					// Without the cost permission, cost columns and totals are hidden below. Costs
 					// are still calculated and sent.
-					m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.ConsultarEspecifico_ReporteGerencial, false);
-					bool permiso_fechas = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.EditarEspecifico, false);
+					m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons, false);
+					bool permiso_fechas = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
 
 					txt_fecha.Value = Mycls.todate(jsonen["config"].First["FECHAACTUAL"]);
 					txt_hora.Value = Mycls.todate(jsonen["config"].First["HORAACTUAL"]);
@@ -246,7 +246,7 @@ namespace sam3_api
 			try
 			{
 				// Opens an existing withdrawal, with its lines and serials, for editing.
-				m_estado = e_estado.Editar;
+				m_estado = e_estado.e_estado_modificar;
 
 				this.Text = "Modificando egreso";
 				label_titulo.Text = "Modificando: Egreso de mercadería";
@@ -258,7 +258,7 @@ namespace sam3_api
 
 				//traigo en json data del objeto
 				string url = "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString() + "&tipoie=E";
-				mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_mod", url, true, e_servidor.ApiV2);
+				mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_mod", url, true, e_servidor.local);
 				if (resp_data.valido)
 				{
 					JObject jsonen = JsonConvert.DeserializeObject<JObject>(resp_data.content);
@@ -269,7 +269,7 @@ namespace sam3_api
 
 					//pasar esta variable a los datos del codigo
 					m_ubicaciones = Mycls.toint(jsonen["config"].First["STOCK_UBICACIONES"]);
-					m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.ConsultarEspecifico_ReporteGerencial, false);
+					m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons, false);
 
 					//Cargar combo de comprobantes
 					CargarTipoIE((JArray)jsonen["inv_tipo_ie"]);
@@ -992,7 +992,7 @@ namespace sam3_api
 			try
 			{
 				string url = "id=" + txt_cliente.Value.ToString() + "&bydoc=0";
-				mod_apiresp resp_data = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", url, true, e_servidor.ApiV2);
+				mod_apiresp resp_data = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", url, true, e_servidor.local);
 				if (resp_data.valido)
 				{
 					SamServer.mod_cxc_clientes ar = JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(resp_data.content);
@@ -1064,7 +1064,7 @@ namespace sam3_api
 				txt_cuenta.Text = txt_cuenta.Text.Trim();
 				if (txt_cuenta.Text != "")
 				{
-					mod_apiresp resp_data = await clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + txt_cuenta.Text, false, e_servidor.ApiV2);
+					mod_apiresp resp_data = await clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + txt_cuenta.Text, false, e_servidor.local);
 					if (resp_data.valido)
 					{
 						//pongo el texto, cargo datos en variables internas segun el resultado del json.
@@ -1140,7 +1140,7 @@ namespace sam3_api
 					{
 						url = url + "&getubic=1&ubic=" + grid_detalle[row, "ubicacion"].ToString();
 					}
-					mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_search_articulos", url, true, e_servidor.ApiV2);
+					mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_search_articulos", url, true, e_servidor.local);
 					if (resp_data.valido)
 					{
 						SamServer.mod_inv_articulos_mini ar = JsonConvert.DeserializeObject<SamServer.mod_inv_articulos_mini>(resp_data.content);
@@ -1183,7 +1183,7 @@ namespace sam3_api
 			{
 				if (grid_detalle[row, "articulo"].ToString() != "")
 				{
-					mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_search_articulos", "art=" + grid_detalle[row, "articulo"].ToString() + "&bod=" + bodega.ToString(), true, e_servidor.ApiV2);
+					mod_apiresp resp_data = await clscom.Api_Get("srv_inv", "inv_search_articulos", "art=" + grid_detalle[row, "articulo"].ToString() + "&bod=" + bodega.ToString(), true, e_servidor.local);
 					if (resp_data.valido)
 					{
 						SamServer.mod_inv_articulos_mini ar = JsonConvert.DeserializeObject<SamServer.mod_inv_articulos_mini>(resp_data.content);
@@ -1263,10 +1263,10 @@ namespace sam3_api
 				{
 					// Only an existing transaction is reported to the server on cancel; a new one
 					// has nothing stored yet.
-					if (m_estado == e_estado.Editar)
+					if (m_estado == e_estado.e_estado_modificar)
 					{
 						string url = "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString();
-						await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_cancel", url, true, e_servidor.ApiV2);
+						await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_cancel", url, true, e_servidor.local);
 					}
 
 					//refrescar opener
@@ -1319,7 +1319,7 @@ namespace sam3_api
 
 				// The warehouse comes from the combo only for new records; edits keep the loaded
 				// one.
-				if (m_estado == e_estado.Nuevo)
+				if (m_estado == e_estado.e_estado_crear)
 				{
 					txt_trans_bod.Value = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
 				}
@@ -1408,11 +1408,11 @@ namespace sam3_api
 
 				// The esnuevo flag tells the server whether to create or update. Only on create is
 				// the assigned number returned.
-				mod_apiresp resp_data = await clscom.Api_Post(grp, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true, e_servidor.ApiV2);
+				mod_apiresp resp_data = await clscom.Api_Post(grp, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
 				if (resp_data.valido)
 				{
 					grabadocorrectamente = true;
-					if (m_estado == e_estado.Nuevo)
+					if (m_estado == e_estado.e_estado_crear)
 					{
                         resultado_final = JsonConvert.DeserializeObject<SamServer.mod_inv_trans_fbresumen>(resp_data.content);						
 						// The assigned number is shown and used in the print prompt below.
@@ -1430,7 +1430,7 @@ namespace sam3_api
 					}
 					
 					//preguntar si imprimir
-					if (m_estado == e_estado.Nuevo)
+					if (m_estado == e_estado.e_estado_crear)
 					{
 						if (clscom.msgyesno("Imprimir comprobante de egreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?", ""))
 						{

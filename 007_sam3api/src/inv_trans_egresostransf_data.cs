@@ -115,7 +115,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.Creacion;
+                m_estado = e_estado.e_estado_crear;
                 this.Text = "Creando nueva transferencia entre bodegas";
                 label_titulo.Text = "Creando: Transferencia entre bodegas";
                 // A new transfer is always an egress ("E"). The number stays 0 until the save
@@ -135,10 +135,10 @@ namespace sam3_api
                     m_trnnorepetir = Mycls.toint(jsonobj["config"].First["STOCK_TRNNOREPETIR"]);
                     // Without the cost permission, the cost and partial columns and both totals
                     // stay hidden. The values are still loaded and still sent on save.
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.TransSelecCostos);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant);
                     // Date and time are editable only with this permission. Otherwise the server's
                     // current date and time are used.
-                    bool permitefechas = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.IngresoFechaHora);
+                    bool permitefechas = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod);
 
                     txt_fecha.Value = Mycls.todate(jsonobj["config"].First["FECHAACTUAL"]);
                     txt_hora.Value = Mycls.todate(jsonobj["config"].First["HORAACTUAL"]);
@@ -203,7 +203,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.Modificacion;
+                m_estado = e_estado.e_estado_modificar;
                 this.Text = "Modificando Transferencia entre bodegas";
                 label_titulo.Text = "Modificando: Transferencia entre bodegas";
                 txt_trans_ie.Text = ie;
@@ -223,7 +223,7 @@ namespace sam3_api
 
                     m_ubicaciones = Mycls.toint(jsonobj["config"].First["STOCK_UBICACIONES"]);
                     m_trnnorepetir = Mycls.toint(jsonobj["config"].First["STOCK_TRNNOREPETIR"]);
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.TransSelecCostos);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant);
 
                     CargarTipoIE((Newtonsoft.Json.Linq.JArray)jsonobj["inv_tipo_ie"]);
                     clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)jsonobj["inv_bodegas"], combo_bodega);
@@ -1269,7 +1269,7 @@ namespace sam3_api
             {
                 if (clscom.msgyesno("Cancelar la transacción actual?"))
                 {
-                    if (m_estado == e_estado.Modificacion)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_inv", "inv_trans_egrtransfer_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString());
                     }
@@ -1380,7 +1380,7 @@ namespace sam3_api
                     // Only a new transfer takes its warehouse from the combo and fixes the
                     // reference as type "I" to the destination code. A modification keeps the
                     // values it loaded.
-                    if (m_estado == e_estado.Creacion)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         txt_trans_bod.Value = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
                         txt_ref_tipo.Text = "I";
@@ -1483,11 +1483,11 @@ namespace sam3_api
 
                     // esnuevo tells the server whether to create the transfer or replace the
                     // existing one.
-                    mod_apiresp post = await clscom.Api_Post(items, "srv_inv", "inv_trans_egrtransfer_data_save", "esnuevo=" + (m_estado == e_estado.Creacion ? "1" : "0"));
+                    mod_apiresp post = await clscom.Api_Post(items, "srv_inv", "inv_trans_egrtransfer_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                     if (post.valido)
                     {
                         grabadocorrectamente = true;
-                        if (m_estado == e_estado.Creacion)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             // Only a creation reads back the assigned number, which the print
                             // prompt and report then use.
@@ -1500,7 +1500,7 @@ namespace sam3_api
                     {
                         inv_trans_egresos frmlista = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresos");
                         if (frmlista != null) { frmlista.Lista_Cargar(true); }
-                        if (m_estado == e_estado.Creacion && clscom.msgyesno("Imprimir comprobante de egreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() +  "-" + txt_trans_num.Value.ToString() + "?"))
+                        if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir comprobante de egreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() +  "-" + txt_trans_num.Value.ToString() + "?"))
                         {
                             clscom.Report_Init("srv_inv", "inv_trans_egresos_print", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString() + "&cost=0", "inv_trnhead", "", "", "");
                             clscom.Report_PrintExt2("", "", true, true);

@@ -227,7 +227,7 @@ namespace sam3_api
 		{
 			try
 			{
-				this.m_estado = e_estado.creando;
+				this.m_estado = e_estado.e_estado_crear;
 				base.Text = "Creando nuevo egreso";
 				this.label_titulo.Text = "Creando: Egreso de mercadería";
 				this.txt_trans_ie.Text = "E";
@@ -238,9 +238,9 @@ namespace sam3_api
 					// These settings arrive as the first row of the "config" array.
 					this.m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
 					this.m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
-					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.VeronTotales);
+					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
 					// Date and time stay read-only unless the user has modify permission on dates.
-					bool flag = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.Modificar);
+					bool flag = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod);
 					this.txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
 					this.txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
 					this.CargarTipoIE((Newtonsoft.Json.Linq.JArray)jObject["inv_tipo_ie"]);
@@ -290,7 +290,7 @@ namespace sam3_api
 		{
 			try
 			{
-				this.m_estado = e_estado.modificando;
+				this.m_estado = e_estado.e_estado_modificar;
 				base.Text = "Modificando egreso";
 				this.label_titulo.Text = "Modificando: Egreso de mercadería";
 				this.txt_trans_ie.Text = ie;
@@ -305,7 +305,7 @@ namespace sam3_api
 					var list2 = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trnd_series>>(jObject["inv_trnd_series"].ToString(), this.clscom.ApiSettingNullable());
 					this.m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
 					this.m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
-					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.VeronTotales);
+					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
 					this.CargarTipoIE((Newtonsoft.Json.Linq.JArray)jObject["inv_tipo_ie"]);
 					this.clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)jObject["inv_bodegas"], this.combo_bodega);
 					if (mod_inv_trnhead != null)
@@ -1245,7 +1245,7 @@ namespace sam3_api
                 {
                     // An edited movement is released on the server before closing. New movements
                     // have nothing to release.
-                    if (this.m_estado == e_estado.modificando)
+                    if (this.m_estado == e_estado.e_estado_modificar)
                     {
                         mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_cancel", "ie=" + this.txt_trans_ie.Text + "&bod=" + this.txt_trans_bod.Value.ToString() + "&num=" + this.txt_trans_num.Value.ToString());
                     }
@@ -1328,7 +1328,7 @@ namespace sam3_api
 						SamServer.grp_inv_transacciones grp_inv_transacciones = new SamServer.grp_inv_transacciones();
 						grp_inv_transacciones.inv_trnhead = new SamServer.mod_inv_trnhead();
 						grp_inv_transacciones.inv_trndet = new global::System.Collections.Generic.List<SamServer.mod_inv_trndet>();
-						if (this.m_estado == e_estado.creando)
+						if (this.m_estado == e_estado.e_estado_crear)
 						{
 							// The warehouse is read from the combo only when creating. When
 							// editing it comes from the loaded key.
@@ -1413,10 +1413,10 @@ namespace sam3_api
 						bool procesado = false;
 						SamServer.mod_inv_trans_fbresumen mod_inv_trans_fbresumen = new SamServer.mod_inv_trans_fbresumen();
 						// esnuevo tells the server whether to insert or update.
-						mod_apiresp mod_apiresp = await this.clscom.Api_Post(grp_inv_transacciones, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + ((this.m_estado == e_estado.creando) ? "1" : "0"));
+						mod_apiresp mod_apiresp = await this.clscom.Api_Post(grp_inv_transacciones, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + ((this.m_estado == e_estado.e_estado_crear) ? "1" : "0"));
 						if (mod_apiresp.valido)
 						{
-							if (this.m_estado == e_estado.creando)
+							if (this.m_estado == e_estado.e_estado_crear)
 							{
 								mod_inv_trans_fbresumen = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_trans_fbresumen>(mod_apiresp.content);
 								// New movements get their number from the server reply. The number
@@ -1433,7 +1433,7 @@ namespace sam3_api
 							{
 								inv_trans_egresos.Lista_Cargar(true);
 							}
-							if (this.m_estado == e_estado.creando && this.clscom.msgyesno("Imprimir comprobante de egreso " + this.txt_trans_ie.Text + "-" + this.txt_trans_bod.Value.ToString() + "-" + this.txt_trans_num.Value.ToString() + "?"))
+							if (this.m_estado == e_estado.e_estado_crear && this.clscom.msgyesno("Imprimir comprobante de egreso " + this.txt_trans_ie.Text + "-" + this.txt_trans_bod.Value.ToString() + "-" + this.txt_trans_num.Value.ToString() + "?"))
 							{
 								this.loadcircle.Start();
 								// cost=0 is passed to the print request.

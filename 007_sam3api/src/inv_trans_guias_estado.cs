@@ -108,7 +108,7 @@ namespace sam3_api
                 m_numero = num;
                 // The request identifies the guide by branch and number and sends an empty tipoie.
                 // The response content is JSON holding the arrays inv_guiashead and config.
-                mod_apiresp response_get = await clscom.Api_Get("srv_inv", "inv_trans_guias_estado_get", "suc=" + suc + "&num=" + num + "&tipoie=", true, e_servidor.MSGPACK);
+                mod_apiresp response_get = await clscom.Api_Get("srv_inv", "inv_trans_guias_estado_get", "suc=" + suc + "&num=" + num + "&tipoie=", true, e_servidor.local);
                 if (response_get.valido)
                 {
                     JObject content = JsonConvert.DeserializeObject<JObject>(response_get.content);
@@ -118,7 +118,7 @@ namespace sam3_api
                     // The maintenance permission read from config decides whether a guide can be
                     // moved back, and whether the update button and the transport combo are
                     // enabled.
-                    m_permisomant = sam3_core.PermisoLeerEspecifico(content["config"].First["PERMISO_MANTENIMIENTO"].ToString(), e_permiso.MODIFICAR, false);
+                    m_permisomant = sam3_core.PermisoLeerEspecifico(content["config"].First["PERMISO_MANTENIMIENTO"].ToString(), e_permiso.e_perm_mod, false);
                     if (head != null)
                     {
                         txt_guia_autorizacion.Text = head.guiah_autorizacion;
@@ -227,7 +227,7 @@ namespace sam3_api
                 obj_post.guiah_numero = m_numero;
                 // The hidden code column of the selected row is sent, not the visible caption.
                 obj_post.guiah_transporttipo = combo_transporttipo.Columns[1].CellValue(combo_transporttipo.SelectedIndex).ToString();
-                mod_apiresp response = await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_upd", "", true, e_servidor.MSGPACK);
+                mod_apiresp response = await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_upd", "", true, e_servidor.local);
                 if (response.valido)
                 {
                     grabadocorrectamente = true;
@@ -271,7 +271,7 @@ namespace sam3_api
                 obj_post.guiah_transporttipo = combo_transporttipo.Columns[1].CellValue(combo_transporttipo.SelectedIndex).ToString();
                 // The endpoint alone selects the target state; the posted object carries only the
                 // key and the transport type.
-                mod_apiresp response =await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_transit", "", true, e_servidor.MSGPACK);
+                mod_apiresp response =await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_transit", "", true, e_servidor.local);
                 if (response.valido)
                 {
                     grabadocorrectamente = true;
@@ -307,7 +307,7 @@ namespace sam3_api
                 obj_post.guiah_numero = m_numero;
                 obj_post.guiah_transporttipo = combo_transporttipo.Columns[1].CellValue(combo_transporttipo.SelectedIndex).ToString();
                 // The endpoint alone marks the guide as received.
-                mod_apiresp response = await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_recib", "", true, e_servidor.MSGPACK);
+                mod_apiresp response = await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_recib", "", true, e_servidor.local);
                 if (response.valido)
                 {
                     grabadocorrectamente = true;
@@ -343,7 +343,7 @@ namespace sam3_api
                 obj_post.guiah_numero = m_numero;
                 obj_post.guiah_transporttipo = combo_transporttipo.Columns[1].CellValue(combo_transporttipo.SelectedIndex).ToString();
                 // The endpoint alone moves the guide back to pending.
-                mod_apiresp response = await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_pend", "", true, e_servidor.MSGPACK);
+                mod_apiresp response = await clscom.Api_Post(obj_post, "srv_inv", "inv_trans_guias_estado_pend", "", true, e_servidor.local);
                 if (response.valido)
                 {
                     grabadocorrectamente = true;

@@ -71,8 +71,8 @@ namespace sam3_api
                 // These permission strings are read once here. Every button handler checks against
                 // them, so if the init request fails, they stay empty.
                 m_permiso = jsonObj["config"].First["PERMISO_INGRESOS"].ToString();
-                m_permiso_costos_mod = sam3_core.PermisoLeerEspecifico(jsonObj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.readit);
-                m_permiso_costos_prn = sam3_core.PermisoLeerEspecifico(jsonObj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.print);
+                m_permiso_costos_mod = sam3_core.PermisoLeerEspecifico(jsonObj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mod);
+                m_permiso_costos_prn = sam3_core.PermisoLeerEspecifico(jsonObj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_print);
 
                 txt_fecha2.Value = Mycls.todate(jsonObj["config"].First["FECHAACTUAL"]);
                 // If init fails, this stays DateTime.MinValue, and no row is coloured as a closed
@@ -380,7 +380,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.print))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -443,7 +443,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.append))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -501,7 +501,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.readit))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -561,7 +561,7 @@ namespace sam3_api
         private void cmd_referencia_Click(object sender, EventArgs e)
         {
             //REFERENCIA DE DOCUMENTOS
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.readit))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -602,7 +602,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.query))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -631,7 +631,7 @@ namespace sam3_api
         private void cmd_anular_Click(object sender, EventArgs e)
         {
             //ANULACIONES
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.delete))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

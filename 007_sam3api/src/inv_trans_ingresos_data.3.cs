@@ -150,7 +150,7 @@ namespace sam3_api
             try
             {
                 string body = "id=" + txt_proveedor.Value.ToString() + "&doc=";
-                mod_apiresp mod_apiresp = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", body, true, e_servidor.Lc);
+                mod_apiresp mod_apiresp = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", body, true, e_servidor.local);
                 if (mod_apiresp.valido)
                 {
                     mod_cxp_proveedores mod_cxp_proveedores = JsonConvert.DeserializeObject<mod_cxp_proveedores>(mod_apiresp.content);
@@ -213,7 +213,7 @@ namespace sam3_api
                 if (txt_cuenta.Text != "")
                 {
                     string body = "cta=" + txt_cuenta.Text;
-                    mod_apiresp mod_apiresp = await clscom.Api_Get("srv_cont", "cont_search_cuenta", body, false, e_servidor.Lc);
+                    mod_apiresp mod_apiresp = await clscom.Api_Get("srv_cont", "cont_search_cuenta", body, false, e_servidor.local);
                     if (mod_apiresp.valido)
                     {
                         mod_cont_cuentas mod_cont_cuentas = JsonConvert.DeserializeObject<mod_cont_cuentas>(mod_apiresp.content);
@@ -253,7 +253,7 @@ namespace sam3_api
                 int num = Mycls.toint(combo_tipoingreso.Columns[1].CellValue(combo_tipoingreso.SelectedIndex));
                 // Reference fields are only reshaped while adding. When editing, the stored
                 // reference stays as loaded.
-                if (m_estado == e_estado.add)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     cmd_orden.Visible = (num == 2);
                     cmd_cargarimport.Visible = (num == 91);
@@ -327,7 +327,7 @@ namespace sam3_api
                 grid_detalle.Rows.Count = 1;
                 last_lineaid = 0;
                 string body = "num=" + txt_ref_num.Value.ToString() + "&bod=" + bodegaid.ToString();
-                mod_apiresp mod_apiresp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", body, true, e_servidor.Lc);
+                mod_apiresp mod_apiresp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", body, true, e_servidor.local);
                 if (mod_apiresp.valido)
                 {
                     JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
@@ -385,11 +385,11 @@ namespace sam3_api
             {
                 if (clscom.msgyesno("Cancelar la transacción actual?", ""))
                 {
-                    if (m_estado == e_estado.edit)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // An edited transaction is also cancelled on the server. A new one was
                         // never saved, so just closing is enough.
-                        await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString(), true, e_servidor.Lc);
+                        await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString(), true, e_servidor.local);
                     }
 
                     inv_trans_ingresos inv_trans_ingresos = (inv_trans_ingresos)sam3_core.FormaGetObj("inv_trans_ingresos");

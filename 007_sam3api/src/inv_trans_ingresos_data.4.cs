@@ -91,7 +91,7 @@ namespace sam3_api
                 gtrn.inv_trnhead = new mod_inv_trnhead();
                 gtrn.inv_trndet = new List<mod_inv_trndet>();
                 //
-                if (m_estado == e_estado.Nuevo)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     // For a new receipt the warehouse comes from the combo; for an edit the
                     // existing warehouse field is kept.
@@ -209,11 +209,11 @@ namespace sam3_api
                 mod_inv_trans_fbresumen fbres = new mod_inv_trans_fbresumen();
                 // The server assigns the receipt number for new receipts; the response carries it
                 // only in that case, so edits keep the number already shown.
-                mod_apiresp resp = await clscom.Api_Post(gtrn, "srv_inv", "inv_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true);
+                mod_apiresp resp = await clscom.Api_Post(gtrn, "srv_inv", "inv_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (resp.valido)
                 {
                     grabadocorrectamente = true;
-                    if (m_estado == e_estado.Nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         fbres = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(resp.content);
                         txt_trans_num.Value = fbres.fbres_num;
@@ -231,7 +231,7 @@ namespace sam3_api
                     }
                     // Printing is offered only for new receipts, after the server number has been
                     // placed in the field.
-                    if (m_estado == e_estado.Nuevo && clscom.msgyesno("Imprimir comprobante de ingreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?"))
+                    if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir comprobante de ingreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?"))
                     {
                         string parametros = "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString().ToString() + "&num=" + txt_trans_num.Value.ToString().ToString() + "&cost=0";
                         clscom.Report_Init("srv_inv", "inv_trans_ingresos_print", parametros, "inv_trnhead");

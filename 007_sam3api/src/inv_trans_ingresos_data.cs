@@ -173,7 +173,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.nuevo;
+                m_estado = e_estado.e_estado_crear;
                 Text = "Creando Ingreso de mercadería";
                 label_titulo.Text = ".: Creando: Ingreso de mercadería :.";
                 txt_trans_ie.Text = "I";
@@ -185,10 +185,10 @@ namespace sam3_api
                     m_trnnorepetir = Mycls.toint(o["config"].First["STOCK_TRNNOREPETIR"]);
                     // Cost columns and totals depend on this permission. The last argument is
                     // passed as false.
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.costo, false);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
                     // The date permission decides whether the date and time can be changed on a
                     // new receipt.
-                    bool v_cmb_promo = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.fechas, false);
+                    bool v_cmb_promo = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
                     m_config_importtipoie = Mycls.toint(o["config"].First["IMPORT_TIPO_IE"]);
                     txt_fecha.Value = Mycls.todate(o["config"].First["FECHAACTUAL"]);
                     txt_hora.Value = Mycls.todate(o["config"].First["HORAACTUAL"]);
@@ -240,7 +240,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.modificar;
+                m_estado = e_estado.e_estado_modificar;
                 Text = "Modificando Ingreso de mercadería";
                 label_titulo.Text = "Modificando: Ingreso de mercadería";
                 txt_trans_ie.Text = ie;
@@ -256,7 +256,7 @@ namespace sam3_api
                     m_ubicaciones = Mycls.toint(o["config"].First["STOCK_UBICACIONES"]);
                     m_trnnorepetir = Mycls.toint(o["config"].First["STOCK_TRNNOREPETIR"]);
                     var v_modtipo = Mycls.toint(o["config"].First["TRANS_MODTIPO"]);
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.costo, false);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
                     m_config_importtipoie = Mycls.toint(o["config"].First["IMPORT_TIPO_IE"]);
                     CargarTipoIE((JArray)o["inv_tipo_ie"]);
                     clscom.App_CargarBodegas((JArray)o["inv_bodegas"], combo_bodega, false);

@@ -109,7 +109,7 @@ namespace sam3_api
 
                 // The empty tipoie parameter asks the server for the stored receipt, not for a
                 // given receipt type.
-                var resData = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_refsget", "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString() + "&tipoie=", true, e_servidor.API);
+                var resData = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_refsget", "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString() + "&tipoie=", true, e_servidor.local);
                 if (resData.valido == true)
                 {
                     var jresp = JsonConvert.DeserializeObject<JObject>(resData.content);
@@ -311,7 +311,7 @@ namespace sam3_api
             try
             {
                 string xurl = "id=" + txt_proveedor.Value.ToString() + "&doc=";
-                var xdata = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", xurl, true, e_servidor.API);
+                var xdata = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", xurl, true, e_servidor.local);
                 if (xdata.valido)
                 {
                     mod_cxp_proveedores xmod = JsonConvert.DeserializeObject<mod_cxp_proveedores>(xdata.content);
@@ -377,7 +377,7 @@ namespace sam3_api
                 txt_cuenta.Text = txt_cuenta.Text.Trim();
                 if (txt_cuenta.Text != "")
                 {
-                    var xrest = await clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + txt_cuenta.Text, false, e_servidor.API);
+                    var xrest = await clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + txt_cuenta.Text, false, e_servidor.local);
                     if (xrest.valido)
                     {
                         mod_cont_cuentas xmodif = JsonConvert.DeserializeObject<mod_cont_cuentas>(xrest.content);
@@ -536,7 +536,7 @@ namespace sam3_api
                 xdata.inv_trnhead.htrn_enlazada = 0;
                 new mod_inv_trans_fbresumen();
 
-                var resData = await clscom.Api_Post(xdata, "srv_inv", "inv_trans_ingresos_data_refssave", "", true, e_servidor.API);
+                var resData = await clscom.Api_Post(xdata, "srv_inv", "inv_trans_ingresos_data_refssave", "", true, e_servidor.local);
                 if (resData.valido == true)
                 {
                     grabadocorrectamente = true;

@@ -104,7 +104,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.nuevo;
+                m_estado = e_estado.e_estado_crear;
                 this.Text = "Creando Ingreso x ajuste al costo";
                 label_titulo.Text = ".: Creando: Ingreso x ajuste al costo :.";
 
@@ -155,7 +155,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.modificacion;
+                m_estado = e_estado.e_estado_modificar;
                 this.Text = "Modificando Ingreso x ajuste al costo";
                 label_titulo.Text = "Modificando: Ingreso x ajuste al costo";
 
@@ -750,7 +750,7 @@ namespace sam3_api
             {
                 if (clscom.msgyesno("Cancelar la transacción actual?"))
                 {
-                    if (m_estado == e_estado.modificacion)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_inv", "inv_trans_ingrajustes_data_cancel", "ie=" + this.txt_trans_ie.Text + "&bod=" + this.txt_trans_bod.Value.ToString() + "&num=" + this.txt_trans_num.Value.ToString(), true);
 
@@ -838,7 +838,7 @@ namespace sam3_api
                 trn.inv_trnhead = new mod_inv_trnhead();
                 trn.inv_trndet = new List<mod_inv_trndet>();
 
-                if (m_estado == e_estado.nuevo)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     // Only a new receipt takes its warehouse from the combo. An edited receipt
                     // keeps the warehouse it was loaded with, since the combo is disabled in that
@@ -910,11 +910,11 @@ namespace sam3_api
                 // The server tells a new receipt from an edit by esnuevo=1 or 0. For a new receipt
                 // it returns the assigned number, which must be written back before the print
                 // prompt builds the receipt key.
-                var resp = await clscom.Api_Post(trn, "srv_inv", "inv_trans_ingrajustes_data_save", "esnuevo=" + ((m_estado == e_estado.nuevo) ? "1" : "0"));
+                var resp = await clscom.Api_Post(trn, "srv_inv", "inv_trans_ingrajustes_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
                 if (resp.valido)
                 {
                     grabadocorrectamente = true;
-                    if (m_estado == e_estado.nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         fb = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>((resp.content));
                         this.txt_trans_num.Value = fb.fbres_num;
@@ -930,7 +930,7 @@ namespace sam3_api
                         frm.Lista_Cargar(true);
                     }
 
-                    if (m_estado == e_estado.nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno("Imprimir comprobante de ingreso " + this.txt_trans_ie.Text + "-" + this.txt_trans_bod.Value.ToString() + "-" + this.txt_trans_num.Value.ToString() + "?"))
                         {

@@ -114,7 +114,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.Nuevo;
+                m_estado = e_estado.e_estado_crear;
                 this.Text = "Creando Ing. producción para exportación";
                 this.label_titulo.Text = ".: Creando: Ing. producción para exportación :.";
                 txt_trans_ie.Text = "I";
@@ -129,8 +129,8 @@ namespace sam3_api
                     this.m_ubicaciones = Mycls.toint(j_result["config"].First["STOCK_UBICACIONES"]);
                     // Without the cost permission, the cost, partial and costea columns and both
                     // totals are hidden. They are still computed and saved.
-                    this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.LeerInventarios, false);
-                    bool hay_permiso_fechas = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.LeerFechasAntiguas, false);
+                    this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons, false);
+                    bool hay_permiso_fechas = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_cons, false);
 
                     txt_fecha.Value = Mycls.todate(j_result["config"].First["FECHAACTUAL"]);
                     txt_hora.Value = Mycls.todate(j_result["config"].First["HORAACTUAL"]);
@@ -180,7 +180,7 @@ namespace sam3_api
         {
             try
             {
-                m_estado = e_estado.Modif;
+                m_estado = e_estado.e_estado_modificar;
                 this.Text = "Modificando Ing. producción para exportación";
                 this.label_titulo.Text = "Modificando: Ing. producción para exportación";
                 txt_trans_ie.Text = ie;
@@ -197,7 +197,7 @@ namespace sam3_api
                     List<mod_inv_trnd_series> TRNLineasSeries = JsonConvert.DeserializeObject<List<mod_inv_trnd_series>>(j_result["inv_trnd_series"].ToString(), clscom.ApiSettingNullable());
 
                     this.m_ubicaciones = Mycls.toint(j_result["config"].First["STOCK_UBICACIONES"]);
-                    this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.LeerInventarios, false);
+                    this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons, false);
 
                     CargarTipoIE(j_result["inv_tipo_ie"]);
                     clscom.App_CargarBodegas(j_result["inv_bodegas"], combo_bodega, false);
@@ -1144,7 +1144,7 @@ namespace sam3_api
             {
                 if (clscom.msgyesno("Cancelar la transacción actual?", ""))
                 {
-                    if (m_estado == e_estado.Modif)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // In edit mode the server is told the edit was abandoned before the form
                         // closes. Its reply is not checked.
@@ -1196,7 +1196,7 @@ namespace sam3_api
                 // The warehouse is taken from the combo only for a new transaction. When editing,
                 // it stays the one loaded with the transaction, which is also why the combo is
                 // disabled in edit mode.
-                if (m_estado == e_estado.Nuevo) { txt_trans_bod.Value = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex)); }
+                if (m_estado == e_estado.e_estado_crear) { txt_trans_bod.Value = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex)); }
                 int m_tipo_ie = Mycls.toint(this.combo_tipoegreso.Columns[1].CellValue(this.combo_tipoegreso.SelectedIndex));
 
                 // The save button is disabled during the call so the transaction can't be posted
@@ -1290,11 +1290,11 @@ namespace sam3_api
 
                 // esnuevo tells the server whether to create or update. Only a create returns a
                 // summary holding the transaction number the server assigned.
-                mod_apiresp resp = await clscom.Api_Post(GRABAR_TRN, "srv_inv", "inv_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), valida_timeout: true);
+                mod_apiresp resp = await clscom.Api_Post(GRABAR_TRN, "srv_inv", "inv_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), valida_timeout: true);
                 if (resp.valido)
                 {
                     grabadocorrectamente = true;
-                    if (m_estado == e_estado.Nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         respuesta = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(resp.content);
                         // The number must be written back before the print prompt, which builds
@@ -1309,7 +1309,7 @@ namespace sam3_api
                     inv_trans_ingresosexport frm = (inv_trans_ingresosexport)sam3_core.FormaGetObj("inv_trans_ingresosexport");
                     if (frm != null) { frm.Lista_Cargar(true); }
 
-                    if (this.m_estado == e_estado.Nuevo)
+                    if (this.m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno("Imprimir comprobante de ingreso " + txt_trans_ie.Text + "-" + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?", ""))
                         {

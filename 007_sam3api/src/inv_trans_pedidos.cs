@@ -318,7 +318,7 @@ namespace sam3_api
         }
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Nuevo))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 dts.msgexcl("Usuario No autorizado."); return;
             }
@@ -337,7 +337,7 @@ namespace sam3_api
         }
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Modificar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 dts.msgexcl("Usuario No autorizado."); return;
             }
@@ -363,7 +363,7 @@ namespace sam3_api
         }
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consulta))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 dts.msgexcl("Usuario No autorizado."); return;
             }
@@ -382,7 +382,7 @@ namespace sam3_api
         }
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Anular))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 dts.msgexcl("Usuario No autorizado."); return;
             }
@@ -441,7 +441,7 @@ namespace sam3_api
         }
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprimir))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 dts.msgexcl("Usuario No autorizado."); return;
             }
@@ -524,7 +524,7 @@ namespace sam3_api
 
         private void cmd_transacciones_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consulta))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 dts.msgexcl("Usuario No autorizado."); return;
             }

@@ -95,7 +95,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 //
-                m_estado = e_estado.Nuevo;
+                m_estado = e_estado.e_estado_crear;
                 Text = "Creando nuevo pedido de mercadería";
                 label_titulo.Text = "Creando: Pedido de mercadería";
                 //Cargar de la base de datos
@@ -105,7 +105,7 @@ namespace sam3_api
                     var myjObj = JsonConvert.DeserializeObject<JObject>(resp.content);
                     // The settings come from the first row of the "config" array. The
                     // PERMISO_FECHAS value decides whether the date and time can be edited.
-                    bool esfechaopen = sam3_core.PermisoLeerEspecifico(myjObj["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.supervisor, false);
+                    bool esfechaopen = sam3_core.PermisoLeerEspecifico(myjObj["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mant, false);
                     // STOCK_TRNNOREPETIR equal to 1 turns on the duplicate-article check when
                     // saving.
                     m_trnnorepetir = Mycls.toint(myjObj["config"].First["STOCK_TRNNOREPETIR"]);
@@ -158,7 +158,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 //
-                m_estado = e_estado.Modificando;
+                m_estado = e_estado.e_estado_modificar;
                 Text = "Modificando pedido de mercadería";
                 label_titulo.Text = "Modificando: Pedido de mercadería";
 
@@ -172,7 +172,7 @@ namespace sam3_api
                     mod_inv_pedidoshead trnt = JsonConvert.DeserializeObject<mod_inv_pedidoshead>(myjObj["inv_pedidoshead"].First.ToString(), clscom.ApiSettingNullable());
                     List<mod_inv_pedidosdet> trndet = JsonConvert.DeserializeObject<List<mod_inv_pedidosdet>>(myjObj["inv_pedidosdet"].ToString(), clscom.ApiSettingNullable());
 
-                    bool esfechaopen = sam3_core.PermisoLeerEspecifico(myjObj["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.supervisor, false);
+                    bool esfechaopen = sam3_core.PermisoLeerEspecifico(myjObj["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mant, false);
                     m_trnnorepetir = Mycls.toint(myjObj["config"].First["STOCK_TRNNOREPETIR"]);
 
                     clscom.App_CargarBodegas((JArray)myjObj["inv_bodegas"], combo_bodega,false);
@@ -949,7 +949,7 @@ namespace sam3_api
                 if (clscom.msgyesno("Cancelar la transacción actual?", ""))
                 {
                     inv_trans_pedidos parntform = (inv_trans_pedidos)sam3_core.FormaGetObj("inv_trans_pedidos");
-                    if (m_estado == e_estado.Modificando)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // For an existing request, the server is told about the cancel, and then
                         // the parent list is reloaded.
@@ -1030,7 +1030,7 @@ namespace sam3_api
 
                 // A new request takes its warehouse from the requesting combo. Its number stays 0
                 // until the server assigns one.
-                if (m_estado == e_estado.Nuevo)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     txt_trans_bod.Value = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
                 }
@@ -1082,13 +1082,13 @@ namespace sam3_api
                 //Grabar los datos del header y detalle
                 mod_inv_trans_fbresumen trngrabado = new mod_inv_trans_fbresumen();
                 // esnuevo tells the server whether to insert (1) or update (0).
-                mod_apiresp grabado = await clscom.Api_Post(trngrupo, "srv_inv", "inv_trans_pedidos_data_save", "esnuevo=" + ((m_estado == e_estado.Nuevo) ? "1" : "0"), true);
+                mod_apiresp grabado = await clscom.Api_Post(trngrupo, "srv_inv", "inv_trans_pedidos_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"), true);
                 if (grabado.valido)
                 {
                     grabadocorrectamente = true;
                     // Only a new request gets its number from the save reply. The number is needed
                     // for the print prompt and the report query.
-                    if (m_estado == e_estado.Nuevo) //Obtener el numero de secuencia y guardarlo
+                    if (m_estado == e_estado.e_estado_crear) //Obtener el numero de secuencia y guardarlo
                     {
                         trngrabado = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(grabado.content);
                         txt_trans_num.Value = trngrabado.fbres_num;
@@ -1104,7 +1104,7 @@ namespace sam3_api
                         parntform.Lista_Cargar(true);
                     }
                     // The print prompt is offered only for new requests.
-                    if (m_estado == e_estado.Nuevo && clscom.msgyesno("Imprimir pedido de mercadería " + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?", "") == true)
+                    if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir pedido de mercadería " + txt_trans_bod.Value.ToString() + "-" + txt_trans_num.Value.ToString() + "?", "") == true)
                     {
                         string query = "bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString();
                         clscom.Report_Init("srv_inv", "inv_trans_pedidos_print", query, "inv_pedidosdet");

@@ -53,7 +53,7 @@ namespace sam3_api
 			this.Height = 463;
 			panel_lista.Dock = DockStyle.Fill;
 			panel_datos.Dock = DockStyle.Fill;
-			m_estado = e_estado.listando;
+			m_estado = e_estado.e_estado_none;
 			// Only administrators or supervisors may link new devices.
 			cmd_nuevo.Visible = (sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.m_usersession.usuario_supervisor == 1);
 			grid_lista.Rows.MaxSize = 21;
@@ -118,7 +118,7 @@ namespace sam3_api
 				{
 					e.SuppressKeyPress = true;
 					e.Handled = true;
-					if (m_estado == e_estado.listando)
+					if (m_estado == e_estado.e_estado_none)
 					{
 						cmd_close.PerformClick();
 					}
@@ -128,24 +128,24 @@ namespace sam3_api
 					}
 				}
 			}
-			else if (e.KeyCode == System.Windows.Forms.Keys.F4 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.listando && cmd_nuevo.Visible)
+			else if (e.KeyCode == System.Windows.Forms.Keys.F4 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none && cmd_nuevo.Visible)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				cmd_nuevo.PerformClick();
 			}
-			else if (e.KeyCode == System.Windows.Forms.Keys.F10 && !e.Control && !e.Alt && !e.Shift && m_estado != e_estado.listando)
+			else if (e.KeyCode == System.Windows.Forms.Keys.F10 && !e.Control && !e.Alt && !e.Shift && m_estado != e_estado.e_estado_none)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 			}
-			else if (e.KeyCode == System.Windows.Forms.Keys.F11 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.listando)
+			else if (e.KeyCode == System.Windows.Forms.Keys.F11 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				GridLista_Cargar(recordarrow: false);
 			}
-			else if (e.KeyCode == System.Windows.Forms.Keys.F3 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.listando)
+			else if (e.KeyCode == System.Windows.Forms.Keys.F3 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
@@ -236,7 +236,7 @@ namespace sam3_api
 				m_usuarios = JsonConvert.DeserializeObject<List<mod_mant_usuarios_mini>>(jsonResponse2["mant_usuarios"].ToString());
 				panel_lista.Visible = false;
 				panel_datos.Visible = true;
-				m_estado = e_estado.nuevo;
+				m_estado = e_estado.e_estado_crear;
 				txt_usuario.Enabled = true;
 				txt_usuario.Focus();
 			}
@@ -245,7 +245,7 @@ namespace sam3_api
 		private async void cmd_modificar_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (m_estado != e_estado.listando)
+			if (m_estado != e_estado.e_estado_none)
 			{
 				sam3_styles.Beep();
 				return;
@@ -266,7 +266,7 @@ namespace sam3_api
 						m_correoactual = jsonResponse.usuario.user_correo;
 						panel_lista.Visible = false;
 						panel_datos.Visible = true;
-						m_estado = e_estado.editando;
+						m_estado = e_estado.e_estado_modificar;
 						txt_usuario.Enabled = false;
 						txt_nombre.Focus();
 					}
@@ -407,7 +407,7 @@ namespace sam3_api
 		/// </summary>
 		private void cmd_cancelar_Click(object sender, EventArgs e)
 		{
-			m_estado = e_estado.listando;
+			m_estado = e_estado.e_estado_none;
 			Limpiar_Campos();
 			panel_datos.Visible = false;
 			panel_lista.Visible = true;
@@ -440,7 +440,7 @@ namespace sam3_api
 				userinfo.usuario = new mod_mant_usuarios();
 				userinfo.usuario.user_username = txt_usuario.Text.Trim();
 				userinfo.usuario.user_nombre = txt_nombre.Text.Trim();
-				mod_apiresp x_Res = await clscom.Api_Post(userinfo, "srv_app", "sist_mant_usuarios_save", "esnuevo=" + ((m_estado == e_estado.nuevo) ? "1" : "0"));
+				mod_apiresp x_Res = await clscom.Api_Post(userinfo, "srv_app", "sist_mant_usuarios_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
 				if (x_Res.valido)
 				{
 					procesadook = true;
@@ -458,7 +458,7 @@ namespace sam3_api
 				{
 					Limpiar_Campos();
 					GridLista_Cargar(recordarrow: true);
-					m_estado = e_estado.listando;
+					m_estado = e_estado.e_estado_none;
 					panel_datos.Visible = false;
 					panel_lista.Visible = true;
 					grid_lista.Focus();

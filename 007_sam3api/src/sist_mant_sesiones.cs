@@ -84,7 +84,7 @@ namespace sam3_api {
 			this.loadcircle.Start();
 			try
 			{
-				var resp = await clscom.Api_Get("srv_app", "sist_mant_usuarios_init", "", true, e_servidor.e1);
+				var resp = await clscom.Api_Get("srv_app", "sist_mant_usuarios_init", "", true, e_servidor.local);
 				if (resp.valido)
 				{
 					var jtoken = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -187,7 +187,7 @@ namespace sam3_api {
 				// relies on SelectedIndex being valid, which Shown ensures by selecting index 0.
 				qry += "&estado=" + this.combo_estado.Columns[1].CellValue(this.combo_estado.SelectedIndex)?.ToString() + "&buscar=" + this.txt_buscar.Text;
 				
-				var resp = await clscom.Api_Get("srv_app", "sist_mant_sesiones_lista", qry, true, e_servidor.e1);
+				var resp = await clscom.Api_Get("srv_app", "sist_mant_sesiones_lista", qry, true, e_servidor.local);
 				if (resp.valido)
 				{
 					// The response must be a serialized DataSet holding a table named
@@ -241,7 +241,7 @@ namespace sam3_api {
 					{
 						string usuario = grid_lista[grid_lista.Row, "user_username"].ToString();
 						
-						var resp = await clscom.Api_Post(null, "srv_app", "sist_mant_usuarios_eliminar", "usuario=" + usuario, true, e_servidor.e1);
+						var resp = await clscom.Api_Post(null, "srv_app", "sist_mant_usuarios_eliminar", "usuario=" + usuario, true, e_servidor.local);
 						if(resp.valido == true)
 						{
 							this.grid_lista.RemoveItem(grid_lista.Row);

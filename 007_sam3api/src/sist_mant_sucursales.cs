@@ -88,7 +88,7 @@ namespace sam3_api
             this.Height = 480;
             panel_lista.Dock = DockStyle.Fill;
             panel_datos.Dock = DockStyle.Fill;
-            m_estado = e_estado.Ninguno;
+            m_estado = e_estado.e_estado_none;
             CargarTipos();
             sam3_core.GridSeteaColumnas(grid_lista.Cols["suc_direccion"].Index, grid_lista);
             grid_lista.Rows.MaxSize = 21;
@@ -137,7 +137,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.Ninguno)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_cerrar.PerformClick();
                     return;
@@ -163,7 +163,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.Ninguno)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_auditoria.PerformClick();
                     return;
@@ -209,7 +209,7 @@ namespace sam3_api
             {
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
-                mod_apiresp resp = await clscom.Api_Get("srv_app", "sist_mant_sucursales_lista", "buscar=" + txt_buscar.Text, true, e_servidor.App);
+                mod_apiresp resp = await clscom.Api_Get("srv_app", "sist_mant_sucursales_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
                 if (resp.valido)
                 {
                     DataSet datos = JsonConvert.DeserializeObject<DataSet>(resp.content);
@@ -295,7 +295,7 @@ namespace sam3_api
         /// </summary>
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Ninguno)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -303,7 +303,7 @@ namespace sam3_api
             Limpiar_Campos();
             panel_lista.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.Nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_id.Enabled = true;
             txt_id.Focus();
         }
@@ -315,7 +315,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Ninguno)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -328,7 +328,7 @@ namespace sam3_api
                     loadcircle.Start();
                     Limpiar_Campos();
                     int numero = Mycls.toint(grid_lista[grid_lista.Row, "suc_numero"]);
-                    mod_apiresp resp = await clscom.Api_Get("srv_app", "sist_mant_sucursales_get", "id=" + numero.ToString(), true, e_servidor.App);
+                    mod_apiresp resp = await clscom.Api_Get("srv_app", "sist_mant_sucursales_get", "id=" + numero.ToString(), true, e_servidor.local);
                     if (resp.valido)
                     {
                         SamServer.mod_mant_sucursales sucursal = JsonConvert.DeserializeObject<SamServer.mod_mant_sucursales>(resp.content);
@@ -355,7 +355,7 @@ namespace sam3_api
                         txt_cta_dev.Text = sucursal.suc_cta_dev;
                         panel_lista.Visible = false;
                         panel_datos.Visible = true;
-                        m_estado = e_estado.Modificar;
+                        m_estado = e_estado.e_estado_modificar;
                         txt_id.Enabled = false;
                         combo_tipo.Focus();
                     }
@@ -385,7 +385,7 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "suc_descripcion"]?.ToString() + "?", ""))
                     {
                         int numero = Mycls.toint(grid_lista[grid_lista.Row, "suc_numero"]);
-                        mod_apiresp resp = await clscom.Api_Post(null, "srv_app", "sist_mant_sucursales_delete", "id=" + numero.ToString(), true, e_servidor.App);
+                        mod_apiresp resp = await clscom.Api_Post(null, "srv_app", "sist_mant_sucursales_delete", "id=" + numero.ToString(), true, e_servidor.local);
                         if (resp.valido)
                         {
                             grid_lista.RemoveItem(grid_lista.Row);
@@ -555,7 +555,7 @@ namespace sam3_api
         /// </summary>
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.Ninguno;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;
@@ -619,13 +619,13 @@ namespace sam3_api
                         sucursal.suc_foto = Convert.ToBase64String(ms.ToArray());
                     }
                 }
-                mod_apiresp resp = await clscom.Api_Post(sucursal, "srv_app", "sist_mant_sucursales_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true, e_servidor.App);
+                mod_apiresp resp = await clscom.Api_Post(sucursal, "srv_app", "sist_mant_sucursales_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (resp.valido)
                 {
                     // After a successful save, the list is reloaded keeping the previous scroll
                     // and selection, and the form returns to the idle list view.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.Ninguno;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;

@@ -44,7 +44,7 @@ namespace sam3_api
             this.Height = 463;
             this.panel_lista.Dock = DockStyle.Fill;
             this.panel_datos.Dock = DockStyle.Fill;
-            m_estado = e_estado.list;
+            m_estado = e_estado.e_estado_none;
             ((Control)this.cmd_nuevo).Visible = ((sam3_core.sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.sam3_core.m_usersession.usuario_supervisor == 1) ? true : false);
             this.grid_lista.Rows.MaxSize = 21;
             this.grid_lista.Rows.DefaultSize = 21;
@@ -115,7 +115,7 @@ namespace sam3_api
                 {
                     e.SuppressKeyPress = true;
                     e.Handled = true;
-                    if (m_estado == e_estado.list)
+                    if (m_estado == e_estado.e_estado_none)
                     {
                         cmd_close.PerformClick();
                     }
@@ -125,46 +125,46 @@ namespace sam3_api
                     }
                 }
             }
-            else if (e.KeyCode == Keys.F4 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.list && cmd_nuevo.Visible)
+            else if (e.KeyCode == Keys.F4 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none && cmd_nuevo.Visible)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 cmd_nuevo.PerformClick();
             }
-            else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.list)
+            else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 cmd_modificar.PerformClick();
             }
-            else if (e.KeyCode == Keys.F6 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.list)
+            else if (e.KeyCode == Keys.F6 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 cmd_permisos.PerformClick();
             }
-            else if (e.KeyCode == Keys.F8 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.list)
+            else if (e.KeyCode == Keys.F8 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 cmd_sucursales.PerformClick();
             }
-            else if (e.KeyCode == Keys.F10 && !e.Control && !e.Alt && !e.Shift && m_estado != e_estado.list)
+            else if (e.KeyCode == Keys.F10 && !e.Control && !e.Alt && !e.Shift && m_estado != e_estado.e_estado_none)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado != e_estado.list)
+                if (m_estado != e_estado.e_estado_none)
                 {
                     cmd_grabar.PerformClick();
                 }
             }
-            else if (e.KeyCode == Keys.F11 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.list)
+            else if (e.KeyCode == Keys.F11 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 GridLista_Cargar(false);
             }
-            else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.list)
+            else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift && m_estado == e_estado.e_estado_none)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
@@ -273,7 +273,7 @@ namespace sam3_api
             this.grid_lista.Focus();
             if (sam3_core.sam3_core.m_usersession.usuario_administrador == 1)
             {
-                if (m_estado != e_estado.list)
+                if (m_estado != e_estado.e_estado_none)
                 {
                     sam3_styles.Beep();
                     return;
@@ -281,7 +281,7 @@ namespace sam3_api
                 Limpiar_Campos();
                 this.panel_lista.Visible = false;
                 this.panel_datos.Visible = true;
-                m_estado = e_estado.addnew;
+                m_estado = e_estado.e_estado_crear;
                 this.txt_usuario.Enabled = true;
                 cmd_clavetempgenerar.Visible = true;
                 cmd_clavetempenviar.Visible = false;
@@ -299,7 +299,7 @@ namespace sam3_api
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
             this.grid_lista.Focus();
-            if (m_estado != e_estado.list)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -338,7 +338,7 @@ namespace sam3_api
                         this.txt_correo.ReadOnly = !(sam3_core.sam3_core.m_usersession.usuario_supervisor == 1);
                         this.panel_lista.Visible = false;
                         this.panel_datos.Visible = true;
-                        m_estado = e_estado.edit;
+                        m_estado = e_estado.e_estado_modificar;
                         this.txt_usuario.Enabled = false;
                         cmd_clavetempgenerar.Visible = true;
                         cmd_clavetempenviar.Visible = false;
@@ -464,7 +464,7 @@ namespace sam3_api
         }        
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.list;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             this.panel_datos.Visible = false;
             this.panel_lista.Visible = true;
@@ -520,7 +520,7 @@ namespace sam3_api
                 userinfo.usuario.usrxcia_notif_fact = switch_notif_fact.Checked == true ? 1 : 0;
                 userinfo.usuario.usrxcia_notif_admin = switch_notif_admin.Checked == true ? 1 : 0;
                 // esnuevo=1 only in addnew mode; edits send 0.
-                mod_apiresp x = await clscom.Api_Post(userinfo, "srv_app", "sist_mant_usuarios_save","esnuevo="+ (m_estado == e_estado.addnew ? "1" : "0"));
+                mod_apiresp x = await clscom.Api_Post(userinfo, "srv_app", "sist_mant_usuarios_save","esnuevo="+ (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (x.valido == true) { 
                     procesadook = true;
                 }
@@ -539,7 +539,7 @@ namespace sam3_api
                 {
                     Limpiar_Campos();
                     GridLista_Cargar(true);
-                    m_estado = e_estado.list;
+                    m_estado = e_estado.e_estado_none;
                     this.panel_datos.Visible = false;
                     this.panel_lista.Visible = true;
                     this.grid_lista.Focus();

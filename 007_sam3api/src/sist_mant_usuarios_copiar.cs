@@ -211,7 +211,7 @@ namespace sam3_api
                 mod_apiresp apiresp;
                 e_servidor serv;
 
-                serv = e_servidor.actual;
+                serv = e_servidor.local;
 
                 // The search text goes to the server as it stands. After Shown clears it,
                 // "buscar=" is sent with nothing after it.

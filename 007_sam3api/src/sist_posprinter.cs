@@ -155,7 +155,7 @@ namespace sam3_api
 				SamServer.mod_mant_reportdata repdata = new SamServer.mod_mant_reportdata();
 
 				string strGetT = "tipo=FAC&suc=01&num=11404";
-				mod_apiresp resultGetT = await clscom.Api_Get("srv_fact","fact_trans_factura_print",strGetT, true, e_servidor.Remoto);
+				mod_apiresp resultGetT = await clscom.Api_Get("srv_fact","fact_trans_factura_print",strGetT, true, e_servidor.central);
 				// When the response is not valid, nothing is printed and no message is shown.
 				if (resultGetT.valido == true)
 				{

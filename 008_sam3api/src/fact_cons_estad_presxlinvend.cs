@@ -45,7 +45,7 @@ namespace sam3_api
             this.Height = sam3_core.GetSettingUsrInt(this.Name, "height", 550);
             CargarFechas();
             loadcircle.Start(); label_registros.Text = "...";
-            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_init", "" ,true, e_servidor.srv_fact);
+            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_init", "" ,true, e_servidor.local);
             if (x.valido == true)
             {
                 JObject jsData = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -57,7 +57,7 @@ namespace sam3_api
             // Edit, delete, process, add and budget start disabled in the designer, and only this
             // permission check enables them. The keyboard shortcuts check Enabled too, so they
             // follow the same rule.
-            if (sam3_core.PermisoLeerEspecifico(permiso_procesos, e_permiso.ingresar, false) == true)
+            if (sam3_core.PermisoLeerEspecifico(permiso_procesos, e_permiso.e_perm_crear, false) == true)
             {
                 cmd_modificar.Enabled = true;
                 cmd_eliminar.Enabled = true;
@@ -254,7 +254,7 @@ namespace sam3_api
                     label_registros.Text = "Cargando...";
                     string cParamStr = "fecha=" + xfecha.ToString("yyyy-MM-dd") + "&vend=" +
                         vendedor.ToString();
-                    mod_apiresp response = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_lista", cParamStr, true, e_servidor.srv_fact);
+                    mod_apiresp response = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_lista", cParamStr, true, e_servidor.local);
                     if (response.valido == true)
                     {
                         System.Data.DataSet dt = JsonConvert.DeserializeObject<System.Data.DataSet>(response.content);
@@ -594,7 +594,7 @@ namespace sam3_api
                 DateTime fecha = Mycls.dateendofmonth(new DateTime(Mycls.toint(combo_anio.Columns[1].CellValue(combo_anio.SelectedIndex)), Mycls.toint(combo_mes.Columns[1].CellValue(combo_mes.SelectedIndex)), 1));
                 long lidvend = Mycls.tolng(combo_vendedor.Columns[1].CellValue(combo_vendedor.SelectedIndex));
                 string cParamStr = "fecha=" + fecha.ToString("yyyy-MM-dd") + "&vend=" + lidvend.ToString();
-                mod_apiresp response = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_bajarxls", cParamStr, true, e_servidor.srv_fact);
+                mod_apiresp response = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_bajarxls", cParamStr, true, e_servidor.local);
                 if (response.valido == true)
                 {
                     SamServer.mod_imagen dataxls = JsonConvert.DeserializeObject<SamServer.mod_imagen>(response.content);
@@ -665,7 +665,7 @@ namespace sam3_api
                     loadcircle.Start(); label_registros.Text = "Cargando.";
                     DateTime fecha = Mycls.dateendofmonth(new DateTime(Mycls.toint(combo_anio.Columns[1].CellValue(combo_anio.SelectedIndex)), Mycls.toint(combo_mes.Columns[1].CellValue(combo_mes.SelectedIndex)), 1));
                     string cParamStr = "fecha=" + fecha.ToString("yyyy-MM-dd");
-                    mod_apiresp response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_proc", cParamStr, true, e_servidor.srv_fact);
+                    mod_apiresp response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_proc", cParamStr, true, e_servidor.local);
                     if (response.valido == true)
                     {
                         label_registros.Text = "OK";
@@ -699,7 +699,7 @@ namespace sam3_api
                         loadcircle.Start(); label_registros.Text = "Eliminando.";
                         DateTime fecha = Mycls.dateendofmonth(new DateTime(Mycls.toint(combo_anio.Columns[1].CellValue(combo_anio.SelectedIndex)), Mycls.toint(combo_mes.Columns[1].CellValue(combo_mes.SelectedIndex)), 1));
                         string cParamStr = "fecha=" + fecha.ToString("yyyy-MM-dd") + "&nombre=" + cnombre;
-                        mod_apiresp response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_del", cParamStr, true, e_servidor.srv_fact);
+                        mod_apiresp response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_del", cParamStr, true, e_servidor.local);
                         if (response.valido == true)
                         {
                             // After a successful delete, the period is recalculated on the server
@@ -732,7 +732,7 @@ namespace sam3_api
                 label_registros.Text = "Cargando...";
                 DateTime fecha = Mycls.dateendofmonth(new DateTime(Mycls.toint(combo_anio.Columns[1].CellValue(combo_anio.SelectedIndex)), Mycls.toint(combo_mes.Columns[1].CellValue(combo_mes.SelectedIndex)), 1));
                 string cParamStr = "fecha=" + fecha.ToString("yyyy-MM-dd");
-                mod_apiresp response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_actual", cParamStr, true, e_servidor.srv_fact);
+                mod_apiresp response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_actual", cParamStr, true, e_servidor.local);
                 if (response.valido == true)
                 {
                     label_registros.Text = "OK";

@@ -64,7 +64,7 @@ namespace sam3_api
             // Sends the date as yyyy-MM-dd and the salesperson id taken from the server reply when
             // the dialog was shown, not the name in the text box. If that load failed, vend stays
             // 0.
-            var response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_edit", $"fecha={this.m_fecha.ToString("yyyy-MM-dd")}&vend={this.vendedor.ToString()}&presup={this.txt_presupuesto.Value.ToString()}",true, e_servidor.actual);
+            var response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_edit", $"fecha={this.m_fecha.ToString("yyyy-MM-dd")}&vend={this.vendedor.ToString()}&presup={this.txt_presupuesto.Value.ToString()}",true, e_servidor.local);
             if (response.valido)
             {
                 // Setting OK lets the caller tell a saved budget from Cancel or Esc.
@@ -91,7 +91,7 @@ namespace sam3_api
                 // The lookup uses the read-only name text, which the caller must fill in before
                 // showing the dialog. The save button is enabled only when this lookup returns
                 // data.
-                var response = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_get", $"nombre={this.txt_vendedor.Text}",true , e_servidor.actual);
+                var response = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_get", $"nombre={this.txt_vendedor.Text}",true , e_servidor.local);
                 if (response.valido)
                 {
                     var lista = JsonConvert.DeserializeObject<SamServer.mod_fact_estad_preslinpres>(response.content);

@@ -105,7 +105,7 @@ namespace sam3_api {
 
             loadcircle.Start();
             label_registros.Text = "...";
-            mod_apiresp resgrf = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_init", "", true, e_servidor.LOCAL);
+            mod_apiresp resgrf = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_init", "", true, e_servidor.local);
             if (resgrf.valido) {
                 var jo = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resgrf.content);
                 // tablacast is filled here but is not read anywhere in this form.
@@ -220,7 +220,7 @@ namespace sam3_api {
                     label_registros.Text = "Cargando...";
 
                     string sparam = "fecha=" + efecha.ToString("yyyy-MM-dd") + "&vend=" + vendedor.ToString();
-                    mod_apiresp resgrf = await clscom.Api_Get("srv_fact", "fact_cons_estad_rescumpl_linea", sparam, true, e_servidor.LOCAL);
+                    mod_apiresp resgrf = await clscom.Api_Get("srv_fact", "fact_cons_estad_rescumpl_linea", sparam, true, e_servidor.local);
                     if (resgrf.valido) {
                         var dt = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataSet>(resgrf.content);
 
@@ -454,7 +454,7 @@ namespace sam3_api {
                 long vendedor = (long)Mycls.tolng(combo_vendedor.Columns[1].CellValue(combo_vendedor.SelectedIndex));
 
                 string sparam = "fecha=" + efecha.ToString("yyyy-MM-dd") + "&vend=" + vendedor.ToString();
-                mod_apiresp resgrf = await clscom.Api_Get("srv_fact", "fact_cons_estad_rescumpl_linea_xls", sparam, true, e_servidor.LOCAL);
+                mod_apiresp resgrf = await clscom.Api_Get("srv_fact", "fact_cons_estad_rescumpl_linea_xls", sparam, true, e_servidor.local);
                 if (resgrf.valido) {
 
                     var imagen = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_imagen>(resgrf.content);

@@ -99,7 +99,7 @@ namespace sam3_api
             mod_apiresp x;
             // The server's current date replaces the local date as cut-off when the call succeeds.
             // The printer list is only loaded then, so on failure the printer combo stays empty.
-            x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0&cajas=0", true, e_servidor.Local);
+            x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0&cajas=0", true, e_servidor.local);
             if (x.valido)
             {
                 Newtonsoft.Json.Linq.JObject y = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
@@ -444,7 +444,7 @@ namespace sam3_api
         }
         private async void EncontrarFechas()
         {
-            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_estad_promedioventas_fecha", "fecha=" + Mycls.todate(txt_fechacorte.Value).ToString("yyyy-MM-dd"), true, e_servidor.Local);
+            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_estad_promedioventas_fecha", "fecha=" + Mycls.todate(txt_fechacorte.Value).ToString("yyyy-MM-dd"), true, e_servidor.local);
             if (x.valido)
             {
                 SamServer.mod_fact_estad_fechas fechas = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_estad_fechas>(x.content);

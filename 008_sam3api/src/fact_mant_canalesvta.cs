@@ -29,7 +29,7 @@ namespace sam3_api
             // Overrides the designer height so that only the list and the command bar fit. The
             // data panel starts hidden and appears only while adding or editing.
             this.Height = 415;
-            m_estado = e_estado.Cons;
+            m_estado = e_estado.e_estado_consulta;
         }
 
         private void canales_Shown(object sender, EventArgs e)
@@ -59,7 +59,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.Cons)
+                if (m_estado == e_estado.e_estado_consulta)
                 {
                     this.cmd_close.PerformClick();
                     return;
@@ -86,7 +86,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // In Cons state F10 reloads the list. While editing it saves.
-                if (m_estado == e_estado.Cons)
+                if (m_estado == e_estado.e_estado_consulta)
                 {
                     this.Load_Data();
                     return;
@@ -112,7 +112,7 @@ namespace sam3_api
             this.loadcircle.Start();
             // id=0 fetches the whole list. Modificar sends a real id and reads only the first
             // element of the same cxc_origenes array.
-            mod_apiresp resp = await this.clscom.Api_Get("srv_fact", "fact_mant_canalesvta_get", "id=0", true, e_servidor.srv_comun);
+            mod_apiresp resp = await this.clscom.Api_Get("srv_fact", "fact_mant_canalesvta_get", "id=0", true, e_servidor.local);
             if (resp.valido)
             {
                 JObject sam_data = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -163,7 +163,7 @@ namespace sam3_api
         {
             // Buttons act only in Cons state. Pressing their shortcuts while the data panel is
             // open only beeps.
-            if (m_estado != e_estado.Cons)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -175,13 +175,13 @@ namespace sam3_api
             this.panel_lista.Visible = false;
             this.panel_comandos.Visible = false;
             this.panel_datos.Visible = true;
-            m_estado = e_estado.Nuevo;
+            m_estado = e_estado.e_estado_crear;
             this.txt_id.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Cons)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -193,7 +193,7 @@ namespace sam3_api
                 this.Grid_Lista.Focus();
                 this.LimpiarCampos();
                 int id = Mycls.toint(this.Grid_Lista[this.Grid_Lista.Row, "orig_id"]);
-                mod_apiresp resp = await this.clscom.Api_Get("srv_fact", "fact_mant_canalesvta_get", "id=" + id.ToString(), true, e_servidor.srv_comun);
+                mod_apiresp resp = await this.clscom.Api_Get("srv_fact", "fact_mant_canalesvta_get", "id=" + id.ToString(), true, e_servidor.local);
                 if (resp.valido)
                 {
                     SamServer.mod_cxc_origenes entity = JsonConvert.DeserializeObject<SamServer.mod_cxc_origenes>(JsonConvert.DeserializeObject<JObject>(resp.content)["cxc_origenes"].First.ToString());
@@ -205,7 +205,7 @@ namespace sam3_api
                 this.panel_lista.Visible = false;
                 this.panel_comandos.Visible = false;
                 this.panel_datos.Visible = true;
-                m_estado = e_estado.Modif;
+                m_estado = e_estado.e_estado_modificar;
                 this.txt_descripcion.Focus();
             }
             else
@@ -217,7 +217,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Cons)
+            if (m_estado != e_estado.e_estado_consulta)
             {
                 sam3_styles.Beep();
                 return;
@@ -231,7 +231,7 @@ namespace sam3_api
                     {
                         this.loadcircle.Start();
                         int id = Mycls.toint(this.Grid_Lista[this.Grid_Lista.Row, "orig_id"]);
-                        mod_apiresp resp = await this.clscom.Api_Post(null, "srv_fact", "fact_mant_canalesvta_delete", "id=" + id.ToString(), true, e_servidor.srv_comun);
+                        mod_apiresp resp = await this.clscom.Api_Post(null, "srv_fact", "fact_mant_canalesvta_delete", "id=" + id.ToString(), true, e_servidor.local);
                         if (resp.valido)
                         {
                             // On success the row is removed locally, without reloading the list.
@@ -279,10 +279,10 @@ namespace sam3_api
                 entity.orig_descripcion = this.txt_descripcion.Text;
                 // esnuevo is 1 only in Nuevo state and 0 in Modif state. The same endpoint serves
                 // both.
-                mod_apiresp resp = await this.clscom.Api_Post(entity, "srv_fact", "fact_mant_canalesvta_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true, e_servidor.srv_comun);
+                mod_apiresp resp = await this.clscom.Api_Post(entity, "srv_fact", "fact_mant_canalesvta_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (resp.valido)
                 {
-                    if (m_estado == e_estado.Modif)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // Grid_Lista.Row is still the row chosen when editing began. The list
                         // panel stays hidden during editing, so the selection cannot move.
@@ -295,7 +295,7 @@ namespace sam3_api
                         this.Grid_Lista.AddItem(this.txt_id.Value.ToString() + sam3_core.vbTab + this.txt_descripcion.Text);
                         this.Grid_Lista.Row = this.Grid_Lista.Rows.Count - 1;
                     }
-                    m_estado = e_estado.Cons;
+                    m_estado = e_estado.e_estado_consulta;
                     this.txt_id.Value = 0;
                     this.txt_descripcion.Text = "";
                     this.txt_id.ReadOnly = true;
@@ -322,7 +322,7 @@ namespace sam3_api
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
             // Cancelling discards the input and leaves the grid untouched.
-            m_estado = e_estado.Cons;
+            m_estado = e_estado.e_estado_consulta;
             this.txt_id.Value = 0;
             this.txt_descripcion.Text = "";
             this.txt_id.ReadOnly = true;

@@ -62,7 +62,7 @@ namespace sam3_api
             // The designer size stacks both panels. This fixed height shows only the list panel
             // and the command bar, and the data panel takes the list's place when it is shown.
             this.Height = 415;
-            m_estado = e_estado.ninguno;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void inv_mant_lineas_Shown(object sender, EventArgs e)
@@ -94,7 +94,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (m_estado == e_estado.ninguno)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();
                     return;
@@ -121,7 +121,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 reloads the list when idle and saves when editing.
-                if (m_estado == e_estado.ninguno)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     Lista_Cargar(false);
                     return;
@@ -150,7 +150,7 @@ namespace sam3_api
             int lasttoprow = grid_lista.TopRow;
             try
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_comisionescast_lista", "", true, e_servidor.principal);
+                mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_comisionescast_lista", "", true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject json = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -192,7 +192,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.ninguno)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -204,13 +204,13 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_id.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.ninguno)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -224,7 +224,7 @@ namespace sam3_api
                 {
                     LimpiarCampos();
                     int id = Mycls.toint(grid_lista[grid_lista.Row, "cas_numero"]);
-                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_comisionescast_get", "id=" + id.ToString(), true, e_servidor.principal);
+                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_comisionescast_get", "id=" + id.ToString(), true, e_servidor.local);
                     if (resp.valido)
                     {
                         mod_fact_liq_tabcastigo reg = JsonConvert.DeserializeObject<mod_fact_liq_tabcastigo>(resp.content);
@@ -239,7 +239,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.modificar;
+                    m_estado = e_estado.e_estado_modificar;
                     txt_descripcion.Focus();
                 }
                 catch (Exception ex)
@@ -256,7 +256,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.ninguno)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -270,7 +270,7 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "cas_descripcion"]?.ToString() + "?", ""))
                     {
                         int id = Mycls.toint(grid_lista[grid_lista.Row, "cas_numero"]);
-                        mod_apiresp resp = await clscom.Api_Post(null, "srv_fact", "fact_mant_comisionescast_delete", "id=" + id.ToString(), true, e_servidor.principal);
+                        mod_apiresp resp = await clscom.Api_Post(null, "srv_fact", "fact_mant_comisionescast_delete", "id=" + id.ToString(), true, e_servidor.local);
                         if (resp.valido)
                         {
                             // Removes the row locally instead of reloading, which keeps the grid
@@ -323,13 +323,13 @@ namespace sam3_api
                 reg.cas_castigo = Mycls.todec(txt_prccastigo.Value);
                 // The same endpoint handles insert and update. esnuevo is 1 only when the form was
                 // opened with Nuevo.
-                mod_apiresp resp = await clscom.Api_Post(reg, "srv_fact", "fact_mant_comisionescast_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"), true, e_servidor.principal);
+                mod_apiresp resp = await clscom.Api_Post(reg, "srv_fact", "fact_mant_comisionescast_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (resp.valido)
                 {
                     // Not awaited; the form returns to list mode while the reload is still
                     // running. Passing true keeps the user on the row they were near.
                     Lista_Cargar(true);
-                    m_estado = e_estado.ninguno;
+                    m_estado = e_estado.e_estado_none;
                     txt_id.Value = 0;
                     txt_descripcion.Text = "";
                     txt_id.ReadOnly = true;
@@ -354,7 +354,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.ninguno;
+            m_estado = e_estado.e_estado_none;
             txt_id.Value = 0;
             txt_descripcion.Text = "";
             txt_id.ReadOnly = true;

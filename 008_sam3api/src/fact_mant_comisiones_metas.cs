@@ -80,7 +80,7 @@ namespace sam3_api {
             // Fixed sizes set at load replace the designer's client height of 647.
             this.Height = 480;
             this.panel_lista.Height = 400;
-            this.m_estado = e_estado.NINGUNO;
+            this.m_estado = e_estado.e_estado_none;
         }
 
         private void fact_mant_descuentos_pos_Shown(object sender, EventArgs e) {
@@ -103,27 +103,27 @@ namespace sam3_api {
             if (e.KeyCode == Keys.Escape && e.Control == false && e.Alt == false && e.Shift == false && (this.grid_detalle.Editor == null)) {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (this.m_estado == e_estado.NINGUNO) {
+                if (this.m_estado == e_estado.e_estado_none) {
                     this.cmd_close.PerformClick();
                 } else {
                     this.cmd_cancelar.PerformClick();
                 }
-            } else if (e.KeyCode == Keys.F3 && e.Control == false && e.Alt == false && e.Shift == false && this.cmd_eliminar.Enabled && this.m_estado == e_estado.NINGUNO) {
+            } else if (e.KeyCode == Keys.F3 && e.Control == false && e.Alt == false && e.Shift == false && this.cmd_eliminar.Enabled && this.m_estado == e_estado.e_estado_none) {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 this.cmd_eliminar.PerformClick();
-            } else if (e.KeyCode == Keys.F4 && e.Control == false && e.Alt == false && e.Shift == false && this.cmd_nuevo.Enabled && this.m_estado == e_estado.NINGUNO) {
+            } else if (e.KeyCode == Keys.F4 && e.Control == false && e.Alt == false && e.Shift == false && this.cmd_nuevo.Enabled && this.m_estado == e_estado.e_estado_none) {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 this.cmd_nuevo.PerformClick();
-            } else if (e.KeyCode == Keys.F6 && e.Control == false && e.Alt == false && e.Shift == false && this.cmd_modificar.Enabled && this.m_estado == e_estado.NINGUNO) {
+            } else if (e.KeyCode == Keys.F6 && e.Control == false && e.Alt == false && e.Shift == false && this.cmd_modificar.Enabled && this.m_estado == e_estado.e_estado_none) {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 this.cmd_modificar.PerformClick();
             } else if (e.KeyCode == Keys.F10 && e.Control == false && e.Alt == false && e.Shift == false) {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                if (this.m_estado == e_estado.NINGUNO) {
+                if (this.m_estado == e_estado.e_estado_none) {
                     this.Lista_Cargar(false);
                 } else {
                     this.cmd_grabar.PerformClick();
@@ -143,7 +143,7 @@ namespace sam3_api {
             int lasttoprow = this.grid_lista.TopRow;
             try {
                 string pars = "buscar=" + this.txt_buscar.Text;
-                var apiresp = await this.clscom.Api_Get("srv_fact", "fact_mant_comisionesmetas_lista", pars, true, e_servidor.ADMON);
+                var apiresp = await this.clscom.Api_Get("srv_fact", "fact_mant_comisionesmetas_lista", pars, true, e_servidor.local);
                 if (apiresp.valido) {
                     JObject jsonobj = JsonConvert.DeserializeObject<JObject>(apiresp.content);
                     this.grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(jsonobj["fact_liq_metas"].ToString());
@@ -185,7 +185,7 @@ namespace sam3_api {
 
         #region EVENTOS DE OPERACIONES
         private void cmd_nuevo_Click(object sender, EventArgs e) {
-            if (this.m_estado != e_estado.NINGUNO) {
+            if (this.m_estado != e_estado.e_estado_none) {
                 sam3_styles.Beep();
                 return;
             }
@@ -198,12 +198,12 @@ namespace sam3_api {
             this.txt_vendedor.Focus();
             // The mode is set only after the panels are switched. Until then the F-key guards
             // still see browse mode.
-            this.m_estado = e_estado.NUEVO;
+            this.m_estado = e_estado.e_estado_crear;
             this.edited = false;
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e) {
-            if (this.m_estado != e_estado.NINGUNO) {
+            if (this.m_estado != e_estado.e_estado_none) {
                 sam3_styles.Beep();
                 return;
             }
@@ -215,7 +215,7 @@ namespace sam3_api {
                     // The list is keyed by salesperson. The meta_vendedor column of the selected
                     // row identifies the whole set of tiers to load.
                     long id = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "meta_vendedor"]);
-                    var apiresp = await this.clscom.Api_Get("srv_fact", "fact_mant_comisionesmetas_get", "id=" + id.ToString(), true, e_servidor.ADMON);
+                    var apiresp = await this.clscom.Api_Get("srv_fact", "fact_mant_comisionesmetas_get", "id=" + id.ToString(), true, e_servidor.local);
                     if (apiresp.valido) {
                         JObject jsonobj = JsonConvert.DeserializeObject<JObject>(apiresp.content);
                         List<SamServer.mod_fact_liq_metas> metas = JsonConvert.DeserializeObject<List<SamServer.mod_fact_liq_metas>>(jsonobj["fact_liq_metas"].ToString());
@@ -251,7 +251,7 @@ namespace sam3_api {
                         this.panel_datos.Visible = true;
                         this.txt_vendedor.Enabled = false;
                         this.grid_detalle.Focus();
-                        this.m_estado = e_estado.MODIFICAR;
+                        this.m_estado = e_estado.e_estado_modificar;
                         this.edited = false;
                     }
                 } else {
@@ -264,7 +264,7 @@ namespace sam3_api {
         }
 
         private async void cmd_eliminar_Click(object sender, EventArgs e) {
-            if (this.m_estado != e_estado.NINGUNO) {
+            if (this.m_estado != e_estado.e_estado_none) {
                 sam3_styles.Beep();
                 return;
             }
@@ -273,7 +273,7 @@ namespace sam3_api {
                 if (this.clscom.msgyesno("Confirme la eliminación del registro")) {
                     this.loadcircle.Start();
                     long id = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "meta_vendedor"]);
-                    var apiresp = await this.clscom.Api_Post(null, "srv_fact", "fact_mant_comisionesmetas_delete", "id=" + id.ToString(), true, e_servidor.ADMON);
+                    var apiresp = await this.clscom.Api_Post(null, "srv_fact", "fact_mant_comisionesmetas_delete", "id=" + id.ToString(), true, e_servidor.local);
                     if (apiresp.valido) {
                         // The row is removed locally instead of reloading, so the cursor stays
                         // near the deleted entry.
@@ -324,13 +324,13 @@ namespace sam3_api {
                     }
                 }
                 // The esnuevo flag is "1" only when the form entered edit mode through Nuevo.
-                var apiresp = await this.clscom.Api_Post(metas, "srv_fact", "fact_mant_comisionesmetas_save", "esnuevo=" + (this.m_estado == e_estado.NUEVO ? "1" : "0"), true, e_servidor.ADMON);
+                var apiresp = await this.clscom.Api_Post(metas, "srv_fact", "fact_mant_comisionesmetas_save", "esnuevo=" + (this.m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (apiresp.valido) {
                     // Lista_Cargar is async void and is not awaited, so the state reset below runs
                     // before the reload finishes. Passing true asks it to keep the previous row
                     // and scroll position.
                     this.Lista_Cargar(true);
-                    this.m_estado = e_estado.NINGUNO;
+                    this.m_estado = e_estado.e_estado_none;
                     this.Limpiar_Campos();
                     this.panel_datos.Visible = false;
                     this.panel_lista.Visible = true;
@@ -353,7 +353,7 @@ namespace sam3_api {
                     return;
                 }
             }
-            this.m_estado = e_estado.NINGUNO;
+            this.m_estado = e_estado.e_estado_none;
             this.Limpiar_Campos();
             this.panel_datos.Visible = false;
             this.panel_lista.Visible = true;

@@ -56,7 +56,7 @@ namespace sam3_api
             StyleGre.BackColor = System.Drawing.Color.Green;
             StyleWhite.BackColor = System.Drawing.Color.White;
 
-            m_estado = e_estado.Lista;
+            m_estado = e_estado.e_estado_none;
             // Capping the row size at the default keeps every row 21 pixels high.
             grid_lista.Rows.MaxSize = 21;
             grid_lista.Rows.DefaultSize = 21;
@@ -103,7 +103,7 @@ namespace sam3_api
                     // control, which would cancel twice.
                     e.SuppressKeyPress = true;
                     e.Handled = true;
-                    if (m_estado == e_estado.Lista)
+                    if (m_estado == e_estado.e_estado_none)
                     {
                         // sale del formulario
                         cmd_close.PerformClick();
@@ -132,7 +132,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 means refresh in list mode and save in data mode.
-                if (m_estado == e_estado.Lista)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     Lista_Cargar(false);
                 }
@@ -158,7 +158,7 @@ namespace sam3_api
             int lasttoprow = grid_lista.TopRow;
             try
             {
-                mod_apiresp dt1 = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_lista", "", true, e_servidor.ApiSrv);
+                mod_apiresp dt1 = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_lista", "", true, e_servidor.local);
                 if (dt1.valido)
                 {
                     JObject jstocks = JsonConvert.DeserializeObject<JObject>(dt1.content);
@@ -232,7 +232,7 @@ namespace sam3_api
         {
             // New, edit and delete work only from list mode. Otherwise the form beeps and does
             // nothing.
-            if (m_estado != e_estado.Lista)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -247,13 +247,13 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.Agregando;
+            m_estado = e_estado.e_estado_crear;
             txt_id.Focus();
         }
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Lista)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -269,7 +269,7 @@ namespace sam3_api
                     int xid = Mycls.toint(grid_lista[grid_lista.Row, "com_numero"]);
                     // The record is fetched again by com_numero instead of being read from the
                     // grid, so the form shows the stored values.
-                    mod_apiresp dt1 = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_get", "id=" + xid.ToString(), true, e_servidor.ApiSrv);
+                    mod_apiresp dt1 = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_get", "id=" + xid.ToString(), true, e_servidor.local);
                     if (dt1.valido)
                     {
                         var mydata = JsonConvert.DeserializeObject<SamServer.mod_fact_liq_tabcomision>(dt1.content);
@@ -294,7 +294,7 @@ namespace sam3_api
                     panel_lista.Visible = false;
                     panel_comandos.Visible = false;
                     panel_datos.Visible = true;
-                    m_estado = e_estado.Editando;
+                    m_estado = e_estado.e_estado_modificar;
                     txt_descripcion.Focus();
                 }
                 catch (Exception ex)
@@ -311,7 +311,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Lista)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -326,7 +326,7 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "com_descripcion"] + "?") == true)
                     {
                         int xid = Mycls.toint(grid_lista[grid_lista.Row, "com_numero"]);
-                        mod_apiresp dt1 = await clscom.Api_Post(null, "srv_fact", "fact_mant_comisionestabla_delete", "id=" + xid.ToString(), true, e_servidor.ApiSrv);
+                        mod_apiresp dt1 = await clscom.Api_Post(null, "srv_fact", "fact_mant_comisionestabla_delete", "id=" + xid.ToString(), true, e_servidor.local);
                         if (dt1.valido)
                         {
                             // The row is removed locally only after the service accepts the
@@ -387,13 +387,13 @@ namespace sam3_api
                 mydata.com_comisionv4 = Mycls.todec(txt_prccomision_d3.Value);
                 // The service is told whether to insert or update by the state: 1 while adding and
                 // 0 while editing. The id typed by the user is the key in both cases.
-                mod_apiresp dt1 = await clscom.Api_Post(mydata, "srv_fact", "fact_mant_comisionestabla_save", "esnuevo=" + (m_estado == e_estado.Agregando ? "1" : "0"), true, e_servidor.ApiSrv);
+                mod_apiresp dt1 = await clscom.Api_Post(mydata, "srv_fact", "fact_mant_comisionestabla_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (dt1.valido)
                 {
                     // The reload is not awaited. The form returns to list mode straight away,
                     // while the grid refills and restores its position afterwards.
                     Lista_Cargar(true);
-                    m_estado = e_estado.Lista;
+                    m_estado = e_estado.e_estado_none;
                     txt_id.Value = 0;
                     txt_descripcion.Text = "";
                     txt_id.ReadOnly = true;
@@ -419,7 +419,7 @@ namespace sam3_api
         {
             // Cancel discards the entry without saving. Only the id and description are cleared
             // here, and the other fields are reset the next time the entry panel opens.
-            m_estado = e_estado.Lista;
+            m_estado = e_estado.e_estado_none;
             txt_id.Value = 0;
             txt_descripcion.Text = "";
             txt_id.ReadOnly = true;

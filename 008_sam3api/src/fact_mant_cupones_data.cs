@@ -52,7 +52,7 @@ namespace sam3_api
         {
             // A new record starts at the campaign key. An existing one starts at the description,
             // since the key fields are locked.
-            if (m_estado == e_estado.nuevo)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 txt_campania.Focus();
                 txt_campania.SelectAll();
@@ -117,7 +117,7 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             this.Text = "Creando Campaña (Cupón)";
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
             DateTime fechaactual = DateTime.Now;
 
             loadcircle.Start();
@@ -159,7 +159,7 @@ namespace sam3_api
         public async void Transacc_Modificar(string campania, int sucursal)
         {
             this.Text = "Modificando Campaña (Cupón)";
-            m_estado = e_estado.modificar;
+            m_estado = e_estado.e_estado_modificar;
             txt_campania.Text = campania;
 
             loadcircle.Start();
@@ -299,7 +299,7 @@ namespace sam3_api
                 // esnuevo=1 when creating and 0 when modifying, so the server knows which kind of
                 // save this is.
                 mod_apiresp resp = await clscom.Api_Post(mov, "srv_fact", "fact_mant_cupones_data_save",
-                    "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0") ) ;
+                    "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0") ) ;
                 if (resp.valido)
                 {
                     // Setting OK before Close skips the discard-changes prompt in FormClosing.

@@ -62,7 +62,7 @@ namespace sam3_api
                 this.loadcircle.Start();
                 // The init response is parsed but its content is not used; only a valid reply
                 // leads on to the first listing.
-                mod_apiresp reps = await this.clscom.Api_Get("srv_fact", "fact_mant_descuentos_init", "cliente=" + 0.ToString() + "&getlinea=" + 0.ToString(), true, e_servidor.vercel);
+                mod_apiresp reps = await this.clscom.Api_Get("srv_fact", "fact_mant_descuentos_init", "cliente=" + 0.ToString() + "&getlinea=" + 0.ToString(), true, e_servidor.central);
                 if (reps.valido)
                 {
                     JObject joa = JsonConvert.DeserializeObject<JObject>(reps.content);
@@ -172,7 +172,7 @@ namespace sam3_api
                 // The search text is appended without encoding, so characters such as '&' or '='
                 // in txt_buscar change the query string that is sent.
                 string getparam = "cliente=" + this.txt_cliente.Value.ToString() + "&linea=" + liname.ToString() + "&buscar=" + this.txt_buscar.Text;
-                mod_apiresp rep = await this.clscom.Api_Get("srv_fact", "fact_mant_descuentos_lista", getparam, true, e_servidor.vercel);
+                mod_apiresp rep = await this.clscom.Api_Get("srv_fact", "fact_mant_descuentos_lista", getparam, true, e_servidor.central);
                 if (rep.valido)
                 {
                     JObject jo = JsonConvert.DeserializeObject<JObject>(rep.content);
@@ -364,7 +364,7 @@ namespace sam3_api
                     string desdes = this.grid_lista[this.grid_lista.Row, "desc_descripcion"].ToString();
                     if (this.clscom.msgyesno("Confirme la eliminación del descuento: " + desdes + "?", ""))
                     {
-                        mod_apiresp x = await this.clscom.Api_Post((object)null, "srv_fact", "fact_mant_descuentos_delete", "id=" + desnum.ToString(), true, e_servidor.vercel);
+                        mod_apiresp x = await this.clscom.Api_Post((object)null, "srv_fact", "fact_mant_descuentos_delete", "id=" + desnum.ToString(), true, e_servidor.central);
                         // Only the local row is removed after a confirmed delete, with no reload,
                         // so the record count label keeps showing the old total until the next
                         // listing.

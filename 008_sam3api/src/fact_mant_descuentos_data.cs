@@ -39,7 +39,7 @@ namespace sam3_api
         {
             // New records start at the article; edits start at the end date with its text selected
             // for overwriting.
-            if (m_estado == e_estado.creando)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 txt_articulo.Focus();
             }
@@ -101,10 +101,10 @@ namespace sam3_api
         public async void Transacc_Crear(long cliente)
         {
             this.Text = "Creando descuento";
-            m_estado = e_estado.creando;
+            m_estado = e_estado.e_estado_crear;
             txt_cliente.Value = cliente;
             txt_fechainicio.Value = DateTime.Now;
-            var ret_get = await clscom.Api_Get("srv_fact", "fact_mant_descuentos_init", "cliente=" + txt_cliente.Value + "&getlinea=0", true, e_servidor.srv_local);
+            var ret_get = await clscom.Api_Get("srv_fact", "fact_mant_descuentos_init", "cliente=" + txt_cliente.Value + "&getlinea=0", true, e_servidor.local);
             if ((ret_get.valido))
             {
                 var jret_get = JsonConvert.DeserializeObject<JObject>(ret_get.content);
@@ -127,9 +127,9 @@ namespace sam3_api
         public async void Transacc_Modificar(long numero)
         {
             this.Text = "Modificando descuento.";
-            m_estado = e_estado.editando;
+            m_estado = e_estado.e_estado_modificar;
             txt_numero.Value = numero;
-            var ret_get = await clscom.Api_Get("srv_fact", "fact_mant_descuentos_get", "id=" + numero.ToString(), true, e_servidor.srv_local);
+            var ret_get = await clscom.Api_Get("srv_fact", "fact_mant_descuentos_get", "id=" + numero.ToString(), true, e_servidor.local);
             if ((ret_get.valido == true))
             {
                 var x = JsonConvert.DeserializeObject<mod_fact_descuentos>(ret_get.content);
@@ -206,12 +206,12 @@ namespace sam3_api
             x.desc_descuento4=Mycls.todec(txt_descuento4.Value);
             // esnuevo is "1" only in creating state; the same model is posted for create and
             // update.
-            var ret_api = await clscom.Api_Post(x, "srv_fact", "fact_mant_descuentos_save", "esnuevo="+ ((m_estado == e_estado.creando)?"1":"0"), true, e_servidor.srv_local);
+            var ret_api = await clscom.Api_Post(x, "srv_fact", "fact_mant_descuentos_save", "esnuevo="+ ((m_estado == e_estado.e_estado_crear)?"1":"0"), true, e_servidor.local);
 
             if ((ret_api.valido))
             {
                 /* nuevo numero */
-                if (m_estado == e_estado.creando) 
+                if (m_estado == e_estado.e_estado_crear) 
                 {
                     // On creation the service body holds the new number; it is put in txt_numero
                     // before m_return_id is read from it, so the caller gets the new id rather
@@ -278,7 +278,7 @@ namespace sam3_api
             {
                 if (!(Mycls.isstrnullempty(txt_articulo.Text)))
                 {
-                    var ret_api = await clscom.Api_Get("srv_inv", "inv_search_articulos","art=" + txt_articulo.Text + "&bod=0", true, e_servidor.srv_local);
+                    var ret_api = await clscom.Api_Get("srv_inv", "inv_search_articulos","art=" + txt_articulo.Text + "&bod=0", true, e_servidor.local);
                     if (ret_api.valido)
                     {
                         var x_art = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(ret_api.content);

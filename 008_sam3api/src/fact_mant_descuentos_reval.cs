@@ -111,7 +111,7 @@ namespace sam3_api
 
             // The awaited call keeps the UI thread free, and Grabar stays enabled while it runs,
             // so a second click can send the same request again.
-            mod_apiresp res = await clscom.Api_Post("", "srv_fact", "fact_mant_descuentos_reval", x, true, e_servidor.NORMAL);
+            mod_apiresp res = await clscom.Api_Post("", "srv_fact", "fact_mant_descuentos_reval", x, true, e_servidor.local);
 
             if (res.valido)
             {

@@ -49,7 +49,7 @@ namespace sam3_api
             this.Height = 485;
 
             // The state decides what Escape, F10 and the command buttons do throughout the form.
-            this.m_estado = e_estado.IsBrowsing; // 0=Browsing / 2=Insert / 3=Edit
+            this.m_estado = e_estado.e_estado_none; // 0=Browsing / 2=Insert / 3=Edit
 
             this.grid_lista.Enter += this.grid_lista_Enter;
             this.grid_lista.Leave += this.grid_lista_Leave;
@@ -96,7 +96,7 @@ namespace sam3_api
                 e.Handled = true;
                 // Escape closes the form while browsing and cancels the edit otherwise; the form
                 // has KeyPreview set so this runs before the focused control.
-                if (m_estado == e_estado.IsBrowsing)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     this.cmd_close.PerformClick();
                 }
@@ -132,7 +132,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 reloads while browsing and saves while editing.
-                if (m_estado == e_estado.IsBrowsing)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     grid_lista_Cargar(false);
                 }
@@ -180,7 +180,7 @@ namespace sam3_api
             // Focus returns to the grid first so typed keys keep feeding the search; refreshing
             // keeps the current row.
             this.grid_lista.TableControl.Focus();
-            if (this.m_estado == e_estado.IsBrowsing)
+            if (this.m_estado == e_estado.e_estado_none)
             {
                 grid_lista_Cargar(true);
             }
@@ -361,7 +361,7 @@ namespace sam3_api
                 // during teardown.
                 this.m_timer_search.Enabled = false;
                 e.Handled = true;
-                if (m_estado == e_estado.IsBrowsing) 
+                if (m_estado == e_estado.e_estado_none) 
                 { 
                     this.cmd_close.PerformClick(); 
                 }
@@ -497,7 +497,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(Object sender, EventArgs e)
         {
-            if (m_estado != e_estado.IsBrowsing)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -512,13 +512,13 @@ namespace sam3_api
             this.panel_lista.Visible = false;
             this.panel_comandos.Visible = false;
             this.panel_datos.Visible = true;
-            m_estado = e_estado.IsInserting;
+            m_estado = e_estado.e_estado_crear;
             this.txt_linea.Focus();
         }
 
         private async void cmd_modificar_Click(System.Object sender, EventArgs e)
         {
-            if (m_estado != e_estado.IsBrowsing)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -569,7 +569,7 @@ namespace sam3_api
                         this.panel_datos.Visible = true;
                         // The state changes only after the fetch succeeds; if the server refuses,
                         // the form stays in browse mode with the list visible.
-                        m_estado = e_estado.IsEditing;
+                        m_estado = e_estado.e_estado_modificar;
                         this.txt_meses.Focus();
                     }
                 }
@@ -589,7 +589,7 @@ namespace sam3_api
         private async void cmd_eliminar_Click(System.Object sender, EventArgs e)
         {
             this.grid_lista.TableControl.Focus();
-            if (m_estado != e_estado.IsBrowsing)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -667,7 +667,7 @@ namespace sam3_api
                 data_garantia.garant_detalle = this.txt_detalle.Text;
                 // "esnuevo" tells the service whether to insert or update, taken from the current
                 // state.
-                bool ret = (await clscom.Api_Post(data_garantia, "srv_fact", "fact_mant_garantias_save","esnuevo=" + (m_estado == e_estado.IsInserting ? "1" : "0"))).valido;
+                bool ret = (await clscom.Api_Post(data_garantia, "srv_fact", "fact_mant_garantias_save","esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"))).valido;
                 if (ret == true)
                 {
                     // The grid description is built locally from the non-blank names, joined by "
@@ -678,7 +678,7 @@ namespace sam3_api
 
                     // The list is patched in place instead of reloaded, so the edited row keeps
                     // its position; a new rule is put at the top and selected.
-                    if (m_estado == e_estado.IsEditing)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         this.m_currentrecord.garant_linea = Mycls.toint(this.txt_linea.Value);
                         this.m_currentrecord.garant_marca = Mycls.toint(this.txt_marca.Value);
@@ -686,7 +686,7 @@ namespace sam3_api
                         this.m_currentrecord.garant_meses = Mycls.toint(this.txt_meses.Value);
                         this.m_currentrecord.garant_descripcion = descrip;
                     }
-                    else if (m_estado == e_estado.IsInserting)
+                    else if (m_estado == e_estado.e_estado_crear)
                     {
                         this.m_griddatasource.Insert(0, new SamServer.list_fact_garantias
                         {
@@ -698,7 +698,7 @@ namespace sam3_api
                         });
                         this.grid_lista.SelectedIndex = 0;
                     }
-                    m_estado = e_estado.IsBrowsing;
+                    m_estado = e_estado.e_estado_none;
                     this.LimpiarCampos();
                     m_currentrecord = null;
                     this.txt_linea.Enabled = false;
@@ -725,7 +725,7 @@ namespace sam3_api
         /// </summary>
         private void cmd_cancelar_Click(System.Object sender, EventArgs e)
         {
-            m_estado = e_estado.IsBrowsing;
+            m_estado = e_estado.e_estado_none;
             this.LimpiarCampos();
             m_currentrecord = null;
             this.txt_linea.Enabled = false;

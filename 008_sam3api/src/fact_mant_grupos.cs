@@ -24,7 +24,7 @@ namespace sam3_api {
             // The height is fixed here so that only the list and the command bar show at first;
             // the data panel stays hidden below.
             this.Height = 415;
-            m_estado = e_estado.ninguno;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void mant_grupos_Shown(object sender,EventArgs e) {
@@ -53,7 +53,7 @@ namespace sam3_api {
                 e.Handled=true;
                 // Escape closes the window only while idle; in add or edit mode it cancels the
                 // edit instead.
-                if (m_estado==e_estado.ninguno) {
+                if (m_estado==e_estado.e_estado_none) {
                     cmd_close.PerformClick();
                 } else {
                     cmd_cancelar.PerformClick();
@@ -72,7 +72,7 @@ namespace sam3_api {
                 e.Handled=true;
                 // F10 reloads the list while idle and saves while editing, matching the Save
                 // button's shortcut.
-                if (m_estado==e_estado.ninguno) {
+                if (m_estado==e_estado.e_estado_none) {
                     Load_Data();
                 } else {
                     cmd_grabar.PerformClick();
@@ -119,7 +119,7 @@ namespace sam3_api {
         private void cmd_nuevo_Click(object sender,EventArgs e) {
             // Each command runs only while idle, so a second command cannot start while an add or
             // edit is open.
-            if (m_estado!=e_estado.ninguno) {
+            if (m_estado!=e_estado.e_estado_none) {
                 sam3_styles.Beep();
                 return;
             }
@@ -133,13 +133,13 @@ namespace sam3_api {
             panel_lista.Visible=false;
             panel_comandos.Visible=false;
             panel_datos.Visible=true;
-            m_estado=e_estado.agregando;
+            m_estado=e_estado.e_estado_crear;
             txt_id.Focus();
         }
 
         private async void cmd_modificar_Click(object sender,EventArgs e) {
 
-            if (m_estado!=e_estado.ninguno) {
+            if (m_estado!=e_estado.e_estado_none) {
                 sam3_styles.Beep();
                 return;
             }
@@ -174,7 +174,7 @@ namespace sam3_api {
                 panel_lista.Visible=false;
                 panel_comandos.Visible=false;
                 panel_datos.Visible=true;
-                m_estado=e_estado.modificando;
+                m_estado=e_estado.e_estado_modificar;
                 txt_descripcion.Focus();
             } else {
                 sam3_styles.Beep();
@@ -185,7 +185,7 @@ namespace sam3_api {
 
         private async void cmd_eliminar_Click(object sender,EventArgs e) {
 
-            if (m_estado!=e_estado.ninguno) {
+            if (m_estado!=e_estado.e_estado_none) {
                 sam3_styles.Beep();
                 return;
             }
@@ -255,10 +255,10 @@ namespace sam3_api {
 
                 // The same save call serves both modes; esnuevo tells the service whether to
                 // insert (1) or update (0).
-                mod_apiresp rp = await clscom.Api_Post(dt,"srv_fact","fact_mant_gruposvta_save","esnuevo="+(m_estado==e_estado.agregando ? "1" : "0"));
+                mod_apiresp rp = await clscom.Api_Post(dt,"srv_fact","fact_mant_gruposvta_save","esnuevo="+(m_estado==e_estado.e_estado_crear ? "1" : "0"));
                 if (rp.valido) {
 
-                    if (m_estado==e_estado.modificando) {
+                    if (m_estado==e_estado.e_estado_modificar) {
                         // In edit mode the grid row is updated in place; the number cannot change
                         // because the id box is read-only here.
                         Grid_Lista[Grid_Lista.Row,"grupo_descripcion"]=txt_descripcion.Text;
@@ -279,7 +279,7 @@ namespace sam3_api {
                         Grid_Lista.Row=Grid_Lista.Rows.Count-1;
                     }
 
-                    m_estado=e_estado.ninguno;
+                    m_estado=e_estado.e_estado_none;
                     txt_id.Value=0;
                     txt_descripcion.Text="";
                     txt_id.ReadOnly=true;
@@ -301,7 +301,7 @@ namespace sam3_api {
         }
 
         private void cmd_cancelar_Click(object sender,EventArgs e) {
-            m_estado=e_estado.ninguno;
+            m_estado=e_estado.e_estado_none;
             txt_id.Value=0;
             txt_descripcion.Text="";
             txt_id.ReadOnly=true;

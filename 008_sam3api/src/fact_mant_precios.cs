@@ -72,7 +72,7 @@ namespace sam3_api
                 //mostramos progreso
                 loadcircle.Start();
                 //config
-                mod_apiresp m_r = await clscom.Api_Get("srv_fact", "fact_mant_precios_init", "", true, e_servidor.cpanel);
+                mod_apiresp m_r = await clscom.Api_Get("srv_fact", "fact_mant_precios_init", "", true, e_servidor.central);
                 if (m_r.valido)
                 {
                     JObject jsonret = JsonConvert.DeserializeObject<JObject>(m_r.content);
@@ -198,7 +198,7 @@ namespace sam3_api
                         // the request fails. It does not retry the same text until it changes.
                         m_lastsearch_string = txt_buscar.Text;
                         //fin string posteado
-                        mod_apiresp api = await clscom.Api_Get("srv_fact", "fact_mant_precios_lista", parametros, true, e_servidor.cpanel);
+                        mod_apiresp api = await clscom.Api_Get("srv_fact", "fact_mant_precios_lista", parametros, true, e_servidor.central);
                         if (api.valido)
                         {
                             JObject jsonret = JsonConvert.DeserializeObject<JObject>(api.content);

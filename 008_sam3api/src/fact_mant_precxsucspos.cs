@@ -45,7 +45,7 @@ namespace sam3_api
 				label_registros.Text = "...";
 				// Loads the permission code and pricing settings once. If this fails, the defaults
 				// stay in place: no bundle prices and 0 decimals.
-				mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_init", "", true, e_servidor.den);
+				mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_init", "", true, e_servidor.local);
 				if (x.valido)
 				{
 					Newtonsoft.Json.Linq.JObject y = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
@@ -209,7 +209,7 @@ namespace sam3_api
 				v_linea = Mycls.toint(txt_linea.Value);
 				string x;
 				x = "linea=" + v_linea.ToString() + "&buscar=" + txt_buscar.Text;
-				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_lista", x, true, e_servidor.den);
+				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_lista", x, true, e_servidor.local);
 				if (resp.valido)
 				{
 					Newtonsoft.Json.Linq.JObject parsed = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
@@ -864,7 +864,7 @@ namespace sam3_api
 				v_linea = Mycls.toint(txt_linea.Value);
 				string x;
 				x = "linea=" + v_linea.ToString() + "&buscar=" + txt_buscar.Text;
-				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_bajarxls", x, true, e_servidor.den);
+				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_bajarxls", x, true, e_servidor.local);
 				if (resp.valido)
 				{
 					SamServer.mod_imagen x1 = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_imagen>(resp.content);

@@ -53,7 +53,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                var response = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_init", "", true, e_servidor.e_srv_empresa);
+                var response = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_init", "", true, e_servidor.local);
                 if (response.valido)
                 {
 
@@ -103,7 +103,7 @@ namespace sam3_api
                 });
             }
 
-            var response = await clscom.Api_Post(lst_sucursales, "srv_fact", "fact_mant_precxsucspos_add", "", true, e_servidor.e_srv_empresa);
+            var response = await clscom.Api_Post(lst_sucursales, "srv_fact", "fact_mant_precxsucspos_add", "", true, e_servidor.local);
 
             // On a failed post the dialog stays open with the marks intact, so the user can retry.
             if (response.valido)

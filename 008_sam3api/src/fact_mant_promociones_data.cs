@@ -219,7 +219,7 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				mod_apiresp listData = await clscom.Api_Get("srv_fact", "fact_mant_promociones_data_init", "", true, e_servidor.srv_normal);
+				mod_apiresp listData = await clscom.Api_Get("srv_fact", "fact_mant_promociones_data_init", "", true, e_servidor.local);
 				if (listData.valido)
 				{
 					JObject initdata = JsonConvert.DeserializeObject<JObject>(listData.content);
@@ -274,7 +274,7 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				mod_apiresp listData = await clscom.Api_Get("srv_fact", "fact_mant_promociones_data_get", "id=" + numero.ToString(), true, e_servidor.srv_normal);
+				mod_apiresp listData = await clscom.Api_Get("srv_fact", "fact_mant_promociones_data_get", "id=" + numero.ToString(), true, e_servidor.local);
 				if (listData.valido)
 				{
 					JObject initdata = JsonConvert.DeserializeObject<JObject>(listData.content);
@@ -393,7 +393,7 @@ namespace sam3_api
 				// The active flag is sent as an int, 1 or 0, like the weekday flags above.
 				promo.prom_activo = Mycls.toint(switch_activo.Checked);
 
-				mod_apiresp result = await clscom.Api_Post(promo, "srv_fact", "fact_mant_promociones_data_save", "esnuevo=" + ((m_estado == e_estado.CREAR) ? "1" : "0"), true, e_servidor.srv_normal);
+				mod_apiresp result = await clscom.Api_Post(promo, "srv_fact", "fact_mant_promociones_data_save", "esnuevo=" + ((m_estado == e_estado.CREAR) ? "1" : "0"), true, e_servidor.local);
 				if (result.valido)
 				{
 					if (m_estado == e_estado.CREAR)

@@ -69,7 +69,7 @@ namespace sam3_api
             {
 
                 loadcircle.Start();
-                mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_procesos_init", "", true, e_servidor.SERVIDOR1);
+                mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_procesos_init", "", true, e_servidor.local);
                 if(x.valido)
                 {
                     Newtonsoft.Json.Linq.JObject config = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
@@ -83,7 +83,7 @@ namespace sam3_api
 
                 // With pid=0 the server reports whatever process is currently running, which lets
                 // a reopened screen reattach to a job started earlier.
-                x = await clscom.Api_Get("srv_fact", "fact_procesos_estado", "pid=0&procname=FACT_ESTADACUMUL", true, e_servidor.SERVIDOR1);
+                x = await clscom.Api_Get("srv_fact", "fact_procesos_estado", "pid=0&procname=FACT_ESTADACUMUL", true, e_servidor.local);
                 if(x.valido)
                 {
                     var resp = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(x.content);
@@ -164,7 +164,7 @@ namespace sam3_api
                     loadcircle.Start();
                     // Dates are sent as yyyy-MM-dd whatever the dd/MM/yyyy display format is.
                     string x = "fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
-                    mod_apiresp y = await clscom.Api_Post(null, "srv_fact", "fact_proc_estadacumulacion_runasync", x, true, e_servidor.SERVIDOR1);
+                    mod_apiresp y = await clscom.Api_Post(null, "srv_fact", "fact_proc_estadacumulacion_runasync", x, true, e_servidor.local);
                     if (y.valido)
                     {
                         label_pid.Text = "ID proceso: " + y.content;
@@ -178,7 +178,7 @@ namespace sam3_api
                     {
                         // Polling once right away reports a job that finishes before the first
                         // timer tick.
-                        y = await clscom.Api_Get("srv_fact", "fact_procesos_estado", "pid=" + m_pid.ToString() + "&procname=FACT_ESTADACUMUL", true, e_servidor.SERVIDOR1);
+                        y = await clscom.Api_Get("srv_fact", "fact_procesos_estado", "pid=" + m_pid.ToString() + "&procname=FACT_ESTADACUMUL", true, e_servidor.local);
                         if (y.valido)
                         {
                             var resp = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(y.content);
@@ -262,7 +262,7 @@ namespace sam3_api
                 if (!m_procesando)
                 {
                     m_procesando = true;
-                    mod_apiresp y = await clscom.Api_Get("srv_fact", "fact_procesos_estado", "pid=" + m_pid.ToString() + "&procname=FACT_ESTADACUMUL", true, e_servidor.SERVIDOR1);
+                    mod_apiresp y = await clscom.Api_Get("srv_fact", "fact_procesos_estado", "pid=" + m_pid.ToString() + "&procname=FACT_ESTADACUMUL", true, e_servidor.local);
                     if (y.valido)
                     {
                         var resp = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(y.content);

@@ -77,7 +77,7 @@ namespace sam3_api
             // LEER DATOS EN EL SERVIDOR
             try
             {
-                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_facturas_init", "", isgzipped: true, e_servidor.principal);
+                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_facturas_init", "", isgzipped: true, e_servidor.local);
                 if (respuesta.valido)
                 {
                     // JSON A DATATABLE
@@ -281,7 +281,7 @@ namespace sam3_api
                 // The search text is trimmed. The text box also upper-cases it as it is typed.
                 parameters += "&buscar=" + txt_buscar.Text.Trim();
                 // LEER DATOS EN EL SERVIDOR
-                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_aprobaciones_lista", parameters, isgzipped: true, e_servidor.principal);
+                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_aprobaciones_lista", parameters, isgzipped: true, e_servidor.local);
                 if (respuesta.valido)
                 {
                     // JSON A DATATABLE
@@ -485,7 +485,7 @@ namespace sam3_api
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
             // PERMISO PARA INGRESAR
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -524,7 +524,7 @@ namespace sam3_api
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
             // PERMISO PARA INGRESAR
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -540,7 +540,7 @@ namespace sam3_api
                     {
                         loadcircle.Start();
                         // llamar al api
-                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_anul", "id=" + record.aprobh_id.ToString(), isgzipped: true, e_servidor.principal);
+                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_anul", "id=" + record.aprobh_id.ToString(), isgzipped: true, e_servidor.local);
                         if (respuesta.valido)
                         {
                             // CAMBIA EL ESTADO
@@ -574,7 +574,7 @@ namespace sam3_api
         private async void cmd_aprobar_Click(object sender, EventArgs e)
         {
             // PERMISO PARA INGRESAR
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -589,7 +589,7 @@ namespace sam3_api
                     {
                         loadcircle.Start();
                         // llamar al api
-                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_aprob", "id=" + record.aprobh_id.ToString(), isgzipped: true, e_servidor.principal);
+                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_aprob", "id=" + record.aprobh_id.ToString(), isgzipped: true, e_servidor.local);
                         if (respuesta.valido)
                         {
                             // CAMBIA EL ESTADO
@@ -655,7 +655,7 @@ namespace sam3_api
         private void cmd_transacciones_Click(object sender, EventArgs e)
         {
             // PERMISO PARA INGRESAR
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -702,7 +702,7 @@ namespace sam3_api
         private void Abonos_Click()
         {
             // PERMISO PARA INGRESAR
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

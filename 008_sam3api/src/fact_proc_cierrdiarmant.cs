@@ -40,7 +40,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp apiresponse = await clscom.Api_Get("srv_fact", "fact_proc_cierrediariofact_init", "", true, e_servidor.sam3api_core);
+                mod_apiresp apiresponse = await clscom.Api_Get("srv_fact", "fact_proc_cierrediariofact_init", "", true, e_servidor.local);
 
                 if (apiresponse.valido == true)
                 {
@@ -227,7 +227,7 @@ namespace sam3_api
 					dt += "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd");
 					dt += "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
 
-					mod_apiresp apiresponse = await clscom.Api_Get("srv_fact", "fact_proc_cierrediariofact_lista", dt, true, e_servidor.sam3api_core);
+					mod_apiresp apiresponse = await clscom.Api_Get("srv_fact", "fact_proc_cierrediariofact_lista", dt, true, e_servidor.local);
 					if (apiresponse.valido == true)
 					{
 						var Datos = JsonConvert.DeserializeObject<JObject>(apiresponse.content);
@@ -323,7 +323,7 @@ namespace sam3_api
 			{
                 // The permission check comes before row selection, so an unauthorized user is
                 // rejected even when no row is selected.
-                if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permitir, false) == false)
+                if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_ejec, false) == false)
                 {
                     clscom.msgexcl("Opción no autorizada.");
                     return;
@@ -355,7 +355,7 @@ namespace sam3_api
 						loadcircle.Start();
 						var dt = "suc=" + sucnum.ToString();
 						dt+= "&num=" + cierrenum.ToString();
-						mod_apiresp apiresponse = await clscom.Api_Post(null, "srv_fact", "fact_proc_cierrediariofact_anul", dt, true, e_servidor.sam3api_core);
+						mod_apiresp apiresponse = await clscom.Api_Post(null, "srv_fact", "fact_proc_cierrediariofact_anul", dt, true, e_servidor.local);
 						if(apiresponse.valido==true)
 						{
 							// The row is updated in place rather than reloaded, so the cursor and
@@ -407,7 +407,7 @@ namespace sam3_api
 					loadcircle.Start();
 					var dt = "suc=" + sucnum.ToString();
 					dt += "&num=" + cierrenum.ToString();
-					mod_apiresp apiresponse = await clscom.Api_Post(null, "srv_fact", "fact_proc_cierrediariofact_contab", dt, true, e_servidor.sam3api_core);
+					mod_apiresp apiresponse = await clscom.Api_Post(null, "srv_fact", "fact_proc_cierrediariofact_contab", dt, true, e_servidor.local);
 					if (apiresponse.valido == true)
 					{
 						// After posting, the list is reloaded with recordarrow set, which keeps

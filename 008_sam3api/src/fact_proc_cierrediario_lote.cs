@@ -56,7 +56,7 @@ namespace sam3_api
             {
                 this.loadcircle.Start();
                 mod_apiresp apiresp = await clscom.Api_Get("srv_fact", "fact_proc_cierrediariofact_init", "", true, 
-                    sam3_api.SamServer.e_servidor.local);
+                    sam3_api.e_servidor.local);
                 if (apiresp.valido == true)
                 {
                     var json = JsonConvert.DeserializeObject<JObject>(apiresp.content);
@@ -179,7 +179,7 @@ namespace sam3_api
                         url = url + "&fecha=" + DateTime.Now.ToString("yyyy-MM-dd");
                     }
                     var apiresp = await clscom.Api_Get("srv_fact", "fact_proc_cierrediariofact_ultcierre",
-                        url, true, SamServer.e_servidor.local);
+                        url, true, e_servidor.local);
                     if (apiresp.valido == true)
                     {
                         var json = JsonConvert.DeserializeObject<JObject>(apiresp.content);
@@ -271,7 +271,7 @@ namespace sam3_api
                     + Mycls.todate(this.txt_fechacierre.Value).ToString("yyyy-MM-dd")
                     + "&fechafin=" + Mycls.todate(this.txt_hasta.Value).ToString("yyyy-MM-dd");
                 var apiresp = await clscom.Api_Post(null, "srv_fact", "fact_proc_cierrediariofactlote_save", url, true,
-                    SamServer.e_servidor.local);
+                    e_servidor.local);
                 if (apiresp.valido == true)
                 {
                     clscom.msginfo("Proceso terminado con éxito.", "");

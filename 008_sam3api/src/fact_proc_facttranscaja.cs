@@ -63,7 +63,7 @@ namespace sam3_api
                 // branch goes as a whole number.
                 string ps_data = "suc=" + num.ToString() + "&caja=" + this.txt_caja.Text + "&fecha1=" + Mycls.todate(this.txt_fecha1.Value).ToString("yyyy-MM-dd");
                 ps_data = ps_data + "&fecha2=" + Mycls.todate(this.txt_fecha2.Value).ToString("yyyy-MM-dd");
-                bool valido = (await this.clscom.Api_Post(null, "srv_fact", "fact_proc_facttranscaja", ps_data, true, e_servidor.poolv3)).valido;
+                bool valido = (await this.clscom.Api_Post(null, "srv_fact", "fact_proc_facttranscaja", ps_data, true, e_servidor.local)).valido;
                 this.txt_fecha1.Focus();
             }
             catch (Exception exception)
@@ -135,7 +135,7 @@ namespace sam3_api
             try
             {
                 this.loadcircle.Start();
-                mod_apiresp result = await this.clscom.Api_Get("srv_fact", "fact_procesos_init", "", true, e_servidor.poolv3);
+                mod_apiresp result = await this.clscom.Api_Get("srv_fact", "fact_procesos_init", "", true, e_servidor.local);
                 if (result.valido)
                 {
                     JObject jObject = JsonConvert.DeserializeObject<JObject>(result.content);

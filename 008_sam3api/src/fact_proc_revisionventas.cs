@@ -35,7 +35,7 @@ namespace sam3_api
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
             loadcircle.Start();
 
-            mod_apiresp respinit = await clscom.Api_Get("srv_fact", "fact_proc_revisionventas_init", "", true, e_servidor._2);
+            mod_apiresp respinit = await clscom.Api_Get("srv_fact", "fact_proc_revisionventas_init", "", true, e_servidor.local);
             if (respinit.valido)
             {
                 JObject resp_json = JsonConvert.DeserializeObject<JObject>(respinit.content);
@@ -176,7 +176,7 @@ namespace sam3_api
                     // 2024-03-05.
                     string fmts = "sucursal=" + sucursal + "&grupo=" + grupo + "&estado=" + estado;
                     fmts += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text;
-                    mod_apiresp respapi = await clscom.Api_Get("srv_fact", "fact_proc_revisionventas_list", fmts, true, e_servidor._2);
+                    mod_apiresp respapi = await clscom.Api_Get("srv_fact", "fact_proc_revisionventas_list", fmts, true, e_servidor.local);
                     if (respapi.valido)
                     {
                         DataSet ds = JsonConvert.DeserializeObject<DataSet>(respapi.content);
@@ -416,7 +416,7 @@ namespace sam3_api
                         {
                             loadcircle.Start();
                             string pst = "tipo=" + "FAC" + "&suc=" + sucursal.ToString() + "&num=" + numero.ToString();
-                            mod_apiresp respapi = await clscom.Api_Post(null, "srv_fact", "fact_proc_revisionventas_revis", pst, true, e_servidor._2);
+                            mod_apiresp respapi = await clscom.Api_Post(null, "srv_fact", "fact_proc_revisionventas_revis", pst, true, e_servidor.local);
                             if (respapi.valido)
                             {
                                 rowtoselect = Grid_Lista.Row;

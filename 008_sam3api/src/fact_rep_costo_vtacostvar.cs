@@ -59,7 +59,7 @@ namespace sam3_api
         {
             // Loads branches, warehouses and the current system date in one call; the form stays
             // usable even if it fails, but without lookup tables or dates.
-            mod_apiresp apiresponse = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.srv_default);
+            mod_apiresp apiresponse = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.local);
 
             if (apiresponse.valido == true)
             {
@@ -117,7 +117,7 @@ namespace sam3_api
 
                 // The preliminary inventory process must succeed before the report is requested;
                 // if it fails nothing is printed and the button is simply re-enabled.
-                var apiresp = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.srv_default);
+                var apiresp = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.local);
                 if (apiresp.valido == false)
                 {
                     eserror = true;

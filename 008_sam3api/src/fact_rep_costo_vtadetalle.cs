@@ -95,7 +95,7 @@ namespace sam3_api
 
         private async void inv_rep_kardexstock_Shown(object sender, System.EventArgs e)
         {
-            var r = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.SQL);
+            var r = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.local);
             if (r.valido)
             {
                 var js = JsonConvert.DeserializeObject<JObject>(r.content);
@@ -154,7 +154,7 @@ namespace sam3_api
                 // The preliminary stock refresh must succeed before the report is built. If it
                 // comes back not valid, nothing is printed and this method shows no message of its
                 // own.
-                var r1 = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.SQL);
+                var r1 = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.local);
                 if (!r1.valido)  eserror = true;
                 if (!eserror)
                 {

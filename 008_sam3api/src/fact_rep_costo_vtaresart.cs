@@ -93,7 +93,7 @@ namespace sam3_api
         }
         private async void inv_rep_kardexstock_Shown(object sender, EventArgs e)
         {
-            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.server_db_main);
+            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.local);
             if (x.valido)
             {
                 JObject o2 = JsonConvert.DeserializeObject<JObject>(x.content);

@@ -63,7 +63,7 @@ namespace sam3_api
         {
             // Loads branches, warehouses and the current date in one call; if it fails the tables
             // stay null and the date fields keep their defaults.
-            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=" + 0.ToString(), true, e_servidor.p);
+            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=" + 0.ToString(), true, e_servidor.local);
             if (x.valido)
             {
                 JObject q = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(x.content);
@@ -111,7 +111,7 @@ namespace sam3_api
                     // The preliminary inventory refresh must succeed before the report is
                     // requested; if it fails the report is skipped silently and only the button
                     // and spinner are restored.
-                    var newhttpvar = await withBlock.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.p);
+                    var newhttpvar = await withBlock.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.local);
                     if (!newhttpvar.valido)
                     {
                         eserror = true;

@@ -53,7 +53,7 @@ namespace sam3_api
             // Lookup tables and dates load after the window is shown. If the response is not
             // valid, the tables stay null and the dates keep their defaults, but printers are
             // still listed.
-            var objrespuesta = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.SRVSAM);
+            var objrespuesta = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0", true, e_servidor.local);
             if (objrespuesta.valido)
             {
                 var jobject = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(objrespuesta.content);
@@ -88,7 +88,7 @@ namespace sam3_api
 
                 // Provisional inventory is refreshed on the server first. If that call is not
                 // valid, nothing below runs and no report is printed.
-                var objrespuesta = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.SRVSAM);
+                var objrespuesta = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.local);
                 if (!objrespuesta.valido) { eserror = true; }
 
                 if (!eserror)

@@ -59,7 +59,7 @@ namespace sam3_api
             // This asks the server for groups and payment methods but not cash registers. It
             // answers with branch, group and payment-method tables plus a config row.
             var api_pars = "grupos=1&cajas=0&fpagos=1";
-            var api_resp = await clscom.Api_Get("srv_fact", "fact_rep_general_init", api_pars, true, e_servidor.LOCAL);
+            var api_resp = await clscom.Api_Get("srv_fact", "fact_rep_general_init", api_pars, true, e_servidor.local);
 
             if (api_resp.valido)
             {

@@ -30,7 +30,7 @@ namespace sam3_api
             loadcircle.Start();
             label_registros.Text = "...";
             //
-            mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_init", "", true, e_servidor.srv_fact);
+            mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_init", "", true, e_servidor.local);
             // On an invalid reply the two settings stay at 0 and the title keeps its designer
             // text, but the period combos are still filled.
             if (resp.valido == true)
@@ -149,7 +149,7 @@ namespace sam3_api
                     // The server receives the last day of the chosen month as yyyy-MM-dd; for
                     // March 2024 this sends fecha=2024-03-31, built from day 1 then moved to month
                     // end by Mycls.dateendofmonth.
-                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_rev", "fecha=" + fechadel.ToString("yyyy-MM-dd"), true, e_servidor.srv_fact);
+                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_rev", "fecha=" + fechadel.ToString("yyyy-MM-dd"), true, e_servidor.local);
                     if (resp.valido == true)
                     {
                         var dataSet1 = JsonConvert.DeserializeObject<DataSet>(resp.content);
@@ -335,7 +335,7 @@ namespace sam3_api
                     bool primerpasook = false;
                     // Export runs in two calls: START first, then END, and END is sent only when
                     // START came back valid, so a failed first call leaves no file and no dialog.
-                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_export", param + "&posicion=START", true, e_servidor.srv_fact);
+                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_export", param + "&posicion=START", true, e_servidor.local);
                     if (resp.valido == true)
                     {
                         primerpasook = true;
@@ -346,7 +346,7 @@ namespace sam3_api
                         // The END response carries a table "reporte" whose first row holds the
                         // compressed file body in "expstr" and the suggested file name in
                         // "archivo"; an empty table throws here and lands in the catch.
-                        resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_export", param + "&posicion=END", true, e_servidor.srv_fact);
+                        resp = await clscom.Api_Get("srv_fact", "fact_rep_xclient_datoscredit_export", param + "&posicion=END", true, e_servidor.local);
                         if (resp.valido == true)
                         {
                             var dataSet1 = JsonConvert.DeserializeObject<DataSet>(resp.content);

@@ -149,7 +149,7 @@ namespace sam3_api
 			
 			loadcircle.Start();
 
-			var r1 = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_get", "id=" + numero.ToString(), true, e_servidor.BDCENTRAL);
+			var r1 = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_get", "id=" + numero.ToString(), true, e_servidor.central);
 			
 			if (r1.valido)
 			{
@@ -556,7 +556,7 @@ namespace sam3_api
 			reg.cxc_clientes.cliente_email = txt_email.Text.Trim();
 			reg.cxc_clientes.cliente_web = txt_webpage.Text.Trim();
 			
-			var r1 = await clscom.Api_Post(reg, "srv_cxc", "cxc_mant_clientes_update", "", true, e_servidor.BDCENTRAL);
+			var r1 = await clscom.Api_Post(reg, "srv_cxc", "cxc_mant_clientes_update", "", true, e_servidor.central);
 			if (r1.valido)
 			{
 				// DialogResult is set to OK before Close, so FormClosing skips the discard warning

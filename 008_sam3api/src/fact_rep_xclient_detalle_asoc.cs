@@ -65,7 +65,7 @@ namespace sam3_api
             txt_cliente.Tag = 0;
             // If the init call fails, the branch and cash lists and the printer combo stay
             // unloaded, but the client-type list is still filled.
-            mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, e_servidor.sam3_server);
+            mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, e_servidor.local);
             if (resp.valido == true)
             {
                 JObject jsonresp = JsonConvert.DeserializeObject<JObject>(resp.content);

@@ -80,7 +80,7 @@ namespace sam3_api
 
         private async void fact_rep_xvend_resfacts_Shown(object sender, EventArgs e)
         {
-            mod_apiresp api = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, e_servidor.SRVWEBLOCAL);
+            mod_apiresp api = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, e_servidor.local);
             if (api.valido == true)
             {
                 var jsonrow = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(api.content);

@@ -109,7 +109,7 @@ namespace sam3_api
 			// If the init call fails, the tables stay null and the dates and printers are not
 			// loaded. CargarListas still runs, so the type and status combos are filled either
 			// way.
-			mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, e_servidor.principal);
+			mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, e_servidor.local);
 			if (x.valido)
 			{
 				JObject jobject = JsonConvert.DeserializeObject<JObject>(x.content);

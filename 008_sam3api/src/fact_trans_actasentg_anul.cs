@@ -90,7 +90,7 @@ namespace sam3_api
                 "suc=" + txt_fact_sucursal.Value + "&" +
                 "num=" + txt_fact_numero.Value;
 
-                var Resultado = await clscom.Api_Post(txt_motivo.Text, "srv_fact", "fact_trans_actas_data_anul", vltr_params, true, e_servidor.taskcore);
+                var Resultado = await clscom.Api_Post(txt_motivo.Text, "srv_fact", "fact_trans_actas_data_anul", vltr_params, true, e_servidor.local);
 
                 if (Resultado.valido)
                 {

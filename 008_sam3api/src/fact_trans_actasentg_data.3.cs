@@ -239,7 +239,7 @@ namespace sam3_api
 
                     age_tipo = "ACT";
                     // Printing is offered only when a new document is being created.
-                    if (m_estado == e_estado.nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno("Imprimir acta de entrega?") == true)
                         {

@@ -24,7 +24,7 @@ namespace sam3_api
                     // as valid and gets a line id.
                     if (grid_detalle[row, "articulo"].ToString() != "-")
                     {
-                        var resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + suc.ToString() + "&bod=" + bod.ToString(), showerror, e_servidor.open9destino);
+                        var resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + suc.ToString() + "&bod=" + bod.ToString(), showerror, e_servidor.local);
                         // When the server call fails, ret stays false and the row keeps its
                         // previous values.
                         if (resp.valido == true)
@@ -157,7 +157,7 @@ namespace sam3_api
                 {
                     string pagaivahead = combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
                     int suc = Mycls.toint(txt_sucursal.Value);
-                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + suc.ToString() + "&bod=0", true, e_servidor.open9destino);
+                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + suc.ToString() + "&bod=0", true, e_servidor.local);
                     if(resp.valido==true)
                     {
                         SamServer.mod_fact_search_productstock info;

@@ -246,7 +246,7 @@ public partial class fact_trans_actasentg_data : Form
 
     public async void Transacc_Crear()
     {
-        m_estado = e_estado.creando;
+        m_estado = e_estado.e_estado_crear;
 
         txt_tipo.Text = "ACT";
         txt_cliente.Value = 0;
@@ -293,23 +293,23 @@ public partial class fact_trans_actasentg_data : Form
 
             // Permisos
             txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODSUCURSAL"].ToString(),
-                e_permiso.crear);
+                e_permiso.e_perm_crear);
             txt_bodega.Enabled =
-                sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.crear);
+                sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_crear);
             combo_iva_paga.Enabled =
-                sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.crear);
+                sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_crear);
             txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODFECHA"].ToString(),
-                e_permiso.crear);
+                e_permiso.e_perm_crear);
             // The time field follows the date permission and has no permission of its own.
             txt_hora.Enabled = txt_fecha.Enabled;
             m_permiso_clientes = jo["config"].First["PERMISO_CLIENTES"].ToString();
 
             m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODTPRECIO"].ToString(),
-                e_permiso.crear);
+                e_permiso.e_perm_crear);
             m_permiso_precio = sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODPRECIO"].ToString(),
-                e_permiso.crear);
+                e_permiso.e_perm_crear);
             m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jo["config"].First["PERMISO_MODDESC"].ToString(),
-                e_permiso.crear);
+                e_permiso.e_perm_crear);
 
 
             // Fechas

@@ -84,7 +84,7 @@ namespace sam3_api
             // Initial data: branch list, default branch, permission string, current date and sales
             // closing date. If the call fails, all of these keep their defaults, m_permiso stays
             // empty, and dt_sucursales stays null.
-            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_trans_comisiones_init", "", true, e_servidor.CLOUD);
+            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_trans_comisiones_init", "", true, e_servidor.central);
             if (x.valido)
             {
                 JObject datos = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -217,7 +217,7 @@ namespace sam3_api
                     "&buscar=" + txt_buscar.Text.Trim();
 
                 mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_trans_comisiones_lista",
-                            postdata, true, e_servidor.CLOUD);
+                            postdata, true, e_servidor.central);
 
                 if (x.valido)
                 {
@@ -325,7 +325,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.FACTURAS_INSERTAR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -351,7 +351,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.FACTURAS_CONSULTAR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -390,7 +390,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.FACTURAS_ANULAR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -416,7 +416,7 @@ namespace sam3_api
                         "&num=" + num.ToString();
 
                         mod_apiresp x = await clscom.Api_Post("", "srv_fact", "fact_trans_comisiones_data_anul",
-                                    postdata, true, e_servidor.CLOUD);
+                                    postdata, true, e_servidor.central);
                         if (x.valido)
                         {
                             // After a successful void only the selected row and the focus and
@@ -458,7 +458,7 @@ namespace sam3_api
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.FACTURAS_IMPRIMIR))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -553,7 +553,7 @@ namespace sam3_api
                     // The response is not inspected, so the user sees no result beyond what
                     // Api_Post itself shows.
                     mod_apiresp x = await clscom.Api_Post(null, "srv_fact", "fact_proc_fact_contabiliza_indiv",
-                                postdata, true, e_servidor.CLOUD);
+                                postdata, true, e_servidor.central);
                 }
                 else sam3_styles.Beep();
             }

@@ -348,7 +348,7 @@ namespace sam3_api
                         }
                         // The print offer is made only for a new settlement and uses the number
                         // returned by the server.
-                        if (m_estado == e_estado.Nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             if (clscom.msgyesno("Imprimir liquidación de comisiones?"))
                             {

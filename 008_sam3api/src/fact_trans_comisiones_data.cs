@@ -223,7 +223,7 @@ namespace sam3_api
 
             // The state is set before anything is loaded, so the handlers that fire while the
             // controls are filled already see MODIFICAR.
-            m_estado = e_estado.MODIFICAR;
+            m_estado = e_estado.e_estado_crear;
             CargarListas();
 
             txt_vendedor.Value = 0;

@@ -197,7 +197,7 @@ namespace sam3_api
                 txt_sucursal.Value = suc; txt_numero.Value = num;
                 mod_apiresp r1;
                 // The query string is built from numeric values only.
-                r1 = await clscom.Api_Get("srv_fact", "fact_trans_comisiones_ver", "suc=" + suc.ToString() + "&num=" + num.ToString(), true, e_servidor.Principal);
+                r1 = await clscom.Api_Get("srv_fact", "fact_trans_comisiones_ver", "suc=" + suc.ToString() + "&num=" + num.ToString(), true, e_servidor.local);
 
                 if (r1.valido)
                 {

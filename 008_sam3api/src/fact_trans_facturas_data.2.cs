@@ -48,7 +48,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                var res = await clscom.Api_Get("srv_fact", "fact_trans_factura_data_init", "", true, e_servidor.principal );
+                var res = await clscom.Api_Get("srv_fact", "fact_trans_factura_data_init", "", true, e_servidor.local );
                 if (res.valido)
                 {
                     JObject o = JsonConvert.DeserializeObject<JObject>(res.content);
@@ -115,27 +115,27 @@ namespace sam3_api
 
                     //---------- adquisición de permisos del usuario de la empresa actual
 
-                    m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.grabar, false);
+                    m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.e_perm_mod, false);
                     txt_autorizacion.Enabled = m_permiso_modtalon;
 
-                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.grabar, false);
-                    txt_bodega.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.grabar, false);
-                    txt_caja.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.grabar, false);
+                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_mod, false);
+                    txt_bodega.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mod, false);
+                    txt_caja.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.e_perm_mod, false);
 
                     // Only "M" selects manual; any other value selects automatic, index 0. This
                     // matches the item order set in CargarListas.
                     combo_egreso.SelectedIndex = o["config"].First["AUTOEGRESO_DEFLT"].ToString()=="M" ? 1 : 0;
                     // Only the exact value 1 lets the user change the mode.
                     combo_egreso.Enabled = Mycls.toint(o["config"].First["AUTOEGRESO_MOD"]) == 1 ? true : false;                    
-                    combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.grabar, false);
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.grabar, false);
+                    combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_mod, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     txt_hora.Enabled = txt_fecha.Enabled;
 
                     m_permiso_clientes = o["config"].First["PERMISO_CLIENTES"].ToString();
-                    m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.grabar, false);
-                    m_permiso_precio = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.grabar, false);
-                    m_permiso_descuento = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.grabar, false);
-                    m_permiso_modgrupo = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODGRUPO"].ToString(), e_permiso.grabar, false);
+                    m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_mod, false);
+                    m_permiso_precio = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_mod, false);
+                    m_permiso_descuento = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_mod, false);
+                    m_permiso_modgrupo = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_MODGRUPO"].ToString(), e_permiso.e_perm_mod, false);
                     txt_grupo.Enabled = m_permiso_modgrupo;
 
                     //-----------configuraciones default

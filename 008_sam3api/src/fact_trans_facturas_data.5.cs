@@ -158,7 +158,7 @@ namespace sam3_api
                     {
                         // When the server call fails or returns nothing, ret stays false, and
                         // focus is sent back to the article column further down.
-                        mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"] + "&suc=" + suc + "&bod=" + bod, showerror, e_servidor.resources);
+                        mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"] + "&suc=" + suc + "&bod=" + bod, showerror, e_servidor.local);
                         if (resp.valido)
                         {
                             SamServer.mod_fact_search_productstock dt = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(resp.content);
@@ -307,7 +307,7 @@ namespace sam3_api
                 {
                     string pagaivahead = combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
                     int suc = Mycls.toint(txt_sucursal.Value);
-                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"] + "&suc=" + suc + "&bod=0", true, e_servidor.resources);
+                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"] + "&suc=" + suc + "&bod=0", true, e_servidor.local);
                     if (resp.valido)
                     {
                         SamServer.mod_fact_search_productstock dt = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(resp.content);

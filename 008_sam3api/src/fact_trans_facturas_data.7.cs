@@ -539,7 +539,7 @@ namespace sam3_api
                 // grabadocorrectamente turns true only when the server reply is valid and its
                 // content deserializes. Any exception leaves it false and the form stays open for
                 // another attempt.
-                mod_apiresp a = await clscom.Api_Post(x, "srv_fact", "fact_trans_factura_data_save", "", true, e_servidor.Ninguno);
+                mod_apiresp a = await clscom.Api_Post(x, "srv_fact", "fact_trans_factura_data_save", "", true, e_servidor.local);
                 if (a.valido)
                 {
                     resumen = JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(a.content);
@@ -555,7 +555,7 @@ namespace sam3_api
                         facturas.Lista_Cargar(true);
                     // Printing is offered only when adding. Coupons print without asking whenever
                     // the server reports any.
-                    if (m_estado == e_estado.agregar)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno(txt_autorizacion.Text == "0000000000" ? "Imprimir comprobante de factura?" : "Imprimir factura?"))
                         {

@@ -152,7 +152,7 @@ namespace sam3_api
                     last_lineaid = 0;
 
                     string cParametros = "suc=" + txt_prof_suc.Value.ToString() + "&num=" + txt_prof_numero.Value.ToString() + "&bod=" + bod.ToString();
-                    mod_apiresp rs = await clscom.Api_Get("srv_fact", "fact_trans_factura_profget", cParametros, true, e_servidor.DOCKER_INTERNO);
+                    mod_apiresp rs = await clscom.Api_Get("srv_fact", "fact_trans_factura_profget", cParametros, true, e_servidor.local);
                     if (rs.valido == true)
                     {
                         SamServer.grp_fact_proformas d = JsonConvert.DeserializeObject<SamServer.grp_fact_proformas>(rs.content);

@@ -62,7 +62,7 @@ namespace sam3_api
                             acta.seleccionado = Mycls.toint(actform.grid_lista[i, "seleccionado"]);
                             this.list_actas.Add(acta);
                         }
-                        mod_apiresp resp = await this.clscom.Api_Post(this.list_actas, "srv_fact", "fact_trans_factura_actasget", "", true, e_servidor.LOCAL);
+                        mod_apiresp resp = await this.clscom.Api_Post(this.list_actas, "srv_fact", "fact_trans_factura_actasget", "", true, e_servidor.local);
                         bool valido = resp.valido;
                         if (valido)
                         {
@@ -158,7 +158,7 @@ namespace sam3_api
                                 // The query string carries the chosen invoice and the current
                                 // warehouse. For example: tipo=FAC&suc=1&num=250&bod=3.
                                 string addparms = "tipo=" + m_return_tipo + "&suc=" + m_return_sucursal.ToString() + "&num=" + m_return_numero.ToString() + "&bod=" + bodega.ToString();
-                                mod_apiresp resp = await this.clscom.Api_Get("srv_fact", "fact_trans_factura_suscripget", addparms, true, e_servidor.LOCAL);
+                                mod_apiresp resp = await this.clscom.Api_Get("srv_fact", "fact_trans_factura_suscripget", addparms, true, e_servidor.local);
                                 bool valido = resp.valido;
                                 if (valido)
                                 {

@@ -230,11 +230,11 @@ namespace sam3_api
             // identified by type, branch and number.
             if (num==0)
             {
-                m_estado = e_estado.Nuevo;
+                m_estado = e_estado.e_estado_crear;
                 txt_tipo.Text = tip;
             } else
             {
-                m_estado = e_estado.Buscar;
+                m_estado = e_estado.e_estado_consulta;
                 txt_tipo.Text = tip;
                 txt_sucursal.Value = suc;
                 txt_numero.Value = num;
@@ -377,7 +377,7 @@ namespace sam3_api
         {
             // Creation runs on Shown rather than Load, so the window is already visible while the
             // new transaction is prepared.
-            if (m_estado == e_estado.Nuevo)
+            if (m_estado == e_estado.e_estado_crear)
             {
                 Transacc_Crear();
             }

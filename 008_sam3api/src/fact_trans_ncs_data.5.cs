@@ -291,7 +291,7 @@ namespace sam3_api
 
                 // The server assigns the document number; header, detail and lot rows are all sent
                 // with number 0.
-                mod_apiresp resp = await clscom.Api_Post(datagroup, "srv_fact", "fact_trans_ncs_data_save", "", true, clscom.e_servidor.sam_cloud);
+                mod_apiresp resp = await clscom.Api_Post(datagroup, "srv_fact", "fact_trans_ncs_data_save", "", true, e_servidor.central);
 
                 if (resp.valido)
                 {
@@ -312,7 +312,7 @@ namespace sam3_api
 
                     // Si es factura comercial es requerido imprimir esta comercial aqui mismo, si es electronica se recargo la lista
                     // para que puedan emitir la electronica
-                    if (m_estado == mod_principal.e_estado.grabando)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno((txt_autorizacion.Text == "0000000000" ? "Imprimir comprobante de N/C?" : "Imprimir N/C?"), ""))
                         {

@@ -23,7 +23,7 @@ namespace sam3_api
             // bydoc=0 presumably searches by customer number rather than by document id. Only the
             // number is sent here.
             var param = "id=" + _with13.txt_cliente.Value + "&bydoc=0";
-            var ret = await _with14.Api_Get("srv_cxc", "cxc_search_clientes", param, true, e_servidor.PortalDinamico);
+            var ret = await _with14.Api_Get("srv_cxc", "cxc_search_clientes", param, true, e_servidor.local);
             if (ret.valido)
             {
                 var jCliente = JsonConvert.DeserializeObject<mod_cxc_clientes>(ret.content);
@@ -128,7 +128,7 @@ namespace sam3_api
             var _with18 = this;
             var _with19 = clscom;
             var param = "id=" + _with18.txt_vendedor.Value + "&esvend=1";
-            var ret = await _with19.Api_Get("srv_rol", "rol_search_empleados", param, false, e_servidor.PortalDinamico);
+            var ret = await _with19.Api_Get("srv_rol", "rol_search_empleados", param, false, e_servidor.local);
             if (ret.valido)
             {
                 var jEmpleado = JsonConvert.DeserializeObject<JObject>(ret.content);

@@ -305,7 +305,7 @@ namespace sam3_api
         /// </summary>
         private async void Transacc_Crear()
         {
-            m_estado = e_estado.nuevo;
+            m_estado = e_estado.e_estado_crear;
 
             txt_tipo.Text = "DEV";
 
@@ -392,20 +392,20 @@ namespace sam3_api
 
                     txt_autorizacion.Enabled = true;
 
-                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.modificar);
-                    txt_bodega.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.modificar);
-                    txt_caja.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.modificar);
-                    combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.modificar);
+                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_mod);
+                    txt_bodega.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mod);
+                    txt_caja.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.e_perm_mod);
+                    combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_mod);
 
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.modificar);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod);
                     txt_hora.Enabled = txt_fecha.Enabled;
 
                     m_permiso_clientes = jsonO["config"].First["PERMISO_CLIENTES"].ToString();
 
-                    m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.modificar);
-                    m_permiso_precio = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.modificar);
-                    m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.modificar);
-                    m_permiso_modgrupo = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODGRUPO"].ToString(), e_permiso.modificar);
+                    m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_mod);
+                    m_permiso_precio = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_mod);
+                    m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_mod);
+                    m_permiso_modgrupo = sam3_core.PermisoLeerEspecifico(jsonO["config"].First["PERMISO_MODGRUPO"].ToString(), e_permiso.e_perm_mod);
                     txt_grupo.Enabled = m_permiso_modgrupo;
 
 

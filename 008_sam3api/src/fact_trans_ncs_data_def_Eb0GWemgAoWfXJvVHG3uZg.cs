@@ -28,7 +28,7 @@ namespace sam3_api
 			// The lookup is by document type, branch, number and warehouse, taken as they stand in
 			// the form fields.
 			var string_content = "tipo=" + txt_prof_tipo.Text + "&suc=" + txt_prof_suc.Value.ToString() + "&num=" + txt_prof_numero.Value.ToString() + "&bod=" + bodega.ToString();
-			mod_apiresp apiget = await clscom.Api_Get("srv_fact", "fact_trans_ncs_factget", string_content, true, e_servidor.SAM);
+			mod_apiresp apiget = await clscom.Api_Get("srv_fact", "fact_trans_ncs_factget", string_content, true, e_servidor.local);
 			// On an invalid response the grid and payments stay cleared and nothing else is
 			// filled.
 			if (apiget.valido == true)

@@ -299,7 +299,7 @@ namespace sam3_api
                     if (grid_detalle[row, "articulo"].ToString() != "-")
                     {
                         mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock",
-                        $"art={grid_detalle[row, "articulo"]}&suc={sucursal}&bod={0}", true, e_servidor.SAM);
+                        $"art={grid_detalle[row, "articulo"]}&suc={sucursal}&bod={0}", true, e_servidor.local);
                         if (resp.valido)
                         {
                             mod_fact_search_productstock art =

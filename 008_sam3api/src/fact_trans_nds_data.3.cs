@@ -244,7 +244,7 @@ namespace sam3_api
                 }
 
                 mod_fact_trans_fbresumen resumen = new mod_fact_trans_fbresumen();
-                mod_apiresp resp = await clscom.Api_Post(nds, "srv_fact", "fact_trans_nds_data_save", "", true, (e_servidor)(e_servidor._core));
+                mod_apiresp resp = await clscom.Api_Post(nds, "srv_fact", "fact_trans_nds_data_save", "", true, (e_servidor)(e_servidor.local));
                 if (resp.valido)
                 {                    
                     resumen = Newtonsoft.Json.JsonConvert.DeserializeObject<mod_fact_trans_fbresumen>(resp.content);
@@ -263,7 +263,7 @@ namespace sam3_api
                     }
 
                     // The print offer is made only for a newly inserted N/D.
-                    if (m_estado == e_estado.inserted)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno(txt_autorizacion.Text == "0000000000" ? "Imprimir comprobante de N/D?" : "Imprimir N/D?", ""))
                         {
@@ -503,7 +503,7 @@ namespace sam3_api
         {
             Boolean found = false;
             string query1 = "id=" + txt_cliente.Value.ToString() + "&bydoc=0";
-            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", query1, true, (e_servidor)(e_servidor._core));
+            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", query1, true, (e_servidor)(e_servidor.local));
             if (resp.valido)
             {
                 SamServer.mod_cxc_clientes record = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(resp.content);                
@@ -593,7 +593,7 @@ namespace sam3_api
         async private void EncontrarVendedor()
         {
             string param = "id=" + txt_vendedor.Value.ToString() + "&esvend=1";
-            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_search_empleados", param, false, e_servidor._core);
+            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_search_empleados", param, false, e_servidor.local);
             if (resp.valido)
             {
                 JObject val = JsonConvert.DeserializeObject<JObject>(resp.content);

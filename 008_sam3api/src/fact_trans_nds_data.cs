@@ -192,7 +192,7 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             //Modo de la ventana   cre/eli/mod
-            m_estado = e_estado.NuevoRegistro;
+            m_estado = e_estado.e_estado_crear;
             txt_tipo.Text = "N/D";
 
             CargarListas();
@@ -214,7 +214,7 @@ namespace sam3_api
                                                     "fact_trans_nds_data_init",
                                                     "",
                                                     true,
-                                                    e_servidor.Comprobantes);
+                                                    e_servidor.local);
 
                 if (x.valido == true)
                 {
@@ -257,16 +257,16 @@ namespace sam3_api
 
                     // Each control is enabled only if the user holds the permission named by the
                     // matching config entry.
-                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.MenuPopUp, false);
-                    txt_caja.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.MenuPopUp, false);
-                    combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.MenuPopUp, false);
-                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.MenuPopUp, false);
+                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_mod, false);
+                    txt_caja.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODCAJA"].ToString(), e_permiso.e_perm_mod, false);
+                    combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_mod, false);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod, false);
                     // The time follows the date permission, so the two are editable together.
                     txt_hora.Enabled = txt_fecha.Enabled;
                     // The client permission is kept as the raw name from config.
                     m_permiso_clientes = jsondata["config"].First["PERMISO_CLIENTES"].ToString();
 
-                    m_permiso_modgrupo = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODGRUPO"].ToString(), e_permiso.MenuPopUp, false);
+                    m_permiso_modgrupo = sam3_core.PermisoLeerEspecifico(jsondata["config"].First["PERMISO_MODGRUPO"].ToString(), e_permiso.e_perm_mod, false);
                     txt_grupo.Enabled = m_permiso_modgrupo;
 
                     txt_fecha.Value = Mycls.todate(jsondata["config"].First["FECHAACTUAL"]);

@@ -35,7 +35,7 @@ if(((object)grid_detalle[row,"articulo"]).ToString()!="")
 {
 if(((object)grid_detalle[row,"articulo"]).ToString()!="-")
 {
-mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+((object)grid_detalle[row,"articulo"])?.ToString()+"&suc="+suc.ToString()+"&bod="+bod.ToString(),true,e_servidor.Local);
+mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+((object)grid_detalle[row,"articulo"])?.ToString()+"&suc="+suc.ToString()+"&bod="+bod.ToString(),true,e_servidor.local);
 if(ddt.valido)
 {
 mod_fact_search_productstock dt=JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(ddt.content);
@@ -172,7 +172,7 @@ int suc=Mycls.toint(txt_sucursal.Value);
 
 mod_fact_search_productstock dt;
 // Stock is not used here, so the store is sent as 0.
-mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+((object)grid_detalle[row,"articulo"])?.ToString()+"&suc="+suc.ToString()+"&bod=0",true,e_servidor.Local);
+mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+((object)grid_detalle[row,"articulo"])?.ToString()+"&suc="+suc.ToString()+"&bod=0",true,e_servidor.local);
 if(ddt.valido)
 {
 dt=JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(ddt.content);

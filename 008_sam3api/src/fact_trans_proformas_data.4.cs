@@ -128,7 +128,7 @@ namespace sam3_api
                 SamServer.mod_fact_trans_fbresumen resumen = new SamServer.mod_fact_trans_fbresumen();
 
                 // The server is told whether this is a new quote or an edit of an existing one.
-                mod_apiresp resp = await clscom.Api_Post(x, "srv_fact", "fact_trans_proforma_data_save", "esnuevo=" + (m_estado==e_estado.nuevo ? "1": "0"), true);
+                mod_apiresp resp = await clscom.Api_Post(x, "srv_fact", "fact_trans_proforma_data_save", "esnuevo=" + (m_estado==e_estado.e_estado_crear ? "1": "0"), true);
                 if (resp.valido)
                 {
                     // The summary is filled only on a valid response. The print step reads the
@@ -148,7 +148,7 @@ namespace sam3_api
                         w.Lista_Cargar(true);
 
                     // Printing is offered only for new quotes, not for edits.
-                    if (m_estado == e_estado.nuevo)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno("Imprimir proforma?"))
                         {

@@ -213,7 +213,7 @@ namespace sam3_api
         /// </summary>
         public async void Transacc_Crear()
         {
-            m_estado = e_estado.s_nuevo;
+            m_estado = e_estado.e_estado_crear;
             CargarListas();
             // The walk-in customer and office seller are filled before the server call, so they
             // are shown even if the call fails.
@@ -252,12 +252,12 @@ namespace sam3_api
                     m_config_omitirpreclim = Mycls.toint(header["config"].First["OMITIR_PRECIO_LIM"]);
                     m_config_bloq_vendxcliente = Mycls.toint(header["config"].First["BLOQ_VENDXCLIENTE"]);
 
-                    txt_sucursal.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.p_inventario_grande_trans);
-                    combo_iva_paga.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.p_inventario_grande_trans);
-                    txt_fecha.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.p_inventario_grande_trans);
+                    txt_sucursal.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_mod);
+                    combo_iva_paga.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_mod);
+                    txt_fecha.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod);
                     m_permiso_clientes = header["config"].First["PERMISO_CLIENTES"].ToString();
-                    m_permiso_tipoprecio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.p_inventario_grande_trans);
-                    m_permiso_precio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.p_inventario_grande_trans);
+                    m_permiso_tipoprecio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_mod);
+                    m_permiso_precio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_mod);
 
                     txt_fecha.Value = Mycls.todate(header["config"].First["FECHAACTUAL"]);
                     // Tag keeps the server date the form opened with, apart from any later edit of
@@ -310,7 +310,7 @@ namespace sam3_api
         /// </summary>
         public async void Transacc_Modificar(int suc, long num, string motivo)
         {
-            m_estado = e_estado.s_editar;
+            m_estado = e_estado.e_estado_modificar;
             CargarListas();
 
             try
@@ -435,11 +435,11 @@ namespace sam3_api
                     // The branch is part of the quotation's key, so it cannot change while
                     // editing.
                     txt_sucursal.Enabled = false;
-                    combo_iva_paga.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODIVA"].ToString(),e_permiso.p_inventario_grande_trans);
-                    txt_fecha.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.p_inventario_grande_trans);
+                    combo_iva_paga.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODIVA"].ToString(),e_permiso.e_perm_mod);
+                    txt_fecha.Enabled = PermisoLeerEspecifico(header["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod);
                     m_permiso_clientes = header["config"].First["PERMISO_CLIENTES"].ToString();
-                    m_permiso_tipoprecio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.p_inventario_grande_trans);
-                    m_permiso_precio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.p_inventario_grande_trans);
+                    m_permiso_tipoprecio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_mod);
+                    m_permiso_precio = PermisoLeerEspecifico(header["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_mod);
 
                     grid_detalle.Cols["precio"].Format = "#,##0." + new string('0', m_config_decprecio) + ";-#,##0." + new string('0', m_config_decprecio) + "; ";
                     cmd_grabar.Enabled = true;
@@ -507,7 +507,7 @@ namespace sam3_api
                 {
                     // Only an edited quotation exists on the server, so only then is the cancel
                     // request sent. A new one is simply discarded.
-                    if (m_estado == e_estado.s_editar)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         // Both buttons are disabled while the request runs, so neither can be
                         // pressed twice.

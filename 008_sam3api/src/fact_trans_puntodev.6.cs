@@ -522,7 +522,7 @@ namespace sam3_api
                                     "&num=" + txt_prof_numero.Value.ToString() +
                                     "&bod=" + m_bodega.ToString();
                     
-                    mod_apiresp apiresp = await clscom.Api_Get("srv_fact", "fact_trans_devpos_factget", parms, true, e_servidor.LOCAL);
+                    mod_apiresp apiresp = await clscom.Api_Get("srv_fact", "fact_trans_devpos_factget", parms, true, e_servidor.local);
 
                     if (apiresp.valido)
                     {

@@ -309,15 +309,15 @@ namespace sam3_api
 					m_art_conjcant2 = Mycls.toint(jObject["config"].First["ART_CONJCANT2"]);
 					m_art_conjcant3 = Mycls.toint(jObject["config"].First["ART_CONJCANT3"]);
 					m_permiso_cliente = jObject["config"].First["PERMISO_CLIENTES"].ToString();
-					m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.escritura);
-					m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.escritura);
-					m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.escritura);
-					m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.escritura);
-					txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.escritura);
+					m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear);
+					m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear);
+					m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear);
+					m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.e_perm_crear);
+					txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear);
 					// The time field follows the date field's permission, so the two are always
 					// enabled or disabled together.
 					txt_hora.Enabled = txt_fecha.Enabled;
-					m_permiso_aprobaciones = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_APROBACION"].ToString(), e_permiso.escritura);
+					m_permiso_aprobaciones = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_APROBACION"].ToString(), e_permiso.e_perm_crear);
 					CargarGrupos((JArray)jObject["fact_grupos"]);
 					CargarAutorizaciones((JArray)jObject["fact_autorizaciones"]);
 					CargarCiudades((JArray)jObject["mant_cantones"]);

@@ -164,7 +164,7 @@ namespace sam3_api
                         //se carga informacion de producto
                         string argumentos = "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + m_sucursal.ToString() + "&bod=" + m_bodega.ToString();
 
-                        mod_apiresp p = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock_pos", argumentos, showerror, e_servidor.Local);
+                        mod_apiresp p = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock_pos", argumentos, showerror, e_servidor.local);
                         if (p.valido)
                         {
                             x = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(p.content);

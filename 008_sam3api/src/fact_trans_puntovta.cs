@@ -120,7 +120,7 @@ namespace sam3_api
                     // A single call returns config, tax rates, banks, cards, payment types,
                     // payment forms, groups, authorizations and cities. All of these are read from
                     // this one response.
-                    mod_apiresp mr = await clscom.Api_Get("srv_fact", "fact_trans_facturapos_data_init", "", true, e_servidor.server);
+                    mod_apiresp mr = await clscom.Api_Get("srv_fact", "fact_trans_facturapos_data_init", "", true, e_servidor.local);
 
                     if (mr.valido == true)
                     {
@@ -158,14 +158,14 @@ namespace sam3_api
 
                         //Leyendo permisos y configs
                         m_permiso_cliente = jdata["config"].First["PERMISO_CLIENTES"].ToString();
-                        m_permiso_precio = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.daccess);
-                        m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.daccess);
-                        m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.daccess);
-                        m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.daccess);
+                        m_permiso_precio = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_ejec);
+                        m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_ejec);
+                        m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_ejec);
+                        m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.e_perm_ejec);
                         // Permission to change the date also governs the time field.
-                        txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.daccess);
+                        txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_ejec);
                         txt_hora.Enabled = txt_fecha.Enabled;
-                        m_permiso_aprobaciones = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_APROBACION"].ToString(), e_permiso.daccess);
+                        m_permiso_aprobaciones = sam3_core.PermisoLeerEspecifico(jdata["config"].First["PERMISO_APROBACION"].ToString(), e_permiso.e_perm_ejec);
                         m_cxc_tippagos = (JArray)jdata["cxc_tippagos"];
                         m_cxc_tippagsub = (JArray)jdata["cxc_tippagsub"];
 
@@ -213,7 +213,7 @@ namespace sam3_api
         {
             try
             {
-                mod_apiresp mr = await clscom.Api_Get("srv_fact", "fact_trans_facturapos_data_crear", "", true, e_servidor.server);
+                mod_apiresp mr = await clscom.Api_Get("srv_fact", "fact_trans_facturapos_data_crear", "", true, e_servidor.local);
 
                 if (mr.valido == true)
                 {

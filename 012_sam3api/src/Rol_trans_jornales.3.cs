@@ -57,7 +57,7 @@ namespace sam3_api
                         getvars += "&cierrejornal=" + m_cierreroljornal.ToString("yyyy-MM-dd");
                         getvars += "&fechafinal=" + Mycls.todate(this.txt_fecha2.Value).ToString("yyyy-MM-dd");
 
-                        var result = await clscom.Api_Post(oRow, "srv_rol", "rol_trans_jornales_saverow", getvars, true, e_servidor.sincontrol);
+                        var result = await clscom.Api_Post(oRow, "srv_rol", "rol_trans_jornales_saverow", getvars, true, e_servidor.local);
 
                         // A rejected save clears the employee's attendance data on screen instead
                         // of leaving the edited values in the grid.
@@ -357,7 +357,7 @@ namespace sam3_api
                     getvars += "cierrejornal=" + m_cierreroljornal.ToString("yyyy-MM-dd") + "&";
                     getvars += "fechafinal=" + Mycls.todate(this.txt_fecha2.Value).ToString("yyyy-MM-dd");
 
-                    var result = await clscom.Api_Post("", "srv_rol", "rol_trans_jornales_cerrar", getvars, true, e_servidor.sincontrol);
+                    var result = await clscom.Api_Post("", "srv_rol", "rol_trans_jornales_cerrar", getvars, true, e_servidor.local);
                     if (result.valido)
                     {
                         await JornalInit();
@@ -431,7 +431,7 @@ namespace sam3_api
 
                     // result is not checked; the employee's data is reloaded whether or not the
                     // update was accepted.
-                    var result = await clscom.Api_Post("", "srv_rol", "rol_trans_jornales_jornalupdfer", getvars, true, e_servidor.sincontrol);
+                    var result = await clscom.Api_Post("", "srv_rol", "rol_trans_jornales_jornalupdfer", getvars, true, e_servidor.local);
 
                     await JornalEmpleadoCargar(false);
                 }

@@ -69,7 +69,7 @@ namespace sam3_api
             DateTime fechaactual = DateTime.MinValue;
 
             // Obtengo los datos iniciales (fecha actual)
-            var x = await clscom.Api_Get("srv_rol", "rol_cons_general_init", "", true, e_servidor.srv_sistema);
+            var x = await clscom.Api_Get("srv_rol", "rol_cons_general_init", "", true, e_servidor.local);
             if (x.valido == true)
             {
                 JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -168,7 +168,7 @@ namespace sam3_api
                     string api = "rol_cons_rescomp_sucursales";
                     string body = "fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&isrep=" + (false == false ? "0" : "1");
 
-                    var x = await clscom.Api_Get("srv_rol", api, body, true, e_servidor.srv_sistema);
+                    var x = await clscom.Api_Get("srv_rol", api, body, true, e_servidor.local);
 
                     if (x.valido == true)
                     {

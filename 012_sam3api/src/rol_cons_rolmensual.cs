@@ -55,7 +55,7 @@ namespace sam3_api
             loadcircle.Start();
             CargarPeriodos();
 
-            var wb_api = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_init", "", true, e_servidor.master);
+            var wb_api = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_init", "", true, e_servidor.local);
             if (wb_api.valido)
             {
                 Newtonsoft.Json.Linq.JObject d_respuesta = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(wb_api.content);
@@ -236,7 +236,7 @@ namespace sam3_api
                 d_param = d_param + "&empl=" + Mycls.tolng(txt_empleado.Value) + "&buscar=" + this.txt_buscar.Text;
 
 
-                var wb_api = await clscom.Api_Get("srv_rol", "rol_cons_pagomensual_lista", d_param, true, e_servidor.master);
+                var wb_api = await clscom.Api_Get("srv_rol", "rol_cons_pagomensual_lista", d_param, true, e_servidor.local);
                 if (wb_api.valido)
                 {
                     Newtonsoft.Json.Linq.JObject d_respuesta = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(wb_api.content);
@@ -414,7 +414,7 @@ namespace sam3_api
 
             // Permission comes from the PERMISO_PAGOS value loaded at startup; it stays empty if
             // that call failed.
-            if (sam3_core.PermisoLeerEspecifico(this.m_permiso,e_permiso.AccesoRestringido,false) == false)
+            if (sam3_core.PermisoLeerEspecifico(this.m_permiso,e_permiso.e_perm_print,false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

@@ -64,7 +64,7 @@ namespace sam3_api
             if (this.grid_lista.Row > 0)
             {
                 this.grid_lista.Focus();
-                if (sam3_core.PermisoLeerEspecifico(this.m_permisos, e_permiso.consultar, false))
+                if (sam3_core.PermisoLeerEspecifico(this.m_permisos, e_permiso.e_perm_cons, false))
                 {
                     rol_mant_empleados_ver ver = new rol_mant_empleados_ver(Mycls.tolng(this.grid_lista[this.grid_lista.Row, "empl_numero"]));
                     ver.ShowDialog();
@@ -102,7 +102,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             this.grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(this.m_permisos, e_permiso.crear, false))
+            if (sam3_core.PermisoLeerEspecifico(this.m_permisos, e_permiso.e_perm_crear, false))
             {
                 rol_mant_empleados_data data = new rol_mant_empleados_data();
                 data.Transacc_Crear();

@@ -28,7 +28,7 @@ namespace sam3_api {
             Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
             // The height is fixed at startup, overriding the designer size.
             Height = 415;
-            m_estado = e_estado.Normal;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
@@ -53,15 +53,15 @@ namespace sam3_api {
             // Escape closes the form from the list but only cancels the edit while a record is
             // open.
             if (e.KeyCode == Keys.Escape && !e.Control && !e.Shift && !e.Alt)
-            { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.Normal) cmd_close.PerformClick(); else cmd_cancelar.PerformClick(); }
+            { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.e_estado_none) cmd_close.PerformClick(); else cmd_cancelar.PerformClick(); }
             else if (e.KeyCode == Keys.F4 && !e.Control && !e.Alt && !e.Shift)
             { e.SuppressKeyPress = true; e.Handled = true; cmd_nuevo.PerformClick(); }
             else if (e.KeyCode == Keys.F6 && !e.Control && !e.Alt && !e.Shift)
             { e.Handled = true; e.SuppressKeyPress = true; cmd_modificar.PerformClick(); }
             else if (e.KeyCode == Keys.F10 && !e.Control && !e.Alt && !e.Shift)
-            { e.SuppressKeyPress = true; e.Handled = true; if (m_estado != e_estado.Normal) cmd_grabar.PerformClick(); }
+            { e.SuppressKeyPress = true; e.Handled = true; if (m_estado != e_estado.e_estado_none) cmd_grabar.PerformClick(); }
             else if (e.KeyCode == Keys.F11 && !e.Control && !e.Alt && !e.Shift)
-            { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.Normal) GridLista_Cargar(false, 0); }
+            { e.SuppressKeyPress = true; e.Handled = true; if (m_estado == e_estado.e_estado_none) GridLista_Cargar(false, 0); }
             else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift)
             { e.SuppressKeyPress = true; e.Handled = true; cmd_eliminar.PerformClick(); }
         }
@@ -123,10 +123,10 @@ namespace sam3_api {
         {
             // New, Modify and Delete are refused with a beep unless the form is in list mode, so a
             // second edit cannot start over an open one.
-            if (m_estado != e_estado.Normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             panel_lista.Visible = false; panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.Nuevo;
+            m_estado = e_estado.e_estado_crear;
             txt_numero.Enabled = true;
             Limpiar_Campos(); txt_numero.Focus();
             cmd_grabar.Enabled = true;
@@ -134,7 +134,7 @@ namespace sam3_api {
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (grid_lista.Row > 0)
             {
                 grid_lista.Focus(); loadcircle.Start();
@@ -165,7 +165,7 @@ namespace sam3_api {
                         txt_cta_vacaciones.Tag = g.dpto_cta_vacacion; txt_cta_vacaciones.Text = g.dpto_cta_vacacion;
                         // The state switches to Modificar only after a successful fetch; on
                         // failure the list stays visible and Normal.
-                        m_estado = e_estado.Modificar;
+                        m_estado = e_estado.e_estado_modificar;
 
                         panel_lista.Visible = false; panel_comandos.Visible = false;
                         panel_datos.Visible = true;
@@ -186,7 +186,7 @@ namespace sam3_api {
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Normal) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (grid_lista.Row > 0)
             {
                 loadcircle.Start();
@@ -242,13 +242,13 @@ namespace sam3_api {
                 
                 // esnuevo tells the service whether to insert (Nuevo) or update (Modificar) the
                 // department.
-                var x = await clscom.Api_Post(g, "srv_rol", "rol_mant_departamentos_save", "esnuevo=" + (m_estado == e_estado.Nuevo ? "1" : "0"), true);
+                var x = await clscom.Api_Post(g, "srv_rol", "rol_mant_departamentos_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (x.valido)
                 {
                     // The reload is not awaited, so the panels switch back while the list is still
                     // loading; getcentros 0 keeps the cached cost centers.
                     GridLista_Cargar(true, 0);
-                    m_estado = e_estado.Normal;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -264,7 +264,7 @@ namespace sam3_api {
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
             // Cancel discards the edit without contacting the service.
-            m_estado = e_estado.Normal; Limpiar_Campos();
+            m_estado = e_estado.e_estado_none; Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;
             panel_comandos.Visible = true;

@@ -58,7 +58,7 @@ namespace sam3_api
             {
                 // Loads this user's employee permission string. If the request fails, m_permisos
                 // stays null and each permission check receives null.
-                mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_empleados_init", "", true, e_servidor.principal);
+                mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_empleados_init", "", true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject datos = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -189,7 +189,7 @@ namespace sam3_api
                 // Recorded before the request so that keystrokes typed while it is pending differ
                 // from this value and cause a new load on a later tick.
                 m_lastsearch_string = txt_buscar.Text;
-                mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_empleados_lista", "buscar=" + txt_buscar.Text, true, e_servidor.principal);
+                mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_empleados_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject datos = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -249,7 +249,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.crear, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -264,7 +264,7 @@ namespace sam3_api
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.modificar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -285,7 +285,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.eliminar, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -298,7 +298,7 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "empl_nombre_comp"]?.ToString() + "?", ""))
                     {
                         long numero = Mycls.tolng(grid_lista[grid_lista.Row, "empl_numero"]);
-                        mod_apiresp resp = await clscom.Api_Post(null, "srv_rol", "rol_mant_empleados_eliminar", "id=" + numero.ToString(), true, e_servidor.principal);
+                        mod_apiresp resp = await clscom.Api_Post(null, "srv_rol", "rol_mant_empleados_eliminar", "id=" + numero.ToString(), true, e_servidor.local);
                         // The row is removed locally instead of reloading, so the count label is
                         // not updated.
                         if (resp.valido)
@@ -398,7 +398,7 @@ namespace sam3_api
             if (grid_lista.Row > 0)
             {
                 grid_lista.Focus();
-                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.consultar, false))
+                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_cons, false))
                     return;
                 rol_mant_empleados_ver frm = new rol_mant_empleados_ver(Mycls.tolng(grid_lista[grid_lista.Row, "empl_numero"]));
                 frm.ShowDialog();
@@ -413,7 +413,7 @@ namespace sam3_api
             grid_lista.Focus();
             if (grid_lista.Row > 0)
             {
-                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.modificar, false))
+                if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mod, false))
                 {
                     clscom.msgexcl("Usuario No autorizado.", "");
                     return;

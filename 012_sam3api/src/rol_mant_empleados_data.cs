@@ -166,7 +166,7 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             Text = "Creando Empleado.";
-            m_estado = e_estado.Creando;
+            m_estado = e_estado.e_estado_crear;
 
             try
             {
@@ -223,7 +223,7 @@ namespace sam3_api
         public async void Transacc_Modificar(long numero)
         {
             Text = "Modificando Empleado.";
-            m_estado = e_estado.Modificando;
+            m_estado = e_estado.e_estado_modificar;
             try
             {
                 loadcircle.Start();
@@ -482,10 +482,10 @@ namespace sam3_api
             reg.empl_jefevta = Mycls.tolng(txt_jefe.Value);
             reg.empl_grupoventa = Mycls.toint(txt_grupo.Value);
 
-            mod_apiresp resp = await clscom.Api_Post(reg, "srv_rol", "rol_mant_empleados_save", "esnuevo=" + ((m_estado == e_estado.Creando) ? "1" : "0"));
+            mod_apiresp resp = await clscom.Api_Post(reg, "srv_rol", "rol_mant_empleados_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
             if (resp.valido == true)
             {
-                if (m_estado == e_estado.Creando)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     // On create, the server returns the new employee number as a JSON number,
                     // which is shown here before the window closes.

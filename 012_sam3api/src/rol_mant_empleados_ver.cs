@@ -66,7 +66,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp vstrjson = await clscom.Api_Get("srv_rol", "rol_mant_empleados_get", "id=" + txt_numero.Value.ToString(), true, e_servidor.SamServer);
+                mod_apiresp vstrjson = await clscom.Api_Get("srv_rol", "rol_mant_empleados_get", "id=" + txt_numero.Value.ToString(), true, e_servidor.local);
                 if (vstrjson.valido)
                 {
                     // Only the first element of the "rol_empleados" array is read; an empty array

@@ -200,7 +200,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_crear)) return;
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear)) return;
 
             var frm = new rol_mant_empleados_data();
             frm.Transacc_Crear();
@@ -215,7 +215,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
             // Editing a salary needs edit rights. Viewing needs only read rights.
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_editar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -395,7 +395,7 @@ namespace sam3_api
             if (grid_lista.Row > 0)
             {
                 grid_lista.Focus();
-                if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.permiso_leer)) return;
+                if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons)) return;
 
                 var regid = Mycls.tolng(grid_lista[grid_lista.Row, "empl_numero"]);
                 var frm = new rol_mant_empleados_ver(regid);

@@ -90,7 +90,7 @@ namespace sam3_api
         public async void Transacc_Modificar(Int64 numero)
         {
             Text = "Modificando Empleado.";
-            m_estado = e_estado.Modificar;
+            m_estado = e_estado.e_estado_modificar;
 
             try
             {
@@ -280,7 +280,7 @@ namespace sam3_api
             {
                 // For a new record, the response content is the employee number that was assigned,
                 // as a JSON integer.
-                if (m_estado == e_estado.Nuevo)
+                if (m_estado == e_estado.e_estado_crear)
                 {
                     txt_numero.Value = JsonConvert.DeserializeObject<Int64>(resp.content);
                 }

@@ -32,7 +32,7 @@ namespace sam3_api
             this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
             this.Height = 415;
-            m_estado = e_estado.Browse;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void inv_mant_transportistas_Shown(System.Object sender, System.EventArgs e)
@@ -60,7 +60,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // Escape closes the form while browsing; during New or Edit it cancels instead.
-                if (m_estado == e_estado.Browse)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();
                 }
@@ -86,7 +86,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 // F10 refreshes the list while browsing and saves while New or Edit is active.
-                if (m_estado == e_estado.Browse)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar(false);
                 }
@@ -207,11 +207,11 @@ namespace sam3_api
         {
             // New, Modify and Delete run only in Browse, so a second press while the data panel is
             // open just beeps.
-            if (m_estado != e_estado.Browse) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             this.panel_lista.Visible = false;
             this.panel_comandos.Visible = false;
             this.panel_datos.Visible = true;
-            m_estado = e_estado.New;
+            m_estado = e_estado.e_estado_crear;
             txt_abreviacion.Enabled = true;
             Limpiar_Campos();
             txt_abreviacion.Focus();
@@ -220,7 +220,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(Object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Browse) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (grid_lista.Row > 0)
             {
                 grid_lista.Focus();
@@ -249,7 +249,7 @@ namespace sam3_api
                         combo_grupo.SelectedIndex = combo_grupo.FindStringExact(data.roltnot_grupo, 0, 1);
 
                         //Activar formulario
-                        m_estado = e_estado.Edit;
+                        m_estado = e_estado.e_estado_modificar;
                         panel_lista.Visible = false;
                         panel_comandos.Visible = false;
                         panel_datos.Visible = true;
@@ -274,7 +274,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(Object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Browse) { sam3_styles.Beep(); return; }
+            if (m_estado != e_estado.e_estado_none) { sam3_styles.Beep(); return; }
             if (grid_lista.Row > 0)
             {
                 loadcircle.Start();
@@ -342,10 +342,10 @@ namespace sam3_api
                 data.roltnot_grupo = combo_grupo.Columns[1].CellValue(combo_grupo.SelectedIndex).ToString();
 
                 mod_apiresp resp = await clscom.Api_Post(data, "srv_rol", "rol_mant_tiponotas_save",
-                    "esnuevo=" + (m_estado == e_estado.New ? "1" : "0"));
+                    "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"));
                 if (resp.valido == true)
                 {
-                    m_estado = e_estado.Browse;
+                    m_estado = e_estado.e_estado_none;
                     this.Limpiar_Campos();
                     // This call is not awaited, so the panels switch back while the list is still
                     // loading. Passing true restores the previous row.
@@ -373,7 +373,7 @@ namespace sam3_api
         {
             // Cancel discards the edits without contacting the server, and the list keeps its
             // current data.
-            m_estado = e_estado.Browse;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             this.panel_datos.Visible = false;
             this.panel_lista.Visible = true;

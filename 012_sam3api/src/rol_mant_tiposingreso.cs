@@ -72,7 +72,7 @@ namespace sam3_api
             // The designer client size also covers panel_datos, which starts hidden. The form is
             // shrunk here so it fits the list and command panels.
             Height = 415;
-            m_estado = e_estado.Browse;
+            m_estado = e_estado.e_estado_none;
         }
 
         private void inv_mant_transportistas_Shown(object sender, EventArgs e)
@@ -103,7 +103,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true; e.Handled = true;
                 // Esc closes the form while browsing. In edit mode it discards the edit instead.
-                if (m_estado == e_estado.Browse)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     cmd_close.PerformClick();
                 }
@@ -130,7 +130,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true; e.Handled = true;
                 // F10 refreshes the list while browsing and saves while editing.
-                if (m_estado == e_estado.Browse)
+                if (m_estado == e_estado.e_estado_none)
                 {
                     GridLista_Cargar(false, false);
                 }
@@ -242,7 +242,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Browse)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -250,7 +250,7 @@ namespace sam3_api
             panel_lista.Visible = false;
             panel_comandos.Visible = false;
             panel_datos.Visible = true;
-            m_estado = e_estado.Nuevo;
+            m_estado = e_estado.e_estado_crear;
             // The code is editable only for new records. In Modificar it identifies the record
             // being saved.
             txt_abreviacion.Enabled = true;
@@ -261,7 +261,7 @@ namespace sam3_api
 
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Browse)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -299,7 +299,7 @@ namespace sam3_api
                         // SelectedIndex gets FindStringExact's not-found result.
                         combo_grupo.SelectedIndex = combo_grupo.FindStringExact(mDatos.roltnot_grupo, 0, 1);
 
-                        m_estado = e_estado.Modificar;
+                        m_estado = e_estado.e_estado_modificar;
 
                         panel_lista.Visible = false;
                         panel_comandos.Visible = false;
@@ -323,7 +323,7 @@ namespace sam3_api
 
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (m_estado != e_estado.Browse)
+            if (m_estado != e_estado.e_estado_none)
             {
                 sam3_styles.Beep();
                 return;
@@ -390,7 +390,7 @@ namespace sam3_api
                 // Reads the hidden code column. The blank first entry sends an empty group.
                 mDatos.roltnot_grupo = combo_grupo.Columns[1].CellValue(combo_grupo.SelectedIndex).ToString();
 
-                bool isnew = (m_estado == e_estado.Nuevo) ? true : false;
+                bool isnew = (m_estado == e_estado.e_estado_crear) ? true : false;
 
                 // esnuevo tells the server whether to insert or update the record with this code.
                 mod_apiresp apiresp = await clscom.Api_Post(mDatos, "srv_rol", "rol_mant_tiponotas_save", "esnuevo=" + (isnew ? "1" : "0"), true);
@@ -399,7 +399,7 @@ namespace sam3_api
                     // The reload is not awaited, so the panels switch back before the list is
                     // refreshed. The selected row is kept by index.
                     GridLista_Cargar(true);
-                    m_estado = e_estado.Browse;
+                    m_estado = e_estado.e_estado_none;
                     Limpiar_Campos();
                     panel_datos.Visible = false;
                     panel_lista.Visible = true;
@@ -421,7 +421,7 @@ namespace sam3_api
 
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
-            m_estado = e_estado.Browse;
+            m_estado = e_estado.e_estado_none;
             Limpiar_Campos();
             panel_datos.Visible = false;
             panel_lista.Visible = true;

@@ -102,7 +102,7 @@ namespace sam3_api
             // Awaited in Shown so the window paints first. If the response is not valid,
             // dt_sucursales stays null and the printer combo stays empty, but the report-type list
             // still loads below.
-            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.matriz);
+            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.central);
             if (resp.valido == true)
             {
                 var json = JsonConvert.DeserializeObject<JObject>(resp.content);

@@ -101,7 +101,7 @@ namespace sam3_api
 
 			mod_apiresp retorno;
 
-			retorno = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.api_server);
+			retorno = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.local);
 
 			if (retorno.valido == true)
 			{

@@ -63,7 +63,7 @@ namespace sam3_api
 
             // The init response supplies the branch and department tables and the config row
             // holding CIERRE_ROLMENSUAL.
-            mod_apiresp api = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.AIND);
+            mod_apiresp api = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.local);
             if (api.valido)
             {
 

@@ -68,7 +68,7 @@ namespace sam3_api
             DateTime fechar = DateTime.MinValue;
             DateTime fechacierre = DateTime.MinValue;
 
-            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.srv_matriz);
+            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.central);
             if (resp.valido == true)
             {
 

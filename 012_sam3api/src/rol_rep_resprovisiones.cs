@@ -60,7 +60,7 @@ namespace sam3_api
             DateTime fechacierre = new DateTime();
 
             //obtener parametros necesarios
-            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.captaciones);
+            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.local);
             if (resp.valido)
             {
                 JObject jtb = JsonConvert.DeserializeObject<JObject>(resp.content);

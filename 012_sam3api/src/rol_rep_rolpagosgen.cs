@@ -62,7 +62,7 @@ namespace sam3_api
             DateTime date1 = DateTime.MinValue;
             DateTime fechacierre = DateTime.MinValue;
 
-            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.SERVER_PRINCIPAL);
+            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.local);
             if (resp.valido)
             {
                 JObject resultData = JsonConvert.DeserializeObject<JObject>(resp.content);

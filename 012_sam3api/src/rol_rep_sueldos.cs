@@ -59,7 +59,7 @@ namespace sam3_api
             loadcircle.Start();
             CargarListas();
             clscom.App_CargarImpresoras(combo_impresora);
-            mod_apiresp y = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.rol);
+            mod_apiresp y = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.local);
             if (y.valido == true)
             {
                 // Envio OK. Proceso los datos obtenidos

@@ -78,7 +78,7 @@ namespace sam3_api
 			txt_fecha2.Tag = txt_fecha1.Value;
 			
 			mod_apiresp x = default(mod_apiresp);
-			x = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.Matrix);
+			x = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.central);
 			if (x.valido == true)
 			{
 				var x1 = JsonConvert.DeserializeObject<JObject>(x.content);

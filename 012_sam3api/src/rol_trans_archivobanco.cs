@@ -418,7 +418,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, System.EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

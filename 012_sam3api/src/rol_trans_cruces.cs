@@ -34,7 +34,7 @@ namespace sam3_api
         {
             loadcircle.Start();
             label_registros.Text = "...";
-            var x = await clscom.Api_Get("srv_rol", "rol_trans_cruces_init", "", true, e_servidor.master);
+            var x = await clscom.Api_Get("srv_rol", "rol_trans_cruces_init", "", true, e_servidor.local);
             if (x.valido)
             {
                 JObject y = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -171,7 +171,7 @@ namespace sam3_api
                 // The search text is trimmed but appended unencoded, so characters such as & or =
                 // in it become part of the query string.
                 parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
-                var x = await clscom.Api_Get("srv_rol", "rol_trans_cruces_lista", parametros, true, e_servidor.master);
+                var x = await clscom.Api_Get("srv_rol", "rol_trans_cruces_lista", parametros, true, e_servidor.local);
                 if (x.valido)
                 {
                     DataSet ds = JsonConvert.DeserializeObject<DataSet>(x.content);
@@ -314,7 +314,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.insert, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -339,7 +339,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.update, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -388,7 +388,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.read, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -425,7 +425,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.delete, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -463,7 +463,7 @@ namespace sam3_api
                             cmd_consultar.Enabled = false;
                             bool procesado = false;
                             var parametros = "tipo=" + tiponota + "&suc=" + numsuc.ToString() + "&num=" + numdoc.ToString();
-                            var x = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_rol", "rol_trans_cruces_data_anul", parametros, true, e_servidor.master);
+                            var x = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_rol", "rol_trans_cruces_data_anul", parametros, true, e_servidor.local);
                             if (x.valido)
                             {
                                 procesado = true;
@@ -504,7 +504,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.print, false))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false))
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
@@ -594,7 +594,7 @@ namespace sam3_api
                     var parametros = "tipo=" + xnot_tipo + "&suc=" + xnot_sucursal.ToString() + "&num=" + xnot_numero.ToString();
                     // Posts to the srv_cxc service rather than srv_rol; the result is awaited but
                     // not inspected.
-                    await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", parametros, true, e_servidor.master);
+                    await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", parametros, true, e_servidor.local);
                 }
                 else
                 {

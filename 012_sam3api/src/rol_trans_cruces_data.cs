@@ -22,7 +22,7 @@ namespace sam3_api {
         /// calls the server cancel endpoint, whether save sends esnuevo=1 or 0, and whether
         /// printing is offered after saving.
         /// </summary>
-        e_estado m_estado = e_estado.browsing;
+        e_estado m_estado = e_estado.e_estado_none;
         /// <summary>
         /// True while the F5 employee list is open. grid_detalle_Leave reads it so that opening the
         /// list does not delete the current unfinished row.
@@ -113,7 +113,7 @@ namespace sam3_api {
         /// </summary>
         public async void Transacc_Crear() {
             loadcircle.Start();
-            m_estado = e_estado.inserting;
+            m_estado = e_estado.e_estado_crear;
             this.Text = "Nómina: Creando Cruce de cuenta";
             label_estado.Text = "* Nuevo comprobante *";
             txt_tipotrans.Text = "CRU";
@@ -131,7 +131,7 @@ namespace sam3_api {
                     // employee is found. Employee lookups are filtered by branch, and they then
                     // lock the branch field.
                     m_permiso_modsucursal = true;
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jResult["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.db_edit2);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jResult["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod);
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jResult["mant_sucursales"].ToString());
                     dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(jResult["rol_tiponotas"].ToString());
 
@@ -191,7 +191,7 @@ namespace sam3_api {
         /// </summary>
         public async void Transacc_Modificar(string tipo, int suc, long num) {
 
-            m_estado = e_estado.updating;
+            m_estado = e_estado.e_estado_modificar;
             this.Text = "Nómina: Modificando Cruce de cuenta";
             label_estado.Text = "* Modificando *";
             txt_tipotrans.Text = tipo;
@@ -209,7 +209,7 @@ namespace sam3_api {
                     // rol_notas is an array, and only its first element is used as the header.
                     mod_rol_notas registro = JsonConvert.DeserializeObject<mod_rol_notas>(jResult["rol_notas"].First.ToString(), clscom.ApiSettingNullable());
                     var pagos = JsonConvert.DeserializeObject<List<mod_rol_pagos>>(jResult["rol_pagos"].ToString(), clscom.ApiSettingNullable());
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jResult["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.db_edit2);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jResult["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mod);
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jResult["mant_sucursales"].ToString());
                     dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(jResult["rol_tiponotas"].ToString());
                     //**************************************************
@@ -664,7 +664,7 @@ namespace sam3_api {
                 //Cancelar el registro actual
                 //***********************************
                 if (clscom.msgyesno("Cancelar la transacción actual?", "")) {
-                    if (m_estado == e_estado.updating) {
+                    if (m_estado == e_estado.e_estado_modificar) {
                         var args = "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value + "&num=" + txt_numero.Value;
                         await clscom.Api_Get("srv_rol", "rol_trans_cruces_data_cancel", args, true);
                     }
@@ -769,7 +769,7 @@ namespace sam3_api {
                 //***********************************
                 //Grabar nota de cruce en API
                 //***********************************
-                var lee = await clscom.Api_Post(argum, "srv_rol", "rol_trans_cruces_data_save", "esnuevo=" + (m_estado == e_estado.inserting ? "1" : "0"), true);
+                var lee = await clscom.Api_Post(argum, "srv_rol", "rol_trans_cruces_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (lee.valido) {
                     //*********************************
                     //Interpreta resultado
@@ -797,7 +797,7 @@ namespace sam3_api {
                     //**********************************
                     //Imprimir
                     //********************************
-                    if (m_estado == e_estado.inserting) {
+                    if (m_estado == e_estado.e_estado_crear) {
                         if (clscom.msgyesno("Imprimir transacción?", "")) {
 
                             //**************************************************

@@ -42,7 +42,7 @@ namespace sam3_api
             // If this call fails, m_permiso stays empty and m_fechacierre stays at
             // DateTime.MinValue. The list still loads, with whatever the date and branch controls
             // hold.
-            mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ingresos_init", "", true, e_servidor.principal);
+            mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ingresos_init", "", true, e_servidor.local);
             if (x.valido)
             {
                 JObject y = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -217,7 +217,7 @@ namespace sam3_api
                 string parametros = "suc=" + num + "&fecha1=" + date.ToString("yyyy-MM-dd") + "&fecha2=" + date2.ToString("yyyy-MM-dd");
                 // The search text is appended as typed after Trim. It is not URL-encoded here.
                 parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
-                mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ingresos_lista", parametros, true, e_servidor.principal);
+                mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ingresos_lista", parametros, true, e_servidor.local);
                 if (x.valido)
                 {
                     DataSet dataSet = JsonConvert.DeserializeObject<DataSet>(x.content);
@@ -321,7 +321,7 @@ namespace sam3_api
         }
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.crear))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -346,7 +346,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -393,7 +393,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -430,7 +430,7 @@ namespace sam3_api
 
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -468,7 +468,7 @@ namespace sam3_api
                             string parametros = "tipo=" + tipo + "&suc=" + suc + "&num=" + num;
                             // Buttons stay disabled while the request is pending, which keeps a
                             // second void or create from being started in the middle of it.
-                            mod_apiresp x = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_rol", "rol_trans_ingresos_data_anul", parametros, true, e_servidor.principal);
+                            mod_apiresp x = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_rol", "rol_trans_ingresos_data_anul", parametros, true, e_servidor.local);
                             if (x.valido)
                             {
                                 procesado = true;
@@ -508,7 +508,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -597,7 +597,7 @@ namespace sam3_api
                     long num2 = Mycls.toint(grid_lista[grid_lista.Row, "not_numero"]);
                     loadcircle.Start();
                     string parametros = "tipo=" + x + "&suc=" + num + "&num=" + num2;
-                    await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", parametros, true, e_servidor.principal);
+                    await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", parametros, true, e_servidor.local);
                 }
                 else
                 {

@@ -97,7 +97,7 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             this.loadcircle.Start();
-            m_estado = e_estado.Creando;
+            m_estado = e_estado.e_estado_crear;
             this.Text = "Nómina: Creando Otros Ingresos";
             this.label_estado.Text = "* Nuevo comprobante *";
             // Other income notes are always of transaction type ING. The note type list below is
@@ -122,7 +122,7 @@ namespace sam3_api
                     // branch.
                     m_permiso_modsucursal = true;
 
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(config.First["PERMISO_MODFECHA"].ToString(), e_permiso.Especial, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(config.First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mant, false);
 
                     dt_sucursales=JsonConvert.DeserializeObject<DataTable>(sam_content["mant_sucursales"].ToString());
 
@@ -176,7 +176,7 @@ namespace sam3_api
         /// </summary>
         public async void Transacc_Modificar(string tipo, int suc, long num)
         {
-            m_estado = e_estado.Modificando;
+            m_estado = e_estado.e_estado_modificar;
             this.Text = "Nómina: Modificando Otros Ingresos";
             this.label_estado.Text = "* Modificando *";
             this.txt_tipotrans.Text = tipo;
@@ -198,7 +198,7 @@ namespace sam3_api
                     List<SamServer.mod_rol_pagos> pagos = JsonConvert.DeserializeObject<List<SamServer.mod_rol_pagos>>(sam_content["rol_pagos"].ToString(), clscom.ApiSettingNullable());
                     JToken config = sam_content["config"];
 
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(config.First["PERMISO_MODFECHA"].ToString(), e_permiso.Especial, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(config.First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mant, false);
 
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(sam_content["mant_sucursales"].ToString());
                     dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(sam_content["rol_tiponotas"].ToString());
@@ -655,7 +655,7 @@ namespace sam3_api
                 {
                     // Only an existing note needs a server call on cancel. A new note has nothing
                     // stored yet.
-                    if (m_estado == e_estado.Modificando)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         string pars = "tipo=" + this.txt_tipotrans.Text + "&suc=" + this.txt_sucursal.Value.ToString() + "&num=" + this.txt_numero.Value.ToString();
                         await clscom.Api_Get("srv_rol", "rol_trans_ingresos_data_cancel", pars, true);
@@ -770,7 +770,7 @@ namespace sam3_api
 
                 SamServer.mod_fact_trans_fbresumen resumen = new SamServer.mod_fact_trans_fbresumen();
                 // The esnovo flag tells the server whether to insert (1) or update (0).
-                mod_apiresp resp = await clscom.Api_Post(data, "srv_rol", "rol_trans_ingresos_data_save", "esnuevo=" + ((m_estado == e_estado.Creando) ? "1" : "0"), true);
+                mod_apiresp resp = await clscom.Api_Post(data, "srv_rol", "rol_trans_ingresos_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"), true);
                 if (resp.valido)
                 {
                     resumen = JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(resp.content);
@@ -792,7 +792,7 @@ namespace sam3_api
                         this.clscom.msgexcl("Transacción registrada pero con observaciones\n\n" + resumen.fbres_observacion);
                     }
 
-                    if (m_estado == e_estado.Creando)
+                    if (m_estado == e_estado.e_estado_crear)
                     {
                         if (clscom.msgyesno("Imprimir transacción?"))
                         {

@@ -369,7 +369,7 @@ namespace sam3_api
         {
             // Deleting needs the process permission taken from the PERMISO_PAGOS code loaded in
             // JornalInit.
-            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.procesar, false))
+            if (!sam3_core.PermisoLeerEspecifico(this.m_permiso, e_permiso.e_perm_ejec, false))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

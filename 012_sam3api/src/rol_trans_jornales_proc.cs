@@ -37,7 +37,7 @@ namespace sam3_api
         private async void rol_trans_jornales_proc_Shown(object sender, EventArgs e)
         {
             loadcircle.Start();
-            mod_apiresp x = await this.clscom.Api_Get("srv_rol", "rol_trans_jornales_getper", "", true, e_servidor.Ventas);
+            mod_apiresp x = await this.clscom.Api_Get("srv_rol", "rol_trans_jornales_getper", "", true, e_servidor.local);
             // On an invalid response every setting keeps its default, so the dates below are
             // worked out from DateTime.MinValue and zero.
             if (x.valido)
@@ -153,7 +153,7 @@ namespace sam3_api
                 strmsg = strmsg + "cierrejornal=" + m_fecha_cierreroljornal.ToString("yyyy-MM-dd") + "&";
                 strmsg = strmsg + "fechafinal=" + fecha2.ToString("yyyy-MM-dd") + "&";
                 strmsg = strmsg + "diacorte=" + diacorte.ToString();
-                mod_apiresp respuesta = await this.clscom.Api_Post("", "srv_rol", "rol_trans_jornales_setper", strmsg, true, e_servidor.Ventas);
+                mod_apiresp respuesta = await this.clscom.Api_Post("", "srv_rol", "rol_trans_jornales_setper", strmsg, true, e_servidor.local);
                 // On an invalid response the dialog stays open and the button is enabled again so
                 // the user can retry.
                 if (respuesta.valido)

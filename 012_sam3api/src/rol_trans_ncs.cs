@@ -341,7 +341,7 @@ namespace sam3_api
 		
 		private void cmd_nuevo_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.insertar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -367,7 +367,7 @@ namespace sam3_api
 
 		private void cmd_modificar_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modificar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -414,7 +414,7 @@ namespace sam3_api
 
 		private void cmd_consultar_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consultar))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -454,7 +454,7 @@ namespace sam3_api
 
 		private async void cmd_anular_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;
@@ -531,7 +531,7 @@ namespace sam3_api
 
 		private void cmd_imprimir_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprimir))
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
 			{
 				clscom.msgexcl("Usuario No autorizado.");
 				return;

@@ -172,7 +172,7 @@ namespace sam3_api
         public async void Transacc_Crear()
         {
             loadcircle.Start();
-            m_estado = e_estado.creando;
+            m_estado = e_estado.e_estado_crear;
             this.Text = "Creando Nota de Crédito (Nómina)";
             label_estado.Text = "* Nuevo comprobante *";
             txt_tipotrans.Text = "CRE";
@@ -188,7 +188,7 @@ namespace sam3_api
                     m_def_sucursal = Mycls.toint(jsonData["config"].First["DEFAULT_SUCURSAL"]);
                     // The permission value decides whether the date and time can be edited (see
                     // the ReadOnly/TabStop lines below).
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jsonData["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.especial2);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jsonData["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mant);
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jsonData["mant_sucursales"].ToString());
                     dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(jsonData["rol_tiponotas"].ToString());
                     dt_centros = JsonConvert.DeserializeObject<DataTable>(jsonData["cont_centcostos"].ToString());
@@ -251,7 +251,7 @@ namespace sam3_api
         /// </summary>
         public async void Transacc_Modificar(string tipo, int suc, long num)
         {
-            m_estado = e_estado.modificando;
+            m_estado = e_estado.e_estado_modificar;
             this.Text = "Modificando Nota de Crédito (Nómina)";
             label_estado.Text = "* Modificando *";
             txt_tipotrans.Text = tipo;
@@ -264,7 +264,7 @@ namespace sam3_api
                 mod_rol_notas notas = JsonConvert.DeserializeObject<mod_rol_notas>(jsonData["rol_notas"].First.ToString(), clscom.ApiSettingNullable());
                 List<mod_rol_kardex> kard = JsonConvert.DeserializeObject<List<mod_rol_kardex>>(jsonData["rol_kardex"].ToString(), clscom.ApiSettingNullable());
                 List<mod_rol_pagos> pagos = JsonConvert.DeserializeObject<List<mod_rol_pagos>>(jsonData["rol_pagos"].ToString(), clscom.ApiSettingNullable());
-                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jsonData["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.especial2);
+                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(jsonData["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_mant);
                 dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jsonData["mant_sucursales"].ToString());
                 dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(jsonData["rol_tiponotas"].ToString());
                 dt_centros = JsonConvert.DeserializeObject<DataTable>(jsonData["cont_centcostos"].ToString());
@@ -412,7 +412,7 @@ namespace sam3_api
                 {
                     // When modifying, the server is told the edit is being abandoned before the
                     // form closes.
-                    if (m_estado == e_estado.modificando) {
+                    if (m_estado == e_estado.e_estado_modificar) {
                         await clscom.Api_Get("srv_cxc", "cxc_trans_nds_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString()  + "&num=" + txt_numero.Value.ToString());
                     }
                     // The list form, if it is open, is reloaded so it reflects any change.
@@ -625,7 +625,7 @@ namespace sam3_api
                 // esnuevo tells the server whether to insert or update. When creating, txt_numero
                 // is still 0, so the print below uses the type, branch and number returned in the
                 // server's summary.
-                x = await clscom.Api_Post(objgrupo, "srv_rol", "rol_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.creando ? "1":"0"));
+                x = await clscom.Api_Post(objgrupo, "srv_rol", "rol_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1":"0"));
                 if (x.valido)
                 {
                     resumen = JsonConvert.DeserializeObject<mod_fact_trans_fbresumen>(x.content);
@@ -638,7 +638,7 @@ namespace sam3_api
                         omant.Lista_Cargar(true);
                     }
                     // Printing is only offered for new notes, not after a modification.
-                    if (m_estado == e_estado.creando) {
+                    if (m_estado == e_estado.e_estado_crear) {
                         if (clscom.msgyesno("Imprimir transacción?", "")) {
                             string rparams = "tipo=" + resumen.fbres_tipo + "&suc=" + resumen.fbres_sucursal.ToString() + "&num=" + resumen.fbres_numero.ToString();
                             clscom.Report_Init("srv_rol", "rol_trans_ncs_print", rparams, "rol_notas", "rol_pagos", "rol_kardex", "");

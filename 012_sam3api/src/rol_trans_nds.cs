@@ -387,7 +387,7 @@ namespace sam3_api
 
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.escritura))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -413,7 +413,7 @@ namespace sam3_api
 
         private void cmd_modificar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.edicion))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -465,7 +465,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.consulta))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -510,7 +510,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_anular_Click(Object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anular))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -588,7 +588,7 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(object sender, EventArgs e)
         {
-            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprime))
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print))
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

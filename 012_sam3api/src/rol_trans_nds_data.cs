@@ -97,7 +97,7 @@ namespace sam3_api
         {
             loadcircle.Start();
 
-            m_estado = e_estado.eNuevo;
+            m_estado = e_estado.e_estado_crear;
             this.Text = "Nómina: Creando Nota de Débito";
             label_estado.Text = "* Nuevo comprobante *";
             txt_tipotrans.Text = "DEB";
@@ -117,7 +117,7 @@ namespace sam3_api
 
                     m_def_sucursal = Mycls.toint(j_data["config"].First["DEFAULT_SUCURSAL"]);
                     m_permiso_modsucursal = true;
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(j_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.p2, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(j_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_ejec, false);
 
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(j_data["mant_sucursales"].ToString());
                     dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(j_data["rol_tiponotas"].ToString());
@@ -180,7 +180,7 @@ namespace sam3_api
         // modo modificar
         public async void Transacc_Modificar(string tipo, int suc, long num)
         {
-            m_estado = e_estado.eModificando;
+            m_estado = e_estado.e_estado_modificar;
             this.Text = "Nómina: Modificando Nota de débito";
             label_estado.Text = "* Modificando *";
             txt_tipotrans.Text = tipo;
@@ -197,7 +197,7 @@ namespace sam3_api
                 {
                     JObject j_data = JsonConvert.DeserializeObject<JObject>(resp.content);
                     SamServer.mod_rol_notas k = JsonConvert.DeserializeObject<SamServer.mod_rol_notas>(j_data["rol_notas"].First.ToString(), clscom.ApiSettingNullable());
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(j_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.p2, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(j_data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_ejec, false);
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(j_data["mant_sucursales"].ToString());
                     dt_tiponotas = JsonConvert.DeserializeObject<DataTable>(j_data["rol_tiponotas"].ToString());
 
@@ -360,7 +360,7 @@ namespace sam3_api
             {
                 if (clscom.msgyesno("Cancelar la transacción actual?") == true)
                 {
-                    if ((m_estado == e_estado.eModificando))
+                    if ((m_estado == e_estado.e_estado_modificar))
                     {
                         await clscom.Api_Get("srv_rol", "rol_trans_nds_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true);
                     }
@@ -464,7 +464,7 @@ namespace sam3_api
                 SamServer.mod_fact_trans_fbresumen resumen = new SamServer.mod_fact_trans_fbresumen();
                 // The esnuevo flag tells the server whether to create the note or update the one
                 // keyed by type, branch and number.
-                mod_apiresp resp = await clscom.Api_Post(grp_nota, "srv_rol", "rol_trans_nds_data_save", "esnuevo=" + ((m_estado == e_estado.eNuevo) ? "1" : "0"), true);
+                mod_apiresp resp = await clscom.Api_Post(grp_nota, "srv_rol", "rol_trans_nds_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"), true);
                 if (resp.valido)
                 {
                     resumen = JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(resp.content);
@@ -480,7 +480,7 @@ namespace sam3_api
                         w.Lista_Cargar(true);
                     }
 
-                    if ((m_estado == e_estado.eNuevo))
+                    if ((m_estado == e_estado.e_estado_crear))
                     {
                         // pregunta imprimir
                         if (clscom.msgyesno("Imprimir transacción?") == true)

@@ -63,7 +63,7 @@ namespace sam3_api
             loadcircle.Start();
             CargarPeriodos();
             //*********CARGA INICIAL***************
-            var x = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_init", "", true, e_servidor.ActiveNTS);
+            var x = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_init", "", true, e_servidor.local);
             if (x.valido)
             {
                 JObject jw = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -263,7 +263,7 @@ namespace sam3_api
                 { fecha = Mycls.dateendofmonth(fecha); }
 
                 string p = "suc=" + sucursal.ToString() + "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text; 
-                var x = await clscom.Api_Get("srv_rol", "rol_trans_notifrolmensual_lista", p, true, e_servidor.ActiveNTS);
+                var x = await clscom.Api_Get("srv_rol", "rol_trans_notifrolmensual_lista", p, true, e_servidor.local);
                 if (x.valido)
                 {
                     JObject jw = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -378,7 +378,7 @@ namespace sam3_api
         {
             // Editing requires the payments permission from the string loaded at startup. If the
             // init call failed, that string is empty.
-            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Pagos, false) == false){
+            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false) == false){
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
             }
@@ -509,7 +509,7 @@ namespace sam3_api
                         string p = "suc=" + sucursal.ToString() + "&num=" + num.ToString(); 
                         // The sending loop keeps the same row order and the same filter as the
                         // counting loop.
-                        mod_apiresp x = await clscom.Api_Post("", "srv_rol", "rol_trans_notifrolmensual_proc", p, true, e_servidor.ActiveNTS);
+                        mod_apiresp x = await clscom.Api_Post("", "srv_rol", "rol_trans_notifrolmensual_proc", p, true, e_servidor.local);
                         if (x.valido)
                         {
                             SamServer.mod_rol_mens_notif mr = JsonConvert.DeserializeObject<SamServer.mod_rol_mens_notif>(x.content);
@@ -570,7 +570,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
             // Printing requires the print permission from the same string loaded at startup.
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprimir, false) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;

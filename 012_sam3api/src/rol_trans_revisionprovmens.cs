@@ -43,7 +43,7 @@ namespace sam3_api
             // cargar periodos
             CargarPeriodos();
             //
-            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_init", "", true, e_servidor.SRV_ROL);
+            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_init", "", true, e_servidor.local);
             if (resp.valido)
             {
                 //
@@ -220,7 +220,7 @@ namespace sam3_api
 
             //
             string par1 = "suc=" + wsuc.ToString() + "&fecha=" + fechaperiodo.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text;
-            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_lista", par1, true, e_servidor.SRV_ROL);
+            mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_lista", par1, true, e_servidor.local);
             if (resp.valido)
             {
                 var results = JsonConvert.DeserializeObject<JObject>(resp.content);

@@ -62,7 +62,7 @@ namespace sam3_api
 			mod_apiresp rp_local = await clscom.Api_Get(
 				"srv_rol",
 				"rol_trans_pagomensual_init", "",
-				true, e_servidor.SRV_SAM3);
+				true, e_servidor.local);
 			if (rp_local.valido == true) {
 				Newtonsoft.Json.Linq.JObject dtm = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(rp_local.content);
 				dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(dtm["mant_sucursales"].ToString());
@@ -347,7 +347,7 @@ namespace sam3_api
 					mod_apiresp rp_apiwebres;
 
 					string parametros_get = "suc=" + txt_sucursal.Value.ToString() + "&fecha=" + m_fecharol.ToString("yyyy-MM-dd");
-					rp_apiwebres = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_revisa", parametros_get, true, e_servidor.SRV_SAM3);
+					rp_apiwebres = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_revisa", parametros_get, true, e_servidor.local);
 					if (rp_apiwebres.valido == true) {
 						cantroles = Newtonsoft.Json.JsonConvert.DeserializeObject<long>(rp_apiwebres.content);
 					}
@@ -358,7 +358,7 @@ namespace sam3_api
 					if (cantroles == 0) {
 						if (clscom.msgyesno("No hay registrado ningun sueldo en el periodo indicado, desea procesar por primera vez la nómina?", "")) {
 							parametros_get = "suc=" + txt_sucursal.Value.ToString() + "&empleado=0&fecha=" + m_fecharol.ToString("yyyy-MM-dd");
-							rp_apiwebres = await clscom.Api_Post(null, "srv_rol", "rol_trans_pagomensual_genera_pravez", parametros_get, true, e_servidor.SRV_SAM3);
+							rp_apiwebres = await clscom.Api_Post(null, "srv_rol", "rol_trans_pagomensual_genera_pravez", parametros_get, true, e_servidor.local);
 							if (rp_apiwebres.valido == false) {
 								loadcircle.Stop();
 								return;
@@ -499,7 +499,7 @@ namespace sam3_api
 				mod_apiresp rp_apiwebres;
 
 				string parametros_get = "suc=" + sucnumero_temp.ToString() + "&fecha=" + m_fecharol.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text;
-				rp_apiwebres = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_lista", parametros_get, true, e_servidor.SRV_SAM3);
+				rp_apiwebres = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_lista", parametros_get, true, e_servidor.local);
 				if (rp_apiwebres.valido == true) {
 					Newtonsoft.Json.Linq.JObject dtm = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(rp_apiwebres.content);
 					grid_lista.DataSource = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(dtm["rol_mens_pagos"].ToString());
@@ -624,7 +624,7 @@ namespace sam3_api
 		
 		private void cmd_modificar_Click(object sender, System.EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modifica, false)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false)) {
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -705,7 +705,7 @@ namespace sam3_api
 
 		private async void cmd_agregar_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.escribir, false)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear, false)) {
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -730,7 +730,7 @@ namespace sam3_api
 						string parametros_get = "suc=" + sucnumero_temp.ToString() + "&empleado=" + empledinteres.ToString() + "&fecha=" + m_fecharol.ToString("yyyy-MM-dd");
 						// This is the same generation call as the first-time run, limited to the
 						// one employee picked in the dialog.
-						rp_apiwebres = await clscom.Api_Post(null, "srv_rol", "rol_trans_pagomensual_genera_pravez", parametros_get, true, e_servidor.SRV_SAM3);
+						rp_apiwebres = await clscom.Api_Post(null, "srv_rol", "rol_trans_pagomensual_genera_pravez", parametros_get, true, e_servidor.local);
 						if (rp_apiwebres.valido == true) {
 							procesado = true;
 						}
@@ -763,7 +763,7 @@ namespace sam3_api
 
 		private async void cmd_anular_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anula, false)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false)) {
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -799,7 +799,7 @@ namespace sam3_api
 							string parametros_get = "tipo=" + tipotrans_del_rol + "&suc=" + sucnumero_temp.ToString() + "&num=" + docnumero_temp.ToString();
 							// The reason for voiding is sent as the request body, and the record
 							// is identified in the query string.
-							rp_apiwebres = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_rol", "rol_trans_pagomensual_anul", parametros_get, true, e_servidor.SRV_SAM3);
+							rp_apiwebres = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_rol", "rol_trans_pagomensual_anul", parametros_get, true, e_servidor.local);
 							if (rp_apiwebres.valido) {
 								procesado = true;
 							}
@@ -835,7 +835,7 @@ namespace sam3_api
 
 		private async void cmd_procesar_Click(object sender, EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.modifica, false)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false)) {
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -863,7 +863,7 @@ namespace sam3_api
 						string parametros_get = "tipo=" + tipotrans_del_rol + "&suc=" + sucnumero_temp.ToString() + "&num=" + docnumero_temp.ToString();
 						// The record's own date is sent here, not m_fecharol.
 						parametros_get += "&empleado=" + empnumero_temp.ToString() + "&fecharol=" + fechatrans_temp.ToString("yyyy-MM-dd");
-						rp_apiwebres = await clscom.Api_Post("", "srv_rol", "rol_trans_pagomensual_procesar", parametros_get, true, e_servidor.SRV_SAM3);
+						rp_apiwebres = await clscom.Api_Post("", "srv_rol", "rol_trans_pagomensual_procesar", parametros_get, true, e_servidor.local);
 						if (rp_apiwebres.valido) {
 							procesado = true;
 						}
@@ -900,7 +900,7 @@ namespace sam3_api
 		private void cmd_imprimir_Click(object sender, EventArgs e)
 		{
 			grid_lista.Focus();
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.imprime, false)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false)) {
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -957,7 +957,7 @@ namespace sam3_api
 		private async void Contabilizar()
 		{
 			// Posting to accounting uses the void permission, not a separate one.
-			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.anula, false)) {
+			if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false)) {
 				this.clscom.msgexcl("Usuario No autorizado.", "");
 				return;
 			}
@@ -976,7 +976,7 @@ namespace sam3_api
 					mod_apiresp rp_local;
 
 					string parametros_get = "tipo=" + tipotrans_del_rol + "&suc=" + sucnumero_temp.ToString() + "&num=" + docnumero_temp.ToString();
-					rp_local = await clscom.Api_Post("", "srv_rol", "rol_trans_pagomensual_contabilizar", parametros_get, true, e_servidor.SRV_SAM3);
+					rp_local = await clscom.Api_Post("", "srv_rol", "rol_trans_pagomensual_contabilizar", parametros_get, true, e_servidor.local);
 				}
 				catch (Exception ex)
 				{

@@ -91,6 +91,7 @@ namespace sam3_server
                 case "void": return OpVoid(r, d);
                 case "init": return OpInit(r, d);
                 case "value": return Out(Template(d.Answer, null, d, r));
+                case "none": return Answer.Text("1");
                 case "refuse": return Answer.Fail(501, d.Msg ?? "Esta tarea no está disponible en este servidor.");
                 default: return Answer.Fail(501, "La tarea '" + r.Ctl + "/" + r.Task + "' no está disponible en este servidor.");
             }
@@ -130,15 +131,18 @@ namespace sam3_server
                 ("get", new[] { "_get", "_ver" }),
                 ("save", new[] { "_save", "_crear", "_grabar", "_guardar" }),
                 ("delete", new[] { "_delete", "_del", "_eliminar", "_borrar" }),
-                ("void", new[] { "_anul", "_anular", "_cancel", "_cancelar" }),
+                ("void", new[] { "_anul", "_anular" }),
+                // "_data_cancel" releases a document the form had open for editing; nothing is
+                // locked here, so it only answers 1.
+                ("none", new[] { "_cancel", "_cancelar" }),
             };
             foreach (var (op, marks) in rules)
             {
                 foreach (string m in marks)
                 {
-                    // "xxx_lista" at the end, or "xxx_list_yyy" / "xxx_search_yyy" in the middle.
+                    // "xxx_lista" at the end; only list and search also stand in the middle ("xxx_list_yyy").
                     if (t.EndsWith(m)) stem = task.Substring(0, task.Length - m.Length);
-                    else if (t.Contains(m + "_")) { int i = t.IndexOf(m + "_"); stem = task.Substring(0, i) + task.Substring(i + m.Length); }
+                    else if ((op == "list" || op == "search") && t.Contains(m + "_")) { int i = t.IndexOf(m + "_"); stem = task.Substring(0, i) + task.Substring(i + m.Length); }
                     else continue;
                     d.Op ??= op;
                     break;
@@ -147,9 +151,11 @@ namespace sam3_server
             }
             if (d.Coll == null && stem != null)
             {
-                // sist_mant_usuarios -> mant_usuarios, inv_mant_bodegas -> inv_bodegas; a singular
+                // sist_mant_usuarios -> mant_usuarios, inv_mant_bodegas -> inv_bodegas,
+                // ban_trans_egresos_data -> ban_trans_egresos; a singular
                 // name (inv_search_bodega) takes the stored plural when there is one.
                 string c = stem.StartsWith("sist_") ? stem.Substring(5) : stem.Replace("_mant_", "_");
+                if (c.EndsWith("_data")) c = c.Substring(0, c.Length - 5);
                 foreach (string x in new[] { c, c + "s", c + "es" })
                     if (st.Collections().Contains(x)) { c = x; break; }
                 d.Coll = c;
@@ -164,10 +170,12 @@ namespace sam3_server
             var res = new JsonArray();
             foreach (var rec in st.Rows(d.Coll).OfType<JsonObject>())
             {
-                var row = d.Rows == null ? rec : At(rec, d.Rows) as JsonObject;
+                // A document stored as { head: {...}, lines: [...] } is listed by its head.
+                var row = d.Rows != null ? At(rec, d.Rows) as JsonObject : rec.First().Value as JsonObject ?? rec;
                 if (row != null && Matches(r, d, row)) res.Add(Store.Public(row, d.Hide));
             }
-            return Answer.Json(new JsonObject { [d.As ?? d.Coll] = res });
+            // Many lists also read the row count from "config" (a DataSet takes it as one more table).
+            return Answer.Json(new JsonObject { [d.As ?? d.Coll] = res, ["config"] = new JsonArray(new JsonObject { ["registros"] = res.Count }) });
         }
 
         private Answer OpGet(Req r, TaskDef d, string notfound)
@@ -186,7 +194,7 @@ namespace sam3_server
             JsonObject last = null;
             foreach (var rec in recs)
             {
-                string[] keys = d.Key ?? new[] { rec.First().Key };
+                string[] keys = d.Key ?? new[] { DefaultKey(rec) };
                 if (keys.Length == 1 && Store.IsBlank(At(rec, keys[0])))
                     SetAt(rec, keys[0], JsonValue.Create(rows.OfType<JsonObject>().Select(x => Store.Num(At(x, keys[0]))).DefaultIfEmpty(0).Max() + 1));
                 var old = rows.OfType<JsonObject>().FirstOrDefault(x => keys.All(k => Store.Same(Store.Str(At(x, k)), Store.Str(At(rec, k)))));
@@ -213,6 +221,7 @@ namespace sam3_server
         {
             var found = Find(r, d).ToList();
             if (found.Count == 0) throw new Refusal(404, "Registro no encontrado.");
+            if (found.Count > 1 && d.Param == null) throw new Refusal(400, "Los datos enviados no identifican un solo registro; no se modificó nada.");
             var rows = st.Rows(d.Coll);
             foreach (var x in found) rows.Remove(x);
             st.Save(d.Coll);
@@ -223,8 +232,21 @@ namespace sam3_server
         {
             var found = Find(r, d).ToList();
             if (found.Count == 0) throw new Refusal(404, "Registro no encontrado.");
+            if (found.Count > 1 && d.Param == null) throw new Refusal(400, "Los datos enviados no identifican un solo registro; no se modificó nada.");
             foreach (var x in found)
-                foreach (var kv in d.Set ?? new JsonObject { ["anulado"] = 1 }) SetAt(x, kv.Key, kv.Value?.DeepClone());
+            {
+                // Default: the record's own *_anulado / *_anulada flags (else "anulado") become 1,
+                // and a posted text is kept as the reason.
+                var set = d.Set ?? new JsonObject();
+                if (d.Set == null)
+                {
+                    foreach (string f in x.SelectMany(p => p.Value is JsonObject o ? o.Select(q => p.Key + "." + q.Key) : new[] { p.Key }).Where(f => f.EndsWith("_anulado") || f.EndsWith("_anulada")))
+                        set[f] = 1;
+                    if (set.Count == 0) set["anulado"] = 1;
+                    if (r.Body is JsonValue) set["anulado_motivo"] = Store.Str(r.Body);
+                }
+                foreach (var kv in set) SetAt(x, kv.Key, kv.Value?.DeepClone());
+            }
             st.Save(d.Coll);
             return Out(d.Answer != null ? Template(d.Answer, found[0], d, r) : JsonValue.Create(1));
         }
@@ -247,12 +269,16 @@ namespace sam3_server
         {
             var rows = st.Rows(d.Coll).OfType<JsonObject>().ToList();
             var pairs = new List<(string field, string value)>();
-            string[] keys = d.Key ?? (rows.Count > 0 ? new[] { rows[0].First().Key } : new string[0]);
+            string[] keys = d.Key ?? (rows.Count > 0 ? new[] { DefaultKey(rows[0]) } : new string[0]);
             if (d.Param != null)
                 for (int i = 0; i < d.Param.Length && i < keys.Length; i++) pairs.Add((keys[i], r.P(d.Param[i])));
             else
             {
-                foreach (string k in r.QKeys.Where(k => rows.Any(x => x.ContainsKey(k)))) pairs.Add((k, r.P(k)));
+                foreach (string k in r.QKeys.Where(k => !m_skipvalues.Contains(r.P(k).Trim().ToUpperInvariant())))
+                {
+                    string f = rows.Select(x => FieldFor(x, k)).FirstOrDefault(f => f != null);
+                    if (f != null) pairs.Add((f, r.P(k)));
+                }
                 if (pairs.Count == 0 && r.QKeys.Count > 0 && keys.Length > 0) pairs.Add((keys[0], r.P(r.QKeys[0])));
                 if (pairs.Count == 0 && r.Body is JsonValue && keys.Length > 0) pairs.Add((keys[0], Store.Str(r.Body)));
             }
@@ -279,12 +305,7 @@ namespace sam3_server
                 if (m_skipvalues.Contains(v.ToUpperInvariant()) || k.Equals("buscar", StringComparison.OrdinalIgnoreCase) || k.StartsWith("fecha", StringComparison.OrdinalIgnoreCase)) continue;
                 string field;
                 if (d.Filter != null) { if (!d.Filter.TryGetValue(k, out field)) continue; }
-                else
-                {
-                    var cands = row.Select(p => p.Key).Where(f => f == k || f.EndsWith("_" + k)).ToList();
-                    if (cands.Count != 1) continue;
-                    field = cands[0];
-                }
+                else if ((field = FieldFor(row, k)) == null) continue;
                 if (!Store.Same(Store.Str(At(row, field)), v)) return false;
             }
             DateTime? f1 = Store.Date(r.P("fecha1")), f2 = Store.Date(r.P("fecha2"));
@@ -296,6 +317,24 @@ namespace sam3_server
             }
             return true;
         }
+
+        /// <summary>The field a query parameter names: the field of that name, else the one field
+        /// ending in "_name"; fields of nested objects count too ("head.fact_numero").</summary>
+        private static string FieldFor(JsonObject row, string param)
+        {
+            var all = row.SelectMany(p => p.Value is JsonObject o ? o.Select(q => p.Key + "." + q.Key) : new[] { p.Key }).ToList();
+            string Leaf(string f) => f.Substring(f.LastIndexOf('.') + 1);
+            var exact = all.Where(f => Leaf(f) == param).ToList();
+            if (exact.Count == 1) return exact[0];
+            var ends = all.Where(f => Leaf(f).EndsWith("_" + param)).ToList();
+            return exact.Count == 0 && ends.Count == 1 ? ends[0] : null;
+        }
+
+        /// <summary>Without a "key" in the table: the first field named *_numero or *_num (also
+        /// inside a nested head object), else the record's first field.</summary>
+        private static string DefaultKey(JsonObject rec) =>
+            rec.SelectMany(p => p.Value is JsonObject o ? o.Select(q => p.Key + "." + q.Key) : new[] { p.Key })
+               .FirstOrDefault(f => f.EndsWith("_numero") || f.EndsWith("_num")) ?? rec.First().Key;
 
         /// <summary>Posted fields replace stored ones; fields posted as null leave them.</summary>
         private static void Merge(JsonObject old, JsonObject rec)
@@ -337,7 +376,7 @@ namespace sam3_server
                     if (s == "$now") return Store.Now();
                     if (rec == null) return null;
                     if (s == "$record") return Store.Public(rec, d.Hide);
-                    string path = s == "$key" ? (d.Key?[0] ?? rec.First().Key) : s.Substring(1);
+                    string path = s == "$key" ? (d.Key?[0] ?? DefaultKey(rec)) : s.Substring(1);
                     return At(rec, path)?.DeepClone();
                 default: return t?.DeepClone();
             }

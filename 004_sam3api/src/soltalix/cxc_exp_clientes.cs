@@ -78,7 +78,7 @@ namespace sam3_api
 			loadcircle.Start();
 			CargarListas();
 
-			mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.PRINCIPAL);
+			mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_rep_clientes_init", "", true, e_servidor.local);
 			if (resp.valido == true)
 			{
 				JObject json = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -135,7 +135,7 @@ namespace sam3_api
 					long nvend = Mycls.tolng(txt_vendedor.Value);
 
 					string data = "tipo=" + tipocli.ToString() + "&vend=" + nvend.ToString();
-					mod_apiresp resp = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_exportclients_runasync", data, true, e_servidor.PRINCIPAL);
+					mod_apiresp resp = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_exportclients_runasync", data, true, e_servidor.local);
 					if (resp.valido == true)
 					{
 						m_pid = Mycls.tolng(resp.content);
@@ -147,7 +147,7 @@ namespace sam3_api
 					// timer's 2000 ms interval.
 					if (procesando == true)
 					{
-						resp = await clscom.Api_Get("srv_cxc", "cxc_procesos_estado", "pid=" + m_pid.ToString(), true, e_servidor.PRINCIPAL);
+						resp = await clscom.Api_Get("srv_cxc", "cxc_procesos_estado", "pid=" + m_pid.ToString(), true, e_servidor.local);
 						if (resp.valido == true)
 						{
 							mod_mant_procesos res = JsonConvert.DeserializeObject<mod_mant_procesos>(resp.content);
@@ -238,7 +238,7 @@ namespace sam3_api
 				if (m_procesando == false)
 				{
 					m_procesando = true;
-					mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_procesos_estado", "pid=" + m_pid.ToString(), true, e_servidor.PRINCIPAL);
+					mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_procesos_estado", "pid=" + m_pid.ToString(), true, e_servidor.local);
 					if (resp.valido == true)
 					{
 						mod_mant_procesos res = JsonConvert.DeserializeObject<mod_mant_procesos>(resp.content);
@@ -271,7 +271,7 @@ namespace sam3_api
 		}
 		private async void descargar()
         {
-			mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_proc_exportclients_bajarxls", "pid=" + m_pid.ToString(), true, e_servidor.PRINCIPAL);
+			mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_proc_exportclients_bajarxls", "pid=" + m_pid.ToString(), true, e_servidor.local);
 			if (resp.valido == true)
 			{
 				mod_imagen id = JsonConvert.DeserializeObject<mod_imagen>(resp.content);

@@ -37,7 +37,7 @@ namespace sam3_api
             DateTime fechaactual = DateTime.MinValue;
             // FECHAACTUAL comes from the server, not the local clock. If the call fails,
             // fechaactual stays at DateTime.MinValue.
-            mod_apiresp resp2 = await clscom.Api_Get("srv_cxp", "cxp_cons_general_init", "", true, e_servidor.melvario);
+            mod_apiresp resp2 = await clscom.Api_Get("srv_cxp", "cxp_cons_general_init", "", true, e_servidor.local);
             if (resp2.valido)
             {
                 JObject jr = JsonConvert.DeserializeObject<JObject>(resp2.content);
@@ -160,7 +160,7 @@ namespace sam3_api
 
                     // isrep=0 asks for grid data; printing sends the same dates with isrep=1.
                     string apiparams = "fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&isrep=0";
-                    mod_apiresp resp = await clscom.Api_Get("srv_cxp", apiurl, apiparams, true, e_servidor.melvario);
+                    mod_apiresp resp = await clscom.Api_Get("srv_cxp", apiurl, apiparams, true, e_servidor.local);
                     if (resp.valido == true)
                     {
                         DataSet DSdatos = JsonConvert.DeserializeObject<DataSet>(resp.content);

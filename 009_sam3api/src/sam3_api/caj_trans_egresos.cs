@@ -48,7 +48,7 @@ namespace sam3_api {
             //Carga inicia, caja
             try {
                 //Caja
-                var resp = await clscom.Api_Get("srv_caj", "caj_trans_egresos_init", "", true, e_servidor.PRINCIPAL);
+                var resp = await clscom.Api_Get("srv_caj", "caj_trans_egresos_init", "", true, e_servidor.local);
                 if(resp.valido == true) {
                     var jresp = JsonConvert.DeserializeObject<JObject>(resp.content);
                     //Cargar las cajas
@@ -137,7 +137,7 @@ namespace sam3_api {
                 // Dates go as yyyy-MM-dd whatever the display format (dd/MM/yyyy), e.g. 05/03/2024
                 // is sent as 2024-03-05.
                 string param = "caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text.Trim();
-                var resp = await clscom.Api_Get("srv_caj", "caj_trans_egresos_lista", param, true, e_servidor.PRINCIPAL);
+                var resp = await clscom.Api_Get("srv_caj", "caj_trans_egresos_lista", param, true, e_servidor.local);
                 if(resp.valido == true) {
                     //Mostramos la lista
                     System.Data.DataSet dataset = JsonConvert.DeserializeObject<System.Data.DataSet>(resp.content);
@@ -223,7 +223,7 @@ namespace sam3_api {
             grid_lista.Focus();
             // Every action checks its own permission against m_permiso. The string is empty until
             // the init call succeeds.
-            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.cajas_trans_egresos_consultar, false) == false) {
+            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false) == false) {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
             }
@@ -251,7 +251,7 @@ namespace sam3_api {
             }
         }
         private void cmd_imprimir_Click(object sender, EventArgs e) {
-            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.cajas_trans_egresos_imprimir, false) == false) {
+            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print, false) == false) {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
             }
@@ -303,7 +303,7 @@ namespace sam3_api {
         /// </summary>
         private async void cmd_anular_Click(object sender, EventArgs e) {
             grid_lista.Focus();
-            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.cajas_trans_egresos_anular, false) == false) {
+            if(sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false) {
                 clscom.msgexcl("Usuario No autorizado.", "");
                 return;
             }
@@ -323,7 +323,7 @@ namespace sam3_api {
                         // When the server rejects the void, the row is left as it was.
                         bool procesado = false;
                         var param = "tipo=" + tipo + "&num=" + num.ToString();
-                        var resp = await clscom.Api_Post("ANULACION", "srv_caj", "caj_trans_egresos_data_anul", param, true, e_servidor.PRINCIPAL);
+                        var resp = await clscom.Api_Post("ANULACION", "srv_caj", "caj_trans_egresos_data_anul", param, true, e_servidor.local);
                         if(resp.valido == true) {
                             procesado = true;
                         }

@@ -143,7 +143,7 @@ namespace sam3_api
                     // Save is disabled in the designer and is enabled only after the config loads,
                     // so the account fields are filled before any save.
                     cmd_grabar.Enabled = true;
-                    m_estado = e_estado.nuevo;
+                    m_estado = e_estado.e_estado_crear;
                 }
                 else
                 {
@@ -237,7 +237,7 @@ namespace sam3_api
                     cmd_cancelar.Enabled = false;
                     cmd_grabar.Enabled = false;
 
-                    if (m_estado == e_estado.grabado)
+                    if (m_estado == e_estado.e_estado_modificar)
                     {
                         await clscom.Api_Get("srv_caj", "caj_trans_egresos_data_cancel", "tipo=" + txt_egr_tipo.Text + "&num=" + txt_egr_numero.Value.ToString(), true);
                     }
@@ -446,13 +446,13 @@ namespace sam3_api
 
                     SamServer.mod_comp_trans_fbresumen resumen = new SamServer.mod_comp_trans_fbresumen();
 
-                    mod_apiresp response = await clscom.Api_Post(m_tosave, "srv_caj", "caj_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.nuevo ? "1" : "0"), true);
+                    mod_apiresp response = await clscom.Api_Post(m_tosave, "srv_caj", "caj_trans_egresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                     if (response.valido == true)
                     {
                         grabadocorrectamente = true;
                         resumen = JsonConvert.DeserializeObject<SamServer.mod_comp_trans_fbresumen>(response.content);
 
-                        if (m_estado == e_estado.nuevo)
+                        if (m_estado == e_estado.e_estado_crear)
                         {
                             txt_egr_numero.Value = resumen.fbres_numero;
                         }

@@ -244,7 +244,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.nuevo))
+            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_crear))
             {
                 return;
             }
@@ -278,7 +278,7 @@ namespace sam3_api
         {
             grid_lista.Focus();
 
-            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.modificacion))
+            if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mod))
             {
                 return;
             }
@@ -314,7 +314,7 @@ namespace sam3_api
                 {
                     // In delete, the permission check comes after the row check, so with an empty
                     // grid the user only hears a beep.
-                    if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.eliminacion))
+                    if (!sam3_core.PermisoLeerEspecifico(m_permisos, e_permiso.e_perm_mant))
                     {
                         return;
                     }

@@ -70,7 +70,7 @@ namespace sam3_api
 
 				// Example: suc 3, linea 2 and art A1 give suc=3&art=A1&linea=2.
 				string param = "suc=" + m_param_suc.ToString() + "&art=" + m_param_articulo + "&linea=" + m_param_linea.ToString();
-                mod_apiresp apiResponse = await clscom.Api_Get("srv_fact", "fact_list_descuentos_pos",param, true, e_servidor.laser);
+                mod_apiresp apiResponse = await clscom.Api_Get("srv_fact", "fact_list_descuentos_pos",param, true, e_servidor.local);
 				if (apiResponse.valido)
 				{
 					// The payload must hold a fact_descuentos_pos table. If it is absent, the

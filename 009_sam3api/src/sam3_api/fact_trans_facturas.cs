@@ -371,7 +371,7 @@ namespace sam3_api
         {
 
             // Only the write-permission check exists here; no create action follows it.
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Escribir) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_crear) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -382,7 +382,7 @@ namespace sam3_api
 
         private void cmd_consultar_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Consultar) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -428,7 +428,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_anular_Click(object sender, EventArgs e)
         {
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Anular) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;
@@ -548,7 +548,7 @@ namespace sam3_api
         private  void cmd_imprimir_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
-            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.Imprimir) == false)
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_print) == false)
             {
                 clscom.msgexcl("Usuario No autorizado.");
                 return;

@@ -440,7 +440,7 @@ namespace sam3_api
                     "srv_food",
                     "fact_trans_factura_pos_data_save",
                     strRpta: "", showmsterror: true,
-                    url_base: e_servidor.SAMSERVER
+                    url_base: e_servidor.local
                 );
                 if (api_resp.valido)
                 {

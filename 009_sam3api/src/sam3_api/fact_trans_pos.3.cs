@@ -123,7 +123,7 @@ namespace sam3_api
                 loadcircle.Start();
                 // Fetches the counted sales for the default warehouse. A failed call leaves the
                 // grid and the button untouched.
-                var r1 = await clscom.Api_Get("srv_food", "pos_proc_revisionprod_getvta", "bod=" + m_default_bodega.ToString(), true, e_servidor.Actual);
+                var r1 = await clscom.Api_Get("srv_food", "pos_proc_revisionprod_getvta", "bod=" + m_default_bodega.ToString(), true, e_servidor.local);
                 if (r1.valido)
                 {
                     // The button is disabled once a count has loaded so the same count cannot be
@@ -367,7 +367,7 @@ namespace sam3_api
         {
             if ((txt_cliente_idsearch.Text != "" & x_cedula) || (Mycls.tolng(txt_cliente.Value) > 0 && x_cedula == false))
             {
-                var r1 = await clscom.Api_Get("srv_food", "cxc_customsearch_clientes", "id=" + txt_cliente.Value.ToString() + "&doc=" + txt_cliente_idsearch.Text + "&bydoc=" + (x_cedula ? "1" : "0") + "&suc=" + m_default_sucursal.ToString(), true, e_servidor.Actual);
+                var r1 = await clscom.Api_Get("srv_food", "cxc_customsearch_clientes", "id=" + txt_cliente.Value.ToString() + "&doc=" + txt_cliente_idsearch.Text + "&bydoc=" + (x_cedula ? "1" : "0") + "&suc=" + m_default_sucursal.ToString(), true, e_servidor.local);
                 if (r1.valido)
                 {
                     SamServer.mod_cxc_clientes_mini2 item = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes_mini2>(r1.content);

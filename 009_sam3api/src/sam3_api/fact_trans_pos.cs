@@ -186,7 +186,7 @@ namespace sam3_api
                 // The last argument selects the server. The call returns VAT rates, products,
                 // document authorizations and one config row, and only the first element of
                 // "config" is read below.
-                mod_apiresp response = await clscom.Api_Get("srv_food", "fact_trans_factura_pos_init", "", true, e_servidor.Sam3Server);
+                mod_apiresp response = await clscom.Api_Get("srv_food", "fact_trans_factura_pos_init", "", true, e_servidor.local);
 
                 // If the response is not valid, the form keeps its designer state. The menus are
                 // still built and Transacc_Cancelar still runs after the try block.

@@ -74,7 +74,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp api = await clscom.Api_Get("srv_food", "fact_trans_factura_pos_stock", "", true, e_servidor.e_local);
+                mod_apiresp api = await clscom.Api_Get("srv_food", "fact_trans_factura_pos_stock", "", true, e_servidor.local);
                 if ((api.valido))
                 {
                     {

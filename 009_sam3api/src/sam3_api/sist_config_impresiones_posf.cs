@@ -91,7 +91,7 @@ namespace sam3_api
             {
                 // Keeps only the header row, so rows are never duplicated on a reload.
                 grid_lista.Rows.Count = 1;
-                var lista = await clscom.Api_Get("srv_app", "sist_mant_redirecciones_get", "", true, e_servidor.SAM_FOODPOS );
+                var lista = await clscom.Api_Get("srv_app", "sist_mant_redirecciones_get", "", true, e_servidor.local );
                 if (lista.valido)
                 {
                     var lstphp = JsonConvert.DeserializeObject<List< mod_mant_redirecciones>>(((JObject)JsonConvert.DeserializeObject(lista.content))["mant_redirecciones"].ToString());
@@ -150,7 +150,7 @@ namespace sam3_api
              });
                 }
             }
-            var api = await clscom.Api_Post(lst, "srv_app", "sist_mant_redirecciones_save", "", true, e_servidor.SAM_FOODPOS);
+            var api = await clscom.Api_Post(lst, "srv_app", "sist_mant_redirecciones_save", "", true, e_servidor.local);
             if (api.valido)
             {
                 DialogResult = System.Windows.Forms.DialogResult.OK;
