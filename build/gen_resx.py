@@ -3,7 +3,7 @@
 blank placeholder images and icons, ImageList streams of blank images, grid ColumnInfo with the columns that the
 form's code reads (see /work/helpers/COLUMNINFO.md), other strings empty.
 Usage: python3 build/gen_resx.py [repo root]   (run again whenever forms change; unchanged files are left alone)"""
-import base64, collections, glob, os, re, struct, sys, zlib
+import base64, collections, glob, os, re, struct, sys
 from xml.sax.saxutils import escape
 
 ROOT = os.path.abspath(sys.argv[1] if len(sys.argv) > 1 else os.path.join(os.path.dirname(__file__), '..'))
@@ -13,8 +13,7 @@ ICO = ('AAABAAEAEBACAAEAAQCwAAAAFgAAACgAAAAQAAAAIAAAAAEAAQAAAAAAAAAAAAAAAAAAAAAA
        '////////////////////////////////////////////////////////////////////')  # 16x16, all transparent
 WAV = (b'RIFF' + struct.pack('<I', 38) + b'WAVEfmt ' + struct.pack('<IHHIIHH', 16, 1, 1, 8000, 8000, 1, 8) +
        b'data' + struct.pack('<I', 2) + b'\x80\x80')  # 2 samples of silence; streams are file references (.wav beside)
-TYPES = {'Bitmap': 'System.Drawing.Bitmap, System.Drawing', 'Icon': 'System.Drawing.Icon, System.Drawing',
-         'Bytes': 'System.Byte[], mscorlib'}
+TYPES = {'Bitmap': 'System.Drawing.Bitmap, System.Drawing', 'Icon': 'System.Drawing.Icon, System.Drawing'}
 CONV = {'toint': 'Int32', 'ToInt32': 'Int32', 'int': 'Int32', 'tolng': 'Int64', 'ToInt64': 'Int64', 'long': 'Int64',
         'todec': 'Decimal', 'round': 'Decimal', 'ToDecimal': 'Decimal', 'decimal': 'Decimal', 'ToDouble': 'Double',
         'double': 'Double', 'todate': 'DateTime', 'isdatevalid': 'DateTime', 'ToDateTime': 'DateTime',
@@ -148,7 +147,9 @@ def entry(name, kind, value=''):
     if kind == 'Stream':
         return ('  <data name="%s" type="System.Resources.ResXFileRef, System.Windows.Forms"><value>%s.wav;System.IO.MemoryStream, '
                 'mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089</value></data>\n' % (name, name))
-    data = {'Bitmap': PNG, 'Icon': ICO, 'Bytes': ''}[kind]
+    if kind == 'Bytes':  # plain base64 value, no mimetype: stored as byte[] (empty)
+        return '  <data name="%s" type="System.Byte[], mscorlib"><value></value></data>\n' % escape(name, {'"': '&quot;'})
+    data = {'Bitmap': PNG, 'Icon': ICO}[kind]
     return ('  <data name="%s" type="%s" mimetype="application/x-microsoft.net.object.bytearray.base64"><value>%s</value></data>\n'
             % (escape(name, {'"': '&quot;'}), TYPES[kind], data))
 
@@ -215,8 +216,9 @@ def main():
             kind = ('String' if call == 'GetString' else 'Stream' if call == 'GetStream' else 'Icon' if typ.endswith('Icon')
                     else 'Bytes' if typ.endswith('[]') else 'Bitmap')
             body.append(entry(name, kind))
-            if kind == 'Stream':
-                with open(os.path.join(os.path.dirname(rd), name + '.wav'), 'wb') as f:
+            wav = os.path.join(os.path.dirname(rd), name + '.wav')
+            if kind == 'Stream' and not (os.path.exists(wav) and open(wav, 'rb').read() == WAV):
+                with open(wav, 'wb') as f:
                     f.write(WAV)
         out = os.path.join(os.path.dirname(rd), 'Resources.resx')
         write(out, body)
@@ -224,7 +226,7 @@ def main():
         ns = re.search(r'ResourceManager\("([\w.]+)"', src)
         logical.append((os.path.relpath(out, ROOT), (ns.group(1) if ns else '?') + '.resources'))
     print('%d resx written or up to date' % written)
-    print('Need an explicit LogicalName (the DependentUpon convention cannot derive it):')
+    print('Need ManifestResourceName metadata (name below less ".resources"); the DependentUpon convention cannot derive it:')
     for path, name in logical:
         print('  %s  ->  %s' % (path, name))
 
