@@ -79,7 +79,9 @@ namespace Telerik.ReportViewer.WinForms
             {
                 currentPage = Math.Max(1, Math.Min(TotalPages, value));
                 area.DataSource = currentPage <= pages.Count ? pages[currentPage - 1] : null;
-                pageLabel.Text = (ReportSource?.ReportDocument?.Name ?? "") + "  " + currentPage + "/" + TotalPages;
+                foreach (DataGridViewRow r in area.Rows) r.Height = area.RowTemplate.Height;
+                string table = currentPage <= pages.Count ? " - " + pages[currentPage - 1].TableName : "";
+                pageLabel.Text = (ReportSource?.ReportDocument?.Name ?? "") + table + "  " + currentPage + "/" + TotalPages;
                 area.Invalidate();
             }
         }
@@ -90,9 +92,14 @@ namespace Telerik.ReportViewer.WinForms
             set
             {
                 zoomPercent = Math.Max(10, value);
-                area.Font = new Font(Font.FontFamily, Font.Size * zoomPercent / 100f);
+                var font = new Font(Font.FontFamily, Font.Size * zoomPercent / 100f);
+                area.Font = font;
+                area.DefaultCellStyle.Font = font;
+                area.ColumnHeadersDefaultCellStyle.Font = font;
+                area.RowTemplate.Height = font.Height + 6;
+                foreach (DataGridViewRow r in area.Rows) r.Height = font.Height + 6;
+                area.ColumnHeadersHeight = font.Height + 8;
                 area.AutoResizeColumns();
-                area.AutoResizeRows();
             }
         }
 

@@ -46,9 +46,17 @@ namespace C1.Win.C1FlexGrid.Util.BaseControls
 
 namespace C1.Win.C1FlexGrid
 {
+    // A text shown in a footer row under one column.
+    public class AggregateDefinition
+    {
+        public int Column { get; set; }
+        public string Caption { get; set; } = "";
+    }
+
+    // One footer row at the bottom of the grid.
     public class FooterDescription
     {
-        public string Caption { get; set; } = "";
+        public List<AggregateDefinition> Aggregates { get; } = new List<AggregateDefinition>();
     }
 
     public class Footers
@@ -79,7 +87,7 @@ namespace C1.Win.C1FlexGrid
         private int _resizeCol = -1, _resizeStartX, _resizeStartW;
         private string _search = "";
         private DateTime _searchTime;
-        private bool _inStructure, _layoutPending;
+        private bool _inStructure;
 
         public C1FlexGridBase()
         {
@@ -289,7 +297,7 @@ namespace C1.Win.C1FlexGrid
             get
             {
                 if (Rows.Count <= Rows.Fixed) return -1;
-                int y = FixedHeight(), h = DataArea().Height, last = -1;
+                int y = FixedHeight(), h = CellsBottom(), last = -1;
                 for (int r = _topRow; r < Rows.Count && y < h; r++)
                 {
                     int rh = RowHeight(Rows[r]);
@@ -330,6 +338,13 @@ namespace C1.Win.C1FlexGrid
             set => SetData(row, colName, value);
         }
 
+        // A column given as an object: its name (text) or its index (number).
+        public object this[int row, object col]
+        {
+            get => col is string s ? GetData(row, s) : GetData(row, Convert.ToInt32(col, CultureInfo.InvariantCulture));
+            set { if (col is string s) SetData(row, s, value); else SetData(row, Convert.ToInt32(col, CultureInfo.InvariantCulture), value); }
+        }
+
         private Column ColByName(string name)
         {
             var c = Cols[name];
@@ -349,9 +364,10 @@ namespace C1.Win.C1FlexGrid
             return _props.Find(c.Name, true);
         }
 
-        internal object GetRawData(int row, Column c)
+        internal object GetRawData(int row, Column c) => GetRawData(Rows[row], c);
+
+        private object GetRawData(Row r, Column c)
         {
-            var r = Rows[row];
             var p = Field(r, c);
             if (p != null) return p.GetValue(r.DataItem);
             return r.Cells.TryGetValue(c, out var v) ? v : null;
@@ -360,7 +376,7 @@ namespace C1.Win.C1FlexGrid
         internal bool SetRawData(int row, Column c, object value)
         {
             var r = Rows[row];
-            if (row >= Rows.Fixed && !Coerce(value, c.DataType, out value)) return false;
+            if (row >= Rows.Fixed && !Coerce(value, CellType(row, c), out value)) return false;
             var old = GetRawData(row, c);
             var p = Field(r, c);
             if (p != null)
@@ -420,12 +436,12 @@ namespace C1.Win.C1FlexGrid
             || t == typeof(short) || t == typeof(byte) || t == typeof(uint) || t == typeof(ulong) || t == typeof(ushort) || t == typeof(sbyte);
 
         // The text a cell shows, formatted with its column or style format.
-        public string GetDataDisplay(int row, int col)
+        internal string GetDataDisplay(int row, int col)
         {
             var c = Cols[col];
             var v = GetRawData(row, c);
             if (v == null || v is DBNull) return "";
-            string fmt = row >= Rows.Fixed ? (c.Format.Length > 0 ? c.Format : ResolveFormat(row, c)) : "";
+            string fmt = row >= Rows.Fixed ? ResolveFormat(row, c) : "";
             if (fmt.Length > 0 && v is IFormattable f)
             {
                 try { return f.ToString(fmt, CultureInfo.CurrentCulture); } catch (FormatException) { }
@@ -434,25 +450,28 @@ namespace C1.Win.C1FlexGrid
             return Convert.ToString(v, CultureInfo.CurrentCulture);
         }
 
+        // Cell style, row, row style, column, column style, Normal: the first format found.
         private string ResolveFormat(int row, Column c)
         {
-            var cs = CellStyleOf(Rows[row], c);
-            return cs?.format ?? Rows[row].style?.format ?? c.style?.format ?? Styles.Normal.Format;
+            var r = Rows[row];
+            foreach (var f in new[] { CellStyleOf(r, c)?.format, r.Format, r.style?.format, c.Format, c.style?.format })
+                if (!string.IsNullOrEmpty(f)) return f;
+            return Styles.Normal.Format;
         }
 
-        public Row AddItem(string item) => AddItem(item, Rows.Count);
+        private Type CellType(int row, Column c) => CellStyleOf(Rows[row], c)?.DataType ?? c.DataType;
 
-        // Inserts a row at index; the text is split at tabs into the cells from column 0 on.
-        public Row AddItem(string item, int index)
+        public Row AddItem(object item) => AddItem(item, Rows.Count);
+
+        // Inserts a row at index; the item's text is split at tabs into the cells from column 0 on.
+        public Row AddItem(object item, int index)
         {
             var r = new Row(this);
             Rows.Items.Insert(Math.Max(0, Math.Min(index, Rows.Count)), r);
-            _inStructure = true;
             int i = r.Index;
-            var parts = (item ?? "").Split('\t');
+            var parts = (Convert.ToString(item, CultureInfo.CurrentCulture) ?? "").Split('\t');
             for (int c = 0; c < parts.Length && c < Cols.Count; c++)
-                if (!SetRawData(i, Cols[c], parts[c])) r.Cells[Cols[c]] = parts[c];
-            _inStructure = false;
+                r.Cells[Cols[c]] = Coerce(parts[c], CellType(i, Cols[c]), out var v) ? v : parts[c];
             StructureChanged();
             return r;
         }
@@ -462,8 +481,6 @@ namespace C1.Win.C1FlexGrid
             if (_editor != null && _editRow == index) FinishEditing(true);
             Rows.Remove(index);
         }
-
-        public void RemoveItem() => RemoveItem(Rows.Count - 1);
 
         public int FindRow(string text, int rowStart, int col, bool caseSensitive) => FindRow(text, rowStart, col, caseSensitive, true, false);
 
@@ -485,8 +502,6 @@ namespace C1.Win.C1FlexGrid
 
         public CellRange GetCellRange(int row, int col) => new CellRange(this, row, col, row, col);
         public CellRange GetCellRange(int row1, int col1, int row2, int col2) => new CellRange(this, row1, col1, row2, col2);
-
-        public CellRange Selection => new CellRange(this, _row, _col, _row, _col);
 
         // ------------------------------------------------------------------ styles
 
@@ -551,11 +566,11 @@ namespace C1.Win.C1FlexGrid
             if (_inStructure) return;
             if (_topRow < Rows.Fixed || _topRow > MaxTopRow()) _topRow = Math.Max(Rows.Fixed, Math.Min(_topRow, MaxTopRow()));
             int row = _row, col = _col;
-            if (row >= Rows.Count || (row >= 0 && row < Rows.Fixed)) row = Rows.Count > Rows.Fixed ? Rows.Count - 1 : -1;
-            if (row < 0 && Rows.Count > Rows.Fixed) row = Rows.Fixed;
-            if (col >= Cols.Count) col = Cols.Count - 1;
-            if (col < Cols.Fixed && Cols.Count > Cols.Fixed) col = Cols.Fixed;
-            if (Cols.Count <= Cols.Fixed) col = -1;
+            bool hasRows = Rows.Count > Rows.Fixed, hasCols = Cols.Count > Cols.Fixed;
+            if (row >= Rows.Count) row = hasRows ? Rows.Count - 1 : -1;
+            else if (row < Rows.Fixed) row = hasRows ? Rows.Fixed : -1;
+            if (col >= Cols.Count) col = hasCols ? Cols.Count - 1 : -1;
+            else if (col < Cols.Fixed) col = hasCols ? Math.Max(Cols.Fixed, NextVisibleCol(Cols.Fixed - 1, 1)) : -1;
             if (_editor != null && (_editRow >= Rows.Count || _editCol >= Cols.Count)) FinishEditing(true);
             if (row != _row || col != _col)
             {
@@ -597,9 +612,14 @@ namespace C1.Win.C1FlexGrid
             return r;
         }
 
+        private int FooterHeight() => Footers.Descriptions.Count * Rows.DefaultSize;
+
+        // Bottom edge of the cells area (above the footer rows).
+        private int CellsBottom() => DataArea().Height - FooterHeight();
+
         private int MaxTopRow()
         {
-            int h = DataArea().Height - FixedHeight(), r = Rows.Count - 1;
+            int h = CellsBottom() - FixedHeight(), r = Rows.Count - 1;
             if (r < Rows.Fixed) return Rows.Fixed;
             int sum = 0;
             for (; r >= Rows.Fixed; r--)
@@ -618,6 +638,7 @@ namespace C1.Win.C1FlexGrid
             bool allowH = ScrollBars == ScrollBars.Horizontal || ScrollBars == ScrollBars.Both;
             int totalH = 0;
             for (int r = 0; r < Rows.Count; r++) totalH += RowHeight(Rows[r]);
+            totalH += FooterHeight();
             int totalW = FixedWidth() + ScrollWidth();
             bool needV = allowV && totalH > cr.Height;
             bool needH = allowH && totalW > cr.Width - (needV ? _vs.Width : 0);
@@ -685,7 +706,7 @@ namespace C1.Win.C1FlexGrid
             return x;
         }
 
-        public Rectangle GetCellRect(int row, int col)
+        private Rectangle GetCellRect(int row, int col)
         {
             int y = RowTop(row);
             if (y == int.MinValue) return Rectangle.Empty;
@@ -696,7 +717,7 @@ namespace C1.Win.C1FlexGrid
         {
             row = col = -1;
             var da = DataArea();
-            if (!da.Contains(p)) return false;
+            if (!da.Contains(p) || p.Y >= CellsBottom()) return false;
             int fh = FixedHeight();
             for (int r = 0, y = 0; r < Rows.Count; r++)
             {
@@ -721,10 +742,12 @@ namespace C1.Win.C1FlexGrid
             if (row >= Rows.Fixed && row < Rows.Count)
             {
                 if (row < _topRow) TopRow = row;
-                else
+                else if (row > _topRow)
                 {
-                    int limit = DataArea().Height;
-                    while (_topRow < row && RowTop(row) + RowHeight(Rows[row]) > limit) { int t = _topRow; TopRow = _topRow + 1; if (_topRow == t) break; }
+                    // The highest top row that still shows the whole of this row.
+                    int avail = CellsBottom() - FixedHeight(), t = row, sum = RowHeight(Rows[row]);
+                    while (t - 1 >= Rows.Fixed && sum + RowHeight(Rows[t - 1]) <= avail) { t--; sum += RowHeight(Rows[t]); }
+                    if (t > _topRow) TopRow = t;
                 }
             }
             if (col >= Cols.Fixed && col < Cols.Count)
@@ -799,11 +822,37 @@ namespace C1.Win.C1FlexGrid
             var fixedRows = Enumerable.Range(0, Rows.Fixed).ToList();
             var fixedCols = Enumerable.Range(0, Cols.Fixed).ToList();
             var scrollCols = Enumerable.Range(Cols.Fixed, Math.Max(0, Cols.Count - Cols.Fixed)).ToList();
-            PaintBlock(g, scrollRows, scrollCols, Rectangle.FromLTRB(fw, fh, da.Right, da.Bottom));
-            PaintBlock(g, fixedRows, scrollCols, Rectangle.FromLTRB(fw, 0, da.Right, Math.Min(fh, da.Bottom)));
-            PaintBlock(g, scrollRows, fixedCols, Rectangle.FromLTRB(0, fh, Math.Min(fw, da.Right), da.Bottom));
-            PaintBlock(g, fixedRows, fixedCols, Rectangle.FromLTRB(0, 0, Math.Min(fw, da.Right), Math.Min(fh, da.Bottom)));
+            int bottom = CellsBottom();
+            PaintBlock(g, scrollRows, scrollCols, Rectangle.FromLTRB(fw, fh, da.Right, bottom));
+            PaintBlock(g, fixedRows, scrollCols, Rectangle.FromLTRB(fw, 0, da.Right, Math.Min(fh, bottom)));
+            PaintBlock(g, scrollRows, fixedCols, Rectangle.FromLTRB(0, fh, Math.Min(fw, da.Right), bottom));
+            PaintBlock(g, fixedRows, fixedCols, Rectangle.FromLTRB(0, 0, Math.Min(fw, da.Right), Math.Min(fh, bottom)));
+            PaintFooters(g, bottom, da);
             base.OnPaint(pe);
+        }
+
+        private void PaintFooters(Graphics g, int top, Rectangle da)
+        {
+            int h = Rows.DefaultSize;
+            var font = Styles.Fixed.Font;
+            using (var back = new SolidBrush(Styles.Fixed.BackColor))
+            using (var line = new Pen(SystemColors.ControlDark))
+                foreach (var d in Footers.Descriptions)
+                {
+                    var strip = new Rectangle(0, top, da.Width, h);
+                    g.FillRectangle(back, strip);
+                    g.DrawLine(line, strip.Left, strip.Top, strip.Right, strip.Top);
+                    foreach (var a in d.Aggregates)
+                    {
+                        if (a.Column < 0 || a.Column >= Cols.Count || ColWidth(Cols[a.Column]) <= 0) continue;
+                        var r = new Rectangle(ColLeft(a.Column) + 2, top, ColWidth(Cols[a.Column]) - 4, h);
+                        if (a.Column >= Cols.Fixed && r.Right <= FixedWidth()) continue;
+                        var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis;
+                        if (decimal.TryParse(a.Caption, NumberStyles.Any, CultureInfo.CurrentCulture, out _)) flags |= TextFormatFlags.Right;
+                        TextRenderer.DrawText(g, a.Caption, font, r, Styles.Fixed.ForeColor, flags);
+                    }
+                    top += h;
+                }
         }
 
         private void PaintBlock(Graphics g, List<int> rows, List<int> cols, Rectangle clip)
@@ -850,10 +899,11 @@ namespace C1.Win.C1FlexGrid
                 if (back.A == 0) back = cs?.backColor ?? rw.style?.backColor ?? cl.style?.backColor ?? baseStyle.BackColor;
             }
             using (var b = new SolidBrush(back)) g.FillRectangle(b, rect);
-            var text = GetDataDisplay(row, col);
+            var display = cs?.display ?? rw.style?.display ?? cl.style?.display ?? DisplayEnum.Text;
+            var text = display == DisplayEnum.None ? "" : GetDataDisplay(row, col);
             var value = GetRawData(row, cl);
             var type = cl.DataType ?? value?.GetType();
-            if (!isFixed && (type == typeof(bool) || type == typeof(bool?)))
+            if (!isFixed && display != DisplayEnum.None && (type == typeof(bool) || type == typeof(bool?)))
             {
                 bool on = value is bool bv ? bv : false;
                 int sz = Math.Min(13, rect.Height - 2);
@@ -901,13 +951,13 @@ namespace C1.Win.C1FlexGrid
 
         // ------------------------------------------------------------------ sorting
 
-        public void Sort(int col, bool descending)
+        private void Sort(int col, bool descending)
         {
             if (col < 0 || col >= Cols.Count || Rows.Count - Rows.Fixed < 2) return;
             if (_editor != null && !FinishEditing(false)) return;
             var c = Cols[col];
             Row cur = _row >= Rows.Fixed ? Rows[_row] : null;
-            var data = Rows.Items.Skip(Rows.Fixed).Cast<Row>().Select(r => new { r, v = GetRawData(r.Index, c) }).ToList();
+            var data = Rows.Items.Skip(Rows.Fixed).Cast<Row>().Select(r => new { r, v = GetRawData(r, c) }).ToList();
             var sorted = (descending ? data.OrderByDescending(x => x.v, ValueComparer.Instance) : data.OrderBy(x => x.v, ValueComparer.Instance)).Select(x => (RowCol)x.r).ToList();
             Rows.Items.RemoveRange(Rows.Fixed, sorted.Count);
             Rows.Items.AddRange(sorted);
@@ -938,16 +988,12 @@ namespace C1.Win.C1FlexGrid
             AllowEditing && row >= Rows.Fixed && row < Rows.Count && col >= Cols.Fixed && col < Cols.Count
             && Cols[col].AllowEditing && Cols[col].IsVisible && Rows[row].IsVisible;
 
-        public bool StartEditing() => StartEditing(_row, _col);
-
-        public bool StartEditing(int row, int col) => StartEditing(row, col, null);
-
-        private bool StartEditing(int row, int col, char? first)
+        private bool StartEditing(int row, int col, char? first = null)
         {
             if (_editor != null || !CanEdit(row, col)) return false;
             if (row != _row || col != _col) { Select(row, col); if (row != _row || col != _col) return false; }
             var c = Cols[col];
-            var type = Nullable.GetUnderlyingType(c.DataType ?? typeof(string)) ?? c.DataType;
+            var type = Nullable.GetUnderlyingType(CellType(row, c) ?? typeof(string)) ?? CellType(row, c);
             if (type == typeof(bool)) { ToggleCheck(row, col); return false; }
             var args = new RowColEventArgs(row, col);
             StartEdit?.Invoke(this, args);
@@ -989,6 +1035,12 @@ namespace C1.Win.C1FlexGrid
             ed.Focus();
             if (ed is TextBox t)
             {
+                if (first.HasValue && KeyPressEdit != null)
+                {
+                    var a = new KeyPressEditEventArgs(row, col, first.Value);
+                    KeyPressEdit(this, a);
+                    if (a.Handled) first = null;
+                }
                 if (first.HasValue)
                 {
                     string s = first.Value.ToString();
@@ -1023,7 +1075,7 @@ namespace C1.Win.C1FlexGrid
         }
 
         // Ends editing: stores the editor's value (unless cancel) and raises AfterEdit. False when the value does not fit the column.
-        public bool FinishEditing(bool cancel)
+        private bool FinishEditing(bool cancel)
         {
             var ed = _editor;
             if (ed == null) return true;
@@ -1033,7 +1085,7 @@ namespace C1.Win.C1FlexGrid
             {
                 string text = ed.Text;
                 var c = Cols[col];
-                if (!Coerce(text, c.DataType, out value)) { System.Media.SystemSounds.Beep.Play(); return false; }
+                if (!Coerce(text, CellType(row, c), out value)) { System.Media.SystemSounds.Beep.Play(); return false; }
             }
             bool hadFocus = ed.ContainsFocus;
             _editor = null;
@@ -1229,7 +1281,7 @@ namespace C1.Win.C1FlexGrid
             if (!HitTest(e.Location, out int row, out int col)) return;
             if (row < Rows.Fixed)
             {
-                if (col >= Cols.Fixed && AllowSorting != AllowSortingEnum.None && Cols[col].AllowSorting && row == Rows.Fixed - 1)
+                if (col >= Cols.Fixed && AllowSorting != AllowSortingEnum.None && row == Rows.Fixed - 1)
                     Sort(col, _sortCol == col && !_sortDesc);
                 return;
             }

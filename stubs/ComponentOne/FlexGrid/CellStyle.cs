@@ -74,12 +74,23 @@ namespace C1.Win.C1FlexGrid
             set { format = value; Changed(); }
         }
 
+        // DisplayEnum.None hides the text of the cells that use this style.
+        public DisplayEnum Display
+        {
+            get => display ?? Parent?.Display ?? DisplayEnum.Text;
+            set { display = value; Changed(); }
+        }
+        internal DisplayEnum? display;
+
+        // The type that values typed into cells of this style are turned into.
+        public Type DataType { get; set; }
+
         internal void Changed() { Grid?.Invalidate(); }
 
         public override string ToString() => Name;
     }
 
-    public class CellStyleCollection : IEnumerable
+    public class CellStyleCollection
     {
         private readonly C1FlexGridBase _grid;
         private readonly List<CellStyle> _list = new List<CellStyle>();
@@ -130,8 +141,5 @@ namespace C1.Win.C1FlexGrid
         }
 
         internal CellStyle NewAnonymous() => new CellStyle("", _grid, Normal);
-
-        public int Count => _list.Count;
-        public IEnumerator GetEnumerator() => _list.GetEnumerator();
     }
 }

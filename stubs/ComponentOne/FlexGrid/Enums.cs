@@ -5,26 +5,25 @@ using System.Windows.Forms;
 
 namespace C1.Win.C1FlexGrid
 {
-    public enum AllowDraggingEnum { None, Columns, Rows, Both }
+    public enum AllowDraggingEnum { None }
     public enum AllowSortingEnum { None, Free }
-    public enum AllowFreezingEnum { None, Columns, Rows, Both }
+    public enum AllowFreezingEnum { None, Columns }
     public enum AllowMergingEnum { None, Free, RestrictRows }
     public enum AllowResizingEnum { None, Columns, Rows, Both }
-    public enum KeyActionEnum { None, MoveDown, MoveAcross }
+    public enum KeyActionEnum { MoveDown, MoveAcross }
     public enum FocusRectEnum { None, Light, Heavy, Solid }
     public enum HighLightEnum { Never, Always, WithFocus }
     public enum AutoSearchEnum { None, FromTop, FromCursor }
     public enum SelectionModeEnum { Default, Cell, CellRange, Row, RowRange, ColumnRange }
     public enum BorderStyleEnum { None, Flat, Double, Solid, Thin }
     public enum BorderDirEnum { Horizontal, Vertical, Bottom }
-    public enum DisplayEnum { None, Text }
+    public enum DisplayEnum { Text, None }
     public enum TextAlignEnum { General, LeftCenter, CenterCenter, RightCenter }
     public enum ShowButtonsEnum { Never, WithFocusCell, WhenEditing, Always, AlwaysAndFixed, AsNeeded, ColumnHeader, WhenCurrent, WhenFocused }
 
     [Flags]
     public enum EditFlags
     {
-        None = 0,
         AutoSearch = 1,
         CycleOnDoubleClick = 2,
         MultiCheck = 4,

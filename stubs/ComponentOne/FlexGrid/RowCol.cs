@@ -23,6 +23,8 @@ namespace C1.Win.C1FlexGrid
 
         public object UserData { get; set; }
 
+        public string Format { get; set; } = "";
+
         // The style of this row or column (made on first use, so it can be set property by property).
         public CellStyle Style
         {
@@ -50,8 +52,6 @@ namespace C1.Win.C1FlexGrid
         public int Height { get => _height; set { _height = value; Grid.LayoutChanged(); } }
 
         public TextAlignEnum TextAlign { get => StyleNew.TextAlign; set => StyleNew.TextAlign = value; }
-
-        public object DataSource => DataItem;
 
         public object this[int col] { get => Grid[Index, col]; set => Grid[Index, col] = value; }
         public object this[string col] { get => Grid[Index, col]; set => Grid[Index, col] = value; }
@@ -83,11 +83,7 @@ namespace C1.Win.C1FlexGrid
         // Width in pixels; -1 means the grid's default column width.
         public int Width { get => _width; set { _width = value; Grid.LayoutChanged(); } }
 
-        public string Format { get; set; } = "";
-
         public bool AllowEditing { get; set; } = true;
-
-        public bool AllowSorting { get; set; } = true;
 
         // Choices for the cell editor, separated by '|'; empty means a plain text editor.
         public string ComboList { get; set; } = "";
@@ -95,11 +91,9 @@ namespace C1.Win.C1FlexGrid
         public TextAlignEnum TextAlign { get; set; } = TextAlignEnum.General;
 
         public TextAlignEnum TextAlignFixed { get; set; } = TextAlignEnum.General;
-
-        public object this[int row] { get => Grid[row, Index]; set => Grid[row, Index] = value; }
     }
 
-    public abstract class RowColCollection : IEnumerable
+    public abstract class RowColCollection
     {
         internal readonly C1FlexGridBase Grid;
         internal readonly List<RowCol> Items = new List<RowCol>();
@@ -137,16 +131,18 @@ namespace C1.Win.C1FlexGrid
 
         public int Frozen { get; set; }
 
-        public int IndexOf(RowCol item) => Items.IndexOf(item);
+        // Default row height / column width in pixels, and the limits AutoSizeRows keeps to.
+        public int DefaultSize { get => defaultSize; set { defaultSize = value; Grid.LayoutChanged(); } }
+        internal int defaultSize;
+        public int MinSize { get; set; }
+        public int MaxSize { get; set; }
 
-        public IEnumerator GetEnumerator() => Items.GetEnumerator();
+        internal int IndexOf(RowCol item) => Items.IndexOf(item);
     }
 
     public class RowCollection : RowColCollection
     {
-        private int _default = 17;
-
-        internal RowCollection(C1FlexGridBase grid) : base(grid) { }
+        internal RowCollection(C1FlexGridBase grid) : base(grid) { defaultSize = 17; }
 
         internal override RowCol Create() => new Row(Grid);
 
@@ -158,20 +154,6 @@ namespace C1.Win.C1FlexGrid
             return index;
         }
 
-        public int DefaultSize { get => _default; set { _default = value; Grid.LayoutChanged(); } }
-        public int MinSize { get; set; }
-        public int MaxSize { get; set; }
-
-        public Row Add() => Insert(Items.Count);
-
-        public Row Insert(int index)
-        {
-            var r = new Row(Grid);
-            Items.Insert(index, r);
-            Grid.StructureChanged();
-            return r;
-        }
-
         public void Remove(int index)
         {
             Items.RemoveAt(Check(index));
@@ -181,9 +163,7 @@ namespace C1.Win.C1FlexGrid
 
     public class ColumnCollection : RowColCollection
     {
-        private int _default = 95;
-
-        internal ColumnCollection(C1FlexGridBase grid) : base(grid) { }
+        internal ColumnCollection(C1FlexGridBase grid) : base(grid) { defaultSize = 95; }
 
         internal override RowCol Create() => new Column(Grid);
 
@@ -206,10 +186,6 @@ namespace C1.Win.C1FlexGrid
                 return null;
             }
         }
-
-        public bool Contains(string name) => this[name] != null;
-
-        public int DefaultSize { get => _default; set { _default = value; Grid.LayoutChanged(); } }
     }
 
     // A block of cells: rows r1..r2, columns c1..c2.
@@ -224,12 +200,10 @@ namespace C1.Win.C1FlexGrid
             r1 = row1; c1 = col1; r2 = row2; c2 = col2;
         }
 
-        public int TopRow => Math.Min(r1, r2);
-        public int BottomRow => Math.Max(r1, r2);
-        public int LeftCol => Math.Min(c1, c2);
-        public int RightCol => Math.Max(c1, c2);
-
-        public bool Contains(int row, int col) => row >= TopRow && row <= BottomRow && col >= LeftCol && col <= RightCol;
+        private int TopRow => Math.Min(r1, r2);
+        private int BottomRow => Math.Max(r1, r2);
+        private int LeftCol => Math.Min(c1, c2);
+        private int RightCol => Math.Max(c1, c2);
 
         // Reading gives the first cell's value; setting writes every cell of the range.
         public object Data
