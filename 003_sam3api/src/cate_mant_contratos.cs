@@ -1,7 +1,6 @@
 using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_efact;
 using SamServer;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ namespace sam3_api
     using System.IO;
     using System.Threading.Tasks;
     using System.Windows.Forms;
-    using sam3_efact;
     using sam3_ext;
     using sam3_resources;
     using System.Threading;

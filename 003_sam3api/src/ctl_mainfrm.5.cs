@@ -1,10 +1,8 @@
 using System;
 using System.Resources;
 using System.Windows.Forms;
-using tormerix.clases;
 using sam3_resources;
 using brilevia;
-using brilevia.clases;
 using C1.Win.C1Input;
 
 namespace sam3_api

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using brilevia;
 using sam3_resources;
-using sam3_resources.json;
-using sam3_fact;
 using Syncfusion.Licensing;
 
 namespace sam3_api

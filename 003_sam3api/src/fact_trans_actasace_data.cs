@@ -13,7 +13,6 @@ using C1.Win.C1Input;
 using C1.Win.C1List;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SamLogic;
 using SamServer;
 namespace sam3_api;
 public class fact_trans_actasace_data : Form

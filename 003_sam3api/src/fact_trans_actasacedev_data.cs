@@ -3,7 +3,6 @@ using C1.Win.C1Input;
 using C1.Win.C1List;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_fact;
 using brilevia;
 using SamServer;
 using System;

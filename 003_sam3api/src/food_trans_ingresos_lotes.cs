@@ -1,7 +1,7 @@
 using C1.Win.C1Input;
 using Newtonsoft.Json;
 using SamServer;
-using static sam3_core;
+using static sam3_api.sam3_core;
 using System;
 using System.ComponentModel;
 using System.Data;

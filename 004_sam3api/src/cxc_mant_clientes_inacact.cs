@@ -3,8 +3,6 @@ using brilevia;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using brilevia.Methods;
-using brilevia.Sam3DataHandler;
 using System.Dynamic;
 using Newtonsoft.Json;
 using tormerix;

@@ -1,4 +1,3 @@
-using _3pXpress;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using C1.Win.C1List;

@@ -7,8 +7,6 @@ using SamServer;
 using Newtonsoft;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using static tormerix.sam_combo;
-using static sam3_apiclass.api_functions;
 using sam3_resources;
 namespace sam3_api
 {

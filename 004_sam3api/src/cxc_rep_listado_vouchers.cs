@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_api.SamServer;
+using SamServer;
 
 namespace sam3_api
 {

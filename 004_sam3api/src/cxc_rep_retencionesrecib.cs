@@ -2,7 +2,7 @@ using C1.Win.C1Input;
 using C1.Win.C1List;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_api.SamServer;
+using SamServer;
 using tormerix;
 using System;
 using System.Data;

@@ -2,7 +2,6 @@ using C1.Win.C1Input;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using static sam3_api.Module1;
 using SamServer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

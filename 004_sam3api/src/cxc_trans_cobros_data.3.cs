@@ -5,7 +5,6 @@ using tormerix;
 using SamServer;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using sam3_api.pilares;
 
 namespace sam3_api
 {

@@ -3,19 +3,13 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SamServer;
 using sam3_api;
-using sam3;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Linq;
-using sam3_repo;
-using sam3_local;
-using static sam3.Globals;
 using sam3_resources;
-using sam3.Properties;
-using sam3_locales;
 
 namespace sam3_api
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using sam3.resources;
 using sam3_api;
 using Newtonsoft.Json.Linq;
 

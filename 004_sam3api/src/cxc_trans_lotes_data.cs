@@ -4,18 +4,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static tormerix.subs_core;
 using Newtonsoft.Json;
 using C1.Win.C1FlexGrid;
 using tormerix;
-using tormerix.forms;
-using sam3_resources.i18n;
-using static tormerix.public_consts;
 using Newtonsoft.Json.Linq;
 using SamServer;
-using Mydatalib;
-using static tormerix.subs_grid;
-using Transaccionlib;
 namespace sam3_api
 {
     public partial class cxc_trans_lotes_data : System.Windows.Forms.Form

@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SamServer;
 using tormerix;
-using brilevia.FlexGridParser;
 using System;
 using System.Data;
 using System.Linq;

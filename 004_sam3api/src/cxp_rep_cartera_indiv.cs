@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using sam3_api.SamServer;
+using SamServer;
 
 namespace sam3_api
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SAM3_Database;
 using Newtonsoft.Json.Linq;
 
 namespace sam3_api

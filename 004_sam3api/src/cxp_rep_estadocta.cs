@@ -4,7 +4,7 @@ using tormerix;
 using C1.Win.C1Input;
 using Newtonsoft.Json.Linq;
 
-using sam3_api.SamServer;
+using SamServer;
 using System.Drawing.Drawing2D;
 
 namespace sam3_api

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using sam3_apiclass;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using SamServer;

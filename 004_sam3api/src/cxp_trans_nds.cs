@@ -1,5 +1,4 @@
 using SamServer;
-using SamSocket;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using C1.Win.C1FlexGrid;

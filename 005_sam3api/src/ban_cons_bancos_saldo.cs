@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_api.Forms;
 using brilevia;
 using System;
 using System.ComponentModel;

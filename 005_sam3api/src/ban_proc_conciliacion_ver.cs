@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using System.Text;
-using static sam3_cont.cuentasxcobrar.cxc_reportes;
-using sam3_cont.cuentasxpagar;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

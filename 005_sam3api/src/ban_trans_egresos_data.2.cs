@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using sam3_api.SamServer;
+using SamServer;
 using sam3_api;
 using Newtonsoft.Json;
 using System.Threading.Tasks;

@@ -6,9 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SamConstantes;
 using SamServer;
-using SamWinForms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 namespace sam3_api

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using SamServer = sam.servicios.sam3002_clt;
-using Mycls = sam.functions.clsEnGlobal_limpia;
 using C1.Win.C1FlexGrid;
 
 namespace sam3_api

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using C1.Win.C1Input;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SamLibrary;
-using SamSer = SamLibrary.SamServer;
 using C1List = C1.Win.C1List;
 
 namespace sam3_api

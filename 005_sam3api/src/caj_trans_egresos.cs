@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SamConstructores;
 using C1.Win.C1FlexGrid;
 using System.Data;
 using Newtonsoft.Json;
@@ -8,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using SamServer;
 using sam3_api;
 using sam3_cont;
-using SamComponentes;
 using System.Runtime.ConstrainedExecution;
 
 namespace sam3_api

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1Input;
 using C1.Win.C1List;
-using static sam3_styles;
+using static sam3_api.sam3_styles;
 using SamServer;
 using brilevia;
 using Newtonsoft.Json;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1List;
-using static tormerix.sam_dialog;
 using sam3_api;
 
 namespace sam3_api

@@ -5,7 +5,6 @@ using tormerix;
 using SamServer;
 using System;
 using System.Windows.Forms;
-using WinMessages;
 
 namespace sam3_api
 {

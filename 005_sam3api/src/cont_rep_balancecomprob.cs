@@ -1,11 +1,7 @@
-using sam3_localcache;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using tormerix;
-using static brilevia.Enums;
-using static brilevia.Functions;
-using static SamServer.mod_differentials;
 using Newtonsoft.Json;
 
 namespace sam3_api

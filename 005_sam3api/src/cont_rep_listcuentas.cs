@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using static SamServer.mod_cont_cuentas;
-using static SamServer.mod_cont;
 using Newtonsoft.Json;
 using System.Drawing;
 using sam3_api;

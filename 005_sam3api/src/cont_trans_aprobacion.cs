@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using sam3_api.Properties;
-using sam3xml;
 using System.Data;
 using Newtonsoft.Json;
 using C1.Win.C1Input;

@@ -1,5 +1,4 @@
-using sam3_core;
-using sam3_controles;
+using static sam3_api.sam3_core;
 using sam3_resources;
 using C1.Win.C1FlexGrid;
 using System.Windows.Forms;

@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static brilevia.sam3_core;
+using static sam3_api.sam3_core;
 
 namespace sam3_api
 {

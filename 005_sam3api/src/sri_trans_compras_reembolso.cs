@@ -11,7 +11,6 @@ using sam3_resources;
 using System.Data.SqlClient;
 using Newtonsoft.Json.Linq;
 using System.Security.Cryptography;
-using sam3_resources.Component_General;
 using System.Reflection.Emit;
 using Newtonsoft.Json;
 using SamServer;

@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Mycls = sam3_core.clsFunc;
 
 namespace sam3_api
 {

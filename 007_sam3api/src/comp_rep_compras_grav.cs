@@ -4,8 +4,6 @@ using System.Diagnostics;
 using C1.Win.C1List;
 using C1.Win.C1Input;
 using SamServer;
-using sam3_extdll;
-using Sam_Variables;
 using System.IO;
 using Newtonsoft.Json;
 using System.Windows.Forms;

@@ -1,8 +1,6 @@
 using System;
-using Ext_Net;
 using System.IO;
 using System.Windows.Forms;
-using sam3_vcl_parser;
 using System.ComponentModel;
 using tormerix;
 using C1.Win.C1List;

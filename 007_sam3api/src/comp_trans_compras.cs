@@ -6,7 +6,6 @@ using System.Drawing;
 using SamServer;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_utility;
 
 namespace sam3_api
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using Newtonsoft.Json;
-using sam3_api_clscomponents;
 using tormerix;
 using brilevia;
 

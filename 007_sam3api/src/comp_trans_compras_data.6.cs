@@ -5,7 +5,6 @@ using C1.Win.C1Input;
 using SamServer;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using sam3_cs;
 
 namespace sam3_api
 {

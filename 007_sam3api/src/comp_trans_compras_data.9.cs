@@ -1,10 +1,6 @@
 using C1.Win.C1FlexGrid;
 using tormerix;
 using sam3_resources;
-using Sam3API_C1.Generals;
-using Sam3API_C1.Generals.Reports;
-using Sam3API_DevEx;
-using sam3_base;
 using SamServer;
 using System;
 using System.Collections.Generic;

@@ -2,13 +2,11 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using Newtonsoft.Json.Linq;
 using tormerix;
-using tormerix.browse;
 using SamServer;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using tormerix.browse_special;
 using Newtonsoft.Json;
 
 namespace sam3_api

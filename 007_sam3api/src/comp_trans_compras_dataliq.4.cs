@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1FlexGrid.Editors;
 using C1.Win.C1Input;
-using SamCode;
 using SamServer;
 
 namespace sam3_api

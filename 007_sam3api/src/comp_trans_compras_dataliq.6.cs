@@ -10,7 +10,6 @@ using System.Drawing.Printing;
 using System.Linq;
 using System.Timers;
 using System.Windows.Forms;
-using static SamServer.g_vars;
 
 namespace sam3_api
 {

@@ -1,10 +1,9 @@
 using System;
 using System.Data;
-using sam3_classes;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using sam3_core;
+using static sam3_api.sam3_core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel;

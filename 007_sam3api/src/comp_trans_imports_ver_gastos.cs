@@ -1,10 +1,9 @@
-using sam3_classes;
 using System;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using tormerix;
-using sam3_core;
+using static sam3_api.sam3_core;
 
 namespace sam3_api
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using static sam3_api.common_interfaz;
-using static sam3_api.common_mod;
 using SamServer;
 
 namespace sam3_api

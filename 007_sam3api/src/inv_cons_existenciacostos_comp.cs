@@ -2,7 +2,6 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1List;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3;
 using tormerix;
 using System;
 using System.Data;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using C1.Win.C1Input;
 using C1.Win.C1List;
 using C1.Win.C1FlexGrid;
-using sam3;
 using SamServer;
 
 namespace sam3_api

@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static sam3_api.sam3_apiclass;
-using static sam3_core;
+using static sam3_api.sam3_core;
 
 namespace sam3_api
 {

@@ -5,15 +5,13 @@ using System.Windows.Forms;
 using C1.Win.C1Input;
 using C1.Win.C1List;
 
-using Mycls = sam3_api.mod_apiclass;
 using sam3_api;
 using tormerix;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_core;
+using static sam3_api.sam3_core;
 using System.Drawing.Printing;
 
-using Mydgv = sam3_api.mod_apiclass.mod_dgb;
 using System.Data.Common;
 using System.Management;
 

@@ -2,7 +2,7 @@ using System;
 using System.Net.Mail;
 using System.Windows.Forms;
 using tormerix;
-using sam3_core;
+using static sam3_api.sam3_core;
 using System.Management;
 using System.Speech.Synthesis;
 using Newtonsoft.Json.Linq;

@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static brilevia.sam3_global;
-using static sam3_resources.sam3_control;
 using brilevia;
-using SamServer = brilevia.sam3_apiclass.SamServer;
 using e_servidor = sam3_api.e_servidor;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,7 +1,6 @@
 using C1.Win.C1Input;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3_api.sam_bridge;
 using SamServer;
 using System;
 using System.ComponentModel;

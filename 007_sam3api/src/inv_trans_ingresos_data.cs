@@ -7,12 +7,10 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using C1.Win.C1List;
-using Renledor.Utils;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SamServer;
 using tormerix;
-using sam3_imp_export;
 
 namespace sam3_api
 {

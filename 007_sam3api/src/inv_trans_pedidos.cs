@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
-using static sam3_api.sam3_ext;
 
 
 namespace sam3_api

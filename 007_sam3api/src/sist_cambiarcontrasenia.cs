@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using sam3;
-using sam3.sam3_cs_extensions;
 using tormerix;
 using sam3_resources;
 

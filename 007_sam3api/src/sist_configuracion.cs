@@ -1,8 +1,6 @@
 using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3;
-using sam3.tables;
 using brilevia;
 using sam3_resources.Properties;
 using System;

@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using static brilevia.sam3_core;
+using static sam3_api.sam3_core;
 
 namespace sam3_api
 {

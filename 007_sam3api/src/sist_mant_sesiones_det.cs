@@ -1,7 +1,6 @@
 using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam;
 using tormerix;
 using System;
 using System.ComponentModel;

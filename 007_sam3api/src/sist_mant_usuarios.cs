@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using sam3_core;
+using static sam3_api.sam3_core;
 using brilevia;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

@@ -9,7 +9,6 @@ using C1.Win.C1List;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SamServer;
-using sam3_api.Properties;
 using tormerix;
 
 namespace sam3_api

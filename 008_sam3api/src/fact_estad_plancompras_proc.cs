@@ -1,9 +1,6 @@
-using sam3_api.My;
 using System;
 using System.Windows.Forms;
 using C1.Win.C1Input;
-using sam3_apirest_clases;
-using static tormerix.sam_messagebox;
 
 namespace sam3_api
 {

@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using C1.Win.C1List;
 using System.Drawing;
 using Syncfusion.Windows.Forms.Chart;
-using SamComponents;
 
 namespace sam3_api
 {

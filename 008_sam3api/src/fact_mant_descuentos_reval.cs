@@ -1,5 +1,4 @@
 using System;
-using sam3_api.Entity;
 
 using System.Windows.Forms;
 using System.Data.SqlClient;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 //SERVICIO DE DATOS
-using sam3;
-using sam3.core;
 using brilevia;
 using tormerix;
 using Newtonsoft.Json.Linq;

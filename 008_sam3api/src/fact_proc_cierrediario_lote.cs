@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using static sam3_api.SamServer;
+using SamServer;
 using C1.Win.C1Input;
 namespace sam3_api
 {

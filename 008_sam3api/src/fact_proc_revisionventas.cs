@@ -1,13 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3.Main.Clases;
-using sam3_api.Main.ModApiResp;
-using sam3_api.Main.Others;
-using sam3_api.Main.Parameters;
-using sam3_api.Main.srv_fact.Clases;
-using sam3_api.Main.srv_sql.Clases;
 using tormerix;
-using tormerix.Api.Clases;
 using brilevia;
 using sam3_resources;
 using System;

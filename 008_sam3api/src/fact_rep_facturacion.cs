@@ -1,7 +1,6 @@
 using C1.Win.C1List;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using sam3;
 using SamServer;
 using System;
 using System.ComponentModel;

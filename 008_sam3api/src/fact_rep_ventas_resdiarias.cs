@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using static brilevia.clscore;
 using SamServer;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 

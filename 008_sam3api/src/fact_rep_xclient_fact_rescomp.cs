@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using sam3.Admin;
 using SamServer;
 
 namespace sam3_api

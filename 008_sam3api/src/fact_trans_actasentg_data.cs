@@ -17,7 +17,6 @@ using tormerix;
 using SamServer;
 using CellStyle = C1.Win.C1FlexGrid.CellStyle;
 using Convert = System.Convert;
-using sam3_apiclass = SamWinApi.sam3_apiclass;
 
 namespace sam3_api;
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SamConsultas;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -2,7 +2,6 @@ using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using tormerix;
 using SamServer;
-using sam3_api.Properties;
 using Syncfusion.WinForms.DataGrid;
 using System;
 using System.ComponentModel;

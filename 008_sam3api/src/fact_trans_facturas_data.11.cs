@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1Input;
-using sam3_global;
 using SamServer;
 using C1.Win.C1FlexGrid;
 using brilevia;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using SamServer;
-using sam;
 
 namespace sam3_api
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using SamServer;
-using static sam3_api.Form1;
 
 
 

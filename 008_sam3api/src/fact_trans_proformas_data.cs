@@ -14,7 +14,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using SamServer;
 using static sam3_api.sam3_styles;
-using static SamServer.sam_control_permisos;
 
 namespace sam3_api
 {

@@ -7,7 +7,6 @@ using Newtonsoft.Json.Linq;
 using C1.Win.C1Input;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1List;
-using sam3;
 
 namespace sam3_api
 {

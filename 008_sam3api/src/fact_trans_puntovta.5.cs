@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
-using sam3_core;
+using static sam3_api.sam3_core;
 using brilevia;
 using C1.Win.C1List;
 using Newtonsoft.Json.Linq;

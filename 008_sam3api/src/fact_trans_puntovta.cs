@@ -14,7 +14,6 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using C1.Win.C1List;
 using sam3_resources;
-using sam3_fact;
 
 namespace sam3_api
 { 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data;
 using Newtonsoft.Json.Linq;
-using sam3_rrhh;
 
 namespace sam3_api
 {

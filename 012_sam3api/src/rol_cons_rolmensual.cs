@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using static sam3_apl_software.c_global;
 
 namespace sam3_api
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using brilevia;
-using static brilevia.sam3_core;
+using static sam3_api.sam3_core;
 
 namespace sam3_api
 {

@@ -3,7 +3,7 @@ using Newtonsoft.Json.Linq;
 using SamServer;
 using tormerix;
 using brilevia;
-using sam3_styles;
+using static sam3_api.sam3_styles;
 using System;
 using System.Data;
 using System.Windows.Forms;

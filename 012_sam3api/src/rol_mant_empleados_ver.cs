@@ -6,10 +6,8 @@ using Newtonsoft.Json.Linq;
 using tormerix;
 using brilevia;
 using sam3_resources.Properties;
-using static sam3_api.sam3_api;
 using C1.Win.C1List;
 using SamServer;
-using sam3_rrhh;
 
 namespace sam3_api
 {

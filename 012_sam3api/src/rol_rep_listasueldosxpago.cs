@@ -8,8 +8,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using static brilevia.sam_components;
-using static brilevia.sam_resources;
 
 namespace sam3_api
 {

@@ -5,7 +5,7 @@ using SamServer;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using static SamServer.sam3_styles;
+using static sam3_api.sam3_styles;
 
 namespace sam3_api
 {

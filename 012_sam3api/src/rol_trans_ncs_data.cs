@@ -13,7 +13,7 @@ using tormerix;
 
 namespace sam3_api
 {
-    using static SamServer;
+    using SamServer;
 
     /// <summary>
     /// Entry form for payroll credit notes. It is opened through Transacc_Crear or

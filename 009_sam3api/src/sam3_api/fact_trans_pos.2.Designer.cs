@@ -1,9 +1,4 @@
 using System.Windows.Forms;
-using sam;
-using sam_variables;
-using sam_functions;
-using sam.core;
-using sam.object_support;
 
 namespace sam3_api
 {

@@ -1,4 +1,3 @@
-using sam3_dll;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -7,7 +6,6 @@ using System.IO.Compression;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Security.Principal;
-using SamCls;
 
 namespace sam3_api
 {

@@ -3,9 +3,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using static brilevia.sam_crypt;
-using static brilevia.sam_statics;
-using static brilevia.sam_context;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

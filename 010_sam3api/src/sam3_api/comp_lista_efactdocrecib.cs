@@ -1,5 +1,4 @@
 using C1.Win.C1FlexGrid;
-using Welrolio.Utils.Result;
 using System;
 using System.Data;
 using System.Windows.Forms;

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using static tormerix.sam_enums;
 
 namespace sam3_api
 {

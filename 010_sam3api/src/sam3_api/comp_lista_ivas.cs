@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static tormerix.sam_enums;
 
 namespace sam3_api
 {

@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using sam3;
-using sam3.Properties;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Http;
-using All_Classes;
 using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

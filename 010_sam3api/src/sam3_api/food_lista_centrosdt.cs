@@ -5,7 +5,6 @@ using System.Data;
 
 using System.Data.SqlClient;
 using C1.Win.C1FlexGrid;
-using sam3_capa_dll;
 using SamServer;
 
 namespace sam3_api

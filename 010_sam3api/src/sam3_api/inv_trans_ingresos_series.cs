@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using tormerix;
-using sam3_statics;
 using Newtonsoft.Json;
 
 namespace sam3_api

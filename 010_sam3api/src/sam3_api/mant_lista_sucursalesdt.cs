@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using All_Classes;
 using C1.Win.C1Input;
 using System.Net.Http;
 using Newtonsoft.Json;
