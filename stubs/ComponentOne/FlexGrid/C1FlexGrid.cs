@@ -2,19 +2,17 @@
 // Windows Forms control that keeps its own rows and columns, paints its cells, scrolls, edits with a
 // TextBox/ComboBox and raises the events the screens handle.
 //
-// ColumnInfo format (the string designers set; resx files carry it):
+// ColumnInfo format (the string designers set; the .resx files carry it; see /work/helpers/COLUMNINFO.md):
 //
-//     [<count>,<fixed>[,<more numbers, ignored>],Columns:]<column>;<column>;...
-//     <column> = Name|Caption|DataType|Width|Visible
+//     {Cols.Count},{Cols.Fixed},{Rows.Count},{Rows.Fixed},0,{default column width},Columns:{entries}
 //
-//   count    total number of columns (at least the number of <column> entries); fixed = Cols.Fixed.
-//            Without the header part, Cols.Count is the number of entries and Cols.Fixed is 0.
-//   Name     the column name (Cols["name"]); Caption = heading shown in the top fixed row.
-//   DataType a .NET type name: String, Int16, Int32, Int64, Decimal, Double, Single, Boolean, DateTime
-//            ("System." may lead); empty = any value.
-//   Width    pixels; empty = Cols.DefaultSize.     Visible   0/false hides the column; empty = visible.
-//   Fields after Name may be left out. Example:
-//     Columns:articulo|Artículo|String|90;descripcion|Descripción|String|250;cantidad|Cantidad|Decimal|70;id|||0|0
+//   {entries}: nothing, or column entries separated by TAB, each  {index}{Key:Value;Key:Value;...}
+//   Keys (all optional): Name:"name"  Caption:"heading"  DataType:System.Decimal (CLR full name)
+//   Width:80  Visible:False  AllowEditing:False  Format:"N2"  TextAlign:RightCenter (a TextAlignEnum name).
+//   Strings are in double quotes; a quote inside is written \".
+//   Example: 4,1,1,1,0,95,Columns:0{Width:14;}\t1{Name:"codigo";Caption:"Código";DataType:System.String;Width:90;}
+//   The two row numbers are not applied: designers set Rows.Count and Rows.Fixed on their own right after
+//   ColumnInfo, and their own inline strings ("5,0,1,0,0,95,Columns:") go with grids that do have a heading row.
 //
 // StyleInfo is kept as given and not read; styles are set through Styles in code.
 using System;
@@ -142,57 +140,103 @@ namespace C1.Win.C1FlexGrid
             get
             {
                 var sb = new StringBuilder();
-                sb.Append(Cols.Count).Append(',').Append(Cols.Fixed).Append(",Columns:");
+                sb.Append(Cols.Count).Append(',').Append(Cols.Fixed).Append(',').Append(Rows.Count).Append(',').Append(Rows.Fixed)
+                    .Append(",0,").Append(Cols.DefaultSize).Append(",Columns:");
                 for (int i = 0; i < Cols.Count; i++)
                 {
                     var c = Cols[i];
-                    if (i > 0) sb.Append(';');
-                    sb.Append(c.Name).Append('|').Append(c.Caption).Append('|').Append(c.DataType == null ? "" : c.DataType.Name)
-                        .Append('|').Append(c.Width < 0 ? "" : c.Width.ToString(CultureInfo.InvariantCulture))
-                        .Append('|').Append(c.Visible ? "" : "0");
+                    if (i > 0) sb.Append('\t');
+                    sb.Append(i).Append('{');
+                    if (c.Name.Length > 0) sb.Append("Name:").Append(Quote(c.Name)).Append(';');
+                    if (!string.IsNullOrEmpty(c.Caption)) sb.Append("Caption:").Append(Quote(c.Caption)).Append(';');
+                    if (c.DataType != null) sb.Append("DataType:").Append(c.DataType.FullName).Append(';');
+                    if (c.Width >= 0) sb.Append("Width:").Append(c.Width).Append(';');
+                    if (!c.Visible) sb.Append("Visible:False;");
+                    if (!c.AllowEditing) sb.Append("AllowEditing:False;");
+                    if (c.Format.Length > 0) sb.Append("Format:").Append(Quote(c.Format)).Append(';');
+                    if (c.TextAlign != TextAlignEnum.General) sb.Append("TextAlign:").Append(c.TextAlign).Append(';');
+                    sb.Append('}');
                 }
                 return sb.ToString();
             }
             set { ApplyColumnInfo(value); }
         }
 
+        private static string Quote(string s) => "\"" + s.Replace("\"", "\\\"") + "\"";
+
         private void ApplyColumnInfo(string info)
         {
             if (info == null) return;
-            int count = -1, fixedCols = 0;
-            string body = info;
             int k = info.IndexOf("Columns:", StringComparison.Ordinal);
-            if (k >= 0)
+            var head = (k >= 0 ? info.Substring(0, k) : "").Split(',');
+            string body = k >= 0 ? info.Substring(k + "Columns:".Length) : info;
+            int Num(int i, int dflt) => i < head.Length && int.TryParse(head[i].Trim(), out int v) ? v : dflt;
+            var entries = new List<KeyValuePair<int, Dictionary<string, string>>>();
+            foreach (var e in body.Split('\t'))
             {
-                var head = info.Substring(0, k).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                if (head.Length > 0) int.TryParse(head[0], out count);
-                if (head.Length > 1) int.TryParse(head[1], out fixedCols);
-                body = info.Substring(k + "Columns:".Length);
+                int b = e.IndexOf('{');
+                if (b <= 0 || !int.TryParse(e.Substring(0, b).Trim(), out int index) || index < 0) continue;
+                int close = e.LastIndexOf('}');
+                entries.Add(new KeyValuePair<int, Dictionary<string, string>>(index, ParseEntry(e.Substring(b + 1, (close > b ? close : e.Length) - b - 1))));
             }
-            var entries = body.Length == 0 ? new string[0] : body.Split(';');
-            if (entries.Length > 0 && entries[entries.Length - 1].Trim().Length == 0) Array.Resize(ref entries, entries.Length - 1);
+            int count = Num(0, 0);
+            foreach (var e in entries) count = Math.Max(count, e.Key + 1);
             _inStructure = true;
             Cols.Count = 0;
-            Cols.Count = Math.Max(count, entries.Length);
-            Cols.Fixed = Math.Min(fixedCols, Cols.Count);
+            Cols.Count = count;
+            Cols.Fixed = Math.Min(Num(1, 0), count);
+            if (Num(5, 0) > 0) Cols.defaultSize = Num(5, 0);
             _inStructure = false;
-            for (int i = 0; i < entries.Length; i++)
+            foreach (var e in entries)
             {
-                var f = entries[i].Split('|');
-                var c = Cols[i];
-                c.Name = f[0].Trim();
-                c.Caption = f.Length > 1 ? f[1] : "";
-                if (f.Length > 2 && f[2].Trim().Length > 0) c.DataType = ParseType(f[2].Trim());
-                if (f.Length > 3 && int.TryParse(f[3].Trim(), out int w)) c.Width = w;
-                if (f.Length > 4) { var v = f[4].Trim(); c.Visible = !(v == "0" || v.Equals("false", StringComparison.OrdinalIgnoreCase)); }
+                var c = Cols[e.Key];
+                var d = e.Value;
+                if (d.TryGetValue("Name", out var v)) c.Name = v;
+                if (d.TryGetValue("Caption", out v)) c.Caption = v;
+                if (d.TryGetValue("DataType", out v) && v.Length > 0) c.DataType = ParseType(v);
+                if (d.TryGetValue("Width", out v) && int.TryParse(v, out int w)) c.Width = w;
+                if (d.TryGetValue("Visible", out v) && bool.TryParse(v, out bool vis)) c.Visible = vis;
+                if (d.TryGetValue("AllowEditing", out v) && bool.TryParse(v, out bool ed)) c.AllowEditing = ed;
+                if (d.TryGetValue("Format", out v)) c.Format = v;
+                if (d.TryGetValue("TextAlign", out v) && Enum.TryParse(v, out TextAlignEnum ta)) c.TextAlign = ta;
             }
             StructureChanged();
+        }
+
+        // Key:Value;Key:"quoted; value";... of one column entry.
+        private static Dictionary<string, string> ParseEntry(string s)
+        {
+            var d = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            int i = 0;
+            while (i < s.Length)
+            {
+                int colon = s.IndexOf(':', i);
+                if (colon < 0) break;
+                string key = s.Substring(i, colon - i).Trim();
+                i = colon + 1;
+                var val = new StringBuilder();
+                if (i < s.Length && s[i] == '"')
+                {
+                    for (i++; i < s.Length && s[i] != '"'; i++)
+                    {
+                        if (s[i] == '\\' && i + 1 < s.Length) i++;
+                        val.Append(s[i]);
+                    }
+                    i++;
+                    while (i < s.Length && s[i] != ';') i++;
+                }
+                else
+                    for (; i < s.Length && s[i] != ';'; i++) val.Append(s[i]);
+                i++;
+                if (key.Length > 0) d[key] = val.ToString();
+            }
+            return d;
         }
 
         private static Type ParseType(string name)
         {
             if (!name.Contains(".")) name = "System." + name;
-            return Type.GetType(name, false, true) ?? typeof(string);
+            return Type.GetType(name.Trim(), false, true) ?? typeof(string);
         }
 
         public object DataSource

@@ -226,13 +226,16 @@ namespace C1.Win.C1FlexGrid
             }
         }
 
-        // A new style of the range's own, set on all its cells.
+        // The range's own style (made when its cells don't already share one), set on all its cells.
         public CellStyle StyleNew
         {
             get
             {
-                var s = Grid.Styles.NewAnonymous();
-                Style = s;
+                var s = Style;
+                for (int r = TopRow; r <= BottomRow && s != null; r++)
+                    for (int c = LeftCol; c <= RightCol && s != null; c++)
+                        if (Grid.GetCellStyle(r, c) != s) s = null;
+                if (s == null || s.Name != "") Style = s = Grid.Styles.NewAnonymous();
                 return s;
             }
         }
