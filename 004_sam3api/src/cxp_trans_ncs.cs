@@ -12,7 +12,7 @@ namespace sam3_api
 {
     public partial class cxp_trans_ncs : Form
     {
-        sam3_apiclass.sam3_apiclass clscom = new sam3_apiclass.sam3_apiclass();
+        sam3_apiclass clscom = new sam3_apiclass();
         private DateTime m_fechacierre = new DateTime();
         private string m_permiso = "";
 

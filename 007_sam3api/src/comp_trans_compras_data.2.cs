@@ -7,7 +7,6 @@ using	Newtonsoft.Json.Linq;
 using	SamServer;
 using	brilevia;
 using	tormerix;
-using	sam3_data_files;
 using	sam3_resources;
 using	System;
 using	System.Collections.Generic;

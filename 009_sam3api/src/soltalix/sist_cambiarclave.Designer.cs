@@ -19,8 +19,8 @@ namespace sam3_api
 	   internal C1.Win.C1Input.C1Label C1Label1;
 	   internal C1.Win.C1Input.C1TextBox txt_claveactual;
 	   internal C1.Win.C1Input.C1Label C1Label13;
-	   private tormerix.mitarix_button cmd_cancelar;
-	   private tormerix.mitarix_button cmd_grabar;
+	   private tormerix.sam_button cmd_cancelar;
+	   private tormerix.sam_button cmd_grabar;
 
 	   private void InitializeComponent()
 	   {
@@ -31,8 +31,8 @@ namespace sam3_api
 		  this.C1Label1 = new C1.Win.C1Input.C1Label();
 		  this.txt_claveactual = new C1.Win.C1Input.C1TextBox();
 		  this.C1Label13 = new C1.Win.C1Input.C1Label();
-		  this.cmd_cancelar = new tormerix.mitarix_button();
-		  this.cmd_grabar = new tormerix.mitarix_button();
+		  this.cmd_cancelar = new tormerix.sam_button();
+		  this.cmd_grabar = new tormerix.sam_button();
 		  ((System.ComponentModel.ISupportInitialize)(this.txt_claverepetir)).BeginInit();
 		  ((System.ComponentModel.ISupportInitialize)(this.C1Label2)).BeginInit();
 		  ((System.ComponentModel.ISupportInitialize)(this.txt_clavenueva)).BeginInit();
@@ -134,7 +134,7 @@ namespace sam3_api
 		  this.cmd_cancelar.Font = new System.Drawing.Font("Verdana", 8f);
 		  this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 		  this.cmd_cancelar.Image = null;
-		  this.cmd_cancelar.ImageIcon = tormerix.MitarixIcon.cancelar2;
+		  this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar2;
 		  this.cmd_cancelar.Location = new System.Drawing.Point(250, 147);
 		  this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
 		  this.cmd_cancelar.Name = "cmd_cancelar";
@@ -149,7 +149,7 @@ namespace sam3_api
 		  this.cmd_grabar.Font = new System.Drawing.Font("Verdana", 8f);
 		  this.cmd_grabar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 		  this.cmd_grabar.Image = null;
-		  this.cmd_grabar.ImageIcon = tormerix.MitarixIcon.grabar;
+		  this.cmd_grabar.ImageIcon = tormerix.SamIcon.grabar;
 		  this.cmd_grabar.Location = new System.Drawing.Point(86, 147);
 		  this.cmd_grabar.Margin = new System.Windows.Forms.Padding(0);
 		  this.cmd_grabar.Name = "cmd_grabar";

@@ -14,16 +14,16 @@ namespace sam3_api
         {
             // The form's Name is the settings key, so each form keeps its own position. The
             // current position is the default when nothing has been saved yet.
-            Left = mitarix3_core.GetSettingUsrInt(Name, "left", Left);
-            Top = mitarix3_core.GetSettingUsrInt(Name, "top", Top);
+            Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
+            Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
         }
 
         private void sist_cambiarclave_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Saved on every close, whether the user cancels or saves, so the next open reuses
             // this position.
-            mitarix3_core.SaveSettingUsrInt(Name, "left", Left);
-            mitarix3_core.SaveSettingUsrInt(Name, "top", Top);
+            sam3_core.SaveSettingUsrInt(Name, "left", Left);
+            sam3_core.SaveSettingUsrInt(Name, "top", Top);
         }
 
         private void sist_cambiarclave_KeyDown(object sender, KeyEventArgs e)
@@ -80,17 +80,17 @@ namespace sam3_api
 
         private void txt_claveactual_KeyDown(object sender, KeyEventArgs e)
         {
-            mitarix3_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void txt_clavenueva_KeyDown(object sender, KeyEventArgs e)
         {
-            mitarix3_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void txt_claverepetir_KeyDown(object sender, KeyEventArgs e)
         {
-            mitarix3_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
     }
 
