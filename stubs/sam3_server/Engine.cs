@@ -48,7 +48,13 @@ namespace sam3_server
         public Server(Store store, string tasksfile)
         {
             st = store;
-            m_table = File.Exists(tasksfile) ? (JsonNode.Parse(File.ReadAllText(tasksfile), null, Store.JsonIn) as JsonObject) : new JsonObject();
+            // tasks.json and, beside it, one tasks.<module>.json per module, merged into one table.
+            m_table = new JsonObject();
+            string dir = Path.GetDirectoryName(Path.GetFullPath(tasksfile));
+            foreach (string f in new[] { tasksfile }.Concat(Directory.GetFiles(dir, "tasks.*.json").OrderBy(x => x)))
+                if (File.Exists(f))
+                    foreach (var kv in JsonNode.Parse(File.ReadAllText(f), null, Store.JsonIn).AsObject().ToList())
+                        m_table[kv.Key] = kv.Value?.DeepClone();
         }
 
         public void SeedIfEmpty(string seedfile)
