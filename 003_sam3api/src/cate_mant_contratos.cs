@@ -332,12 +332,12 @@ namespace sam3_api
             // A client id of 0 is refused. NullText "0" means an empty box is also read as 0.
             if (Mycls.tolng(txt_cliente.Value) == 0)
             {
-                _ = clscom.msgexcl($"ID de cliente no es válido.");
+                clscom.msgexcl($"ID de cliente no es válido.");
                 txt_cliente.Focus(); return;
             }
             if (combo_sucursal.SelectedIndex < 0)
             {
-                _ = clscom.msgexcl($"Debe seleccionar una sucursal.");
+                clscom.msgexcl($"Debe seleccionar una sucursal.");
                 combo_sucursal.Focus(); return;
             }
 

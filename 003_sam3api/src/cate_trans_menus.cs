@@ -358,7 +358,7 @@ namespace sam3_api
             this.cmd_comida_save.Enabled = false;
             this.cmd_comida_save.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_comida_save.Image = null;
-            this.cmd_comida_save.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_comida_save.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_comida_save.Location = new System.Drawing.Point(564, 473);
             this.cmd_comida_save.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_comida_save.Name = "cmd_comida_save";
@@ -377,7 +377,7 @@ namespace sam3_api
             this.cmd_imp_dia.Enabled = false;
             this.cmd_imp_dia.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imp_dia.Image = null;
-            this.cmd_imp_dia.ImageIcon = tormerix.SamIcon.Carta;
+            this.cmd_imp_dia.ImageIcon = tormerix.SamIcon.mail;
             this.cmd_imp_dia.Location = new System.Drawing.Point(336, 473);
             this.cmd_imp_dia.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_imp_dia.Name = "cmd_imp_dia";
@@ -396,7 +396,7 @@ namespace sam3_api
             this.cmd_imp_semana.Enabled = false;
             this.cmd_imp_semana.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imp_semana.Image = null;
-            this.cmd_imp_semana.ImageIcon = tormerix.SamIcon.Carta;
+            this.cmd_imp_semana.ImageIcon = tormerix.SamIcon.mail;
             this.cmd_imp_semana.Location = new System.Drawing.Point(432, 473);
             this.cmd_imp_semana.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_imp_semana.Name = "cmd_imp_semana";
@@ -415,7 +415,7 @@ namespace sam3_api
             this.cmd_eliminar.Enabled = false;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Eliminar;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(199, 473);
             this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -434,7 +434,7 @@ namespace sam3_api
             this.cmd_agregar.Enabled = false;
             this.cmd_agregar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_agregar.Image = null;
-            this.cmd_agregar.ImageIcon = tormerix.SamIcon.Nuevo;
+            this.cmd_agregar.ImageIcon = tormerix.SamIcon.add;
             this.cmd_agregar.Location = new System.Drawing.Point(7, 473);
             this.cmd_agregar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_agregar.Name = "cmd_agregar";
@@ -453,7 +453,7 @@ namespace sam3_api
             this.cmd_modificar.Enabled = false;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Modif;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(102, 473);
             this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_modificar.Name = "cmd_modificar";
@@ -471,8 +471,8 @@ namespace sam3_api
             this.cmd_actualizar.Enabled = false;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Lupa;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Todos;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(669, 28);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -487,8 +487,8 @@ namespace sam3_api
             this.cmd_seleccionar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_seleccionar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_seleccionar.Image = null;
-            this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.Seleccion;
-            this.cmd_seleccionar.ImageIconSize = tormerix.SamIconSize.Todos;
+            this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.check;
+            this.cmd_seleccionar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_seleccionar.Location = new System.Drawing.Point(764, 28);
             this.cmd_seleccionar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_seleccionar.Name = "cmd_seleccionar";
@@ -505,7 +505,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new System.Drawing.Point(833, 475);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";

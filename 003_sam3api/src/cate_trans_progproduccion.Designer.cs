@@ -301,7 +301,7 @@ namespace sam3_api
             this.cmd_procesar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesar.Image = null;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.Process;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
             this.cmd_procesar.Location = new System.Drawing.Point(740, 468);
             this.cmd_procesar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_procesar.Name = "cmd_procesar";
@@ -318,7 +318,7 @@ namespace sam3_api
             this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(5, 466);
             this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_modificar.Name = "cmd_modificar";
@@ -334,10 +334,10 @@ namespace sam3_api
             this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(729, 52);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -353,7 +353,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(837, 468);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";

@@ -663,7 +663,7 @@ namespace sam3_api
         {
             // Shows a success notice when the message button is clicked. The literal text is what
             // the user sees, so change it here if the wording must change.
-            sam3_core.notifmsg(e_notiftype.exito, "Click", "Se ha revisado mensajes", 10000, true);
+            sam3_core.notifmsg(e_notiftype.Success, "Click", "Se ha revisado mensajes", 10000, true);
         }
 
         protected override void Dispose(bool disposing)

@@ -1463,7 +1463,7 @@ namespace sam3_api
             this.tool_login.Image = global::sam3_resources.Properties.Resources.oldkey32;
             this.tool_login.Name = "tool_login";
             this.tool_login.Text = "Ingresar";
-            this.tool_logout.Image = global::sam3_resources.Properties.Resources.logout32;
+            this.tool_logout.Image = global::telbetra.Properties.Resources.logout32;
             this.tool_logout.Name = "tool_logout";
             this.tool_logout.Text = "Cerrar sesión";
             this.tool_logout.Visible = false;
@@ -1471,7 +1471,7 @@ namespace sam3_api
             this.toolStripButton4.Name = "toolStripButton4";
             this.toolStripButton4.ToolTipText = "Ayuda";
             this.cmd_msg.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.cmd_msg.Image = global::sam3_resources.Properties.Resources.msg_notification;
+            this.cmd_msg.Image = global::sam3_resources.Properties.Resources.mail32;
             this.cmd_msg.Name = "cmd_msg";
             this.cmd_msg.Enabled = false;
             this.toolStripSeparator3.Name = "toolStripSeparator3";

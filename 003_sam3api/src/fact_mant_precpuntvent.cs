@@ -391,7 +391,7 @@ namespace sam3_api
                 string hocy_id = grid_lista[grid_lista.Row, 1].ToString();
                 var frm = new fact_cons_preciosexist_ver();
                 frm.MdiParent = this.MdiParent;
-                frm.CargarData(hocy_id);
+                frm.CargarData(hocy_id, "");
                 frm.Show();
                 frm.Focus();
             }
@@ -729,7 +729,7 @@ namespace sam3_api
             cmd_close.DialogResult = DialogResult.Cancel;
             cmd_close.FlatStyle = FlatStyle.Flat;
             cmd_close.Image = null;
-            cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             cmd_close.Location = new System.Drawing.Point(831, 478);
             cmd_close.Name = "cmd_close";
             cmd_close.ShortCut = "Esc";
@@ -746,7 +746,7 @@ namespace sam3_api
             cmd_consultar.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_consultar.FlatStyle = FlatStyle.Flat;
             cmd_consultar.Image = null;
-            cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             cmd_consultar.Location = new System.Drawing.Point(6, 478);
             cmd_consultar.Name = "cmd_consultar";
             cmd_consultar.ShortCut = "F5";
@@ -772,8 +772,8 @@ namespace sam3_api
             cmd_listar.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_listar.FlatStyle = FlatStyle.Flat;
             cmd_listar.Image = null;
-            cmd_listar.ImageIcon = tormerix.SamIcon.Search;
-            cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+            cmd_listar.ImageIcon = tormerix.SamIcon.search;
+            cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_listar.Location = new System.Drawing.Point(527, 5);
             cmd_listar.Name = "cmd_listar";
             cmd_listar.Size = new System.Drawing.Size(90, 22);
@@ -800,7 +800,7 @@ namespace sam3_api
             cmd_grabar.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_grabar.Enabled = false;
             cmd_grabar.FlatStyle = FlatStyle.Flat;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "F10";
             cmd_grabar.Location = new System.Drawing.Point(103, 478);
@@ -816,7 +816,7 @@ namespace sam3_api
             cmd_seleccionar.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             cmd_seleccionar.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_seleccionar.FlatStyle = FlatStyle.Flat;
-            cmd_seleccionar.ImageIcon = tormerix.SamIcon.Check;
+            cmd_seleccionar.ImageIcon = tormerix.SamIcon.check;
             cmd_seleccionar.Text = "Seleccionar";
             cmd_seleccionar.ShortCut = "F7";
             cmd_seleccionar.Location = new System.Drawing.Point(734, 478);

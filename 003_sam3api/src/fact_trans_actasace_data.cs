@@ -362,7 +362,7 @@ public class fact_trans_actasace_data : Form
         {
             if (clscom.msgyesno("Cancelar la transacción actual?"))
             {
-                fact_trans_actasace x = (fact_trans_actasace)sam3_core.FormaGetObj("fact_trans_actasace");
+                fact_trans_actasentg x = (fact_trans_actasentg)sam3_core.FormaGetObj("fact_trans_actasentg");
                 if (x != null)
                 {
                     x.Lista_Cargar(true);
@@ -1661,7 +1661,7 @@ public class fact_trans_actasace_data : Form
             }
             if (grabadocorrectamente)
             {
-                fact_trans_actasace xform = (fact_trans_actasace)sam3_core.FormaGetObj("fact_trans_actasace");
+                fact_trans_actasentg xform = (fact_trans_actasentg)sam3_core.FormaGetObj("fact_trans_actasentg");
                 if (xform != null)
                 {
                     xform.Lista_Cargar(true);
@@ -2611,7 +2611,7 @@ public class fact_trans_actasace_data : Form
         cmd_grabar.FontOnlyText = new Font("Verdana", 9F);
         cmd_grabar.FontShortCut = new Font("Tahoma", 8F);
         cmd_grabar.ForeColor = Color.Transparent;
-        cmd_grabar.Image = sam3_api.Properties.Resources.save32;
+        cmd_grabar.Image = sam3_resources.Properties.Resources.save32;
         cmd_grabar.Location = new Point(7, 446);
         cmd_grabar.Margin = new Padding(2);
         cmd_grabar.Name = "cmd_grabar";
@@ -2635,7 +2635,7 @@ public class fact_trans_actasace_data : Form
         cmd_cancelar.FontOnlyText = new Font("Verdana", 9F);
         cmd_cancelar.FontShortCut = new Font("Tahoma", 8F);
         cmd_cancelar.ForeColor = Color.Transparent;
-        cmd_cancelar.Image = sam3_api.Properties.Resources.cancel32;
+        cmd_cancelar.Image = sam3_resources.Properties.Resources.cancel32;
         cmd_cancelar.Location = new Point(105, 446);
         cmd_cancelar.Margin = new Padding(2);
         cmd_cancelar.Name = "cmd_cancelar";

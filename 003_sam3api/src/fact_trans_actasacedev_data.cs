@@ -238,15 +238,15 @@ namespace sam3_api
                 m_config_decprecio = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_TRN"]);
                 m_config_deccalculo = Mycls.toint(jObject["config"].First["DECIMAL_CALCULO"]);
                 m_config_desglocevta = Mycls.toint(jObject["config"].First["DESGLOCE_IVA"]);
-                combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_crear, modomsg: false);
-                combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_crear, modomsg: false);
-                combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_crear, modomsg: false);
-                txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear, modomsg: false);
+                combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
                 txt_hora.Enabled = txt_fecha.Enabled;
                 m_permiso_clientes = jObject["config"].First["PERMISO_CLIENTES"].ToString();
-                m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear, modomsg: false);
-                m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear, modomsg: false);
-                m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear, modomsg: false);
+                m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
                 txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
                 txt_fecha.Tag = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
                 txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
@@ -334,10 +334,10 @@ namespace sam3_api
                 {
                     return;
                 }
-                fact_trans_actasacedev mi_forma;
-                if ((mi_forma = (fact_trans_actasacedev)sam3_core.FormaGetObj("fact_trans_actasacedev")) != null)
+                fact_trans_actasentg mi_forma;
+                if ((mi_forma = (fact_trans_actasentg)sam3_core.FormaGetObj("fact_trans_actasentg")) != null)
                 {
-                    mi_forma.Lista_Cargar(modobusq: true);
+                    mi_forma.Lista_Cargar(true);
                 }
                 m_mustclose = true;
                 Close();
@@ -1288,7 +1288,7 @@ namespace sam3_api
         {
             if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && !txt_vendedor.ReadOnly)
             {
-                mod_rol_empleados_mini mod_rol_empleados_mini = clscom.Lista_Empleados(modobusq: true, todos: false);
+                mod_rol_empleados_mini mod_rol_empleados_mini = clscom.Lista_Empleados(true, false);
                 if (mod_rol_empleados_mini.encontrado == 1)
                 {
                     txt_vendedor.Value = mod_rol_empleados_mini.empl_numero;
@@ -1300,7 +1300,7 @@ namespace sam3_api
             }
             else
             {
-                sam3_core.KeysProcessEvent(sender, e,Azul: true);
+                sam3_core.KeysProcessEvent(sender, e);
             }
         }
 
@@ -1324,7 +1324,7 @@ namespace sam3_api
 
         private async void EncontrarVendedor()
         {
-            mod_apiresp pxd = await clscom.Api_Get("srv_fact", "fact_search_empleados", "id=" + txt_vendedor.Value?.ToString() + "&esvend=1", mostrarmsg: false);
+            mod_apiresp pxd = await clscom.Api_Get("srv_fact", "fact_search_empleados", "id=" + txt_vendedor.Value?.ToString() + "&esvend=1", showerror: false);
             if (pxd.valido)
             {
                 JObject jObject = JsonConvert.DeserializeObject<JObject>(pxd.content);
@@ -1534,10 +1534,10 @@ namespace sam3_api
                 }
                 else
                 {
-                    fact_trans_actasacedev fact_trans_actasacedev;
-                    if ((fact_trans_actasacedev = (fact_trans_actasacedev)sam3_core.FormaGetObj("fact_trans_actasacedev")) != null)
+                    fact_trans_actasentg fact_trans_actasacedev;
+                    if ((fact_trans_actasacedev = (fact_trans_actasentg)sam3_core.FormaGetObj("fact_trans_actasentg")) != null)
                     {
-                        fact_trans_actasacedev.Lista_Cargar(modobusq: true);
+                        fact_trans_actasacedev.Lista_Cargar(true);
                     }
                     if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir acta de devolución?"))
                     {
@@ -1564,7 +1564,7 @@ namespace sam3_api
 
         private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
         {
-            sam3_core.KeysProcessEvent(sender, e, Azul: true);
+            sam3_core.KeysProcessEvent(sender, e);
         }
 
         private void combo_iva_paga_RowChange(object sender, EventArgs e)
@@ -2391,7 +2391,7 @@ namespace sam3_api
             cmd_grabar.FontOnlyText = new Font("Verdana", 9f);
             cmd_grabar.FontShortCut = new Font("Tahoma", 8f);
             cmd_grabar.ForeColor = Color.Transparent;
-            cmd_grabar.Image = Properties.Resources.save32;
+            cmd_grabar.Image = sam3_resources.Properties.Resources.save32;
             cmd_grabar.Location = new Point(6, 444);
             cmd_grabar.Margin = new Padding(2);
             cmd_grabar.Name = "cmd_grabar";
@@ -2412,7 +2412,7 @@ namespace sam3_api
             cmd_cancelar.FontOnlyText = new Font("Verdana", 9f);
             cmd_cancelar.FontShortCut = new Font("Tahoma", 8f);
             cmd_cancelar.ForeColor = Color.Transparent;
-            cmd_cancelar.Image = Properties.Resources.cancel32;
+            cmd_cancelar.Image = sam3_resources.Properties.Resources.cancel32;
             cmd_cancelar.Location = new Point(104, 444);
             cmd_cancelar.Margin = new Padding(2);
             cmd_cancelar.Name = "cmd_cancelar";

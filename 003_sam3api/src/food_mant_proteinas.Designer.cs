@@ -350,7 +350,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.exit;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new System.Drawing.Point(349, 5);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -367,7 +367,7 @@ namespace sam3_api
             this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(100, 5);
             this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_modificar.Name = "cmd_modificar";

@@ -88,7 +88,7 @@ namespace sam3_api
             this.cmd_importar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_importar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_importar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
-            this.cmd_importar.Image = global::sam3_api.Properties.Resources.dbaseimport32;
+            this.cmd_importar.Image = global::sam3_resources.Properties.Resources.dbaseimport32;
             this.cmd_importar.Location = new System.Drawing.Point(690, 437);
             this.cmd_importar.Name = "cmd_importar";
             this.cmd_importar.ShortCut = "F9";
@@ -106,7 +106,7 @@ namespace sam3_api
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_consultar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
-            this.cmd_consultar.Image = global::sam3_api.Properties.Resources.zoom32;
+            this.cmd_consultar.Image = global::sam3_resources.Properties.Resources.zoom32;
             this.cmd_consultar.Location = new System.Drawing.Point(300, 437);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -123,7 +123,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_eliminar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
-            this.cmd_eliminar.Image = global::sam3_api.Properties.Resources.cancel32;
+            this.cmd_eliminar.Image = global::sam3_resources.Properties.Resources.cancel32;
             this.cmd_eliminar.Location = new System.Drawing.Point(202, 437);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -140,7 +140,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_nuevo.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
-            this.cmd_nuevo.Image = global::sam3_api.Properties.Resources.add32;
+            this.cmd_nuevo.Image = global::sam3_resources.Properties.Resources.add32;
             this.cmd_nuevo.Location = new System.Drawing.Point(6, 437);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -157,7 +157,7 @@ namespace sam3_api
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_modificar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
-            this.cmd_modificar.Image = global::sam3_api.Properties.Resources.editpencil32;
+            this.cmd_modificar.Image = global::sam3_resources.Properties.Resources.editpencil32;
             this.cmd_modificar.Location = new System.Drawing.Point(104, 437);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -175,7 +175,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_cerrar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
-            this.cmd_cerrar.Image = global::sam3_api.Properties.Resources.cerrar32;
+            this.cmd_cerrar.Image = global::sam3_resources.Properties.Resources.cerrar32;
             this.cmd_cerrar.Location = new System.Drawing.Point(788, 437);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";

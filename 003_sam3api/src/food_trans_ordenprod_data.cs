@@ -1771,7 +1771,7 @@ namespace sam3_api
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = sam3_api.Properties.Resources.factory48;
+            this.pictureBox1.Image = sam3_resources.Properties.Resources.factory48;
             this.pictureBox1.Location = new Point(813, 1);
             this.pictureBox1.Margin = new Padding(2);
             this.pictureBox1.Name = "pictureBox1";
@@ -2054,7 +2054,7 @@ namespace sam3_api
             this.cmd_grabar.FlatStyle = FlatStyle.Flat;
             this.cmd_grabar.FontOnlyText = new Font("Verdana", 9F);
             this.cmd_grabar.FontShortCut = new Font("Tahoma", 8F);
-            this.cmd_grabar.Image = sam3_api.Properties.Resources.save32;
+            this.cmd_grabar.Image = sam3_resources.Properties.Resources.save32;
             this.cmd_grabar.Location = new Point(6, 435);
             this.cmd_grabar.Margin = new Padding(0);
             this.cmd_grabar.Name = "cmd_grabar";
@@ -2075,7 +2075,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatStyle = FlatStyle.Flat;
             this.cmd_cancelar.FontOnlyText = new Font("Verdana", 9F);
             this.cmd_cancelar.FontShortCut = new Font("Tahoma", 8F);
-            this.cmd_cancelar.Image = sam3_api.Properties.Resources.cancel32;
+            this.cmd_cancelar.Image = sam3_resources.Properties.Resources.cancel32;
             this.cmd_cancelar.Location = new Point(114, 435);
             this.cmd_cancelar.Margin = new Padding(0);
             this.cmd_cancelar.Name = "cmd_cancelar";

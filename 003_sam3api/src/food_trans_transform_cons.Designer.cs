@@ -386,7 +386,7 @@ namespace sam3_api
 			this.cmd_transacciones.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_transacciones.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_transacciones.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_transacciones.Image = global::sam3_api.Properties.Resources.files32;
+			this.cmd_transacciones.Image = global::sam3_resources.Properties.Resources.files32;
 			this.cmd_transacciones.Location = new System.Drawing.Point(398, 465);
 			this.cmd_transacciones.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_transacciones.Name = "cmd_transacciones";
@@ -409,7 +409,7 @@ namespace sam3_api
 			this.cmd_imprimir.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_imprimir.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_imprimir.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_imprimir.Image = global::sam3_api.Properties.Resources.printer32;
+			this.cmd_imprimir.Image = global::sam3_resources.Properties.Resources.printer32;
 			this.cmd_imprimir.Location = new System.Drawing.Point(496, 465);
 			this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_imprimir.Name = "cmd_imprimir";
@@ -433,7 +433,7 @@ namespace sam3_api
 			this.cmd_anular.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_anular.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_anular.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_anular.Image = global::sam3_api.Properties.Resources.cancel32;
+			this.cmd_anular.Image = global::sam3_resources.Properties.Resources.cancel32;
 			this.cmd_anular.Location = new System.Drawing.Point(202, 465);
 			this.cmd_anular.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_anular.Name = "cmd_anular";
@@ -457,7 +457,7 @@ namespace sam3_api
 			this.cmd_modificar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_modificar.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_modificar.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_modificar.Image = global::sam3_api.Properties.Resources.editpencil32;
+			this.cmd_modificar.Image = global::sam3_resources.Properties.Resources.editpencil32;
 			this.cmd_modificar.Location = new System.Drawing.Point(104, 465);
 			this.cmd_modificar.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_modificar.Name = "cmd_modificar";
@@ -481,7 +481,7 @@ namespace sam3_api
 			this.cmd_consultar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_consultar.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_consultar.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_consultar.Image = global::sam3_api.Properties.Resources.zoom32;
+			this.cmd_consultar.Image = global::sam3_resources.Properties.Resources.zoom32;
 			this.cmd_consultar.Location = new System.Drawing.Point(300, 465);
 			this.cmd_consultar.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_consultar.Name = "cmd_consultar";
@@ -505,7 +505,7 @@ namespace sam3_api
 			this.cmd_nuevo.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_nuevo.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_nuevo.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_nuevo.Image = global::sam3_api.Properties.Resources.add32;
+			this.cmd_nuevo.Image = global::sam3_resources.Properties.Resources.add32;
 			this.cmd_nuevo.Location = new System.Drawing.Point(6, 465);
 			this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_nuevo.Name = "cmd_nuevo";
@@ -529,7 +529,7 @@ namespace sam3_api
 			this.cmd_auditoria.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_auditoria.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_auditoria.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_auditoria.Image = global::sam3_api.Properties.Resources.oldkey32;
+			this.cmd_auditoria.Image = global::sam3_resources.Properties.Resources.oldkey32;
 			this.cmd_auditoria.Location = new System.Drawing.Point(743, 465);
 			this.cmd_auditoria.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_auditoria.Name = "cmd_auditoria";
@@ -554,7 +554,7 @@ namespace sam3_api
 			this.cmd_salir.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_salir.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
 			this.cmd_salir.ForeColor = System.Drawing.Color.Transparent;
-			this.cmd_salir.Image = global::sam3_api.Properties.Resources.salir32;
+			this.cmd_salir.Image = global::sam3_resources.Properties.Resources.salir32;
 			this.cmd_salir.Location = new System.Drawing.Point(841, 465);
 			this.cmd_salir.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_salir.Name = "cmd_salir";
@@ -572,7 +572,7 @@ namespace sam3_api
 			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
 			this.cmd_actualizar.Text = "Ver/Listar";
 			this.cmd_actualizar.ShortCut = "";
-			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.size24;
+			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_actualizar.Location = new System.Drawing.Point(486, 28);
 			this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_actualizar.Name = "cmd_actualizar";
@@ -582,7 +582,7 @@ namespace sam3_api
 			// 
 			// pictureBox1
 			// 
-			this.pictureBox1.Image = global::sam3_api.Properties.Resources.meatchop48;
+			this.pictureBox1.Image = global::sam3_resources.Properties.Resources.meatchop48;
 			this.pictureBox1.Location = new System.Drawing.Point(884, 3);
 			this.pictureBox1.Name = "pictureBox1";
 			this.pictureBox1.Size = new System.Drawing.Size(48, 48);

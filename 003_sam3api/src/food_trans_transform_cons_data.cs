@@ -487,7 +487,7 @@ namespace sam3_api
         {
             if (Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value) > 0)
             {
-                mod_inv_bodegas mod_inv_bodegas = clscom.Search_BodegaDT(dt_bodegas, Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value), warningnoencontrado: true);
+                mod_inv_bodegas mod_inv_bodegas = clscom.Search_BodegaDT(dt_bodegas, Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value), true);
                 if (mod_inv_bodegas.encontrado == 1)
                 {
                     ((C1.Win.C1Input.C1TextBox)bodega).Tag = mod_inv_bodegas.bod_numero;
@@ -708,7 +708,7 @@ namespace sam3_api
                     {
                         m_browsingprod = true;
 
-                        mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value));
+                        mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value), "");
                         if (articulo.encontrado == 1)
                         {
                             ((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "articulo"] = articulo.art_codigo;
@@ -2198,7 +2198,7 @@ namespace sam3_api
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::sam3_api.Properties.Resources.meatchop48;
+            this.pictureBox1.Image = global::sam3_resources.Properties.Resources.meatchop48;
             this.pictureBox1.Location = new System.Drawing.Point(910, 26);
             this.pictureBox1.Margin = new System.Windows.Forms.Padding(2);
             this.pictureBox1.Name = "pictureBox1";
@@ -2690,7 +2690,7 @@ namespace sam3_api
             this.cmd_grabar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_grabar.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
             this.cmd_grabar.ForeColor = System.Drawing.Color.Transparent;
-            this.cmd_grabar.Image = sam3_api.Properties.Resources.save32;
+            this.cmd_grabar.Image = sam3_resources.Properties.Resources.save32;
             this.cmd_grabar.Location = new System.Drawing.Point(6, 455);
             this.cmd_grabar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_grabar.Name = "cmd_grabar";
@@ -2713,7 +2713,7 @@ namespace sam3_api
             this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_cancelar.FontShortCut = new System.Drawing.Font("Tahoma", 8F);
             this.cmd_cancelar.ForeColor = System.Drawing.Color.Transparent;
-            this.cmd_cancelar.Image = sam3_api.Properties.Resources.cancel32;
+            this.cmd_cancelar.Image = sam3_resources.Properties.Resources.cancel32;
             this.cmd_cancelar.Location = new System.Drawing.Point(114, 455);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cancelar.Name = "cmd_cancelar";

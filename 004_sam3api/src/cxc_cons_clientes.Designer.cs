@@ -105,7 +105,7 @@ namespace sam3_api {
             // 
             this.cmd_verdatos.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_verdatos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_verdatos.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_verdatos.ImageIcon = tormerix.SamIcon.search;
             this.cmd_verdatos.Text = "Ver datos";
             this.cmd_verdatos.ShortCut = "F9";
             this.cmd_verdatos.Location = new System.Drawing.Point(198, 450);
@@ -120,7 +120,7 @@ namespace sam3_api {
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(6, 450);
@@ -135,7 +135,7 @@ namespace sam3_api {
             // 
             this.cmd_movimientos.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_movimientos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_movimientos.ImageIcon = tormerix.SamIcon.Lista;
+            this.cmd_movimientos.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_movimientos.Text = "Movimientos";
             this.cmd_movimientos.ShortCut = "F6";
             this.cmd_movimientos.Location = new System.Drawing.Point(102, 450);
@@ -150,7 +150,7 @@ namespace sam3_api {
             // 
             this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cerrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new System.Drawing.Point(831, 450);

@@ -501,7 +501,7 @@ namespace sam3_api
             // 
             this.cmd_abonos.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_abonos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_abonos.ImageIcon = ((tormerix.SamIcon)(tormerix.SamIcon.copy2));
+            this.cmd_abonos.ImageIcon = ((tormerix.SamIcon)(tormerix.SamIcon.files));
             this.cmd_abonos.Text = "Ver abonos";
             this.cmd_abonos.ShortCut = "F6";
             this.cmd_abonos.Location = new System.Drawing.Point(103, 452);
@@ -614,7 +614,7 @@ namespace sam3_api
             this.cmd_vermovs.ImageIcon = ((tormerix.SamIcon)(tormerix.SamIcon.search));
             this.cmd_vermovs.Text = "Ver/Listar";
             this.cmd_vermovs.ShortCut = "";
-            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Icon_24;
+            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_vermovs.Location = new System.Drawing.Point(776, 29);
             this.cmd_vermovs.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_vermovs.Name = "cmd_vermovs";
@@ -820,7 +820,7 @@ namespace sam3_api
             // 
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_close.ImageIcon = ((tormerix.SamIcon)(tormerix.SamIcon.exit));
+            this.cmd_close.ImageIcon = ((tormerix.SamIcon)(tormerix.SamIcon.salir));
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(199, 452);

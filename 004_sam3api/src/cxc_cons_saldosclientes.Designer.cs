@@ -227,7 +227,7 @@ namespace sam3_api
             this.cmd_enviar.FlatAppearance.BorderSize = 0;
             this.cmd_enviar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_enviar.Image = null;
-            this.cmd_enviar.ImageIcon = tormerix.SamIcon.Email;
+            this.cmd_enviar.ImageIcon = tormerix.SamIcon.mail;
             this.cmd_enviar.Location = new System.Drawing.Point(204, 448);
             this.cmd_enviar.Name = "cmd_enviar";
             this.cmd_enviar.ShortCut = "Ctrl+E";
@@ -244,7 +244,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Printer;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(106, 448);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -260,7 +260,7 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_actualizar.Location = new System.Drawing.Point(202, 3);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -277,7 +277,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(847, 448);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -295,7 +295,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 448);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -314,7 +314,7 @@ namespace sam3_api
             this.cmd_procesarsaldos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesarsaldos.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.cmd_procesarsaldos.Image = null;
-            this.cmd_procesarsaldos.ImageIcon = tormerix.SamIcon.Process;
+            this.cmd_procesarsaldos.ImageIcon = tormerix.SamIcon.procesar;
             this.cmd_procesarsaldos.Location = new System.Drawing.Point(322, 448);
             this.cmd_procesarsaldos.Name = "cmd_procesarsaldos";
             this.cmd_procesarsaldos.Size = new System.Drawing.Size(146, 34);
@@ -331,7 +331,7 @@ namespace sam3_api
             this.cmd_envmasivo_cancel.FlatAppearance.BorderSize = 0;
             this.cmd_envmasivo_cancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_envmasivo_cancel.Image = null;
-            this.cmd_envmasivo_cancel.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_envmasivo_cancel.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_envmasivo_cancel.Location = new System.Drawing.Point(322, 448);
             this.cmd_envmasivo_cancel.Name = "cmd_envmasivo_cancel";
             this.cmd_envmasivo_cancel.Size = new System.Drawing.Size(146, 34);
@@ -350,7 +350,7 @@ namespace sam3_api
             this.cmd_envmasivo_send.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_envmasivo_send.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.cmd_envmasivo_send.Image = null;
-            this.cmd_envmasivo_send.ImageIcon = tormerix.SamIcon.Email;
+            this.cmd_envmasivo_send.ImageIcon = tormerix.SamIcon.mail;
             this.cmd_envmasivo_send.Location = new System.Drawing.Point(471, 448);
             this.cmd_envmasivo_send.Name = "cmd_envmasivo_send";
             this.cmd_envmasivo_send.Size = new System.Drawing.Size(129, 34);

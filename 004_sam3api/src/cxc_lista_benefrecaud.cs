@@ -167,7 +167,7 @@ namespace sam3_api
             // 
             this.cmd_ok.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_ok.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_ok.ImageIcon = SamIcon.Check;
+            this.cmd_ok.ImageIcon = SamIcon.check;
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.Location = new System.Drawing.Point(161, 228);
@@ -183,7 +183,7 @@ namespace sam3_api
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(390, 228);

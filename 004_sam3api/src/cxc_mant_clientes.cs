@@ -160,7 +160,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(202, 418);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -177,7 +177,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(104, 418);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -194,7 +194,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(300, 418);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -211,7 +211,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Add;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(6, 418);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -228,7 +228,7 @@ namespace sam3_api
             this.cmd_inactivar.FlatAppearance.BorderSize = 0;
             this.cmd_inactivar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_inactivar.Image = null;
-            this.cmd_inactivar.ImageIcon = tormerix.SamIcon.Lock;
+            this.cmd_inactivar.ImageIcon = tormerix.SamIcon.locks;
             this.cmd_inactivar.Location = new System.Drawing.Point(398, 418);
             this.cmd_inactivar.Name = "cmd_inactivar";
             this.cmd_inactivar.ShortCut = "F7";
@@ -245,7 +245,7 @@ namespace sam3_api
             this.cmd_importar.FlatAppearance.BorderSize = 0;
             this.cmd_importar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_importar.Image = null;
-            this.cmd_importar.ImageIcon = tormerix.SamIcon.Import;
+            this.cmd_importar.ImageIcon = tormerix.SamIcon.dataimport;
             this.cmd_importar.Location = new System.Drawing.Point(500, 418);
             this.cmd_importar.Name = "cmd_importar";
             this.cmd_importar.ShortCut = "F9";
@@ -263,7 +263,7 @@ namespace sam3_api
             this.cmd_auditoria.FlatAppearance.BorderSize = 0;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Audit;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(639, 418);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";
@@ -281,7 +281,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(737, 418);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -298,8 +298,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(389, 6);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";

@@ -2579,7 +2579,7 @@ namespace sam3_api
             this.cmd_grabar.FlatAppearance.BorderSize = 0;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.grabar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(510, 395);
             this.cmd_grabar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_grabar.Name = "cmd_grabar";
@@ -2596,7 +2596,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(611, 395);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cancelar.Name = "cmd_cancelar";

@@ -439,7 +439,7 @@ namespace sam3_api
             // cmd_pegardata
             // 
             cmd_pegardata.AccessibleRole = AccessibleRole.PushButton;
-            cmd_pegardata.ImageIcon = SamIcon.open;
+            cmd_pegardata.ImageIcon = SamIcon.files;
             cmd_pegardata.Text = "Cargar";
             cmd_pegardata.ShortCut = "F7";
             cmd_pegardata.Location = new Point(9, 416);
@@ -454,7 +454,7 @@ namespace sam3_api
             // 
             cmd_close.AccessibleRole = AccessibleRole.PushButton;
             cmd_close.DialogResult = DialogResult.Cancel;
-            cmd_close.ImageIcon = SamIcon.close;
+            cmd_close.ImageIcon = SamIcon.cerrar;
             cmd_close.Text = "Cerrar";
             cmd_close.ShortCut = "Esc";
             cmd_close.Location = new Point(751, 416);

@@ -461,7 +461,7 @@ namespace sam3_api
             this.grid_lista.TabIndex = 0;
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.IC_SAVE;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new System.Drawing.Point(105, 416);
@@ -472,7 +472,7 @@ namespace sam3_api
             this.cmd_grabar.TabStop = false;
             this.cmd_grabar.Click += new System.EventHandler(cmd_grabar_Click);
             this.cmd_pegardata.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_pegardata.ImageIcon = tormerix.SamIcon.IC_SEARCH;
+            this.cmd_pegardata.ImageIcon = tormerix.SamIcon.search;
             this.cmd_pegardata.Text = "Cargar";
             this.cmd_pegardata.ShortCut = "F7";
             this.cmd_pegardata.Location = new System.Drawing.Point(9, 416);
@@ -484,7 +484,7 @@ namespace sam3_api
             this.cmd_pegardata.Click += new System.EventHandler(cmd_pegardata_Click);
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.IC_EXIT;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(751, 416);

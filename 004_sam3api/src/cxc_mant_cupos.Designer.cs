@@ -86,7 +86,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Editar;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(6, 436);
@@ -102,7 +102,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(744, 436);
@@ -126,10 +126,10 @@ namespace sam3_api
             // cmd_ver
             // 
             this.cmd_ver.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_ver.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_ver.ImageIcon = tormerix.SamIcon.search;
             this.cmd_ver.Text = "Ver/Listar";
             this.cmd_ver.ShortCut = "";
-            this.cmd_ver.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_ver.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ver.Location = new System.Drawing.Point(375, 28);
             this.cmd_ver.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ver.Name = "cmd_ver";
@@ -152,7 +152,7 @@ namespace sam3_api
             // 
             this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Auditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new System.Drawing.Point(648, 436);

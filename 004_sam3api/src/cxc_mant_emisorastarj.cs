@@ -592,7 +592,7 @@ namespace sam3_api
             // 
             this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new System.Drawing.Point(197, 5);
@@ -608,7 +608,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(355, 5);
@@ -622,7 +622,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(101, 5);
@@ -877,7 +877,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.delete;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(268, 192);

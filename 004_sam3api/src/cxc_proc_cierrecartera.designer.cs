@@ -157,7 +157,7 @@ namespace sam3_api
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.StrikeThrough;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.none;
             this.cmd_cerrar.Location = new System.Drawing.Point(238, 219);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
@@ -204,8 +204,8 @@ namespace sam3_api
             this.cmd_actualizar.Enabled = false;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Reload;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.is24x24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(231, 65);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new System.Drawing.Size(114, 24);
@@ -222,9 +222,9 @@ namespace sam3_api
             this.cmd_cerrarper.Enabled = false;
             this.cmd_cerrarper.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrarper.Image = null;
-            this.cmd_cerrarper.ImageAlign = tormerix.SamAlignment.MiddleRight;
-            this.cmd_cerrarper.ImageIcon = tormerix.SamIcon.CheckMark;
-            this.cmd_cerrarper.LabelAlign = tormerix.SamAlignment.MiddleRight;
+            this.cmd_cerrarper.ImageAlign = tormerix.SamAlignment.Right;
+            this.cmd_cerrarper.ImageIcon = tormerix.SamIcon.check;
+            this.cmd_cerrarper.LabelAlign = tormerix.SamAlignment.Right;
             this.cmd_cerrarper.Location = new System.Drawing.Point(414, 65);
             this.cmd_cerrarper.Name = "cmd_cerrarper";
             this.cmd_cerrarper.Size = new System.Drawing.Size(155, 24);
@@ -240,7 +240,7 @@ namespace sam3_api
             this.cmd_reabrir.Enabled = false;
             this.cmd_reabrir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_reabrir.Image = ((System.Drawing.Image)(resources.GetObject("cmd_reabrir.Image")));
-            this.cmd_reabrir.ImageIcon = tormerix.SamIcon.ArrowLeft;
+            this.cmd_reabrir.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_reabrir.Location = new System.Drawing.Point(11, 65);
             this.cmd_reabrir.Name = "cmd_reabrir";
             this.cmd_reabrir.Size = new System.Drawing.Size(152, 24);

@@ -331,7 +331,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.print_small;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(98, 177);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "F10";
@@ -348,7 +348,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.anterior;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_cancelar.Location = new System.Drawing.Point(293, 177);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";

@@ -240,7 +240,7 @@ namespace sam3_api
             {
                 // Unlike the other F5 handlers, this one doesn't set SuppressKeyPress.
                 e.Handled = true; 
-                caja_lista_cajasdt f = new caja_lista_cajasdt(dt_cajas);
+                caja_lista_cajasdt f = new caja_lista_cajasdt(dt_cajas, null);
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     txt_caja.Tag = f.m_return.caja_cuenta;

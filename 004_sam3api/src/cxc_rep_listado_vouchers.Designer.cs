@@ -282,7 +282,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(288, 208);
@@ -295,7 +295,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             this.cmd_imprimir.AccessibleRole = AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
             this.cmd_imprimir.Location = new System.Drawing.Point(99, 208);

@@ -342,7 +342,7 @@ namespace sam3_api
             this.cmd_auditoria.FlatAppearance.BorderSize = 0;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Auditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(740, 467);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";
@@ -360,7 +360,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(838, 467);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -377,7 +377,7 @@ namespace sam3_api
             this.cmd_anular.FlatAppearance.BorderSize = 0;
             this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_anular.Image = null;
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.Anular;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.block;
             this.cmd_anular.Location = new System.Drawing.Point(104, 467);
             this.cmd_anular.Name = "cmd_anular";
             this.cmd_anular.ShortCut = "F3";
@@ -394,7 +394,7 @@ namespace sam3_api
             this.cmd_aprobar.FlatAppearance.BorderSize = 0;
             this.cmd_aprobar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_aprobar.Image = null;
-            this.cmd_aprobar.ImageIcon = tormerix.SamIcon.Aprobar;
+            this.cmd_aprobar.ImageIcon = tormerix.SamIcon.check;
             this.cmd_aprobar.Location = new System.Drawing.Point(300, 467);
             this.cmd_aprobar.Name = "cmd_aprobar";
             this.cmd_aprobar.ShortCut = "F9";
@@ -411,7 +411,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(202, 467);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -428,7 +428,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(6, 467);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -447,7 +447,7 @@ namespace sam3_api
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Font = new System.Drawing.Font("Verdana", 7F);
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_actualizar.Location = new System.Drawing.Point(552, 28);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new System.Drawing.Size(99, 22);

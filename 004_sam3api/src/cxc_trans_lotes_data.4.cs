@@ -862,7 +862,7 @@ namespace sam3_api
             cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_grabar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             cmd_grabar.Enabled = false;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "Ctrl+G";
             cmd_grabar.Location = new System.Drawing.Point(6, 445);
@@ -878,7 +878,7 @@ namespace sam3_api
             cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_cancelar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new System.Drawing.Point(102, 445);

@@ -502,7 +502,7 @@ namespace sam3_api
             if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift)
             {
                 e.Handled = true;
-                caja_lista_cajasdt lst = new caja_lista_cajasdt(dt_cajas);
+                caja_lista_cajasdt lst = new caja_lista_cajasdt(dt_cajas, null);
                 if (lst.ShowDialog() == DialogResult.OK)
                 {
                     txt_caja.Text = lst.m_return.caja_cuenta;

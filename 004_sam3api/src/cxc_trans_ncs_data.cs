@@ -1447,7 +1447,7 @@ namespace sam3_api
                     }
                     else if (grid_pagos[e.Row, "cta_tipo"].ToString() == "1")
                     {
-                        SamServer.mod_cxc_clientes cxc_cliente1 = await clscom.Search_Cliente(Mycls.tolng(grid_pagos[e.Row, "anexo"]), true);
+                        SamServer.mod_cxc_clientes_mini cxc_cliente1 = await clscom.Search_Cliente(Mycls.tolng(grid_pagos[e.Row, "anexo"]), true);
                         if (cxc_cliente1.encontrado != 1)
                         {
                             grid_pagos[e.Row, "anexo"] = 0;
@@ -1455,7 +1455,7 @@ namespace sam3_api
                     }
                     else if (grid_pagos[e.Row, "cta_tipo"].ToString() == "2")
                     {
-                        SamServer.mod_cxp_proveedores cxp_prov1 = await clscom.Search_Proveedor(Mycls.tolng(grid_pagos[e.Row, "anexo"]), "", true, false);
+                        SamServer.mod_cxp_proveedores_mini cxp_prov1 = await clscom.Search_Proveedor(Mycls.tolng(grid_pagos[e.Row, "anexo"]), "", true, false);
                         if (cxp_prov1.encontrado != 1)
                         {
                             grid_pagos[e.Row, "anexo"] = 0;
@@ -1463,7 +1463,7 @@ namespace sam3_api
                     }
                     else if (grid_pagos[e.Row, "cta_tipo"].ToString() == "3")
                     {
-                        SamServer.mod_rol_empleados rol_empleado1 = await clscom.Search_Empleado(Mycls.tolng(grid_pagos[e.Row, "anexo"]), false, true, 0, true);
+                        SamServer.mod_rol_empleados_mini rol_empleado1 = await clscom.Search_Empleado(Mycls.tolng(grid_pagos[e.Row, "anexo"]), false, true, 0, true);
                         if (rol_empleado1.encontrado != 1)
                         {
                             grid_pagos[e.Row, "anexo"] = 0;
@@ -1475,7 +1475,7 @@ namespace sam3_api
                     txt_tiponota.Enabled = false;
                     txt_sucursal.Enabled = false;
 
-                    SamServer.mod_mant_sucursales mant_sucursal1 = clscom.Search_SucursalDT(dt_sucursales, grid_pagos[e.Row, "sucursal"], true);
+                    SamServer.mod_mant_sucursales_mini mant_sucursal1 = clscom.Search_SucursalDT(dt_sucursales, grid_pagos[e.Row, "sucursal"], true);
                     if (mant_sucursal1.encontrado == 1)
                     {
                         GridPagos_SelectNextCol(e.Col);
@@ -2756,7 +2756,7 @@ namespace sam3_api
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "Ctrl+G";
             this.cmd_grabar.Location = new System.Drawing.Point(6, 445);
@@ -2772,7 +2772,7 @@ namespace sam3_api
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(102, 445);

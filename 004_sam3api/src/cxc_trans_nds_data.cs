@@ -746,7 +746,7 @@ namespace sam3_api
 			} else if (e.Col == grid_pagos.Cols["sucursal"].Index) {
 				txt_tiponota.Enabled = false;
 				txt_sucursal.Enabled = false;
-				mod_mant_sucursales ws = clscom.Search_SucursalDT(dt_sucursales, grid_pagos[e.Row, "sucursal"], true);
+				mod_mant_sucursales_mini ws = clscom.Search_SucursalDT(dt_sucursales, grid_pagos[e.Row, "sucursal"], true);
 				if (ws.encontrado == 1) {
 					GridPagos_SelectNextCol(e.Col);
 				} else {

@@ -128,7 +128,7 @@ namespace sam3_api
             // 
             this.cmd_verdatos.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_verdatos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_verdatos.ImageIcon = tormerix.SamIcon.face;
+            this.cmd_verdatos.ImageIcon = tormerix.SamIcon.client;
             this.cmd_verdatos.Text = "Ver datos";
             this.cmd_verdatos.ShortCut = "F9";
             this.cmd_verdatos.Location = new System.Drawing.Point(198, 450);
@@ -143,7 +143,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.face;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.client;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(6, 450);
@@ -173,7 +173,7 @@ namespace sam3_api
             // 
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_close.ImageIcon = tormerix.SamIcon.close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(831, 450);

@@ -100,7 +100,7 @@ namespace sam3_api
             // 
             this.cmd_cons_mov.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cons_mov.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.search;
             this.cmd_cons_mov.Text = "Consultar";
             this.cmd_cons_mov.ShortCut = "F5";
             this.cmd_cons_mov.Location = new System.Drawing.Point(7, 450);
@@ -144,10 +144,10 @@ namespace sam3_api
             // cmd_vermovs
             // 
             this.cmd_vermovs.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.search;
             this.cmd_vermovs.Text = "Ver/Listar";
             this.cmd_vermovs.ShortCut = "";
-            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_vermovs.Location = new System.Drawing.Point(544, 29);
             this.cmd_vermovs.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_vermovs.Name = "cmd_vermovs";
@@ -298,7 +298,7 @@ namespace sam3_api
             // 
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(103, 450);

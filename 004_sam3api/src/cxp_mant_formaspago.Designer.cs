@@ -67,7 +67,7 @@ namespace sam3_api
 			// cmd_nuevo
 			cmd_nuevo.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
 			cmd_nuevo.Anchor = (global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Left);
-			cmd_nuevo.ImageIcon = tormerix.SamIcon.Settings;
+			cmd_nuevo.ImageIcon = tormerix.SamIcon.gear;
 			cmd_nuevo.Text = "Nuevo";
 			cmd_nuevo.ShortCut = "F4";
 			cmd_nuevo.Location = new global::System.Drawing.Point(5, 5);
@@ -80,7 +80,7 @@ namespace sam3_api
 			// cmd_eliminar
 			cmd_eliminar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
 			cmd_eliminar.Anchor = (global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Left);
-			cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+			cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
 			cmd_eliminar.Text = "Eliminar";
 			cmd_eliminar.ShortCut = "F3";
 			cmd_eliminar.Location = new global::System.Drawing.Point(197, 5);
@@ -94,7 +94,7 @@ namespace sam3_api
 			cmd_close.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
 			cmd_close.Anchor = (global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right);
 			cmd_close.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-			cmd_close.ImageIcon = tormerix.SamIcon.Close;
+			cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
 			cmd_close.Text = "Cerrar";
 			cmd_close.ShortCut = "Esc";
 			cmd_close.Location = new global::System.Drawing.Point(338, 5);
@@ -106,7 +106,7 @@ namespace sam3_api
 			// cmd_modificar
 			cmd_modificar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
 			cmd_modificar.Anchor = (global::System.Windows.Forms.AnchorStyles)(global::System.Windows.Forms.AnchorStyles.Bottom | global::System.Windows.Forms.AnchorStyles.Left);
-			cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+			cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			cmd_modificar.Text = "Modificar";
 			cmd_modificar.ShortCut = "F6";
 			cmd_modificar.Location = new global::System.Drawing.Point(101, 5);
@@ -282,7 +282,7 @@ namespace sam3_api
 			// cmd_cancelar
 			cmd_cancelar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
 			cmd_cancelar.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-			cmd_cancelar.ImageIcon = tormerix.SamIcon.Delete;
+			cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			cmd_cancelar.Text = "Cancelar";
 			cmd_cancelar.ShortCut = "Esc";
 			cmd_cancelar.Location = new global::System.Drawing.Point(229, 166);
@@ -294,7 +294,7 @@ namespace sam3_api
 			// cmd_grabar
 			cmd_grabar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
 			cmd_grabar.Enabled = false;
-			cmd_grabar.ImageIcon = tormerix.SamIcon.Ok;
+			cmd_grabar.ImageIcon = tormerix.SamIcon.ok;
 			cmd_grabar.Text = "Grabar";
 			cmd_grabar.ShortCut = "F10";
 			cmd_grabar.Location = new global::System.Drawing.Point(101, 166);

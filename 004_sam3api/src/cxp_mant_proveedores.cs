@@ -567,7 +567,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			// 
 			this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+			this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_close.Text = "Cerrar";
 			this.cmd_close.ShortCut = "Esc";
 			this.cmd_close.Location = new System.Drawing.Point(721, 407);
@@ -581,7 +581,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			// 
 			this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.View;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_consultar.Text = "Consultar";
 			this.cmd_consultar.ShortCut = "F5";
 			this.cmd_consultar.Location = new System.Drawing.Point(100, 407);
@@ -596,7 +596,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			// 
 			this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_eliminar.Text = "Eliminar";
 			this.cmd_eliminar.ShortCut = "F3";
 			this.cmd_eliminar.Location = new System.Drawing.Point(291, 407);
@@ -611,7 +611,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			// 
 			this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Text = "Modificar";
 			this.cmd_modificar.ShortCut = "F6";
 			this.cmd_modificar.Location = new System.Drawing.Point(195, 407);
@@ -626,7 +626,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			// 
 			this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Text = "Nuevo";
 			this.cmd_nuevo.ShortCut = "F4";
 			this.cmd_nuevo.Location = new System.Drawing.Point(5, 407);
@@ -641,7 +641,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			// 
 			this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Audit;
+			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
 			this.cmd_auditoria.Text = "Auditoría";
 			this.cmd_auditoria.ShortCut = "F10";
 			this.cmd_auditoria.Location = new System.Drawing.Point(624, 407);

@@ -258,7 +258,7 @@ namespace sam3_api
             // 
             this.cmd_procesar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_procesar.Enabled = false;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.ImgValid;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.check;
             this.cmd_procesar.ShortCut = "ENTER";
             this.cmd_procesar.Location = new System.Drawing.Point(136, 146);
             this.cmd_procesar.Margin = new System.Windows.Forms.Padding(2);
@@ -272,7 +272,7 @@ namespace sam3_api
             // 
             this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.ImgExit;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new System.Drawing.Point(329, 146);
             this.cmd_cerrar.Margin = new System.Windows.Forms.Padding(2);

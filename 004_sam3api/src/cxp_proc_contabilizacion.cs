@@ -762,7 +762,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(286, 196);
@@ -776,7 +776,7 @@ namespace sam3_api
             // cmd_procesar
             // 
             this.cmd_procesar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.BlanquearUsuario;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.uservalidar;
             this.cmd_procesar.Text = "Procesar";
             this.cmd_procesar.ShortCut = "ENTER";
             this.cmd_procesar.Location = new System.Drawing.Point(82, 196);
@@ -790,7 +790,7 @@ namespace sam3_api
             // 
             this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new System.Drawing.Point(286, 196);

@@ -307,7 +307,7 @@ namespace sam3_api {
             // 
             this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_auditoria.ImageIcon = SamIcon.ReportVer;
+            this.cmd_auditoria.ImageIcon = SamIcon.printer;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new System.Drawing.Point(742, 467);
@@ -324,7 +324,7 @@ namespace sam3_api {
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = SamIcon.Salir;
+            this.cmd_close.ImageIcon = SamIcon.salir;
             this.cmd_close.Text = "Salir";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(837, 467);
@@ -339,7 +339,7 @@ namespace sam3_api {
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_consultar.ImageIcon = SamIcon.Consultar;
+            this.cmd_consultar.ImageIcon = SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(193, 467);
@@ -354,7 +354,7 @@ namespace sam3_api {
             // 
             this.cmd_anular.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_anular.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_anular.ImageIcon = SamIcon.Editar;
+            this.cmd_anular.ImageIcon = SamIcon.pencil;
             this.cmd_anular.Text = "Anular";
             this.cmd_anular.ShortCut = "F3";
             this.cmd_anular.Location = new System.Drawing.Point(288, 467);
@@ -369,7 +369,7 @@ namespace sam3_api {
             // 
             this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_modificar.ImageIcon = SamIcon.Modificar;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(98, 467);
@@ -384,7 +384,7 @@ namespace sam3_api {
             // 
             this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_nuevo.ImageIcon = SamIcon.Crear;
+            this.cmd_nuevo.ImageIcon = SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new System.Drawing.Point(3, 467);
@@ -399,7 +399,7 @@ namespace sam3_api {
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_imprimir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_imprimir.ImageIcon = SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
             this.cmd_imprimir.Location = new System.Drawing.Point(384, 467);
@@ -413,10 +413,10 @@ namespace sam3_api {
             // cmd_actualizar
             // 
             this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_actualizar.ImageIcon = SamIcon.Consultar;
+            this.cmd_actualizar.ImageIcon = SamIcon.search;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = SamIconSize.x24;
+            this.cmd_actualizar.ImageIconSize = SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(501, 28);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_actualizar.Name = "cmd_actualizar";

@@ -77,7 +77,7 @@ namespace sam3_api
             // 
             this.cmd_ok.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_ok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.check_16;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.check;
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.Location = new System.Drawing.Point(110, 281);
@@ -93,7 +93,7 @@ namespace sam3_api
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.x_16_r;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(333, 281);

@@ -415,7 +415,7 @@ namespace sam3_api
             cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_consultar.Image = null;
-            cmd_consultar.ImageIcon = tormerix.SamIcon.iconfa_database_search;
+            cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             cmd_consultar.Location = new System.Drawing.Point(7, 394);
             cmd_consultar.Margin = new System.Windows.Forms.Padding(0);
             cmd_consultar.Name = "cmd_consultar";
@@ -433,7 +433,7 @@ namespace sam3_api
             cmd_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_close.Image = null;
-            cmd_close.ImageIcon = tormerix.SamIcon.iconfa_arrow_left;
+            cmd_close.ImageIcon = tormerix.SamIcon.arrowleft;
             cmd_close.Location = new System.Drawing.Point(199, 394);
             cmd_close.Name = "cmd_close";
             cmd_close.ShortCut = "Esc";
@@ -450,7 +450,7 @@ namespace sam3_api
             cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_imprimir.Image = null;
-            cmd_imprimir.ImageIcon = tormerix.SamIcon.iconfa_print;
+            cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             cmd_imprimir.Location = new System.Drawing.Point(103, 394);
             cmd_imprimir.Margin = new System.Windows.Forms.Padding(0);
             cmd_imprimir.Name = "cmd_imprimir";
@@ -575,8 +575,8 @@ namespace sam3_api
             cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_actualizar.Image = null;
-            cmd_actualizar.ImageIcon = tormerix.SamIcon.iconfa_refresh;
-            cmd_actualizar.ImageIconSize = tormerix.SamIconSize.x24;
+            cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_actualizar.Location = new System.Drawing.Point(742, 5);
             cmd_actualizar.Name = "cmd_actualizar";
             cmd_actualizar.Size = new System.Drawing.Size(110, 22);

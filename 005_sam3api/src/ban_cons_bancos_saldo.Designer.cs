@@ -79,7 +79,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(7, 450);
@@ -123,10 +123,10 @@ namespace sam3_api
             // cmd_vermovs
             // 
             this.cmd_vermovs.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.search;
             this.cmd_vermovs.Text = "Ver/Listar";
             this.cmd_vermovs.ShortCut = "";
-            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_vermovs.Location = new System.Drawing.Point(325, 28);
             this.cmd_vermovs.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_vermovs.Name = "cmd_vermovs";
@@ -242,7 +242,7 @@ namespace sam3_api
             // 
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(830, 450);
@@ -483,7 +483,7 @@ namespace sam3_api
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_imprimir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
             this.cmd_imprimir.Location = new System.Drawing.Point(734, 450);

@@ -275,7 +275,7 @@ namespace sam3_api
             // 
             this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right));
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.klipper;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new System.Drawing.Point(742, 467);
@@ -292,7 +292,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right));
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.cancel49;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_close.Text = "Salir";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(837, 467);
@@ -307,7 +307,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.preview;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(4, 467);
@@ -322,7 +322,7 @@ namespace sam3_api
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_imprimir.Anchor = ((AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left));
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
             this.cmd_imprimir.Location = new System.Drawing.Point(100, 467);
@@ -336,10 +336,10 @@ namespace sam3_api
             // cmd_actualizar
             // 
             this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.preview;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(304, 28);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_actualizar.Name = "cmd_actualizar";

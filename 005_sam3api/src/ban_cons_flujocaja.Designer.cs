@@ -94,7 +94,7 @@ namespace sam3_api
             this.cmd_exportar.FlatAppearance.BorderSize = 0;
             this.cmd_exportar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportar.Image = null;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.Excel;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Location = new System.Drawing.Point(757, 473);
             this.cmd_exportar.Name = "cmd_exportar";
             this.cmd_exportar.ShortCut = "Ctrl+E";
@@ -112,7 +112,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(100, 473);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -130,7 +130,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(6, 473);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -148,7 +148,7 @@ namespace sam3_api
             this.cmd_procesar.FlatAppearance.BorderSize = 0;
             this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesar.Image = null;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.Process;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
             this.cmd_procesar.Location = new System.Drawing.Point(288, 473);
             this.cmd_procesar.Name = "cmd_procesar";
             this.cmd_procesar.Size = new System.Drawing.Size(96, 32);
@@ -165,7 +165,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(845, 473);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -181,8 +181,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(751, 5);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -203,7 +203,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Refresh;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_consultar.Location = new System.Drawing.Point(194, 473);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -256,8 +256,8 @@ namespace sam3_api
             this.cmd_anterior.FlatAppearance.BorderSize = 0;
             this.cmd_anterior.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_anterior.Image = null;
-            this.cmd_anterior.ImageIcon = tormerix.SamIcon.ArrowLeft;
-            this.cmd_anterior.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_anterior.ImageIcon = tormerix.SamIcon.arrowleft;
+            this.cmd_anterior.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_anterior.Location = new System.Drawing.Point(6, 5);
             this.cmd_anterior.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_anterior.Name = "cmd_anterior";
@@ -274,8 +274,8 @@ namespace sam3_api
             this.cmd_siguiente.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_siguiente.Image = null;
             this.cmd_siguiente.ImageAlign = tormerix.SamAlignment.Right;
-            this.cmd_siguiente.ImageIcon = tormerix.SamIcon.ArrowRight;
-            this.cmd_siguiente.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_siguiente.ImageIcon = tormerix.SamIcon.arrowright;
+            this.cmd_siguiente.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_siguiente.Location = new System.Drawing.Point(201, 5);
             this.cmd_siguiente.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_siguiente.Name = "cmd_siguiente";

@@ -1917,7 +1917,7 @@ namespace sam3_api
 			// 
 			this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Ico_CANCELAR;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Location = new System.Drawing.Point(274, 298);
 			this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_cancelar.Name = "cmd_cancelar";
@@ -1931,7 +1931,7 @@ namespace sam3_api
 			// cmd_grabar
 			// 
 			this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_grabar.ImageIcon = tormerix.SamIcon.Ico_VALIDAR;
+			this.cmd_grabar.ImageIcon = tormerix.SamIcon.check;
 			this.cmd_grabar.Location = new System.Drawing.Point(89, 298);
 			this.cmd_grabar.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_grabar.Name = "cmd_grabar";
@@ -1979,7 +1979,7 @@ namespace sam3_api
 			// 
 			this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left))));
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Ico_NUEVO;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Location = new System.Drawing.Point(5, 6);
 			this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_nuevo.Name = "cmd_nuevo";
@@ -1994,7 +1994,7 @@ namespace sam3_api
 			// 
 			this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left))));
-			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Ico_CANCELAR;
+			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_eliminar.Location = new System.Drawing.Point(201, 6);
 			this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_eliminar.Name = "cmd_eliminar";
@@ -2010,7 +2010,7 @@ namespace sam3_api
 			this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right))));
 			this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_close.ImageIcon = tormerix.SamIcon.Ico_SALIR;
+			this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_close.Location = new System.Drawing.Point(351, 6);
 			this.cmd_close.Name = "cmd_close";
 			this.cmd_close.ShortCut = "Esc";
@@ -2024,7 +2024,7 @@ namespace sam3_api
 			// 
 			this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left))));
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.Ico_MODIFICAR;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Location = new System.Drawing.Point(103, 6);
 			this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_modificar.Name = "cmd_modificar";

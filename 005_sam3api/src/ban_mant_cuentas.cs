@@ -206,10 +206,10 @@ namespace sam3_api
 
             try
             {
-                var e = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_data_init", "", true, e_servidor.local);
-                if (e.valido)
+                var res = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_data_init", "", true, e_servidor.local);
+                if (res.valido)
                 {
-                    var jo = JsonConvert.DeserializeObject<JObject>(e.content);
+                    var jo = JsonConvert.DeserializeObject<JObject>(res.content);
                     CargarChequeras((JArray)jo["ban_chequeras"]);
                 }
             }

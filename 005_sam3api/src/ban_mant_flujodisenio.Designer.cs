@@ -177,8 +177,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Font = new System.Drawing.Font("Verdana", 7F);
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.eliconactualizar;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.medio16x16;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(486, 5);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new System.Drawing.Size(91, 21);
@@ -193,7 +193,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.eliconeliminar32;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(204, 427);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -210,7 +210,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.eliconeditar32;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(106, 427);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -227,7 +227,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.eliconnuevo64;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(8, 427);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -244,7 +244,7 @@ namespace sam3_api
             this.cmd_auditoria.FlatAppearance.BorderSize = 0;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.eliconauditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(718, 427);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";
@@ -262,7 +262,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.eliconsalir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(810, 427);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";

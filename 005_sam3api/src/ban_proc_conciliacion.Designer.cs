@@ -91,7 +91,7 @@ namespace sam3_api
             this.cmd_conciliar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_conciliar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_conciliar.Image = null;
-            this.cmd_conciliar.ImageIcon = tormerix.SamIcon.conciliar;
+            this.cmd_conciliar.ImageIcon = tormerix.SamIcon.check;
             this.cmd_conciliar.Location = new System.Drawing.Point(6, 344);
             this.cmd_conciliar.Name = "cmd_conciliar";
             this.cmd_conciliar.ShortCut = "F6";
@@ -108,7 +108,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.consultar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(102, 344);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -125,7 +125,7 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.eliminar;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(198, 344);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -160,7 +160,7 @@ namespace sam3_api
             this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(522, 344);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -176,8 +176,8 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.actualizar;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(610, 24);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new System.Drawing.Size(104, 22);

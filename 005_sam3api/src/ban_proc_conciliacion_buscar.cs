@@ -119,8 +119,8 @@ namespace sam3_api
             this.cmd_grabar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Aceptar;
-            this.cmd_grabar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.ok;
+            this.cmd_grabar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_grabar.Location = new System.Drawing.Point(64, 104);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.Size = new System.Drawing.Size(82, 25);
@@ -135,8 +135,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cancelar.Location = new System.Drawing.Point(217, 104);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(82, 25);

@@ -714,7 +714,7 @@ namespace sam3_api
             this.cmd_importar.FlatAppearance.BorderSize = 0;
             this.cmd_importar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_importar.Image = null;
-            this.cmd_importar.ImageIcon = tormerix.SamIcon.upload_48;
+            this.cmd_importar.ImageIcon = tormerix.SamIcon.packageup;
             this.cmd_importar.Location = new System.Drawing.Point(681, 468);
             this.cmd_importar.Name = "cmd_importar";
             this.cmd_importar.ShortCut = "F9";
@@ -731,7 +731,7 @@ namespace sam3_api
             this.cmd_cerrarconc.FlatAppearance.BorderSize = 0;
             this.cmd_cerrarconc.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrarconc.Image = null;
-            this.cmd_cerrarconc.ImageIcon = tormerix.SamIcon.lock_48;
+            this.cmd_cerrarconc.ImageIcon = tormerix.SamIcon.locks;
             this.cmd_cerrarconc.Location = new System.Drawing.Point(573, 468);
             this.cmd_cerrarconc.Name = "cmd_cerrarconc";
             this.cmd_cerrarconc.ShortCut = "Ctrl+G";
@@ -748,7 +748,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.print_48;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(483, 468);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -765,7 +765,7 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh_48_w2;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_actualizar.Location = new System.Drawing.Point(382, 468);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.ShortCut = "F10";
@@ -782,7 +782,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search_48;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(284, 468);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -799,7 +799,7 @@ namespace sam3_api
             this.cmd_close.FlatAppearance.BorderSize = 0;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.blocked_48;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.block;
             this.cmd_close.Location = new System.Drawing.Point(871, 468);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";

@@ -105,8 +105,8 @@ namespace sam3_api
             cmd_grabar.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_grabar.FlatStyle = FlatStyle.Flat;
             cmd_grabar.Image = null;
-            cmd_grabar.ImageIcon = SamIcon.Check;
-            cmd_grabar.ImageIconSize = SamIconSize.Size24;
+            cmd_grabar.ImageIcon = SamIcon.check;
+            cmd_grabar.ImageIconSize = SamIconSize.Icon24;
             cmd_grabar.Location = new Point(64, 104);
             cmd_grabar.Name = "cmd_grabar";
             cmd_grabar.Size = new Size(82, 25);
@@ -119,8 +119,8 @@ namespace sam3_api
             cmd_cancelar.DialogResult = DialogResult.Cancel;
             cmd_cancelar.FlatStyle = FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = SamIcon.Cancel;
-            cmd_cancelar.ImageIconSize = SamIconSize.Size24;
+            cmd_cancelar.ImageIcon = SamIcon.cancel;
+            cmd_cancelar.ImageIconSize = SamIconSize.Icon24;
             cmd_cancelar.Location = new Point(217, 104);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.Size = new Size(82, 25);

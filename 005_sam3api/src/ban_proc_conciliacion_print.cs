@@ -87,7 +87,7 @@ namespace sam3_api
             cmd_partnoconc.FlatAppearance.BorderSize = 0;
             cmd_partnoconc.FlatStyle = FlatStyle.Flat;
             cmd_partnoconc.Image = null;
-            cmd_partnoconc.ImageIcon = SamIcon.Cancel;
+            cmd_partnoconc.ImageIcon = SamIcon.cancel;
             cmd_partnoconc.Location = new System.Drawing.Point(54, 37);
             cmd_partnoconc.Name = "cmd_partnoconc";
             cmd_partnoconc.Size = new System.Drawing.Size(174, 31);
@@ -101,7 +101,7 @@ namespace sam3_api
             cmd_partconc.FlatAppearance.BorderSize = 0;
             cmd_partconc.FlatStyle = FlatStyle.Flat;
             cmd_partconc.Image = null;
-            cmd_partconc.ImageIcon = SamIcon.Check;
+            cmd_partconc.ImageIcon = SamIcon.check;
             cmd_partconc.Location = new System.Drawing.Point(54, 74);
             cmd_partconc.Name = "cmd_partconc";
             cmd_partconc.Size = new System.Drawing.Size(174, 31);
@@ -116,7 +116,7 @@ namespace sam3_api
             cmd_cerrar.FlatAppearance.BorderSize = 0;
             cmd_cerrar.FlatStyle = FlatStyle.Flat;
             cmd_cerrar.Image = null;
-            cmd_cerrar.ImageIcon = SamIcon.Exit;
+            cmd_cerrar.ImageIcon = SamIcon.salir;
             cmd_cerrar.Location = new System.Drawing.Point(92, 188);
             cmd_cerrar.Name = "cmd_cerrar";
             cmd_cerrar.ShortCut = "Esc";

@@ -914,7 +914,7 @@ namespace sam3_api
             this.cmd_auditoria.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_auditoria.FlatStyle = FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.statistics__2;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.none;
             this.cmd_auditoria.Location = new Point(742, 467);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";
@@ -933,7 +933,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = DialogResult.Cancel;
             this.cmd_close.FlatStyle = FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.door__arrow;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new Point(837, 467);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -950,7 +950,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.magnifier;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new Point(193, 467);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -967,7 +967,7 @@ namespace sam3_api
             this.cmd_modificar.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.page__pencil;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new Point(98, 467);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -1000,8 +1000,8 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.magnifier;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize._24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new Point(489, 28);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new Size(90, 22);

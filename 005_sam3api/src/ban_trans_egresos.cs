@@ -798,7 +798,7 @@ namespace sam3_api
                         string param = "tipo=" + tipo + "&num=" + num.ToString();
 
                         //Lamar al reporte
-                        clscom.Report_Init("srv_ban", "ban_trans_egresos_chdata", param);
+                        clscom.Report_Init("srv_ban", "ban_trans_egresos_chdata", param, "");
                         clscom.Report_AddConfig("beneficiario", "beneficiario");
                         clscom.Report_AddConfig("valor", "valor");
                         clscom.Report_AddConfig("dinero1", "dinero1");

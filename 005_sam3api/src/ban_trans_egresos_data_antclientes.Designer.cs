@@ -513,7 +513,7 @@ namespace sam3_api
 			cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
 			cmd_cerrar.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
 			cmd_cerrar.DialogResult = DialogResult.Cancel;
-			cmd_cerrar.ImageIcon = SamIcon.cross;
+			cmd_cerrar.ImageIcon = SamIcon.cerrar;
 			cmd_cerrar.Text = "Cerrar";
 			cmd_cerrar.ShortCut = "Esc";
 			cmd_cerrar.Location = new Point(105, 242);
@@ -524,7 +524,7 @@ namespace sam3_api
 			cmd_cerrar.Click += new EventHandler(cmd_cerrar_Click);
 			cmd_eliminar.AccessibleRole = AccessibleRole.PushButton;
 			cmd_eliminar.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
-			cmd_eliminar.ImageIcon = SamIcon.exclamation;
+			cmd_eliminar.ImageIcon = SamIcon.stop;
 			cmd_eliminar.Text = "Eliminar";
 			cmd_eliminar.ShortCut = "F3";
 			cmd_eliminar.Location = new Point(8, 242);

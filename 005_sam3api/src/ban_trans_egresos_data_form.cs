@@ -740,7 +740,7 @@ namespace sam3_api
 			this.cmd_grabar.Enabled = false;
 			this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_grabar.Image = null;
-			this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+			this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
 			this.cmd_grabar.Location = new System.Drawing.Point(5, 450);
 			this.cmd_grabar.Name = "cmd_grabar";
 			this.cmd_grabar.ShortCut = "Ctrl+G";
@@ -757,7 +757,7 @@ namespace sam3_api
 			this.cmd_cancelar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cancelar.Image = null;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Location = new System.Drawing.Point(101, 450);
 			this.cmd_cancelar.Name = "cmd_cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";
@@ -1037,8 +1037,8 @@ namespace sam3_api
 			this.cmd_pagos.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_pagos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_pagos.Image = null;
-			this.cmd_pagos.ImageIcon = tormerix.SamIcon.Moneda;
-			this.cmd_pagos.ImageIconSize = tormerix.SamIconSize.SIZE_24;
+			this.cmd_pagos.ImageIcon = tormerix.SamIcon.dollar;
+			this.cmd_pagos.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_pagos.ImageOffsetX = 2;
 			this.cmd_pagos.LabelMarginLeft = 0;
 			this.cmd_pagos.Location = new System.Drawing.Point(793, 124);

@@ -660,7 +660,7 @@ namespace sam3_api
             this.cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cerrar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.cmd_cerrar.DialogResult = DialogResult.Cancel;
-            this.cmd_cerrar.ImageIcon = SamIcon.Cerrar;
+            this.cmd_cerrar.ImageIcon = SamIcon.cerrar;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new Point(105, 242);
@@ -674,7 +674,7 @@ namespace sam3_api
             // 
             this.cmd_eliminar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_eliminar.ImageIcon = SamIcon.Eliminar;
+            this.cmd_eliminar.ImageIcon = SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new Point(8, 242);

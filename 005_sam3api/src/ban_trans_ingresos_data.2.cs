@@ -245,7 +245,7 @@ namespace sam3_api
             else if (e.Col == grid_detalle.Cols["suc"].Index)
             {
                 // Datos de asiento
-                SamServer.mod_cont_transasientos_sucursales info = clscom.Search_SucursalDT(dt_sucursales, grid_detalle[e.Row, "suc"], true);
+                SamServer.mod_mant_sucursales_mini info = clscom.Search_SucursalDT(dt_sucursales, grid_detalle[e.Row, "suc"], true);
 
                 // Si no existe
                 if (info.encontrado != 1)

@@ -555,7 +555,7 @@ namespace sam3_api
       this.cmd_grabar.Enabled = false;
       this.cmd_grabar.FlatStyle = FlatStyle.Flat;
       this.cmd_grabar.Image = null;
-      this.cmd_grabar.ImageIcon = tormerix.SamIcon.Check;
+      this.cmd_grabar.ImageIcon = tormerix.SamIcon.check;
       this.cmd_grabar.Location = new System.Drawing.Point(5, 450);
       this.cmd_grabar.Name = "cmd_grabar";
       this.cmd_grabar.ShortCut = "Ctrl+G";
@@ -572,7 +572,7 @@ namespace sam3_api
       this.cmd_cancelar.BackgroundImageLayout = ImageLayout.Stretch;
       this.cmd_cancelar.FlatStyle = FlatStyle.Flat;
       this.cmd_cancelar.Image = null;
-      this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Delete;
+      this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
       this.cmd_cancelar.Location = new System.Drawing.Point(101, 450);
       this.cmd_cancelar.Name = "cmd_cancelar";
       this.cmd_cancelar.ShortCut = "Esc";

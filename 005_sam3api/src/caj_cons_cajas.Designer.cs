@@ -91,7 +91,7 @@ namespace sam3_api {
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(7, 394);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_consultar.Name = "cmd_consultar";
@@ -109,7 +109,7 @@ namespace sam3_api {
             this.cmd_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(700, 394);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -126,8 +126,8 @@ namespace sam3_api {
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(649, 5);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";

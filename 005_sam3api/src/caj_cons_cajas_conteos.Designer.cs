@@ -345,7 +345,7 @@ namespace sam3_api
             this.cmd_close.FlatAppearance.BorderSize = 0;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(831, 450);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -362,7 +362,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(733, 450);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -379,7 +379,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 449);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -396,8 +396,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Search;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(318, 28);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";

@@ -79,7 +79,7 @@ namespace sam3_api
 			this.cmd_ok.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_ok.Image = null;
-			this.cmd_ok.ImageIcon = tormerix.SamIcon.OK_18x18;
+			this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
 			this.cmd_ok.Location = new System.Drawing.Point(122, 281);
 			this.cmd_ok.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_ok.Name = "cmd_ok";
@@ -96,7 +96,7 @@ namespace sam3_api
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cancelar.Image = null;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel_18x18;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Location = new System.Drawing.Point(345, 281);
 			this.cmd_cancelar.Name = "cmd_cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";

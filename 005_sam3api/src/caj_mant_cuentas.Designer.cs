@@ -343,7 +343,7 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(273, 163);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -358,7 +358,7 @@ namespace sam3_api
             this.cmd_grabar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(100, 163);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "F10";
@@ -410,7 +410,7 @@ namespace sam3_api
             this.cmd_auditoria.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Auditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(490, 247);
             this.cmd_auditoria.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_auditoria.Name = "cmd_auditoria";
@@ -430,7 +430,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(586, 247);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -447,7 +447,7 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(196, 247);
             this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -465,7 +465,7 @@ namespace sam3_api
             this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Modificar;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(100, 247);
             this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_modificar.Name = "cmd_modificar";
@@ -483,7 +483,7 @@ namespace sam3_api
             this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(4, 247);
             this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_nuevo.Name = "cmd_nuevo";

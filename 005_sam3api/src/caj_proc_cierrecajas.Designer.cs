@@ -82,7 +82,7 @@ namespace sam3_api
             this.cmd_cerrarper.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrarper.Image = null;
             this.cmd_cerrarper.ImageAlign = tormerix.SamAlignment.Right;
-            this.cmd_cerrarper.ImageIcon = tormerix.SamIcon.Lock;
+            this.cmd_cerrarper.ImageIcon = tormerix.SamIcon.locks;
             this.cmd_cerrarper.LabelAlign = tormerix.SamAlignment.Right;
             this.cmd_cerrarper.Location = new System.Drawing.Point(441, 59);
             this.cmd_cerrarper.Name = "cmd_cerrarper";
@@ -100,7 +100,7 @@ namespace sam3_api
             this.cmd_reabrir.Enabled = false;
             this.cmd_reabrir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_reabrir.Image = null;
-            this.cmd_reabrir.ImageIcon = tormerix.SamIcon.Unlock;
+            this.cmd_reabrir.ImageIcon = tormerix.SamIcon.unlock;
             this.cmd_reabrir.LabelAlign = tormerix.SamAlignment.Left;
             this.cmd_reabrir.Location = new System.Drawing.Point(6, 59);
             this.cmd_reabrir.Name = "cmd_reabrir";
@@ -118,7 +118,7 @@ namespace sam3_api
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Location = new System.Drawing.Point(239, 342);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
@@ -135,8 +135,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(238, 59);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";

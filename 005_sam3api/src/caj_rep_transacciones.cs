@@ -211,7 +211,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                SamSer.mod_mant_sucursales_mini suc = clscom.Lista_SucursalesDT(dt_sucursales);
+                SamServer.mod_mant_sucursales_mini suc = clscom.Lista_SucursalesDT(dt_sucursales);
                 if(suc.encontrado == 1)
                 {
                     txt_sucursal.Tag = suc.suc_numero;
@@ -234,7 +234,7 @@ namespace sam3_api
             // the user typed.
             if (Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value))
             {
-                SamSer.mod_mant_sucursales_mini suc = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value, false);
+                SamServer.mod_mant_sucursales_mini suc = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value, false);
                 txt_sucursal.Tag = suc.suc_numero;
                 txt_sucursal.Value = suc.suc_numero;
                 txt_sucursal_desc.Text = suc.suc_descripcion;
@@ -247,7 +247,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                SamSer.mod_caja_cuentas_mini caj = clscom.Lista_CajasDT(dt_cajas, 0);
+                SamServer.mod_caja_cuentas_mini caj = clscom.Lista_CajasDT(dt_cajas, 0);
                 if (caj.encontrado == 1)
                 {
                     // Tag is left alone here. On leaving the box, Validated sees Text differ from
@@ -269,7 +269,7 @@ namespace sam3_api
             // null and ToString() here would otherwise throw on the first validation.
             if (txt_caja.Tag.ToString() != txt_caja.Text)
             {
-                SamSer.mod_caja_cuentas_mini caj = clscom.Search_CajaDT(dt_cajas, txt_caja.Text, true, 0);
+                SamServer.mod_caja_cuentas_mini caj = clscom.Search_CajaDT(dt_cajas, txt_caja.Text, true, 0);
                 if (caj.encontrado == 1)
                 {
                     txt_caja_desc.Text = caj.caja_descripcion;
@@ -458,7 +458,7 @@ namespace sam3_api
             cmd_cancelar.Click += new EventHandler(cmd_cancelar_Click);
             // cmd_imprimir
             cmd_imprimir.AccessibleRole = AccessibleRole.PushButton;
-            cmd_imprimir.ImageIcon = tormerix.SamIcon.impresora;
+            cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             cmd_imprimir.Text = "Imprimir";
             cmd_imprimir.ShortCut = "F10";
             cmd_imprimir.Location = new Point(99, 169);

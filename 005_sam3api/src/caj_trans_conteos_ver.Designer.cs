@@ -424,7 +424,7 @@
               cmd_cerrar.FlatAppearance.BorderSize = 0;
               cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
               cmd_cerrar.Image = null;
-              cmd_cerrar.ImageIcon = tormerix.SamIcon.si_cerrar;
+              cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
               cmd_cerrar.Location = new System.Drawing.Point(9, 448);
               cmd_cerrar.Name = "cmd_cerrar";
               cmd_cerrar.ShortCut = "Esc";

@@ -421,7 +421,7 @@ namespace sam3_api
             }
             else
             {
-                SamComponentes.sam3_styles.Beep();
+                sam3_styles.Beep();
             }
         }
 
@@ -461,7 +461,7 @@ namespace sam3_api
             }
             else
             {
-                SamComponentes.sam3_styles.Beep();
+                sam3_styles.Beep();
             }
         }
 
@@ -548,7 +548,7 @@ namespace sam3_api
             }
             else
             {
-                SamComponentes.sam3_styles.Beep();
+                sam3_styles.Beep();
             }
 
             loadcircle.Stop();
@@ -588,7 +588,7 @@ namespace sam3_api
             }
             else
             {
-                SamComponentes.sam3_styles.Beep();
+                sam3_styles.Beep();
             }
 
             grid_lista.Focus();
@@ -620,7 +620,7 @@ namespace sam3_api
             }
             else
             {
-                SamComponentes.sam3_styles.Beep();
+                sam3_styles.Beep();
             }
 
         }

@@ -247,7 +247,7 @@ namespace sam3_api
                     caj_trans_transfers formlist = (caj_trans_transfers)sam3_core.FormaGetObj("caj_trans_transfers");
                     if (formlist != null)
                     {
-                        formlist.Lista_Cargar();
+                        formlist.Lista_Cargar(true);
                     }
                     m_mustclose = true;
                     Close();
@@ -392,7 +392,7 @@ namespace sam3_api
                         caj_trans_transfers formlist = (caj_trans_transfers)sam3_core.FormaGetObj("caj_trans_transfers");
                         if (formlist != null)
                         {
-                            formlist.Lista_Cargar();
+                            formlist.Lista_Cargar(true);
                         }
 
 

@@ -505,7 +505,7 @@ namespace sam3_api
 						{
 							if (this.txt_tipocuenta.Text == "9")
 							{
-								SamServer.mod_inv_articulos_mini p = this.clscom.Lista_ArticulosStock();
+								SamServer.mod_inv_articulos_mini p = this.clscom.Lista_ArticulosStock(0, "");
 								if (p.encontrado == 1)
 								{
 									this.txt_anexo.Text = p.art_codigo;

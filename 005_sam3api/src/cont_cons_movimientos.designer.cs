@@ -634,8 +634,8 @@ namespace  sam3_api
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.buscar;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.ico24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(278, 55);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new System.Drawing.Size(92, 22);
@@ -650,7 +650,7 @@ namespace  sam3_api
             this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(212, 477);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -668,7 +668,7 @@ namespace  sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.nuevo;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.add;
             this.cmd_close.Location = new System.Drawing.Point(882, 476);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -685,7 +685,7 @@ namespace  sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.buscar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 477);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -702,7 +702,7 @@ namespace  sam3_api
             this.cmd_transacciones.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.proceso;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.procesar;
             this.cmd_transacciones.Location = new System.Drawing.Point(102, 477);
             this.cmd_transacciones.Name = "cmd_transacciones";
             this.cmd_transacciones.ShortCut = "F7";
@@ -719,7 +719,7 @@ namespace  sam3_api
             this.cmd_exportar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_exportar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportar.Image = null;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.exportexcel;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Location = new System.Drawing.Point(308, 477);
             this.cmd_exportar.Name = "cmd_exportar";
             this.cmd_exportar.ShortCut = "Ctrl+E";

@@ -113,7 +113,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 cmd_actualizar.Enabled = false;
-                SamWinApi.mod_apiresp response = await clscom.Api_Get("srv_cont", "cont_proc_cierre_init", "", true, e_servidor.local);
+                mod_apiresp response = await clscom.Api_Get("srv_cont", "cont_proc_cierre_init", "", true, e_servidor.local);
                 // When the response is not valid nothing on the form is changed and the buttons
                 // keep whatever state they had.
                 if (response.valido)
@@ -191,7 +191,7 @@ namespace sam3_api
                 {
                     // The period sent is the date currently shown, formatted as yyyy-MM-dd, e.g.
                     // 31/03/2024 on screen is sent as cierre=2024-03-31.
-                    SamWinApi.mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_cerrar", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, e_servidor.local);
+                    mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_cerrar", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, e_servidor.local);
                     if (response.valido)
                     {
                         clscom.msginfo("Proceso de cierre ejecutado.");
@@ -223,7 +223,7 @@ namespace sam3_api
                 {
                     // Same date parameter as closing; the server decides which period is reopened
                     // from this date alone.
-                    SamWinApi.mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_reabrir", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, e_servidor.local);
+                    mod_apiresp response = await clscom.Api_Post(null, "srv_cont", "cont_proc_cierre_reabrir", "cierre=" + Mycls.todate(txt_cierreactual.Value).ToString("yyyy-MM-dd"), true, e_servidor.local);
                     if (response.valido)
                     {
                         clscom.msginfo("Proceso de re-apertura ejecutado.");
@@ -369,8 +369,8 @@ namespace sam3_api
             this.cmd_cerrarper.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrarper.Image = null;
             this.cmd_cerrarper.ImageAlign = tormerix.SamAlignment.Right;
-            this.cmd_cerrarper.ImageIcon = tormerix.SamIcon.Lock;
-            this.cmd_cerrarper.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_cerrarper.ImageIcon = tormerix.SamIcon.locks;
+            this.cmd_cerrarper.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cerrarper.LabelAlign = tormerix.SamAlignment.Right;
             this.cmd_cerrarper.Location = new System.Drawing.Point(382, 217);
             this.cmd_cerrarper.Name = "cmd_cerrarper";
@@ -387,8 +387,8 @@ namespace sam3_api
             this.cmd_reabrir.Enabled = false;
             this.cmd_reabrir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_reabrir.Image = null;
-            this.cmd_reabrir.ImageIcon = tormerix.SamIcon.Unlock;
-            this.cmd_reabrir.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_reabrir.ImageIcon = tormerix.SamIcon.unlock;
+            this.cmd_reabrir.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_reabrir.LabelAlign = tormerix.SamAlignment.Left;
             this.cmd_reabrir.Location = new System.Drawing.Point(29, 217);
             this.cmd_reabrir.Name = "cmd_reabrir";
@@ -406,7 +406,7 @@ namespace sam3_api
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_cerrar.Location = new System.Drawing.Point(340, 325);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
@@ -848,7 +848,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(103, 325);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -866,8 +866,8 @@ namespace sam3_api
             this.cmd_actualizar.Enabled = false;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(206, 46);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new System.Drawing.Size(121, 24);

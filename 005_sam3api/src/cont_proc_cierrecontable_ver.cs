@@ -194,7 +194,7 @@ namespace sam3_api
             cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cerrar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_cerrar.DialogResult = DialogResult.Cancel;
-            cmd_cerrar.ImageIcon = SamIcon.Cerrar;
+            cmd_cerrar.ImageIcon = SamIcon.cerrar;
             cmd_cerrar.Text = "Cerrar";
             cmd_cerrar.ShortCut = "Esc";
             cmd_cerrar.Location = new Point(282, 324);
@@ -232,7 +232,7 @@ namespace sam3_api
             // 
             cmd_auditoria.AccessibleRole = AccessibleRole.PushButton;
             cmd_auditoria.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            cmd_auditoria.ImageIcon = SamIcon.Auditoria;
+            cmd_auditoria.ImageIcon = SamIcon.clipboard;
             cmd_auditoria.Text = "Auditoría";
             cmd_auditoria.ShortCut = "F10";
             cmd_auditoria.Location = new Point(82, 324);

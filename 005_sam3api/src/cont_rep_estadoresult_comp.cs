@@ -297,7 +297,7 @@ namespace sam3_api
             this.Label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.screen_error;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.stop;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(321, 155);
@@ -307,7 +307,7 @@ namespace sam3_api
             this.cmd_cancelar.TabIndex = 8;
             this.cmd_cancelar.Click += new EventHandler(this.cmd_cancelar_Click);
             this.cmd_imprimir.AccessibleRole = AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.etiqueta_2;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.barcode;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new System.Drawing.Point(126, 155);

@@ -314,7 +314,7 @@ public class cont_rep_listcuentas : Form
 		//
 		cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 		cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-		cmd_cancelar.ImageIcon = tormerix.SamIcon.Cerrar;
+		cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
 		cmd_cancelar.Text = "Cerrar";
 		cmd_cancelar.ShortCut = "Esc";
 		cmd_cancelar.Location = new System.Drawing.Point(288, 116);
@@ -327,7 +327,7 @@ public class cont_rep_listcuentas : Form
 		// cmd_imprimir
 		//
 		cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-		cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+		cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 		cmd_imprimir.Text = "Imprimir";
 		cmd_imprimir.ShortCut = "F10";
 		cmd_imprimir.Location = new System.Drawing.Point(93, 116);

@@ -196,7 +196,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.CancelarFormato;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(290, 50);
@@ -209,7 +209,7 @@ namespace sam3_api
             // cmd_exportar
             // 
             this.cmd_exportar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.ArchivoEXCEL;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Text = "Export";
             this.cmd_exportar.ShortCut = "Ctrl+E";
             this.cmd_exportar.Location = new System.Drawing.Point(95, 50);

@@ -338,7 +338,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(141, 208);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "F10";
@@ -355,7 +355,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Location = new System.Drawing.Point(336, 208);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";

@@ -577,7 +577,7 @@ namespace sam3_api
             // 
             this.cmd_exportar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_exportar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.Export_Excel;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Text = "Exportar";
             this.cmd_exportar.ShortCut = "F10";
             this.cmd_exportar.Location = new System.Drawing.Point(140, 157);
@@ -590,7 +590,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(331, 157);

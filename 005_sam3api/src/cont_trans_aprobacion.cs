@@ -575,7 +575,7 @@ namespace sam3_api
             this.cmd_aprobar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_aprobar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_aprobar.Image = null;
-            this.cmd_aprobar.ImageIcon = tormerix.SamIcon.Aprobar;
+            this.cmd_aprobar.ImageIcon = tormerix.SamIcon.check;
             this.cmd_aprobar.Location = new System.Drawing.Point(214, 465);
             this.cmd_aprobar.Name = "cmd_aprobar";
             this.cmd_aprobar.ShortCut = "F9";
@@ -592,7 +592,7 @@ namespace sam3_api
             this.cmd_transacciones.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.Transacciones;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_transacciones.Location = new System.Drawing.Point(102, 465);
             this.cmd_transacciones.Name = "cmd_transacciones";
             this.cmd_transacciones.ShortCut = "F7";
@@ -608,8 +608,8 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Buscar;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(355, 30);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -625,7 +625,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 465);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -643,7 +643,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new System.Drawing.Point(839, 465);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";

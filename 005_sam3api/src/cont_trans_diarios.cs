@@ -870,7 +870,7 @@ namespace sam3_api
 			this.cmd_auditoria.FlatAppearance.BorderSize = 0;
 			this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_auditoria.Image = null;
-			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.source_code;
+			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.none;
 			this.cmd_auditoria.Location = new System.Drawing.Point(762, 465);
 			this.cmd_auditoria.Name = "cmd_auditoria";
 			this.cmd_auditoria.ShortCut = "F10";
@@ -888,7 +888,7 @@ namespace sam3_api
 			this.cmd_salir.FlatAppearance.BorderSize = 0;
 			this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_salir.Image = null;
-			this.cmd_salir.ImageIcon = tormerix.SamIcon.close;
+			this.cmd_salir.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_salir.Location = new System.Drawing.Point(850, 465);
 			this.cmd_salir.Name = "cmd_salir";
 			this.cmd_salir.ShortCut = "Esc";
@@ -905,7 +905,7 @@ namespace sam3_api
 			this.cmd_anular.FlatAppearance.BorderSize = 0;
 			this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_anular.Image = null;
-			this.cmd_anular.ImageIcon = tormerix.SamIcon.delete;
+			this.cmd_anular.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_anular.Location = new System.Drawing.Point(185, 465);
 			this.cmd_anular.Name = "cmd_anular";
 			this.cmd_anular.ShortCut = "F3";
@@ -922,7 +922,7 @@ namespace sam3_api
 			this.cmd_modificar.FlatAppearance.BorderSize = 0;
 			this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_modificar.Image = null;
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.edit;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Location = new System.Drawing.Point(96, 465);
 			this.cmd_modificar.Name = "cmd_modificar";
 			this.cmd_modificar.ShortCut = "F6";
@@ -939,7 +939,7 @@ namespace sam3_api
 			this.cmd_consultar.FlatAppearance.BorderSize = 0;
 			this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_consultar.Image = null;
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.preview;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_consultar.Location = new System.Drawing.Point(271, 465);
 			this.cmd_consultar.Name = "cmd_consultar";
 			this.cmd_consultar.ShortCut = "F5";
@@ -956,7 +956,7 @@ namespace sam3_api
 			this.cmd_nuevo.FlatAppearance.BorderSize = 0;
 			this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_nuevo.Image = null;
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon._new;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Location = new System.Drawing.Point(6, 465);
 			this.cmd_nuevo.Name = "cmd_nuevo";
 			this.cmd_nuevo.ShortCut = "F4";
@@ -973,7 +973,7 @@ namespace sam3_api
 			this.cmd_transacciones.FlatAppearance.BorderSize = 0;
 			this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_transacciones.Image = null;
-			this.cmd_transacciones.ImageIcon = tormerix.SamIcon.more;
+			this.cmd_transacciones.ImageIcon = tormerix.SamIcon.none;
 			this.cmd_transacciones.Location = new System.Drawing.Point(369, 465);
 			this.cmd_transacciones.Name = "cmd_transacciones";
 			this.cmd_transacciones.ShortCut = "F7";
@@ -990,7 +990,7 @@ namespace sam3_api
 			this.cmd_imprimir.FlatAppearance.BorderSize = 0;
 			this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_imprimir.Image = null;
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer2;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Location = new System.Drawing.Point(467, 465);
 			this.cmd_imprimir.Name = "cmd_imprimir";
 			this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -1009,8 +1009,8 @@ namespace sam3_api
 			this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_actualizar.Font = new System.Drawing.Font("Verdana", 7F);
 			this.cmd_actualizar.Image = null;
-			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.preview;
-			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.s24x24;
+			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_actualizar.Location = new System.Drawing.Point(343, 30);
 			this.cmd_actualizar.Name = "cmd_actualizar";
 			this.cmd_actualizar.Size = new System.Drawing.Size(91, 22);

@@ -27,7 +27,7 @@ namespace sam3_api
             {
                 // The lookup key is the screen's class name. A screen that is already open is
                 // returned and reused, so a second copy is never created.
-                cont_trans_diarios_ver parentx1 = (cont_trans_diarios_ver)sam3_core.sam3_core.FormaGetObj("cont_trans_diarios_ver");
+                cont_trans_diarios_ver parentx1 = (cont_trans_diarios_ver)sam3_core.FormaGetObj("cont_trans_diarios_ver");
                 if (parentx1 == null)
                 {
                     parentx1 = new cont_trans_diarios_ver();
@@ -45,7 +45,7 @@ namespace sam3_api
             }
             if (tipo == "CH")
             {
-                ban_trans_egresos_ver parentx1 = (ban_trans_egresos_ver)sam3_core.sam3_core.FormaGetObj("ban_trans_egresos_ver");
+                ban_trans_egresos_ver parentx1 = (ban_trans_egresos_ver)sam3_core.FormaGetObj("ban_trans_egresos_ver");
                 if (parentx1 == null)
                 {
                     parentx1 = new ban_trans_egresos_ver();
@@ -58,7 +58,7 @@ namespace sam3_api
             }
             if (tipo == "ND")
             {
-                ban_trans_nds_ver parentx1 = (ban_trans_nds_ver)sam3_core.sam3_core.FormaGetObj("ban_trans_nds_ver");
+                ban_trans_nds_ver parentx1 = (ban_trans_nds_ver)sam3_core.FormaGetObj("ban_trans_nds_ver");
                 if (parentx1 == null)
                 {
                     parentx1 = new ban_trans_nds_ver();
@@ -71,7 +71,7 @@ namespace sam3_api
             }
             if (tipo == "DP")
             {
-                ban_trans_ingresos_ver parentx1 = (ban_trans_ingresos_ver)sam3_core.sam3_core.FormaGetObj("ban_trans_ingresos_ver");
+                ban_trans_ingresos_ver parentx1 = (ban_trans_ingresos_ver)sam3_core.FormaGetObj("ban_trans_ingresos_ver");
                 if (parentx1 == null)
                 {
                     parentx1 = new ban_trans_ingresos_ver();
@@ -84,7 +84,7 @@ namespace sam3_api
             }
             if (tipo == "NC")
             {
-                ban_trans_ncs_ver parentx1 = (ban_trans_ncs_ver)sam3_core.sam3_core.FormaGetObj("ban_trans_ncs_ver");
+                ban_trans_ncs_ver parentx1 = (ban_trans_ncs_ver)sam3_core.FormaGetObj("ban_trans_ncs_ver");
                 if (parentx1 == null)
                 {
                     parentx1 = new ban_trans_ncs_ver();
@@ -97,7 +97,7 @@ namespace sam3_api
             }
             if (tipo == "EG")
             {
-                caj_trans_egresos_ver parentx1 = (caj_trans_egresos_ver)sam3_core.sam3_core.FormaGetObj("caj_trans_egresos_ver");
+                caj_trans_egresos_ver parentx1 = (caj_trans_egresos_ver)sam3_core.FormaGetObj("caj_trans_egresos_ver");
                 if (parentx1 == null)
                 {
                     parentx1 = new caj_trans_egresos_ver();
@@ -110,7 +110,7 @@ namespace sam3_api
             }
             if (tipo == "IN")
             {
-                caj_trans_ingresos_ver parentx1 = (caj_trans_ingresos_ver)sam3_core.sam3_core.FormaGetObj("caj_trans_ingresos_ver");
+                caj_trans_ingresos_ver parentx1 = (caj_trans_ingresos_ver)sam3_core.FormaGetObj("caj_trans_ingresos_ver");
                 if (parentx1 == null)
                 {
                     parentx1 = new caj_trans_ingresos_ver();
@@ -135,7 +135,7 @@ namespace sam3_api
             // clasif. The code string must match what that screen's Transacc_Consultar expects.
             if (clasif == (int)enumtransacciones.Compras_FAC)
             {
-                comp_trans_compras_ver parentx = (comp_trans_compras_ver)sam3_core.sam3_core.FormaGetObj("comp_trans_compras_ver");
+                comp_trans_compras_ver parentx = (comp_trans_compras_ver)sam3_core.FormaGetObj("comp_trans_compras_ver");
                 if (parentx == null)
                 {
                     parentx = new comp_trans_compras_ver();
@@ -148,7 +148,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.Compras_DEV)
             {
-                comp_trans_ncs_ver parentx = (comp_trans_ncs_ver)sam3_core.sam3_core.FormaGetObj("comp_trans_ncs_ver");
+                comp_trans_ncs_ver parentx = (comp_trans_ncs_ver)sam3_core.FormaGetObj("comp_trans_ncs_ver");
                 if (parentx == null)
                 {
                     parentx = new comp_trans_ncs_ver();
@@ -163,7 +163,7 @@ namespace sam3_api
             // told apart by its reference type.
             if (clasif == (int)enumtransacciones.CxC_PAG)
             {
-                cxc_trans_cobros_ver parentx = (cxc_trans_cobros_ver)sam3_core.sam3_core.FormaGetObj("cxc_trans_cobros_ver");
+                cxc_trans_cobros_ver parentx = (cxc_trans_cobros_ver)sam3_core.FormaGetObj("cxc_trans_cobros_ver");
                 if (parentx == null)
                 {
                     parentx = new cxc_trans_cobros_ver();
@@ -177,7 +177,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.CxC_NC)
             {
-                cxc_trans_ncs_ver parentx = (cxc_trans_ncs_ver)sam3_core.sam3_core.FormaGetObj("cxc_trans_ncs_ver");
+                cxc_trans_ncs_ver parentx = (cxc_trans_ncs_ver)sam3_core.FormaGetObj("cxc_trans_ncs_ver");
                 if (parentx == null)
                 {
                     parentx = new cxc_trans_ncs_ver();
@@ -192,7 +192,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.CxC_ND)
             {
-                cxc_trans_nds_ver parentx = (cxc_trans_nds_ver)sam3_core.sam3_core.FormaGetObj("cxc_trans_nds_ver");
+                cxc_trans_nds_ver parentx = (cxc_trans_nds_ver)sam3_core.FormaGetObj("cxc_trans_nds_ver");
                 if (parentx == null)
                 {
                     parentx = new cxc_trans_nds_ver();
@@ -205,7 +205,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.CxC_LOT)
             {
-                cxc_trans_lotes_ver parentx = (cxc_trans_lotes_ver)sam3_core.sam3_core.FormaGetObj("cxc_trans_lotes_ver");
+                cxc_trans_lotes_ver parentx = (cxc_trans_lotes_ver)sam3_core.FormaGetObj("cxc_trans_lotes_ver");
                 if (parentx == null)
                 {
                     parentx = new cxc_trans_lotes_ver();
@@ -221,7 +221,7 @@ namespace sam3_api
             // The screen may therefore appear briefly before its data arrives.
             if (clasif == (int)enumtransacciones.Ventas_FAC)
             {
-                fact_trans_facturas_ver parentx = (fact_trans_facturas_ver)sam3_core.sam3_core.FormaGetObj("fact_trans_facturas_ver");
+                fact_trans_facturas_ver parentx = (fact_trans_facturas_ver)sam3_core.FormaGetObj("fact_trans_facturas_ver");
                 if (parentx == null)
                 {
                     parentx = new fact_trans_facturas_ver();
@@ -233,7 +233,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.Ventas_DEV)
             {
-                fact_trans_ncs_ver parentx = (fact_trans_ncs_ver)sam3_core.sam3_core.FormaGetObj("fact_trans_devs_ver");
+                fact_trans_ncs_ver parentx = (fact_trans_ncs_ver)sam3_core.FormaGetObj("fact_trans_devs_ver");
                 if (parentx == null)
                 {
                     parentx = new fact_trans_ncs_ver();
@@ -246,7 +246,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.Ventas_ND)
             {
-                fact_trans_nds_ver parentx = (fact_trans_nds_ver)sam3_core.sam3_core.FormaGetObj("fact_trans_nds_ver");
+                fact_trans_nds_ver parentx = (fact_trans_nds_ver)sam3_core.FormaGetObj("fact_trans_nds_ver");
                 if (parentx == null)
                 {
                     parentx = new fact_trans_nds_ver();
@@ -263,7 +263,7 @@ namespace sam3_api
             // they are looked up by referencia only.
             if (clasif == (int)enumtransacciones.CxP_NC)
             {
-                cxp_trans_ncs_ver parentx = (cxp_trans_ncs_ver)sam3_core.sam3_core.FormaGetObj("cxp_trans_ncs_ver");
+                cxp_trans_ncs_ver parentx = (cxp_trans_ncs_ver)sam3_core.FormaGetObj("cxp_trans_ncs_ver");
                 if (parentx == null)
                 {
                     parentx = new cxp_trans_ncs_ver();
@@ -276,7 +276,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.CxP_ND)
             {
-                cxp_trans_nds_ver parentx = (cxp_trans_nds_ver)sam3_core.sam3_core.FormaGetObj("cxp_trans_nds_ver");
+                cxp_trans_nds_ver parentx = (cxp_trans_nds_ver)sam3_core.FormaGetObj("cxp_trans_nds_ver");
                 if (parentx == null)
                 {
                     parentx = new cxp_trans_nds_ver();
@@ -291,7 +291,7 @@ namespace sam3_api
             // document code, only tiporef and referencia.
             if (clasif == (int)enumtransacciones.NOMINA_MEN)
             {
-                rol_trans_rolmensual_ver parentx = (rol_trans_rolmensual_ver)sam3_core.sam3_core.FormaGetObj("rol_trans_rolmensual_ver");
+                rol_trans_rolmensual_ver parentx = (rol_trans_rolmensual_ver)sam3_core.FormaGetObj("rol_trans_rolmensual_ver");
                 if (parentx == null)
                 {
                     parentx = new rol_trans_rolmensual_ver();
@@ -304,7 +304,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.NOMINA_ND)
             {
-                rol_trans_nds_ver parentx = (rol_trans_nds_ver)sam3_core.sam3_core.FormaGetObj("rol_trans_nds_ver");
+                rol_trans_nds_ver parentx = (rol_trans_nds_ver)sam3_core.FormaGetObj("rol_trans_nds_ver");
                 if (parentx == null)
                 {
                     parentx = new rol_trans_nds_ver();
@@ -317,7 +317,7 @@ namespace sam3_api
             }
             if (clasif == (int)enumtransacciones.NOMINA_NC)
             {
-                rol_trans_ncs_ver parentx = (rol_trans_ncs_ver)sam3_core.sam3_core.FormaGetObj("rol_trans_ncs_ver");
+                rol_trans_ncs_ver parentx = (rol_trans_ncs_ver)sam3_core.FormaGetObj("rol_trans_ncs_ver");
                 if (parentx == null)
                 {
                     parentx = new rol_trans_ncs_ver();
@@ -331,7 +331,7 @@ namespace sam3_api
             // Payroll cross entries are loaded with the code "CRU" together with tiporef.
             if (clasif == (int)enumtransacciones.NOMINA_CRU)
             {
-                rol_trans_cruces_ver parentx = (rol_trans_cruces_ver)sam3_core.sam3_core.FormaGetObj("rol_trans_cruces_ver");
+                rol_trans_cruces_ver parentx = (rol_trans_cruces_ver)sam3_core.FormaGetObj("rol_trans_cruces_ver");
                 if (parentx == null)
                 {
                     parentx = new rol_trans_cruces_ver();

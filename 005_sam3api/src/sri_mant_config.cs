@@ -617,7 +617,7 @@ namespace sam3_api
             // 
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(337, 224);
@@ -631,7 +631,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.grabar;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "F10";
             cmd_grabar.Location = new Point(145, 224);

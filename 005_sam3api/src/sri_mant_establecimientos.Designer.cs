@@ -72,7 +72,7 @@ namespace sam3_api
             // 
             this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Add;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new System.Drawing.Point(3, 5);
@@ -87,7 +87,7 @@ namespace sam3_api
             // 
             this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new System.Drawing.Point(199, 5);
@@ -103,7 +103,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(559, 5);
@@ -117,7 +117,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(101, 5);
@@ -199,7 +199,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(286, 105);
@@ -212,7 +212,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new System.Drawing.Point(101, 105);

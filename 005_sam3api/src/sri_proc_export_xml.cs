@@ -75,7 +75,7 @@ namespace sam3_api
 			try
 			{
 				loadcircle.Start();
-				mod_apiresp respuesta = await clscom.Api_Get("srv_sri", "sri_trans_init", "", hilo: true);
+				mod_apiresp respuesta = await clscom.Api_Get("srv_sri", "sri_trans_init", "");
 				if (respuesta.valido)
 				{
 					JObject contenido = JsonConvert.DeserializeObject<JObject>(respuesta.content);
@@ -134,7 +134,7 @@ namespace sam3_api
 				combo_periodo.Enabled = false;
 				loadcircle.Start();
 				string parametros = "anio=" + anio + "&mes=" + mes;
-				mod_apiresp respuesta = await clscom.Api_Get("srv_sri", "sri_proc_ats_exportxml", parametros, hilo: true);
+				mod_apiresp respuesta = await clscom.Api_Get("srv_sri", "sri_proc_ats_exportxml", parametros);
 				loadcircle.Stop();
 				if (respuesta.valido)
 				{
@@ -268,7 +268,7 @@ namespace sam3_api
 			PictureBox1.TabStop = false;
 			cmd_ok.AccessibleRole = AccessibleRole.PushButton;
 			cmd_ok.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-			cmd_ok.ImageIcon = SamIcon.Aceptar;
+			cmd_ok.ImageIcon = SamIcon.ok;
 			cmd_ok.Text = "Aceptar";
 			cmd_ok.ShortCut = "ENTER";
 			cmd_ok.Location = new Point(106, 118);
@@ -280,7 +280,7 @@ namespace sam3_api
 			cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
 			cmd_cancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
 			cmd_cancelar.DialogResult = DialogResult.Cancel;
-			cmd_cancelar.ImageIcon = SamIcon.Cancelar;
+			cmd_cancelar.ImageIcon = SamIcon.cancel;
 			cmd_cancelar.Text = "Cancelar";
 			cmd_cancelar.ShortCut = "Esc";
 			cmd_cancelar.Location = new Point(307, 118);

@@ -1202,8 +1202,8 @@ namespace sam3_api
             this.cmd_ret_browse.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_ret_browse.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ret_browse.Image = ((System.Drawing.Image)(null));
-            this.cmd_ret_browse.ImageIcon = tormerix.SamIcon.browse_32;
-            this.cmd_ret_browse.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_ret_browse.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_ret_browse.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ret_browse.Location = new System.Drawing.Point(536, 112);
             this.cmd_ret_browse.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_ret_browse.Name = "cmd_ret_browse";
@@ -1219,8 +1219,8 @@ namespace sam3_api
             this.cmd_ret_del.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_ret_del.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ret_del.Image = ((System.Drawing.Image)(null));
-            this.cmd_ret_del.ImageIcon = tormerix.SamIcon.cancel_32;
-            this.cmd_ret_del.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_ret_del.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_ret_del.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ret_del.Location = new System.Drawing.Point(589, 112);
             this.cmd_ret_del.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_ret_del.Name = "cmd_ret_del";
@@ -1236,8 +1236,8 @@ namespace sam3_api
             this.cmd_ret_add.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_ret_add.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ret_add.Image = ((System.Drawing.Image)(null));
-            this.cmd_ret_add.ImageIcon = tormerix.SamIcon.new_32;
-            this.cmd_ret_add.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_ret_add.ImageIcon = tormerix.SamIcon.add;
+            this.cmd_ret_add.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ret_add.Location = new System.Drawing.Point(483, 112);
             this.cmd_ret_add.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_ret_add.Name = "cmd_ret_add";
@@ -2098,8 +2098,8 @@ namespace sam3_api
             this.cmd_reembolsos_browse.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_reembolsos_browse.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_reembolsos_browse.Image = ((System.Drawing.Image)(resources.GetObject("cmd_reembolsos_browse.Image")));
-            this.cmd_reembolsos_browse.ImageIcon = tormerix.SamIcon.browse_32;
-            this.cmd_reembolsos_browse.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_reembolsos_browse.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_reembolsos_browse.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_reembolsos_browse.Location = new System.Drawing.Point(536, 186);
             this.cmd_reembolsos_browse.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_reembolsos_browse.Name = "cmd_reembolsos_browse";
@@ -2115,8 +2115,8 @@ namespace sam3_api
             this.cmd_reembolsos_del.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_reembolsos_del.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_reembolsos_del.Image = ((System.Drawing.Image)(null));
-            this.cmd_reembolsos_del.ImageIcon = tormerix.SamIcon.cancel_32;
-            this.cmd_reembolsos_del.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_reembolsos_del.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_reembolsos_del.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_reembolsos_del.Location = new System.Drawing.Point(591, 186);
             this.cmd_reembolsos_del.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_reembolsos_del.Name = "cmd_reembolsos_del";
@@ -2132,8 +2132,8 @@ namespace sam3_api
             this.cmd_reembolsos_add.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_reembolsos_add.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_reembolsos_add.Image = ((System.Drawing.Image)(resources.GetObject("cmd_reembolsos_add.Image")));
-            this.cmd_reembolsos_add.ImageIcon = tormerix.SamIcon._new;
-            this.cmd_reembolsos_add.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_reembolsos_add.ImageIcon = tormerix.SamIcon.add;
+            this.cmd_reembolsos_add.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_reembolsos_add.Location = new System.Drawing.Point(481, 186);
             this.cmd_reembolsos_add.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_reembolsos_add.Name = "cmd_reembolsos_add";
@@ -2151,7 +2151,7 @@ namespace sam3_api
             this.cmd_grabar.Enabled = false;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = ((System.Drawing.Image)(null));
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save_1_32;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(177, 472);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "Ctrl+G";
@@ -2168,7 +2168,7 @@ namespace sam3_api
             this.cmd_cancelar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = ((System.Drawing.Image)(null));
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel_32;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(369, 472);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";

@@ -649,7 +649,7 @@ namespace sam3_api
             // 
             this.cmd_ok.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_ok.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.cmd_ok.ImageIcon = SamIcon.ImgCheck;
+            this.cmd_ok.ImageIcon = SamIcon.check;
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.Location = new System.Drawing.Point(150, 202);
@@ -664,7 +664,7 @@ namespace sam3_api
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.ImgCancel;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(411, 202);

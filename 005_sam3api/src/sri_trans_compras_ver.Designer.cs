@@ -185,7 +185,7 @@ namespace sam3_api
             // 
             this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cerrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new System.Drawing.Point(569, 473);

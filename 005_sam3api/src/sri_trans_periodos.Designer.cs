@@ -83,7 +83,7 @@ namespace sam3_api
             this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(3, 5);
             this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_nuevo.Name = "cmd_nuevo";
@@ -101,7 +101,7 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(101, 5);
             this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -120,7 +120,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new System.Drawing.Point(349, 5);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -235,7 +235,7 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(267, 105);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -250,7 +250,7 @@ namespace sam3_api
             this.cmd_grabar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(82, 105);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "F10";
@@ -311,8 +311,8 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(5, 5);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.Size = new System.Drawing.Size(90, 22);

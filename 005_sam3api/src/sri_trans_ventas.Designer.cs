@@ -306,7 +306,7 @@ namespace sam3_api
             this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.print_24x24;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(576, 464);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -323,7 +323,7 @@ namespace sam3_api
             this.cmd_importar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_importar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_importar.Image = null;
-            this.cmd_importar.ImageIcon = tormerix.SamIcon.sync_24x24;
+            this.cmd_importar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_importar.Location = new System.Drawing.Point(385, 464);
             this.cmd_importar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_importar.Name = "cmd_importar";
@@ -341,7 +341,7 @@ namespace sam3_api
             this.cmd_chequear.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_chequear.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_chequear.Image = ((System.Drawing.Image)(resources.GetObject("cmd_chequear.Image")));
-            this.cmd_chequear.ImageIcon = tormerix.SamIcon.help_24x24;
+            this.cmd_chequear.ImageIcon = tormerix.SamIcon.none;
             this.cmd_chequear.Location = new System.Drawing.Point(480, 464);
             this.cmd_chequear.Name = "cmd_chequear";
             this.cmd_chequear.ShortCut = "F10";
@@ -368,7 +368,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.close_24x24;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(873, 464);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -385,7 +385,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.table_24x24;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_consultar.Location = new System.Drawing.Point(195, 464);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -402,7 +402,7 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel_24x24;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(290, 464);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -419,7 +419,7 @@ namespace sam3_api
             this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencel_24x24;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(100, 464);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -436,7 +436,7 @@ namespace sam3_api
             this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add_24x24;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(5, 464);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -452,8 +452,8 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.table_24x24;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.x24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.gridmoves;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(481, 30);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";

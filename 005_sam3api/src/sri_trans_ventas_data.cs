@@ -775,7 +775,7 @@ namespace sam3_api
             this.cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_grabar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "Ctrl+G";
             this.cmd_grabar.Location = new Point(218, 326);
@@ -787,7 +787,7 @@ namespace sam3_api
             this.cmd_grabar.Click += new EventHandler(this.cmd_grabar_Click);
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new Point(410, 326);

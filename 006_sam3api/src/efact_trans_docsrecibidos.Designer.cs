@@ -376,7 +376,7 @@ namespace sam3_api
             this.cmd_chequear.FlatAppearance.BorderSize = 0;
             this.cmd_chequear.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_chequear.Image = null;
-            this.cmd_chequear.ImageIcon = tormerix.SamIcon.Check;
+            this.cmd_chequear.ImageIcon = tormerix.SamIcon.check;
             this.cmd_chequear.Location = new System.Drawing.Point(697, 462);
             this.cmd_chequear.Name = "cmd_chequear";
             this.cmd_chequear.ShortCut = "F10";
@@ -393,7 +393,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(611, 462);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -410,7 +410,7 @@ namespace sam3_api
             this.cmd_importxml.FlatAppearance.BorderSize = 0;
             this.cmd_importxml.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_importxml.Image = null;
-            this.cmd_importxml.ImageIcon = tormerix.SamIcon.XmlImport;
+            this.cmd_importxml.ImageIcon = tormerix.SamIcon.xmlimport;
             this.cmd_importxml.Location = new System.Drawing.Point(105, 462);
             this.cmd_importxml.Name = "cmd_importxml";
             this.cmd_importxml.ShortCut = "F2";
@@ -427,7 +427,7 @@ namespace sam3_api
             this.cmd_pegarxml.FlatAppearance.BorderSize = 0;
             this.cmd_pegarxml.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pegarxml.Image = null;
-            this.cmd_pegarxml.ImageIcon = tormerix.SamIcon.Paste;
+            this.cmd_pegarxml.ImageIcon = tormerix.SamIcon.paste;
             this.cmd_pegarxml.Location = new System.Drawing.Point(204, 462);
             this.cmd_pegarxml.Name = "cmd_pegarxml";
             this.cmd_pegarxml.ShortCut = "F7";
@@ -444,7 +444,7 @@ namespace sam3_api
             this.cmd_exportxml.FlatAppearance.BorderSize = 0;
             this.cmd_exportxml.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportxml.Image = null;
-            this.cmd_exportxml.ImageIcon = tormerix.SamIcon.XmlExport;
+            this.cmd_exportxml.ImageIcon = tormerix.SamIcon.xml;
             this.cmd_exportxml.Location = new System.Drawing.Point(416, 462);
             this.cmd_exportxml.Name = "cmd_exportxml";
             this.cmd_exportxml.ShortCut = "F9";
@@ -461,7 +461,7 @@ namespace sam3_api
             this.cmd_exportride.FlatAppearance.BorderSize = 0;
             this.cmd_exportride.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportride.Image = null;
-            this.cmd_exportride.ImageIcon = tormerix.SamIcon.Pdf;
+            this.cmd_exportride.ImageIcon = tormerix.SamIcon.pdf;
             this.cmd_exportride.Location = new System.Drawing.Point(307, 462);
             this.cmd_exportride.Name = "cmd_exportride";
             this.cmd_exportride.ShortCut = "F8";
@@ -478,7 +478,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(525, 462);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -495,7 +495,7 @@ namespace sam3_api
             this.cmd_importlote.FlatAppearance.BorderSize = 0;
             this.cmd_importlote.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_importlote.Image = null;
-            this.cmd_importlote.ImageIcon = tormerix.SamIcon.Import;
+            this.cmd_importlote.ImageIcon = tormerix.SamIcon.dataimport;
             this.cmd_importlote.Location = new System.Drawing.Point(6, 462);
             this.cmd_importlote.Name = "cmd_importlote";
             this.cmd_importlote.ShortCut = "F1";
@@ -512,7 +512,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(887, 462);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -540,8 +540,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageMargin = 2;
             this.cmd_actualizar.ImageOffsetX = 2;
             this.cmd_actualizar.Location = new System.Drawing.Point(609, 28);

@@ -545,7 +545,7 @@ namespace sam3_api
             this.cmd_descargar.FlatAppearance.BorderSize = 0;
             this.cmd_descargar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_descargar.Image = null;
-            this.cmd_descargar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_descargar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_descargar.Location = new System.Drawing.Point(104, 332);
             this.cmd_descargar.Name = "cmd_descargar";
             this.cmd_descargar.ShortCut = "F10";
@@ -562,7 +562,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Location = new System.Drawing.Point(303, 332);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
@@ -651,7 +651,7 @@ namespace sam3_api
             this.cmd_grabar.FlatAppearance.BorderSize = 0;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(104, 292);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "F10";
@@ -667,7 +667,7 @@ namespace sam3_api
             this.cmd_cerrar2.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar2.Image = null;
-            this.cmd_cerrar2.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_cerrar2.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar2.Location = new System.Drawing.Point(301, 292);
             this.cmd_cerrar2.Name = "cmd_cerrar2";
             this.cmd_cerrar2.ShortCut = "Esc";

@@ -229,7 +229,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(6, 467);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -246,7 +246,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(835, 467);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -263,8 +263,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageMargin = 2;
             this.cmd_actualizar.ImageOffsetX = 2;
             this.cmd_actualizar.Location = new System.Drawing.Point(277, 31);

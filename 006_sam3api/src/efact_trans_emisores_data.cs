@@ -982,7 +982,7 @@ namespace sam3_api
             cmd_grabar.FlatAppearance.BorderSize = 0;
             cmd_grabar.FlatStyle = FlatStyle.Flat;
             cmd_grabar.Image = null;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Location = new Point(179, 325);
             cmd_grabar.Name = "cmd_grabar";
             cmd_grabar.ShortCut = "F10";
@@ -998,7 +998,7 @@ namespace sam3_api
             cmd_cancelar.FlatAppearance.BorderSize = 0;
             cmd_cancelar.FlatStyle = FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Location = new Point(386, 325);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.ShortCut = "ESC";

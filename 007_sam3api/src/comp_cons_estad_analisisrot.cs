@@ -1290,7 +1290,7 @@ namespace sam3_api
             this.cmd_exportar.FlatAppearance.BorderSize = 0;
             this.cmd_exportar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportar.Image = null;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.Excel;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Location = new System.Drawing.Point(735, 474);
             this.cmd_exportar.Name = "cmd_exportar";
             this.cmd_exportar.ShortCut = "Ctrl+E";
@@ -1308,7 +1308,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(202, 474);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -1326,7 +1326,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(104, 474);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -1344,7 +1344,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(6, 474);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -1362,7 +1362,7 @@ namespace sam3_api
             this.cmd_procesar.FlatAppearance.BorderSize = 0;
             this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesar.Image = null;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.Process;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
             this.cmd_procesar.Location = new System.Drawing.Point(522, 474);
             this.cmd_procesar.Name = "cmd_procesar";
             this.cmd_procesar.Size = new System.Drawing.Size(100, 32);
@@ -1379,7 +1379,7 @@ namespace sam3_api
             this.cmd_agregar.FlatAppearance.BorderSize = 0;
             this.cmd_agregar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_agregar.Image = null;
-            this.cmd_agregar.ImageIcon = tormerix.SamIcon.New;
+            this.cmd_agregar.ImageIcon = tormerix.SamIcon.add;
             this.cmd_agregar.Location = new System.Drawing.Point(418, 474);
             this.cmd_agregar.Name = "cmd_agregar";
             this.cmd_agregar.Size = new System.Drawing.Size(100, 32);
@@ -1396,7 +1396,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(833, 474);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -1413,7 +1413,7 @@ namespace sam3_api
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_actualizar.ImageMargin = 2;
             this.cmd_actualizar.ImageOffsetX = 2;
             this.cmd_actualizar.Location = new System.Drawing.Point(756, 7);

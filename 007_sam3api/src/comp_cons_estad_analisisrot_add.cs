@@ -220,7 +220,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Aceptar;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_ok.Location = new System.Drawing.Point(80, 393);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_ok.Name = "cmd_ok";
@@ -238,7 +238,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(241, 393);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cancelar.Name = "cmd_cancelar";

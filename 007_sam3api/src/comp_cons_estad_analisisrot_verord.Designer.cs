@@ -145,7 +145,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cerrar.Location = new System.Drawing.Point(274, 339);
             this.cmd_cerrar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cerrar.Name = "cmd_cerrar";

@@ -159,7 +159,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.undo;
+            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.arrowleft;
             this.cmd_cancelar.Location = new System.Drawing.Point(204, 201);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -591,7 +591,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = global::tormerix.SamIcon.exit;
+            this.cmd_salir.ImageIcon = global::tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(588, 183);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -626,7 +626,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = global::tormerix.SamIcon.undo;
+            this.cmd_eliminar.ImageIcon = global::tormerix.SamIcon.arrowleft;
             this.cmd_eliminar.Location = new System.Drawing.Point(201, 183);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -665,7 +665,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = global::tormerix.SamIcon.detail;
+            this.cmd_modificar.ImageIcon = global::tormerix.SamIcon.clipboard;
             this.cmd_modificar.Location = new System.Drawing.Point(103, 183);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -714,7 +714,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = global::tormerix.SamIcon._new;
+            this.cmd_nuevo.ImageIcon = global::tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(5, 183);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";

@@ -540,7 +540,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Eliminar;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new Point(200, 5);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -557,7 +557,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Editar;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new Point(102, 5);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -574,7 +574,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new Point(4, 5);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -591,7 +591,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new Point(789, 5);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -632,7 +632,7 @@ namespace sam3_api
             this.cmd_grabar.FlatAppearance.BorderSize = 0;
             this.cmd_grabar.FlatStyle = FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new Point(162, 174);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "Ctrl+G";
@@ -647,7 +647,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Eliminar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new Point(351, 174);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";

@@ -498,7 +498,7 @@ namespace sam3_api
             // 
             this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add_3;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new System.Drawing.Point(3, 5);
@@ -513,7 +513,7 @@ namespace sam3_api
             // 
             this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.eliminarexcel;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new System.Drawing.Point(199, 5);
@@ -529,7 +529,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.exit_2;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(533, 5);
@@ -543,7 +543,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.ms_excel;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(101, 5);
@@ -651,7 +651,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.eliminarexcel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(302, 102);

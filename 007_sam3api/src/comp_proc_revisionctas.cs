@@ -986,8 +986,8 @@ namespace sam3_api
 			this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_actualizar.Image = null;
-			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.lista;
-			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.x24;
+			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.clipboard;
+			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_actualizar.Location = new System.Drawing.Point(506, 53);
 			this.cmd_actualizar.Name = "cmd_actualizar";
 			this.cmd_actualizar.Size = new System.Drawing.Size(90, 22);
@@ -1002,7 +1002,7 @@ namespace sam3_api
 			this.cmd_modificar.FlatAppearance.BorderSize = 0;
 			this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_modificar.Image = null;
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.editar;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Location = new System.Drawing.Point(8, 467);
 			this.cmd_modificar.Name = "cmd_modificar";
 			this.cmd_modificar.ShortCut = "F6";
@@ -1019,7 +1019,7 @@ namespace sam3_api
 			this.cmd_consultar.FlatAppearance.BorderSize = 0;
 			this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_consultar.Image = null;
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.lista;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.clipboard;
 			this.cmd_consultar.Location = new System.Drawing.Point(106, 467);
 			this.cmd_consultar.Name = "cmd_consultar";
 			this.cmd_consultar.ShortCut = "F5";
@@ -1036,7 +1036,7 @@ namespace sam3_api
 			this.cmd_salir.FlatAppearance.BorderSize = 0;
 			this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_salir.Image = null;
-			this.cmd_salir.ImageIcon = tormerix.SamIcon.cancelar;
+			this.cmd_salir.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_salir.Location = new System.Drawing.Point(864, 467);
 			this.cmd_salir.Name = "cmd_salir";
 			this.cmd_salir.ShortCut = "Esc";

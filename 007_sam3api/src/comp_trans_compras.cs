@@ -1664,7 +1664,7 @@ namespace sam3_api
             this.cmd_abonos.FlatAppearance.BorderSize = 0;
             this.cmd_abonos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_abonos.Image = null;
-            this.cmd_abonos.ImageIcon = tormerix.SamIcon.Convertidor;
+            this.cmd_abonos.ImageIcon = tormerix.SamIcon.none;
             this.cmd_abonos.Location = new System.Drawing.Point(495, 466);
             this.cmd_abonos.Name = "cmd_abonos";
             this.cmd_abonos.ShortCut = "F8";
@@ -1681,7 +1681,7 @@ namespace sam3_api
             this.cmd_docelectr.FlatAppearance.BorderSize = 0;
             this.cmd_docelectr.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_docelectr.Image = null;
-            this.cmd_docelectr.ImageIcon = tormerix.SamIcon.email;
+            this.cmd_docelectr.ImageIcon = tormerix.SamIcon.mail;
             this.cmd_docelectr.Location = new System.Drawing.Point(584, 466);
             this.cmd_docelectr.Name = "cmd_docelectr";
             this.cmd_docelectr.ShortCut = "Ctrl+F5";
@@ -1698,7 +1698,7 @@ namespace sam3_api
             this.cmd_transacciones.FlatAppearance.BorderSize = 0;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.comisiones;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.dollar;
             this.cmd_transacciones.Location = new System.Drawing.Point(397, 466);
             this.cmd_transacciones.Name = "cmd_transacciones";
             this.cmd_transacciones.ShortCut = "F7";
@@ -1732,7 +1732,7 @@ namespace sam3_api
             this.cmd_anular.FlatAppearance.BorderSize = 0;
             this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_anular.Image = null;
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.delete_24;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_anular.Location = new System.Drawing.Point(201, 466);
             this.cmd_anular.Name = "cmd_anular";
             this.cmd_anular.ShortCut = "F3";
@@ -1749,7 +1749,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Files_Checked;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.files;
             this.cmd_modificar.Location = new System.Drawing.Point(103, 466);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -1766,7 +1766,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Searching_Find;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(299, 466);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -1783,7 +1783,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New_Clean;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(5, 466);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -1800,7 +1800,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit_;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(864, 466);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -1828,7 +1828,7 @@ namespace sam3_api
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F);
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Searching_Find;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageMargin = 2;
             this.cmd_actualizar.ImageOffsetX = 2;

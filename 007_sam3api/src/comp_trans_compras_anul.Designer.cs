@@ -127,7 +127,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.floppy_disk;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "F10";
             cmd_grabar.Location = new System.Drawing.Point(141, 119);

@@ -622,7 +622,7 @@ namespace sam3_api
             cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_grabar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             cmd_grabar.Enabled = false;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "Ctrl+G";
             cmd_grabar.Location = new System.Drawing.Point(170, 271);
@@ -638,7 +638,7 @@ namespace sam3_api
             cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_cancelar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new System.Drawing.Point(347, 271);
@@ -1148,7 +1148,7 @@ namespace sam3_api
             cmd_datosats.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_datosats.Font = new System.Drawing.Font("Verdana", 8F);
             cmd_datosats.Image = null;
-            cmd_datosats.ImageIcon = tormerix.SamIcon.cd_checkbox;
+            cmd_datosats.ImageIcon = tormerix.SamIcon.checkbox;
             cmd_datosats.ImageMargin = 2;
             cmd_datosats.ImageOffsetX = 2;
             cmd_datosats.Location = new System.Drawing.Point(436, 227);

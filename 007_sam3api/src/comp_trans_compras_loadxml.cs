@@ -773,7 +773,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Ok;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_ok.Location = new System.Drawing.Point(198, 305);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.ShortCut = "Enter";
@@ -788,7 +788,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(399, 305);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -1629,7 +1629,7 @@ namespace sam3_api
             this.cmd_pegararchivo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pegararchivo.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_pegararchivo.Image = null;
-            this.cmd_pegararchivo.ImageIcon = tormerix.SamIcon.Paste;
+            this.cmd_pegararchivo.ImageIcon = tormerix.SamIcon.paste;
             this.cmd_pegararchivo.Location = new System.Drawing.Point(235, 351);
             this.cmd_pegararchivo.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_pegararchivo.Name = "cmd_pegararchivo";
@@ -1647,7 +1647,7 @@ namespace sam3_api
             this.cmd_buscararchivo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_buscararchivo.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_buscararchivo.Image = null;
-            this.cmd_buscararchivo.ImageIcon = tormerix.SamIcon.OpenFolder;
+            this.cmd_buscararchivo.ImageIcon = tormerix.SamIcon.files;
             this.cmd_buscararchivo.Location = new System.Drawing.Point(6, 351);
             this.cmd_buscararchivo.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_buscararchivo.Name = "cmd_buscararchivo";
@@ -1663,7 +1663,7 @@ namespace sam3_api
             this.cmd_seleccionar.FlatAppearance.BorderSize = 0;
             this.cmd_seleccionar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_seleccionar.Image = null;
-            this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.Ok;
+            this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_seleccionar.Location = new System.Drawing.Point(606, 349);
             this.cmd_seleccionar.Name = "cmd_seleccionar";
             this.cmd_seleccionar.ShortCut = "Enter";
@@ -1678,7 +1678,7 @@ namespace sam3_api
             this.cmd_cancelar2.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar2.Image = null;
-            this.cmd_cancelar2.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar2.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar2.Location = new System.Drawing.Point(508, 349);
             this.cmd_cancelar2.Name = "cmd_cancelar2";
             this.cmd_cancelar2.ShortCut = "Esc";

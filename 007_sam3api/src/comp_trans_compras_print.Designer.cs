@@ -50,7 +50,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(91, 203);

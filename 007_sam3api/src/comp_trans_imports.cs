@@ -1113,8 +1113,8 @@ namespace sam3_api
 			this.cmd_actualizar.BackgroundImageLayout = ImageLayout.Stretch;
 			this.cmd_actualizar.FlatStyle = FlatStyle.Flat;
 			this.cmd_actualizar.Image = null;
-			this.cmd_actualizar.ImageIcon = SamIcon.LIST;
-			this.cmd_actualizar.ImageIconSize = SamIconSize.ICO24;
+			this.cmd_actualizar.ImageIcon = SamIcon.clipboard;
+			this.cmd_actualizar.ImageIconSize = SamIconSize.Icon24;
 			this.cmd_actualizar.Location = new Point(437, 29);
 			this.cmd_actualizar.Margin = new Padding(0);
 			this.cmd_actualizar.Name = "cmd_actualizar";
@@ -1264,7 +1264,7 @@ namespace sam3_api
 			this.cmd_anular.FlatAppearance.BorderSize = 0;
 			this.cmd_anular.FlatStyle = FlatStyle.Flat;
 			this.cmd_anular.Image = null;
-			this.cmd_anular.ImageIcon = SamIcon.DELETE;
+			this.cmd_anular.ImageIcon = SamIcon.cancel;
 			this.cmd_anular.Location = new Point(201, 464);
 			this.cmd_anular.Name = "cmd_anular";
 			this.cmd_anular.ShortCut = "F3";
@@ -1278,7 +1278,7 @@ namespace sam3_api
 			this.cmd_modificar.FlatAppearance.BorderSize = 0;
 			this.cmd_modificar.FlatStyle = FlatStyle.Flat;
 			this.cmd_modificar.Image = null;
-			this.cmd_modificar.ImageIcon = SamIcon.EDIT;
+			this.cmd_modificar.ImageIcon = SamIcon.pencil;
 			this.cmd_modificar.Location = new Point(103, 464);
 			this.cmd_modificar.Name = "cmd_modificar";
 			this.cmd_modificar.ShortCut = "F6";
@@ -1292,7 +1292,7 @@ namespace sam3_api
 			this.cmd_consultar.FlatAppearance.BorderSize = 0;
 			this.cmd_consultar.FlatStyle = FlatStyle.Flat;
 			this.cmd_consultar.Image = null;
-			this.cmd_consultar.ImageIcon = SamIcon.LIST;
+			this.cmd_consultar.ImageIcon = SamIcon.clipboard;
 			this.cmd_consultar.Location = new Point(299, 464);
 			this.cmd_consultar.Name = "cmd_consultar";
 			this.cmd_consultar.ShortCut = "F5";
@@ -1306,7 +1306,7 @@ namespace sam3_api
 			this.cmd_nuevo.FlatAppearance.BorderSize = 0;
 			this.cmd_nuevo.FlatStyle = FlatStyle.Flat;
 			this.cmd_nuevo.Image = null;
-			this.cmd_nuevo.ImageIcon = SamIcon.ADD;
+			this.cmd_nuevo.ImageIcon = SamIcon.add;
 			this.cmd_nuevo.Location = new Point(5, 464);
 			this.cmd_nuevo.Name = "cmd_nuevo";
 			this.cmd_nuevo.ShortCut = "F4";
@@ -1320,7 +1320,7 @@ namespace sam3_api
 			this.cmd_transacciones.FlatAppearance.BorderSize = 0;
 			this.cmd_transacciones.FlatStyle = FlatStyle.Flat;
 			this.cmd_transacciones.Image = null;
-			this.cmd_transacciones.ImageIcon = SamIcon.TRANSACCIONES;
+			this.cmd_transacciones.ImageIcon = SamIcon.gridmoves;
 			this.cmd_transacciones.Location = new Point(397, 464);
 			this.cmd_transacciones.Name = "cmd_transacciones";
 			this.cmd_transacciones.ShortCut = "F7";
@@ -1334,7 +1334,7 @@ namespace sam3_api
 			this.cmd_imprimir.FlatAppearance.BorderSize = 0;
 			this.cmd_imprimir.FlatStyle = FlatStyle.Flat;
 			this.cmd_imprimir.Image = null;
-			this.cmd_imprimir.ImageIcon = SamIcon.PRINT;
+			this.cmd_imprimir.ImageIcon = SamIcon.printer;
 			this.cmd_imprimir.Location = new Point(495, 464);
 			this.cmd_imprimir.Name = "cmd_imprimir";
 			this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -1348,7 +1348,7 @@ namespace sam3_api
 			this.cmd_auditoria.FlatAppearance.BorderSize = 0;
 			this.cmd_auditoria.FlatStyle = FlatStyle.Flat;
 			this.cmd_auditoria.Image = null;
-			this.cmd_auditoria.ImageIcon = SamIcon.HISTORY;
+			this.cmd_auditoria.ImageIcon = SamIcon.clock;
 			this.cmd_auditoria.Location = new Point(766, 464);
 			this.cmd_auditoria.Name = "cmd_auditoria";
 			this.cmd_auditoria.ShortCut = "F10";
@@ -1363,7 +1363,7 @@ namespace sam3_api
 			this.cmd_salir.FlatAppearance.BorderSize = 0;
 			this.cmd_salir.FlatStyle = FlatStyle.Flat;
 			this.cmd_salir.Image = null;
-			this.cmd_salir.ImageIcon = SamIcon.EXIT;
+			this.cmd_salir.ImageIcon = SamIcon.salir;
 			this.cmd_salir.Location = new Point(864, 464);
 			this.cmd_salir.Name = "cmd_salir";
 			this.cmd_salir.ShortCut = "Esc";

@@ -240,7 +240,7 @@ namespace sam3_api
 			// cmd_grabar
 			// 
 			cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
-			cmd_grabar.ImageIcon = tormerix.SamIcon.grabar;
+			cmd_grabar.ImageIcon = tormerix.SamIcon.save;
 			cmd_grabar.Text = "Grabar";
 			cmd_grabar.ShortCut = "F10";
 			cmd_grabar.Location = new Point(141, 119);
@@ -254,7 +254,7 @@ namespace sam3_api
 			// 
 			cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
 			cmd_cancelar.DialogResult = DialogResult.Cancel;
-			cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+			cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			cmd_cancelar.Text = "Cancelar";
 			cmd_cancelar.ShortCut = "Esc";
 			cmd_cancelar.Location = new Point(326, 119);

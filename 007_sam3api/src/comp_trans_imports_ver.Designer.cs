@@ -783,7 +783,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Back;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_cerrar.Location = new System.Drawing.Point(5, 445);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";

@@ -167,7 +167,7 @@ namespace sam3_api {
             this.cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cerrar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.cmd_cerrar.DialogResult = DialogResult.Cancel;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new System.Drawing.Point(101, 242);
@@ -180,7 +180,7 @@ namespace sam3_api {
             // 
             this.cmd_consultar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(6, 242);

@@ -107,7 +107,7 @@ namespace sam3_api {
             // 
             this.cmd_cancelar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.Exit;
+            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.salir;
             this.cmd_cancelar.Location = new global::System.Drawing.Point(91, 193);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";

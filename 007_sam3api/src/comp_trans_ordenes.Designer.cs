@@ -451,8 +451,8 @@ namespace sam3_api {
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.ver_lista;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.i24x24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.clipboard;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageMargin = 2;
             this.cmd_actualizar.ImageOffsetX = 2;
             this.cmd_actualizar.Location = new System.Drawing.Point(546, 29);
@@ -470,7 +470,7 @@ namespace sam3_api {
             this.cmd_anular.FlatAppearance.BorderSize = 0;
             this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_anular.Image = null;
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.anular;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.block;
             this.cmd_anular.Location = new System.Drawing.Point(201, 462);
             this.cmd_anular.Name = "cmd_anular";
             this.cmd_anular.ShortCut = "F3";
@@ -487,7 +487,7 @@ namespace sam3_api {
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Modificar;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(103, 462);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -504,7 +504,7 @@ namespace sam3_api {
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.ver_lista;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_consultar.Location = new System.Drawing.Point(299, 462);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -538,7 +538,7 @@ namespace sam3_api {
             this.cmd_transacciones.FlatAppearance.BorderSize = 0;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.transacciones;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_transacciones.Location = new System.Drawing.Point(397, 462);
             this.cmd_transacciones.Name = "cmd_transacciones";
             this.cmd_transacciones.ShortCut = "F7";
@@ -555,7 +555,7 @@ namespace sam3_api {
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(495, 462);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -589,7 +589,7 @@ namespace sam3_api {
             this.cmd_auditoria.FlatAppearance.BorderSize = 0;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.auditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(765, 462);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";

@@ -128,7 +128,7 @@ namespace sam3_api
             // 
             // cmd_grabar
             // 
-            this.cmd_grabar.ImageIcon = SamIcon.AlmacenIngreso;
+            this.cmd_grabar.ImageIcon = SamIcon.box;
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
@@ -141,7 +141,7 @@ namespace sam3_api
             // 
             // cmd_cancelar
             // 
-            this.cmd_cancelar.ImageIcon = SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cancelar";

@@ -106,7 +106,7 @@ namespace sam3_api
             this.cmd_imprimirtrans.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimirtrans.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_imprimirtrans.Image = null;
-            this.cmd_imprimirtrans.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimirtrans.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimirtrans.Location = new System.Drawing.Point(50, 69);
             this.cmd_imprimirtrans.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_imprimirtrans.Name = "cmd_imprimirtrans";
@@ -123,7 +123,7 @@ namespace sam3_api
             this.cmd_imprimirbodega.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimirbodega.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_imprimirbodega.Image = null;
-            this.cmd_imprimirbodega.ImageIcon = tormerix.SamIcon.Bodega;
+            this.cmd_imprimirbodega.ImageIcon = tormerix.SamIcon.box;
             this.cmd_imprimirbodega.Location = new System.Drawing.Point(50, 109);
             this.cmd_imprimirbodega.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_imprimirbodega.Name = "cmd_imprimirbodega";
@@ -140,7 +140,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(91, 191);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";

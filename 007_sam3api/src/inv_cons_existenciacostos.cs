@@ -170,7 +170,7 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				mod_apiresp m_apiResp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_init", "", classOrigenProg: true, e_servidor.local);
+				mod_apiresp m_apiResp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_init", "", true, e_servidor.local);
 				if (m_apiResp.valido)
 				{
 					JObject jObject = JsonConvert.DeserializeObject<JObject>(m_apiResp.content);
@@ -220,7 +220,7 @@ namespace sam3_api
 				}
 				// This request is awaited but its result is not read; only an exception from it
 				// would surface.
-				m_apiResp = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", classOrigenProg: true, e_servidor.local);
+				m_apiResp = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true, e_servidor.local);
 			}
 			catch (Exception ex2)
 			{
@@ -341,7 +341,7 @@ namespace sam3_api
 			try
 			{
 				m_lastsearch_string = txt_buscar.Text;
-				mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos", "buscar=" + txt_buscar.Text, classOrigenProg: true, e_servidor.local);
+				mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos", "buscar=" + txt_buscar.Text, true, e_servidor.local);
 				if (modApiresp.valido)
 				{
 					var tDataSet = JsonConvert.DeserializeObject<System.Data.DataSet>(modApiresp.content);
@@ -438,7 +438,7 @@ namespace sam3_api
 				string tCodigo = grid_lista[grid_lista.Row, 1].ToString();
 				fact_cons_preciosexist_ver fact_cons_preciosexist_ver = new fact_cons_preciosexist_ver();
 				fact_cons_preciosexist_ver.MdiParent = base.MdiParent;
-				fact_cons_preciosexist_ver.CargarData(tCodigo);
+				fact_cons_preciosexist_ver.CargarData(tCodigo, "");
 				fact_cons_preciosexist_ver.Show();
 				fact_cons_preciosexist_ver.Focus();
 			}
@@ -889,7 +889,7 @@ namespace sam3_api
 			// 
 			this.cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
 			this.cmd_cerrar.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_cerrar.Text = "Cerrar";
 			this.cmd_cerrar.ShortCut = "Esc";
 			this.cmd_cerrar.Location = new Point(900, 465);

@@ -217,7 +217,7 @@ namespace sam3_api
             }
             else
             {
-                sam3.sam3_styles.Beep();
+                sam3_styles.Beep();
             }
         }
 
@@ -259,7 +259,7 @@ namespace sam3_api
             }
             else
             {
-                sam3.sam3_styles.Beep();
+                sam3_styles.Beep();
             }
         }
     }

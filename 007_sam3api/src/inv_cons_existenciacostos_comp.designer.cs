@@ -57,7 +57,7 @@ namespace sam3_api
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cerrar.Location = new System.Drawing.Point(821, 343);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
@@ -122,7 +122,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(5, 343);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_consultar.Name = "cmd_consultar";
@@ -140,7 +140,7 @@ namespace sam3_api
             this.cmd_transacciones.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.List;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_transacciones.Location = new System.Drawing.Point(100, 343);
             this.cmd_transacciones.Name = "cmd_transacciones";
             this.cmd_transacciones.ShortCut = "F7";

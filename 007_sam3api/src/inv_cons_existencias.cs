@@ -465,10 +465,10 @@ namespace sam3_api
             // cmd_listar
             // 
             this.cmd_listar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_listar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_listar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_listar.Text = "Ver/Listar";
             this.cmd_listar.ShortCut = "";
-            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_listar.Location = new System.Drawing.Point(309, 4);
             this.cmd_listar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_listar.Name = "cmd_listar";
@@ -496,7 +496,7 @@ namespace sam3_api
             // 
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(830, 475);
@@ -575,7 +575,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(5, 475);

@@ -406,7 +406,7 @@ namespace sam3_api
             {
                 fact_cons_preciosexist_ver form = new fact_cons_preciosexist_ver();
                 form.MdiParent = this.MdiParent;
-                form.CargarData(grid_lista[grid_lista.Row, 1].ToString());
+                form.CargarData(grid_lista[grid_lista.Row, 1].ToString(), "");
                 form.Show(); form.Focus();
             }
             else
@@ -484,7 +484,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(5, 475);
@@ -647,7 +647,7 @@ namespace sam3_api
             // 
             this.cmd_exportar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_exportar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.Excel;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Text = "Export";
             this.cmd_exportar.ShortCut = "Ctrl+E";
             this.cmd_exportar.Location = new System.Drawing.Point(737, 475);
@@ -690,7 +690,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(833, 475);
@@ -704,7 +704,7 @@ namespace sam3_api
             // 
             this.cmd_seleccionar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_seleccionar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.Seleccionar;
+            this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.check;
             this.cmd_seleccionar.Text = "Seleccionar";
             this.cmd_seleccionar.ShortCut = "F7";
             this.cmd_seleccionar.Location = new System.Drawing.Point(642, 475);
@@ -717,10 +717,10 @@ namespace sam3_api
             // cmd_listar
             // 
             this.cmd_listar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_listar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_listar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_listar.Text = "Ver/Listar";
             this.cmd_listar.ShortCut = "";
-            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_listar.Location = new System.Drawing.Point(319, 28);
             this.cmd_listar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_listar.Name = "cmd_listar";

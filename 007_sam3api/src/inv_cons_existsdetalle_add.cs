@@ -200,7 +200,7 @@ namespace sam3_api
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(247, 390);

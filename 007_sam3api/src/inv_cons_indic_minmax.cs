@@ -498,7 +498,7 @@ namespace sam3_api
                         }
                         // An existing outflow viewer is reused and reloaded through
                         // Transacc_Consultar.
-                        frmx.Transacc_Consultar(numid,bodega,numero);
+                        frmx.Transacc_Consultar(numid,bodega,numero,false);
                         frmx.Show();
                         frmx.Focus();
 
@@ -511,7 +511,7 @@ namespace sam3_api
                             // The inflow viewer receives the transaction only through its
                             // constructor. A viewer that is already open is brought forward as it
                             // is.
-                            frmx = new inv_trans_ingresos_ver(numid,bodega,numero);
+                            frmx = new inv_trans_ingresos_ver(numid,bodega,numero,false);
                             frmx.MdiParent = sam3_core.m_mainform;
                         }
                         frmx.Show();

@@ -181,8 +181,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageMargin = 2;
             this.cmd_actualizar.ImageOffsetX = 2;
             this.cmd_actualizar.Location = new System.Drawing.Point(445, 29);
@@ -237,7 +237,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(5, 148);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -254,7 +254,7 @@ namespace sam3_api
             this.cmd_exportar.FlatAppearance.BorderSize = 0;
             this.cmd_exportar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportar.Image = null;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.Excel;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Location = new System.Drawing.Point(92, 148);
             this.cmd_exportar.Name = "cmd_exportar";
             this.cmd_exportar.ShortCut = "Ctrl+E";
@@ -271,7 +271,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(842, 148);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -288,7 +288,7 @@ namespace sam3_api
             this.cmd_procesar.FlatAppearance.BorderSize = 0;
             this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesar.Image = null;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.Refresh;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_procesar.Location = new System.Drawing.Point(744, 148);
             this.cmd_procesar.Name = "cmd_procesar";
             this.cmd_procesar.ShortCut = "F9";
@@ -731,7 +731,7 @@ namespace sam3_api
             this.cmd_cons_regresar.FlatAppearance.BorderSize = 0;
             this.cmd_cons_regresar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cons_regresar.Image = null;
-            this.cmd_cons_regresar.ImageIcon = tormerix.SamIcon.Back;
+            this.cmd_cons_regresar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_cons_regresar.Location = new System.Drawing.Point(103, 349);
             this.cmd_cons_regresar.Name = "cmd_cons_regresar";
             this.cmd_cons_regresar.ShortCut = "Esc";
@@ -748,7 +748,7 @@ namespace sam3_api
             this.cmd_cons_seriesmov.FlatAppearance.BorderSize = 0;
             this.cmd_cons_seriesmov.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cons_seriesmov.Image = null;
-            this.cmd_cons_seriesmov.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_cons_seriesmov.ImageIcon = tormerix.SamIcon.search;
             this.cmd_cons_seriesmov.Location = new System.Drawing.Point(5, 349);
             this.cmd_cons_seriesmov.Name = "cmd_cons_seriesmov";
             this.cmd_cons_seriesmov.ShortCut = "F5";

@@ -152,7 +152,7 @@ namespace sam3_api
             this.cmd_movimientos.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_movimientos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_movimientos.Image = null;
-            this.cmd_movimientos.ImageIcon = tormerix.SamIcon.Movements;
+            this.cmd_movimientos.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_movimientos.Location = new System.Drawing.Point(102, 94);
             this.cmd_movimientos.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_movimientos.Name = "cmd_movimientos";
@@ -180,8 +180,8 @@ namespace sam3_api
             this.cmd_listar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_listar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_listar.Image = null;
-            this.cmd_listar.ImageIcon = tormerix.SamIcon.Search;
-            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_listar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_listar.Location = new System.Drawing.Point(311, 5);
             this.cmd_listar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_listar.Name = "cmd_listar";
@@ -213,7 +213,7 @@ namespace sam3_api
             this.cmd_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(831, 94);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -295,7 +295,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 94);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_consultar.Name = "cmd_consultar";
@@ -805,7 +805,7 @@ namespace sam3_api
             this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(214, 236);
             this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_imprimir.Name = "cmd_imprimir";
@@ -823,7 +823,7 @@ namespace sam3_api
             this.cmd_regresar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_regresar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_regresar.Image = null;
-            this.cmd_regresar.ImageIcon = tormerix.SamIcon.Back;
+            this.cmd_regresar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_regresar.Location = new System.Drawing.Point(299, 236);
             this.cmd_regresar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_regresar.Name = "cmd_regresar";
@@ -841,7 +841,7 @@ namespace sam3_api
             this.cmd_transacciones.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.Transactions;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_transacciones.Location = new System.Drawing.Point(101, 236);
             this.cmd_transacciones.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_transacciones.Name = "cmd_transacciones";
@@ -858,7 +858,7 @@ namespace sam3_api
             this.cmd_cons_mov.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cons_mov.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cons_mov.Image = null;
-            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.search;
             this.cmd_cons_mov.Location = new System.Drawing.Point(5, 236);
             this.cmd_cons_mov.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cons_mov.Name = "cmd_cons_mov";
@@ -944,8 +944,8 @@ namespace sam3_api
             this.cmd_vermovs.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_vermovs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_vermovs.Image = null;
-            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.Search;
-            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_vermovs.Location = new System.Drawing.Point(826, 25);
             this.cmd_vermovs.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_vermovs.Name = "cmd_vermovs";

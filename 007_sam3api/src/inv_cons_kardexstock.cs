@@ -1326,7 +1326,7 @@ namespace sam3_api
             this.cmd_series.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_series.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_series.Image = null;
-            this.cmd_series.ImageIcon = tormerix.SamIcon.Barcode;
+            this.cmd_series.ImageIcon = tormerix.SamIcon.barcode;
             this.cmd_series.Location = new System.Drawing.Point(198, 94);
             this.cmd_series.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_series.Name = "cmd_series";
@@ -1344,7 +1344,7 @@ namespace sam3_api
             this.cmd_movimientos.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_movimientos.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_movimientos.Image = null;
-            this.cmd_movimientos.ImageIcon = tormerix.SamIcon.Kardex;
+            this.cmd_movimientos.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_movimientos.Location = new System.Drawing.Point(102, 94);
             this.cmd_movimientos.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_movimientos.Name = "cmd_movimientos";
@@ -1372,8 +1372,8 @@ namespace sam3_api
             this.cmd_listar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_listar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_listar.Image = null;
-            this.cmd_listar.ImageIcon = tormerix.SamIcon.Search;
-            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_listar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_listar.Location = new System.Drawing.Point(311, 5);
             this.cmd_listar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_listar.Name = "cmd_listar";
@@ -1405,7 +1405,7 @@ namespace sam3_api
             this.cmd_close.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(831, 94);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -1486,7 +1486,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 94);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_consultar.Name = "cmd_consultar";
@@ -1694,7 +1694,7 @@ namespace sam3_api
             this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(214, 143);
             this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_imprimir.Name = "cmd_imprimir";
@@ -1712,7 +1712,7 @@ namespace sam3_api
             this.cmd_regresar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_regresar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_regresar.Image = null;
-            this.cmd_regresar.ImageIcon = tormerix.SamIcon.Back;
+            this.cmd_regresar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_regresar.Location = new System.Drawing.Point(310, 143);
             this.cmd_regresar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_regresar.Name = "cmd_regresar";
@@ -1730,7 +1730,7 @@ namespace sam3_api
             this.cmd_transacciones.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.Transactions;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_transacciones.Location = new System.Drawing.Point(101, 143);
             this.cmd_transacciones.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_transacciones.Name = "cmd_transacciones";
@@ -1747,7 +1747,7 @@ namespace sam3_api
             this.cmd_cons_mov.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cons_mov.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cons_mov.Image = null;
-            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.search;
             this.cmd_cons_mov.Location = new System.Drawing.Point(5, 143);
             this.cmd_cons_mov.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cons_mov.Name = "cmd_cons_mov";
@@ -1837,8 +1837,8 @@ namespace sam3_api
             this.cmd_vermovs.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_vermovs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_vermovs.Image = null;
-            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.Search;
-            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_vermovs.Location = new System.Drawing.Point(619, 29);
             this.cmd_vermovs.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_vermovs.Name = "cmd_vermovs";
@@ -2296,7 +2296,7 @@ namespace sam3_api
             this.cmd_series_regresar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_series_regresar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_series_regresar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_series_regresar.ImageIcon = tormerix.SamIcon.Back;
+            this.cmd_series_regresar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_series_regresar.Text = "Regresar";
             this.cmd_series_regresar.ShortCut = "Esc";
             this.cmd_series_regresar.Location = new System.Drawing.Point(101, 186);
@@ -2313,7 +2313,7 @@ namespace sam3_api
             this.cmd_cons_series_mov.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_cons_series_mov.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cons_series_mov.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_cons_series_mov.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_cons_series_mov.ImageIcon = tormerix.SamIcon.search;
             this.cmd_cons_series_mov.Text = "Consultar";
             this.cmd_cons_series_mov.ShortCut = "F5";
             this.cmd_cons_series_mov.Location = new System.Drawing.Point(5, 186);
@@ -2358,8 +2358,8 @@ namespace sam3_api
             this.cmd_verseries_lista.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_verseries_lista.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_verseries_lista.Image = null;
-            this.cmd_verseries_lista.ImageIcon = tormerix.SamIcon.Search;
-            this.cmd_verseries_lista.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_verseries_lista.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_verseries_lista.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_verseries_lista.Location = new System.Drawing.Point(825, 28);
             this.cmd_verseries_lista.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_verseries_lista.Name = "cmd_verseries_lista";

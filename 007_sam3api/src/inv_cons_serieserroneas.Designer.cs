@@ -122,7 +122,7 @@ namespace sam3_api
 			this.cmd_consultar.FlatAppearance.BorderSize = 0;
 			this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_consultar.Image = null;
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.Consulta;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_consultar.Location = new System.Drawing.Point(5, 102);
 			this.cmd_consultar.Name = "cmd_consultar";
 			this.cmd_consultar.ShortCut = "F5";
@@ -139,7 +139,7 @@ namespace sam3_api
 			this.cmd_imprimir.FlatAppearance.BorderSize = 0;
 			this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_imprimir.Image = null;
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Location = new System.Drawing.Point(95, 102);
 			this.cmd_imprimir.Name = "cmd_imprimir";
 			this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -156,7 +156,7 @@ namespace sam3_api
 			this.cmd_salir.FlatAppearance.BorderSize = 0;
 			this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_salir.Image = null;
-			this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+			this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_salir.Location = new System.Drawing.Point(838, 102);
 			this.cmd_salir.Name = "cmd_salir";
 			this.cmd_salir.ShortCut = "Esc";
@@ -173,7 +173,7 @@ namespace sam3_api
 			this.cmd_procesar.FlatAppearance.BorderSize = 0;
 			this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_procesar.Image = null;
-			this.cmd_procesar.ImageIcon = tormerix.SamIcon.Start;
+			this.cmd_procesar.ImageIcon = tormerix.SamIcon.play;
 			this.cmd_procesar.Location = new System.Drawing.Point(748, 102);
 			this.cmd_procesar.Name = "cmd_procesar";
 			this.cmd_procesar.ShortCut = "F9";
@@ -362,7 +362,7 @@ namespace sam3_api
 			this.cmd_series_regresar.FlatAppearance.BorderSize = 0;
 			this.cmd_series_regresar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_series_regresar.Image = null;
-			this.cmd_series_regresar.ImageIcon = tormerix.SamIcon.Back;
+			this.cmd_series_regresar.ImageIcon = tormerix.SamIcon.arrowleft;
 			this.cmd_series_regresar.Location = new System.Drawing.Point(103, 348);
 			this.cmd_series_regresar.Name = "cmd_series_regresar";
 			this.cmd_series_regresar.ShortCut = "Ctrl+F5";
@@ -379,7 +379,7 @@ namespace sam3_api
 			this.cmd_cons_seriesmov.FlatAppearance.BorderSize = 0;
 			this.cmd_cons_seriesmov.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cons_seriesmov.Image = null;
-			this.cmd_cons_seriesmov.ImageIcon = tormerix.SamIcon.Consulta;
+			this.cmd_cons_seriesmov.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_cons_seriesmov.Location = new System.Drawing.Point(5, 348);
 			this.cmd_cons_seriesmov.Name = "cmd_cons_seriesmov";
 			this.cmd_cons_seriesmov.ShortCut = "F5";

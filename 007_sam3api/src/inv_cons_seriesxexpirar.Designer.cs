@@ -71,7 +71,7 @@ namespace sam3_api {
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Consultar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 110);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -88,7 +88,7 @@ namespace sam3_api {
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(104, 110);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -105,7 +105,7 @@ namespace sam3_api {
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(830, 110);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -122,7 +122,7 @@ namespace sam3_api {
             this.cmd_procesar.FlatAppearance.BorderSize = 0;
             this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesar.Image = null;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.Procesar;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
             this.cmd_procesar.Location = new System.Drawing.Point(732, 110);
             this.cmd_procesar.Name = "cmd_procesar";
             this.cmd_procesar.ShortCut = "F9";
@@ -252,7 +252,7 @@ namespace sam3_api {
             this.cmd_series_regresar.FlatAppearance.BorderSize = 0;
             this.cmd_series_regresar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_series_regresar.Image = null;
-            this.cmd_series_regresar.ImageIcon = tormerix.SamIcon.Regresar;
+            this.cmd_series_regresar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_series_regresar.Location = new System.Drawing.Point(103, 334);
             this.cmd_series_regresar.Name = "cmd_series_regresar";
             this.cmd_series_regresar.ShortCut = "Esc";
@@ -269,7 +269,7 @@ namespace sam3_api {
             this.cmd_cons_seriesmov.FlatAppearance.BorderSize = 0;
             this.cmd_cons_seriesmov.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cons_seriesmov.Image = null;
-            this.cmd_cons_seriesmov.ImageIcon = tormerix.SamIcon.Consultar;
+            this.cmd_cons_seriesmov.ImageIcon = tormerix.SamIcon.search;
             this.cmd_cons_seriesmov.Location = new System.Drawing.Point(5, 334);
             this.cmd_cons_seriesmov.Name = "cmd_cons_seriesmov";
             this.cmd_cons_seriesmov.ShortCut = "F5";

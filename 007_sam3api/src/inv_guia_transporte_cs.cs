@@ -377,7 +377,7 @@ namespace sam3_api
 						// 0.5 the weight is 3.00.
 						if (tifdaddata.factd_cantidad - tifdaddata.factd_guia_ent > 0)
 						{
-							grid_detalle.AddItem(tifdaddata.factd_articulo + sam3.sam3_core.vbTab + tifdaddata.art_descripcion);
+							grid_detalle.AddItem(tifdaddata.factd_articulo + sam3_core.vbTab + tifdaddata.art_descripcion);
 							var dsCantidad = tifdaddata.factd_cantidad - tifdaddata.factd_guia_ent;
 							grid_detalle[grid_detalle.Rows.Count - 1, "cantidad"] = dsCantidad;
 							grid_detalle[grid_detalle.Rows.Count - 1, "peso_xunidad"] = tifdaddata.art_artxunid;
@@ -431,7 +431,7 @@ namespace sam3_api
 					{
 						if (tifdaddata.dtrn_cantidad - tifdaddata.dtrn_guia_ent > 0)
 						{
-							grid_detalle.AddItem(tifdaddata.dtrn_articulo + sam3.sam3_core.vbTab + tifdaddata.art_descripcion);
+							grid_detalle.AddItem(tifdaddata.dtrn_articulo + sam3_core.vbTab + tifdaddata.art_descripcion);
 							var dsCantidad = tifdaddata.dtrn_cantidad - tifdaddata.dtrn_guia_ent;
 							grid_detalle[grid_detalle.Rows.Count - 1, "cantidad"] = dsCantidad;
 							grid_detalle[grid_detalle.Rows.Count - 1, "peso_xunidad"] = tifdaddata.art_artxunid;
@@ -493,7 +493,7 @@ namespace sam3_api
 				transportfrm.Dispose();
 				return;
 			}
-			sam3.sam3_core.KeysProcessEventSoloEnter(e);
+			sam3_core.KeysProcessEventSoloEnter(e);
 		}
 
 		private void txt_fact_auth_KeyPress(object sender, KeyPressEventArgs e)

@@ -651,7 +651,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.cmd_modificar.ImageIcon = SamIcon.edit;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(196, 397);
@@ -681,7 +681,7 @@ namespace sam3_api
             // 
             this.cmd_duplicar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_duplicar.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.cmd_duplicar.ImageIcon = SamIcon.copy;
+            this.cmd_duplicar.ImageIcon = SamIcon.files;
             this.cmd_duplicar.ShortCut = "F7";
             this.cmd_duplicar.Text = "Duplicar";
             this.cmd_duplicar.Location = new System.Drawing.Point(101, 397);

@@ -119,7 +119,7 @@ namespace sam3_api
 
             // esnuevo tells the server whether to insert or update, based on the state the form
             // was opened in.
-            SamServer.query_result r = await this.clscom.Api_Post((System.Object)x, "srv_inv", "inv_mant_productos_save", "esnuevo=" + (this.m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
+            mod_apiresp r = await this.clscom.Api_Post((System.Object)x, "srv_inv", "inv_mant_productos_save", "esnuevo=" + (this.m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
 
             if (r.valido)
             {
@@ -318,7 +318,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
 
-                SamServer.mod_inv_marcas x = clscom.Lista_Marcas();
+                SamServer.mod_inv_marcas x = clscom.Lista_Marcas("");
 
                 if (x.encontrado == 1)
                 {

@@ -227,7 +227,7 @@ namespace sam3_api
 			}
 			// Only rows with a non-empty CODIGO are sent; the server returns each row with
 			// art_estado holding its error text, or an empty string when the row is clean.
-			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importverif", "", entregar_token_usuario: true, e_servidor.central);
+			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importverif", "", true, e_servidor.central);
 			if (respuesta.valido)
 			{
 				// A null deserialization leaves the grid empty but still counts as finished, so
@@ -401,7 +401,7 @@ namespace sam3_api
 			}
 			// Same flow as ImportarExcel, but the server verifies the rows as updates to existing
 			// items.
-			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_actualverif", "", entregar_token_usuario: true, e_servidor.central);
+			var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_actualverif", "", true, e_servidor.central);
 			if (respuesta.valido)
 			{
 				List<mod_inv_articulos_import> retorno = JsonConvert.DeserializeObject<List<mod_inv_articulos_import>>(respuesta.content);
@@ -515,7 +515,7 @@ namespace sam3_api
 							datos.Add(ent);
 						}
 					}
-					var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importsave", "", entregar_token_usuario: true, e_servidor.central);
+					var respuesta = await clscom.Api_Post(datos, "srv_inv", "inv_mant_articulos_importsave", "", true, e_servidor.central);
 					if (respuesta.valido)
 					{
 						List<mod_inv_articulos_import> retorno = JsonConvert.DeserializeObject<List<mod_inv_articulos_import>>(respuesta.content);
@@ -584,7 +584,7 @@ namespace sam3_api
             grid_lista.TabIndex = 0;
             cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_grabar.Enabled = false;
-            cmd_grabar.ImageIcon = SamIcon.icon_guardar;
+            cmd_grabar.ImageIcon = SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "F10";
             cmd_grabar.Location = new System.Drawing.Point(103, 416);
@@ -595,7 +595,7 @@ namespace sam3_api
             cmd_grabar.TabStop = false;
             cmd_grabar.Click += new EventHandler(cmd_grabar_Click);
             cmd_pegardata.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            cmd_pegardata.ImageIcon = SamIcon.icon_template;
+            cmd_pegardata.ImageIcon = SamIcon.files;
             cmd_pegardata.Text = "Cargar";
             cmd_pegardata.ShortCut = "F7";
             cmd_pegardata.Location = new System.Drawing.Point(7, 416);
@@ -607,7 +607,7 @@ namespace sam3_api
             cmd_pegardata.Click += new EventHandler(cmd_pegardata_Click);
             cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            cmd_close.ImageIcon = SamIcon.icon_exit;
+            cmd_close.ImageIcon = SamIcon.salir;
             cmd_close.Text = "Cerrar";
             cmd_close.ShortCut = "Esc";
             cmd_close.Location = new System.Drawing.Point(748, 416);

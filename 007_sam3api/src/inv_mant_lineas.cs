@@ -1162,8 +1162,8 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageOffsetX = 3;
             this.cmd_actualizar.Location = new System.Drawing.Point(634, 3);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
@@ -1628,7 +1628,7 @@ namespace sam3_api
             // txt_cta_costo_0
             // 
             this.txt_cta_costo_0.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_costo_0.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_costo_0.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_costo_0.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_costo_0.Location = new System.Drawing.Point(289, 266);
             this.txt_cta_costo_0.MaxLength = 17;
@@ -1640,7 +1640,7 @@ namespace sam3_api
             // txt_cta_costo_iva
             // 
             this.txt_cta_costo_iva.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_costo_iva.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_costo_iva.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_costo_iva.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_costo_iva.Location = new System.Drawing.Point(139, 266);
             this.txt_cta_costo_iva.MaxLength = 17;
@@ -1652,7 +1652,7 @@ namespace sam3_api
             // txt_cta_dev_0
             // 
             this.txt_cta_dev_0.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_dev_0.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_dev_0.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_dev_0.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_dev_0.Location = new System.Drawing.Point(289, 242);
             this.txt_cta_dev_0.MaxLength = 17;
@@ -1664,7 +1664,7 @@ namespace sam3_api
             // txt_cta_dev_iva
             // 
             this.txt_cta_dev_iva.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_dev_iva.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_dev_iva.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_dev_iva.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_dev_iva.Location = new System.Drawing.Point(139, 242);
             this.txt_cta_dev_iva.MaxLength = 17;
@@ -1676,7 +1676,7 @@ namespace sam3_api
             // txt_cta_desc_0
             // 
             this.txt_cta_desc_0.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_desc_0.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_desc_0.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_desc_0.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_desc_0.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txt_cta_desc_0.Location = new System.Drawing.Point(289, 218);
@@ -1690,7 +1690,7 @@ namespace sam3_api
             // txt_cta_desc_iva
             // 
             this.txt_cta_desc_iva.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_desc_iva.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_desc_iva.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_desc_iva.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_desc_iva.Location = new System.Drawing.Point(139, 218);
             this.txt_cta_desc_iva.MaxLength = 17;
@@ -1702,7 +1702,7 @@ namespace sam3_api
             // txt_cta_venta_0
             // 
             this.txt_cta_venta_0.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_venta_0.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_venta_0.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_venta_0.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_venta_0.Location = new System.Drawing.Point(289, 194);
             this.txt_cta_venta_0.MaxLength = 17;
@@ -1724,7 +1724,7 @@ namespace sam3_api
             // txt_cta_venta_iva
             // 
             this.txt_cta_venta_iva.ActionButtonHotKey = tormerix.HotKeys.F5;
-            this.txt_cta_venta_iva.ActionButtonIcon = tormerix.SamActionIcon.Search;
+            this.txt_cta_venta_iva.ActionButtonIcon = tormerix.SamActionIcon.search;
             this.txt_cta_venta_iva.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txt_cta_venta_iva.Location = new System.Drawing.Point(139, 194);
             this.txt_cta_venta_iva.MaxLength = 17;
@@ -1803,7 +1803,7 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(281, 307);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -1818,7 +1818,7 @@ namespace sam3_api
             this.cmd_grabar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(96, 307);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "F10";
@@ -1857,7 +1857,7 @@ namespace sam3_api
             this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(5, 6);
             this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_nuevo.Name = "cmd_nuevo";
@@ -1875,7 +1875,7 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(201, 6);
             this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -1894,7 +1894,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(573, 6);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -1911,7 +1911,7 @@ namespace sam3_api
             this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(103, 6);
             this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_modificar.Name = "cmd_modificar";

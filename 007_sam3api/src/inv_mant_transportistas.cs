@@ -624,7 +624,7 @@ namespace sam3_api
             //
             this.cmd_nuevo.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_nuevo.ImageIcon = SamIcon.nuevo;
+            this.cmd_nuevo.ImageIcon = SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new System.Drawing.Point(3, 5);
@@ -640,7 +640,7 @@ namespace sam3_api
             //
             this.cmd_eliminar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_eliminar.ImageIcon = SamIcon.eliminar;
+            this.cmd_eliminar.ImageIcon = SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new System.Drawing.Point(199, 5);
@@ -672,7 +672,7 @@ namespace sam3_api
             //
             this.cmd_modificar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_modificar.ImageIcon = SamIcon.modificar;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(101, 5);
@@ -716,7 +716,7 @@ namespace sam3_api
             //
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.eliminar;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(365, 190);
@@ -729,7 +729,7 @@ namespace sam3_api
             // cmd_grabar
             //
             this.cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
-            this.cmd_grabar.ImageIcon = SamIcon.grabar;
+            this.cmd_grabar.ImageIcon = SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new System.Drawing.Point(180, 190);

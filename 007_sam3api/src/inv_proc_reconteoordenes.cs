@@ -161,7 +161,7 @@ namespace sam3_api
             // 
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = SamIcon.Cancelar;
+            cmd_cancelar.ImageIcon = SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(335, 123);
@@ -184,7 +184,7 @@ namespace sam3_api
             // cmd_procesar
             // 
             cmd_procesar.AccessibleRole = AccessibleRole.PushButton;
-            cmd_procesar.ImageIcon = SamIcon.Procesar;
+            cmd_procesar.ImageIcon = SamIcon.procesar;
             cmd_procesar.Text = "Procesar";
             cmd_procesar.ShortCut = "ENTER";
             cmd_procesar.Location = new Point(148, 123);
@@ -198,7 +198,7 @@ namespace sam3_api
             // 
             cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cerrar.DialogResult = DialogResult.Cancel;
-            cmd_cerrar.ImageIcon = SamIcon.Cerrar;
+            cmd_cerrar.ImageIcon = SamIcon.cerrar;
             cmd_cerrar.Text = "Cerrar";
             cmd_cerrar.ShortCut = "Esc";
             cmd_cerrar.Location = new Point(335, 123);

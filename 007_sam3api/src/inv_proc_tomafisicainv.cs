@@ -689,7 +689,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                sam3_api.SamServer.mod_inv_bodegas y = clscom.Lista_BodegasCLS(m_bodegas);
+                SamServer.mod_inv_bodegas y = clscom.Lista_BodegasCLS(m_bodegas);
                 if (y.encontrado == 1)
                 {
                     this.txt_bodega.Tag = y.bod_numero;
@@ -727,7 +727,7 @@ namespace sam3_api
             bool x = false;
             try
             {
-                sam3_api.SamServer.mod_inv_bodegas y = clscom.Search_BodegasCLS(m_bodegas, this.txt_bodega.Value, true);
+                SamServer.mod_inv_bodegas y = clscom.Search_BodegasCLS(m_bodegas, this.txt_bodega.Value, true);
                 if (y.encontrado == 1)
                 {
                     this.txt_bodega.Tag = y.bod_numero;
@@ -755,7 +755,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                sam3_api.SamServer.mod_inv_lineas_mini y = clscom.Lista_LineasCLS(m_lineas);
+                SamServer.mod_inv_lineas_mini y = clscom.Lista_LineasCLS(m_lineas);
                 if (y.encontrado == 1)
                 {
                     this.txt_linea.Tag = y.linea_num;
@@ -778,7 +778,7 @@ namespace sam3_api
                 // of being restored.
                 if (Mycls.toint(txt_linea.Value) > 0)
                 {
-                    sam3_api.SamServer.mod_inv_lineas_mini y = clscom.Search_LineasCLS(m_lineas, this.txt_linea.Value, false);
+                    SamServer.mod_inv_lineas_mini y = clscom.Search_LineasCLS(m_lineas, this.txt_linea.Value, false);
                     if (y.encontrado == 1)
                     {
                         this.txt_linea.Tag = Mycls.toint(txt_linea.Value);
@@ -804,7 +804,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                sam3_api.SamServer.mod_inv_marcas y = clscom.Lista_MarcasCLS(m_marcas);
+                SamServer.mod_inv_marcas y = clscom.Lista_MarcasCLS(m_marcas);
                 if (y.encontrado == 1)
                 {
                     this.txt_marca.Tag = y.marca_num;
@@ -826,7 +826,7 @@ namespace sam3_api
             {
                 if (Mycls.toint(txt_marca.Value) > 0)
                 {
-                    sam3_api.SamServer.mod_inv_marcas y = clscom.Search_MarcasCLS(m_marcas, this.txt_marca.Value, false);
+                    SamServer.mod_inv_marcas y = clscom.Search_MarcasCLS(m_marcas, this.txt_marca.Value, false);
                     if (y.encontrado == 1)
                     {
                         this.txt_marca.Tag = Mycls.toint(txt_marca.Value);

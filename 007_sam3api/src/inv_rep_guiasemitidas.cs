@@ -544,7 +544,7 @@ namespace sam3_api
             //
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = SamIcon.Cerrar;
+            cmd_cancelar.ImageIcon = SamIcon.cerrar;
             cmd_cancelar.Text = "Cerrar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(293, 208);
@@ -557,7 +557,7 @@ namespace sam3_api
             // cmd_imprimir
             //
             cmd_imprimir.AccessibleRole = AccessibleRole.PushButton;
-            cmd_imprimir.ImageIcon = SamIcon.Imprimir;
+            cmd_imprimir.ImageIcon = SamIcon.printer;
             cmd_imprimir.Text = "Imprimir";
             cmd_imprimir.ShortCut = "F10";
             cmd_imprimir.Location = new Point(98, 208);

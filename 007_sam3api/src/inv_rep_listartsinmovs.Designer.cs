@@ -176,7 +176,7 @@ namespace sam3_api
             // 
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cerrar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(293, 145);
@@ -189,7 +189,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             cmd_imprimir.AccessibleRole = AccessibleRole.PushButton;
-            cmd_imprimir.ImageIcon = tormerix.SamIcon.Diskdown;
+            cmd_imprimir.ImageIcon = tormerix.SamIcon.save;
             cmd_imprimir.Text = "Imprimir";
             cmd_imprimir.ShortCut = "F10";
             cmd_imprimir.Location = new Point(98, 145);

@@ -538,7 +538,7 @@ namespace sam3_api
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_imprimir.Enabled = false;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.print2;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new System.Drawing.Point(98, 156);

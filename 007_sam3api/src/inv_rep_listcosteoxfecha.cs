@@ -23,14 +23,14 @@ namespace sam3_api
 
         private void inv_rep_kardexstock_Load(object sender, EventArgs e)
         {
-            Left = sam3_core.sam3_core.GetSettingUsrInt(Name, "left", Left);
-            Top = sam3_core.sam3_core.GetSettingUsrInt(Name, "top", Top);
+            Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
+            Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
             loadcircle.Stop();
         }
         private void inv_rep_kardexstock_FormClosed(System.Object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            sam3_core.sam3_core.SaveSettingUsrInt(Name, "left", Left);
-            sam3_core.sam3_core.SaveSettingUsrInt(Name, "top", Top);
+            sam3_core.SaveSettingUsrInt(Name, "left", Left);
+            sam3_core.SaveSettingUsrInt(Name, "top", Top);
         }
 
         private void inv_rep_kardexstock_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
@@ -183,11 +183,11 @@ namespace sam3_api
         }
         private void EventoSimple_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            sam3_core.sam3_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
         private void EventoSimple_SoloEnter(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            sam3_core.sam3_core.KeysProcessEventSoloEnter(e);
+            sam3_core.KeysProcessEventSoloEnter(e);
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace sam3_api
             }
             else
             {
-                sam3_core.sam3_core.KeysProcessEventSoloEnter(e);
+                sam3_core.KeysProcessEventSoloEnter(e);
             }
         }
 
@@ -290,7 +290,7 @@ namespace sam3_api
             }
             else
             {
-                sam3_core.sam3_core.KeysProcessEventSoloEnter(e);
+                sam3_core.KeysProcessEventSoloEnter(e);
             }
         }
 
@@ -320,7 +320,7 @@ namespace sam3_api
             }
             else
             {
-                sam3_core.sam3_core.KeysProcessEventSoloEnter(e);
+                sam3_core.KeysProcessEventSoloEnter(e);
             }
         }
 
@@ -339,7 +339,7 @@ namespace sam3_api
             }
             else
             {
-                sam3_core.sam3_core.KeysProcessEventSoloEnter(e);
+                sam3_core.KeysProcessEventSoloEnter(e);
             }
         }
 

@@ -13,7 +13,7 @@ namespace sam3_api
         private int lastrango1;
         private int lastrango2;
         private string lastrango = "";
-        sam3_apiclass clscom = new SamServer.sam3_apiclass();
+        sam3_apiclass clscom = new sam3_apiclass();
 
       
        
@@ -349,7 +349,7 @@ namespace sam3_api
                 e.Handled = true;
                 // Only the description text is taken from the chosen article; no id is kept, so
                 // the range is by description text.
-                mod_inv_articulos_mini résultado = clscom.Lista_ArticulosStock();
+                mod_inv_articulos_mini résultado = clscom.Lista_ArticulosStock(0, "");
                 if (résultado.encontrado == 1)
                 {
                     
@@ -369,7 +369,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                mod_inv_articulos_mini résultado = clscom.Lista_ArticulosStock();
+                mod_inv_articulos_mini résultado = clscom.Lista_ArticulosStock(0, "");
                 if (résultado.encontrado == 1)
                 {
 

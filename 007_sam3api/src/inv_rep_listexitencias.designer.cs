@@ -191,7 +191,7 @@ namespace sam3_api
             cmd_cancelar.DialogResult = DialogResult.Cancel;
             cmd_cancelar.FlatStyle = FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Location = new Point(293, 184);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.ShortCut = "Esc";
@@ -208,7 +208,7 @@ namespace sam3_api
             cmd_imprimir.Enabled = false;
             cmd_imprimir.FlatStyle = FlatStyle.Flat;
             cmd_imprimir.Image = null;
-            cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             cmd_imprimir.Location = new Point(98, 184);
             cmd_imprimir.Name = "cmd_imprimir";
             cmd_imprimir.ShortCut = "F10";

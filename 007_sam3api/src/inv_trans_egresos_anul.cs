@@ -115,7 +115,7 @@ namespace sam3_api
                         rpta = "inv_trans_egresos_data_anul"; 
                     }
 
-                    api_result ret = await clscom.Api_Post(txt_motivo.Text, "srv_inv", rpta, p, true, e_servidor.local);
+                    mod_apiresp ret = await clscom.Api_Post(txt_motivo.Text, "srv_inv", rpta, p, true, e_servidor.local);
 
                     if (ret.valido)
                     {
@@ -296,7 +296,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             this.cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
-            this.cmd_grabar.ImageIcon = SamIcon.Save;
+            this.cmd_grabar.ImageIcon = SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new Point(141, 119);
@@ -310,7 +310,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new Point(326, 119);

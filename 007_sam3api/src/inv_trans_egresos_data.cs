@@ -2626,7 +2626,7 @@ namespace sam3_api
             this.cmd_cargarconteo.FlatAppearance.BorderSize = 0;
             this.cmd_cargarconteo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cargarconteo.Image = null;
-            this.cmd_cargarconteo.ImageIcon = tormerix.SamIcon.Cargar;
+            this.cmd_cargarconteo.ImageIcon = tormerix.SamIcon.dataimport;
             this.cmd_cargarconteo.Location = new System.Drawing.Point(402, 439);
             this.cmd_cargarconteo.Name = "cmd_cargarconteo";
             this.cmd_cargarconteo.ShortCut = "Ctrl+F8";
@@ -2640,7 +2640,7 @@ namespace sam3_api
             this.cmd_grabar.FlatAppearance.BorderSize = 0;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(6, 439);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "Ctrl+G";
@@ -2654,7 +2654,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(104, 439);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -2688,7 +2688,7 @@ namespace sam3_api
             this.cmd_cargarstock.FlatAppearance.BorderSize = 0;
             this.cmd_cargarstock.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cargarstock.Image = null;
-            this.cmd_cargarstock.ImageIcon = tormerix.SamIcon.Cargar;
+            this.cmd_cargarstock.ImageIcon = tormerix.SamIcon.dataimport;
             this.cmd_cargarstock.Location = new System.Drawing.Point(514, 439);
             this.cmd_cargarstock.Name = "cmd_cargarstock";
             this.cmd_cargarstock.ShortCut = "Ctrl+F9";

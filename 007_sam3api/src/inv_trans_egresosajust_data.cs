@@ -998,7 +998,7 @@ namespace sam3_api
             cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
             cmd_grabar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_grabar.Enabled = false;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.imgicon_print;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.printer;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "Ctrl+G";
             cmd_grabar.Location = new Point(6, 439);
@@ -1014,7 +1014,7 @@ namespace sam3_api
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.imgicon_cancel;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(102, 439);

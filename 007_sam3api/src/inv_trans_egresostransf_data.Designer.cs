@@ -112,7 +112,7 @@ namespace sam3_api
             this.cmd_grabar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_grabar.Enabled = false;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "Ctrl+G";
             this.cmd_grabar.Location = new System.Drawing.Point(6, 439);
@@ -129,7 +129,7 @@ namespace sam3_api
             this.cmd_cancelar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(102, 439);
@@ -882,7 +882,7 @@ namespace sam3_api
             this.cmd_cargarpedido.FlatAppearance.BorderSize = 0;
             this.cmd_cargarpedido.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cargarpedido.Image = null;
-            this.cmd_cargarpedido.ImageIcon = tormerix.SamIcon.Add;
+            this.cmd_cargarpedido.ImageIcon = tormerix.SamIcon.add;
             this.cmd_cargarpedido.ImageMargin = 2;
             this.cmd_cargarpedido.ImageOffsetX = 2;
             this.cmd_cargarpedido.Location = new System.Drawing.Point(559, 30);

@@ -1250,7 +1250,7 @@ namespace sam3_api
                         mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_cancel", "ie=" + this.txt_trans_ie.Text + "&bod=" + this.txt_trans_bod.Value.ToString() + "&num=" + this.txt_trans_num.Value.ToString());
                     }
                     // Refreshes the list form when it is open, without reselecting.
-                    inv_trans_egresos inv_trans_egresos = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresosvarios", false);
+                    inv_trans_egresos inv_trans_egresos = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresos");
                     if (inv_trans_egresos != null)
                     {
                         inv_trans_egresos.Lista_Cargar(false);
@@ -1428,7 +1428,7 @@ namespace sam3_api
 						this.loadcircle.Stop();
 						if (procesado)
 						{
-							inv_trans_egresos inv_trans_egresos = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresosvarios", false);
+							inv_trans_egresos inv_trans_egresos = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresos");
 							if (inv_trans_egresos != null)
 							{
 								inv_trans_egresos.Lista_Cargar(true);
@@ -1621,7 +1621,7 @@ namespace sam3_api
 			this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_grabar.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 			this.cmd_grabar.Enabled = false;
-			this.cmd_grabar.ImageIcon = tormerix.SamIcon.Archivo1;
+			this.cmd_grabar.ImageIcon = tormerix.SamIcon.files;
 			this.cmd_grabar.Text = "Grabar";
 			this.cmd_grabar.ShortCut = "Ctrl+G";
 			this.cmd_grabar.Location = new System.Drawing.Point(6, 439);
@@ -1634,7 +1634,7 @@ namespace sam3_api
 			this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cancelar.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Text = "Cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";
 			this.cmd_cancelar.Location = new System.Drawing.Point(102, 439);

@@ -586,7 +586,7 @@ namespace sam3_api
             this.cmd_recibido.FlatAppearance.BorderSize = 0;
             this.cmd_recibido.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_recibido.Image = null;
-            this.cmd_recibido.ImageIcon = tormerix.SamIcon.Ok;
+            this.cmd_recibido.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_recibido.Location = new System.Drawing.Point(210, 185);
             this.cmd_recibido.Name = "cmd_recibido";
             this.cmd_recibido.ShortCut = "F9";
@@ -603,7 +603,7 @@ namespace sam3_api
             this.cmd_entransito.FlatAppearance.BorderSize = 0;
             this.cmd_entransito.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_entransito.Image = null;
-            this.cmd_entransito.ImageIcon = tormerix.SamIcon.Transito;
+            this.cmd_entransito.ImageIcon = tormerix.SamIcon.truckmoving;
             this.cmd_entransito.Location = new System.Drawing.Point(108, 185);
             this.cmd_entransito.Name = "cmd_entransito";
             this.cmd_entransito.ShortCut = "F8";
@@ -620,7 +620,7 @@ namespace sam3_api
             this.cmd_pendiente.FlatAppearance.BorderSize = 0;
             this.cmd_pendiente.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pendiente.Image = null;
-            this.cmd_pendiente.ImageIcon = tormerix.SamIcon.Pendiente;
+            this.cmd_pendiente.ImageIcon = tormerix.SamIcon.clock;
             this.cmd_pendiente.Location = new System.Drawing.Point(6, 185);
             this.cmd_pendiente.Name = "cmd_pendiente";
             this.cmd_pendiente.ShortCut = "F7";
@@ -637,7 +637,7 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Err;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.stop;
             this.cmd_actualizar.Location = new System.Drawing.Point(471, 185);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.ShortCut = "F10";
@@ -653,7 +653,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Out;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_cancelar.Location = new System.Drawing.Point(564, 185);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";

@@ -129,7 +129,7 @@ namespace sam3_api
 				}
 				// The reason travels as the request body, while the query only identifies the
 				// transaction.
-				if ((await clscom.Api_Post(txt_motivo.Text, "srv_inv", methodapi, parapi, soloadmin: true)).valido)
+				if ((await clscom.Api_Post(txt_motivo.Text, "srv_inv", methodapi, parapi, true)).valido)
 				{
 					procesado = true;
 				}
@@ -284,7 +284,7 @@ namespace sam3_api
 			this.loadcircle.TabStop = false;
 			this.loadcircle.Stop();
 			this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_grabar.ImageIcon = tormerix.SamIcon.Check;
+			this.cmd_grabar.ImageIcon = tormerix.SamIcon.check;
 			this.cmd_grabar.Text = "Grabar";
 			this.cmd_grabar.ShortCut = "F10";
 			this.cmd_grabar.Location = new System.Drawing.Point(141, 119);
@@ -295,7 +295,7 @@ namespace sam3_api
 			this.cmd_grabar.Click += new System.EventHandler(cmd_grabar_Click);
 			this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Exit;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_cancelar.Text = "Cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";
 			this.cmd_cancelar.Location = new System.Drawing.Point(326, 119);

@@ -676,7 +676,7 @@ namespace sam3_api
             // 
             cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cerrar.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             cmd_cerrar.Text = "Cerrar";
             cmd_cerrar.ShortCut = "Esc";
             cmd_cerrar.Location = new System.Drawing.Point(460, 413);

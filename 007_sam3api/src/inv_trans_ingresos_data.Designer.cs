@@ -838,7 +838,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.close_window;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cancelar.Location = new System.Drawing.Point(100, 440);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";

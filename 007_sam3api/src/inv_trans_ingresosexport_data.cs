@@ -120,7 +120,7 @@ namespace sam3_api
                 txt_trans_ie.Text = "I";
 
                 //CARGAR PROPIEDADES
-                mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_init", "ie=I&tipoie=E", valida_timeout: true);
+                mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_init", "ie=I&tipoie=E", true);
                 if (e.valido)
                 {
                     dynamic j_result = JsonConvert.DeserializeObject<JObject>(e.content);
@@ -188,7 +188,7 @@ namespace sam3_api
                 this.txt_trans_num.Value = num;
 
                 //CARGAR PROPIEDADES
-                mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_mod", "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString() + "&tipoie=E", valida_timeout: true);
+                mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_mod", "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString() + "&tipoie=E", true);
                 if (e.valido)
                 {
                     dynamic j_result = JsonConvert.DeserializeObject<JObject>(e.content);
@@ -804,7 +804,7 @@ namespace sam3_api
                     string queryparams = "art=" + grid_detalle[row, "articulo"].ToString() + "&bod=" + m_bodega_id.ToString();
                     if (this.m_ubicaciones == 1) { queryparams += "&getubic=1&ubic=" + grid_detalle[row, "ubicacion"].ToString(); }
 
-                    mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_search_articulos", queryparams, valida_timeout: true);
+                    mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_search_articulos", queryparams, true);
                     if (e.valido)
                     {
                         mod_inv_articulos_mini currentART = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(e.content);
@@ -842,7 +842,7 @@ namespace sam3_api
             {
                 if (grid_detalle[row, "articulo"].ToString() != "")
                 {
-                    mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_search_articulos", "art=" + grid_detalle[row, "articulo"].ToString() + "&bod=" + m_bodega_id.ToString(), valida_timeout: true);
+                    mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_search_articulos", "art=" + grid_detalle[row, "articulo"].ToString() + "&bod=" + m_bodega_id.ToString(), true);
                     if (e.valido)
                     {
                         mod_inv_articulos_mini currentART = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(e.content);
@@ -962,7 +962,7 @@ namespace sam3_api
             {
                 string queryargs = "id=" + txt_cliente.Value.ToString() + "&bydoc=0";
 
-                mod_apiresp e = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", queryargs, valida_timeout: true);
+                mod_apiresp e = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", queryargs, true);
                 if (e.valido)
                 {
                     mod_cxc_clientes CLIENTE = JsonConvert.DeserializeObject<mod_cxc_clientes>(e.content);
@@ -1087,7 +1087,7 @@ namespace sam3_api
                 this.last_lineaid = 0;
 
                 string queryargs = "num=" + txt_export_num.Value.ToString() + "&bod=" + m_bodega_id.ToString();
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", queryargs, valida_timeout: true);
+                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", queryargs, true);
                 if (resp.valido)
                 {
                     dynamic j_result = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -1148,7 +1148,7 @@ namespace sam3_api
                     {
                         // In edit mode the server is told the edit was abandoned before the form
                         // closes. Its reply is not checked.
-                        mod_apiresp respcancel = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString(), valida_timeout: true);
+                        mod_apiresp respcancel = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString(), true);
                     }
 
                     inv_trans_ingresosexport frm = (inv_trans_ingresosexport)sam3_core.FormaGetObj("inv_trans_ingresosexport");
@@ -1290,7 +1290,7 @@ namespace sam3_api
 
                 // esnuevo tells the server whether to create or update. Only a create returns a
                 // summary holding the transaction number the server assigned.
-                mod_apiresp resp = await clscom.Api_Post(GRABAR_TRN, "srv_inv", "inv_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), valida_timeout: true);
+                mod_apiresp resp = await clscom.Api_Post(GRABAR_TRN, "srv_inv", "inv_trans_ingresos_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (resp.valido)
                 {
                     grabadocorrectamente = true;
@@ -1481,7 +1481,7 @@ namespace sam3_api
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Guardar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "Ctrl+G";
             this.cmd_grabar.Location = new System.Drawing.Point(6, 439);
@@ -1497,7 +1497,7 @@ namespace sam3_api
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(102, 439);

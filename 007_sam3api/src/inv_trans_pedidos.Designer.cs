@@ -413,8 +413,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Find;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.i24x24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(512, 31);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -432,7 +432,7 @@ namespace sam3_api
             this.cmd_auditoria.FlatAppearance.BorderSize = 0;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Auditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(778, 464);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";
@@ -452,7 +452,7 @@ namespace sam3_api
             this.cmd_close.FlatAppearance.BorderSize = 0;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new System.Drawing.Point(876, 464);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -471,7 +471,7 @@ namespace sam3_api
             this.cmd_transacciones.FlatAppearance.BorderSize = 0;
             this.cmd_transacciones.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.Tran;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_transacciones.Location = new System.Drawing.Point(497, 464);
             this.cmd_transacciones.Name = "cmd_transacciones";
             this.cmd_transacciones.ShortCut = "F7";
@@ -490,7 +490,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(399, 464);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -509,7 +509,7 @@ namespace sam3_api
             this.cmd_anular.FlatAppearance.BorderSize = 0;
             this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_anular.Image = null;
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.Borrar;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_anular.Location = new System.Drawing.Point(203, 464);
             this.cmd_anular.Name = "cmd_anular";
             this.cmd_anular.ShortCut = "F3";
@@ -528,7 +528,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Modificar;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(105, 464);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -547,7 +547,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Find;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(301, 464);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -566,7 +566,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(7, 464);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";

@@ -250,7 +250,7 @@ namespace sam3_api
             cmd_consultar.FlatAppearance.BorderSize = 0;
             cmd_consultar.FlatStyle = FlatStyle.Flat;
             cmd_consultar.Image = null;
-            cmd_consultar.ImageIcon = SamIcon.buscar;
+            cmd_consultar.ImageIcon = SamIcon.search;
             cmd_consultar.Location = new Point(6, 242);
             cmd_consultar.Name = "cmd_consultar";
             cmd_consultar.ShortCut = "F5";

@@ -237,7 +237,7 @@ namespace sam3_api
             cmd_cerrar.FlatAppearance.BorderSize = 0;
             cmd_cerrar.FlatStyle = FlatStyle.Flat;
             cmd_cerrar.Image = null;
-            cmd_cerrar.ImageIcon = SamIcon.Cerrar;
+            cmd_cerrar.ImageIcon = SamIcon.cerrar;
             cmd_cerrar.Location = new Point(95, 188);
             cmd_cerrar.Name = "cmd_cerrar";
             cmd_cerrar.ShortCut = "Esc";
@@ -254,7 +254,7 @@ namespace sam3_api
             cmd_imprimirconcosto.FlatAppearance.BorderSize = 0;
             cmd_imprimirconcosto.FlatStyle = FlatStyle.Flat;
             cmd_imprimirconcosto.Image = null;
-            cmd_imprimirconcosto.ImageIcon = SamIcon.ImprimirCosto;
+            cmd_imprimirconcosto.ImageIcon = SamIcon.printer;
             cmd_imprimirconcosto.Location = new Point(68, 111);
             cmd_imprimirconcosto.Name = "cmd_imprimirconcosto";
             cmd_imprimirconcosto.ShortCut = "Ctrl+C";
@@ -270,7 +270,7 @@ namespace sam3_api
             cmd_imprimirsincosto.FlatAppearance.BorderSize = 0;
             cmd_imprimirsincosto.FlatStyle = FlatStyle.Flat;
             cmd_imprimirsincosto.Image = null;
-            cmd_imprimirsincosto.ImageIcon = SamIcon.Imprimir;
+            cmd_imprimirsincosto.ImageIcon = SamIcon.printer;
             cmd_imprimirsincosto.Location = new Point(68, 73);
             cmd_imprimirsincosto.Name = "cmd_imprimirsincosto";
             cmd_imprimirsincosto.ShortCut = "Ctrl+P";

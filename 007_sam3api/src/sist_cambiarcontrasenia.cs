@@ -61,7 +61,7 @@ namespace sam3_api
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
             // probar fortaleza de la clave
-            if (clscom.PasswordCheck(txt_clavenueva.Text) < e_passwordscore.aceptable)
+            if (clscom.PasswordCheck(txt_clavenueva.Text) < e_passwordscore.Aceptable)
             {
                 // Strength is checked before the repeat match, so a weak password is reported even
                 // when the two boxes differ.
@@ -95,7 +95,7 @@ namespace sam3_api
                 // The current and new passwords travel together in credtoken, joined by "@@"
                 // before encryption; the other fields stay empty or zero. If resp.valido is false
                 // the dialog stays open with no message here.
-                SamServer.mod_response resp = await clscom.Api_Post(logindata, "srv_app", "sist_mant_usuarios_clavesave", "", true);
+                mod_apiresp resp = await clscom.Api_Post(logindata, "srv_app", "sist_mant_usuarios_clavesave", "", true);
 
                 if (resp.valido)
                 {
@@ -132,27 +132,27 @@ namespace sam3_api
             // Recomputed on every keystroke; a score outside the five handled values leaves the
             // label as it was.
             e_passwordscore score = clscom.PasswordCheck(txt_clavenueva.Text);
-            if (score == e_passwordscore.noaceptable)
+            if (score == e_passwordscore.NoValido)
             {
                 label_password.Text = "Contraseña no válida";
                 label_password.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
             }
-            else if (score == e_passwordscore.debil)
+            else if (score == e_passwordscore.Debil)
             {
                 label_password.Text = "Contraseña débil";
                 label_password.BackColor = System.Drawing.Color.White;
             }
-            else if (score == e_passwordscore.aceptable)
+            else if (score == e_passwordscore.Aceptable)
             {
                 label_password.Text = "Contraseña aceptable";
                 label_password.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             }
-            else if (score == e_passwordscore.fuerte)
+            else if (score == e_passwordscore.Fuerte)
             {
                 label_password.Text = "Contraseña fuerte";
                 label_password.BackColor = System.Drawing.Color.Yellow;
             }
-            else if (score == e_passwordscore.muyfuerte)
+            else if (score == e_passwordscore.MuyFuerte)
             {
                 label_password.Text = "Contraseña muy fuerte";
                 label_password.BackColor = System.Drawing.Color.FromArgb(128, 255, 128);

@@ -339,7 +339,7 @@ namespace sam3_api
 			this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_modificar.Image = null;
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.editar;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Location = new System.Drawing.Point(249, 421);
 			this.cmd_modificar.Name = "cmd_modificar";
 			this.cmd_modificar.ShortCut = "F6";
@@ -356,7 +356,7 @@ namespace sam3_api
 			this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_nuevo.Image = null;
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.nuevo;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Location = new System.Drawing.Point(154, 421);
 			this.cmd_nuevo.Name = "cmd_nuevo";
 			this.cmd_nuevo.ShortCut = "F4";
@@ -373,7 +373,7 @@ namespace sam3_api
 			this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_eliminar.Image = null;
-			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.eliminar;
+			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_eliminar.Location = new System.Drawing.Point(344, 421);
 			this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_eliminar.Name = "cmd_eliminar";

@@ -71,7 +71,7 @@ namespace sam3_api
             // 
             cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.CancelarMin;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(262, 119);
@@ -83,7 +83,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.GrabarRecord;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "F10";
             cmd_grabar.Location = new Point(71, 119);

@@ -385,7 +385,7 @@ namespace sam3_api
 
 		private void EventoSimple_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			sam3_core.KeysProcessEvent(sender, e, enter: true);
+			sam3_core.KeysProcessEvent(sender, e, true);
 		}
 
 		private void EventoSimpleSoloEnter_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -646,7 +646,7 @@ namespace sam3_api
 			{
 				if (txt_usuario.Text != "")
 				{
-					mod_mant_usuarios_mini empleado = clscom.Search_UsuariosCLS(m_usuarios, txt_usuario.Text, bypervasive: true);
+					mod_mant_usuarios_mini empleado = clscom.Search_UsuariosCLS(m_usuarios, txt_usuario.Text);
 					if (empleado.encontrado == 1)
 					{
 						txt_nombre.Text = empleado.user_nombre;
@@ -720,10 +720,10 @@ namespace sam3_api
 			this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_nuevo.FlatAppearance.BorderSize = 0;
 			this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Text = "Nuevo";
 			this.cmd_nuevo.ShortCut = "F4";
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Nuevo;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Location = new System.Drawing.Point(5, 250);
 			this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.cmd_nuevo.Name = "cmd_nuevo";
@@ -739,7 +739,7 @@ namespace sam3_api
 			this.cmd_eliminar.FlatAppearance.BorderSize = 0;
 			this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_eliminar.Image = null;
-			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Cancel;
+			this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_eliminar.Location = new System.Drawing.Point(103, 250);
 			this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.cmd_eliminar.Name = "cmd_eliminar";
@@ -754,7 +754,7 @@ namespace sam3_api
 			this.cmd_close.FlatAppearance.BorderSize = 0;
 			this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_close.Image = null;
-			this.cmd_close.ImageIcon = tormerix.SamIcon.SalidaPuerta;
+			this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_close.Location = new System.Drawing.Point(709, 250);
 			this.cmd_close.Name = "cmd_close";
 			this.cmd_close.ShortCut = "Esc";
@@ -833,7 +833,7 @@ namespace sam3_api
 			this.cmd_generar.FlatAppearance.BorderSize = 0;
 			this.cmd_generar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_generar.Image = null;
-			this.cmd_generar.ImageIcon = tormerix.SamIcon.Generar;
+			this.cmd_generar.ImageIcon = tormerix.SamIcon.procesar;
 			this.cmd_generar.Location = new System.Drawing.Point(12, 372);
 			this.cmd_generar.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.cmd_generar.Name = "cmd_generar";
@@ -857,7 +857,7 @@ namespace sam3_api
 			this.cmd_cancelar.FlatAppearance.BorderSize = 0;
 			this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cancelar.Image = null;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Location = new System.Drawing.Point(252, 372);
 			this.cmd_cancelar.Name = "cmd_cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";

@@ -272,7 +272,7 @@ namespace sam3_api
 			cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			cmd_actualizar.Image = null;
 			cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
-			cmd_actualizar.ImageIconSize = tormerix.SamIconSize._24;
+			cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			cmd_actualizar.ImageMargin = 2;
 			cmd_actualizar.ImageOffsetX = 2;
 			cmd_actualizar.Location = new System.Drawing.Point(352, 30);

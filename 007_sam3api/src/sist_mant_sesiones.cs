@@ -223,7 +223,7 @@ namespace sam3_api {
 		{
 			grid_lista.Focus();
 			
-			if(sam3_core.m_usersession.usuario_administrador == false)
+			if(sam3_core.m_usersession.usuario_administrador != 1)
 			{
 				return;
 			}

@@ -235,7 +235,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.DELETE;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(5, 422);
             this.cmd_eliminar.Margin = new Padding(2, 0, 2, 0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -253,7 +253,7 @@ namespace sam3_api
             this.cmd_close.FlatAppearance.BorderSize = 0;
             this.cmd_close.FlatStyle = FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.CLOSE;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(716, 422);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";

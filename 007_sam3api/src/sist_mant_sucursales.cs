@@ -867,7 +867,7 @@ namespace sam3_api
             cmd_grabar.FlatAppearance.BorderSize = 0;
             cmd_grabar.FlatStyle = FlatStyle.Flat;
             cmd_grabar.Image = null;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Location = new Point(147, 305);
             cmd_grabar.Name = "cmd_grabar";
             cmd_grabar.ShortCut = "F10";
@@ -882,7 +882,7 @@ namespace sam3_api
             cmd_cancelar.FlatAppearance.BorderSize = 0;
             cmd_cancelar.FlatStyle = FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Location = new Point(290, 305);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.ShortCut = "Esc";
@@ -1647,7 +1647,7 @@ namespace sam3_api
             cmd_eliminar.FlatAppearance.BorderSize = 0;
             cmd_eliminar.FlatStyle = FlatStyle.Flat;
             cmd_eliminar.Image = null;
-            cmd_eliminar.ImageIcon = tormerix.SamIcon.Cancel;
+            cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_eliminar.Location = new Point(201, 247);
             cmd_eliminar.Name = "cmd_eliminar";
             cmd_eliminar.ShortCut = "F3";
@@ -1664,7 +1664,7 @@ namespace sam3_api
             cmd_modificar.FlatAppearance.BorderSize = 0;
             cmd_modificar.FlatStyle = FlatStyle.Flat;
             cmd_modificar.Image = null;
-            cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             cmd_modificar.Location = new Point(103, 247);
             cmd_modificar.Name = "cmd_modificar";
             cmd_modificar.ShortCut = "F6";
@@ -1681,7 +1681,7 @@ namespace sam3_api
             cmd_nuevo.FlatAppearance.BorderSize = 0;
             cmd_nuevo.FlatStyle = FlatStyle.Flat;
             cmd_nuevo.Image = null;
-            cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+            cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             cmd_nuevo.Location = new Point(5, 247);
             cmd_nuevo.Name = "cmd_nuevo";
             cmd_nuevo.ShortCut = "F4";
@@ -1698,7 +1698,7 @@ namespace sam3_api
             cmd_cerrar.FlatAppearance.BorderSize = 0;
             cmd_cerrar.FlatStyle = FlatStyle.Flat;
             cmd_cerrar.Image = null;
-            cmd_cerrar.ImageIcon = tormerix.SamIcon.Close;
+            cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             cmd_cerrar.Location = new Point(620, 247);
             cmd_cerrar.Name = "cmd_cerrar";
             cmd_cerrar.ShortCut = "Esc";
@@ -1715,7 +1715,7 @@ namespace sam3_api
             cmd_auditoria.FlatAppearance.BorderSize = 0;
             cmd_auditoria.FlatStyle = FlatStyle.Flat;
             cmd_auditoria.Image = null;
-            cmd_auditoria.ImageIcon = tormerix.SamIcon.Audit;
+            cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             cmd_auditoria.Location = new Point(522, 247);
             cmd_auditoria.Name = "cmd_auditoria";
             cmd_auditoria.ShortCut = "F10";

@@ -144,7 +144,7 @@ namespace sam3_api
             this.cmd_clavetempenviar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_clavetempenviar.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.cmd_clavetempenviar.Image = null;
-            this.cmd_clavetempenviar.ImageIcon = tormerix.SamIcon.mail_error;
+            this.cmd_clavetempenviar.ImageIcon = tormerix.SamIcon.mail;
             this.cmd_clavetempenviar.ImageMargin = 2;
             this.cmd_clavetempenviar.ImageOffsetX = 2;
             this.cmd_clavetempenviar.LabelVOffset = -1;
@@ -180,7 +180,7 @@ namespace sam3_api
             this.cmd_grabar.FlatAppearance.BorderSize = 0;
             this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.disk;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(139, 278);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "F10";
@@ -196,7 +196,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(327, 278);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -617,7 +617,7 @@ namespace sam3_api
             this.cmd_close.FlatAppearance.BorderSize = 0;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.logout;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new System.Drawing.Point(709, 378);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -655,7 +655,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.documento;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.files;
             this.cmd_nuevo.Location = new System.Drawing.Point(2, 0);
             this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.cmd_nuevo.Name = "cmd_nuevo";
@@ -673,7 +673,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancelar;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(96, 0);
             this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -690,7 +690,7 @@ namespace sam3_api
             this.cmd_modificar.FlatAppearance.BorderSize = 0;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.gif18;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.none;
             this.cmd_modificar.Location = new System.Drawing.Point(190, 0);
             this.cmd_modificar.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.cmd_modificar.Name = "cmd_modificar";
@@ -724,7 +724,7 @@ namespace sam3_api
             this.cmd_sucursales.FlatAppearance.BorderSize = 0;
             this.cmd_sucursales.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_sucursales.Image = null;
-            this.cmd_sucursales.ImageIcon = tormerix.SamIcon.shop_h32;
+            this.cmd_sucursales.ImageIcon = tormerix.SamIcon.storecheck;
             this.cmd_sucursales.Location = new System.Drawing.Point(378, 0);
             this.cmd_sucursales.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.cmd_sucursales.Name = "cmd_sucursales";

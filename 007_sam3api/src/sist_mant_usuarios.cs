@@ -39,13 +39,13 @@ namespace sam3_api
         {
             ((Control)this.loadcircle).Top = 0;
             this.loadcircle.Stop();
-            this.Left = sam3_core.sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
-            this.Top = sam3_core.sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
+            this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
+            this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
             this.Height = 463;
             this.panel_lista.Dock = DockStyle.Fill;
             this.panel_datos.Dock = DockStyle.Fill;
             m_estado = e_estado.e_estado_none;
-            ((Control)this.cmd_nuevo).Visible = ((sam3_core.sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.sam3_core.m_usersession.usuario_supervisor == 1) ? true : false);
+            ((Control)this.cmd_nuevo).Visible = ((sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.m_usersession.usuario_supervisor == 1) ? true : false);
             this.grid_lista.Rows.MaxSize = 21;
             this.grid_lista.Rows.DefaultSize = 21;
             this.grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
@@ -61,7 +61,7 @@ namespace sam3_api
             this.grid_lista.Styles.Highlight.Border.Direction = C1.Win.C1FlexGrid.BorderDirEnum.Horizontal;
             this.grid_lista.Styles.Highlight.Border.Color = Color.Gray;
             // The timer starts disabled and is enabled in Shown after the first load.
-            m_timer_search.Interval = sam3_core.sam3_core.m_searchinterval;
+            m_timer_search.Interval = sam3_core.m_searchinterval;
             m_timer_search.Tick += m_timer_search_Tick;
         }
         /// <summary>
@@ -97,8 +97,8 @@ namespace sam3_api
         {
             if (this.WindowState != FormWindowState.Minimized)
             {
-                sam3_core.sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
-                sam3_core.sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
+                sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
+                sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
             }
         }
         /// <summary>
@@ -181,7 +181,7 @@ namespace sam3_api
         {
             if (!m_cargando)
             {
-                if ((DateTime.Now - m_lastseach_time).TotalMilliseconds > sam3_core.sam3_core.m_searchloadtime && txt_buscar.Text != m_lastsearch_string)
+                if ((DateTime.Now - m_lastseach_time).TotalMilliseconds > sam3_core.m_searchloadtime && txt_buscar.Text != m_lastsearch_string)
                 {
                     GridLista_Cargar(false);
                 }
@@ -271,7 +271,7 @@ namespace sam3_api
         private void cmd_nuevo_Click(object sender, EventArgs e)
         {
             this.grid_lista.Focus();
-            if (sam3_core.sam3_core.m_usersession.usuario_administrador == 1)
+            if (sam3_core.m_usersession.usuario_administrador == 1)
             {
                 if (m_estado != e_estado.e_estado_none)
                 {
@@ -287,8 +287,8 @@ namespace sam3_api
                 cmd_clavetempenviar.Visible = false;
                 // Administrators and supervisors may change the admin notification. Only
                 // supervisors may edit the email address.
-                switch_notif_admin.ReadOnly = !(sam3_core.sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.sam3_core.m_usersession.usuario_supervisor == 1);
-                this.txt_correo.ReadOnly = !(sam3_core.sam3_core.m_usersession.usuario_supervisor == 1);
+                switch_notif_admin.ReadOnly = !(sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.m_usersession.usuario_supervisor == 1);
+                this.txt_correo.ReadOnly = !(sam3_core.m_usersession.usuario_supervisor == 1);
                 this.txt_usuario.Focus();
             }
         }
@@ -334,8 +334,8 @@ namespace sam3_api
                         switch_notif_inv.Checked = Mycls.toint(userinfo.usuario.usrxcia_notif_inv) == 1 ? true : false;
                         switch_notif_fact.Checked = Mycls.toint(userinfo.usuario.usrxcia_notif_fact) == 1 ? true : false;
                         switch_notif_admin.Checked = Mycls.toint(userinfo.usuario.usrxcia_notif_admin) == 1 ? true : false;
-                        switch_notif_admin.ReadOnly = !(sam3_core.sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.sam3_core.m_usersession.usuario_supervisor == 1);
-                        this.txt_correo.ReadOnly = !(sam3_core.sam3_core.m_usersession.usuario_supervisor == 1);
+                        switch_notif_admin.ReadOnly = !(sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.m_usersession.usuario_supervisor == 1);
+                        this.txt_correo.ReadOnly = !(sam3_core.m_usersession.usuario_supervisor == 1);
                         this.panel_lista.Visible = false;
                         this.panel_datos.Visible = true;
                         m_estado = e_estado.e_estado_modificar;
@@ -449,18 +449,18 @@ namespace sam3_api
         }
         private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
         {
-            sam3_core.sam3_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
         private void EventoSimpleSoloEnter_KeyDown(object sender, KeyEventArgs e)
         {
-            sam3_core.sam3_core.KeysProcessEventSoloEnter(e);
+            sam3_core.KeysProcessEventSoloEnter(e);
         }
         private void EventoSimple_Editado(object sender, EventArgs e)
         {
         }
         private void chk_tienda_KeyDown(object sender, KeyEventArgs e)
         {
-            sam3_core.sam3_core.KeysProcessEventSoloEnter(e);
+            sam3_core.KeysProcessEventSoloEnter(e);
         }        
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
@@ -631,7 +631,7 @@ namespace sam3_api
             }
             else
             {
-                sam3_core.sam3_core.KeysProcessEvent(sender, e, true);
+                sam3_core.KeysProcessEvent(sender, e, true);
             }
         }
         /// <summary>

@@ -531,7 +531,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.arrow_180_small;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_cancelar.Location = new System.Drawing.Point(262, 463);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -545,7 +545,7 @@ namespace sam3_api
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.diskette_small;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(102, 463);
             this.cmd_grabar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_grabar.Name = "cmd_grabar";

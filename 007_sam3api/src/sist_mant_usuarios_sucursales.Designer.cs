@@ -61,7 +61,7 @@ namespace sam3_api
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cerrar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
             cmd_cancelar.Text = "Cerrar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new System.Drawing.Point(259, 388);
@@ -76,7 +76,7 @@ namespace sam3_api
             cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
             cmd_grabar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_grabar.Enabled = false;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Guardar;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "F10";
             cmd_grabar.Location = new System.Drawing.Point(99, 388);

@@ -486,11 +486,11 @@ namespace sam3_api
 			this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_actualizar.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.cmd_actualizar.Image = null;
-			this.cmd_actualizar.ImageAlign = tormerix.SamAlignment.MiddleRight;
+			this.cmd_actualizar.ImageAlign = tormerix.SamAlignment.Right;
 			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
 			this.cmd_actualizar.ImageMargin = 2;
 			this.cmd_actualizar.ImageOffsetX = 2;
-			this.cmd_actualizar.LabelAlign = tormerix.SamAlignment.MiddleRight;
+			this.cmd_actualizar.LabelAlign = tormerix.SamAlignment.Right;
 			this.cmd_actualizar.Location = new System.Drawing.Point(438, 55);
 			this.cmd_actualizar.Name = "cmd_actualizar";
 			this.cmd_actualizar.Size = new System.Drawing.Size(120, 22);
@@ -524,7 +524,7 @@ namespace sam3_api
 			// 
 			// sam_textbox1
 			// 
-			this.sam_textbox1.ActionButtonIcon = tormerix.SamActionIcon.browse;
+			this.sam_textbox1.ActionButtonIcon = tormerix.SamActionIcon.search;
 			this.sam_textbox1.ActionButtonHotKey = tormerix.HotKeys.F5;
 			this.sam_textbox1.Location = new System.Drawing.Point(110, 55);
 			this.sam_textbox1.Name = "sam_textbox1";
@@ -541,7 +541,7 @@ namespace sam3_api
 			// 
 			// txt_inicio
 			// 
-			this.txt_inicio.BorderMode = tormerix.BorderMode.ThreeDimensional;
+			this.txt_inicio.BorderMode = tormerix.BorderMode.Sunken;
 			this.txt_inicio.Location = new System.Drawing.Point(110, 5);
 			this.txt_inicio.Name = "txt_inicio";
 			this.txt_inicio.Size = new System.Drawing.Size(530, 22);
@@ -554,7 +554,7 @@ namespace sam3_api
 			this.cmd_imprimirraw2.FlatAppearance.BorderSize = 0;
 			this.cmd_imprimirraw2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_imprimirraw2.Image = null;
-			this.cmd_imprimirraw2.ImageIcon = tormerix.SamIcon.print;
+			this.cmd_imprimirraw2.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimirraw2.Location = new System.Drawing.Point(127, 455);
 			this.cmd_imprimirraw2.Name = "cmd_imprimirraw2";
 			this.cmd_imprimirraw2.ShortCut = "Ctrl+F9";
@@ -568,7 +568,7 @@ namespace sam3_api
 			this.cmd_cerrar2.FlatAppearance.BorderSize = 0;
 			this.cmd_cerrar2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cerrar2.Image = null;
-			this.cmd_cerrar2.ImageIcon = tormerix.SamIcon.exit;
+			this.cmd_cerrar2.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_cerrar2.Location = new System.Drawing.Point(709, 455);
 			this.cmd_cerrar2.Name = "cmd_cerrar2";
 			this.cmd_cerrar2.ShortCut = "ESC";
@@ -584,7 +584,7 @@ namespace sam3_api
 			this.cmd_imprimirparse2.FlatAppearance.BorderSize = 0;
 			this.cmd_imprimirparse2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_imprimirparse2.Image = null;
-			this.cmd_imprimirparse2.ImageIcon = tormerix.SamIcon.print;
+			this.cmd_imprimirparse2.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimirparse2.Location = new System.Drawing.Point(6, 455);
 			this.cmd_imprimirparse2.Name = "cmd_imprimirparse2";
 			this.cmd_imprimirparse2.ShortCut = "F9";
@@ -614,10 +614,10 @@ namespace sam3_api
 			this.sam_button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.sam_button1.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.sam_button1.Image = null;
-			this.sam_button1.ImageAlign = tormerix.SamAlignment.MiddleRight;
+			this.sam_button1.ImageAlign = tormerix.SamAlignment.Right;
 			this.sam_button1.ImageIcon = tormerix.SamIcon.refresh;
 			this.sam_button1.ImageMargin = 2;
-			this.sam_button1.LabelAlign = tormerix.SamAlignment.MiddleRight;
+			this.sam_button1.LabelAlign = tormerix.SamAlignment.Right;
 			this.sam_button1.Location = new System.Drawing.Point(311, 455);
 			this.sam_button1.Name = "sam_button1";
 			this.sam_button1.Size = new System.Drawing.Size(120, 32);

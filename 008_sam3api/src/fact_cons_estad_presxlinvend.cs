@@ -1025,7 +1025,7 @@ namespace sam3_api
             this.cmd_presupuesto.Enabled = false;
             this.cmd_presupuesto.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_presupuesto.Image = null;
-            this.cmd_presupuesto.ImageIcon = tormerix.SamIcon.money;
+            this.cmd_presupuesto.ImageIcon = tormerix.SamIcon.dollar;
             this.cmd_presupuesto.Location = new System.Drawing.Point(454, 476);
             this.cmd_presupuesto.Name = "cmd_presupuesto";
             this.cmd_presupuesto.ShortCut = "F7";
@@ -1043,7 +1043,7 @@ namespace sam3_api
             this.cmd_modificar.Enabled = false;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(199, 476);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -1061,7 +1061,7 @@ namespace sam3_api
             this.cmd_eliminar.Enabled = false;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(103, 476);
             this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -1115,7 +1115,7 @@ namespace sam3_api
             this.cmd_procesar.Enabled = false;
             this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesar.Image = null;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.process;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
             this.cmd_procesar.Location = new System.Drawing.Point(550, 476);
             this.cmd_procesar.Name = "cmd_procesar";
             this.cmd_procesar.ShortCut = "F9";
@@ -1150,7 +1150,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(826, 476);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -1167,7 +1167,7 @@ namespace sam3_api
             this.cmd_listar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_listar.Image = null;
             this.cmd_listar.ImageIcon = tormerix.SamIcon.search;
-            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.size24;
+            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_listar.Location = new System.Drawing.Point(426, 26);
             this.cmd_listar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_listar.Name = "cmd_listar";

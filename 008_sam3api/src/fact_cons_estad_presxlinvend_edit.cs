@@ -226,7 +226,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(269, 84);
@@ -238,7 +238,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Accept;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_grabar.Text = "Aceptar";
             this.cmd_grabar.ShortCut = "ENTER";
             this.cmd_grabar.Location = new System.Drawing.Point(93, 84);

@@ -751,7 +751,7 @@ namespace sam3_api
             this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cerrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new System.Drawing.Point(371, 324);
@@ -765,7 +765,7 @@ namespace sam3_api
             // 
             this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new System.Drawing.Point(8, 324);
@@ -813,7 +813,7 @@ namespace sam3_api
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new System.Drawing.Point(275, 324);

@@ -733,7 +733,7 @@ namespace sam3_api {
             // 
             this.cmd_exportar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_exportar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.Export;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.packageup;
             this.cmd_exportar.Text = "Export";
             this.cmd_exportar.ShortCut = "Ctrl+E";
             this.cmd_exportar.Location = new System.Drawing.Point(921, 555);
@@ -748,7 +748,7 @@ namespace sam3_api {
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(1017, 555);
@@ -761,10 +761,10 @@ namespace sam3_api {
             // cmd_listar
             // 
             this.cmd_listar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_listar.ImageIcon = tormerix.SamIcon.List;
+            this.cmd_listar.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_listar.Text = "Ver/Listar";
             this.cmd_listar.ShortCut = "";
-            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_listar.Location = new System.Drawing.Point(426, 27);
             this.cmd_listar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_listar.Name = "cmd_listar";

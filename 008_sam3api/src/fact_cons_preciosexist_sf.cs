@@ -221,7 +221,7 @@ namespace sam3_api
                     // request runs then differ from m_lastsearch_string, and the timer loads again
                     // once the request finishes.
                     m_lastsearch_string = txt_buscar.Text;
-                    mod_apiresp clsdata = await this.clscom.Api_Get("srv_fact", "fact_cons_preciosexist", "buscar=" + Mycls.apiparamsendclean(txt_buscar.Text), muestramsg: true);
+                    mod_apiresp clsdata = await this.clscom.Api_Get("srv_fact", "fact_cons_preciosexist", "buscar=" + Mycls.apiparamsendclean(txt_buscar.Text), showerror: true);
                     if (clsdata.valido)
                     {
                         var parsedata = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(clsdata.content);
@@ -1125,7 +1125,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Consultar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(802, 463);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -1143,7 +1143,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Location = new System.Drawing.Point(900, 463);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
@@ -1156,7 +1156,7 @@ namespace sam3_api
             // txt_desccomercial
             // 
             this.txt_desccomercial.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.txt_desccomercial.InputMode = tormerix.InputMode.Text;
+            this.txt_desccomercial.InputMode = tormerix.InputMode.Normal;
             this.txt_desccomercial.Location = new System.Drawing.Point(92, 428);
             this.txt_desccomercial.MaxLength = 0;
             this.txt_desccomercial.Name = "txt_desccomercial";

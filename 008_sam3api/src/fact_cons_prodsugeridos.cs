@@ -553,7 +553,7 @@ namespace sam3_api
 
 		private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
 		{
-			sam3_core.KeysProcessEvent(sender, e, cancelaramayusculas: true);
+			sam3_core.KeysProcessEvent(sender, e);
 		}
 
 		/// <summary>
@@ -954,7 +954,7 @@ namespace sam3_api
             this.cmd_exportar.FlatAppearance.BorderSize = 0;
             this.cmd_exportar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportar.Image = null;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.EXCEL;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Location = new System.Drawing.Point(757, 473);
             this.cmd_exportar.Name = "cmd_exportar";
             this.cmd_exportar.ShortCut = "Ctrl+E";
@@ -972,7 +972,7 @@ namespace sam3_api
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.ELIMINAR;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(100, 473);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -990,7 +990,7 @@ namespace sam3_api
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.NUEVO;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(6, 473);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -1008,7 +1008,7 @@ namespace sam3_api
             this.cmd_procesar.FlatAppearance.BorderSize = 0;
             this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_procesar.Image = null;
-            this.cmd_procesar.ImageIcon = tormerix.SamIcon.DATABASE;
+            this.cmd_procesar.ImageIcon = tormerix.SamIcon.none;
             this.cmd_procesar.Location = new System.Drawing.Point(288, 473);
             this.cmd_procesar.Name = "cmd_procesar";
             this.cmd_procesar.Size = new System.Drawing.Size(96, 32);
@@ -1025,7 +1025,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.SALIR;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(845, 473);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -1041,8 +1041,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.FILTRAR;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Grande;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_actualizar.Location = new System.Drawing.Point(465, 30);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -1117,7 +1117,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.FILTRAR;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(194, 473);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";

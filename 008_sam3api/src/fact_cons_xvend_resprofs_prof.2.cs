@@ -106,7 +106,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = FlatStyle.Flat;
-            this.cmd_consultar.ImageIcon = SamIcon.Search;
+            this.cmd_consultar.ImageIcon = SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(7, 435);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_consultar.Name = "cmd_consultar";
@@ -124,7 +124,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = FlatStyle.Flat;
             this.cmd_salir.ForeColor = Color.Transparent;
-            this.cmd_salir.ImageIcon = SamIcon.Left;
+            this.cmd_salir.ImageIcon = SamIcon.arrowleft;
             this.cmd_salir.Location = new System.Drawing.Point(712, 435);
             this.cmd_salir.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_salir.Name = "cmd_salir";

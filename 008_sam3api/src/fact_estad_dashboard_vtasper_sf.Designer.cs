@@ -471,7 +471,7 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = ((System.Drawing.Image)(resources.GetObject("cmd_actualizar.Image")));
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.actualizar;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_actualizar.Location = new System.Drawing.Point(24, 253);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.ShortCut = "F8";

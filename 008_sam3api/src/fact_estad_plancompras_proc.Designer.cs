@@ -56,7 +56,7 @@ namespace sam3_api
 			//cmd_procesar
 			//
 			this.cmd_procesar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_procesar.ImageIcon = tormerix.SamIcon.Procesar;
+			this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
 			this.cmd_procesar.Text = "Procesar";
 			this.cmd_procesar.ShortCut = "ENTER";
 			this.cmd_procesar.Location = new System.Drawing.Point(101, 128);
@@ -70,7 +70,7 @@ namespace sam3_api
 			//
 			this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_cerrar.Text = "Cerrar";
 			this.cmd_cerrar.ShortCut = "Esc";
 			this.cmd_cerrar.Location = new System.Drawing.Point(288, 128);

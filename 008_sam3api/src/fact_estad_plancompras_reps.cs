@@ -332,7 +332,7 @@ namespace sam3_api
                 e.Handled = true;
                 // In description mode the range ends are free text; the picker only copies a
                 // description in and keeps no id.
-                SamServer.mod_inv_articulos_mini art_sel = clscom.Lista_ArticulosStock();
+                SamServer.mod_inv_articulos_mini art_sel = clscom.Lista_ArticulosStock(0, "");
                 if (art_sel.encontrado == 1)
                 {
                     txt_rango1_desc.Text = art_sel.art_descripcion;
@@ -350,7 +350,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                SamServer.mod_inv_articulos_mini art_sel = clscom.Lista_ArticulosStock();
+                SamServer.mod_inv_articulos_mini art_sel = clscom.Lista_ArticulosStock(0, "");
                 if (art_sel.encontrado == 1)
                 {
                     txt_rango2_desc.Text = art_sel.art_descripcion;
@@ -659,7 +659,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(280, 256);
@@ -672,7 +672,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new System.Drawing.Point(85, 256);

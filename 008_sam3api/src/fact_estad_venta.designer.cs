@@ -92,7 +92,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = global::tormerix.SamIcon.X_sign;
+            this.cmd_close.ImageIcon = global::tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new global::System.Drawing.Point(1032, 623);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -106,7 +106,7 @@ namespace sam3_api
             this.cmd_actualizar.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_actualizar.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = global::tormerix.SamIcon.magnifier_refresh;
+            this.cmd_actualizar.ImageIcon = global::tormerix.SamIcon.refresh;
             this.cmd_actualizar.Location = new global::System.Drawing.Point(1034, 6);
             this.cmd_actualizar.Name = "cmd_actualizar";
             this.cmd_actualizar.ShortCut = "F8";

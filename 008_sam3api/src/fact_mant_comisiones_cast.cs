@@ -664,7 +664,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new Point(271, 148);
@@ -676,7 +676,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             this.cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
-            this.cmd_grabar.ImageIcon = SamIcon.Grabar;
+            this.cmd_grabar.ImageIcon = SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new Point(86, 148);
@@ -723,7 +723,7 @@ namespace sam3_api
             // 
             this.cmd_nuevo.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_nuevo.ImageIcon = SamIcon.Nuevo;
+            this.cmd_nuevo.ImageIcon = SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new Point(5, 6);
@@ -738,7 +738,7 @@ namespace sam3_api
             // 
             this.cmd_eliminar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_eliminar.ImageIcon = SamIcon.Cancelar;
+            this.cmd_eliminar.ImageIcon = SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new Point(201, 6);
@@ -754,7 +754,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_close.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.cmd_close.DialogResult = DialogResult.Cancel;
-            this.cmd_close.ImageIcon = SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new Point(353, 6);
@@ -768,7 +768,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_modificar.ImageIcon = SamIcon.Modificar;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new Point(103, 6);

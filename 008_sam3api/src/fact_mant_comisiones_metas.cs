@@ -615,7 +615,7 @@ namespace sam3_api {
             //
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(314, 266);
@@ -807,7 +807,7 @@ namespace sam3_api {
             this.cmd_close.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_close.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
             this.cmd_close.DialogResult = DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.back;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(501, 3);
@@ -821,7 +821,7 @@ namespace sam3_api {
             //
             this.cmd_eliminar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancelar;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new System.Drawing.Point(197, 4);
@@ -836,7 +836,7 @@ namespace sam3_api {
             //
             this.cmd_modificar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.editar;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(101, 4);
@@ -851,7 +851,7 @@ namespace sam3_api {
             //
             this.cmd_nuevo.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.agregar;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new System.Drawing.Point(5, 4);

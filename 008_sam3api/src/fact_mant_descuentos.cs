@@ -648,7 +648,7 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_eliminar.FlatStyle = FlatStyle.Flat;
             this.cmd_eliminar.Image = (Image)null;
-            this.cmd_eliminar.ImageIcon = SamIcon.delete;
+            this.cmd_eliminar.ImageIcon = SamIcon.cancel;
             this.cmd_eliminar.Location = new Point(198, 441);
             this.cmd_eliminar.Margin = new Padding(0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -663,7 +663,7 @@ namespace sam3_api
             this.cmd_modificar.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = FlatStyle.Flat;
             this.cmd_modificar.Image = (Image)null;
-            this.cmd_modificar.ImageIcon = SamIcon.edit;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Location = new Point(102, 441);
             this.cmd_modificar.Margin = new Padding(0);
             this.cmd_modificar.Name = "cmd_modificar";
@@ -679,7 +679,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = DialogResult.Cancel;
             this.cmd_close.FlatStyle = FlatStyle.Flat;
             this.cmd_close.Image = (Image)null;
-            this.cmd_close.ImageIcon = SamIcon.close;
+            this.cmd_close.ImageIcon = SamIcon.cerrar;
             this.cmd_close.Location = new Point(818, 441);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -714,7 +714,7 @@ namespace sam3_api
             this.cmd_ver.FlatStyle = FlatStyle.Flat;
             this.cmd_ver.Image = (Image)null;
             this.cmd_ver.ImageIcon = SamIcon.search;
-            this.cmd_ver.ImageIconSize = SamIconSize.icon24;
+            this.cmd_ver.ImageIconSize = SamIconSize.Icon24;
             this.cmd_ver.Location = new Point(287, 28);
             this.cmd_ver.Name = "cmd_ver";
             this.cmd_ver.Size = new Size(90, 22);
@@ -790,7 +790,7 @@ namespace sam3_api
             this.cmd_imprimir.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_imprimir.FlatStyle = FlatStyle.Flat;
             this.cmd_imprimir.Image = (Image)null;
-            this.cmd_imprimir.ImageIcon = SamIcon.print;
+            this.cmd_imprimir.ImageIcon = SamIcon.printer;
             this.cmd_imprimir.Location = new Point(294, 441);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -804,7 +804,7 @@ namespace sam3_api
             this.cmd_auditoria.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_auditoria.FlatStyle = FlatStyle.Flat;
             this.cmd_auditoria.Image = (Image)null;
-            this.cmd_auditoria.ImageIcon = SamIcon.audits;
+            this.cmd_auditoria.ImageIcon = SamIcon.clipboard;
             this.cmd_auditoria.Location = new Point(722, 441);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";
@@ -894,7 +894,7 @@ namespace sam3_api
             this.cmd_revalidar2.BackgroundImageLayout = ImageLayout.Stretch;
             this.cmd_revalidar2.FlatStyle = FlatStyle.Flat;
             this.cmd_revalidar2.Image = (Image)null;
-            this.cmd_revalidar2.ImageIcon = SamIcon.sync;
+            this.cmd_revalidar2.ImageIcon = SamIcon.refresh;
             this.cmd_revalidar2.Location = new Point(496, 441);
             this.cmd_revalidar2.Name = "cmd_revalidar2";
             this.cmd_revalidar2.ShortCut = "Ctrl+R";

@@ -207,7 +207,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.icon_cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(347, 199);
@@ -221,7 +221,7 @@ namespace sam3_api
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.icon_aceptar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new System.Drawing.Point(166, 199);

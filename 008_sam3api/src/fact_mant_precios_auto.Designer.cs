@@ -149,7 +149,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(293, 172);
@@ -162,7 +162,7 @@ namespace sam3_api
             // cmd_procesar
             // 
             this.cmd_procesar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_procesar.ImageIcon = global::tormerix.SamIcon.Accept;
+            this.cmd_procesar.ImageIcon = global::tormerix.SamIcon.ok;
             this.cmd_procesar.Text = "Procesar";
             this.cmd_procesar.ShortCut = "ENTER";
             this.cmd_procesar.Location = new System.Drawing.Point(98, 172);

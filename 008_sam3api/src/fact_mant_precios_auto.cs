@@ -261,7 +261,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress=true;
                 e.Handled=true;
-                var rdata=clscom.Lista_ArticulosStock();
+                var rdata=clscom.Lista_ArticulosStock(0, "");
                 if (rdata.encontrado == 1)
                 {
                     txt_desc1.Text = rdata.art_descripcion;
@@ -278,7 +278,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                var rdata = clscom.Lista_ArticulosStock();
+                var rdata = clscom.Lista_ArticulosStock(0, "");
                 if (rdata.encontrado == 1)
                 {
                     txt_desc2.Text = rdata.art_descripcion;

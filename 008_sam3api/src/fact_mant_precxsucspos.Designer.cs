@@ -65,7 +65,7 @@ namespace sam3_api
 			this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_close.Image = null;
-			this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+			this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_close.Location = new System.Drawing.Point(288, 2);
 			this.cmd_close.Name = "cmd_close";
 			this.cmd_close.ShortCut = "Esc";
@@ -82,7 +82,7 @@ namespace sam3_api
 			this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_consultar.Image = null;
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_consultar.Location = new System.Drawing.Point(6, 478);
 			this.cmd_consultar.Name = "cmd_consultar";
 			this.cmd_consultar.ShortCut = "F5";
@@ -110,8 +110,8 @@ namespace sam3_api
 			this.cmd_listar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_listar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_listar.Image = null;
-			this.cmd_listar.ImageIcon = tormerix.SamIcon.Search;
-			this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+			this.cmd_listar.ImageIcon = tormerix.SamIcon.search;
+			this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_listar.Location = new System.Drawing.Point(527, 5);
 			this.cmd_listar.Name = "cmd_listar";
 			this.cmd_listar.Size = new System.Drawing.Size(90, 22);
@@ -151,7 +151,7 @@ namespace sam3_api
 			this.cmd_grabar.Enabled = false;
 			this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_grabar.Image = null;
-			this.cmd_grabar.ImageIcon = tormerix.SamIcon.Save;
+			this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
 			this.cmd_grabar.Location = new System.Drawing.Point(91, 478);
 			this.cmd_grabar.Name = "cmd_grabar";
 			this.cmd_grabar.ShortCut = "F10";
@@ -167,7 +167,7 @@ namespace sam3_api
 			this.cmd_exportexcel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_exportexcel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_exportexcel.Image = null;
-			this.cmd_exportexcel.ImageIcon = tormerix.SamIcon.Excel;
+			this.cmd_exportexcel.ImageIcon = tormerix.SamIcon.excel;
 			this.cmd_exportexcel.Location = new System.Drawing.Point(100, 2);
 			this.cmd_exportexcel.Name = "cmd_exportexcel";
 			this.cmd_exportexcel.ShortCut = "Ctrl+E";
@@ -184,7 +184,7 @@ namespace sam3_api
 			this.cmd_seleccionar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_seleccionar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_seleccionar.Image = null;
-			this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.Select;
+			this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.check;
 			this.cmd_seleccionar.Location = new System.Drawing.Point(192, 2);
 			this.cmd_seleccionar.Name = "cmd_seleccionar";
 			this.cmd_seleccionar.ShortCut = "F7";
@@ -326,7 +326,7 @@ namespace sam3_api
 			this.cmd_exportxml.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_exportxml.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_exportxml.Image = null;
-			this.cmd_exportxml.ImageIcon = tormerix.SamIcon.Xml;
+			this.cmd_exportxml.ImageIcon = tormerix.SamIcon.xml;
 			this.cmd_exportxml.Location = new System.Drawing.Point(8, 2);
 			this.cmd_exportxml.Name = "cmd_exportxml";
 			this.cmd_exportxml.ShortCut = "Ctrl+X";

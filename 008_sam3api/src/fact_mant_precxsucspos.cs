@@ -536,7 +536,7 @@ namespace sam3_api
 		}
 		private void cmd_consultar_Click(System.Object sender, System.EventArgs e)
 		{
-			if (!sam3_core.PermisoLeerEspecifico(m_perm_factconsultas))
+			if (!sam3_core.PermisoLeerEspecifico(m_perm_factconsultas, e_permiso.e_perm_cons))
 			{
 				clscom.msgerror("Usuario No autorizado!");
 				return;
@@ -547,7 +547,7 @@ namespace sam3_api
 				string x = grid_lista[grid_lista.Row, 1].ToString();
 				fact_cons_preciosexist_ver f = new fact_cons_preciosexist_ver();
 				f.MdiParent = this.MdiParent;
-				f.CargarData(x);
+				f.CargarData(x, "");
 				f.Show();
 				f.Focus();
 				return;

@@ -152,7 +152,7 @@ namespace sam3_api
             this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cerrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new System.Drawing.Point(247, 391);
@@ -187,7 +187,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Aceptar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_grabar.Text = "Aceptar";
             this.cmd_grabar.ShortCut = "ENTER";
             this.cmd_grabar.Location = new System.Drawing.Point(64, 391);

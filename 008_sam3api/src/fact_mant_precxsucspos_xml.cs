@@ -482,7 +482,7 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cancelar.Location = new System.Drawing.Point(287, 144);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -498,7 +498,7 @@ namespace sam3_api
             this.cmd_exportar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_exportar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_exportar.Image = null;
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.Exportar;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.packageup;
             this.cmd_exportar.Location = new System.Drawing.Point(92, 144);
             this.cmd_exportar.Name = "cmd_exportar";
             this.cmd_exportar.ShortCut = "F10";

@@ -1085,7 +1085,7 @@ namespace sam3_api
 			this.sam_boton241.Font = new System.Drawing.Font("Verdana", 8F);
 			this.sam_boton241.Image = null;
 			this.sam_boton241.ImageIcon = tormerix.SamIcon.add;
-			this.sam_boton241.ImageIconSize = tormerix.SamIconSize.size24;
+			this.sam_boton241.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.sam_boton241.Location = new System.Drawing.Point(647, 29);
 			this.sam_boton241.Margin = new System.Windows.Forms.Padding(0);
 			this.sam_boton241.Name = "sam_boton241";

@@ -183,7 +183,7 @@ namespace sam3_api
 			this.cmd_procesar.FlatAppearance.BorderSize = 0;
 			this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_procesar.Image = null;
-			this.cmd_procesar.ImageIcon = tormerix.SamIcon.AC_PROCESS;
+			this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
 			this.cmd_procesar.Location = new System.Drawing.Point(83, 160);
 			this.cmd_procesar.Name = "cmd_procesar";
 			this.cmd_procesar.ShortCut = "F9";
@@ -199,7 +199,7 @@ namespace sam3_api
 			this.cmd_cerrar.FlatAppearance.BorderSize = 0;
 			this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cerrar.Image = null;
-			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.EXIT;
+			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_cerrar.Location = new System.Drawing.Point(285, 160);
 			this.cmd_cerrar.Name = "cmd_cerrar";
 			this.cmd_cerrar.ShortCut = "Esc";
@@ -215,7 +215,7 @@ namespace sam3_api
 			this.cmd_cancelar.FlatAppearance.BorderSize = 0;
 			this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cancelar.Image = null;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.UNLINKED;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.none;
 			this.cmd_cancelar.Location = new System.Drawing.Point(285, 160);
 			this.cmd_cancelar.Name = "cmd_cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";

@@ -77,7 +77,7 @@ namespace sam3_api
             // LEER DATOS EN EL SERVIDOR
             try
             {
-                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_facturas_init", "", isgzipped: true, e_servidor.local);
+                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_facturas_init", "", true, e_servidor.local);
                 if (respuesta.valido)
                 {
                     // JSON A DATATABLE
@@ -281,7 +281,7 @@ namespace sam3_api
                 // The search text is trimmed. The text box also upper-cases it as it is typed.
                 parameters += "&buscar=" + txt_buscar.Text.Trim();
                 // LEER DATOS EN EL SERVIDOR
-                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_aprobaciones_lista", parameters, isgzipped: true, e_servidor.local);
+                mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_aprobaciones_lista", parameters, true, e_servidor.local);
                 if (respuesta.valido)
                 {
                     // JSON A DATATABLE
@@ -540,7 +540,7 @@ namespace sam3_api
                     {
                         loadcircle.Start();
                         // llamar al api
-                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_anul", "id=" + record.aprobh_id.ToString(), isgzipped: true, e_servidor.local);
+                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_anul", "id=" + record.aprobh_id.ToString(), true, e_servidor.local);
                         if (respuesta.valido)
                         {
                             // CAMBIA EL ESTADO
@@ -589,7 +589,7 @@ namespace sam3_api
                     {
                         loadcircle.Start();
                         // llamar al api
-                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_aprob", "id=" + record.aprobh_id.ToString(), isgzipped: true, e_servidor.local);
+                        mod_apiresp respuesta = await clscom.Api_Post(null, "srv_fact", "fact_trans_aprobaciones_aprob", "id=" + record.aprobh_id.ToString(), true, e_servidor.local);
                         if (respuesta.valido)
                         {
                             // CAMBIA EL ESTADO

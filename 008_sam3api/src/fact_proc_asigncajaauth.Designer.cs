@@ -196,7 +196,7 @@ namespace sam3_api {
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Close;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Location = new System.Drawing.Point(756, 416);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";
@@ -212,8 +212,8 @@ namespace sam3_api {
             this.cmd_listar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_listar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_listar.Image = null;
-            this.cmd_listar.ImageIcon = tormerix.SamIcon.TableWebView;
-            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24x24;
+            this.cmd_listar.ImageIcon = tormerix.SamIcon.gridmoves;
+            this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_listar.Location = new System.Drawing.Point(440, 3);
             this.cmd_listar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_listar.Name = "cmd_listar";

@@ -43,7 +43,7 @@ namespace sam3_api
             // 
             this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.auditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new System.Drawing.Point(636, 394);
@@ -59,7 +59,7 @@ namespace sam3_api
             // 
             this.cmd_anular.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_anular.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.anular;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.block;
             this.cmd_anular.Text = "Anular";
             this.cmd_anular.ShortCut = "F3";
             this.cmd_anular.Location = new System.Drawing.Point(8, 394);
@@ -305,10 +305,10 @@ namespace sam3_api
             // cmd_actualizar
             // 
             this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.actualizar;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.size24;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(337, 29);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";

@@ -86,7 +86,7 @@ namespace sam3_api
 
         private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
         {
-            sam3_core.KeysProcessEvent<object>(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void fact_proc_cierrediario_FormClosed(object sender, FormClosedEventArgs e)
@@ -228,7 +228,7 @@ namespace sam3_api
             this.SuspendLayout();
             this.cmd_procesar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_procesar.Enabled = false;
-            this.cmd_procesar.ImageIcon = SamIcon.PDV_Consignacion;
+            this.cmd_procesar.ImageIcon = SamIcon.none;
             this.cmd_procesar.Text = "Procesar";
             this.cmd_procesar.ShortCut = "ENTER";
             this.cmd_procesar.Location = new System.Drawing.Point(99, 150);
@@ -321,7 +321,7 @@ namespace sam3_api
             this.Label1.TextAlign = ContentAlignment.MiddleLeft;
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.Pdt_cancel;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(0x12f, 150);

@@ -647,7 +647,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new System.Drawing.Point(95, 190);

@@ -344,7 +344,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                var p = clscom.Lista_ArticulosStock();
+                var p = clscom.Lista_ArticulosStock(0, "");
                 if (p.encontrado == 1)
                 {
                     // Description lookups fill only their own field, with no copying to the other
@@ -365,7 +365,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                var p = clscom.Lista_ArticulosStock();
+                var p = clscom.Lista_ArticulosStock(0, "");
                 if (p.encontrado == 1)
                 {
                     txt_rango2_desc.Text = p.art_descripcion;
@@ -640,7 +640,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(290, 190);
@@ -653,7 +653,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new System.Drawing.Point(95, 190);

@@ -127,7 +127,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.Salir;
+            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.salir;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(290, 126);
@@ -140,7 +140,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             this.cmd_imprimir.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = global::tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = global::tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new System.Drawing.Point(95, 126);

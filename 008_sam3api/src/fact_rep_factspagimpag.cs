@@ -65,7 +65,7 @@ public partial class fact_rep_factspagimpag : System.Windows.Forms.Form
 	/// </summary>
 	private async void fact_rep_xvend_resfacts_Shown(object sender, EventArgs e)
 	{
-		SamWindowsForms.mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1",true,e_servidor.local);
+		mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1",true,e_servidor.local);
 		
 		if (x.valido == true)
 		{

@@ -127,7 +127,7 @@ namespace sam3_api
 		/// </summary>
 		private async void fact_rep_xvend_resfacts_Shown(object sender, EventArgs e)
 		{
-			mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", valflag: true, (e_servidor)1);
+			mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, (e_servidor)1);
 			if (x.valido)
 			{
 				JObject jobject = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -249,7 +249,7 @@ namespace sam3_api
 				// The printer combo is filled by App_CargarImpresoras only when the init call
 				// succeeded. If it failed, the combo has no selection and this line throws into
 				// the catch below.
-				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "", txtini: true, autoclose: true);
+				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "");
 			}
 			catch (Exception ex)
 			{
@@ -273,7 +273,7 @@ namespace sam3_api
 
 		private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
 		{
-			sam3_core.KeysProcessEvent(sender, e, back_enter: true);
+			sam3_core.KeysProcessEvent(sender, e);
 		}
 
 		private void txt_fecha1_Validated(object sender, EventArgs e)
@@ -310,7 +310,7 @@ namespace sam3_api
 			}
 			else
 			{
-				sam3_core.KeysProcessEvent(sender, e, back_enter: true);
+				sam3_core.KeysProcessEvent(sender, e);
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace sam3_api
 			// The bodega, grupo and caja validators follow the same pattern.
 			if (Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value))
 			{
-				mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value, nuevo: false);
+				mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value);
 				txt_sucursal.Tag = mod_mant_sucursales_mini.suc_numero;
 				txt_sucursal.Value = mod_mant_sucursales_mini.suc_numero;
 				txt_sucursal_desc.Text = mod_mant_sucursales_mini.suc_descripcion;
@@ -345,7 +345,7 @@ namespace sam3_api
 			}
 			else
 			{
-				sam3_core.KeysProcessEvent(sender, e, back_enter: true);
+				sam3_core.KeysProcessEvent(sender, e);
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace sam3_api
 		{
 			if (Mycls.toint(txt_grupo.Tag) != Mycls.toint(txt_grupo.Value))
 			{
-				mod_fact_grupos_mini mod_fact_grupos_mini = clscom.Search_GruposDT(dt_grupos, txt_grupo.Value, nuevo: false);
+				mod_fact_grupos_mini mod_fact_grupos_mini = clscom.Search_GruposDT(dt_grupos, txt_grupo.Value);
 				txt_grupo.Tag = mod_fact_grupos_mini.grupo_numero;
 				txt_grupo.Value = mod_fact_grupos_mini.grupo_numero;
 				txt_grupo_desc.Text = mod_fact_grupos_mini.grupo_descripcion;
@@ -376,7 +376,7 @@ namespace sam3_api
 			}
 			else
 			{
-				sam3_core.KeysProcessEvent(sender, e, back_enter: true);
+				sam3_core.KeysProcessEvent(sender, e);
 			}
 		}
 
@@ -384,7 +384,7 @@ namespace sam3_api
 		{
 			if (Mycls.toint(txt_bodega.Tag) != Mycls.toint(txt_bodega.Value))
 			{
-				mod_inv_bodegas mod_inv_bodegas = clscom.Search_BodegaDT(dt_bodegas, txt_bodega.Value, nuevo: false);
+				mod_inv_bodegas mod_inv_bodegas = clscom.Search_BodegaDT(dt_bodegas, txt_bodega.Value);
 				txt_bodega.Tag = mod_inv_bodegas.bod_numero;
 				txt_bodega.Value = mod_inv_bodegas.bod_numero;
 				txt_bodega_desc.Text = mod_inv_bodegas.bod_nombre;
@@ -397,7 +397,7 @@ namespace sam3_api
 			{
 				e.Handled = true;
 				// The caja picker is a dialog created on each F5 and disposed after it closes.
-				using (caja_lista_cajasdt caja_lista_cajasdt = new caja_lista_cajasdt(dt_cajas))
+				using (caja_lista_cajasdt caja_lista_cajasdt = new caja_lista_cajasdt(dt_cajas, null))
 				{
 					if (caja_lista_cajasdt.ShowDialog() == DialogResult.OK)
 					{
@@ -419,7 +419,7 @@ namespace sam3_api
 			// A null Tag counts as "", so a field that was never set does not trigger a search.
 			if ((Mycls.isstrnullempty(txt_caja.Tag) ? "" : txt_caja.Tag.ToString()) != txt_caja.Text)
 			{
-				mod_caja_cuentas_mini mod_caja_cuentas_mini = clscom.Search_CajaDT(dt_cajas, txt_caja.Text, nuevo: false);
+				mod_caja_cuentas_mini mod_caja_cuentas_mini = clscom.Search_CajaDT(dt_cajas, txt_caja.Text);
 				txt_caja.Tag = mod_caja_cuentas_mini.caja_cuenta;
 				txt_caja.Text = mod_caja_cuentas_mini.caja_cuenta;
 				txt_caja_desc.Text = mod_caja_cuentas_mini.caja_descripcion;
@@ -1041,7 +1041,7 @@ namespace sam3_api
 			this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_imprimir.FlatAppearance.BorderSize = 0;
 			this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Pdf2;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.pdf;
 			this.cmd_imprimir.Location = new System.Drawing.Point(100, 255);
 			this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_imprimir.Name = "cmd_imprimir";
@@ -1059,7 +1059,7 @@ namespace sam3_api
 			this.cmd_cerrar.FlatAppearance.BorderSize = 0;
 			this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cerrar.ForeColor = System.Drawing.Color.Transparent;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.X;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_cerrar.Location = new System.Drawing.Point(295, 253);
 			this.cmd_cerrar.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_cerrar.Name = "cmd_cerrar";

@@ -426,7 +426,7 @@ namespace sam3_api
 
                 // The pick from the list fills only the description text; there is no stored code
                 // behind a description range.
-                var itemdata = clscom.Lista_ArticulosStock(0);
+                var itemdata = clscom.Lista_ArticulosStock(0, "");
                 if (itemdata.encontrado == 1)
                 {
                     txt_rango1_desc.Text = itemdata.art_descripcion;
@@ -458,7 +458,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 e.Handled = true;
 
-                var itemdata = clscom.Lista_ArticulosStock(0);
+                var itemdata = clscom.Lista_ArticulosStock(0, "");
                 if (itemdata.encontrado == 1)
                 {
                     txt_rango2_desc.Text = itemdata.art_descripcion;

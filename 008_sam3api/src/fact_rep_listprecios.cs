@@ -319,7 +319,7 @@ namespace sam3_api
             if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango1_desc.Enabled)
             {
                 e.SuppressKeyPress = e.Handled = true;
-                var l = clscom.Lista_ArticulosStock();
+                var l = clscom.Lista_ArticulosStock(0, "");
                 if (l.encontrado == 1)
                 {
                     txt_rango1_desc.Text = l.art_descripcion;
@@ -335,7 +335,7 @@ namespace sam3_api
             if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango2_desc.Enabled)
             {
                 e.SuppressKeyPress = e.Handled = true;
-                var l = clscom.Lista_ArticulosStock();
+                var l = clscom.Lista_ArticulosStock(0, "");
                 if (l.encontrado == 1)
                 {
                     txt_rango2_desc.Text = l.art_descripcion;

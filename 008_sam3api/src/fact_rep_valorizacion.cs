@@ -361,7 +361,7 @@ namespace sam3_api
 				e.Handled = true;
 				// Article search fills only the description. The range then compares text limits,
 				// not codes.
-				mod_inv_articulos_mini mod_inv_articulos_mini = clscom.Lista_ArticulosStock();
+				mod_inv_articulos_mini mod_inv_articulos_mini = clscom.Lista_ArticulosStock(0, "");
 				if (mod_inv_articulos_mini.encontrado == 1)
 				{
 					txt_rango1_desc.Text = mod_inv_articulos_mini.art_descripcion;
@@ -380,7 +380,7 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_inv_articulos_mini mod_inv_articulos_mini = clscom.Lista_ArticulosStock();
+				mod_inv_articulos_mini mod_inv_articulos_mini = clscom.Lista_ArticulosStock(0, "");
 				if (mod_inv_articulos_mini.encontrado == 1)
 				{
 					txt_rango2_desc.Text = mod_inv_articulos_mini.art_descripcion;
@@ -616,7 +616,7 @@ namespace sam3_api
 			this.Label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cerrar;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_cancelar.Text = "Cerrar";
 			this.cmd_cancelar.ShortCut = "Esc";
 			this.cmd_cancelar.Location = new System.Drawing.Point(290, 190);
@@ -626,7 +626,7 @@ namespace sam3_api
 			this.cmd_cancelar.TabIndex = 11;
 			this.cmd_cancelar.Click += new System.EventHandler(cmd_cancelar_Click);
 			this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Text = "Imprimir";
 			this.cmd_imprimir.ShortCut = "F10";
 			this.cmd_imprimir.Location = new System.Drawing.Point(95, 190);

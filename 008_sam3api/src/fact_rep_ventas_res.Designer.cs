@@ -211,7 +211,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.Cancelar16;
+            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new global::System.Drawing.Point(278, 179);
@@ -224,7 +224,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             this.cmd_imprimir.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = global::tormerix.SamIcon.Imprimir16;
+            this.cmd_imprimir.ImageIcon = global::tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new global::System.Drawing.Point(83, 179);

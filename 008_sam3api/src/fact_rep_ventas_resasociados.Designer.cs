@@ -198,7 +198,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.sam_icon_close;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(278, 155);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
@@ -211,7 +211,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.sam_icon_print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.ShortCut = "F10";
             this.cmd_imprimir.Location = new System.Drawing.Point(83, 155);
             this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(2);

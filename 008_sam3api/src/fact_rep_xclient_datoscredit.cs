@@ -245,7 +245,7 @@ namespace sam3_api
                 // reloaded from the server.
                 long codigo = Mycls.tolng(grid_lista[grid_lista.Row, "cliente_num"]);
                 var frm = new fact_rep_xclient_datoscredit_edit();
-                frm.Transacc_Modificar(codigo);
+                frm.Transacc_Modificar(codigo, "");
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     // Column 1 of combo_persona holds the numeric person type: 1 becomes "NAT", 2

@@ -1091,7 +1091,7 @@ namespace sam3_api
 			// cmd_cancelar
 			// 
 			this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Text = "Cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";
 			this.cmd_cancelar.Location = new System.Drawing.Point(399, 262);
@@ -1105,7 +1105,7 @@ namespace sam3_api
 			// cmd_grabar
 			// 
 			this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+			this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
 			this.cmd_grabar.Text = "Grabar";
 			this.cmd_grabar.ShortCut = "F10";
 			this.cmd_grabar.Location = new System.Drawing.Point(175, 262);

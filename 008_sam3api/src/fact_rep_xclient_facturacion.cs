@@ -72,15 +72,15 @@ namespace sam3_api
 		{
 			// The saved position is read by form Name; the current position is the default when
 			// nothing is stored yet.
-			base.Left = brilevia.sam3_core.GetSettingUsrInt(this.Name, "left", base.Left);
-			base.Top = brilevia.sam3_core.GetSettingUsrInt(this.Name, "top", base.Top);
+			base.Left = sam3_core.GetSettingUsrInt(this.Name, "left", base.Left);
+			base.Top = sam3_core.GetSettingUsrInt(this.Name, "top", base.Top);
 			loadcircle.Stop();
 		}
 
 		private void fact_rep_xvend_resfacts_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			brilevia.sam3_core.SaveSettingUsrInt(this.Name, "left", base.Left);
-			brilevia.sam3_core.SaveSettingUsrInt(this.Name, "top", base.Top);
+			sam3_core.SaveSettingUsrInt(this.Name, "left", base.Left);
+			sam3_core.SaveSettingUsrInt(this.Name, "top", base.Top);
 		}
 
 		private void fact_rep_xvend_resfacts_KeyDown(object sender, KeyEventArgs e)
@@ -117,8 +117,8 @@ namespace sam3_api
 				dt_grupos = JsonConvert.DeserializeObject<System.Data.DataTable>(jobject["fact_grupos"].ToString());
 				// The start and end dates both default to the server's current date, not the
 				// client clock. Tag mirrors Value so the first Validated sees no change.
-				txt_fecha1.Value = brilevia.Mycls.todate(jobject["config"].First["FECHAACTUAL"]);
-				txt_fecha1.Tag = brilevia.Mycls.todate(jobject["config"].First["FECHAACTUAL"]);
+				txt_fecha1.Value = Mycls.todate(jobject["config"].First["FECHAACTUAL"]);
+				txt_fecha1.Tag = Mycls.todate(jobject["config"].First["FECHAACTUAL"]);
 				txt_fecha2.Value = txt_fecha1.Value;
 				txt_fecha2.Tag = txt_fecha1.Value;
 				clscom.App_CargarImpresoras(combo_impresora);
@@ -550,7 +550,7 @@ namespace sam3_api
 			this.Label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Text = "Cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";
 			this.cmd_cancelar.Location = new System.Drawing.Point(288, 210);
@@ -560,7 +560,7 @@ namespace sam3_api
 			this.cmd_cancelar.TabIndex = 9;
 			this.cmd_cancelar.Click += new System.EventHandler(cmd_cancelar_Click);
 			this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Text = "Imprimir";
 			this.cmd_imprimir.ShortCut = "F10";
 			this.cmd_imprimir.Location = new System.Drawing.Point(93, 210);

@@ -311,7 +311,7 @@ namespace sam3_api
 			Label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			cmd_cancelar.ImageIcon = tormerix.SamIcon.Imagencancelar;
+			cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			cmd_cancelar.Text = "Cancelar";
 			cmd_cancelar.ShortCut = "Esc";
 			cmd_cancelar.Location = new System.Drawing.Point(293, 152);
@@ -321,7 +321,7 @@ namespace sam3_api
 			cmd_cancelar.TabIndex = 7;
 			cmd_cancelar.Click += new System.EventHandler(cmd_cancelar_Click);
 			cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			cmd_imprimir.ImageIcon = tormerix.SamIcon.Imagenimprimir;
+			cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			cmd_imprimir.Text = "Imprimir";
 			cmd_imprimir.ShortCut = "F10";
 			cmd_imprimir.Location = new System.Drawing.Point(98, 152);

@@ -164,7 +164,7 @@ namespace sam3_api
 				}
 				clscom.Report_Addparam("periodo", dateTime.ToString("dd/MM/yyyy") + " AL " + dateTime2.ToString("dd/MM/yyyy"));
 				// Column 0 holds the printer name shown to the user, not the hidden "V"/"G" code.
-				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "", vista_preliminar: true, mostrar_mensajevacio: true);
+				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "");
 			}
 			catch (Exception error)
 			{

@@ -420,7 +420,7 @@ public partial class fact_trans_actasentg_data : Form
                             // "valido" is not 1. Totals are then recomputed with row 0 so the
                             // footer no longer counts the removed line.
                             grid_detalle.RemoveItem(e.OldRange.r1);
-                            Detalle_SumatoriaLinea(0);
+                            Detalle_SumatoriaLinea(0, false);
                         }
     }
 
@@ -583,7 +583,7 @@ public partial class fact_trans_actasentg_data : Form
                     }
                 }
 
-                Detalle_SumatoriaLinea(e.Row);
+                Detalle_SumatoriaLinea(e.Row, false);
             }
             else if (e.Col == grid_detalle.Cols["precio"].Index)
             {
@@ -619,7 +619,7 @@ public partial class fact_trans_actasentg_data : Form
                         grid_detalle[e.Row, "preciobase"] = precio;
                     }
 
-                    Detalle_SumatoriaLinea(e.Row);
+                    Detalle_SumatoriaLinea(e.Row, false);
                 }
             }
             else if (e.Col == grid_detalle.Cols["cantidad"].Index)
@@ -627,12 +627,12 @@ public partial class fact_trans_actasentg_data : Form
                 // A quantity change recolors the row against stock before the line total is
                 // recomputed.
                 Detalle_SetStockColor(e.Row);
-                Detalle_SumatoriaLinea(e.Row);
+                Detalle_SumatoriaLinea(e.Row, false);
             }
             else if (e.Col == grid_detalle.Cols["prcdesc"].Index)
             {
                 // Obteniendo subtotal (precio-descuento)
-                Detalle_SumatoriaLinea(e.Row);
+                Detalle_SumatoriaLinea(e.Row, false);
             }
         }
         catch

@@ -1011,10 +1011,10 @@ namespace sam3_api
             // cmd_actualizar
             // 
             this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(517, 29);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -1093,7 +1093,7 @@ namespace sam3_api
             this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(299, 465);
             this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_imprimir.Name = "cmd_imprimir";
@@ -1111,7 +1111,7 @@ namespace sam3_api
             this.cmd_anular.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_anular.FlatAppearance.BorderSize = 0;
             this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_anular.Location = new System.Drawing.Point(103, 465);
             this.cmd_anular.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_anular.Name = "cmd_anular";
@@ -1129,7 +1129,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(201, 465);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_consultar.Name = "cmd_consultar";
@@ -1147,7 +1147,7 @@ namespace sam3_api
             this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_nuevo.FlatAppearance.BorderSize = 0;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(5, 465);
             this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_nuevo.Name = "cmd_nuevo";
@@ -1165,7 +1165,7 @@ namespace sam3_api
             this.cmd_auditoria.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_auditoria.FlatAppearance.BorderSize = 0;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Audit;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(742, 465);
             this.cmd_auditoria.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_auditoria.Name = "cmd_auditoria";
@@ -1184,7 +1184,7 @@ namespace sam3_api
             this.cmd_salir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(840, 465);
             this.cmd_salir.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_salir.Name = "cmd_salir";

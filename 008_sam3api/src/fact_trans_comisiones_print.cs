@@ -264,7 +264,7 @@ namespace sam3_api
             this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(85, 182);
             this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_imprimir.Name = "cmd_imprimir";
@@ -281,7 +281,7 @@ namespace sam3_api
             this.cmd_cerrar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_cerrar.Location = new System.Drawing.Point(280, 180);
             this.cmd_cerrar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_cerrar.Name = "cmd_cerrar";

@@ -1377,7 +1377,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.ForeColor = System.Drawing.Color.Transparent;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.SAM_CANCEL;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cerrar.Location = new System.Drawing.Point(5, 462);
             this.cmd_cerrar.Margin = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.cmd_cerrar.Name = "cmd_cerrar";

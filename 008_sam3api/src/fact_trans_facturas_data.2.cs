@@ -400,7 +400,7 @@ namespace sam3_api
                             grid_detalle.RemoveItem(e.OldRange.r1);
                             // Totals are recomputed right after a removal so they never include a
                             // deleted line.
-                            Detalle_SumatoriaLinea();
+                            Detalle_SumatoriaLinea(0, false);
                         }
                     }
                 }

@@ -93,7 +93,7 @@ namespace sam3_api
                             // After the message, a valid last row gets a new line appended.
                             // Otherwise focus moves to the next row's product cell.
                             if (grid_detalle.Row == grid_detalle.Rows.Count - 1 & Mycls.toint(grid_detalle[grid_detalle.Row,"valido"]) == 1) {
-                                Detalle_AgregarLinea();
+                                Detalle_AgregarLinea(0);
                             }
                             else if (grid_detalle.Row < grid_detalle.Rows.Count - 1) {
                                 grid_detalle.Select(grid_detalle.Row + 1, grid_detalle.Cols["articulo"].Index);
@@ -167,7 +167,7 @@ namespace sam3_api
                             // The quantity is overwritten before Detalle_SumatoriaLinea so the
                             // line total uses the new amount.
                             grid_detalle[grid_detalle.Row,"cantidad"] = suma;
-                            Detalle_SumatoriaLinea(grid_detalle.Row);
+                            Detalle_SumatoriaLinea(grid_detalle.Row, false);
                         }
                     }
                 }
@@ -205,7 +205,7 @@ namespace sam3_api
                             m_series[Mycls.toint(grid_detalle[grid_detalle.Row,"lineaid"])] = dt;
                             dt.Dispose();
                             grid_detalle[grid_detalle.Row,"cantidad"] = suma;
-                            Detalle_SumatoriaLinea(grid_detalle.Row);
+                            Detalle_SumatoriaLinea(grid_detalle.Row, false);
                         }
                     }
                 }
@@ -236,7 +236,7 @@ namespace sam3_api
                         // Reemplaza el sortlist del producto
                         m_series[Mycls.toint(grid_detalle[grid_detalle.Row,"lineaid"])] = strlist;
                         grid_detalle[grid_detalle.Row,"cantidad"] = suma;
-                        Detalle_SumatoriaLinea(grid_detalle.Row);
+                        Detalle_SumatoriaLinea(grid_detalle.Row, false);
                     }
                 }
             }
@@ -256,7 +256,7 @@ namespace sam3_api
                         }
                         // Called without a row, after the removal, so totals are rebuilt without
                         // the deleted line.
-                        Detalle_SumatoriaLinea();
+                        Detalle_SumatoriaLinea(0, false);
                     }
                 }
             }
@@ -265,7 +265,7 @@ namespace sam3_api
                 // Down on the last row appends a line only when that row has an article. In every
                 // other case the key is left to the grid's normal movement.
                 if (grid_detalle.Row == grid_detalle.Rows.Count - 1 && grid_detalle[grid_detalle.Row,grid_detalle.Cols["articulo"].Index].ToString() != "") {
-                    Detalle_AgregarLinea();
+                    Detalle_AgregarLinea(0);
                     e.Handled = true;
                     e.SuppressKeyPress = true;
                 }
@@ -278,7 +278,7 @@ namespace sam3_api
                 // cell.
                 if (!GridSelectNextCol(grid_detalle.Row,grid_detalle.Col + 1)) {
                     if (grid_detalle.Row == grid_detalle.Rows.Count - 1 & Mycls.toint(grid_detalle[grid_detalle.Row,"valido"]) == 1) {
-                        Detalle_AgregarLinea();
+                        Detalle_AgregarLinea(0);
                     }
                     else if (grid_detalle.Row < grid_detalle.Rows.Count - 1) {
                         grid_detalle.Select(grid_detalle.Row + 1, grid_detalle.Cols["articulo"].Index);

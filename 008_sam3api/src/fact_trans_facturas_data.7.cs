@@ -539,10 +539,10 @@ namespace sam3_api
                 // grabadocorrectamente turns true only when the server reply is valid and its
                 // content deserializes. Any exception leaves it false and the form stays open for
                 // another attempt.
-                mod_apiresp a = await clscom.Api_Post(x, "srv_fact", "fact_trans_factura_data_save", "", true, e_servidor.local);
-                if (a.valido)
+                mod_apiresp r = await clscom.Api_Post(x, "srv_fact", "fact_trans_factura_data_save", "", true, e_servidor.local);
+                if (r.valido)
                 {
-                    resumen = JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(a.content);
+                    resumen = JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(r.content);
                     grabadocorrectamente = true;
 
                 }

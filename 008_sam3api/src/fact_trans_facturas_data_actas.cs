@@ -116,7 +116,7 @@ public partial class fact_trans_facturas_data_actas : Form
 			{
 				loadcircle.Start();
 				string value = "cliente=" + cliente.ToString() + "&buscar=";
-				mod_apiresp mod_apiresp2 = await clscom.Api_Get("srv_fact", "fact_list_actas", value, valid_edit: true, e_servidor.local);
+				mod_apiresp mod_apiresp2 = await clscom.Api_Get("srv_fact", "fact_list_actas", value, true, e_servidor.local);
 				if (mod_apiresp2.valido)
 				{
 					JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp2.content);

@@ -87,7 +87,7 @@ public partial class fact_trans_facturas_data_actas : global::System.Windows.For
 		this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 		this.cmd_cerrar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
 		this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-		this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Remove;
+		this.cmd_cerrar.ImageIcon = tormerix.SamIcon.minus;
 		this.cmd_cerrar.Text = "Cerrar";
 		this.cmd_cerrar.ShortCut = "Esc";
 		this.cmd_cerrar.Location = new System.Drawing.Point(741, 379);

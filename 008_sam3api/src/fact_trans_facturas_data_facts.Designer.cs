@@ -88,7 +88,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Aceptar;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_ok.Location = new System.Drawing.Point(191, 321);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.ShortCut = "Enter";
@@ -106,7 +106,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(428, 321);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";

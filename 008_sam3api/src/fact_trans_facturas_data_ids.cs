@@ -587,7 +587,7 @@ namespace sam3_api
 			// 
 			this.cmd_cerrar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.btn_icon_canceldoc;
+			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cerrar.Text = "Cerrar";
 			this.cmd_cerrar.ShortCut = "Esc";
 			this.cmd_cerrar.Location = new System.Drawing.Point(4, 450);

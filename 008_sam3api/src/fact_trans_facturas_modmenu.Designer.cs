@@ -25,7 +25,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.Back24;
+            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.arrowleft;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new global::System.Drawing.Point(71, 188);

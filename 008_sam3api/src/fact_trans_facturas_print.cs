@@ -230,7 +230,7 @@ namespace sam3_api
             cmd_cerrar.FlatAppearance.BorderSize = 0;
             cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_cerrar.Image = null;
-            cmd_cerrar.ImageIcon = tormerix.SamIcon.Cancelar;
+            cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cerrar.Location = new System.Drawing.Point(95, 191);
             cmd_cerrar.Name = "cmd_cerrar";
             cmd_cerrar.ShortCut = "Esc";
@@ -246,7 +246,7 @@ namespace sam3_api
             cmd_imprimirconcosto.FlatAppearance.BorderSize = 0;
             cmd_imprimirconcosto.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_imprimirconcosto.Image = null;
-            cmd_imprimirconcosto.ImageIcon = tormerix.SamIcon.Imprimir;
+            cmd_imprimirconcosto.ImageIcon = tormerix.SamIcon.printer;
             cmd_imprimirconcosto.Location = new System.Drawing.Point(68, 117);
             cmd_imprimirconcosto.Name = "cmd_imprimirconcosto";
             cmd_imprimirconcosto.ShortCut = "Ctrl+C";
@@ -262,7 +262,7 @@ namespace sam3_api
             cmd_imprimirsincosto.FlatAppearance.BorderSize = 0;
             cmd_imprimirsincosto.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_imprimirsincosto.Image = null;
-            cmd_imprimirsincosto.ImageIcon = tormerix.SamIcon.Archivo;
+            cmd_imprimirsincosto.ImageIcon = tormerix.SamIcon.files;
             cmd_imprimirsincosto.Location = new System.Drawing.Point(68, 76);
             cmd_imprimirsincosto.Name = "cmd_imprimirsincosto";
             cmd_imprimirsincosto.ShortCut = "Ctrl+P";

@@ -595,7 +595,7 @@ namespace sam3_api
                             if (Mycls.toint(grid_detalle[e.OldRange.r1, "valido"]) != 1)
                             {
                                 grid_detalle.RemoveItem(e.OldRange.r1);
-                                Detalle_SumatoriaLinea(0);
+                                Detalle_SumatoriaLinea(0, false);
                             }
                         }
                     }

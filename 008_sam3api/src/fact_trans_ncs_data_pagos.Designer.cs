@@ -193,7 +193,7 @@ namespace sam3_api
             cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cerrar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_cerrar.DialogResult = DialogResult.Cancel;
-            cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+            cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             cmd_cerrar.Text = "Cerrar";
             cmd_cerrar.ShortCut = "Esc";
             cmd_cerrar.Location = new Point(6, 212);

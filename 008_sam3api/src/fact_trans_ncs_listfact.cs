@@ -282,7 +282,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.guardar;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.save;
             this.cmd_ok.Location = new System.Drawing.Point(234, 351);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.ShortCut = "Enter";

@@ -750,7 +750,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Check;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.check;
             this.cmd_ok.Location = new System.Drawing.Point(152, 389);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.ShortCut = "Enter";
@@ -766,7 +766,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(353, 389);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -783,8 +783,8 @@ namespace sam3_api
             this.cmd_pegararchivo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pegararchivo.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_pegararchivo.Image = null;
-            this.cmd_pegararchivo.ImageIcon = tormerix.SamIcon.Paste;
-            this.cmd_pegararchivo.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_pegararchivo.ImageIcon = tormerix.SamIcon.paste;
+            this.cmd_pegararchivo.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_pegararchivo.Location = new System.Drawing.Point(223, 5);
             this.cmd_pegararchivo.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_pegararchivo.Name = "cmd_pegararchivo";
@@ -802,8 +802,8 @@ namespace sam3_api
             this.cmd_buscararchivo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_buscararchivo.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_buscararchivo.Image = null;
-            this.cmd_buscararchivo.ImageIcon = tormerix.SamIcon.FolderOpen;
-            this.cmd_buscararchivo.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_buscararchivo.ImageIcon = tormerix.SamIcon.files;
+            this.cmd_buscararchivo.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_buscararchivo.Location = new System.Drawing.Point(6, 5);
             this.cmd_buscararchivo.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_buscararchivo.Name = "cmd_buscararchivo";

@@ -77,7 +77,7 @@ namespace sam3_api
       // cmd_ok
       // 
       this.cmd_ok.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-      this.cmd_ok.ImageIcon = tormerix.SamIcon.aceptar;
+      this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
       this.cmd_ok.Text = "Aceptar";
       this.cmd_ok.ShortCut = "ENTER";
       this.cmd_ok.Location = new System.Drawing.Point(246, 351);
@@ -92,7 +92,7 @@ namespace sam3_api
       // 
       this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
       this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-      this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+      this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
       this.cmd_cancelar.Text = "Cancelar";
       this.cmd_cancelar.ShortCut = "Esc";
       this.cmd_cancelar.Location = new System.Drawing.Point(473, 351);

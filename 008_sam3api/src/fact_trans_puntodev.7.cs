@@ -1018,8 +1018,8 @@ namespace sam3_api
             cmd_pago_del.FlatStyle = FlatStyle.Flat;
             cmd_pago_del.Font = new Font("Verdana", 8F);
             cmd_pago_del.Image = null;
-            cmd_pago_del.ImageIcon = tormerix.SamIcon.ELIMINAR_24X24;
-            cmd_pago_del.ImageIconSize = tormerix.SamIconSize.Size24x24;
+            cmd_pago_del.ImageIcon = tormerix.SamIcon.cancel;
+            cmd_pago_del.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_pago_del.ImageOffsetX = 2;
             cmd_pago_del.Location = new Point(6, 451);
             cmd_pago_del.Name = "cmd_pago_del";
@@ -1037,8 +1037,8 @@ namespace sam3_api
             cmd_pago_addefe.FlatStyle = FlatStyle.Flat;
             cmd_pago_addefe.Font = new Font("Verdana", 8F);
             cmd_pago_addefe.Image = null;
-            cmd_pago_addefe.ImageIcon = tormerix.SamIcon.PLUS;
-            cmd_pago_addefe.ImageIconSize = tormerix.SamIconSize.Size24x24;
+            cmd_pago_addefe.ImageIcon = tormerix.SamIcon.add;
+            cmd_pago_addefe.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_pago_addefe.ImageOffsetX = 2;
             cmd_pago_addefe.Location = new Point(5, 416);
             cmd_pago_addefe.Name = "cmd_pago_addefe";
@@ -1055,7 +1055,7 @@ namespace sam3_api
             cmd_grabar.FlatAppearance.BorderSize = 0;
             cmd_grabar.FlatStyle = FlatStyle.Flat;
             cmd_grabar.Image = null;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.GRABAR_24X24;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Location = new Point(5, 483);
             cmd_grabar.Name = "cmd_grabar";
             cmd_grabar.ShortCut = "F10";
@@ -1072,7 +1072,7 @@ namespace sam3_api
             cmd_cancelar.FlatAppearance.BorderSize = 0;
             cmd_cancelar.FlatStyle = FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.CANCELAR;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Location = new Point(102, 483);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.ShortCut = "F11";
@@ -1089,7 +1089,7 @@ namespace sam3_api
             cmd_salir.FlatAppearance.BorderSize = 0;
             cmd_salir.FlatStyle = FlatStyle.Flat;
             cmd_salir.Image = null;
-            cmd_salir.ImageIcon = tormerix.SamIcon.BOTONIMG_49;
+            cmd_salir.ImageIcon = tormerix.SamIcon.none;
             cmd_salir.Location = new Point(199, 483);
             cmd_salir.Name = "cmd_salir";
             cmd_salir.ShortCut = "Esc";
@@ -1331,8 +1331,8 @@ namespace sam3_api
             cmd_buscarfactura.FlatStyle = FlatStyle.Flat;
             cmd_buscarfactura.Font = new Font("Verdana", 8F);
             cmd_buscarfactura.Image = null;
-            cmd_buscarfactura.ImageIcon = tormerix.SamIcon.LUPA_24X24;
-            cmd_buscarfactura.ImageIconSize = tormerix.SamIconSize.Size24x24;
+            cmd_buscarfactura.ImageIcon = tormerix.SamIcon.search;
+            cmd_buscarfactura.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_buscarfactura.ImageOffsetX = 2;
             cmd_buscarfactura.Location = new Point(233, 153);
             cmd_buscarfactura.Name = "cmd_buscarfactura";

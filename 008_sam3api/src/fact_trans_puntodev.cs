@@ -384,7 +384,7 @@ namespace sam3_api
 				txt_vendedor.Tag = 1;
 				txt_vendedor.Value = 1;
 				txt_vendedor_nombre.Text = "VENTAS DE OFICINA/LOCAL";
-				ClienteSetCrearModo(modo_crear: false);
+				ClienteSetCrearModo(false);
 				Detalle_AgregarLinea(0);
 				if (combo_autorizacion.ListCount > 0)
 				{
@@ -536,7 +536,7 @@ namespace sam3_api
 				m_iva_primario_cod = mod_fact_iva.iva_codigo;
 				m_iva_primario_prc = mod_fact_iva.iva_valor;
 				txt_iva_prc.Value = mod_fact_iva.iva_valor;
-				Detalle_RecalculaPrecios(solonuevos: true);
+				Detalle_RecalculaPrecios(true);
 			}
 			txt_fecha.Tag = Mycls.todate(txt_fecha.Value);
 		}
@@ -655,7 +655,7 @@ namespace sam3_api
 
 		private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
 		{
-			sam3_core.KeysProcessEvent(sender, e, m_transf: true);
+			sam3_core.KeysProcessEvent(sender, e);
 		}
 
 		private void EventoSimple_TextChanged(object sender, EventArgs e)
@@ -675,7 +675,7 @@ namespace sam3_api
 				grid_pagos.Rows.Count = 1;
 				// Called with solonuevos false so that the totals are recomputed over the emptied
 				// grid before the new document is created.
-				Detalle_RecalculaPrecios(solonuevos: false);
+				Detalle_RecalculaPrecios(false);
 				last_lineaid = 0;
 				Transacc_Crear();
 			}

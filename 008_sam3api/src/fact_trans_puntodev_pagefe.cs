@@ -96,7 +96,7 @@ namespace sam3_api
             cmd_cancelar.FlatAppearance.BorderSize = 0;
             cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.CANCEL;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Location = new System.Drawing.Point(229, 136);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.ShortCut = "Esc";
@@ -112,7 +112,7 @@ namespace sam3_api
             cmd_aceptar.FlatAppearance.BorderSize = 0;
             cmd_aceptar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_aceptar.Image = null;
-            cmd_aceptar.ImageIcon = tormerix.SamIcon.SAVE;
+            cmd_aceptar.ImageIcon = tormerix.SamIcon.save;
             cmd_aceptar.Location = new System.Drawing.Point(46, 136);
             cmd_aceptar.Name = "cmd_aceptar";
             cmd_aceptar.ShortCut = "Esc";

@@ -1129,7 +1129,7 @@ namespace sam3_api
             this.cmd_pago_adddep.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pago_adddep.Font = new global::System.Drawing.Font("Verdana", 8F);
             this.cmd_pago_adddep.Image = null;
-            this.cmd_pago_adddep.ImageIcon = global::tormerix.SamIcon.Money;
+            this.cmd_pago_adddep.ImageIcon = global::tormerix.SamIcon.dollar;
             this.cmd_pago_adddep.ImageOffsetX = 2;
             this.cmd_pago_adddep.Location = new global::System.Drawing.Point(5, 435);
             this.cmd_pago_adddep.Margin = new global::System.Windows.Forms.Padding(0);
@@ -1148,8 +1148,8 @@ namespace sam3_api
             this.cmd_pago_add.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pago_add.Font = new global::System.Drawing.Font("Verdana", 8F);
             this.cmd_pago_add.Image = null;
-            this.cmd_pago_add.ImageIcon = global::tormerix.SamIcon.Money_01;
-            this.cmd_pago_add.ImageIconSize = global::tormerix.SamIconSize.Size24;
+            this.cmd_pago_add.ImageIcon = global::tormerix.SamIcon.dollar;
+            this.cmd_pago_add.ImageIconSize = global::tormerix.SamIconSize.Icon24;
             this.cmd_pago_add.ImageOffsetX = 2;
             this.cmd_pago_add.Location = new global::System.Drawing.Point(5, 380);
             this.cmd_pago_add.Margin = new global::System.Windows.Forms.Padding(0);
@@ -1168,7 +1168,7 @@ namespace sam3_api
             this.cmd_pago_del.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pago_del.Font = new global::System.Drawing.Font("Verdana", 8F);
             this.cmd_pago_del.Image = null;
-            this.cmd_pago_del.ImageIcon = global::tormerix.SamIcon.Money_Delete_01;
+            this.cmd_pago_del.ImageIcon = global::tormerix.SamIcon.cancel;
             this.cmd_pago_del.ImageOffsetX = 2;
             this.cmd_pago_del.Location = new global::System.Drawing.Point(6, 462);
             this.cmd_pago_del.Margin = new global::System.Windows.Forms.Padding(0);
@@ -1187,7 +1187,7 @@ namespace sam3_api
             this.cmd_pago_addefe.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_pago_addefe.Font = new global::System.Drawing.Font("Verdana", 8F);
             this.cmd_pago_addefe.Image = null;
-            this.cmd_pago_addefe.ImageIcon = global::tormerix.SamIcon.Money_02;
+            this.cmd_pago_addefe.ImageIcon = global::tormerix.SamIcon.dollar;
             this.cmd_pago_addefe.ImageOffsetX = 2;
             this.cmd_pago_addefe.Location = new global::System.Drawing.Point(5, 408);
             this.cmd_pago_addefe.Margin = new global::System.Windows.Forms.Padding(0);
@@ -1206,7 +1206,7 @@ namespace sam3_api
             this.cmd_grabar.FlatAppearance.BorderSize = 0;
             this.cmd_grabar.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = global::tormerix.SamIcon.Grabar_100;
+            this.cmd_grabar.ImageIcon = global::tormerix.SamIcon.save;
             this.cmd_grabar.Location = new global::System.Drawing.Point(5, 494);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "F10";
@@ -1223,7 +1223,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.Cancelar_100;
+            this.cmd_cancelar.ImageIcon = global::tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new global::System.Drawing.Point(98, 494);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "F11";
@@ -1240,7 +1240,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = global::tormerix.SamIcon.Salir_100;
+            this.cmd_salir.ImageIcon = global::tormerix.SamIcon.salir;
             this.cmd_salir.Location = new global::System.Drawing.Point(191, 494);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";

@@ -49,7 +49,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(286, 92);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -64,7 +64,7 @@ namespace sam3_api
             this.cmd_aceptar.FlatAppearance.BorderSize = 0;
             this.cmd_aceptar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_aceptar.Image = null;
-            this.cmd_aceptar.ImageIcon = tormerix.SamIcon.Ok;
+            this.cmd_aceptar.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_aceptar.Location = new System.Drawing.Point(129, 92);
             this.cmd_aceptar.Name = "cmd_aceptar";
             this.cmd_aceptar.ShortCut = "ENTER";
@@ -109,8 +109,8 @@ namespace sam3_api
             this.cmd_solicitar.FlatAppearance.BorderSize = 0;
             this.cmd_solicitar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_solicitar.Image = null;
-            this.cmd_solicitar.ImageIcon = tormerix.SamIcon.Send;
-            this.cmd_solicitar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_solicitar.ImageIcon = tormerix.SamIcon.mail;
+            this.cmd_solicitar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_solicitar.Location = new System.Drawing.Point(11, 172);
             this.cmd_solicitar.Name = "cmd_solicitar";
             this.cmd_solicitar.Size = new System.Drawing.Size(231, 26);
@@ -126,8 +126,8 @@ namespace sam3_api
             this.cmd_revisar.FlatAppearance.BorderSize = 0;
             this.cmd_revisar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_revisar.Image = null;
-            this.cmd_revisar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_revisar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_revisar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_revisar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_revisar.Location = new System.Drawing.Point(260, 172);
             this.cmd_revisar.Name = "cmd_revisar";
             this.cmd_revisar.Size = new System.Drawing.Size(231, 26);

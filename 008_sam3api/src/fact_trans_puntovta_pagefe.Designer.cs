@@ -95,7 +95,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.BUTTON_CANCEL;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(232, 132);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -111,7 +111,7 @@ namespace sam3_api
             this.cmd_aceptar.FlatAppearance.BorderSize = 0;
             this.cmd_aceptar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_aceptar.Image = null;
-            this.cmd_aceptar.ImageIcon = tormerix.SamIcon.BUTTON_OK;
+            this.cmd_aceptar.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_aceptar.Location = new System.Drawing.Point(49, 132);
             this.cmd_aceptar.Name = "cmd_aceptar";
             this.cmd_aceptar.ShortCut = "Esc";

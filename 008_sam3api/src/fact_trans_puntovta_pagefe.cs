@@ -44,18 +44,18 @@ namespace sam3_api
 
         private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
         {
-            brilevia.sam3_core.KeysProcessEvent(sender, e, true);
+            sam3_core.KeysProcessEvent(sender, e, true);
         }
 
         private void EventoSoloEnter_KeyDown(object sender, KeyEventArgs e)
         {
-            brilevia.sam3_core.KeysProcessEventSoloEnter(e);
+            sam3_core.KeysProcessEventSoloEnter(e);
         }
 
         private void cmd_ok_Click(System.Object sender, System.EventArgs e)
         {
             // Returns the cash tendered, not the change; after cancel it stays 0.
-            m_return_valor = brilevia.Mycls.todec(txt_efectivo.Value);
+            m_return_valor = Mycls.todec(txt_efectivo.Value);
 
             DialogResult = DialogResult.OK;
             Close();

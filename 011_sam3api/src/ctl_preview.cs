@@ -47,13 +47,13 @@ namespace sam3_api
 
         private void ctl_preview_Load(object sender, EventArgs e)
         {
-            Left = module.GetSettingUsrInt(Name, "left", Left);
-            Top = module.GetSettingUsrInt(Name, "top", Top);
-            Width = module.GetSettingUsrInt(Name, "width", Width);
-            Height = module.GetSettingUsrInt(Name, "height", Height);
+            Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
+            Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
+            Width = sam3_core.GetSettingUsrInt(Name, "width", Width);
+            Height = sam3_core.GetSettingUsrInt(Name, "height", Height);
             // The stored flag defaults to 0, which means Normal, so a first run opens in the
             // normal state. The bounds read above default to the designer values.
-            if (module.GetSettingUsrInt(Name, "Maximizado", 0) == Convert.ToInt16(FormWindowState.Maximized))
+            if (sam3_core.GetSettingUsrInt(Name, "Maximizado", 0) == Convert.ToInt16(FormWindowState.Maximized))
                 WindowState = FormWindowState.Maximized;
             else WindowState = FormWindowState.Normal;
         }
@@ -62,11 +62,11 @@ namespace sam3_api
         {
             if (WindowState == FormWindowState.Normal)
             {
-                module.SaveSettingUsrInt(Name, "left", Left);
-                module.SaveSettingUsrInt(Name, "top", Top);
-                module.SaveSettingUsrInt(Name, "width", Width);
-                module.SaveSettingUsrInt(Name, "height", Height);
-                module.SaveSettingUsrInt(Name, "Maximizado", 0);
+                sam3_core.SaveSettingUsrInt(Name, "left", Left);
+                sam3_core.SaveSettingUsrInt(Name, "top", Top);
+                sam3_core.SaveSettingUsrInt(Name, "width", Width);
+                sam3_core.SaveSettingUsrInt(Name, "height", Height);
+                sam3_core.SaveSettingUsrInt(Name, "Maximizado", 0);
             }
             else if(WindowState == FormWindowState.Maximized)
             {
@@ -74,7 +74,7 @@ namespace sam3_api
                 // compares against that value to restore the maximized state. Position and size
                 // are not saved while maximized, so the last normal bounds are kept. A minimized
                 // window saves nothing.
-                module.SaveSettingUsrInt(Name, "Maximizado", 2);
+                sam3_core.SaveSettingUsrInt(Name, "Maximizado", 2);
             }
             // Closing this preview ends the whole application, not only this form.
             Application.Exit();
@@ -261,7 +261,7 @@ namespace sam3_api
             {
                 // The folder last used for Excel export is remembered per form. The first time, it
                 // defaults to the system temp folder.
-                string defaultpath = module.GetSettingUsrStr(Name, "RutaExportExcel", Path.GetDirectoryName(Path.GetTempFileName()));
+                string defaultpath = sam3_core.GetSettingUsrStr(Name, "RutaExportExcel", Path.GetDirectoryName(Path.GetTempFileName()));
                 SaveFileDialog ofd = new SaveFileDialog();
 
                 ofd.FileName = defaultpath + "\\" + Path.GetFileName(documentname) + ".xlsx";
@@ -274,7 +274,7 @@ namespace sam3_api
                 {
                     // The chosen folder is saved before rendering, so it is remembered even if the
                     // export then fails.
-                    module.SaveSettingUsrStr(Name, "RutaExportExcel", Path.GetDirectoryName(ofd.FileName));
+                    sam3_core.SaveSettingUsrStr(Name, "RutaExportExcel", Path.GetDirectoryName(ofd.FileName));
                     Hashtable formats = new Hashtable();
                     ReportProcessor reportProcessor = new ReportProcessor();
                     RenderingResult result = reportProcessor.RenderReport("XLSX", TKReport.ReportSource, formats);
@@ -301,7 +301,7 @@ namespace sam3_api
             try
             {
                 // The PDF folder is stored separately from the Excel folder.
-                string defaultpath = module.GetSettingUsrStr(Name, "RutaExportPDF", Path.GetDirectoryName(Path.GetTempFileName()));
+                string defaultpath = sam3_core.GetSettingUsrStr(Name, "RutaExportPDF", Path.GetDirectoryName(Path.GetTempFileName()));
                 SaveFileDialog ofd = new SaveFileDialog();
 
                 ofd.FileName = defaultpath + "\\" + Path.GetFileName(documentname) + ".pdf";
@@ -311,7 +311,7 @@ namespace sam3_api
                 ofd.RestoreDirectory = true;
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    module.SaveSettingUsrStr(Name, "RutaExportPDF", Path.GetDirectoryName(ofd.FileName));
+                    sam3_core.SaveSettingUsrStr(Name, "RutaExportPDF", Path.GetDirectoryName(ofd.FileName));
                     Hashtable formats = new Hashtable();
                     ReportProcessor reportProcessor = new ReportProcessor();
                     RenderingResult result = reportProcessor.RenderReport("PDF", TKReport.ReportSource, formats);

@@ -79,7 +79,7 @@ namespace sam3_api
             // 
             this.cmd_abonos.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_abonos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_abonos.ImageIcon = tormerix.SamIcon.Abonos;
+            this.cmd_abonos.ImageIcon = tormerix.SamIcon.payment;
             this.cmd_abonos.Text = "Ver abonos";
             this.cmd_abonos.ShortCut = "F6";
             this.cmd_abonos.Location = new System.Drawing.Point(103, 443);
@@ -94,7 +94,7 @@ namespace sam3_api
             // 
             this.cmd_cons_mov.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_cons_mov.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.Consultar;
+            this.cmd_cons_mov.ImageIcon = tormerix.SamIcon.search;
             this.cmd_cons_mov.Text = "Consultar";
             this.cmd_cons_mov.ShortCut = "F5";
             this.cmd_cons_mov.Location = new System.Drawing.Point(7, 443);
@@ -139,10 +139,10 @@ namespace sam3_api
             // cmd_vermovs
             // 
             this.cmd_vermovs.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.Consultar;
+            this.cmd_vermovs.ImageIcon = tormerix.SamIcon.search;
             this.cmd_vermovs.Text = "Ver/Listar";
             this.cmd_vermovs.ShortCut = "";
-            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_vermovs.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_vermovs.Location = new System.Drawing.Point(638, 29);
             this.cmd_vermovs.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_vermovs.Name = "cmd_vermovs";
@@ -311,7 +311,7 @@ namespace sam3_api
             // 
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_close.ImageIcon = tormerix.SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(199, 443);

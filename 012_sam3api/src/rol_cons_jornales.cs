@@ -70,8 +70,8 @@ namespace sam3_api
 
         private void form_Load(object sender, EventArgs e)
         {
-            Left = brilevia.sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
-            Top = brilevia.sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
+            Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
+            Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
 
             // These row sizes replace the 19/31 limits set in the designer, giving every row a
             // height of 21.
@@ -159,8 +159,8 @@ namespace sam3_api
             // restored window position.
             if (this.WindowState != FormWindowState.Minimized)
             {
-                brilevia.sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
-                brilevia.sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
+                sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
+                sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
             }
         }
 
@@ -950,7 +950,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Consultar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(7, 472);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -967,7 +967,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(99, 472);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -985,7 +985,7 @@ namespace sam3_api
             this.cmd_consultarjornal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultarjornal.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_consultarjornal.Image = null;
-            this.cmd_consultarjornal.ImageIcon = tormerix.SamIcon.Consultar;
+            this.cmd_consultarjornal.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultarjornal.Location = new System.Drawing.Point(342, 28);
             this.cmd_consultarjornal.Name = "cmd_consultarjornal";
             this.cmd_consultarjornal.Size = new System.Drawing.Size(161, 22);

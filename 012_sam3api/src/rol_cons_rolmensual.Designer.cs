@@ -222,7 +222,7 @@ namespace sam3_api
             // 
             this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Auditoria;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new System.Drawing.Point(737, 472);
@@ -239,7 +239,7 @@ namespace sam3_api
             this.cmd_salir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_salir.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             this.cmd_salir.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Text = "Salir";
             this.cmd_salir.ShortCut = "Esc";
             this.cmd_salir.Location = new System.Drawing.Point(833, 472);
@@ -254,7 +254,7 @@ namespace sam3_api
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_imprimir.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
             this.cmd_imprimir.Location = new System.Drawing.Point(100, 472);
@@ -268,10 +268,10 @@ namespace sam3_api
             // cmd_actualizar
             // 
             this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(500, 32);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -283,7 +283,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(5, 472);

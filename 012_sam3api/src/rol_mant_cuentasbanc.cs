@@ -380,7 +380,7 @@ namespace sam3_api
             this.grid_lista.KeyPress += new KeyPressEventHandler(this.Grid_Lista_KeyPress);
             this.cmd_auditoria.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-            this.cmd_auditoria.ImageIcon = SamIcon.auditoria;
+            this.cmd_auditoria.ImageIcon = SamIcon.clipboard;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new Point(622, 408);
@@ -404,7 +404,7 @@ namespace sam3_api
             this.cmd_close.Click += new EventHandler(this.cmd_close_Click);
             this.cmd_modificar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_modificar.ImageIcon = SamIcon.modificar;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new Point(5, 408);

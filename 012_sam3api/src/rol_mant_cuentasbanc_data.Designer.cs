@@ -181,7 +181,7 @@ namespace sam3_api
             // cmd_cancelar
             // 
             this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancellarge;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new System.Drawing.Point(246, 124);
@@ -195,7 +195,7 @@ namespace sam3_api
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.savelarge;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new System.Drawing.Point(63, 124);

@@ -123,7 +123,7 @@ namespace sam3_api
             this.cmd_inactivar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_inactivar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_inactivar.Image = null;
-            this.cmd_inactivar.ImageIcon = tormerix.SamIcon.trash;
+            this.cmd_inactivar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_inactivar.Location = new System.Drawing.Point(388, 408);
             this.cmd_inactivar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_inactivar.Name = "cmd_inactivar";
@@ -141,7 +141,7 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.dcargar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.dataimport;
             this.cmd_consultar.Location = new System.Drawing.Point(292, 408);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -158,7 +158,7 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.distintivo_minusc;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.minus;
             this.cmd_eliminar.Location = new System.Drawing.Point(196, 408);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -175,7 +175,7 @@ namespace sam3_api
             this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.carpeta;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.files;
             this.cmd_modificar.Location = new System.Drawing.Point(100, 408);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -192,7 +192,7 @@ namespace sam3_api
             this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.insertar;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(4, 408);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -209,7 +209,7 @@ namespace sam3_api
             this.cmd_auditoria.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_auditoria.Image = null;
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.libro_evidencia;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_auditoria.Location = new System.Drawing.Point(622, 408);
             this.cmd_auditoria.Name = "cmd_auditoria";
             this.cmd_auditoria.ShortCut = "F10";
@@ -227,7 +227,7 @@ namespace sam3_api
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_close.Image = null;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.exit;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Location = new System.Drawing.Point(719, 408);
             this.cmd_close.Name = "cmd_close";
             this.cmd_close.ShortCut = "Esc";

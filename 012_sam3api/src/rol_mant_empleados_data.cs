@@ -1341,7 +1341,7 @@ namespace sam3_api
             // cmd_cancelar
             // 
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new Point(391, 351);
@@ -1356,7 +1356,7 @@ namespace sam3_api
             // 
             this.cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new Point(197, 351);

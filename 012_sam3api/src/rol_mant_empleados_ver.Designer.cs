@@ -563,7 +563,7 @@ namespace sam3_api {
             // cmd_cerrar
             // 
             this.cmd_cerrar.AccessibleRole = global::System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Back;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "Esc";
             this.cmd_cerrar.Location = new global::System.Drawing.Point(298, 351);

@@ -667,7 +667,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.cmd_consultar.ImageIcon = SamIcon.Consultar;
+            this.cmd_consultar.ImageIcon = SamIcon.search;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new Point(101, 428);
@@ -682,7 +682,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.cmd_modificar.ImageIcon = SamIcon.Modificar;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new Point(5, 428);
@@ -697,7 +697,7 @@ namespace sam3_api
             // 
             this.cmd_auditoria.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Right)));
-            this.cmd_auditoria.ImageIcon = SamIcon.Auditoria;
+            this.cmd_auditoria.ImageIcon = SamIcon.clipboard;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new Point(626, 428);
@@ -714,7 +714,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
             this.cmd_close.DialogResult = DialogResult.Cancel;
-            this.cmd_close.ImageIcon = SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new Point(719, 428);

@@ -617,7 +617,7 @@ namespace sam3_api
             // 
             this.cmd_nuevo.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_nuevo.ImageIcon = SamIcon.Nuevo;
+            this.cmd_nuevo.ImageIcon = SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new Point(5, 5);
@@ -632,7 +632,7 @@ namespace sam3_api
             // 
             this.cmd_eliminar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_eliminar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_eliminar.ImageIcon = SamIcon.Eliminar;
+            this.cmd_eliminar.ImageIcon = SamIcon.cancel;
             this.cmd_eliminar.Text = "Eliminar";
             this.cmd_eliminar.ShortCut = "F3";
             this.cmd_eliminar.Location = new Point(197, 5);
@@ -648,7 +648,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_close.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.cmd_close.DialogResult = DialogResult.Cancel;
-            this.cmd_close.ImageIcon = SamIcon.Cerrar;
+            this.cmd_close.ImageIcon = SamIcon.cerrar;
             this.cmd_close.Text = "Cerrar";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new Point(426, 5);
@@ -662,7 +662,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            this.cmd_modificar.ImageIcon = SamIcon.Modificar;
+            this.cmd_modificar.ImageIcon = SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new Point(101, 5);
@@ -900,7 +900,7 @@ namespace sam3_api
             // 
             this.cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = SamIcon.Eliminar;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
             this.cmd_cancelar.Location = new Point(292, 177);
@@ -914,7 +914,7 @@ namespace sam3_api
             // 
             this.cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
             this.cmd_grabar.Enabled = false;
-            this.cmd_grabar.ImageIcon = SamIcon.Grabar;
+            this.cmd_grabar.ImageIcon = SamIcon.save;
             this.cmd_grabar.Text = "Grabar";
             this.cmd_grabar.ShortCut = "F10";
             this.cmd_grabar.Location = new Point(123, 177);

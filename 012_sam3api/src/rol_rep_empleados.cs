@@ -104,7 +104,7 @@ namespace sam3_api
             loadcircle.Start();
             CargarListas();
             clscom.App_CargarImpresoras(combo_impresora);
-            mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", valida: true);
+            mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true);
             // If the init response is not valid, both lookup tables keep their previous value.
             if (x.valido)
             {
@@ -451,7 +451,7 @@ namespace sam3_api
             // 
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.DialogResult = DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(305, 256);
@@ -464,7 +464,7 @@ namespace sam3_api
             // cmd_imprimir
             // 
             cmd_imprimir.AccessibleRole = AccessibleRole.PushButton;
-            cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             cmd_imprimir.Text = "Imprimir";
             cmd_imprimir.ShortCut = "F10";
             cmd_imprimir.Location = new Point(110, 256);

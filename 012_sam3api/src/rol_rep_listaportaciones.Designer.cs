@@ -114,7 +114,7 @@ namespace sam3_api
 			// 
 			this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Text = "Cancelar";
 			this.cmd_cancelar.ShortCut = "Esc";
 			this.cmd_cancelar.Location = new System.Drawing.Point(291, 168);
@@ -127,7 +127,7 @@ namespace sam3_api
 			// cmd_imprimir
 			// 
 			this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Text = "Imprimir";
 			this.cmd_imprimir.ShortCut = "F10";
 			this.cmd_imprimir.Location = new System.Drawing.Point(102, 168);

@@ -988,7 +988,7 @@ namespace sam3_api
             // 
             this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_imprimir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Text = "Imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
             this.cmd_imprimir.Location = new System.Drawing.Point(102, 472);
@@ -1002,10 +1002,10 @@ namespace sam3_api
             // cmd_actualizar
             // 
             this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.actualizar;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.mini;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(319, 33);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -1017,7 +1017,7 @@ namespace sam3_api
             // 
             this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.actualizar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.Location = new System.Drawing.Point(6, 472);
@@ -1032,7 +1032,7 @@ namespace sam3_api
             // 
             this.cmd_exportar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_exportar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_exportar.ImageIcon = tormerix.SamIcon.XLS;
+            this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
             this.cmd_exportar.Text = "Export";
             this.cmd_exportar.ShortCut = "Ctrl+E";
             this.cmd_exportar.Location = new System.Drawing.Point(199, 472);

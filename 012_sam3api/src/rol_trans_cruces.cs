@@ -443,7 +443,7 @@ namespace sam3_api
                     string nombrecli = "";
                     if (visualizarclave == 0)
                     {
-                        rol_trans_anulacion anulform = new rol_trans_anulacion();
+                        cxc_trans_anulacion anulform = new cxc_trans_anulacion();
                         anulform.txt_trans_tipo.Text = tiponota;
                         anulform.txt_trans_sucursal.Value = numsuc;
                         anulform.txt_trans_numero.Value = numdoc;

@@ -449,7 +449,7 @@ namespace sam3_api
                     // estado is never changed from 0, so this block always runs.
                     if (estado == 0)
                     {
-                        rol_trans_anulacion anulform = new rol_trans_anulacion();
+                        cxc_trans_anulacion anulform = new cxc_trans_anulacion();
                         anulform.txt_trans_tipo.Text = tipo;
                         anulform.txt_trans_sucursal.Value = suc;
                         anulform.txt_trans_numero.Value = num;

@@ -491,8 +491,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatAppearance.BorderSize = 0;
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Refresh;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageOffsetX = 2;
             this.cmd_actualizar.Location = new System.Drawing.Point(483, 1);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -510,8 +510,8 @@ namespace sam3_api
             this.cmd_feriados.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_feriados.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_feriados.Image = null;
-            this.cmd_feriados.ImageIcon = tormerix.SamIcon.Calendar;
-            this.cmd_feriados.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_feriados.ImageIcon = tormerix.SamIcon.clockcal;
+            this.cmd_feriados.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_feriados.ImageOffsetX = 2;
             this.cmd_feriados.Location = new System.Drawing.Point(680, 1);
             this.cmd_feriados.Name = "cmd_feriados";
@@ -616,8 +616,8 @@ namespace sam3_api
             this.cmd_jornalconfigurar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_jornalconfigurar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_jornalconfigurar.Image = null;
-            this.cmd_jornalconfigurar.ImageIcon = tormerix.SamIcon.Settings;
-            this.cmd_jornalconfigurar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalconfigurar.ImageIcon = tormerix.SamIcon.gear;
+            this.cmd_jornalconfigurar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_jornalconfigurar.ImageOffsetX = 2;
             this.cmd_jornalconfigurar.Location = new System.Drawing.Point(762, 26);
             this.cmd_jornalconfigurar.Name = "cmd_jornalconfigurar";
@@ -1201,8 +1201,8 @@ namespace sam3_api
             this.cmd_jornalprocesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_jornalprocesar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_jornalprocesar.Image = null;
-            this.cmd_jornalprocesar.ImageIcon = tormerix.SamIcon.Process;
-            this.cmd_jornalprocesar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalprocesar.ImageIcon = tormerix.SamIcon.procesar;
+            this.cmd_jornalprocesar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_jornalprocesar.ImageOffsetX = 2;
             this.cmd_jornalprocesar.Location = new System.Drawing.Point(290, 4);
             this.cmd_jornalprocesar.Name = "cmd_jornalprocesar";
@@ -1220,8 +1220,8 @@ namespace sam3_api
             this.cmd_importmarcs.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_importmarcs.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_importmarcs.Image = null;
-            this.cmd_importmarcs.ImageIcon = tormerix.SamIcon.Import;
-            this.cmd_importmarcs.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_importmarcs.ImageIcon = tormerix.SamIcon.dataimport;
+            this.cmd_importmarcs.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_importmarcs.ImageOffsetX = 2;
             this.cmd_importmarcs.Location = new System.Drawing.Point(455, 4);
             this.cmd_importmarcs.Name = "cmd_importmarcs";
@@ -1239,7 +1239,7 @@ namespace sam3_api
             this.cmd_vermarcas.FlatAppearance.BorderSize = 0;
             this.cmd_vermarcas.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_vermarcas.Image = null;
-            this.cmd_vermarcas.ImageIcon = tormerix.SamIcon.View;
+            this.cmd_vermarcas.ImageIcon = tormerix.SamIcon.search;
             this.cmd_vermarcas.Location = new System.Drawing.Point(4, 473);
             this.cmd_vermarcas.Name = "cmd_vermarcas";
             this.cmd_vermarcas.ShortCut = "F5";
@@ -1256,7 +1256,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(101, 473);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -1274,8 +1274,8 @@ namespace sam3_api
             this.cmd_jornalsalir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_jornalsalir.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_jornalsalir.Image = null;
-            this.cmd_jornalsalir.ImageIcon = tormerix.SamIcon.Back;
-            this.cmd_jornalsalir.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalsalir.ImageIcon = tormerix.SamIcon.arrowleft;
+            this.cmd_jornalsalir.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_jornalsalir.Location = new System.Drawing.Point(290, 4);
             this.cmd_jornalsalir.Name = "cmd_jornalsalir";
             this.cmd_jornalsalir.Size = new System.Drawing.Size(161, 22);
@@ -1293,8 +1293,8 @@ namespace sam3_api
             this.cmd_jornalborrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_jornalborrar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_jornalborrar.Image = null;
-            this.cmd_jornalborrar.ImageIcon = tormerix.SamIcon.Delete;
-            this.cmd_jornalborrar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_jornalborrar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_jornalborrar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_jornalborrar.ImageOffsetX = 2;
             this.cmd_jornalborrar.Location = new System.Drawing.Point(455, 4);
             this.cmd_jornalborrar.Name = "cmd_jornalborrar";

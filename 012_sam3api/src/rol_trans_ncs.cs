@@ -473,7 +473,7 @@ namespace sam3_api
 					string sCliente = grid_lista[grid_lista.Row, "rnot_empl_nom"].ToString();
 					if (nestado == 0)
 					{
-						rol_trans_anulacion anulform = new rol_trans_anulacion();
+						cxc_trans_anulacion anulform = new cxc_trans_anulacion();
 						anulform.txt_trans_tipo.Text = ntipo;
 						anulform.txt_trans_sucursal.Value = nsucursal;
 						anulform.txt_trans_numero.Value = ndocumento;
@@ -939,10 +939,10 @@ namespace sam3_api
 			// cmd_actualizar
 			// 
 			this.cmd_actualizar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Search;
+			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_actualizar.Text = "Ver/Listar";
 			this.cmd_actualizar.ShortCut = "";
-			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_actualizar.Location = new System.Drawing.Point(554, 29);
 			this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_actualizar.Name = "cmd_actualizar";
@@ -954,7 +954,7 @@ namespace sam3_api
 			// 
 			this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_consultar.Text = "Consultar";
 			this.cmd_consultar.ShortCut = "F5";
 			this.cmd_consultar.Location = new System.Drawing.Point(193, 467);
@@ -969,7 +969,7 @@ namespace sam3_api
 			// 
 			this.cmd_anular.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_anular.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_anular.ImageIcon = tormerix.SamIcon.Cancel;
+			this.cmd_anular.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_anular.Text = "Anular";
 			this.cmd_anular.ShortCut = "F3";
 			this.cmd_anular.Location = new System.Drawing.Point(288, 467);
@@ -984,7 +984,7 @@ namespace sam3_api
 			// 
 			this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Text = "Modificar";
 			this.cmd_modificar.ShortCut = "F6";
 			this.cmd_modificar.Location = new System.Drawing.Point(98, 467);
@@ -999,7 +999,7 @@ namespace sam3_api
 			// 
 			this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.New;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Text = "Nuevo";
 			this.cmd_nuevo.ShortCut = "F4";
 			this.cmd_nuevo.Location = new System.Drawing.Point(3, 467);
@@ -1014,7 +1014,7 @@ namespace sam3_api
 			// 
 			this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_imprimir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Text = "Imprimir";
 			this.cmd_imprimir.ShortCut = "Ctrl+P";
 			this.cmd_imprimir.Location = new System.Drawing.Point(384, 467);
@@ -1029,7 +1029,7 @@ namespace sam3_api
 			// 
 			this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Audit;
+			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
 			this.cmd_auditoria.Text = "Auditoría";
 			this.cmd_auditoria.ShortCut = "F10";
 			this.cmd_auditoria.Location = new System.Drawing.Point(742, 467);
@@ -1046,7 +1046,7 @@ namespace sam3_api
 			this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_close.ImageIcon = tormerix.SamIcon.Exit;
+			this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_close.Text = "Salir";
 			this.cmd_close.ShortCut = "Esc";
 			this.cmd_close.Location = new System.Drawing.Point(837, 467);

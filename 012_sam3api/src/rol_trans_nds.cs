@@ -529,7 +529,7 @@ namespace sam3_api
                     string ncliente = grid_lista[grid_lista.Row, "rnot_empl_nom"].ToString();
                     if (procesado == 0)
                     {
-                        rol_trans_anulacion anulform = new rol_trans_anulacion();
+                        cxc_trans_anulacion anulform = new cxc_trans_anulacion();
                         anulform.txt_trans_tipo.Text = ntipo;
                         anulform.txt_trans_sucursal.Value = nsucursal;
                         anulform.txt_trans_numero.Value = lnumero;
@@ -1041,7 +1041,7 @@ namespace sam3_api
             this.cmd_actualizar.ImageIcon = tormerix.SamIcon.refresh;
             this.cmd_actualizar.Text = "Ver/Listar";
             this.cmd_actualizar.ShortCut = "";
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.medium;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.Location = new System.Drawing.Point(554, 29);
             this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_actualizar.Name = "cmd_actualizar";
@@ -1068,7 +1068,7 @@ namespace sam3_api
             // 
             this.cmd_anular.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_anular.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.delete;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_anular.Text = "Anular";
             this.cmd_anular.ShortCut = "F3";
             this.cmd_anular.Location = new System.Drawing.Point(288, 467);
@@ -1083,7 +1083,7 @@ namespace sam3_api
             // 
             this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.mod;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Text = "Modificar";
             this.cmd_modificar.ShortCut = "F6";
             this.cmd_modificar.Location = new System.Drawing.Point(98, 467);
@@ -1098,7 +1098,7 @@ namespace sam3_api
             // 
             this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.newdoc;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Text = "Nuevo";
             this.cmd_nuevo.ShortCut = "F4";
             this.cmd_nuevo.Location = new System.Drawing.Point(3, 467);
@@ -1128,7 +1128,7 @@ namespace sam3_api
             // 
             this.cmd_auditoria.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_auditoria.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.info;
+            this.cmd_auditoria.ImageIcon = tormerix.SamIcon.none;
             this.cmd_auditoria.Text = "Auditoría";
             this.cmd_auditoria.ShortCut = "F10";
             this.cmd_auditoria.Location = new System.Drawing.Point(742, 467);
@@ -1145,7 +1145,7 @@ namespace sam3_api
             this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_close.ImageIcon = tormerix.SamIcon.exit;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_close.Text = "Salir";
             this.cmd_close.ShortCut = "Esc";
             this.cmd_close.Location = new System.Drawing.Point(837, 467);

@@ -393,7 +393,7 @@ namespace sam3_api
 			this.cmd_cambiar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_cambiar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cambiar.Image = ((System.Drawing.Image)(resources.GetObject("cmd_cambiar.Image")));
-			this.cmd_cambiar.ImageIcon = tormerix.SamIcon.Calendar;
+			this.cmd_cambiar.ImageIcon = tormerix.SamIcon.clockcal;
 			this.cmd_cambiar.Location = new System.Drawing.Point(571, 5);
 			this.cmd_cambiar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_cambiar.Name = "cmd_cambiar";
@@ -410,7 +410,7 @@ namespace sam3_api
 			this.cmd_auditoria.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_auditoria.Image = null;
-			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.Audit;
+			this.cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
 			this.cmd_auditoria.Location = new System.Drawing.Point(737, 472);
 			this.cmd_auditoria.Name = "cmd_auditoria";
 			this.cmd_auditoria.ShortCut = "F10";
@@ -429,7 +429,7 @@ namespace sam3_api
 			this.cmd_salir.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_salir.Image = null;
-			this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+			this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_salir.Location = new System.Drawing.Point(833, 472);
 			this.cmd_salir.Name = "cmd_salir";
 			this.cmd_salir.ShortCut = "Esc";
@@ -446,7 +446,7 @@ namespace sam3_api
 			this.cmd_imprimir.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_imprimir.Image = null;
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Location = new System.Drawing.Point(482, 472);
 			this.cmd_imprimir.Name = "cmd_imprimir";
 			this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -462,8 +462,8 @@ namespace sam3_api
 			this.cmd_actualizar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_actualizar.Image = null;
-			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Search;
-			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+			this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+			this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_actualizar.Location = new System.Drawing.Point(319, 34);
 			this.cmd_actualizar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_actualizar.Name = "cmd_actualizar";
@@ -478,8 +478,8 @@ namespace sam3_api
 			this.cmd_seleccionar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_seleccionar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_seleccionar.Image = null;
-			this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.Check;
-			this.cmd_seleccionar.ImageIconSize = tormerix.SamIconSize.Size24;
+			this.cmd_seleccionar.ImageIcon = tormerix.SamIcon.check;
+			this.cmd_seleccionar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_seleccionar.Location = new System.Drawing.Point(571, 5);
 			this.cmd_seleccionar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_seleccionar.Name = "cmd_seleccionar";
@@ -496,7 +496,7 @@ namespace sam3_api
 			this.cmd_consultar.Enabled = false;
 			this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_consultar.Image = null;
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_consultar.Location = new System.Drawing.Point(387, 472);
 			this.cmd_consultar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_consultar.Name = "cmd_consultar";
@@ -514,7 +514,7 @@ namespace sam3_api
 			this.cmd_anular.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_anular.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_anular.Image = null;
-			this.cmd_anular.ImageIcon = tormerix.SamIcon.Cancel;
+			this.cmd_anular.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_anular.Location = new System.Drawing.Point(195, 472);
 			this.cmd_anular.Name = "cmd_anular";
 			this.cmd_anular.ShortCut = "F3";
@@ -531,7 +531,7 @@ namespace sam3_api
 			this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_modificar.Image = null;
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Location = new System.Drawing.Point(100, 472);
 			this.cmd_modificar.Name = "cmd_modificar";
 			this.cmd_modificar.ShortCut = "F6";
@@ -548,7 +548,7 @@ namespace sam3_api
 			this.cmd_agregar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_agregar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_agregar.Image = null;
-			this.cmd_agregar.ImageIcon = tormerix.SamIcon.Add;
+			this.cmd_agregar.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_agregar.Location = new System.Drawing.Point(5, 472);
 			this.cmd_agregar.Name = "cmd_agregar";
 			this.cmd_agregar.ShortCut = "F4";
@@ -566,7 +566,7 @@ namespace sam3_api
 			this.cmd_procesar.Enabled = false;
 			this.cmd_procesar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_procesar.Image = null;
-			this.cmd_procesar.ImageIcon = tormerix.SamIcon.Process;
+			this.cmd_procesar.ImageIcon = tormerix.SamIcon.procesar;
 			this.cmd_procesar.Location = new System.Drawing.Point(291, 472);
 			this.cmd_procesar.Name = "cmd_procesar";
 			this.cmd_procesar.ShortCut = "F9";

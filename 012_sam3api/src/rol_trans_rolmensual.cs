@@ -778,7 +778,7 @@ namespace sam3_api
 					string clinombres_temp = grid_lista[grid_lista.Row, "mesrol_nombre"].ToString();
 					if (Mycls.toint(grid_lista[grid_lista.Row, "mesrol_anulado"]) == 0)
 					{
-						rol_trans_anulacion anulform = new rol_trans_anulacion();
+						cxc_trans_anulacion anulform = new cxc_trans_anulacion();
 						anulform.txt_trans_tipo.Text = tipotrans_del_rol;
 						anulform.txt_trans_sucursal.Value = sucnumero_temp;
 						anulform.txt_trans_numero.Value = docnumero_temp;

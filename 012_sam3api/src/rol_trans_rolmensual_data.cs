@@ -550,7 +550,7 @@ namespace sam3_api {
                     // null just skips the refresh.
                     rol_trans_rolmensual f1 = (rol_trans_rolmensual)sam3_core.FormaGetObj("rol_trans_rolmensual");
                     if (f1 != null) {
-                        f1.GridLista_Cargar();
+                        f1.GridLista_Cargar(true);
                     }
 
                 }
@@ -586,7 +586,7 @@ namespace sam3_api {
 
                     rol_trans_rolmensual f1 = (rol_trans_rolmensual)sam3_core.FormaGetObj("rol_trans_rolmensual");
                     if (f1 != null) {
-                        f1.GridLista_Cargar();
+                        f1.GridLista_Cargar(true);
                     }
 
                     // Set before Close() so FormClosing lets this close go through instead of

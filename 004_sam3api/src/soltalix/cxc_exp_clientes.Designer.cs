@@ -197,7 +197,7 @@ namespace sam3_api
 			this.cmd_exportar.FlatAppearance.BorderSize = 0;
 			this.cmd_exportar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_exportar.Image = null;
-			this.cmd_exportar.ImageIcon = tormerix.SamIcon.Excel;
+			this.cmd_exportar.ImageIcon = tormerix.SamIcon.excel;
 			this.cmd_exportar.Location = new System.Drawing.Point(117, 154);
 			this.cmd_exportar.Name = "cmd_exportar";
 			this.cmd_exportar.ShortCut = "F10";
@@ -213,7 +213,7 @@ namespace sam3_api
 			this.cmd_cerrar.FlatAppearance.BorderSize = 0;
 			this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cerrar.Image = null;
-			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
+			this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_cerrar.Location = new System.Drawing.Point(308, 154);
 			this.cmd_cerrar.Name = "cmd_cerrar";
 			this.cmd_cerrar.ShortCut = "Esc";

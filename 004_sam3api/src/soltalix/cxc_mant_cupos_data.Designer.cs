@@ -103,7 +103,7 @@ namespace sam3_api
             // 
             cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel_16;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Location = new System.Drawing.Point(292, 232);
             cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
             cmd_cancelar.Name = "cmd_cancelar";
@@ -117,7 +117,7 @@ namespace sam3_api
             // 
             cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             cmd_grabar.Enabled = false;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.execute_16;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.play;
             cmd_grabar.Location = new System.Drawing.Point(111, 232);
             cmd_grabar.Margin = new System.Windows.Forms.Padding(2);
             cmd_grabar.Name = "cmd_grabar";

@@ -80,7 +80,7 @@ namespace sam3_api
 			// 
 			this.cmd_consultar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.Grid;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.gridmoves;
 			this.cmd_consultar.Text = "Consultar";
 			this.cmd_consultar.ShortCut = "F5";
 			this.cmd_consultar.Location = new System.Drawing.Point(5, 470);
@@ -171,7 +171,7 @@ namespace sam3_api
 			// 
 			this.cmd_imprimir.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_imprimir.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+			this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
 			this.cmd_imprimir.Text = "Imprimir";
 			this.cmd_imprimir.ShortCut = "Ctrl+P";
 			this.cmd_imprimir.Location = new System.Drawing.Point(197, 470);
@@ -216,7 +216,7 @@ namespace sam3_api
 			this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
 			this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cmd_close.ImageIcon = tormerix.SamIcon.Exit;
+			this.cmd_close.ImageIcon = tormerix.SamIcon.salir;
 			this.cmd_close.Text = "Cerrar";
 			this.cmd_close.ShortCut = "Esc";
 			this.cmd_close.Location = new System.Drawing.Point(293, 470);
@@ -230,10 +230,10 @@ namespace sam3_api
 			// cmd_listar
 			// 
 			this.cmd_listar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-			this.cmd_listar.ImageIcon = tormerix.SamIcon.Grid;
+			this.cmd_listar.ImageIcon = tormerix.SamIcon.gridmoves;
 			this.cmd_listar.Text = "Ver/Listar";
 			this.cmd_listar.ShortCut = "";
-			this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Size24;
+			this.cmd_listar.ImageIconSize = tormerix.SamIconSize.Icon24;
 			this.cmd_listar.Location = new System.Drawing.Point(281, 28);
 			this.cmd_listar.Margin = new System.Windows.Forms.Padding(2);
 			this.cmd_listar.Name = "cmd_listar";
@@ -412,7 +412,7 @@ namespace sam3_api
 			// 
 			this.cmd_movimientos.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.cmd_movimientos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.cmd_movimientos.ImageIcon = tormerix.SamIcon.Document;
+			this.cmd_movimientos.ImageIcon = tormerix.SamIcon.files;
 			this.cmd_movimientos.Text = "Movimientos";
 			this.cmd_movimientos.ShortCut = "F6";
 			this.cmd_movimientos.Location = new System.Drawing.Point(101, 470);

@@ -922,7 +922,7 @@ namespace sam3_api
             // 
             // pictureBox1
             // 
-            pictureBox1.Image = melvario_resources.Properties.Resources.cartfull48;
+            pictureBox1.Image = sam3_resources.Properties.Resources.cartfull48;
             pictureBox1.Location = new Point(940, 0);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new Size(47, 48);
@@ -934,7 +934,7 @@ namespace sam3_api
             cmd_grabar.AccessibleRole = AccessibleRole.PushButton;
             cmd_grabar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             cmd_grabar.Enabled = false;
-            cmd_grabar.ImageIcon = SamIcon.Grid;
+            cmd_grabar.ImageIcon = SamIcon.gridmoves;
             cmd_grabar.Text = "Grabar";
             cmd_grabar.ShortCut = "Ctrl+G";
             cmd_grabar.Location = new Point(5, 447);
@@ -949,7 +949,7 @@ namespace sam3_api
             // 
             cmd_cancelar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            cmd_cancelar.ImageIcon = SamIcon.Cancelar;
+            cmd_cancelar.ImageIcon = SamIcon.cancel;
             cmd_cancelar.Text = "Cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Location = new Point(101, 447);

@@ -200,7 +200,7 @@ namespace sam3_api
             this.cmd_ok.Font = new Font("Verdana", 8F);
             this.cmd_ok.FontOnlyText = new Font("Verdana", 9F);
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.aceptar;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_ok.Location = new Point(78, 280);
             this.cmd_ok.Margin = new Padding(0);
             this.cmd_ok.Name = "cmd_ok";
@@ -220,7 +220,7 @@ namespace sam3_api
             this.cmd_cancelar.Font = new Font("Verdana", 8F);
             this.cmd_cancelar.FontOnlyText = new Font("Verdana", 9F);
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new Point(311, 280);
             this.cmd_cancelar.Margin = new Padding(0);
             this.cmd_cancelar.Name = "cmd_cancelar";

@@ -646,7 +646,7 @@ namespace sam3_api {
             cmd_imprimir.Font = new global::System.Drawing.Font("Verdana", 8f);
             cmd_imprimir.FontOnlyText = new global::System.Drawing.Font("Verdana", 9f);
             cmd_imprimir.Image = null;
-            cmd_imprimir.ImageIcon = tormerix.SamIcon.print_black;
+            cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             cmd_imprimir.Location = new global::System.Drawing.Point(211, 458);
             cmd_imprimir.Name = "cmd_imprimir";
             cmd_imprimir.ShortCut = "Ctrl+P";
@@ -665,7 +665,7 @@ namespace sam3_api {
             cmd_salir.Font = new global::System.Drawing.Font("Verdana", 8f);
             cmd_salir.FontOnlyText = new global::System.Drawing.Font("Verdana", 9f);
             cmd_salir.Image = null;
-            cmd_salir.ImageIcon = tormerix.SamIcon.exit_black;
+            cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             cmd_salir.Location = new global::System.Drawing.Point(836, 458);
             cmd_salir.Name = "cmd_salir";
             cmd_salir.ShortCut = "Esc";
@@ -684,7 +684,7 @@ namespace sam3_api {
             cmd_anular.Font = new global::System.Drawing.Font("Verdana", 8f);
             cmd_anular.FontOnlyText = new global::System.Drawing.Font("Verdana", 9f);
             cmd_anular.Image = null;
-            cmd_anular.ImageIcon = tormerix.SamIcon.denied_black;
+            cmd_anular.ImageIcon = tormerix.SamIcon.block;
             cmd_anular.Location = new global::System.Drawing.Point(107, 458);
             cmd_anular.Name = "cmd_anular";
             cmd_anular.ShortCut = "F3";
@@ -703,7 +703,7 @@ namespace sam3_api {
             cmd_consultar.Font = new global::System.Drawing.Font("Verdana", 8f);
             cmd_consultar.FontOnlyText = new global::System.Drawing.Font("Verdana", 9f);
             cmd_consultar.Image = null;
-            cmd_consultar.ImageIcon = tormerix.SamIcon.view_black;
+            cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             cmd_consultar.Location = new global::System.Drawing.Point(3, 458);
             cmd_consultar.Name = "cmd_consultar";
             cmd_consultar.ShortCut = "F5";
@@ -731,7 +731,7 @@ namespace sam3_api {
             cmd_actualizar.Font = new global::System.Drawing.Font("Verdana", 8f);
             cmd_actualizar.FontOnlyText = new global::System.Drawing.Font("Verdana", 9f);
             cmd_actualizar.Image = null;
-            cmd_actualizar.ImageIcon = tormerix.SamIcon.apply_green;
+            cmd_actualizar.ImageIcon = tormerix.SamIcon.check;
             cmd_actualizar.Location = new Point(498, 40);
             cmd_actualizar.Name = "cmd_actualizar";
             cmd_actualizar.Size = new Size(114, 31);

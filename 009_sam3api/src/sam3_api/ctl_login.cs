@@ -458,7 +458,7 @@ namespace sam3_api
             this.cmd_prelogin.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_prelogin.FontOnlyText = new System.Drawing.Font("Verdana", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_prelogin.Image = null;
-            this.cmd_prelogin.ImageIcon = tormerix.SamIcon.Login;
+            this.cmd_prelogin.ImageIcon = tormerix.SamIcon.uservalidar;
             this.cmd_prelogin.Location = new System.Drawing.Point(176, 147);
             this.cmd_prelogin.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_prelogin.Name = "cmd_prelogin";
@@ -476,7 +476,7 @@ namespace sam3_api
             this.cmd_cancelar.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(368, 147);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cancelar.Name = "cmd_cancelar";

@@ -152,7 +152,7 @@ namespace sam3_api
 			this.cmd_ok.Font = new System.Drawing.Font("Verdana", 8F);
 			this.cmd_ok.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_ok.Image = null;
-			this.cmd_ok.ImageIcon = tormerix.SamIcon.CHECK;
+			this.cmd_ok.ImageIcon = tormerix.SamIcon.check;
 			this.cmd_ok.Location = new System.Drawing.Point(192, 411);
 			this.cmd_ok.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_ok.Name = "cmd_ok";
@@ -172,7 +172,7 @@ namespace sam3_api
 			this.cmd_cancelar.Font = new System.Drawing.Font("Verdana", 8F);
 			this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_cancelar.Image = null;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.CLOSE;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
 			this.cmd_cancelar.Location = new System.Drawing.Point(425, 411);
 			this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_cancelar.Name = "cmd_cancelar";

@@ -127,7 +127,7 @@ namespace sam3_api
             this.cmd_eliminar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_eliminar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_eliminar.Image = null;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.Delete;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_eliminar.Location = new System.Drawing.Point(201, 397);
             this.cmd_eliminar.Name = "cmd_eliminar";
             this.cmd_eliminar.ShortCut = "F3";
@@ -146,7 +146,7 @@ namespace sam3_api
             this.cmd_modificar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_modificar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_modificar.Image = null;
-            this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             this.cmd_modificar.Location = new System.Drawing.Point(103, 397);
             this.cmd_modificar.Name = "cmd_modificar";
             this.cmd_modificar.ShortCut = "F6";
@@ -165,7 +165,7 @@ namespace sam3_api
             this.cmd_nuevo.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_nuevo.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_nuevo.Image = null;
-            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Add;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             this.cmd_nuevo.Location = new System.Drawing.Point(5, 397);
             this.cmd_nuevo.Name = "cmd_nuevo";
             this.cmd_nuevo.ShortCut = "F4";
@@ -184,7 +184,7 @@ namespace sam3_api
             this.cmd_salir.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_salir.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Exit;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(719, 397);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";

@@ -208,7 +208,7 @@ namespace sam3_api
             this.cmd_consultar_consasoc.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_consultar_consasoc.HoverEffect = false;
             this.cmd_consultar_consasoc.Image = telbetra.Properties.Resources.arrow_left32;
-            this.cmd_consultar_consasoc.ImageIcon = tormerix.SamIcon.List;
+            this.cmd_consultar_consasoc.ImageIcon = tormerix.SamIcon.clipboard;
             this.cmd_consultar_consasoc.ImageOffsetX = 6;
             this.cmd_consultar_consasoc.Location = new System.Drawing.Point(218, 368);
             this.cmd_consultar_consasoc.Name = "cmd_consultar_consasoc";
@@ -227,7 +227,7 @@ namespace sam3_api
             this.cmd_back.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_back.HoverEffect = false;
             this.cmd_back.Image = null;
-            this.cmd_back.ImageIcon = tormerix.SamIcon.Backspace;
+            this.cmd_back.ImageIcon = tormerix.SamIcon.arrowleft;
             this.cmd_back.ImageOffsetX = 6;
             this.cmd_back.Location = new System.Drawing.Point(122, 297);
             this.cmd_back.Name = "cmd_back";
@@ -408,7 +408,7 @@ namespace sam3_api
             this.cmd_cancelar.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_cancelar.HoverEffect = false;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.ImageOffsetX = 6;
             this.cmd_cancelar.Location = new System.Drawing.Point(218, 297);
             this.cmd_cancelar.Name = "cmd_cancelar";
@@ -429,7 +429,7 @@ namespace sam3_api
             this.cmd_grabar.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 15F);
             this.cmd_grabar.HoverEffect = false;
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.Check;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.check;
             this.cmd_grabar.Location = new System.Drawing.Point(28, 368);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.PressEffectDelay = 60;

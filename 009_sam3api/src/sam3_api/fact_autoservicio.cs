@@ -43,7 +43,7 @@ namespace sam3_api
             GetResumen(true);
             this.Text = "Auto servicio";
 
-            Program.m_ctl_mainfrm.SetTitulo("Auto servicio");
+            Program.m_ctl_mainfrm.Text = "Auto servicio";
             txt_cedula.Focus();
         }
         private void fact_trans_facturas_data_FormClosed(object sender, FormClosedEventArgs e)
@@ -241,7 +241,7 @@ namespace sam3_api
 
                     if (fbresumen.fbres_print_cola != "" && fbresumen.fbres_print_cola != "[VISTA PRELIMINAR]")
                     {
-                        await clscom.Report_PrintLocal(this);
+                        await clscom.Report_PrintLocal(this, fbresumen.fbres_print_cola);
                     }
                     else
                     {

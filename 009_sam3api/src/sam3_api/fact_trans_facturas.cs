@@ -903,7 +903,7 @@ namespace sam3_api
             this.cmd_docelectr.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_docelectr.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_docelectr.Image = null;
-            this.cmd_docelectr.ImageIcon = tormerix.SamIcon.DocElectronico;
+            this.cmd_docelectr.ImageIcon = tormerix.SamIcon.factelect;
             this.cmd_docelectr.Location = new System.Drawing.Point(298, 459);
             this.cmd_docelectr.Name = "cmd_docelectr";
             this.cmd_docelectr.ShortCut = "Ctrl+F5";
@@ -922,7 +922,7 @@ namespace sam3_api
             this.cmd_transacciones.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_transacciones.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_transacciones.Image = null;
-            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.Transacciones;
+            this.cmd_transacciones.ImageIcon = tormerix.SamIcon.gridmoves;
             this.cmd_transacciones.Location = new System.Drawing.Point(200, 459);
             this.cmd_transacciones.Name = "cmd_transacciones";
             this.cmd_transacciones.ShortCut = "F7";
@@ -940,7 +940,7 @@ namespace sam3_api
             this.cmd_imprimir.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_imprimir.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(396, 459);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -959,7 +959,7 @@ namespace sam3_api
             this.cmd_salir.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_salir.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.Salir;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(836, 459);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";
@@ -978,7 +978,7 @@ namespace sam3_api
             this.cmd_anular.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_anular.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_anular.Image = null;
-            this.cmd_anular.ImageIcon = tormerix.SamIcon.Anular;
+            this.cmd_anular.ImageIcon = tormerix.SamIcon.block;
             this.cmd_anular.Location = new System.Drawing.Point(103, 459);
             this.cmd_anular.Name = "cmd_anular";
             this.cmd_anular.ShortCut = "F3";
@@ -997,7 +997,7 @@ namespace sam3_api
             this.cmd_consultar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_consultar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Buscar;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(5, 459);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -1015,8 +1015,8 @@ namespace sam3_api
             this.cmd_actualizar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_actualizar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_actualizar.Image = null;
-            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.Buscar;
-            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_actualizar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_actualizar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_actualizar.ImageMargin = 2;
             this.cmd_actualizar.ImageOffsetX = 2;
             this.cmd_actualizar.Location = new System.Drawing.Point(537, 5);

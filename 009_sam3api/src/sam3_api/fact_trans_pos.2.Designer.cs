@@ -860,7 +860,7 @@ namespace sam3_api
             this.cmd_pago_deposito.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_pago_deposito.FontShortCut = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_pago_deposito.Image = null;
-            this.cmd_pago_deposito.ImageIcon = tormerix.SamIcon.CARD32;
+            this.cmd_pago_deposito.ImageIcon = tormerix.SamIcon.cardvisa;
             this.cmd_pago_deposito.Location = new System.Drawing.Point(353, 609);
             this.cmd_pago_deposito.Name = "cmd_pago_deposito";
             this.cmd_pago_deposito.ShortCut = "F6";
@@ -878,7 +878,7 @@ namespace sam3_api
             this.cmd_cargarconteo.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_cargarconteo.FontShortCut = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_cargarconteo.Image = null;
-            this.cmd_cargarconteo.ImageIcon = tormerix.SamIcon.FOLDER;
+            this.cmd_cargarconteo.ImageIcon = tormerix.SamIcon.files;
             this.cmd_cargarconteo.Location = new System.Drawing.Point(768, 608);
             this.cmd_cargarconteo.Name = "cmd_cargarconteo";
             this.cmd_cargarconteo.ShortCut = "Ctrl+F9";
@@ -896,7 +896,7 @@ namespace sam3_api
             this.cmd_cargarstock.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_cargarstock.FontShortCut = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_cargarstock.Image = null;
-            this.cmd_cargarstock.ImageIcon = tormerix.SamIcon.FOLDER;
+            this.cmd_cargarstock.ImageIcon = tormerix.SamIcon.files;
             this.cmd_cargarstock.Location = new System.Drawing.Point(676, 608);
             this.cmd_cargarstock.Name = "cmd_cargarstock";
             this.cmd_cargarstock.ShortCut = "Ctrl+F8";
@@ -914,7 +914,7 @@ namespace sam3_api
             this.cmd_pago_reset.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_pago_reset.FontShortCut = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_pago_reset.Image = null;
-            this.cmd_pago_reset.ImageIcon = tormerix.SamIcon.CANCEL;
+            this.cmd_pago_reset.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_pago_reset.Location = new System.Drawing.Point(538, 609);
             this.cmd_pago_reset.Name = "cmd_pago_reset";
             this.cmd_pago_reset.ShortCut = "F8";
@@ -949,7 +949,7 @@ namespace sam3_api
             this.cmd_pago_efectivo.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_pago_efectivo.FontShortCut = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_pago_efectivo.Image = null;
-            this.cmd_pago_efectivo.ImageIcon = tormerix.SamIcon.CASH32;
+            this.cmd_pago_efectivo.ImageIcon = tormerix.SamIcon.cash;
             this.cmd_pago_efectivo.Location = new System.Drawing.Point(273, 609);
             this.cmd_pago_efectivo.Name = "cmd_pago_efectivo";
             this.cmd_pago_efectivo.ShortCut = "F6";
@@ -967,7 +967,7 @@ namespace sam3_api
             this.cmd_salir.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_salir.FontShortCut = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = tormerix.SamIcon.QUIT;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(860, 608);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "ESC";
@@ -985,7 +985,7 @@ namespace sam3_api
             this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_cancelar.FontShortCut = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.ERROR;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.stop;
             this.cmd_cancelar.Location = new System.Drawing.Point(100, 608);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "F9";
@@ -1004,7 +1004,7 @@ namespace sam3_api
             this.cmd_grabar.FontOnlyText = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_grabar.FontShortCut = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmd_grabar.Image = null;
-            this.cmd_grabar.ImageIcon = tormerix.SamIcon.SAVE32;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             this.cmd_grabar.Location = new System.Drawing.Point(6, 608);
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.ShortCut = "F10";

@@ -97,7 +97,7 @@ namespace sam3_api
                 x.fact_fact_head.facth_grupo = 12;
                 x.fact_fact_head.facth_caja = m_default_caja;
                 x.fact_fact_head.facth_fecha = DateTime.Now.Date;
-                x.fact_fact_head.facth_hora = DateTime.Now.totime_dat(); // para que se grabe con segundos 
+                x.fact_fact_head.facth_hora = Mycls.totime_dat(DateTime.Now); // para que se grabe con segundos 
                 x.fact_fact_head.facth_formpago = m_txt_formapago; // forma de pago txt_pago.tag=1 Contado, txt_credito.tag=2 credito
                 x.fact_fact_head.facth_vencimiento = DateTime.Now.Date; // ComPagar
                 x.fact_fact_head.facth_digitado = DateTime.Now.Date; // fecha del sistema
@@ -194,7 +194,7 @@ namespace sam3_api
                         y.factd_manej_stock = grid_detalle[i, "manejastock"].toint();
                         y.factd_descripcion = grid_detalle[i, "descripcion"].ToString().Trim();
                         y.factd_fecha = m_txt_fecha.todate(); // fecha de la factura
-                        y.factd_hora = m_txt_hora.totime_dat(); // para que se grabe con segundos 
+                        y.factd_hora = Mycls.totime_dat(m_txt_hora); // para que se grabe con segundos 
                         y.factd_cantidad = grid_detalle[i, "cantidad"].todec();
                         y.factd_guia_ent = 0; // para despues
                         y.factd_tipo_precio = 1; // 1 unitariovta
@@ -439,8 +439,8 @@ namespace sam3_api
                     (object) x,
                     "srv_food",
                     "fact_trans_factura_pos_data_save",
-                    strRpta: "", showmsterror: true,
-                    url_base: e_servidor.local
+                    "", true,
+                    e_servidor.local
                 );
                 if (api_resp.valido)
                 {
@@ -498,7 +498,7 @@ namespace sam3_api
                     if (resumen.fbres_print_cola == null)
                         resumen.fbres_print_cola = "";
                     if (resumen.fbres_print_cola != "" && resumen.fbres_print_cola != "[VISTA PRELIMINAR]")
-                        await clscom.Report_PrintLocal(this);
+                        await clscom.Report_PrintLocal(this, resumen.fbres_print_cola);
                     else
                         clscom.Report_PrintExt2();
 

@@ -252,7 +252,7 @@ namespace sam3_api
             CargarMenuProductos(cmd_marca_1);
             Transacc_Cancelar();
             this.Text = "Punto de Venta";
-            Program.m_ctl_mainfrm.SetTitulo("Punto de Venta");
+            Program.m_ctl_mainfrm.Text = "Punto de Venta";
             return;
 
         }

@@ -397,7 +397,7 @@ namespace sam3_api {
             cmd_imprimir.Font = new Font("Verdana", 8F);
             cmd_imprimir.FontOnlyText = new Font("Verdana", 9F);
             cmd_imprimir.Image = null;
-            cmd_imprimir.ImageIcon = tormerix.SamIcon.Imprimir_100_Azul;
+            cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             cmd_imprimir.Location = new Point(145, 292);
             cmd_imprimir.Margin = new Padding(0, 0, 0, 0);
             cmd_imprimir.Name = "cmd_imprimir";
@@ -416,7 +416,7 @@ namespace sam3_api {
             cmd_cancelar.Font = new Font("Verdana", 8F);
             cmd_cancelar.FontOnlyText = new Font("Verdana", 9F);
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Atras_Next_100_Rojo;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.arrowleft;
             cmd_cancelar.Location = new Point(378, 292);
             cmd_cancelar.Margin = new Padding(0, 0, 0, 0);
             cmd_cancelar.Name = "cmd_cancelar";
@@ -536,7 +536,7 @@ namespace sam3_api {
             cmd_resvta_imprimir.Font = new Font("Verdana", 8F);
             cmd_resvta_imprimir.FontOnlyText = new Font("Verdana", 9F);
             cmd_resvta_imprimir.Image = null;
-            cmd_resvta_imprimir.ImageIcon = tormerix.SamIcon.Imprimir_100_Azul;
+            cmd_resvta_imprimir.ImageIcon = tormerix.SamIcon.printer;
             cmd_resvta_imprimir.Location = new Point(145, 255);
             cmd_resvta_imprimir.Margin = new Padding(0, 0, 0, 0);
             cmd_resvta_imprimir.Name = "cmd_resvta_imprimir";
@@ -567,7 +567,7 @@ namespace sam3_api {
             cmd_resvta_cancelar.Font = new Font("Verdana", 8F);
             cmd_resvta_cancelar.FontOnlyText = new Font("Verdana", 9F);
             cmd_resvta_cancelar.Image = null;
-            cmd_resvta_cancelar.ImageIcon = tormerix.SamIcon.Atras_Next_100_Rojo;
+            cmd_resvta_cancelar.ImageIcon = tormerix.SamIcon.arrowleft;
             cmd_resvta_cancelar.Location = new Point(378, 255);
             cmd_resvta_cancelar.Margin = new Padding(0, 0, 0, 0);
             cmd_resvta_cancelar.Name = "cmd_resvta_cancelar";

@@ -614,7 +614,7 @@ namespace sam3_api
             this.cmd_imprimir.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_imprimir.FontShortCut = new System.Drawing.Font("Tahoma", 9F);
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = tormerix.SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(154, 385);
             this.cmd_imprimir.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_imprimir.Name = "cmd_imprimir";
@@ -634,7 +634,7 @@ namespace sam3_api
             this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
             this.cmd_cancelar.FontShortCut = new System.Drawing.Font("Tahoma", 9F);
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(362, 385);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_cancelar.Name = "cmd_cancelar";

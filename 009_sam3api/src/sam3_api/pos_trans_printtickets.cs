@@ -199,7 +199,7 @@ namespace sam3_api
                         // Each ticket is a separate report request with its own ticket number. The
                         // await keeps them sequential, so tickets come out in order.
                         clscom.Report_Init("srv_food", "food_pos_prnttickets_print", querys, "fact_fact_head", "totales");
-                        await clscom.Report_PrintLocal(this);
+                        await clscom.Report_PrintLocal(this, "");
                         // This updates after each ticket has printed. If an exception or a cancel
                         // stops the run, the field shows the last ticket that actually printed, so
                         // the user can restart from the next one.

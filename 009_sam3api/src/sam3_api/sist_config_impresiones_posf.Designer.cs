@@ -86,7 +86,7 @@ namespace sam3_api
             cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_grabar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f);
             cmd_grabar.Image = null;
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Grabar;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
             cmd_grabar.Location = new System.Drawing.Point(238, 429);
             cmd_grabar.Margin = new System.Windows.Forms.Padding(0);
             cmd_grabar.Name = "cmd_grabar";
@@ -105,7 +105,7 @@ namespace sam3_api
             cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_cerrar.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f);
             cmd_cerrar.Image = null;
-            cmd_cerrar.ImageIcon = tormerix.SamIcon.Cancelar;
+            cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cerrar.Location = new System.Drawing.Point(435, 429);
             cmd_cerrar.Margin = new System.Windows.Forms.Padding(0);
             cmd_cerrar.Name = "cmd_cerrar";

@@ -113,7 +113,7 @@ namespace sam3_api
 			this.cmd_ok.Font = new System.Drawing.Font("Verdana", 8F);
 			this.cmd_ok.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_ok.Image = null;
-			this.cmd_ok.ImageIcon = tormerix.SamIcon.aceptar;
+			this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
 			this.cmd_ok.Location = new System.Drawing.Point(267, 409);
 			this.cmd_ok.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_ok.Name = "cmd_ok";
@@ -133,7 +133,7 @@ namespace sam3_api
 			this.cmd_cancelar.Font = new System.Drawing.Font("Verdana", 8F);
 			this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 			this.cmd_cancelar.Image = null;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Location = new System.Drawing.Point(500, 409);
 			this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
 			this.cmd_cancelar.Name = "cmd_cancelar";

@@ -134,7 +134,7 @@ namespace sam3_api
 		  this.cmd_cancelar.Font = new System.Drawing.Font("Verdana", 8f);
 		  this.cmd_cancelar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 		  this.cmd_cancelar.Image = null;
-		  this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar2;
+		  this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 		  this.cmd_cancelar.Location = new System.Drawing.Point(250, 147);
 		  this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(0);
 		  this.cmd_cancelar.Name = "cmd_cancelar";
@@ -149,7 +149,7 @@ namespace sam3_api
 		  this.cmd_grabar.Font = new System.Drawing.Font("Verdana", 8f);
 		  this.cmd_grabar.FontOnlyText = new System.Drawing.Font("Verdana", 9F);
 		  this.cmd_grabar.Image = null;
-		  this.cmd_grabar.ImageIcon = tormerix.SamIcon.grabar;
+		  this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
 		  this.cmd_grabar.Location = new System.Drawing.Point(86, 147);
 		  this.cmd_grabar.Margin = new System.Windows.Forms.Padding(0);
 		  this.cmd_grabar.Name = "cmd_grabar";

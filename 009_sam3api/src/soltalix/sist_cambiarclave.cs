@@ -62,7 +62,7 @@ namespace sam3_api
                 return;
             }
 
-            MitarixServer.mod_claves x1 = new MitarixServer.mod_claves
+            SamServer.mod_claves x1 = new SamServer.mod_claves
             {
                 clave_actual = txt_claveactual.Text.Trim(),
                 clave_nueva = txt_clavenueva.Text.Trim()

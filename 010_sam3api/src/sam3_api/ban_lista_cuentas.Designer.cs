@@ -30,7 +30,7 @@ namespace sam3_api
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
             this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.size24;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ok.Location = new System.Drawing.Point(103, 272);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.Size = new System.Drawing.Size(92, 24);
@@ -47,7 +47,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
             this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.size24;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cancelar.Location = new System.Drawing.Point(286, 272);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 24);

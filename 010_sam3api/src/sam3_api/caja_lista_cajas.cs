@@ -138,7 +138,7 @@ namespace sam3_api
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.size32;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(103, 265);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -154,7 +154,7 @@ namespace sam3_api
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
             this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.size32;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(286, 265);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);
@@ -482,7 +482,7 @@ namespace sam3_api
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.size32;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(131, 294);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -498,7 +498,7 @@ namespace sam3_api
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
             this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.size32;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(343, 294);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);

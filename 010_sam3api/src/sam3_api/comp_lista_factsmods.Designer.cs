@@ -53,8 +53,8 @@ namespace sam3_api
             this.cmd_ok.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Accept;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Large;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(199, 373);
             this.cmd_ok.Margin = new Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -69,8 +69,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Large;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(437, 373);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);

@@ -59,7 +59,7 @@ namespace sam3_api
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.ImageIcon = tormerix.SamIcon.check;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.medium;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ok.Location = new System.Drawing.Point(155, 342);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -74,8 +74,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.arrow_left;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.medium;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.arrowleft;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cancelar.Location = new System.Drawing.Point(393, 342);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);

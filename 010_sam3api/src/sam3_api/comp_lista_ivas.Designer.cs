@@ -55,7 +55,7 @@ namespace sam3_api
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
             this.cmd_ok.ImageIcon = tormerix.SamIcon.check;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.small;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ok.Location = new System.Drawing.Point(55, 267);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.Size = new System.Drawing.Size(92, 26);
@@ -71,8 +71,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.arrow_left;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.small;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.arrowleft;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cancelar.Location = new System.Drawing.Point(242, 267);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 26);

@@ -158,8 +158,8 @@ namespace sam3_api
             this.cmd_cancelar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.dialog_cancel;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Pixels24;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cancelar.Location = new System.Drawing.Point(170, 273);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_cancelar.Name = "cmd_cancelar";
@@ -175,7 +175,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.ImageIcon = tormerix.SamIcon.save;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Pixels24;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ok.Location = new System.Drawing.Point(37, 273);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";

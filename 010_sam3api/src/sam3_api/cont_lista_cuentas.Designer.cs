@@ -110,7 +110,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.ICON_AGREGAR;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.add;
             this.cmd_ok.Location = new System.Drawing.Point(184, 377);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.ShortCut = "ENTER";
@@ -128,7 +128,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatAppearance.BorderSize = 0;
             this.cmd_cerrar.FlatStyle = FlatStyle.Flat;
             this.cmd_cerrar.Image = null;
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.ICON_CLOSE;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
             this.cmd_cerrar.Location = new System.Drawing.Point(406, 377);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.ShortCut = "Esc";

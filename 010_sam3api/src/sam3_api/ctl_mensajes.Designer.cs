@@ -54,7 +54,7 @@ namespace sam3_api
             this.cmd_cancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancel.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.cmd_cancel.Image = null;
-            this.cmd_cancel.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancel.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancel.Location = new System.Drawing.Point(311, 125);
             this.cmd_cancel.Name = "cmd_cancel";
             this.cmd_cancel.Size = new System.Drawing.Size(97, 36);
@@ -105,7 +105,7 @@ namespace sam3_api
             this.cmd_si.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_si.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.cmd_si.Image = null;
-            this.cmd_si.ImageIcon = tormerix.SamIcon.Check;
+            this.cmd_si.ImageIcon = tormerix.SamIcon.check;
             this.cmd_si.ImageMargin = 4;
             this.cmd_si.ImageOffsetX = 2;
             this.cmd_si.Location = new System.Drawing.Point(132, 125);
@@ -124,7 +124,7 @@ namespace sam3_api
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Check;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.check;
             this.cmd_ok.ImageMargin = 4;
             this.cmd_ok.ImageOffsetX = 2;
             this.cmd_ok.Location = new System.Drawing.Point(215, 125);
@@ -153,7 +153,7 @@ namespace sam3_api
             this.cmd_no.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_no.FontOnlyText = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.cmd_no.Image = null;
-            this.cmd_no.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_no.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_no.ImageMargin = 4;
             this.cmd_no.ImageOffsetX = 2;
             this.cmd_no.Location = new System.Drawing.Point(311, 125);

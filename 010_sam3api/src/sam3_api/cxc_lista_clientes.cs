@@ -397,7 +397,7 @@ namespace sam3_api {
             cmd_consultar.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_consultar.FlatStyle = FlatStyle.Flat;
             cmd_consultar.Image = null;
-            cmd_consultar.ImageIcon = tormerix.SamIcon.consultar;
+            cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             cmd_consultar.Location = new Point(197, 404);
             cmd_consultar.Name = "cmd_consultar";
             cmd_consultar.ShortCut = "F5";
@@ -411,7 +411,7 @@ namespace sam3_api {
             cmd_modificar.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_modificar.FlatStyle = FlatStyle.Flat;
             cmd_modificar.Image = null;
-            cmd_modificar.ImageIcon = tormerix.SamIcon.modificar;
+            cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
             cmd_modificar.Location = new Point(101, 404);
             cmd_modificar.Name = "cmd_modificar";
             cmd_modificar.ShortCut = "F6";
@@ -425,7 +425,7 @@ namespace sam3_api {
             cmd_nuevo.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_nuevo.FlatStyle = FlatStyle.Flat;
             cmd_nuevo.Image = null;
-            cmd_nuevo.ImageIcon = tormerix.SamIcon.nuevo;
+            cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
             cmd_nuevo.Location = new Point(5, 404);
             cmd_nuevo.Name = "cmd_nuevo";
             cmd_nuevo.ShortCut = "F4";
@@ -439,7 +439,7 @@ namespace sam3_api {
             cmd_ok.BackgroundImageLayout = ImageLayout.Stretch;
             cmd_ok.FlatStyle = FlatStyle.Flat;
             cmd_ok.Image = null;
-            cmd_ok.ImageIcon = tormerix.SamIcon.aceptar;
+            cmd_ok.ImageIcon = tormerix.SamIcon.ok;
             cmd_ok.Location = new Point(608, 404);
             cmd_ok.Name = "cmd_ok";
             cmd_ok.ShortCut = "ENTER";
@@ -454,7 +454,7 @@ namespace sam3_api {
             cmd_cancelar.DialogResult = DialogResult.Cancel;
             cmd_cancelar.FlatStyle = FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             cmd_cancelar.Location = new Point(704, 404);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.ShortCut = "ESC";

@@ -722,7 +722,7 @@ namespace sam3_api
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 410);
             this.cmd_consultar.Name = "cmd_consultar";
             this.cmd_consultar.ShortCut = "F5";
@@ -739,7 +739,7 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Ok;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_ok.Location = new System.Drawing.Point(689, 410);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.ShortCut = "Enter";
@@ -756,7 +756,7 @@ namespace sam3_api
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(793, 410);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "Esc";
@@ -774,8 +774,8 @@ namespace sam3_api
             this.cmd_marcar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_marcar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_marcar.Image = ((System.Drawing.Image)(resources.GetObject("cmd_marcar.Image")));
-            this.cmd_marcar.ImageIcon = tormerix.SamIcon.Check;
-            this.cmd_marcar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_marcar.ImageIcon = tormerix.SamIcon.check;
+            this.cmd_marcar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_marcar.Location = new System.Drawing.Point(204, 416);
             this.cmd_marcar.Name = "cmd_marcar";
             this.cmd_marcar.Size = new System.Drawing.Size(117, 24);
@@ -792,8 +792,8 @@ namespace sam3_api
             this.cmd_desmarcar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_desmarcar.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_desmarcar.Image = ((System.Drawing.Image)(resources.GetObject("cmd_desmarcar.Image")));
-            this.cmd_desmarcar.ImageIcon = tormerix.SamIcon.Check;
-            this.cmd_desmarcar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_desmarcar.ImageIcon = tormerix.SamIcon.check;
+            this.cmd_desmarcar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_desmarcar.Location = new System.Drawing.Point(325, 416);
             this.cmd_desmarcar.Name = "cmd_desmarcar";
             this.cmd_desmarcar.Size = new System.Drawing.Size(117, 24);
@@ -810,8 +810,8 @@ namespace sam3_api
             this.cmd_marcarfecha.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_marcarfecha.Font = new System.Drawing.Font("Verdana", 8F);
             this.cmd_marcarfecha.Image = ((System.Drawing.Image)(resources.GetObject("cmd_marcarfecha.Image")));
-            this.cmd_marcarfecha.ImageIcon = tormerix.SamIcon.Check;
-            this.cmd_marcarfecha.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_marcarfecha.ImageIcon = tormerix.SamIcon.check;
+            this.cmd_marcarfecha.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_marcarfecha.Location = new System.Drawing.Point(446, 416);
             this.cmd_marcarfecha.Name = "cmd_marcarfecha";
             this.cmd_marcarfecha.Size = new System.Drawing.Size(143, 24);

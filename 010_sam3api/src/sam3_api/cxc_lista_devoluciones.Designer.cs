@@ -122,8 +122,8 @@ namespace sam3_api
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.AceptarVerde;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize._32x32;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(229, 365);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -138,8 +138,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize._32x32;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(481, 365);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);

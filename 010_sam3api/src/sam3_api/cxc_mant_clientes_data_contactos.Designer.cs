@@ -68,8 +68,8 @@ namespace sam3_api
             this.cmd_eliminar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_eliminar.FlatAppearance.BorderSize = 0;
             this.cmd_eliminar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.delete;
-            this.cmd_eliminar.ImageIconSize = tormerix.SamIconSize.s32;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_eliminar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_eliminar.Location = new System.Drawing.Point(5, 239);
             this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
             this.cmd_eliminar.Name = "cmd_eliminar";
@@ -88,7 +88,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.ForeColor = System.Drawing.Color.Transparent;
             this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
-            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.s32;
+            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cerrar.Location = new System.Drawing.Point(122, 239);
             this.cmd_cerrar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_cerrar.Name = "cmd_cerrar";

@@ -76,7 +76,7 @@ namespace sam3_api
           }
           else if (anticioposhardalert == 1)
           {
-            sam3_styles.AudioPlay(e_playaudio.beepwarn);
+            sam3_styles.AudioPlay(e_playaudio.e_playtipo_exclam);
           }
           else
           {

@@ -470,7 +470,7 @@ namespace sam3_api
             cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_cerrar.Image = null;
-            cmd_cerrar.ImageIcon = tormerix.SamIcon.Salir;
+            cmd_cerrar.ImageIcon = tormerix.SamIcon.salir;
             cmd_cerrar.Location = new System.Drawing.Point(99, 263);
             cmd_cerrar.Name = "cmd_cerrar";
             cmd_cerrar.ShortCut = "ESC";
@@ -486,7 +486,7 @@ namespace sam3_api
             cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_consultar.Image = null;
-            cmd_consultar.ImageIcon = tormerix.SamIcon.lupa;
+            cmd_consultar.ImageIcon = tormerix.SamIcon.search;
             cmd_consultar.Location = new System.Drawing.Point(4, 263);
             cmd_consultar.Name = "cmd_consultar";
             cmd_consultar.ShortCut = "F5";

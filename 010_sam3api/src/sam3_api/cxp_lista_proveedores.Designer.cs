@@ -110,7 +110,7 @@ namespace sam3_api
 			this.cmd_ok.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_ok.Image = null;
-			this.cmd_ok.ImageIcon = tormerix.SamIcon.Check;
+			this.cmd_ok.ImageIcon = tormerix.SamIcon.check;
 			this.cmd_ok.Location = new System.Drawing.Point(557, 364);
 			this.cmd_ok.Name = "cmd_ok";
 			this.cmd_ok.ShortCut = "ENTER";
@@ -127,7 +127,7 @@ namespace sam3_api
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_cancelar.Image = null;
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
 			this.cmd_cancelar.Location = new System.Drawing.Point(653, 364);
 			this.cmd_cancelar.Name = "cmd_cancelar";
 			this.cmd_cancelar.ShortCut = "ESC";
@@ -143,7 +143,7 @@ namespace sam3_api
 			this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_consultar.Image = null;
-			this.cmd_consultar.ImageIcon = tormerix.SamIcon.Search;
+			this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
 			this.cmd_consultar.Location = new System.Drawing.Point(102, 364);
 			this.cmd_consultar.Name = "cmd_consultar";
 			this.cmd_consultar.ShortCut = "F5";
@@ -159,7 +159,7 @@ namespace sam3_api
 			this.cmd_modificar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_modificar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_modificar.Image = null;
-			this.cmd_modificar.ImageIcon = tormerix.SamIcon.Edit;
+			this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
 			this.cmd_modificar.Location = new System.Drawing.Point(198, 364);
 			this.cmd_modificar.Name = "cmd_modificar";
 			this.cmd_modificar.ShortCut = "F6";
@@ -175,7 +175,7 @@ namespace sam3_api
 			this.cmd_nuevo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			this.cmd_nuevo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.cmd_nuevo.Image = null;
-			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.Add;
+			this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
 			this.cmd_nuevo.Location = new System.Drawing.Point(6, 364);
 			this.cmd_nuevo.Name = "cmd_nuevo";
 			this.cmd_nuevo.ShortCut = "F4";

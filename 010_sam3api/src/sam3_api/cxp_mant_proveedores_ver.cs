@@ -534,8 +534,8 @@ namespace sam3_api
 			this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			this.cmd_cancelar.Text = "Cerrar";
 			this.cmd_cancelar.ShortCut = "ESC";
-			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.CLOSE;
-			this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Size32;
+			this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cerrar;
+			this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
 			this.cmd_cancelar.Location = new System.Drawing.Point(595, 326);
 			this.cmd_cancelar.Name = "cmd_cancelar";
 			this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);

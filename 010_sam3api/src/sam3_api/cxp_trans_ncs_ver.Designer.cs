@@ -448,8 +448,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cerrar";
             this.cmd_cancelar.ShortCut = "ESC";
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.warning;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Size32;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.stop;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(7, 339);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_cancelar.Name = "cmd_cancelar";

@@ -382,7 +382,7 @@ namespace sam3_api
                 // stays open behind it.
                 fact_cons_preciosexist_ver BoxTmp = new fact_cons_preciosexist_ver();
                 BoxTmp.MdiParent = this.MdiParent;
-                BoxTmp.CargarData(articulo);
+                BoxTmp.CargarData(articulo, m_config_tipotransfer);
                 BoxTmp.Show();
                 BoxTmp.Focus();
             }

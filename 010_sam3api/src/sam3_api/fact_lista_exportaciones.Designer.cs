@@ -77,7 +77,7 @@ namespace sam3_api
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Size32;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(215, 351);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -92,7 +92,7 @@ namespace sam3_api
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
             this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Size32;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(442, 351);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);

@@ -119,8 +119,8 @@ namespace sam3_api
             // 
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.day_list;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.iS32;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.clipboard;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(227, 349);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -134,8 +134,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.exit;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.iS32;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.salir;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(454, 349);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);

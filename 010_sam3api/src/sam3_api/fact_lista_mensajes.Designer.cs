@@ -105,8 +105,8 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.ForeColor = System.Drawing.Color.Transparent;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.aceptar;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.size32;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(207, 349);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -125,8 +125,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.size32;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(444, 349);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_cancelar.Name = "cmd_cancelar";

@@ -72,8 +72,8 @@ namespace sam3_api
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "ESC";
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
-            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Size32;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
+            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cerrar.Location = new System.Drawing.Point(101, 242);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.Size = new System.Drawing.Size(92, 32);
@@ -85,8 +85,8 @@ namespace sam3_api
             this.cmd_consultar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.Consultar;
-            this.cmd_consultar.ImageIconSize = tormerix.SamIconSize.Size32;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_consultar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 242);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_consultar.Name = "cmd_consultar";

@@ -232,8 +232,8 @@ namespace sam3_api
             this.cmd_cerrar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "ESC";
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
-            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.x32;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
+            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cerrar.Location = new System.Drawing.Point(6, 212);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.Size = new System.Drawing.Size(92, 32);

@@ -31,7 +31,7 @@ namespace sam3_api
             this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
 
-            grid_pagos.BackColor = tormerix.sam3_styles.ColorBackClientes1;
+            grid_pagos.BackColor = sam3_styles.ColorBackClientes1;
         }
 
         //Gestión de cierre de la forma
@@ -105,7 +105,7 @@ namespace sam3_api
 
                     label_saldo.Text = "Cambio:";
                     label_saldo.Font = new Font(label_saldo.Font, FontStyle.Bold);
-                    txt_totalsaldoanticipo.BackColor = tormerix.sam3_styles.ColorBackClientes2;
+                    txt_totalsaldoanticipo.BackColor = sam3_styles.ColorBackClientes2;
                 }
                 else
                 {

@@ -67,8 +67,8 @@ namespace sam3_api
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_consultar.ImageIcon = tormerix.SamIcon.consultar;
-            this.cmd_consultar.ImageIconSize = tormerix.SamIconSize._32;
+            this.cmd_consultar.ImageIcon = tormerix.SamIcon.search;
+            this.cmd_consultar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 240);
             this.cmd_consultar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_consultar.Name = "cmd_consultar";
@@ -87,7 +87,7 @@ namespace sam3_api
             this.cmd_cerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cerrar.ForeColor = System.Drawing.Color.Transparent;
             this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
-            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize._32;
+            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cerrar.Location = new System.Drawing.Point(105, 240);
             this.cmd_cerrar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_cerrar.Name = "cmd_cerrar";

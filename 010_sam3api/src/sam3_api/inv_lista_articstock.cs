@@ -100,7 +100,7 @@ namespace sam3_api
                     // The search text goes into the query unescaped; m_param_bodega selects the
                     // warehouse and also names it in the title as two digits, e.g. 3 shows "03".
                     string parametros = "bod=" + m_param_bodega.ToString() + "&buscar=" + txt_buscar.Text;
-                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_list_articulos_stock", parametros, show_msg_mistake: true, tipoconex: e_servidor.local);
+                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_list_articulos_stock", parametros, true, e_servidor.local);
                     if (resp.valido == true)
                     {
                         JObject rsp = JsonConvert.DeserializeObject<JObject>(resp.content);

@@ -93,8 +93,8 @@ namespace sam3_api
             this.cmd_cancelar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.NONE;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.I24;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.none;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cancelar.Location = new System.Drawing.Point(201, 337);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_cancelar.Name = "cmd_cancelar";
@@ -109,8 +109,8 @@ namespace sam3_api
             this.cmd_ok.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.SAVE;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.I24;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.save;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ok.Location = new System.Drawing.Point(68, 337);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";

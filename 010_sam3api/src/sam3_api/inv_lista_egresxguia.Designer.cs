@@ -117,11 +117,11 @@ namespace sam3_api
             // cmd_ok
             // 
             this.cmd_ok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.cmd_ok.ImageIcon = ((tormerix.SamIcon)(((tormerix.SamIcon.SamIcons_ok | tormerix.SamIcon.SamIcons_dll) 
-            | tormerix.SamIcon.SamIcons_filename)));
-            this.cmd_ok.ImageIconSize = ((tormerix.SamIconSize)((((tormerix.SamIconSize.IconSize_x16 | tormerix.SamIconSize.IconSize_x20) 
-            | tormerix.SamIconSize.IconSize_x24) 
-            | tormerix.SamIconSize.IconSize_x32)));
+            this.cmd_ok.ImageIcon = ((tormerix.SamIcon)(((tormerix.SamIcon.ok | tormerix.SamIcon.none) 
+            | tormerix.SamIcon.none)));
+            this.cmd_ok.ImageIconSize = ((tormerix.SamIconSize)((((tormerix.SamIconSize.Icon24 | tormerix.SamIconSize.Icon24) 
+            | tormerix.SamIconSize.Icon24) 
+            | tormerix.SamIconSize.Icon32)));
             this.cmd_ok.Location = new System.Drawing.Point(224, 349);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -136,11 +136,11 @@ namespace sam3_api
             // 
             this.cmd_cancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.cmd_cancelar.ImageIcon = ((tormerix.SamIcon)(((tormerix.SamIcon.SamIcons_cancelar | tormerix.SamIcon.SamIcons_dll) 
-            | tormerix.SamIcon.SamIcons_filename)));
-            this.cmd_cancelar.ImageIconSize = ((tormerix.SamIconSize)((((tormerix.SamIconSize.IconSize_x16 | tormerix.SamIconSize.IconSize_x20) 
-            | tormerix.SamIconSize.IconSize_x24) 
-            | tormerix.SamIconSize.IconSize_x32)));
+            this.cmd_cancelar.ImageIcon = ((tormerix.SamIcon)(((tormerix.SamIcon.cancel | tormerix.SamIcon.none) 
+            | tormerix.SamIcon.none)));
+            this.cmd_cancelar.ImageIconSize = ((tormerix.SamIconSize)((((tormerix.SamIconSize.Icon24 | tormerix.SamIconSize.Icon24) 
+            | tormerix.SamIconSize.Icon24) 
+            | tormerix.SamIconSize.Icon32)));
             this.cmd_cancelar.Location = new System.Drawing.Point(439, 349);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.ShortCut = "ESC";

@@ -356,8 +356,8 @@ namespace sam3_api
             cmd_cancelar.FlatAppearance.BorderSize = 0;
             cmd_cancelar.FlatStyle = FlatStyle.Flat;
             cmd_cancelar.Image = null;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
-            cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Size24;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_cancelar.Location = new Point(185, 373);
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.Size = new Size(90, 25);
@@ -372,8 +372,8 @@ namespace sam3_api
             cmd_ok.FlatAppearance.BorderSize = 0;
             cmd_ok.FlatStyle = FlatStyle.Flat;
             cmd_ok.Image = null;
-            cmd_ok.ImageIcon = tormerix.SamIcon.Accept;
-            cmd_ok.ImageIconSize = tormerix.SamIconSize.Size24;
+            cmd_ok.ImageIcon = tormerix.SamIcon.ok;
+            cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_ok.Location = new Point(52, 373);
             cmd_ok.Name = "cmd_ok";
             cmd_ok.Size = new Size(90, 25);

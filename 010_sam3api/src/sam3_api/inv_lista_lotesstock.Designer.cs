@@ -123,7 +123,7 @@ namespace sam3_api
             cmd_aceptar.FlatAppearance.BorderSize = 0;
             cmd_aceptar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_aceptar.ImageIcon = tormerix.SamIcon.ok;
-            cmd_aceptar.ImageIconSize = tormerix.SamIconSize.sm32;
+            cmd_aceptar.ImageIconSize = tormerix.SamIconSize.Icon32;
             cmd_aceptar.Location = new System.Drawing.Point(100, 347);
             cmd_aceptar.Margin = new System.Windows.Forms.Padding(2);
             cmd_aceptar.Name = "cmd_aceptar";
@@ -141,8 +141,8 @@ namespace sam3_api
             cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             cmd_cancelar.FlatAppearance.BorderSize = 0;
             cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.anular;
-            cmd_cancelar.ImageIconSize = tormerix.SamIconSize.sm32;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.block;
+            cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             cmd_cancelar.Location = new System.Drawing.Point(305, 347);
             cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
             cmd_cancelar.Name = "cmd_cancelar";

@@ -305,8 +305,8 @@ namespace sam3_api
             this.cmd_ok.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
-            this.cmd_ok.ImageIcon = SamIcon.Check;
-            this.cmd_ok.ImageIconSize = SamIconSize.c32x32;
+            this.cmd_ok.ImageIcon = SamIcon.check;
+            this.cmd_ok.ImageIconSize = SamIconSize.Icon32;
             this.cmd_ok.Location = new Point(0x10b, 0x184);
             this.cmd_ok.Margin = new Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -318,8 +318,8 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
-            this.cmd_cancelar.ImageIcon = SamIcon.Images;
-            this.cmd_cancelar.ImageIconSize = SamIconSize.c32x32;
+            this.cmd_cancelar.ImageIcon = SamIcon.none;
+            this.cmd_cancelar.ImageIconSize = SamIconSize.Icon32;
             this.cmd_cancelar.Location = new Point(0x1e2, 0x184);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new Size(0x5c, 0x20);

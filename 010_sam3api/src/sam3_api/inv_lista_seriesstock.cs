@@ -319,8 +319,8 @@ public class inv_lista_seriesstock : Form {
         cmd_aceptar.BackgroundImageLayout = ImageLayout.Stretch;
         cmd_aceptar.FlatAppearance.BorderSize = 0;
         cmd_aceptar.FlatStyle = FlatStyle.Flat;
-        cmd_aceptar.ImageIcon = tormerix.SamIcon.aceptar;
-        cmd_aceptar.ImageIconSize = tormerix.SamIconSize.size32;
+        cmd_aceptar.ImageIcon = tormerix.SamIcon.ok;
+        cmd_aceptar.ImageIconSize = tormerix.SamIconSize.Icon32;
         cmd_aceptar.Location = new Point(131, 347);
         cmd_aceptar.Margin = new Padding(2);
         cmd_aceptar.Name = "cmd_aceptar";
@@ -337,8 +337,8 @@ public class inv_lista_seriesstock : Form {
         cmd_cancelar.DialogResult = DialogResult.Cancel;
         cmd_cancelar.FlatAppearance.BorderSize = 0;
         cmd_cancelar.FlatStyle = FlatStyle.Flat;
-        cmd_cancelar.ImageIcon = tormerix.SamIcon.cancelar;
-        cmd_cancelar.ImageIconSize = tormerix.SamIconSize.size32;
+        cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+        cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
         cmd_cancelar.Location = new Point(336, 347);
         cmd_cancelar.Margin = new Padding(2);
         cmd_cancelar.Name = "cmd_cancelar";

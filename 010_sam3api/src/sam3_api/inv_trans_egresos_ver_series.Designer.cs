@@ -78,8 +78,8 @@ namespace sam3_api
             cmd_cerrar.FlatAppearance.BorderSize = 0;
             cmd_cerrar.FlatStyle = FlatStyle.Flat;
             cmd_cerrar.ForeColor = Color.Transparent;
-            cmd_cerrar.ImageIcon = tormerix.SamIcon.Cross;
-            cmd_cerrar.ImageIconSize = tormerix.SamIconSize.IconMedium;
+            cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
+            cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon24;
             cmd_cerrar.Location = new Point(230, 342);
             cmd_cerrar.Margin = new Padding(2);
             cmd_cerrar.Name = "cmd_cerrar";

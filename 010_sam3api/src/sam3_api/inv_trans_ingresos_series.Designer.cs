@@ -189,8 +189,8 @@ namespace sam3_api
             this.cmd_cerrar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "ESC";
-            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.Cerrar;
-            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Size32;
+            this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
+            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cerrar.Location = new System.Drawing.Point(523, 413);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.Size = new System.Drawing.Size(92, 32);

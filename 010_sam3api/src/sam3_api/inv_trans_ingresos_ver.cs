@@ -10,7 +10,7 @@ namespace sam3_api
 	{
 		private bool m_permiso_costos;
 		private int m_ubicaciones;
-		private bool m_vercosto;
+		internal bool m_vercosto;
 		private System.ComponentModel.IContainer components;
 		internal C1.Win.C1Input.C1TextBox txt_destino;
 		internal Label label_destino;
@@ -99,7 +99,7 @@ namespace sam3_api
 			// request runs.
 			Transacc_Consultar();
 		}
-		private async void Transacc_Consultar()
+		internal async void Transacc_Consultar()
 		{
 			string param_ie = txt_ie.Text;
 			int param_bod = Mycls.toint(txt_bodega.Value);
@@ -1116,8 +1116,8 @@ namespace sam3_api
 			cmd_auditoria.BackgroundImageLayout = ImageLayout.Stretch;
 			cmd_auditoria.FlatAppearance.BorderSize = 0;
 			cmd_auditoria.FlatStyle = FlatStyle.Flat;
-			cmd_auditoria.ImageIcon = tormerix.SamIcon.auditoria;
-			cmd_auditoria.ImageIconSize = tormerix.SamIconSize.size32;
+			cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
+			cmd_auditoria.ImageIconSize = tormerix.SamIconSize.Icon32;
 			cmd_auditoria.Location = new System.Drawing.Point(104, 436);
 			cmd_auditoria.Margin = new Padding(2);
 			cmd_auditoria.Name = "cmd_auditoria";
@@ -1135,7 +1135,7 @@ namespace sam3_api
 			cmd_cerrar.FlatStyle = FlatStyle.Flat;
 			cmd_cerrar.ForeColor = System.Drawing.Color.Transparent;
 			cmd_cerrar.ImageIcon = tormerix.SamIcon.cerrar;
-			cmd_cerrar.ImageIconSize = tormerix.SamIconSize.size32;
+			cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon32;
 			cmd_cerrar.Location = new System.Drawing.Point(6, 436);
 			cmd_cerrar.Margin = new Padding(2);
 			cmd_cerrar.Name = "cmd_cerrar";

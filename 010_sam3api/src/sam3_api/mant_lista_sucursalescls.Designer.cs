@@ -90,8 +90,8 @@ namespace sam3_api
             this.cmd_cancelar.TabIndex = 324;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.Click += new System.EventHandler(this.cmd_cancelar_Click);
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancelar;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize._24;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             // 
             // cmd_ok
             // 
@@ -104,8 +104,8 @@ namespace sam3_api
             this.cmd_ok.TabIndex = 323;
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.Click += new System.EventHandler(this.cmd_ok_Click);
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Aceptar;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize._24;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             // 
             // mant_lista_sucursalescls
             // 

@@ -1215,7 +1215,7 @@ namespace sam3_api
             this.cmd_imprimir.FlatAppearance.BorderSize = 0;
             this.cmd_imprimir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_imprimir.Image = null;
-            this.cmd_imprimir.ImageIcon = SamIcon.Print;
+            this.cmd_imprimir.ImageIcon = SamIcon.printer;
             this.cmd_imprimir.Location = new System.Drawing.Point(4, 443);
             this.cmd_imprimir.Name = "cmd_imprimir";
             this.cmd_imprimir.ShortCut = "Ctrl+P";
@@ -1231,7 +1231,7 @@ namespace sam3_api
             this.cmd_salir.FlatAppearance.BorderSize = 0;
             this.cmd_salir.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_salir.Image = null;
-            this.cmd_salir.ImageIcon = SamIcon.Exit;
+            this.cmd_salir.ImageIcon = SamIcon.salir;
             this.cmd_salir.Location = new System.Drawing.Point(92, 443);
             this.cmd_salir.Name = "cmd_salir";
             this.cmd_salir.ShortCut = "Esc";

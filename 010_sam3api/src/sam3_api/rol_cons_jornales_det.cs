@@ -194,8 +194,8 @@ namespace sam3_api
 
                     grid_lista.Cols["jor_hora_mar_in"].StyleNew.BackColor = System.Drawing.Color.LightGray;
                     grid_lista.Cols["jor_hora_marc_out"].StyleNew.BackColor = System.Drawing.Color.LightGray;
-                    grid_lista.Cols["jor_hora_in"].StyleNew.BackColor = sam3_resources.sam3_styles.ColorBackInventarios1;
-                    grid_lista.Cols["jor_hora_out"].StyleNew.BackColor = sam3_resources.sam3_styles.ColorBackInventarios1;
+                    grid_lista.Cols["jor_hora_in"].StyleNew.BackColor = sam3_styles.ColorBackInventarios1;
+                    grid_lista.Cols["jor_hora_out"].StyleNew.BackColor = sam3_styles.ColorBackInventarios1;
 
                     // The header totals are filled whenever the call is valid, even when no daily
                     // rows came back.

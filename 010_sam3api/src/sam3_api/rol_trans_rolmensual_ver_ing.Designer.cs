@@ -53,7 +53,7 @@ namespace sam3_api
             this.cmd_cerrar.Text = "Cerrar";
             this.cmd_cerrar.ShortCut = "ESC";
             this.cmd_cerrar.ImageIcon = tormerix.SamIcon.cancel;
-            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.ico32;
+            this.cmd_cerrar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_cerrar.Location = new System.Drawing.Point(626, 242);
             this.cmd_cerrar.Name = "cmd_cerrar";
             this.cmd_cerrar.Size = new System.Drawing.Size(92, 32);
@@ -66,7 +66,7 @@ namespace sam3_api
             this.cmd_consultar.Text = "Consultar";
             this.cmd_consultar.ShortCut = "F5";
             this.cmd_consultar.ImageIcon = tormerix.SamIcon.refresh;
-            this.cmd_consultar.ImageIconSize = tormerix.SamIconSize.ico32;
+            this.cmd_consultar.ImageIconSize = tormerix.SamIconSize.Icon32;
             this.cmd_consultar.Location = new System.Drawing.Point(6, 242);
             this.cmd_consultar.Margin = new Padding(2);
             this.cmd_consultar.Name = "cmd_consultar";

@@ -55,7 +55,21 @@ namespace sam3_api
 			m_usersession.tempacc_timestamp = System.DateTime.MinValue;
 		}
 
+		// OBJETO A JSON (parámetro de reportes)
+		public static string ObjectToJSON(object obj)
+		{
+			return Newtonsoft.Json.JsonConvert.SerializeObject(obj);
+		}
+
+		// MENSAJE DE RETORNO (ejecutado, mensaje)
+		public static brileviasapi_msg fun_returnreturnmsg(bool ejecutado, string mensaje)
+		{
+			return new brileviasapi_msg { ejecutado = ejecutado, mensaje = mensaje };
+		}
+
 		// FORMA YA ESTA CARGADA
+		public static T iif<T>(bool condicion, T si, T no) { return condicion ? si : no; }
+
 		public static bool FormaExiste(string nombre)
 		{
 			bool retorna = false;

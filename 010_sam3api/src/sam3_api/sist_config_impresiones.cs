@@ -126,8 +126,8 @@ namespace sam3_api
             cmd_auditoria.FlatAppearance.BorderSize = 0;
             cmd_auditoria.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_auditoria.Location = new System.Drawing.Point(580, 370);
-            cmd_auditoria.ImageIcon = tormerix.SamIcon.Auditoria;
-            cmd_auditoria.ImageIconSize = tormerix.SamIconSize.Size32x32;
+            cmd_auditoria.ImageIcon = tormerix.SamIcon.clipboard;
+            cmd_auditoria.ImageIconSize = tormerix.SamIconSize.Icon32;
             cmd_auditoria.Name = "cmd_auditoria";
             cmd_auditoria.ShortCut = "F11";
             cmd_auditoria.Size = new System.Drawing.Size(94, 34);
@@ -143,8 +143,8 @@ namespace sam3_api
             cmd_grabar.FlatAppearance.BorderSize = 0;
             cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_grabar.Location = new System.Drawing.Point(7, 370);
-            cmd_grabar.ImageIcon = tormerix.SamIcon.Guardar;
-            cmd_grabar.ImageIconSize = tormerix.SamIconSize.Size32x32;
+            cmd_grabar.ImageIcon = tormerix.SamIcon.save;
+            cmd_grabar.ImageIconSize = tormerix.SamIconSize.Icon32;
             cmd_grabar.Name = "cmd_grabar";
             cmd_grabar.ShortCut = "F10";
             cmd_grabar.Size = new System.Drawing.Size(94, 34);
@@ -158,8 +158,8 @@ namespace sam3_api
             cmd_cancelar.FlatAppearance.BorderSize = 0;
             cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             cmd_cancelar.Location = new System.Drawing.Point(105, 370);
-            cmd_cancelar.ImageIcon = tormerix.SamIcon.Salir;
-            cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Size32x32;
+            cmd_cancelar.ImageIcon = tormerix.SamIcon.salir;
+            cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon32;
             cmd_cancelar.Name = "cmd_cancelar";
             cmd_cancelar.ShortCut = "Esc";
             cmd_cancelar.Size = new System.Drawing.Size(94, 34);

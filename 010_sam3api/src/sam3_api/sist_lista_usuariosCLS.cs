@@ -327,8 +327,8 @@ namespace sam3_api
             this.cmd_cancelar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_cancelar.FlatAppearance.BorderSize = 0;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.Cancel;
-            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.cancel;
+            this.cmd_cancelar.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_cancelar.ImageAlign = tormerix.SamAlignment.Left;
             this.cmd_cancelar.Location = new System.Drawing.Point(225, 386);
             this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
@@ -348,8 +348,8 @@ namespace sam3_api
             this.cmd_ok.FlatAppearance.BorderSize = 0;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.ForeColor = System.Drawing.Color.Transparent;
-            this.cmd_ok.ImageIcon = tormerix.SamIcon.Ok;
-            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Size24;
+            this.cmd_ok.ImageIcon = tormerix.SamIcon.ok;
+            this.cmd_ok.ImageIconSize = tormerix.SamIconSize.Icon24;
             this.cmd_ok.ImageAlign = tormerix.SamAlignment.Left;
             this.cmd_ok.Location = new System.Drawing.Point(71, 386);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);

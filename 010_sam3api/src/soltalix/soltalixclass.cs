@@ -199,7 +199,7 @@ namespace sam3_api
         /// <param name="ctrller"></param>
         /// <param name="tarea"></param>
         /// <param name="prmts"></param>
-        public async Task<mod_apiresp> Api_Get(string ctrller, string tarea, string prmts, bool showerror = true, e_servidor server = e_servidor.local)
+        public async Task<mod_apiresp> Api_Get(string ctrller, string tarea, string prmts = "", bool showerror = true, e_servidor server = e_servidor.local)
         {
             mod_apiresp apiresp = new();
             // A new HttpClient is made per call with a 3-minute timeout. Network errors and
@@ -238,7 +238,7 @@ namespace sam3_api
         /// <param name="ctrller"></param>
         /// <param name="tarea"></param>
         /// <param name="prmts"></param>
-        public async Task<mod_apiresp> Api_Post(object data, string ctrller, string tarea, string prmts, bool showerror = true, e_servidor server = e_servidor.local)
+        public async Task<mod_apiresp> Api_Post(object data, string ctrller, string tarea, string prmts = "", bool showerror = true, e_servidor server = e_servidor.local)
         {
             mod_apiresp apiresp = new();
             using (HttpClient client = new())
@@ -1227,22 +1227,22 @@ namespace sam3_api
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "razonsocial"),
-                        new JProperty("valor", sam3_core.m_current_suc.suc_razsocial)
+                        new JProperty("valor", sam3_core.m_usersession.compania_razonsocial)
                     });
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "direccion"),
-                        new JProperty("valor", sam3_core.m_current_suc.suc_direccion)
+                        new JProperty("valor", sam3_core.m_usersession.compania_direccion)
                     });
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "sucursal"),
-                        new JProperty("valor", sam3_core.m_current_suc.suc_nombre)
+                        new JProperty("valor", sam3_core.m_usersession.sucursal_nombre)
                     });
                     m_reppar.Add(new JObject
                     {
                         new JProperty("nombre", "usuario"),
-                        new JProperty("valor", sam3_core.m_usersession.user_nombre)
+                        new JProperty("valor", sam3_core.m_usersession.usuario_nombre)
                     });
                     m_reppar.Add(new JObject
                     {
@@ -2115,7 +2115,7 @@ namespace sam3_api
         public SamServer.mod_cxc_clientes_mini Lista_Clientes()
         {
             SamServer.mod_cxc_clientes_mini m_return = new() { encontrado = 0, cliente_nombre = "" };
-            cxc_lista_clientes_mini lista = new();
+            cxc_lista_clientes_pos lista = new();
             if (lista.ShowDialog() == DialogResult.OK)
             {
                 m_return = lista.m_return;

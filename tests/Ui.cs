@@ -1,0 +1,106 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using sam3_api;
+
+namespace sam3_tests
+{
+    /// <summary>
+    /// Runs a test body on an STA thread with the Windows Forms message loop, as the program does,
+    /// against the server stand-in that build/test.sh starts. Message windows (ctl_mensajes) that
+    /// the program opens are read and answered, so a test can see what the user would be told.
+    /// </summary>
+    public static class Ui
+    {
+        public const string Server = "http://127.0.0.1:1558/";
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>Answer to yes/no questions: true clicks "Sí", false "No".</summary>
+        public static bool AnswerYes = true;
+
+        public static void Run(Func<Task> body, int timeoutMs = 90000)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                sam3_core.m_apiserveraddr = Server;
+                sam3_core.m_apicentraladdr = Server;
+                Messages.Clear();
+                sam3_core.ClearLoginData();
+                AnswerYes = true;
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) => AnswerMessages();
+                timer.Start();
+                try
+                {
+                    Task t = body();
+                    var until = DateTime.Now.AddMilliseconds(timeoutMs);
+                    while (!t.IsCompleted && DateTime.Now < until)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                    if (!t.IsCompleted) throw new TimeoutException("La prueba no terminó a tiempo.");
+                    t.GetAwaiter().GetResult();
+                }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Dispose(); } catch { } }
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        private static void AnswerMessages()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!(f is ctl_mensajes) || !f.Visible) continue;
+                Messages.Add(Find<Label>(f, "label_mensaje").Text);
+                string button = Find<Control>(f, "cmd_si").Visible ? (AnswerYes ? "cmd_si" : "cmd_no") : "cmd_ok";
+                Find<Button>(f, button).PerformClick();
+            }
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+            => (T)parent.Controls.Find(name, true).First();
+
+        /// <summary>Lets the message loop run until the condition holds.</summary>
+        public static async Task Until(Func<bool> condition, string what, int timeoutMs = 20000)
+        {
+            var until = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (!condition())
+            {
+                if (DateTime.Now > until) throw new TimeoutException("Esperando: " + what);
+                await Task.Delay(50);
+            }
+        }
+
+        public static T Child<T>(Form mdi) where T : Form => mdi.MdiChildren.OfType<T>().FirstOrDefault();
+
+        /// <summary>Opens the main window and signs in through its sign-in child.</summary>
+        public static async Task<ctl_mainfrm> SignIn(string user = "ADMIN", string password = "ADMIN123")
+        {
+            var main = new ctl_mainfrm();
+            main.Show();
+            await Until(() => Child<ctl_login>(main) != null, "ventana de ingreso");
+            var login = Child<ctl_login>(main);
+            Find<Control>(login, "txt_username").Text = user;
+            Find<Control>(login, "txt_password").Text = password;
+            Find<Button>(login, "cmd_prelogin").PerformClick();
+            await Until(() => sam3_core.m_usersession.user_logged == 1 || Messages.Count > 0, "respuesta del ingreso");
+            return main;
+        }
+
+        public static ToolStripItem StatusItem(ctl_mainfrm main, string name)
+            => Find<StatusStrip>(main, "statusmain").Items[name];
+    }
+}
