@@ -1333,14 +1333,14 @@ namespace sam3_api
                 DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
                 int int_dia = Mycls.datediff("D", fecha1, fecha) + 1;
 
-                cate_lista_comidas coimidform = new cate_lista_comidas();
+                food_lista_recetas coimidform = new food_lista_recetas();
                 coimidform.ShowDialog();
                 if (coimidform.DialogResult == DialogResult.OK)
                 {
                     // fechaini is sent along with the day's date, so the server knows which week
                     // the day belongs to.
                     string parametros = "cliente=" + txt_cliente.Value.ToString() + "&sucursal=" + int_sucursal.ToString() + "&fechaini=" + fecha1.ToString("yyyy-MM-dd");
-                    parametros += "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&horario=" + int_horario.ToString() + "&opcion=" + int_opcion.ToString() + "&comidid=" + coimidform.m_return_id;
+                    parametros += "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&horario=" + int_horario.ToString() + "&opcion=" + int_opcion.ToString() + "&comidid=" + coimidform.m_return.recet_id;
                     mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savecomddia", parametros, true, e_servidor.local);
                     if (resp.valido)
                     {

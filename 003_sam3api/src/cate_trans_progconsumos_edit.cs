@@ -209,17 +209,17 @@ namespace sam3_api
             // editable. Every other key goes to the shared Enter handling.
             if (e.KeyCode == Keys.F5 && (!e.Alt) && (!e.Control) && (!e.Shift) && txt_articulo.ReadOnly == false)
             {
-                food_lista_articstock FORM = new food_lista_articstock();
+                inv_lista_articstock FORM = new inv_lista_articstock();
                 // Warehouse 0 is passed to the picker, the same value EncontrarArticulo sends as
                 // bod=0.
                 FORM.m_param_bodega =0;
                 if (FORM.ShowDialog() == DialogResult.OK)
                 {
-                    txt_articulo.Text = FORM.m_return_id;
-                    txt_articulo_desc.Text = FORM.m_return_desc;
+                    txt_articulo.Text = FORM.m_return.art_codigo;
+                    txt_articulo_desc.Text = FORM.m_return.art_descripcion;
                     // Matching last_codigo to the pick stops the Validating raised by the TAB
                     // below from looking up the same code again.
-                    last_codigo = FORM.m_return_id;
+                    last_codigo = FORM.m_return.art_codigo;
                     // TAB moves focus to the next control, which raises Validating on
                     // txt_articulo.
                     SendKeys.Send("{TAB}");

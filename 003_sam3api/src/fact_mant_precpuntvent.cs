@@ -484,7 +484,7 @@ namespace sam3_api
                 return;
             }
 
-            var frm = new fact_mant_precpuntvent_add();
+            var frm = new fact_mant_precxsucspos_add();
             frm.CargarLista();
             if (frm.ShowDialog() == DialogResult.OK)
             {

@@ -650,7 +650,7 @@ namespace sam3_api
             if(m_datclient_resupos == 1)
             {
                 // abrir forma de captura simplificada
-                cxc_mant_clientes_data_respos oData = new cxc_mant_clientes_data_respos();
+                cxc_mant_clientes_data_res oData = new cxc_mant_clientes_data_res();
                 oData.Transacc_Crear();
                 if (oData.ShowDialog() == DialogResult.OK) { GridLista_Cargar(true); }
                 oData.Dispose();
@@ -696,7 +696,7 @@ namespace sam3_api
                 if (m_datclient_resupos == 1)
                 {
                     // abrir forma de captura simplificada
-                    cxc_mant_clientes_data_respos oData = new cxc_mant_clientes_data_respos();
+                    cxc_mant_clientes_data_res oData = new cxc_mant_clientes_data_res();
                     oData.Transacc_Modificar(pnum);
                     if (oData.ShowDialog() == DialogResult.OK) { GridLista_Cargar(true); }
                     oData.Dispose();

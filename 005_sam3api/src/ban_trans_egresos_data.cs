@@ -601,7 +601,7 @@ namespace sam3_api
             {
                 // An unknown branch is set back to 0. A valid one moves the cursor to the next
                 // column.
-                sam_resp z = clscom.Search_SucursalDT(dt_sucursales, grid_detalle[e.Row, "suc"]);
+                var z = clscom.Search_SucursalDT(dt_sucursales, grid_detalle[e.Row, "suc"]);
                 if (z.encontrado == 1)
                 {
                     GridSelectNextCol(e.Row, e.Col);
@@ -618,7 +618,7 @@ namespace sam3_api
                 // selects the client, supplier or employee lookup.
                 if (Mycls.toint((grid_detalle[e.Row, "cuenta"].ToString().Substring(0, 1))) >= 4)
                 {
-                    sam_resp z = clscom.Search_ContCentrosDT(dt_centros, grid_detalle[e.Row, "anexo"]);
+                    var z = clscom.Search_ContCentrosDT(dt_centros, grid_detalle[e.Row, "anexo"]);
                     if (z.encontrado == 1)
                     {
                         GridSelectNextCol(e.Row, e.Col);
@@ -630,7 +630,7 @@ namespace sam3_api
                 }
                 else if (grid_detalle[e.Row, "cta_tipo"].ToString() == "1")
                 {
-                    sam_resp x = await clscom.Search_Cliente(Mycls.tolng(grid_detalle[e.Row, "anexo"]));
+                    var x = await clscom.Search_Cliente(Mycls.tolng(grid_detalle[e.Row, "anexo"]));
                     if (x.encontrado != 1)
                     {
                         grid_detalle[e.Row, "anexo"] = 0;
@@ -638,7 +638,7 @@ namespace sam3_api
                 }
                 else if (grid_detalle[e.Row, "cta_tipo"].ToString() == "2")
                 {
-                    sam_resp x = await clscom.Search_Proveedor(Mycls.tolng(grid_detalle[e.Row, "anexo"]));
+                    var x = await clscom.Search_Proveedor(Mycls.tolng(grid_detalle[e.Row, "anexo"]));
                     if (x.encontrado != 1)
                     {
                         grid_detalle[e.Row, "anexo"] = 0;
@@ -646,7 +646,7 @@ namespace sam3_api
                 }
                 else if (grid_detalle[e.Row, "cta_tipo"].ToString() == "3")
                 {
-                    sam_resp x = await clscom.Search_Empleado(Mycls.tolng(grid_detalle[e.Row, "anexo"]));
+                    var x = await clscom.Search_Empleado(Mycls.tolng(grid_detalle[e.Row, "anexo"]));
                     if (x.encontrado != 1)
                     {
                         grid_detalle[e.Row, "anexo"] = 0;

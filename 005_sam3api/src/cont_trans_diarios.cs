@@ -459,7 +459,7 @@ namespace sam3_api
 						var formnom = grid_lista[grid_lista.Row, "diarh_tipo"].ToString();
 						long formnum = Mycls.tolng(grid_lista[grid_lista.Row, "diarh_numero"]);
 						var formfecha = Mycls.todate(grid_lista[grid_lista.Row, "diarh_fecha"]);
-						cont_trans_anulacion frmref = new cont_trans_anulacion();
+						cxc_trans_anulacion frmref = new cxc_trans_anulacion();
 						frmref.txt_trans_tipo.Text = formnom;
 						frmref.txt_trans_numero.Value = formnum;
 						frmref.txt_fecha.Value = formfecha;

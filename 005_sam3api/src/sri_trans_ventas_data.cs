@@ -541,7 +541,7 @@ namespace sam3_api
         {
             if (e.KeyCode == Keys.F5 & !e.Alt & !e.Control & !e.Shift & !this.txt_identificacion.ReadOnly)
             {
-                using (cxc_lista_clientes_mini listaClientesMini = new cxc_lista_clientes_mini())
+                using (cxc_lista_clientes_pos listaClientesMini = new cxc_lista_clientes_pos())
                 {
                     if (listaClientesMini.ShowDialog() == DialogResult.OK)
                     {

@@ -561,7 +561,7 @@ namespace sam3_api
                 int auth_local = Mycls.toint(grid_lista[grid_lista.Row, "auth_local"]);
                 // Audit key format is doc-authorization-establishment-local, with both branch
                 // parts padded to three digits (for example R-1234567890-001-002).
-                clscom.AuditoriaVer("CM", "AUTORIZACIONES", 0, auth_doc + "-" + auth_autorizacion + "-" + auth_establecimiento.ToString("000") + "-" + auth_local.ToString("000"));
+                clscom.AuditoriaVer("CM", "AUTORIZACIONES", 0, auth_doc + "-" + auth_autorizacion + "-" + auth_establecimiento.ToString("000") + "-" + auth_local.ToString("000"), 0);
                 return;
             }
             else

@@ -701,7 +701,7 @@ namespace sam3_api
                 estb = Mycls.toint(grid_lista[grid_lista.Row, "auth_establecimiento"]);
                 loc = Mycls.toint(grid_lista[grid_lista.Row, "auth_local"]);
 
-                clscom.AuditoriaVer("CM", "AUTORIZACIONES", 0, doc + "-" + aut + "-" + estb.ToString("000") + "-" + loc.ToString("000"));
+                clscom.AuditoriaVer("CM", "AUTORIZACIONES", 0, doc + "-" + aut + "-" + estb.ToString("000") + "-" + loc.ToString("000"), 0);
             }
             else
             {

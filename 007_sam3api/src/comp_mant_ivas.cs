@@ -637,7 +637,7 @@ public class comp_mant_ivas : Form
         if (this.last_cuenta != this.txt_cuenta.Text)
         {
             // The code and name are overwritten with whatever the search returns.
-            var rsp = await this.clscom.Search_Cuenta(this.txt_cuenta.Text, notexiste: true);
+            var rsp = await this.clscom.Search_Cuenta(this.txt_cuenta.Text);
             this.txt_cuenta.Text = rsp.cta_codigo;
             this.txt_cuenta_desc.Text = rsp.cta_nombre;
             this.last_cuenta = this.txt_cuenta.Text;

@@ -600,7 +600,7 @@ namespace sam3_api
 			{
 				if (txt_cuenta.Text != "")
 				{
-					mod_cont_cuentas_mini mod_cont_cuentas_mini = await clscom.Search_Cuenta(txt_cuenta.Text, noauxiliares: false);
+					mod_cont_cuentas_mini mod_cont_cuentas_mini = await clscom.Search_Cuenta(txt_cuenta.Text);
 					txt_cuenta_desc.Text = mod_cont_cuentas_mini.cta_nombre;
 				}
 				else

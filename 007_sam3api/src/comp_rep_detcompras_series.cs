@@ -314,7 +314,7 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                var articulo = clscom.Lista_ArticulosStock();
+                var articulo = clscom.Lista_ArticulosStock(Mycls.toint(txt_bodega.Value), txt_articulo.Text);
                 if (articulo.encontrado == 1)
                 {
                     last_articulo = articulo.art_codigo;

@@ -48,7 +48,7 @@ public partial class comp_trans_compras_data : Form
 							txt_fecha.Value = docrecibido.efact_docrecibidos.efrec_fechaemi;
 							txt_fechabl.Value = docrecibido.efact_docrecibidos.efrec_fechaemi;
 							txt_proveedor.Value = docrecibido.cxp_proveedores.prov_num;
-							await EncontrarProveedor(soloinfo: false);
+							await EncontrarProveedor(false);
 							// The document's support code is applied only when the current
 							// selection has a zero in column 1, so a support code already chosen
 							// for the supplier is kept.
@@ -100,7 +100,7 @@ public partial class comp_trans_compras_data : Form
 									// line id.
 									if (detalle.efrecd_cantidad > 0m)
 									{
-										Detalle_AgregarLinea();
+										Detalle_AgregarLinea(0);
 										// Type "M" maps to MERC/BIEN and "S" to SERV/SERV; any
 										// other nonempty code leaves tipoart empty and categoria
 										// unset.
@@ -199,13 +199,13 @@ public partial class comp_trans_compras_data : Form
 							// has an editable row.
 							if (grid_detalle.Rows.Count == 1)
 							{
-								Detalle_AgregarLinea();
+								Detalle_AgregarLinea(0);
 							}
 							else
 							{
 								grid_detalle.Select(1, 0);
 							}
-							Detalle_Sumatoria();
+							Detalle_Sumatoria(0);
 							// The advances dialog is shown once per supplier, only while the
 							// purchase is pending; resetting the counter stops it from appearing
 							// again.

@@ -401,7 +401,7 @@ namespace sam3_api
                         if (frm != null)
                         {
                             // The purchase list is refreshed only if its form is open.
-                            frm.Lista_Cargar();
+                            frm.Lista_Cargar(true);
                         }
 
                         // IMPRIMIR?

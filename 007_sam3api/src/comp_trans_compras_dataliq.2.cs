@@ -221,7 +221,7 @@ namespace sam3_api
                     }
 
                     // Calcula
-                    Detalle_Sumatoria();
+                    Detalle_Sumatoria(0);
 
                     // Habilita la grilla
                     grid_detalle.Enabled = true;
@@ -229,7 +229,7 @@ namespace sam3_api
                     m_estado = e_estado.e_estado_modificar;
 
                     // Agrega una nueva linea
-                    if (grid_detalle.Rows.Count == 1) Detalle_AgregarLinea();
+                    if (grid_detalle.Rows.Count == 1) Detalle_AgregarLinea(0);
 
                     // Deshabilita elementos
                     txt_bodega.Enabled = false; // Bodega sera determinada por la linea
@@ -455,7 +455,7 @@ namespace sam3_api
                         if (grid_detalle.Row == grid_detalle.Rows.Count - 1 && Mycls.toint(grid_detalle[grid_detalle.Row, "valido"]) == 1)
                         {
                             // Agrega linea
-                            Detalle_AgregarLinea();
+                            Detalle_AgregarLinea(0);
                         }
                         else if(grid_detalle.Row < grid_detalle.Rows.Count - 1)
                         {

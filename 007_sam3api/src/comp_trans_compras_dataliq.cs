@@ -247,7 +247,7 @@ namespace sam3_api
                 loadcircle.Start();
 
                 // CONSULTO DATOS PARA LLENAR LOS COMBOS
-                mod_apiresp rta_comp = await clscom.Api_Get(apidll: "srv_comp", apimethod: "comp_trans_compras_data_init", data: "", associate: true, server: e_servidor.local);
+                mod_apiresp rta_comp = await clscom.Api_Get("srv_comp", "comp_trans_compras_data_init", "", true, e_servidor.local);
                 if (rta_comp.valido == true)
                 {
                     // Every key read below must exist in the response. A missing key makes

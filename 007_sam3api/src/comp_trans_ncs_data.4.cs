@@ -236,7 +236,7 @@ namespace sam3_api
                                 }
 
                                 // Totals are recalculated only after all lines are in place.
-                                Detalle_Sumatoria();
+                                Detalle_Sumatoria(0);
                             }
 
 						}

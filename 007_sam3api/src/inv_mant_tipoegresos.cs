@@ -13,6 +13,7 @@ namespace sam3_api
     {
 
         e_estado m_estado;
+        protected string m_ie = "E";
         sam3_apiclass clscom = new sam3_apiclass();
         public inv_mant_tipoegresos()
         {
@@ -117,7 +118,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                var queryString = "ie=E&id=0";
+                var queryString = "ie=" + m_ie + "&id=0";
                 var _resp = await clscom.Api_Get("srv_inv", "inv_mant_tipoingegr_get", queryString, true);
                 if (_resp.valido)
                 {
@@ -235,7 +236,7 @@ namespace sam3_api
                     // The id is taken from the grid, but the form fields are filled from a fresh
                     // server read rather than from the grid cells.
                     int iid = Mycls.toint(GridLista[GridLista.Row, "ie_num"]);
-                    mod_apiresp _resp = await clscom.Api_Get("srv_inv", "inv_mant_tipoingegr_get", "ie=E&id=" + iid.ToString(), true);
+                    mod_apiresp _resp = await clscom.Api_Get("srv_inv", "inv_mant_tipoingegr_get", "ie=" + m_ie + "&id=" + iid.ToString(), true);
                     if (_resp.valido)
                     {
                         JObject _datos = JsonConvert.DeserializeObject<JObject>(_resp.content.ToString());
@@ -291,7 +292,7 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + GridLista[GridLista.Row, "ie_desc"]?.ToString() + "?"))
                     {
                         int iid = Mycls.toint(GridLista[GridLista.Row, "ie_num"]);
-                        mod_apiresp _resp = await clscom.Api_Post(null, "srv_inv", "inv_mant_tipoingegr_delete", "ie=E&id=" + iid.ToString(), true);
+                        mod_apiresp _resp = await clscom.Api_Post(null, "srv_inv", "inv_mant_tipoingegr_delete", "ie=" + m_ie + "&id=" + iid.ToString(), true);
                         if (_resp.valido)
                         {
                             // The row is removed locally only after the service confirms the
@@ -349,7 +350,7 @@ namespace sam3_api
             try
             {
                 // ie_tipo is fixed to "E" because this window only handles outbound types.
-                mod_inv_tipo_ie _obj = new mod_inv_tipo_ie() { ie_tipo = "E", ie_num = Mycls.toint(txt_id.Value), ie_desc = txt_descripcion.Text, ie_lista = combo_tipo.Columns[1].CellValue(combo_tipo.SelectedIndex).ToString(), ie_ctadef = txt_cuenta.Text };
+                mod_inv_tipo_ie _obj = new mod_inv_tipo_ie() { ie_tipo = m_ie, ie_num = Mycls.toint(txt_id.Value), ie_desc = txt_descripcion.Text, ie_lista = combo_tipo.Columns[1].CellValue(combo_tipo.SelectedIndex).ToString(), ie_ctadef = txt_cuenta.Text };
 
                 // esnuevo=1 tells the service to insert and 0 to update. This comes from m_estado,
                 // so the state must still be nuevo or modificar at this point.

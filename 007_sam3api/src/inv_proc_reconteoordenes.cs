@@ -25,6 +25,9 @@ namespace sam3_api
         /// One API client serves every request this window makes.
         /// </summary>
         sam3_apiclass clscom = new sam3_apiclass();
+        protected string m_tarea = "inv_proc_reconteoordenes";
+        protected string m_pregunta = "Procesar re-conteo de ordenados?";
+        protected virtual string Parametros() => "";
 
         public inv_proc_reconteoordenes()
         {
@@ -96,7 +99,7 @@ namespace sam3_api
         private async void cmd_procesar_Click(object sender, EventArgs e)
         {
             // Nothing is sent unless the user confirms.
-            if (clscom.msgyesno("Procesar re-conteo de ordenados?"))
+            if (clscom.msgyesno(m_pregunta))
             {
                 loadcircle.Start();
                 // The button stays disabled while awaiting, so a second click cannot start another
@@ -104,7 +107,7 @@ namespace sam3_api
                 cmd_procesar.Enabled = false;
                 try
                 {
-                    mod_apiresp apr = await clscom.Api_Post(null, "srv_inv", "inv_proc_reconteoordenes", "", true, e_servidor.local);
+                    mod_apiresp apr = await clscom.Api_Post(null, "srv_inv", m_tarea, Parametros(), true, e_servidor.local);
                     if (apr.valido)
                     {
                         loadcircle.Stop();

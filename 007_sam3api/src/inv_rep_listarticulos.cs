@@ -8,6 +8,7 @@ namespace sam3_api
     public partial class inv_rep_listarticulos : Form
     {
         sam3_apiclass clscom = new sam3_apiclass();
+        protected string m_tarea = "inv_reps_listarticulos";
         public inv_rep_listarticulos()
         {
             InitializeComponent();
@@ -113,7 +114,7 @@ namespace sam3_api
                 conc +="&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
                 conc += "&desc1="+ txt_rango1_desc.Text.Trim() + "&desc2=" +txt_rango2_desc.Text.Trim() + "&listinact=" + listinact.ToString();
 
-                clscom.Report_Init("srv_inv", "inv_reps_listarticulos", conc, "inv_articulos", "", "", "");
+                clscom.Report_Init("srv_inv", m_tarea, conc, "inv_articulos", "", "", "");
                 clscom.Report_Addparam("rango",rango);
                 if (rango == "LINEA")
                 {

@@ -499,5 +499,69 @@ namespace sam3_api
                 }
             }
         }
+
+        private void cmd_pegarprods_Click(object sender, EventArgs e)
+        {
+            // Lines copied from a spreadsheet: code [TAB] quantity [TAB] cost.
+            if (Clipboard.ContainsText())
+            {
+                Detalle_Pegar(Clipboard.GetText());
+            }
+        }
+
+        private void cmd_importarchivo_Click(object sender, EventArgs e)
+        {
+            // The same three columns, read from the first sheet of an Excel file.
+            OpenFileDialog1.Title = "Importar productos";
+            OpenFileDialog1.Filter = "Archivos Excel|*.xlsx";
+            OpenFileDialog1.FileName = "";
+            if (OpenFileDialog1.ShowDialog() != DialogResult.OK) return;
+            System.Text.StringBuilder texto = new System.Text.StringBuilder();
+            using (OfficeOpenXml.ExcelPackage paquete = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(OpenFileDialog1.FileName)))
+            {
+                OfficeOpenXml.ExcelWorksheet hoja = paquete.Workbook.Worksheets[1];
+                int filas = hoja.Dimension == null ? 0 : hoja.Dimension.End.Row;
+                for (int r = 1; r <= filas; r++)
+                {
+                    texto.Append(hoja.Cells[r, 1].Text + "\t" + hoja.Cells[r, 2].Text + "\t" + hoja.Cells[r, 3].Text + "\n");
+                }
+            }
+            Detalle_Pegar(texto.ToString());
+        }
+
+        /// <summary>
+        /// Adds one line per text row whose code is found; codes not found (or a title row) are
+        /// skipped. Serialized articles keep quantity 0, their quantity comes from the serials.
+        /// </summary>
+        private async void Detalle_Pegar(string texto)
+        {
+            loadcircle.Start();
+            foreach (string linea in texto.Split('\n'))
+            {
+                string[] c = linea.Trim('\r').Split('\t');
+                if (c[0].Trim() == "") continue;
+                int row = grid_detalle.Rows.Count - 1;
+                if (row < 1 || Convert.ToString(grid_detalle[row, "articulo"]).Trim() != "")
+                {
+                    Detalle_AgregarLinea(0);
+                    row = grid_detalle.Rows.Count - 1;
+                }
+                combo_bodega.Enabled = false;
+                combo_tipoingreso.Enabled = false;
+                grid_detalle[row, "articulo"] = c[0].Trim().ToUpper();
+                if (await Detalle_EncontrarArticulo(row, false))
+                {
+                    grid_detalle[row, "cantidad"] = (c.Length > 1 && Mycls.toint(grid_detalle[row, "series"]) == 0) ? Mycls.todec(c[1]) : 0;
+                    if (c.Length > 2 && c[2].Trim() != "") grid_detalle[row, "costo"] = Mycls.todec(c[2]);
+                    Detalle_SumatoriaLinea(row);
+                }
+                else
+                {
+                    grid_detalle[row, "articulo"] = "";
+                    Detalle_ResetLinea(row);
+                }
+            }
+            loadcircle.Stop();
+        }
     }
 }

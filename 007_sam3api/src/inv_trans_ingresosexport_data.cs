@@ -1026,7 +1026,7 @@ namespace sam3_api
                 txt_cuenta.Text = txt_cuenta.Text.Trim();
                 if (txt_cuenta.Text != "")
                 {
-                    mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + this.txt_cuenta.Text, valida_timeout: false);
+                    mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + this.txt_cuenta.Text, false);
                     if (resp.valido)
                     {
                         mod_cont_cuentas currentCUENTA = JsonConvert.DeserializeObject<mod_cont_cuentas>(resp.content);

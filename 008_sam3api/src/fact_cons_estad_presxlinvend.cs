@@ -557,8 +557,8 @@ namespace sam3_api
                 // payments view.
                 if (cDocum > 0)
                 {
-                    cxc_cons_abonosdoc frm = new cxc_cons_abonosdoc();
-                    frm.Load_Data(cTipo, cSucursal, cDocum, 0);
+                    cxc_cons_clientes_abonos frm = new cxc_cons_clientes_abonos();
+                    frm.CargarAbonos("", cTipo, cSucursal, cDocum, 0);
                     frm.ShowDialog();
                     frm.Dispose();
                 }

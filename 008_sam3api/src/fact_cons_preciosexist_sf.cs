@@ -547,7 +547,7 @@ namespace sam3_api
             {
                 string art_codigo = fila["art_codigo"].ToString();
 
-                fact_cons_preciosexist_consulta frm_detalle = new fact_cons_preciosexist_consulta();
+                fact_cons_preciosexist_ver frm_detalle = new fact_cons_preciosexist_ver();
                 frm_detalle.MdiParent = this.MdiParent;
                 // The detail form receives the transfer setting read in the last successful load.
                 frm_detalle.CargarData(art_codigo, m_config_tipotransfer);

@@ -438,7 +438,7 @@ namespace sam3_api
 				sam3_styles.Beep();
 				return;
 			}
-			fact_cons_prodsugeridos_conf fact_cons_prodsugeridos_conf2 = new fact_cons_prodsugeridos_conf();
+			comp_cons_estad_analisisrot_conf fact_cons_prodsugeridos_conf2 = new comp_cons_estad_analisisrot_conf();
 			fact_cons_prodsugeridos_conf2.CrearAnalisis();
 			fact_cons_prodsugeridos_conf2.ShowDialog();
 			if (fact_cons_prodsugeridos_conf2.DialogResult == DialogResult.OK)
@@ -458,7 +458,7 @@ namespace sam3_api
 			}
 			if (combo_periodo.SelectedIndex >= 0)
 			{
-				fact_cons_prodsugeridos_conf fact_cons_prodsugeridos_conf2 = new fact_cons_prodsugeridos_conf();
+				comp_cons_estad_analisisrot_conf fact_cons_prodsugeridos_conf2 = new comp_cons_estad_analisisrot_conf();
 				fact_cons_prodsugeridos_conf2.ModificarAnalisis(combo_periodo.Text);
 				fact_cons_prodsugeridos_conf2.ShowDialog();
 				if (fact_cons_prodsugeridos_conf2.DialogResult == DialogResult.OK)

@@ -268,10 +268,10 @@ namespace sam3_api
                 long nnum = Mycls.tolng(Grid_Lista[Grid_Lista.Row, "profh_numero"]);
                 // An existing view window is reused and pointed at the new number, so repeated
                 // views never stack up windows.
-                fact_exp_trans_cotizacion_ver frm = (fact_exp_trans_cotizacion_ver)sam3_core.FormaGetObj("fact_trans_exp_cotizacion_ver");
+                fact_exp_trans_cotizacion_data frm = (fact_exp_trans_cotizacion_data)sam3_core.FormaGetObj("fact_trans_exp_cotizacion_ver");
                 if (frm == null)
                 {
-                    frm = new fact_exp_trans_cotizacion_ver();
+                    frm = new fact_exp_trans_cotizacion_data();
                     frm.MdiParent = MdiParent;
                 }
                 frm.Transacc_Consultar(nnum);

@@ -55,18 +55,12 @@ namespace sam3_api
             this.txt_mes_meta_aplica = new C1.Win.C1Input.C1NumericEdit();
             this.SuspendLayout();
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Mes ventas:", Location = new System.Drawing.Point(10, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_mes_ventas
-            // 
             this.txt_mes_ventas.Name = "txt_mes_ventas";
             this.txt_mes_ventas.Location = new System.Drawing.Point(105, 48);
             this.txt_mes_ventas.Size = new System.Drawing.Size(90, 20);
             this.txt_mes_ventas.TabIndex = 0;
             this.txt_mes_ventas.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_mes_ventas);
-            // 
-            // cmd_grabar
-            // 
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.Location = new System.Drawing.Point(10, 8);
             this.cmd_grabar.Size = new System.Drawing.Size(100, 32);
@@ -75,18 +69,12 @@ namespace sam3_api
             this.cmd_grabar.Click += this.cmd_grabar_Click;
             this.Controls.Add(this.cmd_grabar);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Tot recibir:", Location = new System.Drawing.Point(203, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_tot_recibir
-            // 
             this.txt_tot_recibir.Name = "txt_tot_recibir";
             this.txt_tot_recibir.Location = new System.Drawing.Point(298, 48);
             this.txt_tot_recibir.Size = new System.Drawing.Size(90, 20);
             this.txt_tot_recibir.TabIndex = 2;
             this.txt_tot_recibir.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_tot_recibir);
-            // 
-            // cmd_cancelar
-            // 
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Location = new System.Drawing.Point(114, 8);
             this.cmd_cancelar.Size = new System.Drawing.Size(100, 32);
@@ -95,25 +83,16 @@ namespace sam3_api
             this.cmd_cancelar.Click += this.cmd_cancelar_Click;
             this.Controls.Add(this.cmd_cancelar);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Concepto:", Location = new System.Drawing.Point(396, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_concepto
-            // 
             this.txt_concepto.Name = "txt_concepto";
             this.txt_concepto.Location = new System.Drawing.Point(491, 48);
             this.txt_concepto.Size = new System.Drawing.Size(250, 20);
             this.txt_concepto.TabIndex = 4;
             this.txt_concepto.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_concepto);
-            // 
-            // loadcircle
-            // 
             this.loadcircle.Name = "loadcircle";
             this.loadcircle.Location = new System.Drawing.Point(960, 8);
             this.loadcircle.Size = new System.Drawing.Size(32, 32);
             this.Controls.Add(this.loadcircle);
-            // 
-            // grid_detalle
-            // 
             this.grid_detalle.Name = "grid_detalle";
             this.grid_detalle.Location = new System.Drawing.Point(10, 288);
             this.grid_detalle.Size = new System.Drawing.Size(980, 326);
@@ -133,9 +112,6 @@ namespace sam3_api
             this.grid_detalle.AfterRowColChange += this.grid_detalle_AfterRowColChange;
             this.Controls.Add(this.grid_detalle);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Vendedor nombre:", Location = new System.Drawing.Point(10, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_vendedor_nombre
-            // 
             this.txt_vendedor_nombre.Name = "txt_vendedor_nombre";
             this.txt_vendedor_nombre.Location = new System.Drawing.Point(105, 72);
             this.txt_vendedor_nombre.Size = new System.Drawing.Size(250, 20);
@@ -143,9 +119,6 @@ namespace sam3_api
             this.txt_vendedor_nombre.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_vendedor_nombre);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Vendedor:", Location = new System.Drawing.Point(363, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_vendedor
-            // 
             this.txt_vendedor.Name = "txt_vendedor";
             this.txt_vendedor.Location = new System.Drawing.Point(458, 72);
             this.txt_vendedor.Size = new System.Drawing.Size(90, 20);
@@ -154,9 +127,6 @@ namespace sam3_api
             this.txt_vendedor.Validating += this.txt_vendedor_Validating;
             this.Controls.Add(this.txt_vendedor);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fecha:", Location = new System.Drawing.Point(556, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fecha
-            // 
             this.txt_fecha.Name = "txt_fecha";
             this.txt_fecha.Location = new System.Drawing.Point(651, 72);
             this.txt_fecha.Size = new System.Drawing.Size(95, 20);
@@ -165,9 +135,6 @@ namespace sam3_api
             this.txt_fecha.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fecha);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Numero:", Location = new System.Drawing.Point(754, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_numero
-            // 
             this.txt_numero.Name = "txt_numero";
             this.txt_numero.Location = new System.Drawing.Point(849, 72);
             this.txt_numero.Size = new System.Drawing.Size(90, 20);
@@ -175,9 +142,6 @@ namespace sam3_api
             this.txt_numero.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_numero);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Sucursal:", Location = new System.Drawing.Point(10, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_sucursal
-            // 
             this.txt_sucursal.Name = "txt_sucursal";
             this.txt_sucursal.Location = new System.Drawing.Point(105, 96);
             this.txt_sucursal.Size = new System.Drawing.Size(90, 20);
@@ -186,9 +150,6 @@ namespace sam3_api
             this.txt_sucursal.Validating += this.txt_sucursal_Validating;
             this.Controls.Add(this.txt_sucursal);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Sucursal desc:", Location = new System.Drawing.Point(203, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_sucursal_desc
-            // 
             this.txt_sucursal_desc.Name = "txt_sucursal_desc";
             this.txt_sucursal_desc.Location = new System.Drawing.Point(298, 96);
             this.txt_sucursal_desc.Size = new System.Drawing.Size(250, 20);
@@ -196,9 +157,6 @@ namespace sam3_api
             this.txt_sucursal_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_sucursal_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Meta:", Location = new System.Drawing.Point(556, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_meta
-            // 
             this.txt_meta.Name = "txt_meta";
             this.txt_meta.Location = new System.Drawing.Point(651, 96);
             this.txt_meta.Size = new System.Drawing.Size(90, 20);
@@ -207,9 +165,6 @@ namespace sam3_api
             this.txt_meta.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_meta);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Costo:", Location = new System.Drawing.Point(749, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_costo
-            // 
             this.txt_costo.Name = "txt_costo";
             this.txt_costo.Location = new System.Drawing.Point(844, 96);
             this.txt_costo.Size = new System.Drawing.Size(90, 20);
@@ -217,43 +172,28 @@ namespace sam3_api
             this.txt_costo.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_costo);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Utilidad:", Location = new System.Drawing.Point(10, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_utilidad
-            // 
             this.txt_utilidad.Name = "txt_utilidad";
             this.txt_utilidad.Location = new System.Drawing.Point(105, 120);
             this.txt_utilidad.Size = new System.Drawing.Size(90, 20);
             this.txt_utilidad.TabIndex = 14;
             this.txt_utilidad.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_utilidad);
-            // 
-            // label_ant2
-            // 
             this.label_ant2.Name = "label_ant2";
             this.label_ant2.Location = new System.Drawing.Point(203, 120);
             this.label_ant2.Size = new System.Drawing.Size(150, 20);
             this.label_ant2.Text = "Ant2";
             this.Controls.Add(this.label_ant2);
-            // 
-            // label_ant1
-            // 
             this.label_ant1.Name = "label_ant1";
             this.label_ant1.Location = new System.Drawing.Point(361, 120);
             this.label_ant1.Size = new System.Drawing.Size(150, 20);
             this.label_ant1.Text = "Ant1";
             this.Controls.Add(this.label_ant1);
-            // 
-            // label_ant3
-            // 
             this.label_ant3.Name = "label_ant3";
             this.label_ant3.Location = new System.Drawing.Point(519, 120);
             this.label_ant3.Size = new System.Drawing.Size(150, 20);
             this.label_ant3.Text = "Ant3";
             this.Controls.Add(this.label_ant3);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Mes base:", Location = new System.Drawing.Point(677, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_mes_base
-            // 
             this.txt_mes_base.Name = "txt_mes_base";
             this.txt_mes_base.Location = new System.Drawing.Point(772, 120);
             this.txt_mes_base.Size = new System.Drawing.Size(90, 20);
@@ -261,9 +201,6 @@ namespace sam3_api
             this.txt_mes_base.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_mes_base);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Mes comision:", Location = new System.Drawing.Point(10, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_mes_comision
-            // 
             this.txt_mes_comision.Name = "txt_mes_comision";
             this.txt_mes_comision.Location = new System.Drawing.Point(105, 144);
             this.txt_mes_comision.Size = new System.Drawing.Size(90, 20);
@@ -271,9 +208,6 @@ namespace sam3_api
             this.txt_mes_comision.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_mes_comision);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Mes meta alcance:", Location = new System.Drawing.Point(203, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_mes_meta_alcance
-            // 
             this.txt_mes_meta_alcance.Name = "txt_mes_meta_alcance";
             this.txt_mes_meta_alcance.Location = new System.Drawing.Point(298, 144);
             this.txt_mes_meta_alcance.Size = new System.Drawing.Size(90, 20);
@@ -281,9 +215,6 @@ namespace sam3_api
             this.txt_mes_meta_alcance.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_mes_meta_alcance);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Mes recibir:", Location = new System.Drawing.Point(396, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_mes_recibir
-            // 
             this.txt_mes_recibir.Name = "txt_mes_recibir";
             this.txt_mes_recibir.Location = new System.Drawing.Point(491, 144);
             this.txt_mes_recibir.Size = new System.Drawing.Size(90, 20);
@@ -291,9 +222,6 @@ namespace sam3_api
             this.txt_mes_recibir.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_mes_recibir);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant4 recibir:", Location = new System.Drawing.Point(589, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant4_recibir
-            // 
             this.txt_ant4_recibir.Name = "txt_ant4_recibir";
             this.txt_ant4_recibir.Location = new System.Drawing.Point(684, 144);
             this.txt_ant4_recibir.Size = new System.Drawing.Size(90, 20);
@@ -301,9 +229,6 @@ namespace sam3_api
             this.txt_ant4_recibir.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant4_recibir);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant4 meta alcance:", Location = new System.Drawing.Point(782, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant4_meta_alcance
-            // 
             this.txt_ant4_meta_alcance.Name = "txt_ant4_meta_alcance";
             this.txt_ant4_meta_alcance.Location = new System.Drawing.Point(877, 144);
             this.txt_ant4_meta_alcance.Size = new System.Drawing.Size(90, 20);
@@ -311,9 +236,6 @@ namespace sam3_api
             this.txt_ant4_meta_alcance.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant4_meta_alcance);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant4 comision:", Location = new System.Drawing.Point(10, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant4_comision
-            // 
             this.txt_ant4_comision.Name = "txt_ant4_comision";
             this.txt_ant4_comision.Location = new System.Drawing.Point(105, 168);
             this.txt_ant4_comision.Size = new System.Drawing.Size(90, 20);
@@ -321,9 +243,6 @@ namespace sam3_api
             this.txt_ant4_comision.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant4_comision);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant4 base:", Location = new System.Drawing.Point(203, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant4_base
-            // 
             this.txt_ant4_base.Name = "txt_ant4_base";
             this.txt_ant4_base.Location = new System.Drawing.Point(298, 168);
             this.txt_ant4_base.Size = new System.Drawing.Size(90, 20);
@@ -331,9 +250,6 @@ namespace sam3_api
             this.txt_ant4_base.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant4_base);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant3 recibir:", Location = new System.Drawing.Point(396, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant3_recibir
-            // 
             this.txt_ant3_recibir.Name = "txt_ant3_recibir";
             this.txt_ant3_recibir.Location = new System.Drawing.Point(491, 168);
             this.txt_ant3_recibir.Size = new System.Drawing.Size(90, 20);
@@ -341,9 +257,6 @@ namespace sam3_api
             this.txt_ant3_recibir.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant3_recibir);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant3 meta alcance:", Location = new System.Drawing.Point(589, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant3_meta_alcance
-            // 
             this.txt_ant3_meta_alcance.Name = "txt_ant3_meta_alcance";
             this.txt_ant3_meta_alcance.Location = new System.Drawing.Point(684, 168);
             this.txt_ant3_meta_alcance.Size = new System.Drawing.Size(90, 20);
@@ -351,9 +264,6 @@ namespace sam3_api
             this.txt_ant3_meta_alcance.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant3_meta_alcance);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant3 comision:", Location = new System.Drawing.Point(782, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant3_comision
-            // 
             this.txt_ant3_comision.Name = "txt_ant3_comision";
             this.txt_ant3_comision.Location = new System.Drawing.Point(877, 168);
             this.txt_ant3_comision.Size = new System.Drawing.Size(90, 20);
@@ -361,9 +271,6 @@ namespace sam3_api
             this.txt_ant3_comision.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant3_comision);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant3 base:", Location = new System.Drawing.Point(10, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant3_base
-            // 
             this.txt_ant3_base.Name = "txt_ant3_base";
             this.txt_ant3_base.Location = new System.Drawing.Point(105, 192);
             this.txt_ant3_base.Size = new System.Drawing.Size(90, 20);
@@ -371,9 +278,6 @@ namespace sam3_api
             this.txt_ant3_base.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant3_base);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant2 recibir:", Location = new System.Drawing.Point(203, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant2_recibir
-            // 
             this.txt_ant2_recibir.Name = "txt_ant2_recibir";
             this.txt_ant2_recibir.Location = new System.Drawing.Point(298, 192);
             this.txt_ant2_recibir.Size = new System.Drawing.Size(90, 20);
@@ -381,9 +285,6 @@ namespace sam3_api
             this.txt_ant2_recibir.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant2_recibir);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant2 meta alcance:", Location = new System.Drawing.Point(396, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant2_meta_alcance
-            // 
             this.txt_ant2_meta_alcance.Name = "txt_ant2_meta_alcance";
             this.txt_ant2_meta_alcance.Location = new System.Drawing.Point(491, 192);
             this.txt_ant2_meta_alcance.Size = new System.Drawing.Size(90, 20);
@@ -391,9 +292,6 @@ namespace sam3_api
             this.txt_ant2_meta_alcance.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant2_meta_alcance);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant2 comision:", Location = new System.Drawing.Point(589, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant2_comision
-            // 
             this.txt_ant2_comision.Name = "txt_ant2_comision";
             this.txt_ant2_comision.Location = new System.Drawing.Point(684, 192);
             this.txt_ant2_comision.Size = new System.Drawing.Size(90, 20);
@@ -401,9 +299,6 @@ namespace sam3_api
             this.txt_ant2_comision.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant2_comision);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant2 base:", Location = new System.Drawing.Point(782, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant2_base
-            // 
             this.txt_ant2_base.Name = "txt_ant2_base";
             this.txt_ant2_base.Location = new System.Drawing.Point(877, 192);
             this.txt_ant2_base.Size = new System.Drawing.Size(90, 20);
@@ -411,9 +306,6 @@ namespace sam3_api
             this.txt_ant2_base.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant2_base);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant1 recibir:", Location = new System.Drawing.Point(10, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant1_recibir
-            // 
             this.txt_ant1_recibir.Name = "txt_ant1_recibir";
             this.txt_ant1_recibir.Location = new System.Drawing.Point(105, 216);
             this.txt_ant1_recibir.Size = new System.Drawing.Size(90, 20);
@@ -421,9 +313,6 @@ namespace sam3_api
             this.txt_ant1_recibir.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant1_recibir);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant1 meta alcance:", Location = new System.Drawing.Point(203, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant1_meta_alcance
-            // 
             this.txt_ant1_meta_alcance.Name = "txt_ant1_meta_alcance";
             this.txt_ant1_meta_alcance.Location = new System.Drawing.Point(298, 216);
             this.txt_ant1_meta_alcance.Size = new System.Drawing.Size(90, 20);
@@ -431,9 +320,6 @@ namespace sam3_api
             this.txt_ant1_meta_alcance.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant1_meta_alcance);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant1 comision:", Location = new System.Drawing.Point(396, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant1_comision
-            // 
             this.txt_ant1_comision.Name = "txt_ant1_comision";
             this.txt_ant1_comision.Location = new System.Drawing.Point(491, 216);
             this.txt_ant1_comision.Size = new System.Drawing.Size(90, 20);
@@ -441,9 +327,6 @@ namespace sam3_api
             this.txt_ant1_comision.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant1_comision);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant1 base:", Location = new System.Drawing.Point(589, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant1_base
-            // 
             this.txt_ant1_base.Name = "txt_ant1_base";
             this.txt_ant1_base.Location = new System.Drawing.Point(684, 216);
             this.txt_ant1_base.Size = new System.Drawing.Size(90, 20);
@@ -451,9 +334,6 @@ namespace sam3_api
             this.txt_ant1_base.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant1_base);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Tot comision:", Location = new System.Drawing.Point(782, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_tot_comision
-            // 
             this.txt_tot_comision.Name = "txt_tot_comision";
             this.txt_tot_comision.Location = new System.Drawing.Point(877, 216);
             this.txt_tot_comision.Size = new System.Drawing.Size(90, 20);
@@ -461,18 +341,12 @@ namespace sam3_api
             this.txt_tot_comision.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_tot_comision);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Tot base:", Location = new System.Drawing.Point(10, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_tot_base
-            // 
             this.txt_tot_base.Name = "txt_tot_base";
             this.txt_tot_base.Location = new System.Drawing.Point(105, 240);
             this.txt_tot_base.Size = new System.Drawing.Size(90, 20);
             this.txt_tot_base.TabIndex = 36;
             this.txt_tot_base.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_tot_base);
-            // 
-            // cmd_calcular
-            // 
             this.cmd_calcular.Name = "cmd_calcular";
             this.cmd_calcular.Location = new System.Drawing.Point(218, 8);
             this.cmd_calcular.Size = new System.Drawing.Size(110, 24);
@@ -481,9 +355,6 @@ namespace sam3_api
             this.cmd_calcular.Click += this.cmd_calcular_Click;
             this.Controls.Add(this.cmd_calcular);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant1 meta aplica:", Location = new System.Drawing.Point(203, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant1_meta_aplica
-            // 
             this.txt_ant1_meta_aplica.Name = "txt_ant1_meta_aplica";
             this.txt_ant1_meta_aplica.Location = new System.Drawing.Point(298, 240);
             this.txt_ant1_meta_aplica.Size = new System.Drawing.Size(90, 20);
@@ -491,9 +362,6 @@ namespace sam3_api
             this.txt_ant1_meta_aplica.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant1_meta_aplica);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant2 meta aplica:", Location = new System.Drawing.Point(396, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant2_meta_aplica
-            // 
             this.txt_ant2_meta_aplica.Name = "txt_ant2_meta_aplica";
             this.txt_ant2_meta_aplica.Location = new System.Drawing.Point(491, 240);
             this.txt_ant2_meta_aplica.Size = new System.Drawing.Size(90, 20);
@@ -501,9 +369,6 @@ namespace sam3_api
             this.txt_ant2_meta_aplica.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant2_meta_aplica);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant3 meta aplica:", Location = new System.Drawing.Point(589, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant3_meta_aplica
-            // 
             this.txt_ant3_meta_aplica.Name = "txt_ant3_meta_aplica";
             this.txt_ant3_meta_aplica.Location = new System.Drawing.Point(684, 240);
             this.txt_ant3_meta_aplica.Size = new System.Drawing.Size(90, 20);
@@ -511,9 +376,6 @@ namespace sam3_api
             this.txt_ant3_meta_aplica.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant3_meta_aplica);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Ant4 meta aplica:", Location = new System.Drawing.Point(782, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_ant4_meta_aplica
-            // 
             this.txt_ant4_meta_aplica.Name = "txt_ant4_meta_aplica";
             this.txt_ant4_meta_aplica.Location = new System.Drawing.Point(877, 240);
             this.txt_ant4_meta_aplica.Size = new System.Drawing.Size(90, 20);
@@ -521,18 +383,12 @@ namespace sam3_api
             this.txt_ant4_meta_aplica.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_ant4_meta_aplica);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Mes meta aplica:", Location = new System.Drawing.Point(10, 267), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_mes_meta_aplica
-            // 
             this.txt_mes_meta_aplica.Name = "txt_mes_meta_aplica";
             this.txt_mes_meta_aplica.Location = new System.Drawing.Point(105, 264);
             this.txt_mes_meta_aplica.Size = new System.Drawing.Size(90, 20);
             this.txt_mes_meta_aplica.TabIndex = 42;
             this.txt_mes_meta_aplica.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_mes_meta_aplica);
-            // 
-            // fact_trans_comisiones_data
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 630);

@@ -52,9 +52,6 @@ namespace sam3_api
             this.cmd_cancelar = new tormerix.sam_button();
             this.SuspendLayout();
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Descuento:", Location = new System.Drawing.Point(10, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_descuento
-            // 
             this.txt_descuento.Name = "txt_descuento";
             this.txt_descuento.Location = new System.Drawing.Point(105, 48);
             this.txt_descuento.Size = new System.Drawing.Size(90, 20);
@@ -62,9 +59,6 @@ namespace sam3_api
             this.txt_descuento.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_descuento);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Subtotal:", Location = new System.Drawing.Point(203, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_subtotal
-            // 
             this.txt_subtotal.Name = "txt_subtotal";
             this.txt_subtotal.Location = new System.Drawing.Point(298, 48);
             this.txt_subtotal.Size = new System.Drawing.Size(90, 20);
@@ -72,9 +66,6 @@ namespace sam3_api
             this.txt_subtotal.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_subtotal);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Iva:", Location = new System.Drawing.Point(396, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_iva
-            // 
             this.txt_iva.Name = "txt_iva";
             this.txt_iva.Location = new System.Drawing.Point(491, 48);
             this.txt_iva.Size = new System.Drawing.Size(90, 20);
@@ -82,9 +73,6 @@ namespace sam3_api
             this.txt_iva.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_iva);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Total nc:", Location = new System.Drawing.Point(589, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_total_nc
-            // 
             this.txt_total_nc.Name = "txt_total_nc";
             this.txt_total_nc.Location = new System.Drawing.Point(684, 48);
             this.txt_total_nc.Size = new System.Drawing.Size(90, 20);
@@ -92,9 +80,6 @@ namespace sam3_api
             this.txt_total_nc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_total_nc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Iva paga:", Location = new System.Drawing.Point(10, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // combo_iva_paga
-            // 
             this.combo_iva_paga.Name = "combo_iva_paga";
             this.combo_iva_paga.Location = new System.Drawing.Point(105, 72);
             this.combo_iva_paga.Size = new System.Drawing.Size(160, 20);
@@ -103,9 +88,6 @@ namespace sam3_api
             this.combo_iva_paga.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.combo_iva_paga);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Contacto:", Location = new System.Drawing.Point(273, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_contacto
-            // 
             this.txt_contacto.Name = "txt_contacto";
             this.txt_contacto.Location = new System.Drawing.Point(368, 72);
             this.txt_contacto.Size = new System.Drawing.Size(250, 20);
@@ -113,9 +95,6 @@ namespace sam3_api
             this.txt_contacto.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_contacto);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Prof numero:", Location = new System.Drawing.Point(626, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_prof_numero
-            // 
             this.txt_prof_numero.Name = "txt_prof_numero";
             this.txt_prof_numero.Location = new System.Drawing.Point(721, 72);
             this.txt_prof_numero.Size = new System.Drawing.Size(90, 20);
@@ -123,18 +102,12 @@ namespace sam3_api
             this.txt_prof_numero.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_prof_numero);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Prof tipo:", Location = new System.Drawing.Point(10, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_prof_tipo
-            // 
             this.txt_prof_tipo.Name = "txt_prof_tipo";
             this.txt_prof_tipo.Location = new System.Drawing.Point(105, 96);
             this.txt_prof_tipo.Size = new System.Drawing.Size(120, 20);
             this.txt_prof_tipo.TabIndex = 7;
             this.txt_prof_tipo.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_prof_tipo);
-            // 
-            // cmd_cargarfactura
-            // 
             this.cmd_cargarfactura.Name = "cmd_cargarfactura";
             this.cmd_cargarfactura.Location = new System.Drawing.Point(10, 8);
             this.cmd_cargarfactura.Size = new System.Drawing.Size(110, 24);
@@ -142,16 +115,10 @@ namespace sam3_api
             this.cmd_cargarfactura.TabIndex = 8;
             this.cmd_cargarfactura.Click += this.cmd_cargarfactura_Click;
             this.Controls.Add(this.cmd_cargarfactura);
-            // 
-            // loadcircle
-            // 
             this.loadcircle.Name = "loadcircle";
             this.loadcircle.Location = new System.Drawing.Point(960, 8);
             this.loadcircle.Size = new System.Drawing.Size(32, 32);
             this.Controls.Add(this.loadcircle);
-            // 
-            // grid_detalle
-            // 
             this.grid_detalle.Name = "grid_detalle";
             this.grid_detalle.Location = new System.Drawing.Point(10, 324);
             this.grid_detalle.Size = new System.Drawing.Size(980, 290);
@@ -169,9 +136,6 @@ namespace sam3_api
             this.grid_detalle.StartEdit += this.grid_detalle_StartEdit;
             this.Controls.Add(this.grid_detalle);
             this.panel_devolucion.Controls.Add(new System.Windows.Forms.Label() { Text = "Devolucion total:", Location = new System.Drawing.Point(4, 7), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_devolucion_total
-            // 
             this.txt_devolucion_total.Name = "txt_devolucion_total";
             this.txt_devolucion_total.Location = new System.Drawing.Point(99, 4);
             this.txt_devolucion_total.Size = new System.Drawing.Size(90, 20);
@@ -179,9 +143,6 @@ namespace sam3_api
             this.txt_devolucion_total.KeyDown += this.EventoSimple_KeyDown;
             this.panel_devolucion.Controls.Add(this.txt_devolucion_total);
             this.panel_devolucion.Controls.Add(new System.Windows.Forms.Label() { Text = "Saldo:", Location = new System.Drawing.Point(197, 7), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_saldo
-            // 
             this.txt_saldo.Name = "txt_saldo";
             this.txt_saldo.Location = new System.Drawing.Point(292, 4);
             this.txt_saldo.Size = new System.Drawing.Size(90, 20);
@@ -189,9 +150,6 @@ namespace sam3_api
             this.txt_saldo.KeyDown += this.EventoSimple_KeyDown;
             this.panel_devolucion.Controls.Add(this.txt_saldo);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Vendedor nombre:", Location = new System.Drawing.Point(233, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_vendedor_nombre
-            // 
             this.txt_vendedor_nombre.Name = "txt_vendedor_nombre";
             this.txt_vendedor_nombre.Location = new System.Drawing.Point(328, 96);
             this.txt_vendedor_nombre.Size = new System.Drawing.Size(250, 20);
@@ -199,9 +157,6 @@ namespace sam3_api
             this.txt_vendedor_nombre.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_vendedor_nombre);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Cliente nombre:", Location = new System.Drawing.Point(586, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_cliente_nombre
-            // 
             this.txt_cliente_nombre.Name = "txt_cliente_nombre";
             this.txt_cliente_nombre.Location = new System.Drawing.Point(681, 96);
             this.txt_cliente_nombre.Size = new System.Drawing.Size(250, 20);
@@ -209,9 +164,6 @@ namespace sam3_api
             this.txt_cliente_nombre.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_cliente_nombre);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Cliente:", Location = new System.Drawing.Point(10, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_cliente
-            // 
             this.txt_cliente.Name = "txt_cliente";
             this.txt_cliente.Location = new System.Drawing.Point(105, 120);
             this.txt_cliente.Size = new System.Drawing.Size(90, 20);
@@ -220,9 +172,6 @@ namespace sam3_api
             this.txt_cliente.KeyDown += this.txt_cliente_KeyDown;
             this.Controls.Add(this.txt_cliente);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Doc estab:", Location = new System.Drawing.Point(203, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_doc_estab
-            // 
             this.txt_doc_estab.Name = "txt_doc_estab";
             this.txt_doc_estab.Location = new System.Drawing.Point(298, 120);
             this.txt_doc_estab.Size = new System.Drawing.Size(90, 20);
@@ -230,9 +179,6 @@ namespace sam3_api
             this.txt_doc_estab.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_doc_estab);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Vendedor:", Location = new System.Drawing.Point(396, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_vendedor
-            // 
             this.txt_vendedor.Name = "txt_vendedor";
             this.txt_vendedor.Location = new System.Drawing.Point(491, 120);
             this.txt_vendedor.Size = new System.Drawing.Size(90, 20);
@@ -241,9 +187,6 @@ namespace sam3_api
             this.txt_vendedor.Validating += this.txt_vendedor_Validating;
             this.Controls.Add(this.txt_vendedor);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Doc ptoemi:", Location = new System.Drawing.Point(589, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_doc_ptoemi
-            // 
             this.txt_doc_ptoemi.Name = "txt_doc_ptoemi";
             this.txt_doc_ptoemi.Location = new System.Drawing.Point(684, 120);
             this.txt_doc_ptoemi.Size = new System.Drawing.Size(90, 20);
@@ -251,9 +194,6 @@ namespace sam3_api
             this.txt_doc_ptoemi.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_doc_ptoemi);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Hora:", Location = new System.Drawing.Point(782, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_hora
-            // 
             this.txt_hora.Name = "txt_hora";
             this.txt_hora.Location = new System.Drawing.Point(877, 120);
             this.txt_hora.Size = new System.Drawing.Size(95, 20);
@@ -261,9 +201,6 @@ namespace sam3_api
             this.txt_hora.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_hora);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Doc secuencial:", Location = new System.Drawing.Point(10, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_doc_secuencial
-            // 
             this.txt_doc_secuencial.Name = "txt_doc_secuencial";
             this.txt_doc_secuencial.Location = new System.Drawing.Point(105, 144);
             this.txt_doc_secuencial.Size = new System.Drawing.Size(90, 20);
@@ -271,9 +208,6 @@ namespace sam3_api
             this.txt_doc_secuencial.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_doc_secuencial);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fecha:", Location = new System.Drawing.Point(203, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fecha
-            // 
             this.txt_fecha.Name = "txt_fecha";
             this.txt_fecha.Location = new System.Drawing.Point(298, 144);
             this.txt_fecha.Size = new System.Drawing.Size(95, 20);
@@ -282,9 +216,6 @@ namespace sam3_api
             this.txt_fecha.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fecha);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Autorizacion:", Location = new System.Drawing.Point(401, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_autorizacion
-            // 
             this.txt_autorizacion.Name = "txt_autorizacion";
             this.txt_autorizacion.Location = new System.Drawing.Point(496, 144);
             this.txt_autorizacion.Size = new System.Drawing.Size(250, 20);
@@ -292,9 +223,6 @@ namespace sam3_api
             this.txt_autorizacion.KeyDown += this.txt_autorizacion_KeyDown;
             this.Controls.Add(this.txt_autorizacion);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Tipo:", Location = new System.Drawing.Point(754, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_tipo
-            // 
             this.txt_tipo.Name = "txt_tipo";
             this.txt_tipo.Location = new System.Drawing.Point(849, 144);
             this.txt_tipo.Size = new System.Drawing.Size(120, 20);
@@ -302,9 +230,6 @@ namespace sam3_api
             this.txt_tipo.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_tipo);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Numero:", Location = new System.Drawing.Point(10, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_numero
-            // 
             this.txt_numero.Name = "txt_numero";
             this.txt_numero.Location = new System.Drawing.Point(105, 168);
             this.txt_numero.Size = new System.Drawing.Size(90, 20);
@@ -312,9 +237,6 @@ namespace sam3_api
             this.txt_numero.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_numero);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Sucursal:", Location = new System.Drawing.Point(203, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_sucursal
-            // 
             this.txt_sucursal.Name = "txt_sucursal";
             this.txt_sucursal.Location = new System.Drawing.Point(298, 168);
             this.txt_sucursal.Size = new System.Drawing.Size(90, 20);
@@ -324,9 +246,6 @@ namespace sam3_api
             this.txt_sucursal.ValueChanged += this.txt_sucursal_ValueChanged;
             this.Controls.Add(this.txt_sucursal);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Sucursal desc:", Location = new System.Drawing.Point(396, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_sucursal_desc
-            // 
             this.txt_sucursal_desc.Name = "txt_sucursal_desc";
             this.txt_sucursal_desc.Location = new System.Drawing.Point(491, 168);
             this.txt_sucursal_desc.Size = new System.Drawing.Size(250, 20);
@@ -334,9 +253,6 @@ namespace sam3_api
             this.txt_sucursal_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_sucursal_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Bodega desc:", Location = new System.Drawing.Point(10, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_bodega_desc
-            // 
             this.txt_bodega_desc.Name = "txt_bodega_desc";
             this.txt_bodega_desc.Location = new System.Drawing.Point(105, 192);
             this.txt_bodega_desc.Size = new System.Drawing.Size(250, 20);
@@ -344,9 +260,6 @@ namespace sam3_api
             this.txt_bodega_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_bodega_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Bodega:", Location = new System.Drawing.Point(363, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_bodega
-            // 
             this.txt_bodega.Name = "txt_bodega";
             this.txt_bodega.Location = new System.Drawing.Point(458, 192);
             this.txt_bodega.Size = new System.Drawing.Size(90, 20);
@@ -355,9 +268,6 @@ namespace sam3_api
             this.txt_bodega.Validating += this.txt_bodega_Validating;
             this.Controls.Add(this.txt_bodega);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Caja:", Location = new System.Drawing.Point(556, 195), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_caja
-            // 
             this.txt_caja.Name = "txt_caja";
             this.txt_caja.Location = new System.Drawing.Point(651, 192);
             this.txt_caja.Size = new System.Drawing.Size(120, 20);
@@ -366,9 +276,6 @@ namespace sam3_api
             this.txt_caja.Validating += this.txt_caja_Validating;
             this.Controls.Add(this.txt_caja);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Caja desc:", Location = new System.Drawing.Point(10, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_caja_desc
-            // 
             this.txt_caja_desc.Name = "txt_caja_desc";
             this.txt_caja_desc.Location = new System.Drawing.Point(105, 216);
             this.txt_caja_desc.Size = new System.Drawing.Size(250, 20);
@@ -376,9 +283,6 @@ namespace sam3_api
             this.txt_caja_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_caja_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Grupo desc:", Location = new System.Drawing.Point(363, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_grupo_desc
-            // 
             this.txt_grupo_desc.Name = "txt_grupo_desc";
             this.txt_grupo_desc.Location = new System.Drawing.Point(458, 216);
             this.txt_grupo_desc.Size = new System.Drawing.Size(250, 20);
@@ -386,9 +290,6 @@ namespace sam3_api
             this.txt_grupo_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_grupo_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Grupo:", Location = new System.Drawing.Point(716, 219), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_grupo
-            // 
             this.txt_grupo.Name = "txt_grupo";
             this.txt_grupo.Location = new System.Drawing.Point(811, 216);
             this.txt_grupo.Size = new System.Drawing.Size(90, 20);
@@ -397,9 +298,6 @@ namespace sam3_api
             this.txt_grupo.Validating += this.txt_grupo_Validating;
             this.Controls.Add(this.txt_grupo);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Prof suc:", Location = new System.Drawing.Point(10, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_prof_suc
-            // 
             this.txt_prof_suc.Name = "txt_prof_suc";
             this.txt_prof_suc.Location = new System.Drawing.Point(105, 240);
             this.txt_prof_suc.Size = new System.Drawing.Size(90, 20);
@@ -407,9 +305,6 @@ namespace sam3_api
             this.txt_prof_suc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_prof_suc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Motivo:", Location = new System.Drawing.Point(203, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // combo_motivo
-            // 
             this.combo_motivo.Name = "combo_motivo";
             this.combo_motivo.Location = new System.Drawing.Point(298, 240);
             this.combo_motivo.Size = new System.Drawing.Size(160, 20);
@@ -417,9 +312,6 @@ namespace sam3_api
             this.combo_motivo.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.combo_motivo);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fact fecha:", Location = new System.Drawing.Point(466, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fact_fecha
-            // 
             this.txt_fact_fecha.Name = "txt_fact_fecha";
             this.txt_fact_fecha.Location = new System.Drawing.Point(561, 240);
             this.txt_fact_fecha.Size = new System.Drawing.Size(95, 20);
@@ -428,9 +320,6 @@ namespace sam3_api
             this.txt_fact_fecha.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fact_fecha);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fact estab:", Location = new System.Drawing.Point(664, 243), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fact_estab
-            // 
             this.txt_fact_estab.Name = "txt_fact_estab";
             this.txt_fact_estab.Location = new System.Drawing.Point(759, 240);
             this.txt_fact_estab.Size = new System.Drawing.Size(90, 20);
@@ -438,9 +327,6 @@ namespace sam3_api
             this.txt_fact_estab.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fact_estab);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fact ptoemi:", Location = new System.Drawing.Point(10, 267), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fact_ptoemi
-            // 
             this.txt_fact_ptoemi.Name = "txt_fact_ptoemi";
             this.txt_fact_ptoemi.Location = new System.Drawing.Point(105, 264);
             this.txt_fact_ptoemi.Size = new System.Drawing.Size(90, 20);
@@ -448,25 +334,16 @@ namespace sam3_api
             this.txt_fact_ptoemi.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fact_ptoemi);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fact secuencial:", Location = new System.Drawing.Point(203, 267), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fact_secuencial
-            // 
             this.txt_fact_secuencial.Name = "txt_fact_secuencial";
             this.txt_fact_secuencial.Location = new System.Drawing.Point(298, 264);
             this.txt_fact_secuencial.Size = new System.Drawing.Size(90, 20);
             this.txt_fact_secuencial.TabIndex = 37;
             this.txt_fact_secuencial.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fact_secuencial);
-            // 
-            // panel_devolucion
-            // 
             this.panel_devolucion.Name = "panel_devolucion";
             this.panel_devolucion.Location = new System.Drawing.Point(10, 288);
             this.panel_devolucion.Size = new System.Drawing.Size(980, 32);
             this.Controls.Add(this.panel_devolucion);
-            // 
-            // cmd_cargarxml
-            // 
             this.cmd_cargarxml.Name = "cmd_cargarxml";
             this.cmd_cargarxml.Location = new System.Drawing.Point(124, 8);
             this.cmd_cargarxml.Size = new System.Drawing.Size(100, 32);
@@ -474,18 +351,12 @@ namespace sam3_api
             this.cmd_cargarxml.TabIndex = 38;
             this.cmd_cargarxml.Click += this.cmd_cargarxml_Click;
             this.Controls.Add(this.cmd_cargarxml);
-            // 
-            // cmd_devolucion
-            // 
             this.cmd_devolucion.Name = "cmd_devolucion";
             this.cmd_devolucion.Location = new System.Drawing.Point(228, 8);
             this.cmd_devolucion.Size = new System.Drawing.Size(100, 32);
             this.cmd_devolucion.Text = "Devolucion";
             this.cmd_devolucion.TabIndex = 39;
             this.panel_devolucion.Controls.Add(this.cmd_devolucion);
-            // 
-            // cmd_grabar
-            // 
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.Location = new System.Drawing.Point(332, 8);
             this.cmd_grabar.Size = new System.Drawing.Size(100, 32);
@@ -493,9 +364,6 @@ namespace sam3_api
             this.cmd_grabar.TabIndex = 40;
             this.cmd_grabar.Click += this.cmd_grabar_Click;
             this.Controls.Add(this.cmd_grabar);
-            // 
-            // cmd_cancelar
-            // 
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Location = new System.Drawing.Point(436, 8);
             this.cmd_cancelar.Size = new System.Drawing.Size(100, 32);
@@ -503,9 +371,6 @@ namespace sam3_api
             this.cmd_cancelar.TabIndex = 41;
             this.cmd_cancelar.Click += this.cmd_cancelar_Click;
             this.Controls.Add(this.cmd_cancelar);
-            // 
-            // fact_trans_ncs_data
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 630);

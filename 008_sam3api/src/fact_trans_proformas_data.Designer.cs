@@ -33,9 +33,6 @@ namespace sam3_api
             this.grid_detalle = new C1.Win.C1FlexGrid.C1FlexGrid();
             this.SuspendLayout();
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Descuento:", Location = new System.Drawing.Point(10, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_descuento
-            // 
             this.txt_descuento.Name = "txt_descuento";
             this.txt_descuento.Location = new System.Drawing.Point(105, 48);
             this.txt_descuento.Size = new System.Drawing.Size(90, 20);
@@ -43,9 +40,6 @@ namespace sam3_api
             this.txt_descuento.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_descuento);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Subtotal:", Location = new System.Drawing.Point(203, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_subtotal
-            // 
             this.txt_subtotal.Name = "txt_subtotal";
             this.txt_subtotal.Location = new System.Drawing.Point(298, 48);
             this.txt_subtotal.Size = new System.Drawing.Size(90, 20);
@@ -53,18 +47,12 @@ namespace sam3_api
             this.txt_subtotal.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_subtotal);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Iva:", Location = new System.Drawing.Point(396, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_iva
-            // 
             this.txt_iva.Name = "txt_iva";
             this.txt_iva.Location = new System.Drawing.Point(491, 48);
             this.txt_iva.Size = new System.Drawing.Size(90, 20);
             this.txt_iva.TabIndex = 2;
             this.txt_iva.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_iva);
-            // 
-            // cmd_grabar
-            // 
             this.cmd_grabar.Name = "cmd_grabar";
             this.cmd_grabar.Location = new System.Drawing.Point(10, 8);
             this.cmd_grabar.Size = new System.Drawing.Size(100, 32);
@@ -73,18 +61,12 @@ namespace sam3_api
             this.cmd_grabar.Click += this.cmd_grabar_Click;
             this.Controls.Add(this.cmd_grabar);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Total proforma:", Location = new System.Drawing.Point(589, 51), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_total_proforma
-            // 
             this.txt_total_proforma.Name = "txt_total_proforma";
             this.txt_total_proforma.Location = new System.Drawing.Point(684, 48);
             this.txt_total_proforma.Size = new System.Drawing.Size(90, 20);
             this.txt_total_proforma.TabIndex = 4;
             this.txt_total_proforma.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_total_proforma);
-            // 
-            // cmd_cancelar
-            // 
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Location = new System.Drawing.Point(114, 8);
             this.cmd_cancelar.Size = new System.Drawing.Size(100, 32);
@@ -93,9 +75,6 @@ namespace sam3_api
             this.cmd_cancelar.Click += this.cmd_cancelar_Click;
             this.Controls.Add(this.cmd_cancelar);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Iva paga:", Location = new System.Drawing.Point(10, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // combo_iva_paga
-            // 
             this.combo_iva_paga.Name = "combo_iva_paga";
             this.combo_iva_paga.Location = new System.Drawing.Point(105, 72);
             this.combo_iva_paga.Size = new System.Drawing.Size(160, 20);
@@ -104,26 +83,17 @@ namespace sam3_api
             this.combo_iva_paga.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.combo_iva_paga);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Contacto:", Location = new System.Drawing.Point(273, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_contacto
-            // 
             this.txt_contacto.Name = "txt_contacto";
             this.txt_contacto.Location = new System.Drawing.Point(368, 72);
             this.txt_contacto.Size = new System.Drawing.Size(250, 20);
             this.txt_contacto.TabIndex = 7;
             this.txt_contacto.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_contacto);
-            // 
-            // loadcircle
-            // 
             this.loadcircle.Name = "loadcircle";
             this.loadcircle.Location = new System.Drawing.Point(960, 8);
             this.loadcircle.Size = new System.Drawing.Size(32, 32);
             this.Controls.Add(this.loadcircle);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Vendedor nombre:", Location = new System.Drawing.Point(626, 75), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_vendedor_nombre
-            // 
             this.txt_vendedor_nombre.Name = "txt_vendedor_nombre";
             this.txt_vendedor_nombre.Location = new System.Drawing.Point(721, 72);
             this.txt_vendedor_nombre.Size = new System.Drawing.Size(250, 20);
@@ -131,9 +101,6 @@ namespace sam3_api
             this.txt_vendedor_nombre.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_vendedor_nombre);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Cliente nombre:", Location = new System.Drawing.Point(10, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_cliente_nombre
-            // 
             this.txt_cliente_nombre.Name = "txt_cliente_nombre";
             this.txt_cliente_nombre.Location = new System.Drawing.Point(105, 96);
             this.txt_cliente_nombre.Size = new System.Drawing.Size(250, 20);
@@ -141,9 +108,6 @@ namespace sam3_api
             this.txt_cliente_nombre.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_cliente_nombre);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Cliente:", Location = new System.Drawing.Point(363, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_cliente
-            // 
             this.txt_cliente.Name = "txt_cliente";
             this.txt_cliente.Location = new System.Drawing.Point(458, 96);
             this.txt_cliente.Size = new System.Drawing.Size(90, 20);
@@ -152,9 +116,6 @@ namespace sam3_api
             this.txt_cliente.KeyDown += this.txt_cliente_KeyDown;
             this.Controls.Add(this.txt_cliente);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Vendedor:", Location = new System.Drawing.Point(556, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_vendedor
-            // 
             this.txt_vendedor.Name = "txt_vendedor";
             this.txt_vendedor.Location = new System.Drawing.Point(651, 96);
             this.txt_vendedor.Size = new System.Drawing.Size(90, 20);
@@ -163,9 +124,6 @@ namespace sam3_api
             this.txt_vendedor.Validating += this.txt_vendedor_Validating;
             this.Controls.Add(this.txt_vendedor);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fecha:", Location = new System.Drawing.Point(749, 99), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fecha
-            // 
             this.txt_fecha.Name = "txt_fecha";
             this.txt_fecha.Location = new System.Drawing.Point(844, 96);
             this.txt_fecha.Size = new System.Drawing.Size(95, 20);
@@ -175,9 +133,6 @@ namespace sam3_api
             this.txt_fecha.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fecha);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Numero:", Location = new System.Drawing.Point(10, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_numero
-            // 
             this.txt_numero.Name = "txt_numero";
             this.txt_numero.Location = new System.Drawing.Point(105, 120);
             this.txt_numero.Size = new System.Drawing.Size(90, 20);
@@ -185,9 +140,6 @@ namespace sam3_api
             this.txt_numero.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_numero);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Sucursal:", Location = new System.Drawing.Point(203, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_sucursal
-            // 
             this.txt_sucursal.Name = "txt_sucursal";
             this.txt_sucursal.Location = new System.Drawing.Point(298, 120);
             this.txt_sucursal.Size = new System.Drawing.Size(90, 20);
@@ -196,9 +148,6 @@ namespace sam3_api
             this.txt_sucursal.Validating += this.txt_sucursal_Validating;
             this.Controls.Add(this.txt_sucursal);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Sucursal desc:", Location = new System.Drawing.Point(396, 123), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_sucursal_desc
-            // 
             this.txt_sucursal_desc.Name = "txt_sucursal_desc";
             this.txt_sucursal_desc.Location = new System.Drawing.Point(491, 120);
             this.txt_sucursal_desc.Size = new System.Drawing.Size(250, 20);
@@ -206,9 +155,6 @@ namespace sam3_api
             this.txt_sucursal_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_sucursal_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Formapago desc:", Location = new System.Drawing.Point(10, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_formapago_desc
-            // 
             this.txt_formapago_desc.Name = "txt_formapago_desc";
             this.txt_formapago_desc.Location = new System.Drawing.Point(105, 144);
             this.txt_formapago_desc.Size = new System.Drawing.Size(250, 20);
@@ -216,9 +162,6 @@ namespace sam3_api
             this.txt_formapago_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_formapago_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Formapago:", Location = new System.Drawing.Point(363, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_formapago
-            // 
             this.txt_formapago.Name = "txt_formapago";
             this.txt_formapago.Location = new System.Drawing.Point(458, 144);
             this.txt_formapago.Size = new System.Drawing.Size(90, 20);
@@ -226,9 +169,6 @@ namespace sam3_api
             this.txt_formapago.KeyDown += this.txt_formapago_KeyDown;
             this.Controls.Add(this.txt_formapago);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Diasvalidez:", Location = new System.Drawing.Point(556, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_diasvalidez
-            // 
             this.txt_diasvalidez.Name = "txt_diasvalidez";
             this.txt_diasvalidez.Location = new System.Drawing.Point(651, 144);
             this.txt_diasvalidez.Size = new System.Drawing.Size(90, 20);
@@ -237,9 +177,6 @@ namespace sam3_api
             this.txt_diasvalidez.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_diasvalidez);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Fechavalidez:", Location = new System.Drawing.Point(749, 147), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_fechavalidez
-            // 
             this.txt_fechavalidez.Name = "txt_fechavalidez";
             this.txt_fechavalidez.Location = new System.Drawing.Point(844, 144);
             this.txt_fechavalidez.Size = new System.Drawing.Size(95, 20);
@@ -247,9 +184,6 @@ namespace sam3_api
             this.txt_fechavalidez.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_fechavalidez);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Observacion:", Location = new System.Drawing.Point(10, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_observacion
-            // 
             this.txt_observacion.Name = "txt_observacion";
             this.txt_observacion.Location = new System.Drawing.Point(105, 168);
             this.txt_observacion.Size = new System.Drawing.Size(250, 20);
@@ -257,9 +191,6 @@ namespace sam3_api
             this.txt_observacion.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_observacion);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Bodega desc:", Location = new System.Drawing.Point(363, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_bodega_desc
-            // 
             this.txt_bodega_desc.Name = "txt_bodega_desc";
             this.txt_bodega_desc.Location = new System.Drawing.Point(458, 168);
             this.txt_bodega_desc.Size = new System.Drawing.Size(250, 20);
@@ -267,9 +198,6 @@ namespace sam3_api
             this.txt_bodega_desc.KeyDown += this.EventoSimple_KeyDown;
             this.Controls.Add(this.txt_bodega_desc);
             this.Controls.Add(new System.Windows.Forms.Label() { Text = "Bodega:", Location = new System.Drawing.Point(716, 171), Size = new System.Drawing.Size(90, 17) });
-            // 
-            // txt_bodega
-            // 
             this.txt_bodega.Name = "txt_bodega";
             this.txt_bodega.Location = new System.Drawing.Point(811, 168);
             this.txt_bodega.Size = new System.Drawing.Size(90, 20);
@@ -277,9 +205,6 @@ namespace sam3_api
             this.txt_bodega.KeyDown += this.txt_bodega_KeyDown;
             this.txt_bodega.Validating += this.txt_bodega_Validating;
             this.Controls.Add(this.txt_bodega);
-            // 
-            // grid_detalle
-            // 
             this.grid_detalle.Name = "grid_detalle";
             this.grid_detalle.Location = new System.Drawing.Point(10, 192);
             this.grid_detalle.Size = new System.Drawing.Size(980, 422);
@@ -296,9 +221,6 @@ namespace sam3_api
             this.grid_detalle.Click += this.grid_detalle_Click;
             this.grid_detalle.SetupEditor += this.grid_detalle_SetupEditor;
             this.Controls.Add(this.grid_detalle);
-            // 
-            // fact_trans_proformas_data
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 630);

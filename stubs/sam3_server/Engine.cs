@@ -33,7 +33,7 @@ namespace sam3_server
     /// <summary>One row of the table, completed by the suffix rules.</summary>
     public class TaskDef
     {
-        public string Op, Coll, Body, As, Rows, Dates, Handler, Msg;
+        public string Op, Coll, Body, As, Rows, Dates, Handler, Msg, Into, ConfigAs;
         public string[] Key, Param, Search, Hide, Config;
         public Dictionary<string, string> Filter, Lists;
         public JsonObject Set;
@@ -119,6 +119,8 @@ namespace sam3_server
                 Op = e["op"] == null ? null : Store.Str(e["op"]),
                 Coll = e["coll"] == null ? null : Store.Str(e["coll"]),
                 Body = e["body"] == null ? null : Store.Str(e["body"]),
+                Into = e["into"] == null ? null : Store.Str(e["into"]),
+                ConfigAs = e["configas"] == null ? null : Store.Str(e["configas"]),
                 As = e["as"] == null ? null : Store.Str(e["as"]),
                 Rows = e["rows"] == null ? null : Store.Str(e["rows"]),
                 Dates = e["dates"] == null ? null : Store.Str(e["dates"]),
@@ -181,12 +183,29 @@ namespace sam3_server
                 if (row != null && Matches(r, d, row)) res.Add(Store.Public(row, d.Hide));
             }
             // Many lists also read the row count from "config" (a DataSet takes it as one more table).
-            return Answer.Json(new JsonObject { [d.As ?? d.Coll] = res, ["config"] = new JsonArray(new JsonObject { ["registros"] = res.Count }) });
+            // With "config" the row count comes in the form's config row (permission, dates).
+            var cfg = d.Config == null ? new JsonObject() : ConfigRow(r, d.Config);
+            cfg["registros"] = res.Count;
+            var o = new JsonObject { [d.As ?? d.Coll] = res, ["config"] = new JsonArray(cfg) };
+            // "lists": lookup lists the list form fills its combos from, answered beside the rows.
+            foreach (var kv in d.Lists ?? new Dictionary<string, string>())
+                o[kv.Key] = new JsonArray(st.Rows(kv.Value).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x, d.Hide)).ToArray());
+            return Answer.Json(o);
         }
 
         private Answer OpGet(Req r, TaskDef d, string notfound)
         {
-            var rec = Find(r, d).FirstOrDefault() ?? throw new Refusal(404, notfound);
+            var rec = Find(r, d).FirstOrDefault();
+            // With "lists" or "config" the record comes inside the form's init answer, as a form
+            // that opens one record reads both at once; a blank key (a new record) gives the init part only.
+            if ((d.Lists != null || d.Config != null) && (rec != null || !(d.Param ?? r.QKeys.ToArray()).Any(p => !Store.IsBlank(JsonValue.Create(r.P(p))))))
+            {
+                var init = InitObject(r, d);
+                JsonNode a = rec == null ? null : d.Answer != null ? Template(d.Answer, rec, d, r) : d.As != null ? new JsonObject { [d.As] = Store.Public(rec, d.Hide) } : Store.Public(rec, d.Hide);
+                if (a is JsonObject ao) foreach (var kv in ao.ToList()) { ao.Remove(kv.Key); init[kv.Key] = kv.Value; }
+                return Answer.Json(init);
+            }
+            if (rec == null) throw new Refusal(404, notfound);
             JsonNode o = Store.Public(rec, d.Hide);
             if (d.Answer != null) return Out(Template(d.Answer, rec, d, r));
             return Answer.Json(d.As == null ? o : new JsonObject { [d.As] = o });
@@ -198,14 +217,18 @@ namespace sam3_server
             var recs = body is JsonArray a ? a.OfType<JsonObject>().ToList() : body is JsonObject o ? new List<JsonObject> { o } : throw new Refusal(400, "No se recibieron datos para grabar.");
             var rows = st.Rows(d.Coll);
             JsonObject last = null;
-            foreach (var rec in recs)
+            foreach (var posted in recs)
             {
+                // "into": what is posted is the stored record's part at that path (its head), and
+                // is merged into that part field by field.
+                var rec = d.Into == null ? posted : new JsonObject { [d.Into] = posted.DeepClone() };
                 string[] keys = d.Key ?? new[] { DefaultKey(rec) };
                 if (keys.Length == 1 && Store.IsBlank(At(rec, keys[0])))
                     SetAt(rec, keys[0], JsonValue.Create(rows.OfType<JsonObject>().Select(x => Store.Num(At(x, keys[0]))).DefaultIfEmpty(0).Max() + 1));
                 var old = rows.OfType<JsonObject>().FirstOrDefault(x => keys.All(k => Store.Same(Store.Str(At(x, k)), Store.Str(At(rec, k)))));
                 if (old != null && r.P("esnuevo") == "1") throw new Refusal(400, "El registro ya existe: " + string.Join(" ", keys.Select(k => Store.Str(At(rec, k)))));
-                if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
+                if (old != null && d.Into != null && old[d.Into] is JsonObject part) Merge(part, (JsonObject)rec[d.Into]);
+                else if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
                 if (d.Set != null) foreach (var kv in d.Set) old[kv.Key] = kv.Value?.DeepClone();
                 last = old;
             }
@@ -259,12 +282,15 @@ namespace sam3_server
 
         /// <summary>The lookup lists a form reads when it opens, its "config" row, and the
         /// branches the user may work in.</summary>
-        private Answer OpInit(Req r, TaskDef d)
+        private Answer OpInit(Req r, TaskDef d) => Answer.Json(InitObject(r, d));
+
+        private JsonObject InitObject(Req r, TaskDef d)
         {
-            var o = new JsonObject { ["config"] = new JsonArray(ConfigRow(r, d.Config)), ["mant_sucursales"] = UserBranches(r) };
+            // "configas": the name under which the form reads the config row (default "config").
+            var o = new JsonObject { [d.ConfigAs ?? "config"] = new JsonArray(ConfigRow(r, d.Config)), ["mant_sucursales"] = UserBranches(r) };
             foreach (var kv in d.Lists ?? new Dictionary<string, string>())
                 o[kv.Key] = new JsonArray(st.Rows(kv.Value).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x, d.Hide)).ToArray());
-            return Answer.Json(o);
+            return o;
         }
 
         // ---------------------------------------------------------------- helpers
@@ -308,11 +334,13 @@ namespace sam3_server
             foreach (string k in r.QKeys)
             {
                 string v = r.P(k).Trim();
-                if (m_skipvalues.Contains(v.ToUpperInvariant()) || k.Equals("buscar", StringComparison.OrdinalIgnoreCase) || k.StartsWith("fecha", StringComparison.OrdinalIgnoreCase)) continue;
+                // A "fecha..." parameter bounds the dates below, unless the table's filter names it (a day).
+                bool dia = k.StartsWith("fecha", StringComparison.OrdinalIgnoreCase);
+                if (m_skipvalues.Contains(v.ToUpperInvariant()) || k.Equals("buscar", StringComparison.OrdinalIgnoreCase) || (dia && d.Filter?.ContainsKey(k) != true)) continue;
                 string field;
                 if (d.Filter != null) { if (!d.Filter.TryGetValue(k, out field)) continue; }
                 else if ((field = FieldFor(row, k)) == null) continue;
-                if (!Store.Same(Store.Str(At(row, field)), v)) return false;
+                if (!Store.Same(Store.Str(At(row, field)), v) && !(dia && Store.Date(Store.Str(At(row, field)))?.Date == Store.Date(v)?.Date)) return false;
             }
             DateTime? f1 = Store.Date(r.P("fecha1")), f2 = Store.Date(r.P("fecha2"));
             if (f1 != null || f2 != null)

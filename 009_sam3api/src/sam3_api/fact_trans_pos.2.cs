@@ -676,7 +676,7 @@ namespace sam3_api
 
         private void cmd_productlist_Click(object sender, EventArgs e)
         {
-            var frm = new fact_lista_posarticulos();
+            var frm = new fact_lista_articulos();
             frm.m_param_bodega = m_default_bodega;
             frm.m_param_sucursal = m_default_sucursal;
             frm.ShowDialog();

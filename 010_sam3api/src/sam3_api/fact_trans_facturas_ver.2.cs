@@ -422,7 +422,7 @@ public partial class fact_trans_facturas_ver : Form
 			// shipping data is enabled in the configuration.
 			if (m_obs != null)
 			{
-				fact_trans_facturas_ver_obs zz = new(m_obs, txt_cliente_nombre.Text, txt_cliente_tdoc.Text, txt_cliente_doc.Text, m_txt_correo);
+				fact_trans_facturas_data_obs zz = new(m_obs, txt_cliente_nombre.Text, txt_cliente_tdoc.Text, txt_cliente_doc.Text, m_txt_correo);
 
 				zz.ShowDialog();
 

@@ -72,6 +72,36 @@ namespace sam3_resources.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        public static global::System.Drawing.Bitmap dbaseimport32 {
+            get {
+                object obj = ResourceManager.GetObject("dbaseimport32", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static global::System.Drawing.Bitmap factory48 {
+            get {
+                object obj = ResourceManager.GetObject("factory48", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static global::System.Drawing.Bitmap meatchop48 {
+            get {
+                object obj = ResourceManager.GetObject("meatchop48", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         public static global::System.Drawing.Bitmap alert {
             get {
                 object obj = ResourceManager.GetObject("alert", resourceCulture);

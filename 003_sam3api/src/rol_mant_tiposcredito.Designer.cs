@@ -1,0 +1,504 @@
+namespace sam3_api
+{
+    partial class rol_mant_tiposcredito
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+        
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rol_mant_tiposcredito));
+            this.loadcircle = new tormerix.sam_spinner();
+            this.panel_comandos = new System.Windows.Forms.Panel();
+            this.cmd_nuevo = new tormerix.sam_button();
+            this.cmd_eliminar = new tormerix.sam_button();
+            this.cmd_close = new tormerix.sam_button();
+            this.cmd_modificar = new tormerix.sam_button();
+            this.panel_datos = new System.Windows.Forms.Panel();
+            this.label4 = new System.Windows.Forms.Label();
+            this.combo_grupo = new C1.Win.C1List.C1Combo();
+            this.txt_cuenta_desc = new C1.Win.C1Input.C1TextBox();
+            this.txt_cuenta = new C1.Win.C1Input.C1TextBox();
+            this.txt_abreviacion = new C1.Win.C1Input.C1TextBox();
+            this.switch_nodescontar = new tormerix.sam_switch();
+            this.label2 = new System.Windows.Forms.Label();
+            this.txt_descripcion = new C1.Win.C1Input.C1TextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.cmd_cancelar = new tormerix.sam_button();
+            this.cmd_grabar = new tormerix.sam_button();
+            this.Label14 = new System.Windows.Forms.Label();
+            this.Label11 = new System.Windows.Forms.Label();
+            this.panel_lista = new System.Windows.Forms.Panel();
+            this.txt_buscar = new C1.Win.C1Input.C1TextBox();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.panel_comandos.SuspendLayout();
+            this.panel_datos.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.combo_grupo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cuenta_desc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cuenta)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_abreviacion)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_descripcion)).BeginInit();
+            this.panel_lista.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.loadcircle.Location = new System.Drawing.Point(462, 0);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(63, 65);
+            this.loadcircle.TabIndex = 194;
+            this.loadcircle.TabStop = false;
+            // 
+            // panel_comandos
+            // 
+            this.panel_comandos.Controls.Add(this.cmd_nuevo);
+            this.panel_comandos.Controls.Add(this.cmd_eliminar);
+            this.panel_comandos.Controls.Add(this.cmd_close);
+            this.panel_comandos.Controls.Add(this.cmd_modificar);
+            this.panel_comandos.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel_comandos.Location = new System.Drawing.Point(0, 671);
+            this.panel_comandos.Name = "panel_comandos";
+            this.panel_comandos.Size = new System.Drawing.Size(525, 44);
+            this.panel_comandos.TabIndex = 193;
+            // 
+            // cmd_nuevo
+            // 
+            this.cmd_nuevo.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_nuevo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.addcircle;
+            this.cmd_nuevo.Text = "Nuevo";
+            this.cmd_nuevo.ShortCut = "F4";
+            this.cmd_nuevo.Location = new System.Drawing.Point(5, 5);
+            this.cmd_nuevo.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_nuevo.Name = "cmd_nuevo";
+            this.cmd_nuevo.Size = new System.Drawing.Size(92, 32);
+            this.cmd_nuevo.TabIndex = 7;
+            this.cmd_nuevo.TabStop = false;
+            this.cmd_nuevo.Click += new System.EventHandler(this.cmd_nuevo_Click);
+            // 
+            // cmd_eliminar
+            // 
+            this.cmd_eliminar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_eliminar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.minus;
+            this.cmd_eliminar.Text = "Eliminar";
+            this.cmd_eliminar.ShortCut = "F3";
+            this.cmd_eliminar.Location = new System.Drawing.Point(197, 5);
+            this.cmd_eliminar.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_eliminar.Name = "cmd_eliminar";
+            this.cmd_eliminar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_eliminar.TabIndex = 9;
+            this.cmd_eliminar.TabStop = false;
+            this.cmd_eliminar.Click += new System.EventHandler(this.cmd_eliminar_Click);
+            // 
+            // cmd_close
+            // 
+            this.cmd_close.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_close.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.cmd_close.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_close.ImageIcon = tormerix.SamIcon.cerrar;
+            this.cmd_close.Text = "Cerrar";
+            this.cmd_close.ShortCut = "Esc";
+            this.cmd_close.Location = new System.Drawing.Point(426, 5);
+            this.cmd_close.Name = "cmd_close";
+            this.cmd_close.Size = new System.Drawing.Size(92, 32);
+            this.cmd_close.TabIndex = 10;
+            this.cmd_close.TabStop = false;
+            this.cmd_close.Click += new System.EventHandler(this.cmd_close_Click);
+            // 
+            // cmd_modificar
+            // 
+            this.cmd_modificar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_modificar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmd_modificar.ImageIcon = tormerix.SamIcon.pencil;
+            this.cmd_modificar.Text = "Modificar";
+            this.cmd_modificar.ShortCut = "F6";
+            this.cmd_modificar.Location = new System.Drawing.Point(101, 5);
+            this.cmd_modificar.Margin = new System.Windows.Forms.Padding(0);
+            this.cmd_modificar.Name = "cmd_modificar";
+            this.cmd_modificar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_modificar.TabIndex = 8;
+            this.cmd_modificar.TabStop = false;
+            this.cmd_modificar.Click += new System.EventHandler(this.cmd_modificar_Click);
+            // 
+            // panel_datos
+            // 
+            this.panel_datos.Controls.Add(this.label4);
+            this.panel_datos.Controls.Add(this.combo_grupo);
+            this.panel_datos.Controls.Add(this.txt_cuenta_desc);
+            this.panel_datos.Controls.Add(this.txt_cuenta);
+            this.panel_datos.Controls.Add(this.txt_abreviacion);
+            this.panel_datos.Controls.Add(this.switch_nodescontar);
+            this.panel_datos.Controls.Add(this.label2);
+            this.panel_datos.Controls.Add(this.txt_descripcion);
+            this.panel_datos.Controls.Add(this.label1);
+            this.panel_datos.Controls.Add(this.cmd_cancelar);
+            this.panel_datos.Controls.Add(this.cmd_grabar);
+            this.panel_datos.Controls.Add(this.Label14);
+            this.panel_datos.Controls.Add(this.Label11);
+            this.panel_datos.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_datos.Location = new System.Drawing.Point(0, 335);
+            this.panel_datos.Name = "panel_datos";
+            this.panel_datos.Size = new System.Drawing.Size(525, 292);
+            this.panel_datos.TabIndex = 192;
+            this.panel_datos.Visible = false;
+            // 
+            // switch_nodescontar
+            // 
+            this.switch_nodescontar.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.switch_nodescontar.Location = new System.Drawing.Point(175, 112);
+            this.switch_nodescontar.Name = "switch_nodescontar";
+            this.switch_nodescontar.OffBackColor = System.Drawing.SystemColors.Control;
+            this.switch_nodescontar.TextOff = "NO";
+            this.switch_nodescontar.OffTextColor = System.Drawing.Color.Gray;
+            this.switch_nodescontar.OnBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.switch_nodescontar.TextOn = "SI";
+            this.switch_nodescontar.OnTextColor = System.Drawing.Color.Black;
+            this.switch_nodescontar.Size = new System.Drawing.Size(52, 20);
+            this.switch_nodescontar.TabIndex = 5;
+            this.switch_nodescontar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_SoloEnter);
+            // 
+            // label1
+            // 
+            this.label1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new System.Drawing.Point(9, 10);
+            this.label1.Margin = new System.Windows.Forms.Padding(2);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(104, 20);
+            this.label1.TabIndex = 371;
+            this.label1.Text = "Abreviación:";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // cmd_cancelar
+            // 
+            this.cmd_cancelar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_cancelar.ImageIcon = tormerix.SamIcon.minus;
+            this.cmd_cancelar.Text = "Cancelar";
+            this.cmd_cancelar.ShortCut = "Esc";
+            this.cmd_cancelar.Location = new System.Drawing.Point(292, 177);
+            this.cmd_cancelar.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_cancelar.Name = "cmd_cancelar";
+            this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_cancelar.TabIndex = 8;
+            this.cmd_cancelar.Click += new System.EventHandler(this.cmd_cancelar_Click);
+            // 
+            // cmd_grabar
+            // 
+            this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_grabar.Enabled = false;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
+            this.cmd_grabar.Text = "Grabar";
+            this.cmd_grabar.ShortCut = "F10";
+            this.cmd_grabar.Location = new System.Drawing.Point(123, 177);
+            this.cmd_grabar.Margin = new System.Windows.Forms.Padding(2);
+            this.cmd_grabar.Name = "cmd_grabar";
+            this.cmd_grabar.Size = new System.Drawing.Size(92, 32);
+            this.cmd_grabar.TabIndex = 7;
+            this.cmd_grabar.Click += new System.EventHandler(this.cmd_grabar_Click);
+            // 
+            // Label14
+            // 
+            this.Label14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label14.Location = new System.Drawing.Point(9, 58);
+            this.Label14.Margin = new System.Windows.Forms.Padding(2);
+            this.Label14.Name = "Label14";
+            this.Label14.Size = new System.Drawing.Size(104, 20);
+            this.Label14.TabIndex = 369;
+            this.Label14.Text = "Cuenta contable:";
+            this.Label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Label11
+            // 
+            this.Label11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.Label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label11.Location = new System.Drawing.Point(9, 34);
+            this.Label11.Margin = new System.Windows.Forms.Padding(2);
+            this.Label11.Name = "Label11";
+            this.Label11.Size = new System.Drawing.Size(104, 20);
+            this.Label11.TabIndex = 367;
+            this.Label11.Text = "Descripción:";
+            this.Label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // panel_lista
+            // 
+            this.panel_lista.Controls.Add(this.loadcircle);
+            this.panel_lista.Controls.Add(this.txt_buscar);
+            this.panel_lista.Controls.Add(this.grid_lista);
+            this.panel_lista.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel_lista.Location = new System.Drawing.Point(0, 0);
+            this.panel_lista.Name = "panel_lista";
+            this.panel_lista.Size = new System.Drawing.Size(525, 335);
+            this.panel_lista.TabIndex = 191;
+            // 
+            // txt_buscar
+            // 
+            this.txt_buscar.AcceptsEscape = false;
+            this.txt_buscar.AutoSize = false;
+            this.txt_buscar.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_buscar.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_buscar.DateTimeInput = false;
+            this.txt_buscar.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_buscar.Enabled = false;
+            this.txt_buscar.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.txt_buscar.Location = new System.Drawing.Point(5, 4);
+            this.txt_buscar.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_buscar.MaxLength = 20;
+            this.txt_buscar.Name = "txt_buscar";
+            this.txt_buscar.NumericInput = false;
+            this.txt_buscar.Size = new System.Drawing.Size(326, 24);
+            this.txt_buscar.TabIndex = 4;
+            this.txt_buscar.Tag = null;
+            this.txt_buscar.TextDetached = true;
+            this.txt_buscar.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_buscar.WordWrap = false;
+            // 
+            // grid_lista
+            // 
+            this.grid_lista.AllowDragging = C1.Win.C1FlexGrid.AllowDraggingEnum.None;
+            this.grid_lista.AllowEditing = false;
+            this.grid_lista.AllowSorting = C1.Win.C1FlexGrid.AllowSortingEnum.None;
+            this.grid_lista.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.grid_lista.AutoGenerateColumns = false;
+            this.grid_lista.AutoSearch = C1.Win.C1FlexGrid.AutoSearchEnum.FromCursor;
+            this.grid_lista.BackColor = System.Drawing.Color.White;
+            this.grid_lista.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.grid_lista.ColumnInfo = resources.GetString("grid_lista.ColumnInfo");
+            this.grid_lista.FocusRect = C1.Win.C1FlexGrid.FocusRectEnum.Heavy;
+            this.grid_lista.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.grid_lista.ForeColor = System.Drawing.Color.Black;
+            this.grid_lista.HighLight = C1.Win.C1FlexGrid.HighLightEnum.Never;
+            this.grid_lista.KeyActionEnter = C1.Win.C1FlexGrid.KeyActionEnum.MoveAcross;
+            this.grid_lista.Location = new System.Drawing.Point(4, 31);
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Rows.Count = 1;
+            this.grid_lista.Rows.DefaultSize = 19;
+            this.grid_lista.Rows.MaxSize = 19;
+            this.grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.RowRange;
+            this.grid_lista.Size = new System.Drawing.Size(516, 299);
+            this.grid_lista.StyleInfo = resources.GetString("grid_lista.StyleInfo");
+            this.grid_lista.TabIndex = 0;
+            this.grid_lista.Click += new System.EventHandler(this.GridLista_Click);
+            this.grid_lista.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.GridLista_KeyPress);
+            // 
+            // label2
+            // 
+            this.label2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.Location = new System.Drawing.Point(9, 112);
+            this.label2.Margin = new System.Windows.Forms.Padding(2);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(161, 20);
+            this.label2.TabIndex = 372;
+            this.label2.Text = "No descontar en la nómina";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // txt_descripcion
+            // 
+            this.txt_descripcion.AcceptsEscape = false;
+            this.txt_descripcion.AutoSize = false;
+            this.txt_descripcion.BackColor = System.Drawing.Color.White;
+            this.txt_descripcion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_descripcion.DateTimeInput = false;
+            this.txt_descripcion.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txt_descripcion.Location = new System.Drawing.Point(117, 34);
+            this.txt_descripcion.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_descripcion.MaxLength = 20;
+            this.txt_descripcion.Name = "txt_descripcion";
+            this.txt_descripcion.NumericInput = false;
+            this.txt_descripcion.Size = new System.Drawing.Size(237, 20);
+            this.txt_descripcion.TabIndex = 2;
+            this.txt_descripcion.Tag = null;
+            this.txt_descripcion.TextDetached = true;
+            this.txt_descripcion.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_descripcion.WordWrap = false;
+            this.txt_descripcion.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // label4
+            // 
+            this.label4.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.label4.Location = new System.Drawing.Point(9, 82);
+            this.label4.Margin = new System.Windows.Forms.Padding(2);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(104, 20);
+            this.label4.TabIndex = 378;
+            this.label4.Text = "Grupo:";
+            this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // combo_grupo
+            // 
+            this.combo_grupo.AllowColMove = false;
+            this.combo_grupo.AllowSort = false;
+            this.combo_grupo.AutoCompletion = true;
+            this.combo_grupo.AutoSize = false;
+            this.combo_grupo.Caption = "";
+            this.combo_grupo.CaptionHeight = 17;
+            this.combo_grupo.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.combo_grupo.ColumnCaptionHeight = 17;
+            this.combo_grupo.ColumnFooterHeight = 17;
+            this.combo_grupo.ColumnHeaders = false;
+            this.combo_grupo.ContentHeight = 14;
+            this.combo_grupo.DataMode = C1.Win.C1List.DataModeEnum.AddItem;
+            this.combo_grupo.DeadAreaBackColor = System.Drawing.Color.Empty;
+            this.combo_grupo.EditorBackColor = System.Drawing.Color.White;
+            this.combo_grupo.EditorForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(1)))));
+            this.combo_grupo.ExtendRightColumn = true;
+            this.combo_grupo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.combo_grupo.Images.Add(((System.Drawing.Image)(resources.GetObject("combo_grupo.Images"))));
+            this.combo_grupo.KeepForeColor = true;
+            this.combo_grupo.LimitToList = true;
+            this.combo_grupo.Location = new System.Drawing.Point(117, 82);
+            this.combo_grupo.Margin = new System.Windows.Forms.Padding(2);
+            this.combo_grupo.MatchEntryTimeout = ((long)(2000));
+            this.combo_grupo.MaxDropDownItems = ((short)(10));
+            this.combo_grupo.MaxLength = 32767;
+            this.combo_grupo.MouseCursor = System.Windows.Forms.Cursors.Default;
+            this.combo_grupo.Name = "combo_grupo";
+            this.combo_grupo.RowSubDividerColor = System.Drawing.Color.DarkGray;
+            this.combo_grupo.Size = new System.Drawing.Size(254, 20);
+            this.combo_grupo.SuperBack = true;
+            this.combo_grupo.TabIndex = 4;
+            this.combo_grupo.PropBag = resources.GetString("combo_grupo.PropBag");
+            this.combo_grupo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // txt_cuenta_desc
+            // 
+            this.txt_cuenta_desc.AcceptsEscape = false;
+            this.txt_cuenta_desc.AutoSize = false;
+            this.txt_cuenta_desc.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(254)))));
+            this.txt_cuenta_desc.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_cuenta_desc.DateTimeInput = false;
+            this.txt_cuenta_desc.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_cuenta_desc.Enabled = false;
+            this.txt_cuenta_desc.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txt_cuenta_desc.Location = new System.Drawing.Point(256, 58);
+            this.txt_cuenta_desc.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_cuenta_desc.MaxLength = 120;
+            this.txt_cuenta_desc.Name = "txt_cuenta_desc";
+            this.txt_cuenta_desc.NumericInput = false;
+            this.txt_cuenta_desc.Size = new System.Drawing.Size(259, 20);
+            this.txt_cuenta_desc.TabIndex = 9;
+            this.txt_cuenta_desc.Tag = null;
+            this.txt_cuenta_desc.TextDetached = true;
+            this.txt_cuenta_desc.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_cuenta_desc.WordWrap = false;
+            // 
+            // txt_cuenta
+            // 
+            this.txt_cuenta.AcceptsEscape = false;
+            this.txt_cuenta.AutoSize = false;
+            this.txt_cuenta.BackColor = System.Drawing.Color.White;
+            this.txt_cuenta.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_cuenta.DateTimeInput = false;
+            this.txt_cuenta.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txt_cuenta.Location = new System.Drawing.Point(117, 58);
+            this.txt_cuenta.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_cuenta.MaxLength = 17;
+            this.txt_cuenta.Name = "txt_cuenta";
+            this.txt_cuenta.NumericInput = false;
+            this.txt_cuenta.Size = new System.Drawing.Size(135, 20);
+            this.txt_cuenta.TabIndex = 3;
+            this.txt_cuenta.Tag = null;
+            this.txt_cuenta.TextDetached = true;
+            this.txt_cuenta.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_cuenta.WordWrap = false;
+            this.txt_cuenta.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cuenta_KeyDown);
+            this.txt_cuenta.Validated += new System.EventHandler(this.txt_cuenta_Validated);
+            // 
+            // txt_abreviacion
+            // 
+            this.txt_abreviacion.AcceptsEscape = false;
+            this.txt_abreviacion.AutoSize = false;
+            this.txt_abreviacion.BackColor = System.Drawing.Color.White;
+            this.txt_abreviacion.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_abreviacion.DateTimeInput = false;
+            this.txt_abreviacion.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            this.txt_abreviacion.Location = new System.Drawing.Point(117, 10);
+            this.txt_abreviacion.Margin = new System.Windows.Forms.Padding(2);
+            this.txt_abreviacion.MaxLength = 3;
+            this.txt_abreviacion.Name = "txt_abreviacion";
+            this.txt_abreviacion.NumericInput = false;
+            this.txt_abreviacion.Size = new System.Drawing.Size(40, 20);
+            this.txt_abreviacion.TabIndex = 1;
+            this.txt_abreviacion.Tag = null;
+            this.txt_abreviacion.TextDetached = true;
+            this.txt_abreviacion.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
+            this.txt_abreviacion.WordWrap = false;
+            this.txt_abreviacion.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            // 
+            // rol_mant_tiposcredito
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(525, 715);
+            this.Controls.Add(this.panel_comandos);
+            this.Controls.Add(this.panel_datos);
+            this.Controls.Add(this.panel_lista);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "rol_mant_tiposcredito";
+            this.ShowInTaskbar = false;
+            this.Text = "Nómina: Tipos de crédito";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.inv_mant_transportistas_FormClosed);
+            this.Load += new System.EventHandler(this.inv_mant_transportistas_Load);
+            this.Shown += new System.EventHandler(this.inv_mant_transportistas_Shown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.inv_mant_transportistas_KeyDown);
+            this.panel_comandos.ResumeLayout(false);
+            this.panel_datos.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.combo_grupo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cuenta_desc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_cuenta)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_abreviacion)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_descripcion)).EndInit();
+            this.panel_lista.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        internal tormerix.sam_spinner loadcircle;
+        internal System.Windows.Forms.Panel panel_comandos;
+        internal System.Windows.Forms.Panel panel_datos;
+        internal System.Windows.Forms.Label Label14;
+        internal System.Windows.Forms.Label Label11;
+        internal System.Windows.Forms.Panel panel_lista;
+        internal C1.Win.C1Input.C1TextBox txt_buscar;
+        internal C1.Win.C1FlexGrid.C1FlexGrid grid_lista;
+        internal tormerix.sam_button cmd_cancelar;
+        internal tormerix.sam_button cmd_grabar;
+        internal tormerix.sam_button cmd_nuevo;
+        internal tormerix.sam_button cmd_eliminar;
+        internal tormerix.sam_button cmd_close;
+        internal tormerix.sam_button cmd_modificar;
+        internal System.Windows.Forms.Label label1;
+        internal C1.Win.C1Input.C1TextBox txt_descripcion;
+        internal System.Windows.Forms.Label label2;
+        internal tormerix.sam_switch switch_nodescontar;
+        internal C1.Win.C1Input.C1TextBox txt_abreviacion;
+        internal C1.Win.C1Input.C1TextBox txt_cuenta_desc;
+        internal C1.Win.C1Input.C1TextBox txt_cuenta;
+        internal System.Windows.Forms.Label label4;
+        internal C1.Win.C1List.C1Combo combo_grupo;
+    }
+}

@@ -1,0 +1,161 @@
+// Designer code of rol_mant_tiposgrupo, written for this screen from the code that uses it.
+namespace sam3_api
+{
+    partial class rol_mant_tiposgrupo
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) { components.Dispose(); }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.txt_buscar = new C1.Win.C1Input.C1TextBox();
+            this.label_registros = new System.Windows.Forms.Label();
+            this.loadcircle = new tormerix.sam_spinner();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.cmd_nuevo = new tormerix.sam_button();
+            this.cmd_grabar = new tormerix.sam_button();
+            this.cmd_eliminar = new tormerix.sam_button();
+            this.cmd_salir = new tormerix.sam_button();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.Location = new System.Drawing.Point(10, 10);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(50, 20);
+            this.label1.TabStop = false;
+            this.label1.Text = "Buscar:";
+            // 
+            // txt_buscar
+            // 
+            this.txt_buscar.DisabledForeColor = System.Drawing.Color.Black;
+            this.txt_buscar.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_buscar.Location = new System.Drawing.Point(65, 10);
+            this.txt_buscar.Name = "txt_buscar";
+            this.txt_buscar.Size = new System.Drawing.Size(250, 20);
+            this.txt_buscar.TabIndex = 0;
+            this.txt_buscar.KeyDown += this.txt_buscar_KeyDown;
+            // 
+            // label_registros
+            // 
+            this.label_registros.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label_registros.Location = new System.Drawing.Point(330, 10);
+            this.label_registros.Name = "label_registros";
+            this.label_registros.Size = new System.Drawing.Size(150, 20);
+            this.label_registros.TabStop = false;
+            this.label_registros.Text = "";
+            // 
+            // loadcircle
+            // 
+            this.loadcircle.Location = new System.Drawing.Point(450, 2);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Size = new System.Drawing.Size(45, 40);
+            this.loadcircle.TabStop = false;
+            // 
+            // grid_lista
+            // 
+            this.grid_lista.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.grid_lista.AllowEditing = true;
+            this.grid_lista.ColumnInfo = "3,1,1,1,0,95,Columns:0{Width:14;}\t1{Name:\"grp_abrv\";Caption:\"Abreviación\";DataType:System.String;Width:90;}\t2{Name:\"grp_descripcion\";Caption:\"Descripción\";DataType:System.String;Width:360;}";
+            this.grid_lista.Rows.DefaultSize = 19;
+            this.grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Cell;
+            this.grid_lista.Location = new System.Drawing.Point(5, 45);
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Size = new System.Drawing.Size(495, 300);
+            this.grid_lista.TabIndex = 1;
+            // 
+            // cmd_nuevo
+            // 
+            this.cmd_nuevo.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.cmd_nuevo.ImageIcon = tormerix.SamIcon.add;
+            this.cmd_nuevo.ImageIconSize = tormerix.SamIconSize.Icon24;
+            this.cmd_nuevo.Location = new System.Drawing.Point(5, 350);
+            this.cmd_nuevo.Name = "cmd_nuevo";
+            this.cmd_nuevo.Size = new System.Drawing.Size(95, 32);
+            this.cmd_nuevo.TabIndex = 2;
+            this.cmd_nuevo.Text = "Nuevo";
+            this.cmd_nuevo.Click += this.cmd_nuevo_Click;
+            // 
+            // cmd_grabar
+            // 
+            this.cmd_grabar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.cmd_grabar.ImageIcon = tormerix.SamIcon.save;
+            this.cmd_grabar.ImageIconSize = tormerix.SamIconSize.Icon24;
+            this.cmd_grabar.Location = new System.Drawing.Point(105, 350);
+            this.cmd_grabar.Name = "cmd_grabar";
+            this.cmd_grabar.Size = new System.Drawing.Size(95, 32);
+            this.cmd_grabar.TabIndex = 3;
+            this.cmd_grabar.Text = "Grabar";
+            this.cmd_grabar.Click += this.cmd_grabar_Click;
+            // 
+            // cmd_eliminar
+            // 
+            this.cmd_eliminar.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
+            this.cmd_eliminar.ImageIcon = tormerix.SamIcon.minus;
+            this.cmd_eliminar.ImageIconSize = tormerix.SamIconSize.Icon24;
+            this.cmd_eliminar.Location = new System.Drawing.Point(205, 350);
+            this.cmd_eliminar.Name = "cmd_eliminar";
+            this.cmd_eliminar.Size = new System.Drawing.Size(95, 32);
+            this.cmd_eliminar.TabIndex = 4;
+            this.cmd_eliminar.Text = "Eliminar";
+            this.cmd_eliminar.Click += this.cmd_eliminar_Click;
+            // 
+            // cmd_salir
+            // 
+            this.cmd_salir.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.cmd_salir.ImageIcon = tormerix.SamIcon.salir;
+            this.cmd_salir.ImageIconSize = tormerix.SamIconSize.Icon24;
+            this.cmd_salir.ShortCut = "ESC";
+            this.cmd_salir.Location = new System.Drawing.Point(405, 350);
+            this.cmd_salir.Name = "cmd_salir";
+            this.cmd_salir.Size = new System.Drawing.Size(95, 32);
+            this.cmd_salir.TabIndex = 5;
+            this.cmd_salir.Text = "Salir";
+            this.cmd_salir.Click += this.cmd_salir_Click;
+            // 
+            // rol_mant_tiposgrupo
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(505, 388);
+            this.Controls.Add(this.cmd_salir);
+            this.Controls.Add(this.cmd_eliminar);
+            this.Controls.Add(this.cmd_grabar);
+            this.Controls.Add(this.cmd_nuevo);
+            this.Controls.Add(this.grid_lista);
+            this.Controls.Add(this.loadcircle);
+            this.Controls.Add(this.label_registros);
+            this.Controls.Add(this.txt_buscar);
+            this.Controls.Add(this.label1);
+            this.KeyPreview = true;
+            this.Name = "rol_mant_tiposgrupo";
+            this.Text = "Nómina: Grupos de tipos de notas";
+            this.Load += this.form_Load;
+            this.Shown += this.form_Shown;
+            this.FormClosed += this.form_FormClosed;
+            this.KeyDown += this.form_KeyDown;
+            ((System.ComponentModel.ISupportInitialize)(this.txt_buscar)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grid_lista)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        internal System.Windows.Forms.Label label1;
+        internal C1.Win.C1Input.C1TextBox txt_buscar;
+        internal System.Windows.Forms.Label label_registros;
+        internal tormerix.sam_spinner loadcircle;
+        internal C1.Win.C1FlexGrid.C1FlexGrid grid_lista;
+        internal tormerix.sam_button cmd_nuevo;
+        internal tormerix.sam_button cmd_grabar;
+        internal tormerix.sam_button cmd_eliminar;
+        internal tormerix.sam_button cmd_salir;
+    }
+}

@@ -1,0 +1,57 @@
+namespace sam3_api
+{
+    partial class fact_cons_preciosexist_ordenes
+    {
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fact_cons_preciosexist_ordenes));
+            this.components = new System.ComponentModel.Container();
+            this.txt_articulo = new C1.Win.C1Input.C1TextBox();
+            this.txt_descripcion = new C1.Win.C1Input.C1TextBox();
+            this.loadcircle = new tormerix.sam_spinner();
+            this.cmd_cerrar = new tormerix.sam_button();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.SuspendLayout();
+            this.Controls.Add(new System.Windows.Forms.Label() { Text = "Articulo:", Location = new System.Drawing.Point(10, 51), Size = new System.Drawing.Size(90, 17) });
+            this.txt_articulo.Name = "txt_articulo";
+            this.txt_articulo.Location = new System.Drawing.Point(105, 48);
+            this.txt_articulo.Size = new System.Drawing.Size(120, 20);
+            this.txt_articulo.TabIndex = 0;
+            this.Controls.Add(this.txt_articulo);
+            this.Controls.Add(new System.Windows.Forms.Label() { Text = "Descripcion:", Location = new System.Drawing.Point(233, 51), Size = new System.Drawing.Size(90, 17) });
+            this.txt_descripcion.Name = "txt_descripcion";
+            this.txt_descripcion.Location = new System.Drawing.Point(328, 48);
+            this.txt_descripcion.Size = new System.Drawing.Size(250, 20);
+            this.txt_descripcion.TabIndex = 1;
+            this.Controls.Add(this.txt_descripcion);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Location = new System.Drawing.Point(760, 8);
+            this.loadcircle.Size = new System.Drawing.Size(32, 32);
+            this.Controls.Add(this.loadcircle);
+            this.cmd_cerrar.Name = "cmd_cerrar";
+            this.cmd_cerrar.Location = new System.Drawing.Point(10, 8);
+            this.cmd_cerrar.Size = new System.Drawing.Size(100, 32);
+            this.cmd_cerrar.Text = "Cerrar";
+            this.cmd_cerrar.TabIndex = 2;
+            this.cmd_cerrar.Click += this.cmd_cerrar_Click;
+            this.Controls.Add(this.cmd_cerrar);
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Location = new System.Drawing.Point(10, 72);
+            this.grid_lista.Size = new System.Drawing.Size(780, 542);
+            this.grid_lista.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.grid_lista.ColumnInfo = resources.GetString("grid_lista.ColumnInfo");
+            this.grid_lista.TabIndex = 3;
+            this.Controls.Add(this.grid_lista);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 630);
+            this.KeyPreview = true;
+            this.Name = "fact_cons_preciosexist_ordenes";
+            this.Text = "Órdenes de compra pendientes";
+            this.Load += this.fact_cons_preciosexist_ordenes_Load;
+            this.FormClosed += this.fact_cons_preciosexist_ordenes_FormClosed;
+            this.KeyDown += this.fact_cons_preciosexist_ordenes_KeyDown;
+            this.ResumeLayout(false);
+        }
+    }
+}

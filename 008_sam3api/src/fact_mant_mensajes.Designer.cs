@@ -1,0 +1,100 @@
+namespace sam3_api
+{
+    partial class fact_mant_mensajes
+    {
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fact_mant_mensajes));
+            this.components = new System.ComponentModel.Container();
+            this.grid_lista = new C1.Win.C1FlexGrid.C1FlexGrid();
+            this.txt_id = new C1.Win.C1Input.C1TextBox();
+            this.txt_descripcion = new C1.Win.C1Input.C1TextBox();
+            this.loadcircle = new tormerix.sam_spinner();
+            this.cmd_nuevo = new tormerix.sam_button();
+            this.cmd_modificar = new tormerix.sam_button();
+            this.cmd_eliminar = new tormerix.sam_button();
+            this.cmd_grabar = new tormerix.sam_button();
+            this.cmd_cancelar = new tormerix.sam_button();
+            this.cmd_salir = new tormerix.sam_button();
+            this.SuspendLayout();
+            this.grid_lista.Name = "grid_lista";
+            this.grid_lista.Location = new System.Drawing.Point(10, 72);
+            this.grid_lista.Size = new System.Drawing.Size(980, 542);
+            this.grid_lista.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.grid_lista.ColumnInfo = resources.GetString("grid_lista.ColumnInfo");
+            this.grid_lista.TabIndex = 0;
+            this.Controls.Add(this.grid_lista);
+            this.Controls.Add(new System.Windows.Forms.Label() { Text = "Id:", Location = new System.Drawing.Point(10, 51), Size = new System.Drawing.Size(90, 17) });
+            this.txt_id.Name = "txt_id";
+            this.txt_id.Location = new System.Drawing.Point(105, 48);
+            this.txt_id.Size = new System.Drawing.Size(120, 20);
+            this.txt_id.TabIndex = 1;
+            this.txt_id.KeyDown += this.EventoSimple_KeyDown;
+            this.Controls.Add(this.txt_id);
+            this.Controls.Add(new System.Windows.Forms.Label() { Text = "Descripcion:", Location = new System.Drawing.Point(233, 51), Size = new System.Drawing.Size(90, 17) });
+            this.txt_descripcion.Name = "txt_descripcion";
+            this.txt_descripcion.Location = new System.Drawing.Point(328, 48);
+            this.txt_descripcion.Size = new System.Drawing.Size(250, 20);
+            this.txt_descripcion.TabIndex = 2;
+            this.txt_descripcion.KeyDown += this.EventoSimple_KeyDown;
+            this.Controls.Add(this.txt_descripcion);
+            this.loadcircle.Name = "loadcircle";
+            this.loadcircle.Location = new System.Drawing.Point(960, 8);
+            this.loadcircle.Size = new System.Drawing.Size(32, 32);
+            this.Controls.Add(this.loadcircle);
+            this.cmd_nuevo.Name = "cmd_nuevo";
+            this.cmd_nuevo.Location = new System.Drawing.Point(10, 8);
+            this.cmd_nuevo.Size = new System.Drawing.Size(100, 32);
+            this.cmd_nuevo.Text = "Nuevo";
+            this.cmd_nuevo.TabIndex = 3;
+            this.cmd_nuevo.Click += this.cmd_nuevo_Click;
+            this.Controls.Add(this.cmd_nuevo);
+            this.cmd_modificar.Name = "cmd_modificar";
+            this.cmd_modificar.Location = new System.Drawing.Point(114, 8);
+            this.cmd_modificar.Size = new System.Drawing.Size(100, 32);
+            this.cmd_modificar.Text = "Modificar";
+            this.cmd_modificar.TabIndex = 4;
+            this.cmd_modificar.Click += this.cmd_modificar_Click;
+            this.Controls.Add(this.cmd_modificar);
+            this.cmd_eliminar.Name = "cmd_eliminar";
+            this.cmd_eliminar.Location = new System.Drawing.Point(218, 8);
+            this.cmd_eliminar.Size = new System.Drawing.Size(100, 32);
+            this.cmd_eliminar.Text = "Eliminar";
+            this.cmd_eliminar.TabIndex = 5;
+            this.cmd_eliminar.Click += this.cmd_eliminar_Click;
+            this.Controls.Add(this.cmd_eliminar);
+            this.cmd_grabar.Name = "cmd_grabar";
+            this.cmd_grabar.Location = new System.Drawing.Point(322, 8);
+            this.cmd_grabar.Size = new System.Drawing.Size(100, 32);
+            this.cmd_grabar.Text = "Grabar";
+            this.cmd_grabar.TabIndex = 6;
+            this.cmd_grabar.Click += this.cmd_grabar_Click;
+            this.Controls.Add(this.cmd_grabar);
+            this.cmd_cancelar.Name = "cmd_cancelar";
+            this.cmd_cancelar.Location = new System.Drawing.Point(426, 8);
+            this.cmd_cancelar.Size = new System.Drawing.Size(100, 32);
+            this.cmd_cancelar.Text = "Cancelar";
+            this.cmd_cancelar.TabIndex = 7;
+            this.cmd_cancelar.Click += this.cmd_cancelar_Click;
+            this.Controls.Add(this.cmd_cancelar);
+            this.cmd_salir.Name = "cmd_salir";
+            this.cmd_salir.Location = new System.Drawing.Point(530, 8);
+            this.cmd_salir.Size = new System.Drawing.Size(100, 32);
+            this.cmd_salir.Text = "Salir";
+            this.cmd_salir.TabIndex = 8;
+            this.cmd_salir.Click += this.cmd_salir_Click;
+            this.Controls.Add(this.cmd_salir);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 630);
+            this.KeyPreview = true;
+            this.Name = "fact_mant_mensajes";
+            this.Text = "Mensajes";
+            this.Load += this.fact_mant_mensajes_Load;
+            this.Shown += this.fact_mant_mensajes_Shown;
+            this.FormClosed += this.fact_mant_mensajes_FormClosed;
+            this.KeyDown += this.fact_mant_mensajes_KeyDown;
+            this.ResumeLayout(false);
+        }
+    }
+}
