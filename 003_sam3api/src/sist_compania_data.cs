@@ -60,15 +60,15 @@ namespace sam3_api
                 {
                     BorderStyle = BorderStyle.Fixed3D,
                     Location = new Point(4, 4 + i * 24),
-                    Size = new Size(190, 20),
+                    Size = new Size(210, 20),
                     Text = m_datos[i, 1] + ":",
                     TextAlign = ContentAlignment.MiddleLeft
                 };
                 C1.Win.C1Input.C1TextBox txt = new C1.Win.C1Input.C1TextBox
                 {
                     Name = "txt_" + m_datos[i, 0],
-                    Location = new Point(198, 4 + i * 24),
-                    Size = new Size(214, 20),
+                    Location = new Point(218, 4 + i * 24),
+                    Size = new Size(194, 20),
                     MaxLength = largo == 0 ? 50 : largo,
                     TabIndex = i
                 };

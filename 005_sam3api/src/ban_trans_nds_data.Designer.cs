@@ -48,6 +48,7 @@ namespace sam3_api
             txt_concepto.KeyDown += new System.Windows.Forms.KeyEventHandler(EventoSimple_KeyDown);
             Name = "ban_trans_nds_data";
             Text = "Bancos: Nota de débito";
+            ban_ui.Nombrar(this);
             ResumeLayout(false);
         }
     }

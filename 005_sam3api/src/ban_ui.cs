@@ -77,9 +77,20 @@ namespace sam3_api
             return s;
         }
 
+        /// <summary>Names each control held in a field of the form after its field, as a designer
+        /// does, so that the controls can be found by name.</summary>
+        public static void Nombrar(Form f)
+        {
+            for (Type t = f.GetType(); t != typeof(Form); t = t.BaseType)
+                foreach (var campo in t.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                    if (campo.GetValue(f) is Control c && c.Name == "")
+                        c.Name = campo.Name;
+        }
+
         /// <summary>The usual settings of a screen built here: fixed size, keys seen by the form.</summary>
         public static void Forma(Form f, string nombre, string titulo, int ancho, int alto)
         {
+            Nombrar(f);
             f.AutoScaleMode = AutoScaleMode.Font;
             f.ClientSize = new Size(ancho, alto);
             f.FormBorderStyle = FormBorderStyle.FixedSingle;

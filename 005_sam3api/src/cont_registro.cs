@@ -39,6 +39,7 @@ namespace sam3_api
                 ban_ui.Etiqueta(this, p[1] + ":", 12, y, 150);
                 C1.Win.C1Input.C1TextBox c = p[2] == "T" ? new C1.Win.C1Input.C1TextBox() : p[2] == "F" ? new C1.Win.C1Input.C1DateEdit() : new C1.Win.C1Input.C1NumericEdit();
                 ban_ui.Campo(this, c, 165, y, Mycls.toint(p[3]), false, p[2] == "E" ? "0" : "##,###,##0.00");
+                c.Name = campo;
                 c.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
                 m_campos[campo] = c;
                 y += 24;

@@ -27,6 +27,7 @@ namespace sam3_api
             txt_concepto.KeyDown += new System.Windows.Forms.KeyEventHandler(EventoSimple_KeyDown);
             Name = "cont_trans_diarios_data";
             Text = "Contabilidad: Diario";
+            ban_ui.Nombrar(this);
             ResumeLayout(false);
         }
     }

@@ -358,15 +358,15 @@ namespace sam3_api
 					}
 					else if (num2 == 3)
 					{
-						comp_trans_compras_verliq comp_trans_compras_verliq = (comp_trans_compras_verliq)sam3_core.FormaGetObj("comp_trans_compras_verliq");
-						if (comp_trans_compras_verliq == null)
+						comp_trans_compras_ver comp_trans_compras_ver = (comp_trans_compras_ver)sam3_core.FormaGetObj("comp_trans_compras_ver");
+						if (comp_trans_compras_ver == null)
 						{
-							comp_trans_compras_verliq = new comp_trans_compras_verliq();
-							comp_trans_compras_verliq.MdiParent = base.MdiParent;
+							comp_trans_compras_ver = new comp_trans_compras_ver();
+							comp_trans_compras_ver.MdiParent = base.MdiParent;
 						}
-						comp_trans_compras_verliq.Transacc_Consultar(text, num);
-						comp_trans_compras_verliq.Show();
-						comp_trans_compras_verliq.Focus();
+						comp_trans_compras_ver.Transacc_Consultar(text, num);
+						comp_trans_compras_ver.Show();
+						comp_trans_compras_ver.Focus();
 					}
 					else if (num2 == 4)
 					{

@@ -686,8 +686,8 @@ namespace sam3_api
                     }
                     else
                     {
-                        var frm1 = (comp_trans_compras_verliq)sam3_core.FormaGetObj("comp_trans_compras_verliq");
-                        if (frm1 == null) { frm1 = new comp_trans_compras_verliq(); frm1.MdiParent = this.MdiParent; }
+                        var frm1 = (comp_trans_compras_ver)sam3_core.FormaGetObj("comp_trans_compras_ver");
+                        if (frm1 == null) { frm1 = new comp_trans_compras_ver(); frm1.MdiParent = this.MdiParent; }
 
                         frm1.Transacc_Consultar(tipo, numero);
                         frm1.Show();

@@ -24,6 +24,94 @@ namespace sam3_api
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// The purchase settlement screen: the controls of the purchase screen in the same places.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            txt_comp_tipo = new C1.Win.C1Input.C1TextBox(); txt_comp_numero = new C1.Win.C1Input.C1NumericEdit();
+            loadcircle = new tormerix.sam_spinner(); cmd_orden = new System.Windows.Forms.Button();
+            cmd_abonoscruces = new System.Windows.Forms.Button(); Label5 = new System.Windows.Forms.Label();
+            Label15 = new System.Windows.Forms.Label(); combo_comprobante = new C1.Win.C1List.C1Combo();
+            txt_emision = new C1.Win.C1Input.C1DateEdit(); Label13 = new System.Windows.Forms.Label(); Label6 = new System.Windows.Forms.Label();
+            combo_sustento = new C1.Win.C1List.C1Combo(); Label2 = new System.Windows.Forms.Label(); cmd_grabar = new tormerix.sam_button();
+            cmd_cancelar = new tormerix.sam_button(); txt_concepto = new C1.Win.C1Input.C1TextBox(); Label10 = new System.Windows.Forms.Label();
+            txt_descuento = new C1.Win.C1Input.C1NumericEdit(); label_fpfinan1 = new System.Windows.Forms.Label();
+            Label1 = new System.Windows.Forms.Label(); label_saldo = new System.Windows.Forms.Label(); Label19 = new System.Windows.Forms.Label();
+            txt_subtotal = new C1.Win.C1Input.C1NumericEdit(); combo_fpfinan1 = new C1.Win.C1List.C1Combo();
+            grid_detalle = new C1.Win.C1FlexGrid.C1FlexGrid(); txt_saldo = new C1.Win.C1Input.C1NumericEdit();
+            txt_iva = new C1.Win.C1Input.C1NumericEdit(); txt_abonoscruces = new C1.Win.C1Input.C1NumericEdit();
+            txt_total_factura = new C1.Win.C1Input.C1NumericEdit(); label_vencimiento = new System.Windows.Forms.Label();
+            Label11 = new System.Windows.Forms.Label(); txt_vence = new C1.Win.C1Input.C1DateEdit(); combo_formapago = new C1.Win.C1List.C1Combo();
+            Label14 = new System.Windows.Forms.Label(); Label3 = new System.Windows.Forms.Label(); txt_fecha = new C1.Win.C1Input.C1DateEdit();
+            txt_autorizacion = new C1.Win.C1Input.C1TextBox(); txt_proveedor_nombre = new C1.Win.C1Input.C1TextBox();
+            txt_proveedor = new C1.Win.C1Input.C1NumericEdit(); Label9 = new System.Windows.Forms.Label(); Label4 = new System.Windows.Forms.Label();
+            txt_hora = new C1.Win.C1Input.C1DateEdit(); txt_doc_estab = new C1.Win.C1Input.C1NumericEdit(); Label8 = new System.Windows.Forms.Label();
+            txt_doc_local = new C1.Win.C1Input.C1NumericEdit(); Label7 = new System.Windows.Forms.Label(); C1Label13 = new C1.Win.C1Input.C1Label();
+            label12 = new System.Windows.Forms.Label(); txt_ret_total = new C1.Win.C1Input.C1NumericEdit();
+            groupBox1 = new System.Windows.Forms.GroupBox(); label17 = new System.Windows.Forms.Label();
+            txt_ret_doc_sec = new C1.Win.C1Input.C1NumericEdit(); label24 = new System.Windows.Forms.Label();
+            txt_ret_doc_estab = new C1.Win.C1Input.C1NumericEdit(); txt_ret_doc_local = new C1.Win.C1Input.C1NumericEdit();
+            txt_ret_doc_auth = new C1.Win.C1Input.C1TextBox(); label23 = new System.Windows.Forms.Label(); label21 = new System.Windows.Forms.Label();
+            txt_ret_iva_serv_val = new C1.Win.C1Input.C1NumericEdit(); label22 = new System.Windows.Forms.Label();
+            label20 = new System.Windows.Forms.Label(); txt_ret_iva_bien_val = new C1.Win.C1Input.C1NumericEdit();
+            label18 = new System.Windows.Forms.Label(); label16 = new System.Windows.Forms.Label();
+            txt_ret_renta_val = new C1.Win.C1Input.C1NumericEdit(); txt_ret_iva_serv_desc = new C1.Win.C1Input.C1TextBox();
+            txt_ret_iva_serv_code = new C1.Win.C1Input.C1TextBox(); txt_ret_iva_bien_desc = new C1.Win.C1Input.C1TextBox();
+            txt_ret_iva_bien_code = new C1.Win.C1Input.C1TextBox(); pictureBox1 = new System.Windows.Forms.PictureBox();
+            txt_doc_secuencial = new C1.Win.C1Input.C1NumericEdit(); txt_sucursal_desc = new C1.Win.C1Input.C1TextBox();
+            txt_sucursal = new C1.Win.C1Input.C1NumericEdit(); label25 = new System.Windows.Forms.Label();
+            txt_bodega_desc = new C1.Win.C1Input.C1TextBox(); txt_bodega = new C1.Win.C1Input.C1NumericEdit();
+            cmd_datosats = new tormerix.sam_button();
+            ((System.ComponentModel.ISupportInitialize)grid_detalle).BeginInit();
+            SuspendLayout();
+            comp_ui.Compras(this, ".: Liquidación de compra :.");
+            grid_detalle.Enabled = false;
+            cmd_grabar.Enabled = false;
+            txt_proveedor.KeyDown += txt_proveedor_KeyDown;
+            txt_proveedor.Validating += txt_proveedor_Validating;
+            txt_fecha.Validating += txt_fecha_Validating;
+            txt_autorizacion.KeyDown += txt_autorizacion_KeyDown;
+            txt_bodega.KeyDown += txt_bodega_KeyDown;
+            txt_bodega.Validating += txt_bodega_Validating;
+            txt_ret_doc_auth.KeyDown += txt_ret_doc_auth_KeyDown;
+            txt_ret_iva_bien_code.TextChanged += txt_ret_iva_bien_code_TextChanged;
+            txt_ret_iva_bien_code.KeyDown += txt_ret_iva_bien_code_KeyDown;
+            txt_ret_iva_bien_code.Validating += txt_ret_iva_bien_code_Validating;
+            txt_ret_iva_serv_code.KeyDown += txt_ret_iva_serv_code_KeyDown;
+            txt_ret_iva_serv_code.Validating += txt_ret_iva_serv_code_Validating;
+            combo_formapago.RowChange += combo_formapago_RowChange;
+            combo_sustento.RowChange += combo_sustento_RowChange;
+            foreach (Control c in new Control[] { txt_sucursal, txt_hora, txt_emision, txt_doc_estab, txt_doc_local, txt_doc_secuencial, txt_concepto, txt_vence,
+                txt_ret_renta_val, txt_ret_doc_estab, txt_ret_doc_local, txt_ret_doc_sec, combo_sustento, combo_comprobante, combo_formapago, combo_fpfinan1 })
+            {
+                c.KeyDown += EventoSimple_KeyDown;
+            }
+            grid_detalle.Click += GridDetalle_Click;
+            grid_detalle.SetupEditor += GridDetalle_SetupEditor;
+            grid_detalle.StartEdit += GridDetalle_StartEdit;
+            grid_detalle.AfterEdit += GridDetalle_AfterEdit;
+            grid_detalle.BeforeSelChange += GridDetalle_BeforeSelChange;
+            grid_detalle.AfterSelChange += GridDetalle_AfterSelChange;
+            grid_detalle.KeyDown += GridDetalle_KeyDown;
+            grid_detalle.Leave += GridDetalle_Leave;
+            cmd_orden.Click += cmd_orden_Click;
+            cmd_abonoscruces.Click += cmd_abonoscruces_Click;
+            cmd_datosats.Click += cmd_datosretencion_Click;
+            cmd_grabar.Click += cmd_grabar_Click;
+            cmd_cancelar.Click += cmd_cancelar_Click;
+            Name = "comp_trans_compras_dataliq";
+            Text = "Compras: Liquidación de compra";
+            Load += comp_trans_compras_data_Load;
+            Shown += comp_trans_compras_data_Shown;
+            FormClosing += comp_trans_compras_data_FormClosing;
+            FormClosed += comp_trans_compras_data_FormClosed;
+            KeyDown += comp_trans_compras_data_KeyDown;
+            ((System.ComponentModel.ISupportInitialize)grid_detalle).EndInit();
+            ResumeLayout(false);
+        }
+
         private void txt_ret_iva_bien_code_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F5 && e.Control == false && e.Alt == false && e.Shift == false)

@@ -40,6 +40,93 @@ namespace sam3_api
             "imp_temp:imp_temp:I:0:h", "ret_mod:ret_mod:I:0:h"
         };
 
+        /// <summary>
+        /// Where the purchase screens (data, liquidation and view) put each control they have:
+        /// "name|x|y|width|height|flags|text", flags g inside groupBox1, d disabled, v hidden; a
+        /// button's text may end in "~shortcut".
+        /// </summary>
+        private static readonly string[] LayoutCompras =
+        {
+            "Label2|6|6|89|||#Transacción:", "txt_comp_tipo|98|6|30||d|", "txt_comp_numero|131|6|73||d|", "label25|214|6|60|||Sucursal:",
+            "txt_sucursal|278|6|39|||", "txt_sucursal_desc|320|6|180||d|", "label_estado|504|6|200|||", "C1Label13|640|2|260|26||",
+            "loadcircle|905|2|40|40||", "pictureBox1|950|2|40|40||",
+            "Label7|6|30|89|||Fecha registro:", "txt_fecha|98|30|90|||", "txt_hora|191|30|53|||", "Label13|250|30|68|||F. Emisión:",
+            "txt_fechabl|322|30|90|||", "txt_emision|322|30|90|||", "cmd_cargarxml|420|29|128|22||Cargar XML [F8]",
+            "label26|556|30|60|||Restringido:", "combo_restringido|620|30|174|||", "txt_reservado|620|30|174||d|",
+            "Label6|6|54|89|||Sustento:", "combo_sustento|98|54|450|||", "txt_sustento|98|54|450||d|",
+            "Label1|556|54|60|||Bodega:", "txt_bodega|620|54|39|||", "txt_bodega_desc|662|54|200||d|",
+            "Label3|6|78|89|||Proveedor:", "txt_proveedor|98|78|61|||", "txt_proveedor_nombre|162|78|386||d|",
+            "label_referencia|556|78|60|||Ingreso inv.:", "txt_ref_bod|620|78|39||d|", "txt_ref_num|662|78|80||d|",
+            "Label15|6|102|89|||Comprobante:", "combo_comprobante|98|102|450|||", "txt_comprobante|98|102|450||d|",
+            "Label9|556|102|60|||Documento:", "txt_doc_estab|620|102|39|||", "txt_doc_local|662|102|39|||", "txt_doc_secuencial|704|102|90|||",
+            "Label4|6|126|89|||Autorización:", "txt_autorizacion|98|126|450|||", "Label14|556|126|60|||Forma pago:",
+            "combo_formapago|620|126|174|||", "txt_formapago|620|126|174||d|",
+            "label_mod_comp|6|150|89|||Comp. modifica:", "combo_mod_comp|98|150|220|||", "txt_mod_comp|98|150|220||d|",
+            "label_mod_auth|322|150|62|||Aut. mod.:", "txt_mod_auth|388|150|160|||", "label_mod_doc|556|150|60|||Doc. modif.:",
+            "txt_mod_estab|620|150|39|||", "txt_mod_loc|662|150|39|||", "txt_mod_sec|704|150|90|||",
+            "Label10|6|174|89|||Concepto:", "txt_concepto|98|174|450|||", "label_vencimiento|556|174|60|||Vence:", "txt_vence|620|174|90|||",
+            "label_fpfinan1|716|174|50|||Financ.:", "combo_fpfinan1|770|174|186|||", "txt_fpfinan1|770|174|186||d|",
+            "grid_detalle|6|200|986|220|||", "label27|6|424|89|||Art. proveedor:", "txt_imp_articulo|98|424|110|||",
+            "txt_imp_descripcion|212|424|336|||", "txt_descripcion|556|424|436||d|", "groupBox1|6|448|650|100||Retenciones",
+            "label16|8|18|80||g|Renta:", "txt_ret_renta_val|92|18|80||g|", "label18|8|42|80||g|IVA bienes:", "txt_ret_iva_bien_code|92|42|40||g|",
+            "txt_ret_iva_bien_desc|136|42|160||gd|", "txt_ret_iva_bien_val|300|42|80||gd|", "label20|8|66|80||g|IVA servicios:",
+            "txt_ret_iva_serv_code|92|66|40||g|", "txt_ret_iva_serv_desc|136|66|160||gd|", "txt_ret_iva_serv_val|300|66|80||gd|",
+            "label23|392|18|70||g|Comp. ret.:", "txt_ret_doc_estab|466|18|34||g|", "txt_ret_doc_local|503|18|34||g|", "txt_ret_doc_sec|540|18|100||g|",
+            "label24|392|42|70||g|Aut. ret.:", "txt_ret_doc_auth|466|42|174||g|", "label28|392|66|70||g|F. ret.:", "txt_ret_fecha|466|66|90||g|",
+            "Label19|662|448|80|||Subtotal:", "txt_subtotal|746|448|100||d|", "Label11|662|472|80|||Descuento:", "txt_descuento|746|472|100||d|",
+            "Label5|662|496|80|||IVA:", "txt_iva|746|496|100||d|", "label12|662|520|80|||Total ret.:", "txt_ret_total|746|520|100||d|",
+            "label_costoliq|662|544|80||v|Costo liq.:", "txt_costoliq|746|544|100||dv|", "Label8|852|448|56|||Total:", "txt_total_factura|912|448|80||d|",
+            "cmd_abonoscruces|852|471|140|22||Abonos/cruces [F6]", "txt_abonoscruces|912|496|80||d|", "label_saldo|852|520|56|||Saldo:",
+            "txt_saldo|912|520|80||d|", "cmd_grabar|6|556|92|32||Grabar~CTRL-G", "cmd_cancelar|102|556|92|32||Cancelar~ESC",
+            "cmd_cerrar|102|556|92|32||Cerrar~ESC", "cmd_datosats|198|556|100|32||Datos ATS~F9", "cmd_orden|302|561|110|22||Órdenes [F7]"
+        };
+
+        /// <summary>Names the form's controls, places each one the purchase layout lists and sets the detail grid's columns.</summary>
+        public static void Compras(Form f, string titulo)
+        {
+            Nombres(f);
+            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic;
+            foreach (string e in LayoutCompras)
+            {
+                string[] p = e.Split('|');
+                if (!(f.GetType().GetField(p[0], flags)?.GetValue(f) is Control c)) continue;
+                Control padre = p[5].Contains("g") ? (Control)f.GetType().GetField("groupBox1", flags).GetValue(f) : f;
+                Put(padre, c, p[0], int.Parse(p[1]), int.Parse(p[2]), int.Parse(p[3]), p[4] == "" ? 20 : int.Parse(p[4]));
+                string[] t = p[6].Split('~');
+                if (t[0] != "") c.Text = t[0];
+                if (c is tormerix.sam_button b)
+                {
+                    b.ShortCut = t.Length > 1 ? t[1] : "";
+                    b.ImageIcon = p[0] == "cmd_grabar" ? tormerix.SamIcon.save : p[0] == "cmd_cancelar" ? tormerix.SamIcon.cancel : p[0] == "cmd_cerrar" ? tormerix.SamIcon.salir : tormerix.SamIcon.files;
+                }
+                else if (c is C1.Win.C1Input.C1Label)
+                {
+                    c.Text = titulo;
+                    c.Font = new Font("Times New Roman", 12F, FontStyle.Bold);
+                    ((Label)c).TextAlign = ContentAlignment.MiddleRight;
+                }
+                else if (c is Label l)
+                {
+                    l.BorderStyle = BorderStyle.Fixed3D;
+                    l.TextAlign = ContentAlignment.MiddleLeft;
+                }
+                else if (c is C1.Win.C1List.C1Combo cb) cb.LimitToList = true;
+                else if (c is C1.Win.C1FlexGrid.C1FlexGrid g) Columnas(g, ColsCompras);
+                if (c is C1.Win.C1Input.C1DateEdit de && p[0] == "txt_hora")
+                {
+                    de.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+                    de.CustomFormat = "HH:mm";
+                }
+                if (p[5].Contains("d")) c.Enabled = false;
+                if (p[5].Contains("v")) c.Visible = false;
+            }
+            f.AutoScaleMode = AutoScaleMode.None;
+            f.ClientSize = new Size(1000, 596);
+            f.FormBorderStyle = FormBorderStyle.FixedSingle;
+            f.KeyPreview = true;
+            f.MaximizeBox = false;
+        }
+
         public static tormerix.sam_button Btn(Control padre, tormerix.sam_button b, string nombre, tormerix.SamIcon icono, string texto, string atajo, int x, int y, int ancho = 92)
         {
             b.ImageIcon = icono;

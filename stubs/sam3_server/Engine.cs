@@ -36,7 +36,7 @@ namespace sam3_server
         public string Op, Coll, Body, As, Rows, Dates, Handler, Msg, Into, ConfigAs;
         public string[] Key, Param, Search, Hide, Config;
         public Dictionary<string, string> Filter, Lists;
-        public JsonObject Set;
+        public JsonObject Set, Where;
         public JsonNode Answer;
     }
 
@@ -128,7 +128,7 @@ namespace sam3_server
                 Msg = e["msg"] == null ? null : Store.Str(e["msg"]),
                 Key = Arr("key"), Param = Arr("param"), Search = Arr("search"), Hide = Arr("hide"), Config = Arr("config"),
                 Filter = Map("filter"), Lists = Map("lists"),
-                Set = e["set"] as JsonObject, Answer = e["answer"]
+                Set = e["set"] as JsonObject, Where = e["where"] as JsonObject, Answer = e["answer"]
             };
             string t = task.ToLowerInvariant(), stem = null;
             (string op, string[] marks)[] rules =
@@ -229,7 +229,7 @@ namespace sam3_server
                 if (old != null && r.P("esnuevo") == "1") throw new Refusal(400, "El registro ya existe: " + string.Join(" ", keys.Select(k => Store.Str(At(rec, k)))));
                 if (old != null && d.Into != null && old[d.Into] is JsonObject part) Merge(part, (JsonObject)rec[d.Into]);
                 else if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
-                if (d.Set != null) foreach (var kv in d.Set) old[kv.Key] = kv.Value?.DeepClone();
+                if (d.Set != null) foreach (var kv in d.Set) SetAt(old, kv.Key, kv.Value?.DeepClone());
                 last = old;
             }
             st.Save(d.Coll);
@@ -325,6 +325,8 @@ namespace sam3_server
         /// fecha1/fecha2 bound the date field.</summary>
         private static bool Matches(Req r, TaskDef d, JsonObject row)
         {
+            // "where": fixed equalities of the table row (the kind of the records listed).
+            if (d.Where != null && d.Where.Any(kv => !Store.Same(Store.Str(At(row, kv.Key)), Store.Str(kv.Value)))) return false;
             string buscar = r.P("buscar").Trim();
             if (buscar != "")
             {

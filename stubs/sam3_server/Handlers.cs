@@ -67,6 +67,15 @@ namespace sam3_server
                 var rows = s.st.Rows("mant_usuarios").OfType<JsonObject>().Where(u => con.Any(c => Store.Same(c, Store.Str(u["user_username"]))) && Matches(r, d, u));
                 return Answer.Json(new JsonObject { ["mant_usuarios"] = new JsonArray(rows.Select(u => (JsonNode)Store.Public(u)).ToArray()) });
             },
+            // balances of bank accounts and cash boxes (Handlers.banks.cs); the last record saved in a collection
+            ["ban_saldos"] = (s, r, d) => s.BanSaldos(r),
+            ["ban_saldo"] = (s, r, d) => s.BanSaldo(r),
+            ["caj_saldos"] = (s, r, d) => s.CajSaldos(r),
+            ["caj_saldo"] = (s, r, d) => s.CajSaldo(r),
+            ["ultimo"] = (s, r, d) => Answer.Json(s.st.Rows(d.Coll).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x)).LastOrDefault() ?? new JsonObject()),
+            // stock and kardex computed from the inventory transactions (Handlers.inventory.cs)
+            ["inv_stock"] = (s, r, d) => s.InvStock(r, d),
+            ["inv_kardex"] = (s, r, d) => s.InvKardex(r),
         };
 
         // ---------------------------------------------------------------- sign-in and session
