@@ -84,6 +84,9 @@ namespace sam3_tests
             }
         }
 
+        /// <summary>An open window of the program by its class name, a child of the main window or a dialog.</summary>
+        public static Form Open(string type) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type && !f.IsDisposed);
+
         public static T Child<T>(Form mdi) where T : Form => mdi.MdiChildren.OfType<T>().FirstOrDefault();
 
         /// <summary>Opens the main window and signs in through its sign-in child.</summary>

@@ -233,6 +233,14 @@ namespace C1.Win.C1List
             return -1;
         }
 
+        // The first row from startIndex whose value in column col begins with text (ignoring case), or -1.
+        public int FindString(string text, int startIndex, int col)
+        {
+            for (int i = Math.Max(0, startIndex); i < Items.Count; i++)
+                if ((((ListRow)Items[i]).Get(col) ?? "").StartsWith(text, StringComparison.CurrentCultureIgnoreCase)) return i;
+            return -1;
+        }
+
         // Orders the rows by one column's text.
         public void Sort(int col, SortDirEnum dir)
         {
