@@ -13,7 +13,7 @@ trap 'kill $server 2>/dev/null || true; rm -rf "$data"' EXIT
 for i in $(seq 1 50); do curl -s -o /dev/null http://127.0.0.1:1558/ && break; sleep 0.2; done
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/sam3_tests.dll -noshadow -xml tests/TestResults/results.xml
+xvfb-run -a mono "$runner" tests/bin/Debug/sam3_tests.dll -noshadow -xml tests/TestResults/results.xml "$@"
 rc=$?
 set -e
 python3 - <<'PY'

@@ -343,8 +343,7 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                var entry = Ui.Find<MenuStrip>(main, "menumain").Items.Find(item, true).Single();
-                entry.PerformClick();
+                Ui.MenuItem(main, item).PerformClick();
                 await Ui.Until(() => Ui.Open(form) != null, "pantalla " + form);
                 await System.Threading.Tasks.Task.Delay(1500);
                 Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("[LOCAL]"));

@@ -12,7 +12,7 @@ namespace sam3_tests
         private static async Task<Form> OpenUsers()
         {
             var main = await Ui.SignIn();
-            Ui.Find<MenuStrip>(main, "menumain").Items.Find("mnu_sist_mantusuarios", true).Single().PerformClick();
+            Ui.MenuItem(main, "mnu_sist_mantusuarios").PerformClick();
             await Ui.Until(() => Ui.Open("sist_mant_usuarios") != null, "pantalla de usuarios");
             var f = Ui.Open("sist_mant_usuarios");
             var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");

@@ -1,10 +1,13 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using sam3_api;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace sam3_tests
 {
@@ -20,12 +23,26 @@ namespace sam3_tests
         /// <summary>Answer to yes/no questions: true clicks "Sí", false "No".</summary>
         public static bool AnswerYes = true;
 
+        // Windows Forms under Mono keeps one user-interface thread: every test runs on this one.
+        private static readonly BlockingCollection<Action> s_work = new BlockingCollection<Action>();
+        private static Thread s_thread;
+
         public static void Run(Func<Task> body, int timeoutMs = 90000)
         {
-            Exception error = null;
-            var thread = new Thread(() =>
+            if (s_thread == null)
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                s_thread = new Thread(() =>
+                {
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    foreach (Action work in s_work.GetConsumingEnumerable()) work();
+                }) { IsBackground = true };
+                s_thread.SetApartmentState(ApartmentState.STA);
+                s_thread.Start();
+            }
+            Exception error = null;
+            var done = new ManualResetEventSlim();
+            s_work.Add(() =>
+            {
                 sam3_core.m_apiserveraddr = Server;
                 sam3_core.m_apicentraladdr = Server;
                 Messages.Clear();
@@ -51,11 +68,10 @@ namespace sam3_tests
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Dispose(); } catch { } }
+                    done.Set();
                 }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            done.Wait();
             if (error != null) throw new Exception(error.Message, error);
         }
 
@@ -101,6 +117,19 @@ namespace sam3_tests
             Find<Button>(login, "cmd_prelogin").PerformClick();
             await Until(() => sam3_core.m_usersession.user_logged == 1 || Messages.Count > 0, "respuesta del ingreso");
             return main;
+        }
+
+        /// <summary>A main-menu entry by its name, at any depth.</summary>
+        public static ToolStripItem MenuItem(Form main, string name) => All(Find<MenuStrip>(main, "menumain").Items).Single(i => i.Name == name);
+
+        private static IEnumerable<ToolStripItem> All(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripDropDownItem drop)
+                    foreach (ToolStripItem child in All(drop.DropDownItems)) yield return child;
+            }
         }
 
         public static ToolStripItem StatusItem(ctl_mainfrm main, string name)

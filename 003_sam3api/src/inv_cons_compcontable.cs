@@ -109,9 +109,9 @@ namespace sam3_api
 			SuspendLayout();
 			loadcircle = new tormerix.sam_spinner { Location = new Point(690, 2), Size = new Size(30, 28) };
 			Controls.Add(new Label { Text = "Del:", AutoSize = true, Location = new Point(6, 11) });
-			txt_fecha1 = new C1.Win.C1Input.C1DateEdit { Name = "txt_fecha1", Location = new Point(36, 8), Size = new Size(95, 21) };
+			txt_fecha1 = new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Name = "txt_fecha1", Location = new Point(36, 8), Size = new Size(95, 21) };
 			Controls.Add(new Label { Text = "Al:", AutoSize = true, Location = new Point(138, 11) });
-			txt_fecha2 = new C1.Win.C1Input.C1DateEdit { Name = "txt_fecha2", Location = new Point(160, 8), Size = new Size(95, 21) };
+			txt_fecha2 = new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Name = "txt_fecha2", Location = new Point(160, 8), Size = new Size(95, 21) };
 			Controls.Add(new Label { Text = "Bodega:", AutoSize = true, Location = new Point(266, 11) });
 			combo_bodega = new C1.Win.C1List.C1Combo { Name = "combo_bodega", Location = new Point(318, 8), Size = new Size(170, 21) };
 			label_articulo = new Label { Text = "Artículo:", AutoSize = true, Location = new Point(6, 39) };

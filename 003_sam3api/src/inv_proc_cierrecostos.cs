@@ -17,7 +17,7 @@ namespace sam3_api
 			m_pregunta = "Procesar cierre de costos?";
 			Label1.Text = "Este proceso cerrará los costos del inventario hasta la fecha indicada.";
 			Controls.Add(new Label { Text = "Cerrar hasta:", AutoSize = true, Location = new Point(180, 77) });
-			txt_fecha = new C1.Win.C1Input.C1DateEdit { Name = "txt_fecha", Location = new Point(270, 74), Size = new Size(100, 21), Value = DateTime.Today };
+			txt_fecha = new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Name = "txt_fecha", Location = new Point(270, 74), Size = new Size(100, 21), Value = DateTime.Today };
 			Controls.Add(txt_fecha);
 			Name = "inv_proc_cierrecostos";
 			Text = "Cierre de costos";

@@ -19,9 +19,9 @@ namespace sam3_api
 			m_pregunta = "Procesar contabilización de inventarios?";
 			Label1.Text = "Este proceso generará los asientos contables de las transacciones de inventario.";
 			Controls.Add(new Label { Text = "Del:", AutoSize = true, Location = new Point(150, 77) });
-			txt_fecha1 = new C1.Win.C1Input.C1DateEdit { Name = "txt_fecha1", Location = new Point(180, 74), Size = new Size(100, 21), Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1) };
+			txt_fecha1 = new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Name = "txt_fecha1", Location = new Point(180, 74), Size = new Size(100, 21), Value = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1) };
 			Controls.Add(new Label { Text = "Al:", AutoSize = true, Location = new Point(300, 77) });
-			txt_fecha2 = new C1.Win.C1Input.C1DateEdit { Name = "txt_fecha2", Location = new Point(325, 74), Size = new Size(100, 21), Value = DateTime.Today };
+			txt_fecha2 = new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Name = "txt_fecha2", Location = new Point(325, 74), Size = new Size(100, 21), Value = DateTime.Today };
 			Controls.Add(txt_fecha1);
 			Controls.Add(txt_fecha2);
 			Name = "inv_proc_contabilizacion";

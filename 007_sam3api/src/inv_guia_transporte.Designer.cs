@@ -39,8 +39,8 @@ namespace sam3_api
 			txt_trans_num = Campo(new C1.Win.C1Input.C1NumericEdit { Enabled = false }, "txt_trans_num", 134, 32, 80);
 			txt_sucursal_desc = Campo(new C1.Win.C1Input.C1TextBox { Enabled = false }, "txt_sucursal_desc", 218, 32, 220);
 			Label3 = Rotulo("Fecha:", 560, 32);
-			txt_fecha = Campo(new C1.Win.C1Input.C1DateEdit { Enabled = false }, "txt_fecha", 640, 32, 100);
-			txt_hora = Campo(new C1.Win.C1Input.C1DateEdit { Enabled = false }, "txt_hora", 744, 32, 80);
+			txt_fecha = Campo(new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Enabled = false }, "txt_fecha", 640, 32, 100);
+			txt_hora = Campo(new C1.Win.C1Input.C1DateEdit { Enabled = false, FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "HH:mm" }, "txt_hora", 744, 32, 80);
 			label2 = Rotulo("Origen:", 6, 56);
 			combo_origen = Campo(new C1.Win.C1List.C1Combo { Enabled = false }, "combo_origen", 90, 56, 150);
 			label6 = Rotulo("Ref.:", 250, 56);
@@ -68,14 +68,14 @@ namespace sam3_api
 			txt_fact_loc = Campo(new C1.Win.C1Input.C1NumericEdit(), "txt_fact_loc", 134, 134, 40);
 			txt_fact_num = Campo(new C1.Win.C1Input.C1NumericEdit(), "txt_fact_num", 178, 134, 90);
 			label13 = Rotulo("Fecha:", 280, 134);
-			txt_fact_fecha = Campo(new C1.Win.C1Input.C1DateEdit(), "txt_fact_fecha", 330, 134, 100);
+			txt_fact_fecha = Campo(new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy" }, "txt_fact_fecha", 330, 134, 100);
 			label15 = Rotulo("Autorización:", 440, 134);
 			txt_fact_auth = Campo(new C1.Win.C1Input.C1TextBox { MaxLength = 49 }, "txt_fact_auth", 530, 134, 300);
 			// transfer
 			label16 = Rotulo("Traslado del:", 6, 160);
-			txt_fechatraslado_ini = Campo(new C1.Win.C1Input.C1DateEdit(), "txt_fechatraslado_ini", 90, 160, 100);
+			txt_fechatraslado_ini = Campo(new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy" }, "txt_fechatraslado_ini", 90, 160, 100);
 			label17 = Rotulo("al:", 196, 160);
-			txt_fechatraslado_fin = Campo(new C1.Win.C1Input.C1DateEdit(), "txt_fechatraslado_fin", 218, 160, 100);
+			txt_fechatraslado_fin = Campo(new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy" }, "txt_fechatraslado_fin", 218, 160, 100);
 			label18 = Rotulo("Doc. aduanero:", 330, 160);
 			txt_doc_aduanero = Campo(new C1.Win.C1Input.C1TextBox { CharacterCasing = CharacterCasing.Upper }, "txt_doc_aduanero", 420, 160, 200);
 			label19 = Rotulo("Partida:", 6, 184);

@@ -48,11 +48,15 @@ namespace sam3_api
 			Etiqueta("Del:", 500, 8);
 			this.txt_fecha1.Location = new System.Drawing.Point(530, 6);
 			this.txt_fecha1.Name = "txt_fecha1";
+			this.txt_fecha1.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+			this.txt_fecha1.CustomFormat = "dd/MM/yyyy";
 			this.txt_fecha1.Size = new System.Drawing.Size(90, 21);
 			this.txt_fecha1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
 			Etiqueta("Al:", 626, 8);
 			this.txt_fecha2.Location = new System.Drawing.Point(650, 6);
 			this.txt_fecha2.Name = "txt_fecha2";
+			this.txt_fecha2.FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat;
+			this.txt_fecha2.CustomFormat = "dd/MM/yyyy";
 			this.txt_fecha2.Size = new System.Drawing.Size(90, 21);
 			this.txt_fecha2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
 			Etiqueta("Buscar:", 6, 36);

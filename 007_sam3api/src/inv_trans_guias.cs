@@ -185,9 +185,9 @@ namespace sam3_api
 			SuspendLayout();
 			loadcircle = new tormerix.sam_spinner { Location = new Point(790, 2), Size = new Size(30, 28) };
 			Controls.Add(new Label { Text = "Del:", Location = new Point(6, 9), AutoSize = true });
-			txt_fecha1 = new C1.Win.C1Input.C1DateEdit { Name = "txt_fecha1", Location = new Point(40, 6), Size = new Size(90, 21) };
+			txt_fecha1 = new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Name = "txt_fecha1", Location = new Point(40, 6), Size = new Size(90, 21) };
 			Controls.Add(new Label { Text = "Al:", Location = new Point(140, 9), AutoSize = true });
-			txt_fecha2 = new C1.Win.C1Input.C1DateEdit { Name = "txt_fecha2", Location = new Point(165, 6), Size = new Size(90, 21) };
+			txt_fecha2 = new C1.Win.C1Input.C1DateEdit { FormatType = C1.Win.C1Input.FormatTypeEnum.CustomFormat, CustomFormat = "dd/MM/yyyy", Name = "txt_fecha2", Location = new Point(165, 6), Size = new Size(90, 21) };
 			Controls.Add(new Label { Text = "Buscar:", Location = new Point(270, 9), AutoSize = true });
 			txt_buscar = new C1.Win.C1Input.C1TextBox { Name = "txt_buscar", CharacterCasing = CharacterCasing.Upper, Location = new Point(320, 6), Size = new Size(300, 21) };
 			txt_buscar.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; Lista_Cargar(false); } };

@@ -35,7 +35,7 @@ namespace sam3_server
     {
         public string Op, Coll, Body, As, Rows, Dates, Handler, Msg, Into, ConfigAs;
         public string[] Key, Param, Search, Hide, Config;
-        public Dictionary<string, string> Filter, Lists;
+        public Dictionary<string, string> Filter, Lists, Copy;
         public JsonObject Set, Where;
         public JsonNode Answer;
     }
@@ -127,7 +127,7 @@ namespace sam3_server
                 Handler = e["handler"] == null ? null : Store.Str(e["handler"]),
                 Msg = e["msg"] == null ? null : Store.Str(e["msg"]),
                 Key = Arr("key"), Param = Arr("param"), Search = Arr("search"), Hide = Arr("hide"), Config = Arr("config"),
-                Filter = Map("filter"), Lists = Map("lists"),
+                Filter = Map("filter"), Lists = Map("lists"), Copy = Map("copy"),
                 Set = e["set"] as JsonObject, Where = e["where"] as JsonObject, Answer = e["answer"]
             };
             string t = task.ToLowerInvariant(), stem = null;
@@ -180,7 +180,11 @@ namespace sam3_server
             {
                 // A document stored as { head: {...}, lines: [...] } is listed by its head.
                 var row = d.Rows != null ? At(rec, d.Rows) as JsonObject : rec.First().Value as JsonObject ?? rec;
-                if (row != null && Matches(r, d, row)) res.Add(Store.Public(row, d.Hide));
+                if (row == null || !Matches(r, d, row)) continue;
+                // "copy": { "answer field": "stored field" } adds fields under the names the list form reads.
+                var pub = Store.Public(row, d.Hide);
+                foreach (var kv in d.Copy ?? new Dictionary<string, string>()) pub[kv.Key] = At(row, kv.Value)?.DeepClone();
+                res.Add(pub);
             }
             // Many lists also read the row count from "config" (a DataSet takes it as one more table).
             // With "config" the row count comes in the form's config row (permission, dates).

@@ -11,6 +11,8 @@ namespace sam3_api
 		{
 			Name = "inv_trans_egresos_ver";
 			Text = "Consultando egreso de mercadería";
+			C1Label13.Text = ".: Egreso de mercadería :.";
+			Label1.Text = "Tipo de egreso:";
 		}
 
 		public void Transacc_Consultar(string ie, int bod, long num, bool vercosto)
