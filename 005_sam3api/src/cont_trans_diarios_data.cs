@@ -127,6 +127,7 @@ namespace sam3_api
                     diarh_debitos = m_totaldebitos,
                     diarh_creditos = m_totalcreditos,
                     diarh_usuario = sam3_core.m_usersession.usuario,
+                    diarh_aprueba = "",
                     diarh_fdigitacion = DateTime.Now.Date,
                     diarh_hdigitacion = DateTime.Now
                 },

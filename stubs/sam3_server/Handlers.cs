@@ -76,6 +76,11 @@ namespace sam3_server
             // stock and kardex computed from the inventory transactions (Handlers.inventory.cs)
             ["inv_stock"] = (s, r, d) => s.InvStock(r, d),
             ["inv_kardex"] = (s, r, d) => s.InvKardex(r),
+            // purchases and payables (Handlers.purchases.cs)
+            ["cxp_proveedor_buscar"] = (s, r, d) => s.ProveedorBuscar(r, d),
+            ["cxp_nota_ver"] = (s, r, d) => s.NotaVer(r, d),
+            ["comp_anexo_save"] = (s, r, d) => s.AnexoSave(r, d),
+            ["comp_ordenes_lineas"] = (s, r, d) => s.OrdenesLineas(r),
         };
 
         // ---------------------------------------------------------------- sign-in and session

@@ -81,6 +81,8 @@ namespace sam3_server
             a = (a ?? "").Trim(); b = (b ?? "").Trim();
             if (decimal.TryParse(a, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal x) &&
                 decimal.TryParse(b, NumberStyles.Float, CultureInfo.InvariantCulture, out decimal y)) return x == y;
+            // A date sent as yyyy-MM-dd equals the same date stored with its time (2024-01-01T00:00:00).
+            if (a.Length >= 10 && b.Length >= 10 && a[4] == '-' && b[4] == '-' && Date(a) is DateTime p && Date(b) is DateTime q) return p == q;
             return string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
         }
 

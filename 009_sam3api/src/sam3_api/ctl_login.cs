@@ -289,6 +289,7 @@ namespace sam3_api
                             sam3_core.m_usersession.usuario_supervisor = u.usuario_supervisor;
                             sam3_core.m_usersession.usuario_administrador = u.usuario_administrador;
                             sam3_core.m_usersession.usuario_empleado = u.usuario_empleado;
+                            sam3_core.m_usersession.usuario_mobile = u.usuario_mobile;
                             sam3_core.m_usersession.token = u.token;
                             sam3_core.m_usersession.expira = u.expira;
                             sam3_core.m_usersession.tempacc_istemp = u.tempacc_istemp;
