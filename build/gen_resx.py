@@ -161,8 +161,8 @@ def write(path, body):
             '  <resheader name="reader"><value>System.Resources.ResXResourceReader, System.Windows.Forms</value></resheader>\n'
             '  <resheader name="writer"><value>System.Resources.ResXResourceWriter, System.Windows.Forms</value></resheader>\n'
             + ''.join(body) + '</root>\n')
-    old = open(path, encoding='utf-8').read() if os.path.exists(path) else None
-    if old != text:
+    # An existing file is kept: its grid columns may have been put in the order the form needs.
+    if not os.path.exists(path):
         with open(path, 'w', encoding='utf-8', newline='\n') as f:
             f.write(text)
 

@@ -940,7 +940,14 @@ namespace C1.Win.C1FlexGrid
                 border = Styles.Highlight.Border;
                 if (cursor && Styles.Focus.backColor.HasValue) back = Styles.Focus.backColor.Value;
                 if (cursor && Styles.Focus.foreColor.HasValue) fore = Styles.Focus.foreColor.Value;
-                if (back.A == 0) back = cs?.backColor ?? rw.style?.backColor ?? cl.style?.backColor ?? baseStyle.BackColor;
+                if (back.A == 0)
+                {
+                    // A transparent highlight keeps the cell's own colours, and its own text colour
+                    // unless the highlight sets one.
+                    back = cs?.backColor ?? rw.style?.backColor ?? cl.style?.backColor ?? baseStyle.BackColor;
+                    if (!Styles.Highlight.foreColor.HasValue && !(cursor && Styles.Focus.foreColor.HasValue))
+                        fore = cs?.foreColor ?? rw.style?.foreColor ?? cl.style?.foreColor ?? baseStyle.ForeColor;
+                }
             }
             using (var b = new SolidBrush(back)) g.FillRectangle(b, rect);
             var display = cs?.display ?? rw.style?.display ?? cl.style?.display ?? DisplayEnum.Text;
