@@ -49,11 +49,18 @@ namespace sam3_tests
                 sam3_core.ClearLoginData();
                 AnswerYes = true;
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (s, e) => AnswerMessages();
+                Task t = null;
+                timer.Tick += (s, e) =>
+                {
+                    AnswerMessages();
+                    // A dialog the test left open holds the message loop: once the test is over it is closed.
+                    if (t != null && t.IsCompleted)
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+                };
                 timer.Start();
                 try
                 {
-                    Task t = body();
+                    t = body();
                     var until = DateTime.Now.AddMilliseconds(timeoutMs);
                     while (!t.IsCompleted && DateTime.Now < until)
                     {
