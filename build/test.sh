@@ -10,10 +10,11 @@ work=$(mktemp -d)
 # A home of its own: the program's saved settings start empty, and sound goes to ALSA's null device.
 mkdir -p "$work/data" "$work/home"
 printf 'pcm.!default { type null }\nctl.!default { type null }\n' > "$work/home/.asoundrc"
-dotnet stubs/sam3_server/bin/Debug/net10.0/sam3_server.dll --data "$work/data" > "$work/server.log" 2>&1 &
+port=${SAM3_PORT:-1558}
+dotnet stubs/sam3_server/bin/Debug/net10.0/sam3_server.dll --data "$work/data" --port "$port" > "$work/server.log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null || true; rm -rf "$work"' EXIT
-for i in $(seq 1 50); do curl -s -o /dev/null http://127.0.0.1:1558/ && break; sleep 0.2; done
+for i in $(seq 1 50); do curl -s -o /dev/null "http://127.0.0.1:$port/" && break; sleep 0.2; done
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 HOME="$work/home" xvfb-run -a mono "$runner" tests/bin/Debug/sam3_tests.dll -noshadow -xml tests/TestResults/results.xml "$@"

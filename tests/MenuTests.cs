@@ -11,7 +11,10 @@ namespace sam3_tests
     /// </summary>
     public class MenuTests
     {
-        public static IEnumerable<object[]> Items => new[]
+        // SAM3_MENU=item1,item2 runs only those entries.
+        public static IEnumerable<object[]> Items => All.Where(r => System.Environment.GetEnvironmentVariable("SAM3_MENU") is string only ? only.Split(',').Contains((string)r[0]) : true);
+
+        private static readonly object[][] All = new[]
         {
             new object[] { "mnu_sist_mantusuarios", "sist_mant_usuarios" },
             new object[] { "mnu_sist_mantsesiones", "sist_mant_sesiones" },
@@ -129,7 +132,6 @@ namespace sam3_tests
             new object[] { "mnu_fact_procs_cierremens", "fact_proc_cierreventas" },
             new object[] { "mnu_fact_proc_facttranscaja", "fact_proc_facttranscaja" },
             new object[] { "mnu_fact_procs_solicitaprobprecs", "fact_proc_aprobprecios" },
-            new object[] { "mnu_fact_proc_facttranscaja", "fact_proc_facttranscaja" },
             new object[] { "mnu_fact_procs_acumulestad", "fact_proc_acumulestadvtas" },
             new object[] { "mnu_fact_cons_preciosyexist", "fact_cons_preciosexist_sf" },
             new object[] { "mnu_fact_cons_facturas", "fact_cons_facturas" },

@@ -18,7 +18,7 @@ namespace sam3_tests
     /// </summary>
     public static class Ui
     {
-        public const string Server = "http://127.0.0.1:1558/";
+        public static readonly string Server = "http://127.0.0.1:" + (System.Environment.GetEnvironmentVariable("SAM3_PORT") ?? "1558") + "/";
         public static readonly List<string> Messages = new List<string>();
         /// <summary>Answer to yes/no questions: true clicks "Sí", false "No".</summary>
         public static bool AnswerYes = true;
