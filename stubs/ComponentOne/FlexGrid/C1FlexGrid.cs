@@ -943,9 +943,9 @@ namespace C1.Win.C1FlexGrid
                 if (back.A == 0)
                 {
                     // A transparent highlight keeps the cell's own colours, and its own text colour
-                    // unless the highlight sets one.
+                    // unless the screen gave the highlight another one.
                     back = cs?.backColor ?? rw.style?.backColor ?? cl.style?.backColor ?? baseStyle.BackColor;
-                    if (!Styles.Highlight.foreColor.HasValue && !(cursor && Styles.Focus.foreColor.HasValue))
+                    if (fore == SystemColors.HighlightText)
                         fore = cs?.foreColor ?? rw.style?.foreColor ?? cl.style?.foreColor ?? baseStyle.ForeColor;
                 }
             }
