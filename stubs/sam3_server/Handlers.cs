@@ -537,7 +537,7 @@ namespace sam3_server
             JsonNode Value(string k)
             {
                 string u = k.ToUpperInvariant();
-                if (u == "FECHAACTUAL" || u == "HORAACTUAL") return Store.Now();
+                if (u == "FECHAACTUAL" || u == "HORAACTUAL" || u == "FECHAHORAACTUAL") return Store.Now();
                 if (u.StartsWith("PERMISO")) return perm;
                 if (u is "SUCURSAL_DEFAULT" or "DEFAULT_SUCURSAL" or "SUCURSALDEFAULT") return (int)Store.Num(JsonValue.Create(suc));
                 if (u == "SUCURSAL_DESC") return Store.Str(sucrec?["suc_descripcion"]);
