@@ -127,10 +127,10 @@ namespace sam3_api
                 return;
             }
             int r = grid_lista.Row;
-            txt_numero.Value = Mycls.todec(grid_lista[r, "codauth_numero"]);
+            txt_numero.Value = Mycls.tolng(grid_lista[r, "codauth_numero"]);
             txt_usuario.Text = (grid_lista[r, "codauth_usuario"] ?? "").ToString();
             txt_descripcion.Text = (grid_lista[r, "codauth_descripcion"] ?? "").ToString();
-            txt_activo.Value = Mycls.todec(grid_lista[r, "codauth_activo"]);
+            txt_activo.Value = Mycls.tolng(grid_lista[r, "codauth_activo"]);
             m_estado = e_estado.e_estado_modificar;
             Campos_Habilitar(true);
             txt_numero.ReadOnly = true;
@@ -156,10 +156,10 @@ namespace sam3_api
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
             JObject reg = new JObject();
-            reg["codauth_numero"] = Mycls.todec(txt_numero.Value);
+            reg["codauth_numero"] = Mycls.tolng(txt_numero.Value);
             reg["codauth_usuario"] = txt_usuario.Text.Trim();
             reg["codauth_descripcion"] = txt_descripcion.Text.Trim();
-            reg["codauth_activo"] = Mycls.todec(txt_activo.Value);
+            reg["codauth_activo"] = Mycls.tolng(txt_activo.Value);
             loadcircle.Start();
             cmd_grabar.Enabled = false;
             mod_apiresp resp = await clscom.Api_Post(reg, "srv_fact", "fact_mant_codigosauth_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);

@@ -133,7 +133,7 @@ namespace sam3_api
                 return;
             }
             int r = grid_lista.Row;
-            txt_numero.Value = Mycls.todec(grid_lista[r, "caspres_numero"]);
+            txt_numero.Value = Mycls.tolng(grid_lista[r, "caspres_numero"]);
             txt_descripcion.Text = (grid_lista[r, "caspres_descripcion"] ?? "").ToString();
             txt_ini.Value = Mycls.todec(grid_lista[r, "caspres_ini"]);
             txt_fin.Value = Mycls.todec(grid_lista[r, "caspres_fin"]);
@@ -164,7 +164,7 @@ namespace sam3_api
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
             JObject reg = new JObject();
-            reg["caspres_numero"] = Mycls.todec(txt_numero.Value);
+            reg["caspres_numero"] = Mycls.tolng(txt_numero.Value);
             reg["caspres_descripcion"] = txt_descripcion.Text.Trim();
             reg["caspres_ini"] = Mycls.todec(txt_ini.Value);
             reg["caspres_fin"] = Mycls.todec(txt_fin.Value);

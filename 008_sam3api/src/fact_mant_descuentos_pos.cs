@@ -142,13 +142,13 @@ namespace sam3_api
                 return;
             }
             int r = grid_lista.Row;
-            txt_numero.Value = Mycls.todec(grid_lista[r, "descp_numero"]);
-            txt_sucursal.Value = Mycls.todec(grid_lista[r, "descp_sucursal"]);
+            txt_numero.Value = Mycls.tolng(grid_lista[r, "descp_numero"]);
+            txt_sucursal.Value = Mycls.tolng(grid_lista[r, "descp_sucursal"]);
             txt_articulo.Text = (grid_lista[r, "descp_articulo"] ?? "").ToString();
             txt_descripcion.Text = (grid_lista[r, "descp_descripcion"] ?? "").ToString();
             txt_tipo.Text = (grid_lista[r, "descp_tipo"] ?? "").ToString();
-            txt_inicial.Value = Mycls.todec(grid_lista[r, "descp_inicial"]);
-            txt_final.Value = Mycls.todec(grid_lista[r, "descp_final"]);
+            txt_inicial.Value = Mycls.tolng(grid_lista[r, "descp_inicial"]);
+            txt_final.Value = Mycls.tolng(grid_lista[r, "descp_final"]);
             txt_prc.Value = Mycls.todec(grid_lista[r, "descp_prc"]);
             txt_comentario.Text = (grid_lista[r, "descp_comentario"] ?? "").ToString();
             m_estado = e_estado.e_estado_modificar;
@@ -176,13 +176,13 @@ namespace sam3_api
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
             JObject reg = new JObject();
-            reg["descp_numero"] = Mycls.todec(txt_numero.Value);
-            reg["descp_sucursal"] = Mycls.todec(txt_sucursal.Value);
+            reg["descp_numero"] = Mycls.tolng(txt_numero.Value);
+            reg["descp_sucursal"] = Mycls.tolng(txt_sucursal.Value);
             reg["descp_articulo"] = txt_articulo.Text.Trim();
             reg["descp_descripcion"] = txt_descripcion.Text.Trim();
             reg["descp_tipo"] = txt_tipo.Text.Trim();
-            reg["descp_inicial"] = Mycls.todec(txt_inicial.Value);
-            reg["descp_final"] = Mycls.todec(txt_final.Value);
+            reg["descp_inicial"] = Mycls.tolng(txt_inicial.Value);
+            reg["descp_final"] = Mycls.tolng(txt_final.Value);
             reg["descp_prc"] = Mycls.todec(txt_prc.Value);
             reg["descp_comentario"] = txt_comentario.Text.Trim();
             loadcircle.Start();

@@ -136,13 +136,13 @@ namespace sam3_api
                 return;
             }
             int r = grid_lista.Row;
-            txt_numero.Value = Mycls.todec(grid_lista[r, "fpago_numero"]);
+            txt_numero.Value = Mycls.tolng(grid_lista[r, "fpago_numero"]);
             txt_descripcion.Text = (grid_lista[r, "fpago_descripcion"] ?? "").ToString();
-            txt_dias_gracia.Value = Mycls.todec(grid_lista[r, "fpago_dias_gracia"]);
-            txt_num_pagos.Value = Mycls.todec(grid_lista[r, "fpago_num_pagos"]);
-            txt_dias.Value = Mycls.todec(grid_lista[r, "fpago_dias"]);
-            txt_permitido.Value = Mycls.todec(grid_lista[r, "fpago_permitido"]);
-            txt_considcred.Value = Mycls.todec(grid_lista[r, "fpago_considcred"]);
+            txt_dias_gracia.Value = Mycls.tolng(grid_lista[r, "fpago_dias_gracia"]);
+            txt_num_pagos.Value = Mycls.tolng(grid_lista[r, "fpago_num_pagos"]);
+            txt_dias.Value = Mycls.tolng(grid_lista[r, "fpago_dias"]);
+            txt_permitido.Value = Mycls.tolng(grid_lista[r, "fpago_permitido"]);
+            txt_considcred.Value = Mycls.tolng(grid_lista[r, "fpago_considcred"]);
             m_estado = e_estado.e_estado_modificar;
             Campos_Habilitar(true);
             txt_numero.ReadOnly = true;
@@ -168,13 +168,13 @@ namespace sam3_api
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
             JObject reg = new JObject();
-            reg["fpago_numero"] = Mycls.todec(txt_numero.Value);
+            reg["fpago_numero"] = Mycls.tolng(txt_numero.Value);
             reg["fpago_descripcion"] = txt_descripcion.Text.Trim();
-            reg["fpago_dias_gracia"] = Mycls.todec(txt_dias_gracia.Value);
-            reg["fpago_num_pagos"] = Mycls.todec(txt_num_pagos.Value);
-            reg["fpago_dias"] = Mycls.todec(txt_dias.Value);
-            reg["fpago_permitido"] = Mycls.todec(txt_permitido.Value);
-            reg["fpago_considcred"] = Mycls.todec(txt_considcred.Value);
+            reg["fpago_dias_gracia"] = Mycls.tolng(txt_dias_gracia.Value);
+            reg["fpago_num_pagos"] = Mycls.tolng(txt_num_pagos.Value);
+            reg["fpago_dias"] = Mycls.tolng(txt_dias.Value);
+            reg["fpago_permitido"] = Mycls.tolng(txt_permitido.Value);
+            reg["fpago_considcred"] = Mycls.tolng(txt_considcred.Value);
             loadcircle.Start();
             cmd_grabar.Enabled = false;
             mod_apiresp resp = await clscom.Api_Post(reg, "srv_fact", "fact_mant_formaspago_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);

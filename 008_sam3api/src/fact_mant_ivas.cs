@@ -120,8 +120,8 @@ namespace sam3_api
             txt_codigo.Value = 0;
             txt_descripcion.Text = "";
             txt_valor.Value = 0;
-            txt_fvalidez.Value = DateTime.Today;
-            txt_fhasta.Value = DateTime.Today;
+            txt_fvalidez.Value = DBNull.Value;
+            txt_fhasta.Value = DBNull.Value;
             txt_cuenta.Text = "";
             txt_activo.Value = 0;
             m_estado = e_estado.e_estado_crear;
@@ -136,13 +136,13 @@ namespace sam3_api
                 return;
             }
             int r = grid_lista.Row;
-            txt_codigo.Value = Mycls.todec(grid_lista[r, "iva_codigo"]);
+            txt_codigo.Value = Mycls.tolng(grid_lista[r, "iva_codigo"]);
             txt_descripcion.Text = (grid_lista[r, "iva_descripcion"] ?? "").ToString();
             txt_valor.Value = Mycls.todec(grid_lista[r, "iva_valor"]);
             txt_fvalidez.Value = Mycls.todate(grid_lista[r, "iva_fvalidez"]);
             txt_fhasta.Value = Mycls.todate(grid_lista[r, "iva_fhasta"]);
             txt_cuenta.Text = (grid_lista[r, "iva_cuenta"] ?? "").ToString();
-            txt_activo.Value = Mycls.todec(grid_lista[r, "iva_activo"]);
+            txt_activo.Value = Mycls.tolng(grid_lista[r, "iva_activo"]);
             m_estado = e_estado.e_estado_modificar;
             Campos_Habilitar(true);
             txt_codigo.ReadOnly = true;
@@ -168,13 +168,13 @@ namespace sam3_api
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
             JObject reg = new JObject();
-            reg["iva_codigo"] = Mycls.todec(txt_codigo.Value);
+            reg["iva_codigo"] = Mycls.tolng(txt_codigo.Value);
             reg["iva_descripcion"] = txt_descripcion.Text.Trim();
             reg["iva_valor"] = Mycls.todec(txt_valor.Value);
             reg["iva_fvalidez"] = Mycls.todate(txt_fvalidez.Value);
             reg["iva_fhasta"] = Mycls.todate(txt_fhasta.Value);
             reg["iva_cuenta"] = txt_cuenta.Text.Trim();
-            reg["iva_activo"] = Mycls.todec(txt_activo.Value);
+            reg["iva_activo"] = Mycls.tolng(txt_activo.Value);
             loadcircle.Start();
             cmd_grabar.Enabled = false;
             mod_apiresp resp = await clscom.Api_Post(reg, "srv_fact", "fact_mant_ivas_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
