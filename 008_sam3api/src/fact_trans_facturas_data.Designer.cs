@@ -314,6 +314,7 @@ namespace sam3_api
             this.txt_hora.Name = "txt_hora";
             this.txt_hora.Location = new System.Drawing.Point(105, 96);
             this.txt_hora.Size = new System.Drawing.Size(95, 20);
+            this.txt_hora.FormatType = C1.Win.C1Input.FormatTypeEnum.LongTime;
             this.txt_hora.TabIndex = 25;
             this.txt_hora.ValueChanged += this.txt_fechahora_ValueChanged;
             this.txt_hora.KeyDown += this.EventoSimple_KeyDown;

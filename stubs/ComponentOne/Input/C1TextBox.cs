@@ -164,6 +164,9 @@ namespace C1.Win.C1Input
             result = value;
             var t = Nullable.GetUnderlyingType(_dataType) ?? _dataType;
             if (t.IsInstanceOfType(value)) return true;
+            // A time of day and a date-time stand for each other in a date or time box.
+            if (value is TimeSpan ts && t == typeof(DateTime)) { result = DateTime.Today.Add(ts); return true; }
+            if (value is DateTime dt && t == typeof(TimeSpan)) { result = dt.TimeOfDay; return true; }
             try
             {
                 if (value is string s)
