@@ -202,8 +202,8 @@ namespace sam3_api
                 }
                 combo_caja.Splits[0].DisplayColumns[0].Width = 200;
                 combo_caja.Splits[0].DisplayColumns[1].Visible = false;
-                combo_caja.SelectedIndex = 0;
             }
+            combo_caja.SelectedIndex = 0;
         }
         private async void Lista_Cargar(bool recordarrow=false)
 		{
