@@ -27,6 +27,8 @@ namespace sam3_tests
             new object[] { "mnu_sist_dispositivoadmin", "sist_dispositivosadmin" },
             new object[] { "mnu_posprinter", "sist_posprinter" },
             new object[] { "mnu_sist_config_general", "sist_configuracion" },
+            new object[] { "mnu_sist_config_liststdctas", "cont_rep_listcuentas_std" },
+            new object[] { "mnu_sist_acceso_mobil", "sist_dispositivosregistro" },
             new object[] { "mnu_sist_redireccion", "sist_config_impresiones" },
             new object[] { "mnu_efact_docsemitidos", "efact_trans_docsemitidos" },
             new object[] { "mnu_efact_docsrecibidos", "efact_trans_docsrecibidos" },

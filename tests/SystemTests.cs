@@ -6,9 +6,30 @@ using Xunit;
 
 namespace sam3_tests
 {
-    /// <summary>The users screen: a user is created and listed; a required field is checked.</summary>
+    /// <summary>The system screens: each saves its record, shows it again when reopened, and checks its required field.</summary>
     public class SystemTests
     {
+        private static async Task<Form> Screen(Form main, string item, string form)
+        {
+            Ui.MenuItem(main, item).PerformClick();
+            await Ui.Until(() => Ui.Open(form)?.Visible == true, "pantalla " + form);
+            await Task.Delay(1000);
+            return Ui.Open(form);
+        }
+
+        private static void Click(Form f, string button) => Ui.Find<Button>(f, button).PerformClick();
+
+        /// <summary>A button that opens a modal dialog is clicked from the message loop, so the test goes on.</summary>
+        private static async Task<Form> Dialog(Form f, string button, string dialog)
+        {
+            f.BeginInvoke(new System.Action(() => Click(f, button)));
+            await Ui.Until(() => Ui.Open(dialog)?.Visible == true, "diálogo " + dialog);
+            return Ui.Open(dialog);
+        }
+
+        private static bool Listed(C1FlexGrid grid, string col, string value)
+            => Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).Any(r => grid[r, col]?.ToString() == value);
+
         private static async Task<Form> OpenUsers()
         {
             var main = await Ui.SignIn();
@@ -20,8 +41,7 @@ namespace sam3_tests
             return f;
         }
 
-        private static bool Listed(C1FlexGrid grid, string user)
-            => Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).Any(r => grid[r, "user_username"]?.ToString() == user);
+        private static bool Listed(C1FlexGrid grid, string user) => Listed(grid, "user_username", user);
 
         [Fact]
         public void Users_NewUserIsSavedAndListed()
@@ -50,6 +70,175 @@ namespace sam3_tests
                 await Ui.Until(() => Ui.Messages.Count > 0, "mensaje");
                 Assert.Equal("Ingrese un nombre válido.", Ui.Messages[0]);
                 Assert.False(Listed(Ui.Find<C1FlexGrid>(f, "grid_lista"), "CAJERO2"));
+            });
+        }
+    
+        [Fact]
+        public void Branches_NewBranchNeedsItsIdAndIsListedAfterReopening()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_mantsucursales", "sist_mant_sucursales");
+                Click(f, "cmd_nuevo");
+                Ui.Find<Control>(f, "txt_descripcion").Text = "SUCURSAL NORTE";
+                Click(f, "cmd_grabar");
+                Assert.Equal(new[] { "Ingrese un ID para la sucursal" }, Ui.Messages);
+                Ui.Find<C1.Win.C1Input.C1NumericEdit>(f, "txt_id").Value = 7;
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => Listed(Ui.Find<C1FlexGrid>(f, "grid_lista"), "suc_descripcion", "SUCURSAL NORTE"), "sucursal en la lista");
+                f.Close();
+                f = await Screen(main, "mnu_sist_mantsucursales", "sist_mant_sucursales");
+                await Ui.Until(() => Listed(Ui.Find<C1FlexGrid>(f, "grid_lista"), "suc_numero", "7"), "sucursal al reabrir");
+            });
+        }
+
+        [Fact]
+        public void CompanyData_NeedsItsNameAndIsShownAgain()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_compania_datos", "sist_compania_data");
+                var empresa = Ui.Find<Control>(f, "txt_control_empresa");
+                string nombre = empresa.Text;
+                Assert.NotEqual("", nombre);
+                empresa.Text = "";
+                Click(f, "cmd_grabar");
+                Assert.Equal(new[] { "Debe especificar la razón social." }, Ui.Messages);
+                empresa.Text = nombre;
+                Ui.Find<Control>(f, "txt_control_ciudad").Text = "CUENCA";
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "grabado");
+                f = await Screen(main, "mnu_sist_compania_datos", "sist_compania_data");
+                Assert.Equal("CUENCA", Ui.Find<Control>(f, "txt_control_ciudad").Text);
+                Assert.Equal(nombre, Ui.Find<Control>(f, "txt_control_empresa").Text);
+            });
+        }
+
+        [Fact]
+        public void AccountingLinks_AreSavedAndShownAgain()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_mantenlaces", "sist_enlacescontables");
+                Ui.Find<Control>(f, "txt_enl_com_retfte").Text = "2.1.01.05";
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "grabado");
+                f = await Screen(main, "mnu_sist_mantenlaces", "sist_enlacescontables");
+                Assert.Equal("2.1.01.05", Ui.Find<Control>(f, "txt_enl_com_retfte").Text);
+            });
+        }
+
+        [Fact]
+        public void GeneralConfig_NewValueNeedsItsNameAndIsListed()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_config_general", "sist_configuracion");
+                var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                await Ui.Until(() => grid.Rows.Count > 1, "valores del módulo");
+                var d = await Dialog(f, "cmd_nuevo", "sist_configuracion_data");
+                Click(d, "cmd_grabar");
+                Assert.Equal(new[] { "Debe especificar el nombre de la configuración." }, Ui.Messages);
+                Ui.Find<Control>(d, "txt_descripcion").Text = "CONFIG_PRUEBA";
+                Ui.Find<Control>(d, "txt_valor").Text = "5";
+                Click(d, "cmd_grabar");
+                await Ui.Until(() => Listed(grid, "config_desc", "CONFIG_PRUEBA"), "valor nuevo en la lista");
+            });
+        }
+
+        [Fact]
+        public void PrintRedirection_TypedCodeIsSavedAndShownAgain()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_redireccion", "sist_config_impresiones");
+                var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                grid[1, "redirec_abrv2"] = "FACT";
+                grid[1, "redirec_descripcion"] = "FACTURAS";
+                grid[1, "redirec_forma"] = "FORMATO2";
+                grid[1, "redirec_copias"] = 2;
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "grabado");
+                f = await Screen(main, "mnu_sist_redireccion", "sist_config_impresiones");
+                grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                await Ui.Until(() => Listed(grid, "redirec_abrv2", "FACT"), "redirección al reabrir");
+                Assert.Equal("FORMATO2", grid[1, "redirec_forma"]?.ToString());
+            });
+        }
+
+        [Fact]
+        public void Devices_AccessCodeListsTheUser()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_dispositivoadmin", "sist_dispositivosadmin");
+                Click(f, "cmd_nuevo");
+                await Ui.Until(() => Ui.Find<Control>(f, "panel_datos").Visible, "datos del dispositivo");
+                Ui.Find<Control>(f, "txt_usuario").Text = "ADMIN";
+                Click(f, "cmd_generar");
+                await Ui.Until(() => Ui.Find<Control>(f, "txt_nombre").Text != "", "código generado");
+                Click(f, "cmd_cancelar");
+                f.Close();
+                f = await Screen(main, "mnu_sist_dispositivoadmin", "sist_dispositivosadmin");
+                await Ui.Until(() => Listed(Ui.Find<C1FlexGrid>(f, "grid_lista"), "ADMIN"), "usuario con dispositivo");
+            });
+        }
+
+        private static async Task ChangePassword(Form main, string actual, string nueva, string repetir)
+        {
+            var f = await Screen(main, "mnu_sist_mant_clave", "sist_cambiarcontrasenia");
+            Ui.Find<Control>(f, "txt_claveactual").Text = actual;
+            Ui.Find<Control>(f, "txt_clavenueva").Text = nueva;
+            Ui.Find<Control>(f, "txt_claverepetir").Text = repetir;
+            Click(f, "cmd_grabar");
+            await Ui.Until(() => Ui.Messages.Count > 0, "respuesta");
+            await Task.Delay(300);
+        }
+
+        [Fact]
+        public void Password_StrengthAndRepeatAreCheckedAndTheNewOneIsStored()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await ChangePassword(main, "ADMIN123", "abc", "abc");
+                Assert.Equal(new[] { "La clave nueva debe ser por lo menos [Aceptable]" }, Ui.Messages);
+                Ui.Open("sist_cambiarcontrasenia").Close();
+                Ui.Messages.Clear();
+                await ChangePassword(main, "ADMIN123", "Nueva#Clave26", "Nueva#Clave25");
+                Assert.Equal(new[] { "La clave nueva no coincide con la repeteción." }, Ui.Messages);
+                Ui.Open("sist_cambiarcontrasenia").Close();
+                Ui.Messages.Clear();
+                await ChangePassword(main, "ADMIN123", "Nueva#Clave26", "Nueva#Clave26");
+                Assert.Equal(new[] { "Su clave ha sido cambiada con éxito!" }, Ui.Messages);
+                Ui.Messages.Clear();
+                // The stored password is now the new one: it is the current one of the change back.
+                await ChangePassword(main, "Nueva#Clave26", "ADMIN123", "ADMIN123");
+                Assert.Equal(new[] { "Su clave ha sido cambiada con éxito!" }, Ui.Messages);
+            });
+        }
+    
+        [Fact]
+        public void Toolbar_ButtonsOpenTheirScreens()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var bar = Ui.Find<ToolStrip>(main, "ToolBar");
+                foreach (var (button, form) in new[] { ("ARTICULOS", "inv_mant_articulos"), ("KARDEX", "inv_cons_kardexstock"), ("PROVEEDORES", "cxp_mant_proveedores"), ("COMPRAS", "comp_trans_compras"), ("CLIENTES", "cxc_mant_clientes"), ("CLIENTESCONS", "cxc_cons_clientes"), ("FACTURAS", "fact_trans_facturas"), ("COBROS", "cxc_trans_cobros") })
+                {
+                    bar.Items[button].PerformClick();
+                    await Ui.Until(() => Ui.Open(form)?.Visible == true, "pantalla " + form);
+                    await Task.Delay(1500);
+                    Ui.Open(form).Close();
+                }
+                Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("[LOCAL]"));
             });
         }
     }

@@ -6,6 +6,10 @@ namespace sam3_api
         /// Written for this build: the main window had no designer. It holds the controls and the
         /// menu items that the form's fields declare, each menu item nested under its module.
         /// </summary>
+        // Entries whose handlers (ctl_mainfrm.2.cs) have no field in ctl_mainfrm.cs.
+        private System.Windows.Forms.ToolStripMenuItem mnu_sist_acceso_mobil;
+        private System.Windows.Forms.ToolStripMenuItem mnu_sist_config_liststdctas;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -351,6 +355,8 @@ namespace sam3_api
             this.mnu_cajas_cons_saldoscaja = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_caj_reps_listtransacciones = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_sist_config_general = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_sist_acceso_mobil = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_sist_config_liststdctas = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_caja_proc_cierre = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_cont_mant_centros = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_cont_rep_cuentaslist = new System.Windows.Forms.ToolStripMenuItem();
@@ -520,7 +526,7 @@ namespace sam3_api
             this.menumain.Dock = System.Windows.Forms.DockStyle.Top;
             this.mnu_sistema.Name = "mnu_sistema";
             this.mnu_sistema.Text = "Sistema";
-            this.mnu_sistema.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_sist_mantusuarios, this.mnu_sist_mant_clave, this.mnu_separador1, this.mnu_sist_compania_datos, this.mnu_sist_configfirma, this.mnu_sist_mantsucursales, this.mnu_sist_mantenlaces, this.mnu_separador2, this.mnu_sist_redireccion, this.mnu_sist_login, this.mnu_sist_cerrarsesion, this.mnu_sist_config_general, this.mnu_sist_mantsesiones, this.mnu_sist_registrodispositivos, this.mnu_sist_dispositivoadmin, this.mnu_posprinter, this.ToolStripSeparator5, this.mnu_salir });
+            this.mnu_sistema.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_sist_mantusuarios, this.mnu_sist_mant_clave, this.mnu_separador1, this.mnu_sist_compania_datos, this.mnu_sist_configfirma, this.mnu_sist_mantsucursales, this.mnu_sist_mantenlaces, this.mnu_separador2, this.mnu_sist_redireccion, this.mnu_sist_login, this.mnu_sist_cerrarsesion, this.mnu_sist_config_general, this.mnu_sist_config_liststdctas, this.mnu_sist_mantsesiones, this.mnu_sist_acceso_mobil, this.mnu_sist_registrodispositivos, this.mnu_sist_dispositivoadmin, this.mnu_posprinter, this.ToolStripSeparator5, this.mnu_salir });
             this.mnu_efact.Name = "mnu_efact";
             this.mnu_efact.Text = "Doc. Electrónicos";
             this.mnu_efact.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_efact_docsemitidos, this.mnu_efact_docsrecibidos, this.mnu_efact_trans_emisores, this.toolStripMenuItem15, this.mnu_efact_rep_retencionesrecib });
@@ -1201,6 +1207,10 @@ namespace sam3_api
             this.mnu_caj_reps_listtransacciones.Text = "Listtransacciones";
             this.mnu_sist_config_general.Name = "mnu_sist_config_general";
             this.mnu_sist_config_general.Text = "Config general";
+            this.mnu_sist_acceso_mobil.Name = "mnu_sist_acceso_mobil";
+            this.mnu_sist_acceso_mobil.Text = "Acceso móvil";
+            this.mnu_sist_config_liststdctas.Name = "mnu_sist_config_liststdctas";
+            this.mnu_sist_config_liststdctas.Text = "Lista estándar de cuentas";
             this.mnu_caja_proc_cierre.Name = "mnu_caja_proc_cierre";
             this.mnu_caja_proc_cierre.Text = "Cierre";
             this.mnu_cont_mant_centros.Name = "mnu_cont_mant_centros";
@@ -1554,6 +1564,8 @@ namespace sam3_api
             this.mnu_sist_dispositivoadmin.Click += new System.EventHandler(this.mnu_sist_dispositivoadmin_Click);
             this.mnu_posprinter.Click += new System.EventHandler(this.mnu_posprinter_Click);
             this.mnu_sist_config_general.Click += new System.EventHandler(this.mnu_sist_configgeneral_Click);
+            this.mnu_sist_acceso_mobil.Click += new System.EventHandler(this.mnu_sist_acceso_mobil_Click);
+            this.mnu_sist_config_liststdctas.Click += new System.EventHandler(this.mnu_sist_config_liststdctas_Click);
             this.mnu_sist_redireccion.Click += new System.EventHandler(this.mnu_sist_redireccion_Click);
             this.mnu_salir.Click += new System.EventHandler(this.mnu_salir_Click);
             this.mnu_efact_docsemitidos.Click += new System.EventHandler(this.mnu_efact_docsemitidos_Click);

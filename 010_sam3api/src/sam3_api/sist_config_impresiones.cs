@@ -339,10 +339,10 @@ namespace sam3_api
             {
                 // Rows with a blank code are skipped, so blank placeholder lines are never sent to
                 // the server.
-                if (grid_lista[x, "redirec_abrv"].ToString().Trim() != "")
+                if (grid_lista[x, "redirec_abrv2"].ToString().Trim() != "")
                     lmarcas.Add(new mod_mant_redirecciones
                     {
-                        redirec_abrv = grid_lista[x, "redirec_abrv"].ToString().Trim(),
+                        redirec_abrv = grid_lista[x, "redirec_abrv2"].ToString().Trim(),
                         redirec_descripcion = grid_lista[x, "redirec_descripcion"].ToString().Trim(),
                         redirec_copias = Mycls.toint(grid_lista[x, "redirec_copias"]),
                         redirec_forma = grid_lista[x, "redirec_forma"].ToString().Trim()
