@@ -9,6 +9,7 @@ namespace sam3_api
         // Entries whose handlers (ctl_mainfrm.2.cs) have no field in ctl_mainfrm.cs.
         private System.Windows.Forms.ToolStripMenuItem mnu_sist_acceso_mobil;
         private System.Windows.Forms.ToolStripMenuItem mnu_sist_config_liststdctas;
+        private System.Windows.Forms.ToolStripMenuItem mnu_rol_reps_listcumpleanios;
 
         private void InitializeComponent()
         {
@@ -406,6 +407,7 @@ namespace sam3_api
             this.toolStripMenuItem45 = new System.Windows.Forms.ToolStripSeparator();
             this.mnu_rol_reps_sobresmensuales = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_rol_reps_listempleados = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_rol_reps_listcumpleanios = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_inv_procs_reconteoord = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_rol_cons_rolpagosmens = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_rol_reps_listsueldos = new System.Windows.Forms.ToolStripMenuItem();
@@ -1278,7 +1280,7 @@ namespace sam3_api
             this.consultasToolStripMenuItem7.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_rol_cons_consempleados, this.toolStripMenuItem44, this.mnu_rol_cons_rescompcontable, this.mnu_rol_cons_rolpagosmens, this.mnu_rol_cons_rescompcartera, this.mnu_rol_cons_rescompsucursales, this.toolStripMenuItem39 });
             this.reportesToolStripMenuItem5.Name = "reportesToolStripMenuItem5";
             this.reportesToolStripMenuItem5.Text = "Reportes";
-            this.reportesToolStripMenuItem5.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_rol_reps_cartera, this.mnu_rol_reps_estcuenta, this.mnu_rol_reps_sobresmensuales, this.mnu_rol_reps_listempleados, this.mnu_rol_reps_listsueldos, this.mnu_rol_reps_transacciones, this.toolStripMenuItem46, this.mnu_rol_reps_rolpagos, this.mnu_rol_reps_listprovisiones, this.mnu_rol_reps_listaportaciones, this.mnu_rol_reps_jornales, this.mnu_rol_reps_resprovisiones, this.mnu_rol_reps_listsueldosxpago, this.toolStripMenuItem51, this.mnu_rol_reps_rolpagosgen });
+            this.reportesToolStripMenuItem5.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_rol_reps_cartera, this.mnu_rol_reps_estcuenta, this.mnu_rol_reps_sobresmensuales, this.mnu_rol_reps_listempleados, this.mnu_rol_reps_listcumpleanios, this.mnu_rol_reps_listsueldos, this.mnu_rol_reps_transacciones, this.toolStripMenuItem46, this.mnu_rol_reps_rolpagos, this.mnu_rol_reps_listprovisiones, this.mnu_rol_reps_listaportaciones, this.mnu_rol_reps_jornales, this.mnu_rol_reps_resprovisiones, this.mnu_rol_reps_listsueldosxpago, this.toolStripMenuItem51, this.mnu_rol_reps_rolpagosgen });
             this.mnu_rol_proc_cierresueldomens.Name = "mnu_rol_proc_cierresueldomens";
             this.mnu_rol_proc_cierresueldomens.Text = "Cierre de sueldos mensual";
             this.toolStripMenuItem43.Name = "toolStripMenuItem43";
@@ -1306,6 +1308,8 @@ namespace sam3_api
             this.mnu_rol_reps_sobresmensuales.Text = "Impresión de sobres mensuales";
             this.mnu_rol_reps_listempleados.Name = "mnu_rol_reps_listempleados";
             this.mnu_rol_reps_listempleados.Text = "Listados de empleados";
+            this.mnu_rol_reps_listcumpleanios.Name = "mnu_rol_reps_listcumpleanios";
+            this.mnu_rol_reps_listcumpleanios.Text = "Listado de cumpleaños";
             this.mnu_inv_procs_reconteoord.Name = "mnu_inv_procs_reconteoord";
             this.mnu_inv_procs_reconteoord.Text = "Re-conteo de órdenes";
             this.mnu_rol_cons_rolpagosmens.Name = "mnu_rol_cons_rolpagosmens";
@@ -1372,7 +1376,7 @@ namespace sam3_api
             this.mnu_comp_reps_detcompraxseries.Name = "mnu_comp_reps_detcompraxseries";
             this.mnu_comp_reps_detcompraxseries.Text = "Detalle de Compras/NCs por series";
             this.mnu_cxc_cons_conssaldoscorte.Name = "mnu_cxc_cons_conssaldoscorte";
-            this.mnu_cxc_cons_conssaldoscorte.Text = "Saldos al corte";
+            this.mnu_cxc_cons_conssaldoscorte.Text = "Consulta de saldos al corte";
             this.mnu_comp_proc_revisionctas.Name = "mnu_comp_proc_revisionctas";
             this.mnu_comp_proc_revisionctas.Text = "Revisión de cuentas y anexos";
             this.toolStripMenuItem53.Name = "toolStripMenuItem53";
@@ -1871,6 +1875,9 @@ namespace sam3_api
             this.mnu_rol_cons_rescompcontable.Click += new System.EventHandler(this.mnu_rol_cons_rescompcontable_Click);
             this.mnu_rol_cons_rescompsucursales.Click += new System.EventHandler(this.mnu_rol_cons_rescompsucursales_Click);
             this.mnu_rol_reps_listempleados.Click += new System.EventHandler(this.mnu_rol_reps_listempleados_Click);
+            this.mnu_rol_reps_listcumpleanios.Click += new System.EventHandler(this.mnu_rol_reps_listcumpleanios_Click);
+            this.mnu_comp_reps_rescompras.Click += new System.EventHandler(this.mnu_comp_reps_rescompraxsust_Click);
+            this.mnu_cxc_cons_conssaldoscorte.Click += new System.EventHandler(this.mnu_cxc_cons_conssaldoscupos_Click);
             this.mnu_rol_reps_listsueldos.Click += new System.EventHandler(this.mnu_rol_reps_listsueldos_Click);
             this.mnu_rol_reps_transacciones.Click += new System.EventHandler(this.mnu_rol_reps_transacciones_Click);
             this.mnu_rol_reps_cartera.Click += new System.EventHandler(this.mnu_rol_reps_cartera_Click);
