@@ -10,6 +10,8 @@ namespace sam3_api
         private System.Windows.Forms.ToolStripMenuItem mnu_sist_acceso_mobil;
         private System.Windows.Forms.ToolStripMenuItem mnu_sist_config_liststdctas;
         private System.Windows.Forms.ToolStripMenuItem mnu_rol_reps_listcumpleanios;
+        private System.Windows.Forms.ToolStripMenuItem mnu_fact_mant_promociones;
+        private System.Windows.Forms.ToolStripMenuItem mnu_fact_estad_plancompras_proc;
 
         private void InitializeComponent()
         {
@@ -480,6 +482,8 @@ namespace sam3_api
             this.mnu_sist_dispositivoadmin = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_cxc_cons_comparatcartera = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_fact_mant_cupones = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_fact_mant_promociones = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnu_fact_estad_plancompras_proc = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_ban_mant_disenioflujoefect = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_posprinter = new System.Windows.Forms.ToolStripMenuItem();
             this.mnu_ban_cons_flujocaja = new System.Windows.Forms.ToolStripMenuItem();
@@ -1088,13 +1092,13 @@ namespace sam3_api
             this.mnu_fact_reps_costo_vtadet.Text = "Costo de venta detallado";
             this.EstadísticasYOtrosToolStripMenuItem.Name = "EstadísticasYOtrosToolStripMenuItem";
             this.EstadísticasYOtrosToolStripMenuItem.Text = "Estadísticas y otros";
-            this.EstadísticasYOtrosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_fact_estad_plancompras, this.ToolStripMenuItem2, this.mnu_fact_estad_ventas, this.mnu_fact_estad_dashboard_ventper });
+            this.EstadísticasYOtrosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_fact_estad_plancompras_proc, this.mnu_fact_estad_plancompras, this.ToolStripMenuItem2, this.mnu_fact_estad_ventas, this.mnu_fact_estad_dashboard_ventper });
             this.mnu_fact_estad_plancompras.Name = "mnu_fact_estad_plancompras";
             this.mnu_fact_estad_plancompras.Text = "Estadística planeación de compras";
             this.ToolStripMenuItem2.Name = "ToolStripMenuItem2";
             this.AMantenimientoToolStripMenuItem.Name = "AMantenimientoToolStripMenuItem";
             this.AMantenimientoToolStripMenuItem.Text = "Mantenimiento";
-            this.AMantenimientoToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_fact_mant_iva, this.mnu_fact_mant_grupos, this.mnu_fact_mant_authdocs, this.mnu_fact_mant_fpagos, this.mnu_fact_mant_canalesvta, this.mnu_fact_mant_codigosauth, this.mnu_fact_mant_mensajes, this.mnu_fact_mant_cupones, this.mnu_fact_mant_garantias, this.toolStripMenuItem59, this.toolStripMenuItem60 });
+            this.AMantenimientoToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_fact_mant_iva, this.mnu_fact_mant_grupos, this.mnu_fact_mant_authdocs, this.mnu_fact_mant_fpagos, this.mnu_fact_mant_canalesvta, this.mnu_fact_mant_codigosauth, this.mnu_fact_mant_mensajes, this.mnu_fact_mant_cupones, this.mnu_fact_mant_promociones, this.mnu_fact_mant_garantias, this.toolStripMenuItem59, this.toolStripMenuItem60 });
             this.mnu_fact_mant_iva.Name = "mnu_fact_mant_iva";
             this.mnu_fact_mant_iva.Text = "Tarifas de IVA";
             this.mnu_fact_mant_grupos.Name = "mnu_fact_mant_grupos";
@@ -1439,6 +1443,10 @@ namespace sam3_api
             this.mnu_cxc_cons_comparatcartera.Name = "mnu_cxc_cons_comparatcartera";
             this.mnu_cxc_cons_comparatcartera.Text = "Resumen comparativo de cartera";
             this.mnu_fact_mant_cupones.Name = "mnu_fact_mant_cupones";
+            this.mnu_fact_mant_promociones.Name = "mnu_fact_mant_promociones";
+            this.mnu_fact_mant_promociones.Text = "Promociones";
+            this.mnu_fact_estad_plancompras_proc.Name = "mnu_fact_estad_plancompras_proc";
+            this.mnu_fact_estad_plancompras_proc.Text = "Proceso estadística planeación de compras";
             this.mnu_fact_mant_cupones.Text = "Cupones";
             this.mnu_ban_mant_disenioflujoefect.Name = "mnu_ban_mant_disenioflujoefect";
             this.mnu_ban_mant_disenioflujoefect.Text = "Diseño de flujo de efectivo";
@@ -1682,7 +1690,8 @@ namespace sam3_api
             this.mnu_fact_procs_cierremens.Click += new System.EventHandler(this.mnu_fact_procs_cierremens_Click);
             this.mnu_fact_proc_facttranscaja.Click += new System.EventHandler(this.mnu_fact_proc_facttranscaja_Click);
             this.mnu_fact_procs_solicitaprobprecs.Click += new System.EventHandler(this.mnu_fact_procs_solicitaprobprecs_Click);
-            this.mnu_fact_proc_facttranscaja.Click += new System.EventHandler(this.mnu_fact_procs_facttranscajas_Click);
+            this.mnu_fact_mant_promociones.Click += new System.EventHandler(this.mnu_fact_mant_promociones_Click);
+            this.mnu_fact_estad_plancompras_proc.Click += new System.EventHandler(this.mnu_fact_estad_plancompras_proc_Click);
             this.mnu_fact_procs_acumulestad.Click += new System.EventHandler(this.mnu_fact_procs_acumulestad_Click);
             this.mnu_fact_cons_preciosyexist.Click += new System.EventHandler(this.mnu_fact_cons_preciosyexist_Click_1);
             this.mnu_fact_cons_facturas.Click += new System.EventHandler(this.mnu_fact_cons_facturas_Click);

@@ -111,7 +111,7 @@ namespace sam3_api
 			m_estado = estado;
 			for (int i = 0; i < m_campos.Length; i++)
 			{
-				m_textos[i].Text = estado == e_estado.e_estado_crear ? "" : Convert.ToString(grid_lista[grid_lista.Row, m_campos[i][0]]);
+				m_textos[i].Text = estado == e_estado.e_estado_modificar ? Convert.ToString(grid_lista[grid_lista.Row, m_campos[i][0]]) : "";
 			}
 			// The key of a stored record is not changed.
 			m_textos[0].ReadOnly = estado != e_estado.e_estado_crear;

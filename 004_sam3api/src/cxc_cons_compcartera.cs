@@ -10,6 +10,8 @@ namespace sam3_api
     public partial class cxc_cons_compcartera : Form
     {
         private sam3_apiclass clscom = new sam3_apiclass();
+        // Server and task prefix of the queries; rol_cons_compcartera sets the payroll ones.
+        protected string m_srv = "srv_cxc", m_modulo = "cxc";
         private bool m_cargando = false;
 
         public cxc_cons_compcartera()
@@ -51,7 +53,7 @@ namespace sam3_api
             loadcircle.Start();
 
             DateTime fechaactual = DateTime.MinValue;
-            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_cons_general_init", "", true);
+            mod_apiresp resp = await clscom.Api_Get(m_srv, m_modulo + "_cons_general_init", "", true);
             if (resp.valido)
             {
                 JObject result = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -176,23 +178,23 @@ namespace sam3_api
                     string urlpart = "";
                     if (combo_tipocons.Text == "CARTERA")
                     {
-                        urlpart = "cxc_reps_rescompcart_cartera";
+                        urlpart = m_modulo + "_reps_rescompcart_cartera";
                     }
                     else if (combo_tipocons.Text == "ANTICIPOS")
                     {
-                        urlpart = "cxc_reps_rescompcont_anticipos";
+                        urlpart = m_modulo + "_reps_rescompcont_anticipos";
                     }
                     else if (combo_tipocons.Text == "VOUCHERS")
                     {
-                        urlpart = "cxc_reps_rescompcont_voucher";
+                        urlpart = m_modulo + "_reps_rescompcont_voucher";
                     }
                     else if (combo_tipocons.Text == "N/CREDITOS")
                     {
-                        urlpart = "cxc_reps_rescompcont_ncs";
+                        urlpart = m_modulo + "_reps_rescompcont_ncs";
                     }
                     string getUrl = "suc=" + sucursal.ToString() + "&fecha1=" + fechad.ToString("yyyy-MM-dd") + "&fecha2=" + fechah.ToString("yyyy-MM-dd") + "&isrep=0";
                     
-                    mod_apiresp resp = await clscom.Api_Get("srv_cxc", urlpart, getUrl, true);
+                    mod_apiresp resp = await clscom.Api_Get(m_srv, urlpart, getUrl, true);
                     if (resp.valido)
                     {
                         DataSet result = JsonConvert.DeserializeObject<DataSet>(resp.content);
@@ -268,20 +270,20 @@ namespace sam3_api
                     string urlpart = "";
                     if (combo_tipocons.Text == "CARTERA")
                     {
-                        urlpart = "cxc_reps_rescompcont_cartera_movs";
+                        urlpart = m_modulo + "_reps_rescompcont_cartera_movs";
                     }
                     else if (combo_tipocons.Text == "ANTICIPOS")
                     {
-                        urlpart = "cxc_reps_rescompcont_anticipos_movs";
+                        urlpart = m_modulo + "_reps_rescompcont_anticipos_movs";
                     }
                     else if (combo_tipocons.Text == "VOUCHERS")
                     {
-                        urlpart = "cxc_reps_rescompcont_voucher_movs";
+                        urlpart = m_modulo + "_reps_rescompcont_voucher_movs";
                     }
 
                     string getUrl = "suc=" + sucursal.ToString() + "&fecha1=" + fechad.ToString("yyyy-MM-dd") + "&fecha2=" + fechah.ToString("yyyy-MM-dd") + "&client=" + cliente.ToString();
 
-                    mod_apiresp resp = await clscom.Api_Get("srv_cxc", urlpart, getUrl, true);
+                    mod_apiresp resp = await clscom.Api_Get(m_srv, urlpart, getUrl, true);
                     if (resp.valido)
                     {
                         DataSet result = JsonConvert.DeserializeObject<DataSet>(resp.content);
@@ -401,7 +403,7 @@ namespace sam3_api
                 // isrep=1 asks the same endpoint the list uses for report data, while the list
                 // sends isrep=0.
                 string getUrl = "suc=" + sucursal.ToString() + "&fecha1=" + fechad.ToString("yyyy-MM-dd") + "&fecha2=" + fechah.ToString("yyyy-MM-dd") + "&isrep=1";
-                clscom.Report_Init("srv_cxc", "cxc_reps_rescompcart_cartera", getUrl, "comparativo", "", "", "");
+                clscom.Report_Init(m_srv, m_modulo + "_reps_rescompcart_cartera", getUrl, "comparativo", "", "", "");
                 // The branch label goes to the report only for a specific branch. When no branch
                 // parameter is given, the report covers all branches.
                 if (sucursal > 0)

@@ -10,6 +10,8 @@ namespace sam3_api
 	public partial class cxc_cons_compcontable : Form
 	{
         private sam3_apiclass clscom = new sam3_apiclass();
+        // Server and task prefix of the queries; rol_cons_compcontable sets the payroll ones.
+        protected string m_srv = "srv_cxc", m_modulo = "cxc";
 
         private bool m_cargando;
 
@@ -53,7 +55,7 @@ namespace sam3_api
             loadcircle.Start();
             DateTime fechaactual = DateTime.MinValue;
 
-            mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_cons_general_init");
+            mod_apiresp resp = await clscom.Api_Get(m_srv, m_modulo + "_cons_general_init");
             if (resp.valido == true)
             {
                 JObject jscontent = JsonConvert.DeserializeObject<JObject>(resp.content);
@@ -189,26 +191,26 @@ namespace sam3_api
                     // the items added in the Load handler. Any other text leaves sservlet empty.
                     if (combo_tipocons.Text == "CARTERA")
                     {
-                        sservlet = "cxc_reps_rescompcont_cartera";
+                        sservlet = m_modulo + "_reps_rescompcont_cartera";
                     }
                     else if (combo_tipocons.Text == "ANTICIPOS")
                     {
-                        sservlet = "cxc_reps_rescompcont_anticipos";
+                        sservlet = m_modulo + "_reps_rescompcont_anticipos";
                     }
                     else if (combo_tipocons.Text == "VOUCHERS")
                     {
-                        sservlet = "cxc_reps_rescompcont_voucher";
+                        sservlet = m_modulo + "_reps_rescompcont_voucher";
                     }
                     else if (combo_tipocons.Text == "N/CREDITOS")
                     {
-                        sservlet = "cxc_reps_rescompcont_ncs";
+                        sservlet = m_modulo + "_reps_rescompcont_ncs";
                     }
 
                     // isrep=0 asks for the on-screen data; the print path sends isrep=1 with the
                     // same suc and date parameters.
                     string sparam = "suc=" + ssuc.ToString() + "&fecha1=" + sfecha1.ToString("yyyy-MM-dd") + "&fecha2=" + sfecha2.ToString("yyyy-MM-dd") + "&isrep=0";
 
-                    mod_apiresp resp = await clscom.Api_Get("srv_cxc", sservlet, sparam);
+                    mod_apiresp resp = await clscom.Api_Get(m_srv, sservlet, sparam);
                     if (resp.valido == true)
                     {
                         DataSet ds = JsonConvert.DeserializeObject<System.Data.DataSet>(resp.content);
@@ -290,19 +292,19 @@ namespace sam3_api
                     // stays empty and the request is sent with no service name.
                     if (combo_tipocons.Text == "CARTERA")
                     {
-                        sservlet = "cxc_reps_rescompcont_cartera_movs";
+                        sservlet = m_modulo + "_reps_rescompcont_cartera_movs";
                     }
                     else if (combo_tipocons.Text == "ANTICIPOS")
                     {
-                        sservlet = "cxc_reps_rescompcont_anticipos_movs";
+                        sservlet = m_modulo + "_reps_rescompcont_anticipos_movs";
                     }
                     else if (combo_tipocons.Text == "VOUCHERS")
                     {
-                        sservlet = "cxc_reps_rescompcont_voucher_movs";
+                        sservlet = m_modulo + "_reps_rescompcont_voucher_movs";
                     }
                     string sparam = "suc=" + ssuc.ToString() + "&fecha1=" + sfecha1.ToString("yyyy-MM-dd") + "&fecha2=" + sfecha2.ToString("yyyy-MM-dd") + "&client=" + sclient.ToString();
 
-                    mod_apiresp resp = await this.clscom.Api_Get("srv_cxc", sservlet, sparam);
+                    mod_apiresp resp = await this.clscom.Api_Get(m_srv, sservlet, sparam);
                     if (resp.valido == true)
                     {
                         DataSet ds = JsonConvert.DeserializeObject<System.Data.DataSet>(resp.content);
@@ -427,7 +429,7 @@ namespace sam3_api
                 string sparam = "suc=" + ssuc.ToString() + "&fecha1=" + sfecha1.ToString("yyyy-MM-dd") + "&fecha2=" + sfecha2.ToString("yyyy-MM-dd") + "&isrep=1";
                 // The report always uses the voucher service, whatever type is selected in
                 // combo_tipocons.
-                clscom.Report_Init("srv_cxc", "cxc_reps_rescompcont_voucher", sparam, "comparativo", "");
+                clscom.Report_Init(m_srv, m_modulo + "_reps_rescompcont_voucher", sparam, "comparativo", "");
                 // Branch 0 is the blank first combo entry, so the branch name is added to the
                 // report only when a specific branch is chosen.
                 if (ssuc > 0)

@@ -9,6 +9,9 @@ namespace sam3_api
     public partial class cxc_proc_cierrecartera
     {
         private int m_esinicial, m_procesado;
+        // Server and task of the closing; the payroll closings (rol_proc_cierrecartera, rol_proc_cierresueldomens) set theirs.
+        protected string m_srv = "srv_cxc", m_tarea = "cxc_proc_cierremensual";
+        protected virtual SamServer.mod_cxc_cierres LeerCierre(Newtonsoft.Json.Linq.JObject rjson) => JsonConvert.DeserializeObject<SamServer.mod_cxc_cierres>(rjson["cxc_cierres"].First.ToString());
         public cxc_proc_cierrecartera()
         {
             InitializeComponent();
@@ -84,14 +87,14 @@ namespace sam3_api
                 this.cmd_reabrir.Enabled = false;
                 this.cmd_cerrarper.Enabled = false;
                 this.cmd_actualizar.Enabled = false;
-                mod_apiresp _getdata = await clscom.Api_Get("srv_cxc", "cxc_proc_cierremensual_init", "", true, e_servidor.local);
+                mod_apiresp _getdata = await clscom.Api_Get(m_srv, m_tarea + "_init", "", true, e_servidor.local);
                 if (_getdata.valido)
                 {
                     var _rjson = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(_getdata.content);
                     // Only the first element of "cxc_cierres" is used. A missing key or an empty
                     // array throws here and is reported by the catch below, leaving the previous
                     // values on screen.
-                    var _obtenido = JsonConvert.DeserializeObject<SamServer.mod_cxc_cierres>(_rjson["cxc_cierres"].First.ToString());
+                    var _obtenido = LeerCierre(_rjson);
                     this.txt_cierreactual.Value = _obtenido.cxccierr_fecha;
                     // Derives the last day of the previous month. A closing date of 31 March goes
                     // to 1 March, back one day to the end of February, and then to month end,
@@ -143,7 +146,7 @@ namespace sam3_api
                 {
                     // The date goes out as yyyy-MM-dd regardless of the dd/MM/yyyy display format.
                     string _queryparams = "cierreactual=" + Mycls.todate(this.txt_cierreactual.Value).ToString("yyyy-MM-dd");
-                    mod_apiresp _data = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_cierremensual_reabrir", _queryparams, true, e_servidor.local);
+                    mod_apiresp _data = await clscom.Api_Post(null, m_srv, m_tarea + "_reabrir", _queryparams, true, e_servidor.local);
                     if (_data.valido == true)
                     {
                         clscom.msginfo("Cierre de módulo actual ha sido eliminado, se ha retrocedido al anterior.", "");
@@ -180,7 +183,7 @@ namespace sam3_api
                     // The end date is always sent. It is either the computed next month-end or the
                     // fixed date set by the supervisor shortcut.
                     _queryparams = _queryparams + "&cierreforzado=" + Mycls.todate(this.txt_periodo_final.Value).ToString("yyyy-MM-dd");
-                    mod_apiresp _data = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_cierremensual_cerrar", _queryparams, true, e_servidor.local);
+                    mod_apiresp _data = await clscom.Api_Post(null, m_srv, m_tarea + "_cerrar", _queryparams, true, e_servidor.local);
                     if (_data.valido == true)
                     {
                         clscom.msginfo("Se ha cerrado el módulo, se avanza al siguiente periodo.", "");

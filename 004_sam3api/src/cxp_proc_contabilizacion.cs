@@ -21,6 +21,8 @@ namespace sam3_api
         /// </summary>
         private DateTime last_fecha = DateTime.MinValue;
         private sam3_apiclass clscom = new sam3_apiclass();
+        // Server, task prefix, posting task and process name; the payroll postings set theirs.
+        protected string m_srv = "srv_cxp", m_modulo = "cxp", m_tarea = "cxp_proc_contabilizar", m_proceso = "CXP_CONTABILIZAR";
         public cxp_proc_contabilizacion()
         {
             //Llamada necesaria para el diseñador.
@@ -72,7 +74,7 @@ namespace sam3_api
             {
 
                 this.loadcircle.Start();
-                mod_apiresp x = await clscom.Api_Get("srv_cxp", "cxp_procesos_init", "", true);
+                mod_apiresp x = await clscom.Api_Get(m_srv, m_modulo + "_procesos_init", "", true);
                 if (x.valido == true)
                 {
                     JObject jobj_resp = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -89,7 +91,7 @@ namespace sam3_api
                 // pid=0 asks for the process currently running on the server, so a posting started
                 // earlier, from this or another machine, can be picked up and followed instead of
                 // starting a second one.
-                x = await clscom.Api_Get("srv_cxp", "cxp_procesos_estado", "pid=0", true);
+                x = await clscom.Api_Get(m_srv, m_modulo + "_procesos_estado", "pid=0", true);
                 if (x.valido == true)
                 {
                     SamServer.mod_mant_procesos proceso = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(x.content);
@@ -97,7 +99,7 @@ namespace sam3_api
                     {
                         // Only a running posting job is adopted; any other running process makes
                         // the server busy and the form stays idle.
-                        if (proceso.proc_proceso == "CXP_CONTABILIZAR")
+                        if (proceso.proc_proceso == m_proceso)
                         {
                             this.IniciarProceso(true);
                             this.label_mensaje.Text = "PROCESANDO: [" + proceso.proc_estado1 + "] " + proceso.proc_estado2;
@@ -189,7 +191,7 @@ namespace sam3_api
 
                     // Dates are sent as yyyy-MM-dd regardless of the dd/MM/yyyy display format.
                     string param = "fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
-                    mod_apiresp response = await clscom.Api_Post(null, "srv_cxp", "cxp_proc_contabilizar_runasync", param, true);
+                    mod_apiresp response = await clscom.Api_Post(null, m_srv, m_tarea + "_runasync", param, true);
                     if (response.valido == true)
                     {
                         // The response body is the new process id, used by every later status
@@ -206,7 +208,7 @@ namespace sam3_api
                         // One immediate status read fills the panel without waiting for the first
                         // timer tick; if the job already finished, the form goes back to idle and
                         // no polling starts.
-                        response = await clscom.Api_Get("srv_cxp", "cxp_procesos_estado", "pid=" + txt_pid.Text, true);
+                        response = await clscom.Api_Get(m_srv, m_modulo + "_procesos_estado", "pid=" + txt_pid.Text, true);
                         if (response.valido == true)
                         {
                             SamServer.mod_mant_procesos proc = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(response.content);
@@ -287,7 +289,7 @@ namespace sam3_api
 
                     // Asks for the status of the job whose id the start call returned into
                     // txt_pid; the shown screen keeps that id only in this text box.
-                    mod_apiresp response = await clscom.Api_Get("srv_cxp", "cxp_procesos_estado", "pid=" + txt_pid.Text, true);
+                    mod_apiresp response = await clscom.Api_Get(m_srv, m_modulo + "_procesos_estado", "pid=" + txt_pid.Text, true);
                     if (response.valido == true)
                     {
                         SamServer.mod_mant_procesos proc = JsonConvert.DeserializeObject<SamServer.mod_mant_procesos>(response.content);

@@ -435,7 +435,7 @@ namespace sam3_api
             this.txt_cta_banco.NumericInput = false;
             this.txt_cta_banco.Size = new System.Drawing.Size(136, 20);
             this.txt_cta_banco.TabIndex = 1;
-            this.txt_cta_banco.Tag = null;
+            this.txt_cta_banco.Tag = "";
             this.txt_cta_banco.TextDetached = true;
             this.txt_cta_banco.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_cta_banco.WordWrap = false;

@@ -295,7 +295,7 @@ namespace sam3_api
             this.txt_cuenta.NumericInput = false;
             this.txt_cuenta.Size = new System.Drawing.Size(136, 20);
             this.txt_cuenta.TabIndex = 1;
-            this.txt_cuenta.Tag = null;
+            this.txt_cuenta.Tag = "";
             this.txt_cuenta.TextDetached = true;
             this.txt_cuenta.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_cuenta.WordWrap = false;

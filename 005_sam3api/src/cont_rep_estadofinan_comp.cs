@@ -27,8 +27,8 @@ namespace sam3_api
             txt_anio2.Value = DateTime.Now.Year;
             // Both months default to last month, taken by number. In January this gives 12 while
             // the years stay last year and this year.
-            combo_mes1.SelectedIndex = combo_mes1.FindStringExact(DateTime.Now.AddMonths(-1).Month.ToString());
-            combo_mes2.SelectedIndex = combo_mes2.FindStringExact(DateTime.Now.AddMonths(-1).Month.ToString());
+            combo_mes1.SelectedIndex = combo_mes1.FindStringExact(DateTime.Now.AddMonths(-1).Month.ToString(), 0, 1);
+            combo_mes2.SelectedIndex = combo_mes2.FindStringExact(DateTime.Now.AddMonths(-1).Month.ToString(), 0, 1);
             CargarListas();
         }
         private void cont_rep_movimientos_FormClosed(object sender, FormClosedEventArgs e)

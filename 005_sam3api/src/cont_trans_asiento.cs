@@ -134,7 +134,7 @@ namespace sam3_api
         /// <summary>Adds a stored line, already valid.</summary>
         protected void Detalle_Cargar(string cuenta, string nombre, long anexo, int suc, decimal debito, decimal credito)
         {
-            grid_detalle.AddItem(cuenta + sam3_core.vbTab + nombre);
+            grid_detalle.AddItem(sam3_core.vbTab + cuenta + sam3_core.vbTab + nombre);
             int r = grid_detalle.Rows.Count - 1;
             grid_detalle[r, "anexo"] = anexo;
             grid_detalle[r, "suc"] = suc;

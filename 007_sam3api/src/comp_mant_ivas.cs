@@ -274,7 +274,7 @@ public class comp_mant_ivas : Form
     // botones de commandos
     private void Limpiar_Campos()
     {
-        txt_numero.Value = "";
+        txt_numero.Value = null;
         combo_categoria.SelectedIndex = 0;
         combo_accion.SelectedIndex = 0;
         txt_fecha_validez.Value = null;

@@ -428,6 +428,7 @@ namespace sam3_api
                 if (combo_destino.ListCount > 0)
                 {
                     combo_destino.Splits[0].DisplayColumns[1].Visible = false;
+                    combo_destino.SelectedIndex = 0;
                 }
             }
             catch (Exception ex)

@@ -117,9 +117,7 @@ namespace sam3_api
 		{
 			combo_impresora.ClearItems();
 			combo_impresora.AddItem("[VISTA PRELIMINAR];V");
-			string[] installedPrinters = new string[PrinterSettings.InstalledPrinters.Count];
-			PrinterSettings.InstalledPrinters.CopyTo(installedPrinters, 0);
-			foreach (string text in installedPrinters)
+			foreach (string text in PrinterSettings.InstalledPrinters)
 			{
 				combo_impresora.AddItem(text + ";G");
 			}

@@ -386,15 +386,15 @@ namespace sam3_api
 				txt_vendedor_nombre.Text = "VENTAS DE OFICINA/LOCAL";
 				ClienteSetCrearModo(false);
 				Detalle_AgregarLinea(0);
+				if (combo_grupo.ListCount > 0)
+				{
+					combo_grupo.SelectedIndex = 0;
+				}
 				if (combo_autorizacion.ListCount > 0)
 				{
 					combo_autorizacion.SelectedIndex = 0;
 				}
 				combo_autorizacion.Enabled = m_permiso_modtalon;
-				if (combo_grupo.ListCount > 0)
-				{
-					combo_grupo.SelectedIndex = 0;
-				}
 				if (combo_motivo.ListCount > 0)
 				{
 					combo_motivo.SelectedIndex = 0;

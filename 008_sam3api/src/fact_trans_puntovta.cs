@@ -276,12 +276,6 @@ namespace sam3_api
                     ClienteSetCrearModo(false);
 
                     Detalle_AgregarLinea(0);
-                    if(combo_autorizacion.ListCount>0)
-                    { combo_autorizacion.SelectedIndex = 0; }
-                    // Only users with the receipt-book permission may pick another authorization;
-                    // otherwise the first entry stays.
-                    combo_autorizacion.Enabled = m_permiso_modtalon;
-
                     if (combo_grupo.ListCount > 0)
                     { combo_grupo.SelectedIndex = 0; }
                     
@@ -289,6 +283,11 @@ namespace sam3_api
                     // Column 0 holds the zero-padded display text "01 - ...", which would not
                     // match.
                     combo_formapago.SelectedIndex = combo_formapago.FindStringExact(m_def_fpago.ToString("0"), 0, 1);
+                    if(combo_autorizacion.ListCount>0)
+                    { combo_autorizacion.SelectedIndex = 0; }
+                    // Only users with the receipt-book permission may pick another authorization;
+                    // otherwise the first entry stays.
+                    combo_autorizacion.Enabled = m_permiso_modtalon;
                     txt_vence.Value = txt_fecha.Value;
 
                     if (combo_autorizacion.ListCount>0)

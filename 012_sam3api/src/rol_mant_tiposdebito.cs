@@ -17,6 +17,8 @@ namespace sam3_api
         //Asignación de valores de la clase--------------------
         private e_estado m_estado;
         private bool pendiente = false;
+        // Kind of note types this screen keeps (rol_mant_tiposcredito keeps "CRE").
+        protected string m_tipo = "DEB";
 
         // -Eventos
         public rol_mant_tiposdebito()
@@ -121,7 +123,7 @@ namespace sam3_api
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
                 mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_tiponotas_lista",
-                "tipo=DEB&buscar=" + this.txt_buscar.Text + (getgrupos ? "&getgrp=1" : "&getgrp=0"));
+                "tipo=" + m_tipo + "&buscar=" + this.txt_buscar.Text + (getgrupos ? "&getgrp=1" : "&getgrp=0"));
                 if (resp.valido == true)
                 {
                     Newtonsoft.Json.Linq.JObject content = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content); //convetir en obj
@@ -233,7 +235,7 @@ namespace sam3_api
                     Limpiar_Campos();
                     // The abbreviation is the key the server uses to find the entry.
                     string abrv = grid_lista[grid_lista.Row, "roltnot_abreviacion"].ToString(); ;
-                    mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_tiponotas_get", "tipo=DEB&abrv=" + abrv);
+                    mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_tiponotas_get", "tipo=" + m_tipo + "&abrv=" + abrv);
                     if (resp.valido == true)
                     {
                         SamServer.mod_rol_tiponotas data = Newtonsoft.Json.JsonConvert.DeserializeObject
@@ -286,7 +288,7 @@ namespace sam3_api
                     string rowid = grid_lista[grid_lista.Row, "roltnot_abreviacion"].ToString();
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "roltnot_descripcion"].ToString() + "?"))
                     {
-                        mod_apiresp resp = await clscom.Api_Post(null, "srv_rol", "rol_mant_tiponotas_del", "tipo=DEB&abrv=" + rowid);
+                        mod_apiresp resp = await clscom.Api_Post(null, "srv_rol", "rol_mant_tiponotas_del", "tipo=" + m_tipo + "&abrv=" + rowid);
                         if (resp.valido == true)
                         {
                             // Only the local row is removed; the list is not fetched again after a
@@ -330,7 +332,7 @@ namespace sam3_api
                 SamServer.mod_rol_tiponotas data = new SamServer.mod_rol_tiponotas();
                 // This screen handles only debit types ("DEB"). The iess and beneficios flags are
                 // always sent as 0.
-                data.roltnot_tipo = "DEB";
+                data.roltnot_tipo = m_tipo;
                 data.roltnot_abreviacion = txt_abreviacion.Text;
                 data.roltnot_descripcion = txt_descripcion.Text;
                 data.roltnot_cta = txt_cuenta.Text;

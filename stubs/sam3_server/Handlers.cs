@@ -76,11 +76,37 @@ namespace sam3_server
             // stock and kardex computed from the inventory transactions (Handlers.inventory.cs)
             ["inv_stock"] = (s, r, d) => s.InvStock(r, d),
             ["inv_kardex"] = (s, r, d) => s.InvKardex(r),
+            ["inv_tipos"] = (s, r, d) => s.InvTipos(r, d),
+            ["inv_conteo"] = (s, r, d) => s.InvConteoProc(r),
+            ["inv_conteo_save"] = (s, r, d) => s.InvConteoSave(r),
+            ["inv_existdet"] = (s, r, d) => s.InvExistDet(r, d),
+            // sales maintenance (Handlers.salesmaint.cs)
+            ["fact_garantias_lista"] = (s, r, d) => s.GarantiasLista(r, d),
+            ["fact_cajaxusuario_lista"] = (s, r, d) => s.CajaxUsuarioLista(r),
+            ["fact_cajaxusuario_caja"] = (s, r, d) => s.CajaxUsuarioSave(r, null),
+            ["fact_cajaxusuario_auth"] = (s, r, d) => s.CajaxUsuarioSave(r, ""),
+            ["fact_cajaxusuario_auth2"] = (s, r, d) => s.CajaxUsuarioSave(r, "2"),
+            ["fact_cajaxusuario_authnc"] = (s, r, d) => s.CajaxUsuarioSave(r, "nc"),
+            ["fact_cajaxusuario_delete"] = (s, r, d) => s.CajaxUsuarioSave(r, null, true),
+            ["fact_precxsucs_init"] = (s, r, d) => s.PrecSucsInit(r, d),
+            ["fact_precxsucs_seleccion"] = (s, r, d) => s.PrecSucsSeleccion(r),
+            ["fact_precxsucs_lista"] = (s, r, d) => s.PrecSucsLista(r),
+            ["fact_metas_lista"] = (s, r, d) => s.MetasLista(r, d),
+            ["fact_metas_save"] = (s, r, d) => s.MetasSave(r, d),
             // purchases and payables (Handlers.purchases.cs)
             ["cxp_proveedor_buscar"] = (s, r, d) => s.ProveedorBuscar(r, d),
             ["cxp_nota_ver"] = (s, r, d) => s.NotaVer(r, d),
             ["comp_anexo_save"] = (s, r, d) => s.AnexoSave(r, d),
             ["comp_ordenes_lineas"] = (s, r, d) => s.OrdenesLineas(r),
+            ["comp_analisis_ids"] = (s, r, d) => s.AnalisisIds(r, d),
+            // journal entry approval (Handlers.accounting.cs)
+            ["cont_diario_aprobar"] = (s, r, d) => s.DiarioAprobar(r, d),
+            ["efact_emisores"] = (s, r, d) => s.Emisores(r, d),
+            // receivables (Handlers.receivables.cs)
+            ["cxc_banco_save"] = (s, r, d) => s.BancoSave(r, d),
+            // payroll (Handlers.payroll.cs)
+            ["rol_revisa"] = (s, r, d) => s.RolRevisa(r),
+            ["rol_deudas"] = (s, r, d) => s.RolDeudas(r),
         };
 
         // ---------------------------------------------------------------- sign-in and session
@@ -547,8 +573,8 @@ namespace sam3_server
                 if (u is "CAJA_DESC" or "USERCAJA_DESC") return Store.Str(cajarec?["caja_descripcion"]);
                 if (u == "EMPRESA") return Store.Str(r.Cia["cia_nombre"]);
                 if (u == "RUC") return Store.Str(r.Cia["cia_ruc"]);
-                // No period has been closed unless a closing date was stored.
-                return ConfigValue(r, k) ?? (u.StartsWith("FECHACIERRE") ? "2000-01-01T00:00:00" : "");
+                // No period has been closed unless a closing date was stored (also the monthly payroll's).
+                return ConfigValue(r, k) ?? (u.StartsWith("FECHACIERRE") || u == "CIERRE_ROLMENSUAL" ? "2000-01-01T00:00:00" : "");
             }
             var o = new JsonObject();
             foreach (string k in new[] { "FECHAACTUAL", "HORAACTUAL", "SUCURSAL_DEFAULT", "DEFAULT_SUCURSAL", "SUCURSAL_DESC", "PERMISO" }.Concat(keys ?? new string[0]))

@@ -1,6 +1,7 @@
 // Part of the stand-in for the ERP's REST server: the inventory answers that are computed from
 // the stored transactions ("inv_transacciones", one record per document: inv_trnhead + inv_trndet)
-// and not just stored and read: the stock of the articles in a warehouse and the kardex of one.
+// and not just stored and read: the stock of the articles in a warehouse and per warehouse, the
+// kardex of one, the physical count sheet of a day.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,6 +48,79 @@ namespace sam3_server
             var cfg = ConfigRow(r, d.Config);
             cfg["registros"] = res.Count;
             return Answer.Json(new JsonObject { ["inv_articulos"] = res, ["config"] = new JsonArray(cfg) });
+        }
+
+        /// <summary>A document screen's init or stored document with its lookup lists, whose kinds of
+        /// movement ("inv_tipo_ie") are those of the screen's direction only: query "ie", I or E.</summary>
+        private Answer InvTipos(Req r, TaskDef d)
+        {
+            var a = d.Op == "get" ? OpGet(r, d, "Registro no encontrado.") : OpInit(r, d);
+            if (a.Status != 200 || JsonNode.Parse(a.Body) is not JsonObject o || o["inv_tipo_ie"] is not JsonArray tipos || r.P("ie") == "") return a;
+            o["inv_tipo_ie"] = new JsonArray(tipos.OfType<JsonObject>().Where(t => Store.Same(Store.Str(t["ie_tipo"]), r.P("ie"))).Select(t => (JsonNode)t.DeepClone()).ToArray());
+            return Answer.Json(o);
+        }
+
+        /// <summary>Physical count of warehouse "bodega" on "fecha" ("inv_conteo", one row per article of
+        /// line "linea" and brand "marca", 0 = all): each row gets the stock of that day from the
+        /// transactions; counts already typed stay.</summary>
+        private Answer InvConteoProc(Req r)
+        {
+            int bod = (int)Store.Num(JsonValue.Create(r.P("bodega"))), linea = (int)Store.Num(JsonValue.Create(r.P("linea"))), marca = (int)Store.Num(JsonValue.Create(r.P("marca")));
+            DateTime fecha = (Store.Date(r.P("fecha")) ?? DateTime.Today).Date;
+            string dia = fecha.ToString("yyyy-MM-dd");
+            var stock = InvMovimientos().Where(m => m.bod == bod && (Store.Date(Store.Str(m.head["htrn_fecha"])) ?? DateTime.MinValue).Date <= fecha)
+                .GroupBy(m => Store.Str(m.line["dtrn_articulo"]).Trim().ToUpperInvariant()).ToDictionary(g => g.Key, g => g.Sum(m => m.cant));
+            var rows = st.Rows("inv_conteo");
+            foreach (var a in st.Rows("inv_articulos").OfType<JsonObject>().Where(a => (linea == 0 || Store.Num(a["art_linea"]) == linea) && (marca == 0 || Store.Num(a["art_marca"]) == marca)))
+            {
+                string art = Store.Str(a["art_codigo"]).Trim();
+                var c = rows.OfType<JsonObject>().FirstOrDefault(x => Store.Num(x["conteo_bodega"]) == bod && Store.Str(x["conteo_fecha"]) == dia && Store.Same(Store.Str(x["conteo_articulo"]), art));
+                if (c == null) rows.Add(c = new JsonObject { ["conteo_fecha"] = dia, ["conteo_bodega"] = bod, ["conteo_articulo"] = art, ["conteo_conteo"] = 0, ["conteo_ajustar"] = 0, ["conteo_facturar"] = 0, ["conteo_modificado"] = 0 });
+                decimal s = stock.GetValueOrDefault(art.ToUpperInvariant());
+                c["conteo_descripcion"] = Store.Str(a["art_descripcion"]);
+                c["conteo_codigo"] = Store.Str(a["art_codaux"]);
+                c["conteo_stock_sald"] = s;
+                c["conteo_diferencia"] = s - Store.Num(c["conteo_conteo"]);
+            }
+            st.Save("inv_conteo");
+            return Answer.Json(new JsonObject { ["config"] = new JsonArray(new JsonObject { ["CONTEOBLOQUEADO"] = 0 }) });
+        }
+
+        /// <summary>The counts typed (a posted array of conteo rows) stored on the rows of their day, warehouse and article.</summary>
+        private Answer InvConteoSave(Req r)
+        {
+            var rows = st.Rows("inv_conteo");
+            foreach (var n in (r.Body as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+            {
+                string dia = (Store.Date(Store.Str(n["conteo_fecha"])) ?? DateTime.Today).ToString("yyyy-MM-dd");
+                var c = rows.OfType<JsonObject>().FirstOrDefault(x => Store.Num(x["conteo_bodega"]) == Store.Num(n["conteo_bodega"]) && Store.Str(x["conteo_fecha"]) == dia && Store.Same(Store.Str(x["conteo_articulo"]), Store.Str(n["conteo_articulo"])))
+                    ?? throw new Refusal(404, "El artículo " + Store.Str(n["conteo_articulo"]) + " no está en el conteo de ese día.");
+                foreach (var f in new[] { "conteo_conteo", "conteo_diferencia", "conteo_ajustar" }) c[f] = Store.Num(n[f]);
+            }
+            st.Save("inv_conteo");
+            return Answer.Text("1");
+        }
+
+        /// <summary>Stock of each article in every warehouse ("inv_existencias": description, code,
+        /// total, then one column per warehouse in the order of "inv_bodegas"), of line "linea"
+        /// (0 = all), matching "buscar"; with "solostock" 1 only the articles that have stock.</summary>
+        private Answer InvExistDet(Req r, TaskDef d)
+        {
+            int linea = (int)Store.Num(JsonValue.Create(r.P("linea")));
+            var bods = st.Rows("inv_bodegas").OfType<JsonObject>().ToList();
+            var stock = InvMovimientos().GroupBy(m => (Store.Str(m.line["dtrn_articulo"]).Trim().ToUpperInvariant(), m.bod)).ToDictionary(g => g.Key, g => g.Sum(m => m.cant));
+            var rows = new JsonArray();
+            foreach (var a in st.Rows("inv_articulos").OfType<JsonObject>().Where(a => (linea == 0 || Store.Num(a["art_linea"]) == linea) && Matches(r, d, a)))
+            {
+                string art = Store.Str(a["art_codigo"]).Trim();
+                var porbod = bods.Select(b => stock.GetValueOrDefault((art.ToUpperInvariant(), (int)Store.Num(b["bod_numero"])))).ToList();
+                if (r.P("solostock") == "1" && porbod.Sum() == 0) continue;
+                var o = new JsonObject { ["art_descripcion"] = Store.Str(a["art_descripcion"]), ["art_codigo"] = art, ["stock_total"] = porbod.Sum() };
+                for (int i = 0; i < bods.Count; i++) o["stock_bod" + Store.Num(bods[i]["bod_numero"])] = porbod[i];
+                rows.Add(o);
+            }
+            var lista = new JsonArray(bods.Select(b => (JsonNode)new JsonObject { ["bod_numero"] = b["bod_numero"]?.DeepClone(), ["bod_nombre"] = Store.Str(b["bod_nombre"]), ["bodxusr_select"] = 1 }).ToArray());
+            return Answer.Json(new JsonObject { ["inv_existencias"] = rows, ["inv_bodegas"] = lista, ["config"] = new JsonArray(new JsonObject { ["registros"] = rows.Count }) });
         }
 
         /// <summary>Kardex of article "art" in warehouse "bod" between fecha1 and fecha2: the

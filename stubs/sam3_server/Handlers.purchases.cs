@@ -1,7 +1,7 @@
 // Part of the stand-in for the ERP's REST server: what the purchases and payables screens need beyond
 // the table (tasks.purchases.json): the supplier search by number or by document, the note view that
-// reads either kind of payables note, the purchase lines of the orders a purchase settles, and the annex
-// fields of a saved purchase.
+// reads either kind of payables note, the purchase lines of the orders a purchase settles, the annex
+// fields of a saved purchase, and the stored settings of the rotation analyses.
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -46,6 +46,17 @@ namespace sam3_server
                 if (kv.Key.StartsWith("comph_ats_") || m_anexo.Contains(kv.Key)) head[kv.Key] = kv.Value?.DeepClone();
             st.Save(d.Coll);
             return Answer.Text("1");
+        }
+
+        /// <summary>The stored settings of the rotation analyses (comp_cons_estad_analisisrot_crear), newest
+        /// id first, as the bare list the screen reads: "id" picks one, "limit" caps how many.</summary>
+        private Answer AnalisisIds(Req r, TaskDef d)
+        {
+            string id = r.P("id").Trim();
+            int limit = (int)Store.Num(JsonValue.Create(r.P("limit")));
+            var rows = st.Rows(d.Coll).OfType<JsonObject>().Where(x => id == "" || Store.Same(Store.Str(x["id"]), id))
+                .OrderByDescending(x => Store.Str(x["id"])).Take(limit > 0 ? limit : int.MaxValue).Select(x => (JsonNode)Store.Public(x));
+            return Answer.Json(new JsonArray(rows.ToArray()));
         }
 
         /// <summary>The lines still to receive of the orders posted (tipo, bodega, numero, ...), as

@@ -1,0 +1,289 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
+using C1.Win.C1Input;
+using sam3_api;
+using Xunit;
+
+namespace sam3_tests
+{
+    /// <summary>
+    /// Sales documents (fact_trans_*): each entry that saves creates its document from its menu item, with
+    /// lines, and finds it listed after the screen is reopened; then the totals, taxes and the checks the
+    /// screens make before saving.
+    /// </summary>
+    public class SalesDocumentsTests
+    {
+        private const BindingFlags NP = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static async Task<Form> Open(Form main, string item, string form)
+        {
+            Ui.MenuItem(main, item).PerformClick();
+            await Ui.Until(() => Ui.Open(form) != null, form);
+            // The screen has loaded once its spinner stops.
+            var spin = Ui.Open(form).Controls.Find("loadcircle", true).FirstOrDefault();
+            await Task.Delay(300);
+            await Ui.Until(() => spin == null || !spin.Visible, "carga de " + form);
+            return Ui.Open(form);
+        }
+
+        // An editor opened from a list or the menu is ready once its warehouse is loaded.
+        private static async Task<Form> Editor(string form)
+        {
+            await Ui.Until(() => Ui.Open(form) != null && Mycls.toint((Ui.Open(form).Controls.Find("txt_bodega", true).FirstOrDefault() as C1NumericEdit)?.Value ?? 1) > 0, form);
+            return Ui.Open(form);
+        }
+
+        // Buttons that open a modal dialog are clicked from the message loop, so the test goes on.
+        private static void Click(Form f, string button) => f.BeginInvoke((Action)(() => Ui.Find<Button>(f, button).PerformClick()));
+
+        private static decimal Num(Form f, string name) => Mycls.todec(Ui.Find<C1NumericEdit>(f, name).Value);
+
+        private static async Task Listed(Form list, string col, string text)
+        {
+            var grid = Ui.Find<C1FlexGrid>(list, "grid_lista");
+            await Ui.Until(() => grid.Cols[col] != null && Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).Any(r => grid[r, col]?.ToString() == text), text + " en " + list.Name);
+        }
+
+        // A cell edited as the user does: the grid's editor opens on it, takes the text and closes.
+        private static void Edit(C1FlexGrid g, int row, string col, object text)
+        {
+            g.Select(row, g.Cols[col].Index);
+            typeof(C1FlexGridBase).GetMethod("StartEditing", NP).Invoke(g, new object[] { row, g.Cols[col].Index, null });
+            g.Editor.Text = text.ToString();
+            typeof(C1FlexGridBase).GetMethod("FinishEditing", NP).Invoke(g, new object[] { false });
+        }
+
+        /// <summary>Types the lines (article, quantity) into a document's detail grid; Down opens the next line.</summary>
+        private static async Task Lines(Form f, params (string art, decimal qty)[] lines)
+        {
+            var g = Ui.Find<C1FlexGrid>(f, "grid_detalle");
+            foreach (var (art, qty) in lines)
+            {
+                int row = g.Rows.Count - 1;
+                if ((g[row, "articulo"]?.ToString() ?? "") != "")
+                {
+                    g.Select(row, g.Cols["articulo"].Index);
+                    typeof(Control).GetMethod("OnKeyDown", NP).Invoke(g, new object[] { new KeyEventArgs(Keys.Down) });
+                    row = g.Rows.Count - 1;
+                }
+                Edit(g, row, "articulo", art);
+                await Ui.Until(() => (g[row, "descripcion"]?.ToString() ?? "") != "", "artículo " + art);
+                Edit(g, row, "cantidad", qty);
+            }
+        }
+
+        // What a company sets up before selling: VAT, an authorization, two articles
+        // (one taxed), the walk-in and one identified client, and its sales settings.
+        private static async Task Company()
+        {
+            var api = new sam3_apiclass();
+            await api.Api_Post(new { iva_codigo = 1, iva_descripcion = "IVA 15%", iva_fvalidez = new DateTime(2000, 1, 1), iva_valor = 15m, iva_activo = 1 }, "srv_fact", "fact_mant_ivas_save", "", false);
+            await api.Api_Post(new { auth_autorizacion = "0000000001", auth_doc = "F", auth_establecimiento = 1, auth_local = 1, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 1, auth_sucursal = 1, auth_default = 1 }, "srv_fact", "fact_mant_authdocs_save", "", false);
+            foreach (var (code, name, iva, price) in new[] { ("A1", "ARTICULO CON IVA", 1, 10m), ("A2", "ARTICULO SIN IVA", 0, 5m) })
+                await api.Api_Post(new { art_codigo = code, art_descripcion = name, art_cobra_iva = iva, art_manstock = 0, art_precio1 = price, art_precio2 = price, art_precio3 = price, art_precio4 = price, art_desc1 = 0m, art_series = 0, art_tiposerie = "", art_descedit = 0, art_preciovariable = 0, art_activo = 1 }, "srv_inv", "inv_mant_productos_save", "", false);
+            foreach (var (num, name, tdoc, doc) in new[] { (1, "CONSUMIDOR FINAL", "F", "9999999999999"), (2, "CLIENTE DE PRUEBA", "C", "1710034065") })
+                await api.Api_Post(new { cxc_clientes = new { cliente_num = num, cliente_nombre = name, cliente_tdoc = tdoc, cliente_doc = doc, cliente_tipo = 1, cliente_inactivo = 0, cliente_vendedor = 0 } }, "srv_cxc", "cxc_mant_clientes_save", "", false);
+            foreach (var (desc, num) in new[] { ("DECIMAL_CALCULO", 2), ("DECIMAL_PRECIO_TRN", 2), ("LIMITE_CONSUMIDOR", 200) })
+                await api.Api_Post(new { config_grupo = "FACTURACION", config_desc = desc, config_tipo = "N", config_str = "", config_num = num }, "srv_app", "sist_compania_configsave", "", false);
+        }
+
+        private static void Run(Func<Form, Task> body)
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Company();
+                try { await body(main); }
+                finally
+                {
+                    // Documents with a clock stop it when they close.
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.IsMdiChild).ToList()) f.Close();
+                    await Task.Delay(300);
+                }
+            }, 120000);
+        }
+
+        [Fact]
+        public void Proformas_FromTheListAndTheQuickEntry_AreListed()
+        {
+            Run(async main =>
+            {
+                var list = await Open(main, "mnu_fact_trans_proformas", "fact_trans_proformas");
+                Click(list, "cmd_nuevo");
+                var f = await Editor("fact_trans_proformas_data");
+                await Lines(f, ("A1", 2), ("A2", 3));
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "proforma grabada");
+                Ui.MenuItem(main, "mnu_fact_trans_rapidproforma").PerformClick();
+                f = await Editor("fact_trans_proformas_data");
+                await Lines(f, ("A2", 1));
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "proforma rápida grabada");
+                list.Close();
+                list = await Open(main, "mnu_fact_trans_proformas", "fact_trans_proformas");
+                await Listed(list, "profh_total_prof", "38");
+                await Listed(list, "profh_total_prof", "5");
+            });
+        }
+
+        [Fact]
+        public void Factura_QuickEntryWithCash_IsListed()
+        {
+            Run(async main =>
+            {
+                Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
+                var f = await Editor("fact_trans_facturas_data");
+                await Lines(f, ("A1", 3), ("A2", 1));
+                Ui.Find<C1NumericEdit>(f, "txt_pagos_efectivo").Value = 50m;
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "factura grabada");
+                var list = await Open(main, "mnu_fact_trans_emisionfacturas", "fact_trans_facturas");
+                await Listed(list, "facth_totalfact", "39.5");
+            });
+        }
+
+        [Fact]
+        public void PuntoDeVenta_SalePaidInCash_IsListedWithTheInvoices()
+        {
+            Run(async main =>
+            {
+                var f = await Open(main, "mnu_fact_trans_puntoventa", "fact_trans_puntovta");
+                await Ui.Until(() => Ui.Find<Control>(f, "grid_detalle").Enabled, "venta nueva");
+                await Lines(f, ("A1", 1), ("A2", 1));
+                Click(f, "cmd_pago_addefe");
+                await Ui.Until(() => Ui.Open("fact_trans_puntovta_pagefe") != null, "pago en efectivo");
+                Ui.Find<Button>(Ui.Open("fact_trans_puntovta_pagefe"), "cmd_aceptar").PerformClick();
+                await Ui.Until(() => Num(f, "txt_pagos") == 16.5m, "pago registrado");
+                Click(f, "cmd_grabar");
+                var g = Ui.Find<C1FlexGrid>(f, "grid_detalle");
+                await Ui.Until(() => g.Rows.Count < 2 || (g[1, "articulo"]?.ToString() ?? "") == "", "venta grabada");
+                var list = await Open(main, "mnu_fact_trans_emisionfacturas", "fact_trans_facturas");
+                await Listed(list, "facth_totalfact", "16.5");
+            });
+        }
+
+        // Documents opened from their list's "Nuevo" for the identified client.
+        [Theory]
+        [InlineData("mnu_fact_trans_nds", "fact_trans_nds", "fact_trans_nds_data", "facth_totalfact", "44.5")]
+        [InlineData("mnu_fact_trans_actas", "fact_trans_actasentg", "fact_trans_actasentg_data", "acth_totalfact", "44.5")]
+        public void NotaDeDebitoYActa_ForAClient_AreListed(string item, string list, string editor, string col, string total)
+        {
+            Run(async main =>
+            {
+                var l = await Open(main, item, list);
+                Click(l, "cmd_nuevo");
+                var f = await Editor(editor);
+                Ui.Find<C1NumericEdit>(f, "txt_cliente").Value = 2;
+                f.ValidateChildren();
+                await Ui.Until(() => Ui.Find<Control>(f, "txt_cliente_nombre").Text == "CLIENTE DE PRUEBA", "cliente");
+                await Lines(f, ("A1", 3), ("A2", 2));
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "documento grabado");
+                l.Close();
+                l = await Open(main, item, list);
+                await Listed(l, col, total);
+            });
+        }
+
+        [Fact]
+        public void Comisiones_SettlementEnteredByHand_IsListed()
+        {
+            Run(async main =>
+            {
+                var l = await Open(main, "mnu_fact_trans_liqcomisiones", "fact_trans_comisiones");
+                Click(l, "cmd_nuevo");
+                await Ui.Until(() => Ui.Open("fact_trans_comisiones_data") != null, "liquidación nueva");
+                var f = Ui.Open("fact_trans_comisiones_data");
+                await Task.Delay(500);
+                Ui.Find<C1NumericEdit>(f, "txt_vendedor").Value = 1;
+                Click(f, "cmd_calcular");
+                await Ui.Until(() => Ui.Messages.Count > 0, "cálculo");
+                Assert.Equal("Este servidor no calcula comisiones: ingrese los valores de la liquidación.", Ui.Messages[0]);
+                Ui.Find<Control>(f, "txt_concepto").Text = "LIQUIDACION DE PRUEBA";
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => Ui.Open("fact_trans_comisiones_print") != null, "impresión de la liquidación");
+                Ui.Open("fact_trans_comisiones_print").Close();
+                await Ui.Until(() => f.IsDisposed, "liquidación grabada");
+                l.Close();
+                l = await Open(main, "mnu_fact_trans_liqcomisiones", "fact_trans_comisiones");
+                // A settlement is dated at the end of the month it settles.
+                Ui.Find<C1DateEdit>(l, "txt_fecha1").Value = DateTime.Today.AddMonths(-2);
+                Click(l, "cmd_actualizar");
+                await Listed(l, "liq_numero", "1");
+            });
+        }
+
+        private static async Task Said(string text)
+        {
+            try { await Ui.Until(() => Ui.Messages.Contains(text), text); }
+            catch (TimeoutException) { throw new Exception("Falta el mensaje «" + text + "»; hubo: " + string.Join(" | ", Ui.Messages)); }
+        }
+
+        // VAT is charged only on taxed lines, after each line's discount; the totals follow every edit.
+        [Fact]
+        public void Proforma_TotalsChargeVatOnTaxedLinesAfterTheirDiscount()
+        {
+            Run(async main =>
+            {
+                Ui.MenuItem(main, "mnu_fact_trans_rapidproforma").PerformClick();
+                var f = await Editor("fact_trans_proformas_data");
+                await Lines(f, ("A1", 2), ("A2", 3));
+                Assert.Equal((35m, 0m, 3m, 38m), (Num(f, "txt_subtotal"), Num(f, "txt_descuento"), Num(f, "txt_iva"), Num(f, "txt_total_proforma")));
+                Edit(Ui.Find<C1FlexGrid>(f, "grid_detalle"), 1, "prcdesc", 10);
+                Assert.Equal((35m, 2m, 2.7m, 35.7m), (Num(f, "txt_subtotal"), Num(f, "txt_descuento"), Num(f, "txt_iva"), Num(f, "txt_total_proforma")));
+            });
+        }
+
+        // The walk-in client may not pass the configured sale limit; a credit note or a point-of-sale return needs its client.
+        [Fact]
+        public void Clientes_ConsumerLimitAndCreditNoteClientAreChecked()
+        {
+            Run(async main =>
+            {
+                Ui.MenuItem(main, "mnu_fact_trans_rapidproforma").PerformClick();
+                var f = await Editor("fact_trans_proformas_data");
+                await Lines(f, ("A1", 20));
+                Click(f, "cmd_grabar");
+                await Said("Consumidor final sobrepasa el monto máximo de venta...");
+                Assert.False(f.IsDisposed);
+                var l = await Open(main, "mnu_fact_trans_ncs", "fact_trans_ncs");
+                Click(l, "cmd_nuevo");
+                var nc = await Editor("fact_trans_ncs_data");
+                await Task.Delay(500);
+                Click(nc, "cmd_grabar");
+                await Said("Error en cliente seleccionado.");
+                Assert.False(nc.IsDisposed);
+                var dev = await Open(main, "mnu_fact_trans_puntodev", "fact_trans_puntodev");
+                await Ui.Until(() => Ui.Find<Control>(dev, "cmd_grabar").Enabled, "devolución nueva");
+                Click(dev, "cmd_grabar");
+                await Said("Debe ingresar al menos un nombre de cliente.");
+            });
+        }
+
+        // A cash sale is not saved until the payments cover its total: quick invoice and point of sale.
+        [Fact]
+        public void Pagos_CashSaleNeedsPaymentsCoveringTheTotal()
+        {
+            Run(async main =>
+            {
+                Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
+                var f = await Editor("fact_trans_facturas_data");
+                await Lines(f, ("A1", 1));
+                Ui.Find<C1NumericEdit>(f, "txt_pagos_efectivo").Value = 11m;
+                Click(f, "cmd_grabar");
+                await Said("Monto del pago en caja no es suficiente.");
+                Assert.False(f.IsDisposed);
+                var pos = await Open(main, "mnu_fact_trans_puntoventa", "fact_trans_puntovta");
+                await Ui.Until(() => Ui.Find<Control>(pos, "grid_detalle").Enabled, "venta nueva");
+                await Lines(pos, ("A2", 2));
+                Click(pos, "cmd_grabar");
+                await Said("Monto de pago en caja no es suficiente.");
+                Assert.Equal(10m, Num(pos, "txt_total_factura"));
+            });
+        }
+    }
+}
