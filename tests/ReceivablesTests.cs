@@ -163,6 +163,11 @@ namespace sam3_tests
             Assert.Equal(name, Ui.Find<Control>(d, "txt_cliente_nombre").Text);
         }
 
+        // An account of the accounting module's chart, stored through its task as AccountingTests does.
+        private static async Task Account(string cta, string nom)
+            => Assert.True((await new sam3_apiclass().Api_Post(new SamServer.mod_cont_cuentas { cta_codigo = cta, cta_nombre = nom, cta_auxiliar = "A", cta_nivel = 3, cta_ctagen = cta.Substring(0, 3), cta_tipo = "" },
+                "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+
         [Fact]
         public void Clients_SavedAndListed_NameRequired_CreditAuthorised()
         {
@@ -224,8 +229,7 @@ namespace sam3_tests
                 var main = await Ui.SignIn();
                 long cli = await NewClient(main, "CLIENTE RECAUDADOR");
                 // The account comes from the accounting module's chart of accounts.
-                Assert.True((await new sam3_apiclass().Api_Post(new SamServer.mod_cont_cuentas { cta_codigo = "20105", cta_nombre = "RECAUDACIONES POR PAGAR", cta_auxiliar = "A", cta_nivel = 3, cta_ctagen = "201", cta_tipo = "" },
-                    "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                await Account("20105", "RECAUDACIONES POR PAGAR");
                 var f = await Open(main, "mnu_cxc_mant_benefrecaud", "cxc_mant_benefrecaudac");
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
                 Ui.Find<Button>(f, "cmd_grabar").PerformClick();
@@ -329,6 +333,93 @@ namespace sam3_tests
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
                 await Ui.Until(() => Ui.Messages.Count >= 2, "mensaje");
                 Assert.Equal("Debe indicar un lote referencial.", Ui.Messages[1]);
+                Assert.False(d.IsDisposed);
+            });
+        }
+
+        [Fact]
+        public void DebitNotes_TwoLinesSavedAndListed_ClientRequired()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                long cli = await NewClient(main, "CLIENTE NOTA");
+                // The lines' accounts come from the accounting module's chart of accounts.
+                await Account("11290", "OTRAS CUENTAS POR COBRAR");
+                await Account("21090", "OTROS PASIVOS");
+                var f = await Open(main, "mnu_cxc_trans_nds", "cxc_trans_nds");
+                Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
+                await Ui.Until(() => Ui.Open("cxc_trans_nds_data") is Form x && Ui.Find<Button>(x, "cmd_grabar").Enabled || Ui.Messages.Count > 0, "nota nueva");
+                Assert.Empty(Ui.Messages);
+                var d = Ui.Open("cxc_trans_nds_data");
+                Assert.Equal("OTROS DEBITOS", Ui.Find<Control>(d, "txt_tiponota_desc").Text);
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                await Ui.Until(() => Ui.Messages.Count >= 2, "mensaje");
+                Assert.Equal(new[] { "Grabar Nota de débito?", "Error en cliente seleccionado." }, Ui.Messages);
+                Ui.Messages.Clear();
+                await Client(d, cli, "CLIENTE NOTA");
+                Ui.Find<Control>(d, "txt_concepto").Text = "NOTA DE DEBITO DE PRUEBA";
+                var g = Ui.Find<C1FlexGrid>(d, "grid_pagos");
+                g.Focus();
+                Edit(g, 1, "cuenta", "11290");
+                await Ui.Until(() => g[1, "cuentadesc"]?.ToString() == "OTRAS CUENTAS POR COBRAR", "cuenta 1");
+                Edit(g, 1, "valor", "25");
+                // Down on a filled last line adds a line of the note's type.
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(g, new object[] { new KeyEventArgs(Keys.Down) });
+                Assert.Equal(3, g.Rows.Count);
+                Edit(g, 2, "cuenta", "21090");
+                await Ui.Until(() => g[2, "cuentadesc"]?.ToString() == "OTROS PASIVOS", "cuenta 2");
+                Edit(g, 2, "valor", "10.50");
+                Assert.Equal(35.50m, Convert.ToDecimal(Ui.Find<C1NumericEdit>(d, "txt_totalabonos").Value));
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                await Ui.Until(() => d.IsDisposed || Ui.Messages.Count > 2, "nota grabada");
+                Assert.Equal(new[] { "Grabar Nota de débito?", "Imprimir transacción?" }, Ui.Messages.Take(2));
+                await Reopened(main, "mnu_cxc_trans_nds", "cxc_trans_nds", "not_cliente_nombre", "CLIENTE NOTA");
+                g = Ui.Find<C1FlexGrid>(Ui.Open("cxc_trans_nds"), "grid_lista");
+                g.Row = Enumerable.Range(1, g.Rows.Count - 1).First(r => g[r, "not_cliente_nombre"]?.ToString() == "CLIENTE NOTA");
+                Assert.Equal(35.50m, Convert.ToDecimal(g[g.Row, "not_pagos"]));
+                // Opened again for changes, the note shows its two lines.
+                Click(Ui.Open("cxc_trans_nds"), "cmd_modificar");
+                await Ui.Until(() => Ui.Open("cxc_trans_nds_data") is Form x && Ui.Find<Button>(x, "cmd_grabar").Enabled, "nota cargada");
+                var p = Ui.Find<C1FlexGrid>(Ui.Open("cxc_trans_nds_data"), "grid_pagos");
+                Assert.Equal(new[] { "11290 25.00", "21090 10.50" }, Enumerable.Range(1, p.Rows.Count - 1).Select(r => p[r, "cuenta"] + " " + Convert.ToDecimal(p[r, "valor"]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+            });
+        }
+
+        [Fact]
+        public void CreditNotes_ClientRequired_DocumentsAndLinesMustMatch()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                long cli = await NewClient(main, "CLIENTE CREDITO");
+                await Account("21090", "OTROS PASIVOS");
+                var f = await Open(main, "mnu_cxc_trans_ncs", "cxc_trans_ncs");
+                Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
+                await Ui.Until(() => Ui.Open("cxc_trans_ncs_data") is Form x && Ui.Find<Button>(x, "cmd_grabar").Enabled, "nota nueva");
+                Assert.Empty(Ui.Messages);
+                var d = Ui.Open("cxc_trans_ncs_data");
+                var tipo = Ui.Find<Control>(d, "txt_tiponota");
+                tipo.Focus();
+                tipo.Text = "OTR";
+                Ui.Find<Control>(d, "txt_concepto").Focus();
+                await Ui.Until(() => Ui.Find<Control>(d, "txt_tiponota_desc").Text == "OTROS CREDITOS", "tipo de nota");
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                await Ui.Until(() => Ui.Messages.Count >= 2, "mensaje");
+                Assert.Equal(new[] { "Grabar Nota de crédito?", "Error en cliente seleccionado." }, Ui.Messages);
+                Ui.Messages.Clear();
+                await Client(d, cli, "CLIENTE CREDITO");
+                var g = Ui.Find<C1FlexGrid>(d, "grid_pagos");
+                g.Focus();
+                Edit(g, 1, "cuenta", "21090");
+                await Ui.Until(() => g[1, "cuentadesc"]?.ToString() == "OTROS PASIVOS", "cuenta");
+                Edit(g, 1, "valor", "20");
+                Assert.Equal("OTR", g[1, "tipopago"]);
+                Assert.Equal(20m, Convert.ToDecimal(Ui.Find<C1NumericEdit>(d, "txt_totalabonos").Value));
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                await Ui.Until(() => Ui.Messages.Count >= 2, "mensaje");
+                // The documents credited come from the client's ledger (F5 on a document line): none here, so it is not saved.
+                Assert.Equal(new[] { "Grabar Nota de crédito?", "Total de abonos y documentos no son iguales." }, Ui.Messages);
                 Assert.False(d.IsDisposed);
             });
         }
