@@ -20,6 +20,7 @@ namespace sam3_api {
         public string m_permisos;
 
         sam3_apiclass clscom = new sam3_apiclass();
+        protected string m_srv = "srv_cxc", m_modulo = "cxc", m_tabla = "clientes", m_coldoc = "cliente_doc", m_colinactivo = "cliente_inactivo";
         public cxc_cons_clientes() {
             InitializeComponent();
         }
@@ -29,7 +30,7 @@ namespace sam3_api {
             this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
 
-            grid_lista.Cols["cliente_doc"].Style.BackColor = sam3_styles.ColorBackClientes1;
+            grid_lista.Cols[m_coldoc].Style.BackColor = sam3_styles.ColorBackClientes1;
             grid_lista.Rows.MaxSize = 21;
             grid_lista.Rows.DefaultSize = 21;
 
@@ -57,7 +58,7 @@ namespace sam3_api {
 
                 // Awaited before the first list load. The list is loaded even if this call fails,
                 // since the catch only reports the error.
-                mod_apiresp respuesta = await clscom.Api_Get("srv_cxc", "cxc_cons_general_init", "", true);
+                mod_apiresp respuesta = await clscom.Api_Get(m_srv, m_modulo + "_cons_general_init", "", true);
                 if (respuesta.valido) {
                     JObject param = JsonConvert.DeserializeObject<JObject>(respuesta.content);
                 }
@@ -132,7 +133,7 @@ namespace sam3_api {
                     // Recorded before the await, so keys typed while the request is in flight
                     // differ from this value and the timer reloads once the load finishes.
                     m_lastsearch_string = txt_buscar.Text;
-                    mod_apiresp respuesta = await clscom.Api_Get("srv_cxc", "cxc_cons_clientes_lista", "buscar=" + txt_buscar.Text);
+                    mod_apiresp respuesta = await clscom.Api_Get(m_srv, m_modulo + "_cons_" + m_tabla + "_lista", "buscar=" + txt_buscar.Text);
                     if (respuesta.valido) {
                         DataSet param = JsonConvert.DeserializeObject<DataSet>(respuesta.content);
 
@@ -141,7 +142,7 @@ namespace sam3_api {
                         // the grid.
                         label_registros.Text = param.Tables["config"].Rows[0]["registros"].ToString();
 
-                        grid_lista.DataSource = param.Tables["cxc_clientes"];
+                        grid_lista.DataSource = param.Tables[m_modulo + "_" + m_tabla];
                     }
 
                     // Styling is done after binding because the new DataSource replaces the rows
@@ -259,7 +260,7 @@ namespace sam3_api {
             }
         }
 
-        private void cmd_consultar_Click(object sender, EventArgs e) {
+        protected virtual void cmd_consultar_Click(object sender, EventArgs e) {
             // A data row must be selected, otherwise only a beep is given. An existing instance of
             // the target form is reused, and a new one is created under the main MDI form only
             // when none exists.
@@ -307,7 +308,7 @@ namespace sam3_api {
             }
         }
 
-        private void cmd_movimientos_Click(object sender, EventArgs e) {
+        protected virtual void cmd_movimientos_Click(object sender, EventArgs e) {
             if (grid_lista.Row > 0) {
 
                 Int64 cliente_num = Mycls.tolng(grid_lista[grid_lista.Row, "cliente_num"]);
@@ -325,7 +326,7 @@ namespace sam3_api {
             }
         }
 
-        private void cmd_verdatos_Click(object sender, EventArgs e) {
+        protected virtual void cmd_verdatos_Click(object sender, EventArgs e) {
             if (grid_lista.Row > 0) {
                 grid_lista.Focus();
 
@@ -355,7 +356,7 @@ namespace sam3_api {
             if (grid_lista.TopRow >= 0 && grid_lista.BottomRow > 0) {
                 Int32 f0 = (row == 0 ? grid_lista.TopRow : row);
                 while (f0 <= (row == 0 ? grid_lista.BottomRow : row)) {
-                    if (Mycls.toint(grid_lista[f0, "cliente_inactivo"]) == 1) {
+                    if (Mycls.toint(grid_lista[f0, m_colinactivo]) == 1) {
                         grid_lista.Rows[f0].StyleNew.BackColor = sam3_styles.GridRowDisabledBackColor;
                         grid_lista.Rows[f0].StyleNew.ForeColor = sam3_styles.GridRowDisabledTextColor;
                     }
