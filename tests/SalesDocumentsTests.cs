@@ -238,9 +238,10 @@ namespace sam3_tests
             });
         }
 
-        // The walk-in client may not pass the configured sale limit; a credit note or a point-of-sale return needs its client.
+        // The walk-in client may not pass the configured sale limit; a credit note needs its client; a return
+        // without value is saved only when the user confirms it.
         [Fact]
-        public void Clientes_ConsumerLimitAndCreditNoteClientAreChecked()
+        public void Clientes_ConsumerLimitCreditNoteClientAndEmptyReturnAreChecked()
         {
             Run(async main =>
             {
@@ -259,8 +260,11 @@ namespace sam3_tests
                 Assert.False(nc.IsDisposed);
                 var dev = await Open(main, "mnu_fact_trans_puntodev", "fact_trans_puntodev");
                 await Ui.Until(() => Ui.Find<Control>(dev, "cmd_grabar").Enabled, "devolución nueva");
+                Ui.AnswerYes = false;
                 Click(dev, "cmd_grabar");
-                await Said("Debe ingresar al menos un nombre de cliente.");
+                await Said("La N/C no tiene valor, confirma su registro?");
+                await Task.Delay(500);
+                Assert.Equal("La N/C no tiene valor, confirma su registro?", Ui.Messages.Last());
             });
         }
 

@@ -23,7 +23,7 @@ namespace sam3_tests
         [InlineData("mnu_fact_mant_authdocs", "fact_mant_authdocs", "txt_doc=FAC;txt_establecimiento=1;txt_local=1;txt_autorizacion=1234567890;txt_inicial=1;txt_final=500", "1234567890")]
         [InlineData("mnu_fact_mant_codigosauth", "fact_mant_codigosauth", "txt_usuario=ADMIN;txt_descripcion=CLAVE DE SUPERVISOR;txt_activo=1", "CLAVE DE SUPERVISOR")]
         [InlineData("mnu_fact_mant_comisiones_castpres", "fact_mant_comisiones_castpres", "txt_descripcion=BAJO PRESUPUESTO;txt_ini=0;txt_fin=50;txt_castigo=10", "BAJO PRESUPUESTO")]
-        [InlineData("mnu_fact_mant_descuentos_pos", "fact_mant_descuentos_pos", "txt_sucursal=1;txt_articulo=A001;txt_descripcion=DESCUENTO CAJA;txt_tipo=P;txt_inicial=1;txt_final=10;txt_prc=5", "DESCUENTO CAJA")]
+        [InlineData("mnu_fact_mant_descuentos_pos", "fact_mant_descuentos_pos", "txt_sucursal=1;txt_articulo=VM01;txt_descripcion=DESCUENTO CAJA;txt_tipo=P;txt_inicial=1;txt_final=10;txt_prc=5", "DESCUENTO CAJA")]
         [InlineData("mnu_fact_mant_grupos", "fact_mant_grupos", "txt_id=3;txt_descripcion=MAYORISTAS", "MAYORISTAS")]
         [InlineData("mnu_fact_mant_canalesvta", "fact_mant_canalesvta", "txt_id=4;txt_descripcion=TIENDA WEB", "TIENDA WEB")]
         [InlineData("mnu_fact_mant_comisiones_tabla", "fact_mant_comisiones_tabla", "txt_id=1;txt_descripcion=UTILIDAD BAJA;txt_prcutil_ini=0;txt_prcutil_fin=10;txt_prccomision=1.5", "UTILIDAD BAJA")]
@@ -47,15 +47,15 @@ namespace sam3_tests
 
         // Discounts: a discount for an article is saved in its dialog and listed on reopening.
         [Fact]
-        public void Discounts_NewDiscountIsSavedAndListedAgain()
+        public void Discounts_NewDiscountIsSavedListedAndMarkedInThePriceConsultation()
         {
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, "mnu_fact_mant_descuentos", "fact_mant_descuentos");
-                await SaveArticle("A001", "ARROZ 1KG", 1m);
+                await SaveArticle("VM01", "ARROZ 1KG", 1m);
                 var d = await Dialog(f, "cmd_nuevo", "fact_mant_descuentos_data");
-                Ui.Find<Control>(d, "txt_articulo").Text = "A001";
+                Ui.Find<Control>(d, "txt_articulo").Text = "VM01";
                 Call(d, "EncontrarArticulo");
                 await Ui.Until(() => Ui.Find<Control>(d, "txt_articulo_desc").Text == "ARROZ 1KG", "artículo encontrado");
                 ((C1.Win.C1Input.C1TextBox)Ui.Find<Control>(d, "txt_fechafinal")).Value = DateTime.Today.AddDays(30);
@@ -69,6 +69,13 @@ namespace sam3_tests
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
                 await Ui.Until(() => Listed(f, "ARROZ 1KG"), "descuento listado al reabrir");
                 Assert.Equal(7.5m, Convert.ToDecimal(g[g.Rows.Fixed, "desc_descuento1"]));
+                // the price and stock consultation marks the article with the discount in force
+                var p = await OpenScreen(main, "mnu_fact_cons_preciosyexist", "fact_cons_preciosexist_sf");
+                var pg = Ui.Find<Control>(p, "grid_lista");
+                Func<System.Data.DataRow> row = () => (pg.GetType().GetProperty("DataSource").GetValue(pg) as System.Data.DataTable)?.Rows.Cast<System.Data.DataRow>().FirstOrDefault(x => x["art_codigo"].ToString() == "VM01");
+                await Ui.Until(() => row() != null, "artículo en la consulta de precios");
+                Assert.Equal(new object[] { 1, 7.5m }, new object[] { Convert.ToInt32(row()["tienedescuento"]), Convert.ToDecimal(row()["desc_descuento1"]) });
+                Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("[LOCAL]"));
             });
         }
 
@@ -81,10 +88,10 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, "mnu_fact_mant_precios", "fact_mant_precios");
-                await SaveArticle("P001", "AZUCAR 2KG", 1m);
+                await SaveArticle("VM02", "AZUCAR 2KG", 1m);
                 Fill(f, "txt_prcprecio1=10");
-                Ui.Find<Control>(f, "txt_buscar").Text = "P001";
-                await Ui.Until(() => Listed(f, "P001"), "artículo listado");
+                Ui.Find<Control>(f, "txt_buscar").Text = "VM02";
+                await Ui.Until(() => Listed(f, "VM02"), "artículo listado");
                 var d = await Dialog(f, "cmd_modificar", "fact_mant_precios_data");
                 await Ui.Until(() => Ui.Find<Control>(d, "txt_articulo_desc").Text == "AZUCAR 2KG", "precios cargados");
                 Fill(d, "txt_prcprecio3=5;txt_prcprecio4=2");
@@ -97,7 +104,7 @@ namespace sam3_tests
                 Assert.Empty(Ui.Messages);
                 f.Close();
                 f = await OpenScreen(main, "mnu_fact_mant_precios", "fact_mant_precios");
-                Ui.Find<Control>(f, "txt_buscar").Text = "P001";
+                Ui.Find<Control>(f, "txt_buscar").Text = "VM02";
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
                 await Ui.Until(() => g.Rows.Count > 1 && Convert.ToDecimal(g[1, "art_precio4"]) == 93m, "precios guardados listados");
             });
@@ -136,16 +143,16 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, "mnu_fact_mant_garantias", "fact_mant_garantias");
-                await SaveArticle("G001", "TELEVISOR 32", 150m);
+                await SaveArticle("VM03", "TELEVISOR 32", 150m);
                 Click(f, "cmd_nuevo");
-                Fill(f, "txt_articulo=G001;txt_meses=12;txt_detalle=UN AÑO DE GARANTIA");
+                Fill(f, "txt_articulo=VM03;txt_meses=12;txt_detalle=UN AÑO DE GARANTIA");
                 Click(f, "cmd_grabar");
                 await Ui.Until(() => Ui.Messages.Count > 0 || Ui.Find<Control>(f, "panel_lista").Visible, "regla grabada");
                 Assert.Empty(Ui.Messages);
                 f.Close();
                 f = await OpenScreen(main, "mnu_fact_mant_garantias", "fact_mant_garantias");
                 var grid = Ui.Find<Control>(f, "grid_lista");
-                Func<SamServer.list_fact_garantias> rule = () => ((System.Collections.IEnumerable)grid.GetType().GetProperty("DataSource").GetValue(grid))?.Cast<SamServer.list_fact_garantias>().FirstOrDefault(g => g.garant_articulo == "G001");
+                Func<SamServer.list_fact_garantias> rule = () => ((System.Collections.IEnumerable)grid.GetType().GetProperty("DataSource").GetValue(grid))?.Cast<SamServer.list_fact_garantias>().FirstOrDefault(g => g.garant_articulo == "VM03");
                 await Ui.Until(() => rule() != null, "regla listada al reabrir");
                 Assert.Equal(("TELEVISOR 32", 12), (rule().garant_descripcion, rule().garant_meses));
             });
@@ -275,7 +282,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, "mnu_fact_mant_precxsucspos", "fact_mant_precxsucspos");
-                await SaveArticle("S001", "ACEITE 1L", 2m);
+                await SaveArticle("VM04", "ACEITE 1L", 2m);
                 var d = await Dialog(f, "cmd_seleccionar", "fact_mant_precxsucspos_add");
                 var sg = Ui.Find<C1FlexGrid>(d, "grid_lista");
                 await Ui.Until(() => sg.Rows.Count > 1, "sucursales");
@@ -283,9 +290,9 @@ namespace sam3_tests
                 Click(d, "cmd_grabar");
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
                 await Ui.Until(() => g.Cols["presuc_suc01_p1"] != null, "columnas de la sucursal");
-                Ui.Find<Control>(f, "txt_buscar").Text = "S001";
+                Ui.Find<Control>(f, "txt_buscar").Text = "VM04";
                 Click(f, "cmd_listar");
-                await Ui.Until(() => Listed(f, "S001"), "artículo listado");
+                await Ui.Until(() => Listed(f, "VM04"), "artículo listado");
                 g[2, "presuc_suc01_p1"] = 3.25m;
                 Call(f, "grid_lista_AfterEdit", g, new RowColEventArgs(2, g.Cols["presuc_suc01_p1"].Index));
                 Click(f, "cmd_grabar");
@@ -293,10 +300,10 @@ namespace sam3_tests
                 Assert.Empty(Ui.Messages);
                 f.Close();
                 f = await OpenScreen(main, "mnu_fact_mant_precxsucspos", "fact_mant_precxsucspos");
-                Ui.Find<Control>(f, "txt_buscar").Text = "S001";
+                Ui.Find<Control>(f, "txt_buscar").Text = "VM04";
                 Click(f, "cmd_listar");
                 g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                await Ui.Until(() => Listed(f, "S001") && g.Cols["presuc_suc01_p1"] != null && Convert.ToDecimal(g[2, "presuc_suc01_p1"]) == 3.25m, "precio de la sucursal al reabrir");
+                await Ui.Until(() => Listed(f, "VM04") && g.Cols["presuc_suc01_p1"] != null && Convert.ToDecimal(g[2, "presuc_suc01_p1"]) == 3.25m, "precio de la sucursal al reabrir");
             });
         }
 

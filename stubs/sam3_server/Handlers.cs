@@ -75,6 +75,7 @@ namespace sam3_server
             ["ultimo"] = (s, r, d) => Answer.Json(s.st.Rows(d.Coll).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x)).LastOrDefault() ?? new JsonObject()),
             // stock and kardex computed from the inventory transactions (Handlers.inventory.cs)
             ["inv_stock"] = (s, r, d) => s.InvStock(r, d),
+            ["fact_preciosexist"] = (s, r, d) => s.PreciosExist(r, d),
             ["inv_kardex"] = (s, r, d) => s.InvKardex(r),
             ["inv_tipos"] = (s, r, d) => s.InvTipos(r, d),
             ["inv_conteo"] = (s, r, d) => s.InvConteoProc(r),

@@ -1,0 +1,40 @@
+// Part of the stand-in for the ERP's REST server: the price and stock consultation of sales
+// (fact_cons_preciosexist), computed from what is stored: each article's stock in all warehouses
+// and in the two warehouses the consultation shows (config BODEGA1/BODEGA2), what stands ordered
+// from suppliers and is not yet delivered, its line's name and the discount in force today.
+using System;
+using System.Linq;
+using System.Text.Json.Nodes;
+
+namespace sam3_server
+{
+    public partial class Server
+    {
+        private Answer PreciosExist(Req r, TaskDef d)
+        {
+            var res = (JsonObject)JsonNode.Parse(InvStock(r, d).Body);
+            var cfg = (JsonObject)res["config"][0];
+            var movs = InvMovimientos().ToList();
+            decimal Stock(string art, int bod) => bod == 0 ? 0 : movs.Where(m => m.bod == bod && Store.Same(Store.Str(m.line["dtrn_articulo"]).Trim(), art)).Sum(m => m.cant);
+            var ordenes = st.Rows("comp_trans_ordenes").OfType<JsonObject>().Where(o => Store.Num(o["comp_ordenhead"]?["ordenh_anulado"]) != 1)
+                .SelectMany(o => (o["comp_ordendet"] as JsonArray ?? new JsonArray()).OfType<JsonObject>()).ToList();
+            foreach (JsonObject a in res["inv_articulos"].AsArray().OfType<JsonObject>())
+            {
+                string art = Store.Str(a["art_codigo"]).Trim();
+                // the columns of the articles table that the consultation reads, as the table has them for any article
+                foreach (string k in new[] { "art_precio1", "art_precio2", "art_precio3", "art_precio4", "art_inactivo", "art_linea", "art_artxunid" })
+                    a[k] ??= 0;
+                a["stock_cantidad1"] = Stock(art, (int)Store.Num(cfg["BODEGA1"]));
+                a["stock_cantidad2"] = Stock(art, (int)Store.Num(cfg["BODEGA2"]));
+                a["art_ordenado"] = ordenes.Where(l => Store.Same(Store.Str(l["ordend_articulo"]).Trim(), art)).Sum(l => Store.Num(l["ordend_cantidad"]) - Store.Num(l["ordend_cant_entreg"]));
+                a["art_descomercial"] = Store.Str(a["art_descomercial"]);
+                a["linea_nombre"] = Store.Str(st.Rows("inv_lineas").OfType<JsonObject>().FirstOrDefault(l => Store.Num(l["linea_num"]) == Store.Num(a["art_linea"]))?["linea_nombre"]);
+                var desc = st.Rows("fact_descuentos").OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["desc_articulo"]).Trim(), art)
+                    && (Store.Date(Store.Str(x["desc_finicio"])) ?? DateTime.MinValue).Date <= DateTime.Today && (Store.Date(Store.Str(x["desc_ffin"])) ?? DateTime.MaxValue).Date >= DateTime.Today);
+                a["tienedescuento"] = desc == null ? 0 : 1;
+                for (int i = 1; i <= 4; i++) a["desc_descuento" + i] = desc == null ? 0 : Store.Num(desc["desc_descuento" + i]);
+            }
+            return Answer.Json(res);
+        }
+    }
+}
