@@ -1,135 +1,20 @@
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
-using System;
-using System.Data;
-using System.Drawing.Printing;
-using System.Windows.Forms;
-
 namespace sam3_api
 {
     /// <summary>
     /// Query of the invoices of a period, optionally of one customer; view opens the selected invoice.
     /// </summary>
-    public partial class fact_cons_facturas : Form
+    public partial class fact_cons_facturas : fact_cons_periodo_base
     {
-        private System.ComponentModel.IContainer components = null;
-        internal C1.Win.C1Input.C1DateEdit txt_fecha1;
-        internal C1.Win.C1Input.C1DateEdit txt_fecha2;
-        internal C1.Win.C1List.C1Combo combo_sucursal;
-        internal C1.Win.C1Input.C1NumericEdit txt_cliente;
-        internal C1.Win.C1FlexGrid.C1FlexGrid grid_lista;
-        internal tormerix.sam_spinner loadcircle;
-        private tormerix.sam_button cmd_actualizar;
-        private tormerix.sam_button cmd_consultar;
-        private tormerix.sam_button cmd_cancelar;
-        private sam3_apiclass clscom = new sam3_apiclass();
-
-        public fact_cons_facturas()
+        public fact_cons_facturas() : base("fact_cons_facturas", "fact_fact_head")
         {
             InitializeComponent();
         }
 
-        private void fact_cons_facturas_Load(object sender, EventArgs e)
+        protected override void Consultar()
         {
-            loadcircle.Stop();
-            Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
-            Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
-        }
-
-        private void fact_cons_facturas_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            sam3_core.SaveSettingUsrInt(Name, "left", Left);
-            sam3_core.SaveSettingUsrInt(Name, "top", Top);
-        }
-
-        private void fact_cons_facturas_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Escape && !e.Alt && !e.Shift && !e.Control)
-            {
-                e.Handled = e.SuppressKeyPress = true;
-                cmd_cancelar.PerformClick();
-            }
-            else if (e.KeyCode == Keys.F10 && !e.Alt && !e.Shift && !e.Control)
-            {
-                e.Handled = e.SuppressKeyPress = true;
-                cmd_actualizar.PerformClick();
-            }
-        }
-
-        private async void fact_cons_facturas_Shown(object sender, EventArgs e)
-        {
-            combo_sucursal.ClearItems();
-            combo_sucursal.AddItem(";0");
-            mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0");
-            if (x.valido)
-            {
-                JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
-                foreach (JToken s in (JArray)data["mant_sucursales"])
-                {
-                    combo_sucursal.AddItem(Mycls.toint(s["suc_numero"]).ToString("00") + " - " + s["suc_descripcion"] + ";" + s["suc_numero"]);
-                }
-                txt_fecha1.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
-            }
-            txt_fecha2.Value = txt_fecha1.Value;
-            combo_sucursal.Splits[0].DisplayColumns[1].Visible = false;
-            combo_sucursal.SelectedIndex = 0;
-        }
-
-        /// <summary>
-        /// The query parameters shared by every action: period, branch and the optional filter.
-        /// </summary>
-        private string Parametros()
-        {
-            string p = "suc=" + Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex)).ToString();
-            p += "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
-            p += "&cliente=" + Mycls.tolng(txt_cliente.Value).ToString();
-            return p;
-        }
-
-        private void EventoSimple_KeyDown(object sender, KeyEventArgs e)
-        {
-            sam3_core.KeysProcessEvent(sender, e);
-        }
-
-        private async void cmd_actualizar_Click(object sender, EventArgs e)
-        {
-            loadcircle.Start();
-            cmd_actualizar.Enabled = false;
-            try
-            {
-                mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_cons_facturas", Parametros(), true, e_servidor.local);
-                if (resp.valido)
-                {
-                    JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(data["fact_fact_head"].ToString(), clscom.ApiSettingNullable());
-                    grid_lista.AllowEditing = false;
-                }
-            }
-            catch (Exception ex)
-            {
-                clscom.msgerror_ex(ex);
-            }
-            loadcircle.Stop();
-            cmd_actualizar.Enabled = true;
-        }
-
-        private void cmd_consultar_Click(object sender, EventArgs e)
-        {
-            if (grid_lista.Row <= 0)
-            {
-                sam3_styles.Beep();
-                return;
-            }
             fact_trans_facturas_ver form = new fact_trans_facturas_ver();
-            form.MdiParent = MdiParent;
             form.Transacc_Consultar(grid_lista[grid_lista.Row, "facth_tipo"].ToString(), Mycls.toint(grid_lista[grid_lista.Row, "facth_sucursal"]), Mycls.tolng(grid_lista[grid_lista.Row, "facth_numero"]));
-            form.Show();
-            form.Focus();
-        }
-
-        private void cmd_cancelar_Click(object sender, EventArgs e)
-        {
-            Close();
+            Abrir(form).Focus();
         }
     }
 }
