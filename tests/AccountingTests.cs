@@ -18,17 +18,11 @@ namespace sam3_tests
     /// </summary>
     public class AccountingTests
     {
-        /// <summary>Ui.Until, telling on a timeout what the program said (and a screenshot in SAM3_SHOTS).</summary>
+        /// <summary>Ui.Until, telling on a timeout what the program said.</summary>
         private static async Task Until(Func<bool> condition, string what, int timeoutMs = 20000)
         {
             try { await Ui.Until(condition, what, timeoutMs); }
-            catch (TimeoutException) { Shot(what.Replace(' ', '_')); throw new TimeoutException("Esperando: " + what + " | mensajes: " + string.Join(" / ", Ui.Messages)); }
-        }
-
-        private static void Shot(string name)
-        {
-            if (Environment.GetEnvironmentVariable("SAM3_SHOTS") is string dir)
-                System.Diagnostics.Process.Start("import", "-window root " + dir + "/" + name + ".png").WaitForExit();
+            catch (TimeoutException) { throw new TimeoutException("Esperando: " + what + " | mensajes: " + string.Join(" / ", Ui.Messages)); }
         }
 
         private static async Task<Form> Open(Form main, string item, string form)
@@ -73,18 +67,24 @@ namespace sam3_tests
 
         private static readonly sam3_apiclass clscom = new sam3_apiclass();
 
+        /// <summary>A record the job needs, stored through the program's own client.</summary>
+        private static async Task Post(object o, string ctl, string task, string query = "esnuevo=0") => Assert.True((await clscom.Api_Post(o, ctl, task, query, true)).valido);
+
+        private static Task Periodo() => Post(new mod_sri_periodos { per_anio = 2026, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "");
+
+        private static Task Loaded(Form f) => Until(() => int.TryParse(Ui.Find<Control>(f, "label_registros").Text, out _), "lista " + f.Name);
+
         /// <summary>Two auxiliary accounts and one general account for the journal entries.</summary>
         private static async Task Cuentas()
         {
             foreach (var (cta, nombre, aux) in new[] { ("1", "ACTIVO", "G"), ("10101", "CAJA GENERAL", "A"), ("10102", "BANCOS", "A") })
-                Assert.True((await clscom.Api_Post(new mod_cont_cuentas { cta_codigo = cta, cta_nombre = nombre, cta_auxiliar = aux, cta_nivel = cta.Length == 1 ? 1 : 3, cta_ctagen = cta.Length == 1 ? "" : "101", cta_tipo = "" },
-                    "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                await Post(new mod_cont_cuentas { cta_codigo = cta, cta_nombre = nombre, cta_auxiliar = aux, cta_nivel = cta.Length == 1 ? 1 : 3, cta_ctagen = cta.Length == 1 ? "" : "101", cta_tipo = "" }, "srv_cont", "cont_mant_cuentas_data_save");
         }
 
         private static async Task<cont_trans_diarios_data> NuevoDiario(Form main)
         {
             var lista = await Open(main, "mnu_cont_trans_diarios", "cont_trans_diarios");
-            await Until(() => int.TryParse(Ui.Find<Control>(lista, "label_registros").Text, out _), "lista de diarios");
+            await Loaded(lista);
             Ui.Find<Button>(lista, "cmd_nuevo").PerformClick();
             await Until(() => Ui.Open("cont_trans_diarios_data") is Form d && Ui.Find<C1FlexGrid>(d, "grid_detalle").Rows.Count > 1, "diario nuevo");
             return (cont_trans_diarios_data)Ui.Open("cont_trans_diarios_data");
@@ -160,6 +160,13 @@ namespace sam3_tests
                 var f = await Listed(main, "mnu_cont_trans_diarios", "cont_trans_diarios", "diarh_concepto", "DEPOSITO DE CAJA");
                 var lista = Ui.Find<C1FlexGrid>(f, "grid_lista");
                 lista.Select(Row(lista, "diarh_concepto", "DEPOSITO DE CAJA"), 0);
+                // Consulted, it shows its lines ...
+                Click(f, "cmd_consultar");
+                await Until(() => Ui.Open("cont_trans_diarios_ver") is Form v && Ui.Find<C1FlexGrid>(v, "grid_detalle") is C1FlexGrid vg && vg.Rows.Count - vg.Rows.Fixed == 2
+                    && Convert.ToString(vg[vg.Rows.Fixed, "diard_cuenta"]) == "10102", "diario consultado con sus líneas");
+                Ui.Open("cont_trans_diarios_ver").Close();
+                // ... and it opens again to be modified with them.
+                await Until(() => Ui.Open("cont_trans_diarios_ver") == null, "consulta cerrada");
                 Ui.Find<Button>(f, "cmd_modificar").PerformClick();
                 await Until(() => Ui.Open("cont_trans_diarios_data") is Form m && Ui.Find<C1FlexGrid>(m, "grid_detalle").Rows.Count == 3, "diario cargado");
                 var m2 = Ui.Open("cont_trans_diarios_data");
@@ -202,14 +209,43 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void Journal_VoidNeedsItsReason_VoidedEntryCannotBeModified()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var head = new mod_cont_diario_head { diarh_tipo = "DI", diarh_fecha = DateTime.Today, diarh_concepto = "PARA ANULAR", diarh_debitos = 8, diarh_creditos = 8, diarh_aprueba = "" };
+                await Post(new grp_cont_diario { cont_diario_head = head, cont_diario_det = new System.Collections.Generic.List<mod_cont_diario_det>() }, "srv_cont", "cont_trans_diarios_data_save", "esnuevo=1");
+                var f = await Listed(main, "mnu_cont_trans_diarios", "cont_trans_diarios", "diarh_concepto", "PARA ANULAR", false);
+                var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                grid.Select(Row(grid, "diarh_concepto", "PARA ANULAR"), 0);
+                Click(f, "cmd_anular");
+                await Until(() => Ui.Open("cxc_trans_anulacion") != null, "motivo de anulación");
+                var d = Ui.Open("cxc_trans_anulacion");
+                Ui.Find<Control>(d, "txt_motivo").Text = "ERR";
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                Assert.Equal("Debe ingresar el motivo de anulación", await Message(1));
+                Ui.Find<Control>(d, "txt_motivo").Text = "DIGITADO DOS VECES";
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                await Until(() => Convert.ToString(grid[grid.Row, "diarh_anulada"]) == "1", "diario anulado");
+                f = await Listed(main, "mnu_cont_trans_diarios", "cont_trans_diarios", "diarh_concepto", "PARA ANULAR");
+                grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                grid.Select(Row(grid, "diarh_concepto", "PARA ANULAR"), 0);
+                Assert.Equal("1", Convert.ToString(grid[grid.Row, "diarh_anulada"]));
+                Ui.Find<Button>(f, "cmd_modificar").PerformClick();
+                Assert.Equal("Comprobante anulado, no puede ser modificado", await Message(2));
+                Assert.Null(Ui.Open("cont_trans_diarios_data"));
+            });
+        }
+
+        [Fact]
         public void Approval_ApprovedEntryLeavesTheList()
         {
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
                 var head = new mod_cont_diario_head { diarh_tipo = "DI", diarh_fecha = DateTime.Today, diarh_concepto = "POR APROBAR", diarh_debitos = 5, diarh_creditos = 5, diarh_aprueba = "" };
-                Assert.True((await clscom.Api_Post(new grp_cont_diario { cont_diario_head = head, cont_diario_det = new System.Collections.Generic.List<mod_cont_diario_det>() },
-                    "srv_cont", "cont_trans_diarios_data_save", "esnuevo=1", true)).valido);
+                await Post(new grp_cont_diario { cont_diario_head = head, cont_diario_det = new System.Collections.Generic.List<mod_cont_diario_det>() }, "srv_cont", "cont_trans_diarios_data_save", "esnuevo=1");
                 var f = await Open(main, "mnu_cont_trans_aprobacion", "cont_trans_aprobacion");
                 f = await Listed(main, "mnu_cont_trans_aprobacion", "cont_trans_aprobacion", "diarh_concepto", "POR APROBAR", false);
                 var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
@@ -286,7 +322,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 // The annex records belong to a period of the annex.
-                Assert.True((await clscom.Api_Post(new mod_sri_periodos { per_anio = 2026, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "", true)).valido);
+                await Periodo();
                 foreach (var (item, form, campos, col, valor) in new[] {
                     ("mnu_cont_mant_centros", "cont_mant_centros", new[] { ("cent_nombre", "ADMINISTRACION") }, "cent_nombre", "ADMINISTRACION"),
                     ("mnu_sri_trans_anuladas", "sri_trans_anulados", new[] { ("anul_comprobante", "1"), ("anul_establecimiento", "1"), ("anul_puntoemision", "1"), ("anul_secuencialinicio", "15"), ("anul_secuencialfin", "16"), ("anul_autorizacion", "1122334455") }, "anul_autorizacion", "1122334455"),
@@ -313,11 +349,10 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                Assert.True((await clscom.Api_Post(new mod_sri_periodos { per_anio = 2026, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "", true)).valido);
-                Assert.True((await clscom.Api_Post(new Newtonsoft.Json.Linq.JObject { ["config_grupo"] = "GENERAL", ["config_desc"] = "VALOR_IVA", ["config_tipo"] = "N", ["config_num"] = 15 },
-                    "srv_app", "sist_compania_configsave", "esnuevo=0", true)).valido);
+                await Periodo();
+                await Post(new Newtonsoft.Json.Linq.JObject { ["config_grupo"] = "GENERAL", ["config_desc"] = "VALOR_IVA", ["config_tipo"] = "N", ["config_num"] = 15 }, "srv_app", "sist_compania_configsave");
                 var f = await Open(main, "mnu_sri_trans_ventasloc", "sri_trans_ventas");
-                await Until(() => int.TryParse(Ui.Find<Control>(f, "label_registros").Text, out _), "lista de ventas");
+                await Loaded(f);
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
                 await Until(() => Ui.Open("sri_trans_ventas_data") is Form x && Ui.Find<Button>(x, "cmd_grabar").Enabled, "venta nueva");
                 var d = Ui.Open("sri_trans_ventas_data");
@@ -351,10 +386,10 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                Assert.True((await clscom.Api_Post(new mod_sri_periodos { per_anio = 2026, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "", true)).valido);
-                Assert.True((await clscom.Api_Post(new mod_sri_establecimientos { estab_codigo = 1, estab_descripcion = "MATRIZ", estab_activo = 1 }, "srv_sri", "sri_mant_establecimientos_save", "esnuevo=0", true)).valido);
+                await Periodo();
+                await Post(new mod_sri_establecimientos { estab_codigo = 1, estab_descripcion = "MATRIZ", estab_activo = 1 }, "srv_sri", "sri_mant_establecimientos_save");
                 var f = await Open(main, "mnu_sri_trans_resextab", "sri_trans_resestab");
-                await Until(() => int.TryParse(Ui.Find<Control>(f, "label_registros").Text, out _), "lista de resúmenes");
+                await Loaded(f);
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
                 await Until(() => Ui.Open("sri_trans_resestab_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_establecimiento").ListCount > 1, "resumen nuevo");
                 var d = Ui.Open("sri_trans_resestab_data");
@@ -377,11 +412,10 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                Assert.True((await clscom.Api_Post(new mod_sri_periodos { per_anio = 2026, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "", true)).valido);
-                Assert.True((await clscom.Api_Post(new mod_sri_conceptrets { ret_codigo = "312", ret_descripcion = "TRANSFERENCIA DE BIENES MUEBLES", ret_valor = 1.75m, ret_fvalidez = new DateTime(2026, 1, 1) },
-                    "srv_sri", "sri_mant_conceptorets_save", "esnuevo=0", true)).valido);
+                await Periodo();
+                await Post(new mod_sri_conceptrets { ret_codigo = "312", ret_descripcion = "TRANSFERENCIA DE BIENES MUEBLES", ret_valor = 1.75m, ret_fvalidez = new DateTime(2026, 1, 1) }, "srv_sri", "sri_mant_conceptorets_save");
                 var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
-                await Until(() => int.TryParse(Ui.Find<Control>(f, "label_registros").Text, out _), "lista de compras");
+                await Loaded(f);
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
                 await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
                 var d = Ui.Open("sri_trans_compras_data");
@@ -442,7 +476,7 @@ namespace sam3_tests
             {
                 string p = System.IO.Path.Combine(dir, nombre);
                 System.IO.File.WriteAllText(p, "RUC_EMISOR\tRAZON_SOCIAL_EMISOR\tSERIE_COMPROBANTE\tCLAVE_ACCESO\tFECHA_EMISION\tIDENTIFICACION_RECEPTOR\tVALOR_SIN_IMPUESTOS\tIVA\tIMPORTE_TOTAL\r\n"
-                    + "0990011223001\tDISTRIBUIDORA LITORAL\t001-002-000000123\t" + DateTime.Today.ToString("ddMMyyyy") + "0109900112230011200100200000012312345678" + "\t" + DateTime.Today.ToString("dd/MM/yyyy")
+                    + "1710034065001\tDISTRIBUIDORA LITORAL\t001-002-000000123\t" + DateTime.Today.ToString("ddMMyyyy") + "0117100340650011200100200000012312345678" + "\t" + DateTime.Today.ToString("dd/MM/yyyy")
                     + "\t" + receptor + "\t100.00\t15.00\t115.00\r\n");
                 return p;
             }
@@ -450,7 +484,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await Open(main, "mnu_efact_docsrecibidos", "efact_trans_docsrecibidos");
-                await Until(() => int.TryParse(Ui.Find<Control>(f, "label_registros").Text, out _), "lista de recibidos");
+                await Loaded(f);
                 Click(f, "cmd_importlote");
                 await Until(() => Ui.Open("efact_trans_docsrecibidos_implote") != null, "importar lote");
                 var d = Ui.Open("efact_trans_docsrecibidos_implote");
@@ -465,13 +499,23 @@ namespace sam3_tests
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
                 Assert.Equal("Importación finalizada.", await Message(3));
                 await Until(() => Ui.Open("efact_trans_docsrecibidos_implote") == null, "lote importado");
-                f = await Listed(main, "mnu_efact_docsrecibidos", "efact_trans_docsrecibidos", "efrec_ruc_emisor", "0990011223001");
+                f = await Listed(main, "mnu_efact_docsrecibidos", "efact_trans_docsrecibidos", "efrec_ruc_emisor", "1710034065001");
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                Assert.Equal(123L, Convert.ToInt64(g[Row(g, "efrec_ruc_emisor", "0990011223001"), "efrec_secuencial"]));
+                Assert.Equal(123L, Convert.ToInt64(g[Row(g, "efrec_ruc_emisor", "1710034065001"), "efrec_secuencial"]));
                 Assert.Equal(3, Ui.Messages.Count);   // the list shows it without a failure
                 // Its emitter is offered in the emitters' register of the month.
                 f.Close();
-                await Listed(main, "mnu_efact_trans_emisores", "efact_trans_emisores", "efrec_ruc_emisor", "0990011223001", false);
+                f = await Listed(main, "mnu_efact_trans_emisores", "efact_trans_emisores", "efrec_ruc_emisor", "1710034065001", false);
+                g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                g.Select(Row(g, "efrec_ruc_emisor", "1710034065001"), 0);
+                // ... and registered as a supplier from there.
+                Click(f, "cmd_modificar");
+                await Until(() => Ui.Open("efact_trans_emisores_data") != null, "registro del emisor");
+                var e = Ui.Open("efact_trans_emisores_data");
+                Assert.Equal("DISTRIBUIDORA LITORAL", Ui.Find<Control>(e, "txt_nombre").Text);
+                Ui.Find<Button>(e, "cmd_grabar").PerformClick();
+                await Until(() => Ui.Open("efact_trans_emisores_data") == null, "emisor registrado");
+                Assert.True((await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", "id=0&doc=1710034065001", false)).valido);
             });
             System.IO.Directory.Delete(dir, true);
         }
