@@ -236,7 +236,9 @@ namespace sam3_tests
                     bar.Items[button].PerformClick();
                     await Ui.Until(() => Ui.Open(form)?.Visible == true, "pantalla " + form);
                     await Task.Delay(1500);
-                    Ui.Open(form).Close();
+                    var open = Ui.Open(form);
+                    Assert.True(open != null, form + " se cerró: " + string.Join(" | ", Ui.Messages));
+                    open.Close();
                 }
                 Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("[LOCAL]"));
             });

@@ -878,7 +878,7 @@ namespace sam3_api
 			this.txt_usuario.NumericInput = false;
 			this.txt_usuario.Size = new System.Drawing.Size(147, 20);
 			this.txt_usuario.TabIndex = 0;
-			this.txt_usuario.Tag = null;
+			this.txt_usuario.Tag = "";
 			this.txt_usuario.TextDetached = true;
 			this.txt_usuario.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
 			this.txt_usuario.WordWrap = false;
