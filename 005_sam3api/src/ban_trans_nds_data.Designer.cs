@@ -2,17 +2,13 @@ namespace sam3_api
 {
     partial class ban_trans_nds_data
     {
-        internal C1.Win.C1Input.C1TextBox txt_tipo;
-        internal C1.Win.C1Input.C1NumericEdit txt_numero;
         internal C1.Win.C1Input.C1NumericEdit txt_sucursal;
         internal C1.Win.C1Input.C1TextBox txt_sucursal_desc;
-        internal C1.Win.C1Input.C1DateEdit txt_fecha;
         internal C1.Win.C1Input.C1TextBox txt_banco;
         internal C1.Win.C1Input.C1TextBox txt_banco_desc;
         internal C1.Win.C1Input.C1TextBox txt_beneficiario;
         internal C1.Win.C1Input.C1TextBox txt_papeleta;
         internal C1.Win.C1Input.C1NumericEdit txt_valor;
-        internal C1.Win.C1Input.C1TextBox txt_concepto;
 
         private void InitializeComponent()
         {

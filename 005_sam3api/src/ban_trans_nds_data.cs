@@ -14,7 +14,7 @@ namespace sam3_api
     /// </summary>
     public partial class ban_trans_nds_data : cont_trans_asiento
     {
-        public ban_trans_nds_data()
+        public ban_trans_nds_data() : base("srv_ban", "ban_trans_nds")
         {
             InitializeComponent();
             txt_banco.Tag = "";
@@ -22,88 +22,39 @@ namespace sam3_api
 
         protected override decimal ValorCredito() => Mycls.todec(txt_valor.Value);
 
-        private void Inicio(JObject init)
-        {
-            CargarListas(init);
-            txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(Convert.ToString(init["config"].First["PERMISO_MODFECHA"]), e_permiso.e_perm_ejec, false);
-        }
-
         public async void Transacc_Crear()
         {
-            loadcircle.Start();
             txt_tipo.Text = "ND";
             Text = "Bancos: Creando Nota de débito";
-            try
+            await Transacc_Abrir(true, "", init =>
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_trans_nds_data_init", "", true, e_servidor.local);
-                if (resp.valido)
-                {
-                    JObject init = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    Inicio(init);
-                    txt_sucursal.Value = Mycls.toint(init["config"].First["SUCURSAL_DEFAULT"]);
-                    txt_sucursal_desc.Text = Convert.ToString(init["config"].First["SUCURSAL_DESC"]);
-                    txt_fecha.Value = Mycls.todate(init["config"].First["FECHAACTUAL"]);
-                    m_estado = e_estado.e_estado_crear;
-                    Detalle_AgregarLinea(0);
-                    txt_banco.Focus();
-                }
-                else
-                {
-                    Cerrar();
-                }
-            }
-            catch (Exception ex)
-            {
-                clscom.msgerror_ex(ex, "", "");
-                Cerrar();
-            }
-            loadcircle.Stop();
+                txt_sucursal.Value = Mycls.toint(init["config"].First["SUCURSAL_DEFAULT"]);
+                txt_sucursal_desc.Text = Convert.ToString(init["config"].First["SUCURSAL_DESC"]);
+            }, txt_banco);
         }
 
         public async void Transacc_Modificar(string tipo, long numero)
         {
-            loadcircle.Start();
             txt_tipo.Text = tipo;
             txt_numero.Value = numero;
             Text = "Bancos: Modificando Nota de débito";
-            try
+            await Transacc_Abrir(false, "tipo=" + tipo + "&num=" + numero.ToString(), init =>
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_trans_nds_data_mod", "tipo=" + tipo + "&num=" + numero.ToString(), true, e_servidor.local);
-                if (resp.valido)
-                {
-                    JObject init = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    Inicio(init);
-                    mod_ban_banco_head head = JsonConvert.DeserializeObject<mod_ban_banco_head>(init["ban_banco_head"].First.ToString(), clscom.ApiSettingNullable());
-                    List<mod_ban_banco_det> det = JsonConvert.DeserializeObject<List<mod_ban_banco_det>>((init["ban_banco_det"] ?? new JArray()).ToString(), clscom.ApiSettingNullable());
-                    txt_sucursal.Value = head.banh_sucursal;
-                    txt_sucursal_desc.Text = head.suc_descripcion;
-                    txt_fecha.Value = head.banh_fecha;
-                    txt_banco.Text = head.banh_cta_banco;
-                    txt_banco.Tag = head.banh_cta_banco;
-                    txt_banco_desc.Text = head.cta_descripcion;
-                    txt_beneficiario.Text = head.banh_beneficiario;
-                    txt_papeleta.Text = head.banh_cheque;
-                    txt_concepto.Text = head.banh_concepto;
-                    txt_valor.Value = head.banh_valor;
-                    foreach (mod_ban_banco_det d in det)
-                        Detalle_Cargar(d.band_cuenta, d.cta_nombre, d.band_anex_num, d.band_suc, d.band_debito, d.band_credito);
-                    if (grid_detalle.Rows.Count == grid_detalle.Rows.Fixed)
-                        Detalle_AgregarLinea(0);
-                    Detalle_Sumatoria();
-                    m_estado = e_estado.e_estado_modificar;
-                    txt_concepto.Focus();
-                }
-                else
-                {
-                    Cerrar();
-                }
-            }
-            catch (Exception ex)
-            {
-                clscom.msgerror_ex(ex, "", "");
-                Cerrar();
-            }
-            loadcircle.Stop();
+                mod_ban_banco_head head = JsonConvert.DeserializeObject<mod_ban_banco_head>(init["ban_banco_head"].First.ToString(), clscom.ApiSettingNullable());
+                List<mod_ban_banco_det> det = JsonConvert.DeserializeObject<List<mod_ban_banco_det>>((init["ban_banco_det"] ?? new JArray()).ToString(), clscom.ApiSettingNullable());
+                txt_sucursal.Value = head.banh_sucursal;
+                txt_sucursal_desc.Text = head.suc_descripcion;
+                txt_fecha.Value = head.banh_fecha;
+                txt_banco.Text = head.banh_cta_banco;
+                txt_banco.Tag = head.banh_cta_banco;
+                txt_banco_desc.Text = head.cta_descripcion;
+                txt_beneficiario.Text = head.banh_beneficiario;
+                txt_papeleta.Text = head.banh_cheque;
+                txt_concepto.Text = head.banh_concepto;
+                txt_valor.Value = head.banh_valor;
+                foreach (mod_ban_banco_det d in det)
+                    Detalle_Cargar(d.band_cuenta, d.cta_nombre, d.band_anex_num, d.band_suc, d.band_debito, d.band_credito);
+            }, txt_concepto);
         }
 
         private void txt_banco_KeyDown(object sender, KeyEventArgs e)
@@ -226,24 +177,7 @@ namespace sam3_api
                     band_concepto = Mycls.stringfix(txt_concepto.Text, 90)
                 });
             }
-            mod_apiresp resp = await clscom.Api_Post(nota, "srv_ban", "ban_trans_nds_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
-            if (!resp.valido)
-                return false;
-            mod_comp_trans_fbresumen resumen = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(resp.content);
-            ban_trans_nds lista = (ban_trans_nds)sam3_core.FormaGetObj("ban_trans_nds");
-            if (lista != null)
-                lista.Lista_Cargar(true);
-            if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?", ""))
-            {
-                clscom.Report_Init("srv_ban", "ban_trans_nds_print", "tipo=" + txt_tipo.Text + "&num=" + resumen.fbres_numero.ToString(), "ban_banco_head", "ban_banco_det");
-                clscom.Report_PrintExt2("", "", true, true);
-            }
-            return true;
-        }
-
-        protected override async Task Cancelar()
-        {
-            await clscom.Api_Get("srv_ban", "ban_trans_nds_data_cancel", "tipo=" + txt_tipo.Text + "&num=" + Mycls.tolng(txt_numero.Value).ToString(), true, e_servidor.local);
+            return await Transacc_Grabar(nota, "ban_banco_head", "ban_banco_det", () => ((ban_trans_nds)sam3_core.FormaGetObj("ban_trans_nds"))?.Lista_Cargar(true));
         }
     }
 }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using SamServer;
 
 namespace sam3_api
 {
@@ -27,10 +28,23 @@ namespace sam3_api
         protected decimal m_totaldebitos = 0.00m;
         protected decimal m_totalcreditos = 0.00m;
         private string m_detalle_last_cuenta = "";
+        private readonly string m_servidor;
+        private readonly string m_lista;
+        internal C1.Win.C1Input.C1TextBox txt_tipo;
+        internal C1.Win.C1Input.C1NumericEdit txt_numero;
+        internal C1.Win.C1Input.C1DateEdit txt_fecha;
+        internal C1.Win.C1Input.C1TextBox txt_concepto;
 
         public cont_trans_asiento()
         {
             InitializeComponent();
+        }
+
+        /// <summary>The document's server and list screen; its tasks are the list's name with _data_init, _data_mod, _data_save, _data_cancel and _print.</summary>
+        protected cont_trans_asiento(string servidor, string lista) : this()
+        {
+            m_servidor = servidor;
+            m_lista = lista;
         }
 
         /// <summary>What the header adds to the debits (ND/NC bank amount); 0 for a journal.</summary>
@@ -39,7 +53,10 @@ namespace sam3_api
         /// <summary>Posts the document; true when the server stored it.</summary>
         protected virtual Task<bool> Grabar() => Task.FromResult(false);
         /// <summary>Releases a document that was open for modification.</summary>
-        protected virtual Task Cancelar() => Task.CompletedTask;
+        private async Task Cancelar()
+        {
+            await clscom.Api_Get(m_servidor, m_lista + "_data_cancel", "tipo=" + txt_tipo.Text + "&num=" + Mycls.tolng(txt_numero.Value).ToString(), true, e_servidor.local);
+        }
         /// <summary>Header checks before saving.</summary>
         protected virtual bool VerificarEncabezado() => true;
 
@@ -94,6 +111,63 @@ namespace sam3_api
         {
             dt_sucursales = JsonConvert.DeserializeObject<DataTable>(init["mant_sucursales"].ToString());
             dt_centros = JsonConvert.DeserializeObject<DataTable>((init["cont_centcostos"] ?? new JArray()).ToString());
+        }
+
+        /// <summary>Loads a new document's lists or a stored document (cargar fills the header) and sets the state; closes when the server refuses.</summary>
+        protected async Task Transacc_Abrir(bool nuevo, string query, Action<JObject> cargar, Control foco)
+        {
+            loadcircle.Start();
+            try
+            {
+                mod_apiresp resp = await clscom.Api_Get(m_servidor, m_lista + (nuevo ? "_data_init" : "_data_mod"), query, true, e_servidor.local);
+                if (resp.valido)
+                {
+                    JObject init = JsonConvert.DeserializeObject<JObject>(resp.content);
+                    CargarListas(init);
+                    txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(Convert.ToString(init["config"].First["PERMISO_MODFECHA"]), e_permiso.e_perm_ejec, false);
+                    cargar(init);
+                    if (nuevo)
+                    {
+                        txt_fecha.Value = Mycls.todate(init["config"].First["FECHAACTUAL"]);
+                        m_estado = e_estado.e_estado_crear;
+                        Detalle_AgregarLinea(0);
+                    }
+                    else
+                    {
+                        if (grid_detalle.Rows.Count == grid_detalle.Rows.Fixed)
+                            Detalle_AgregarLinea(0);
+                        Detalle_Sumatoria();
+                        m_estado = e_estado.e_estado_modificar;
+                    }
+                    foco.Focus();
+                }
+                else
+                {
+                    Cerrar();
+                }
+            }
+            catch (Exception ex)
+            {
+                clscom.msgerror_ex(ex, "", "");
+                Cerrar();
+            }
+            loadcircle.Stop();
+        }
+
+        /// <summary>Posts the document, reloads the open list and prints a new document on request; true when the server stored it.</summary>
+        protected async Task<bool> Transacc_Grabar(object documento, string head, string det, Action lista_cargar)
+        {
+            mod_apiresp resp = await clscom.Api_Post(documento, m_servidor, m_lista + "_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
+            if (!resp.valido)
+                return false;
+            mod_comp_trans_fbresumen resumen = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(resp.content);
+            lista_cargar();
+            if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?", ""))
+            {
+                clscom.Report_Init(m_servidor, m_lista + "_print", "tipo=" + txt_tipo.Text + "&num=" + resumen.fbres_numero.ToString(), head, det);
+                clscom.Report_PrintExt2();
+            }
+            return true;
         }
 
         /// <summary>Closes without asking, as after a save or a failed load.</summary>

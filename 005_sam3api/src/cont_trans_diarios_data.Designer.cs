@@ -2,11 +2,7 @@ namespace sam3_api
 {
     partial class cont_trans_diarios_data
     {
-        internal C1.Win.C1Input.C1TextBox txt_tipo;
-        internal C1.Win.C1Input.C1NumericEdit txt_numero;
-        internal C1.Win.C1Input.C1DateEdit txt_fecha;
         internal C1.Win.C1List.C1Combo combo_clasificacion;
-        internal C1.Win.C1Input.C1TextBox txt_concepto;
 
         private void InitializeComponent()
         {

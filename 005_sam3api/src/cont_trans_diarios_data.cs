@@ -10,7 +10,7 @@ namespace sam3_api
     /// <summary>Creates or modifies a journal entry (cont_diario_head with its cont_diario_det lines).</summary>
     public partial class cont_trans_diarios_data : cont_trans_asiento
     {
-        public cont_trans_diarios_data()
+        public cont_trans_diarios_data() : base("srv_cont", "cont_trans_diarios")
         {
             InitializeComponent();
         }
@@ -25,80 +25,29 @@ namespace sam3_api
             combo_clasificacion.SelectedIndex = 0;
         }
 
-        private void Inicio(JObject init)
-        {
-            CargarListas(init);
-            CargarClasificaciones(init["cont_clasificaciones"] as JArray);
-            txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(Convert.ToString(init["config"].First["PERMISO_MODFECHA"]), e_permiso.e_perm_ejec, false);
-        }
-
         public async void Transacc_Crear()
         {
-            loadcircle.Start();
             txt_tipo.Text = "DI";
             Text = "Contabilidad: Creando Diario";
-            try
-            {
-                mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_trans_diarios_data_init", "", true, e_servidor.local);
-                if (resp.valido)
-                {
-                    JObject init = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    Inicio(init);
-                    txt_fecha.Value = Mycls.todate(init["config"].First["FECHAACTUAL"]);
-                    m_estado = e_estado.e_estado_crear;
-                    Detalle_AgregarLinea(0);
-                    txt_concepto.Focus();
-                }
-                else
-                {
-                    Cerrar();
-                }
-            }
-            catch (Exception ex)
-            {
-                clscom.msgerror_ex(ex, "", "");
-                Cerrar();
-            }
-            loadcircle.Stop();
+            await Transacc_Abrir(true, "", init => CargarClasificaciones(init["cont_clasificaciones"] as JArray), txt_concepto);
         }
 
         public async void Transacc_Modificar(string tipo, long numero)
         {
-            loadcircle.Start();
             txt_tipo.Text = tipo;
             txt_numero.Value = numero;
             Text = "Contabilidad: Modificando Diario";
-            try
+            await Transacc_Abrir(false, "tipo=" + tipo + "&num=" + numero.ToString(), init =>
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_trans_diarios_data_mod", "tipo=" + tipo + "&num=" + numero.ToString(), true, e_servidor.local);
-                if (resp.valido)
-                {
-                    JObject init = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    Inicio(init);
-                    mod_cont_diario_head head = JsonConvert.DeserializeObject<mod_cont_diario_head>(init["cont_diario_head"].First.ToString(), clscom.ApiSettingNullable());
-                    List<mod_cont_diario_det> det = JsonConvert.DeserializeObject<List<mod_cont_diario_det>>((init["cont_diario_det"] ?? new JArray()).ToString(), clscom.ApiSettingNullable());
-                    txt_fecha.Value = head.diarh_fecha;
-                    txt_concepto.Text = head.diarh_concepto;
-                    combo_clasificacion.SelectedIndex = Math.Max(0, combo_clasificacion.FindStringExact(head.diarh_clasificacion.ToString(), 0, 1));
-                    foreach (mod_cont_diario_det d in det)
-                        Detalle_Cargar(d.diard_cuenta, d.cta_nombre, d.diard_anx_num, d.diard_sucursal, d.diard_debito, d.diard_credito);
-                    if (grid_detalle.Rows.Count == grid_detalle.Rows.Fixed)
-                        Detalle_AgregarLinea(0);
-                    Detalle_Sumatoria();
-                    m_estado = e_estado.e_estado_modificar;
-                    txt_concepto.Focus();
-                }
-                else
-                {
-                    Cerrar();
-                }
-            }
-            catch (Exception ex)
-            {
-                clscom.msgerror_ex(ex, "", "");
-                Cerrar();
-            }
-            loadcircle.Stop();
+                CargarClasificaciones(init["cont_clasificaciones"] as JArray);
+                mod_cont_diario_head head = JsonConvert.DeserializeObject<mod_cont_diario_head>(init["cont_diario_head"].First.ToString(), clscom.ApiSettingNullable());
+                List<mod_cont_diario_det> det = JsonConvert.DeserializeObject<List<mod_cont_diario_det>>((init["cont_diario_det"] ?? new JArray()).ToString(), clscom.ApiSettingNullable());
+                txt_fecha.Value = head.diarh_fecha;
+                txt_concepto.Text = head.diarh_concepto;
+                combo_clasificacion.SelectedIndex = Math.Max(0, combo_clasificacion.FindStringExact(head.diarh_clasificacion.ToString(), 0, 1));
+                foreach (mod_cont_diario_det d in det)
+                    Detalle_Cargar(d.diard_cuenta, d.cta_nombre, d.diard_anx_num, d.diard_sucursal, d.diard_debito, d.diard_credito);
+            }, txt_concepto);
         }
 
         protected override bool VerificarEncabezado()
@@ -152,24 +101,7 @@ namespace sam3_api
                     diard_clasificacion = diario.cont_diario_head.diarh_clasificacion
                 });
             }
-            mod_apiresp resp = await clscom.Api_Post(diario, "srv_cont", "cont_trans_diarios_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
-            if (!resp.valido)
-                return false;
-            mod_comp_trans_fbresumen resumen = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(resp.content);
-            cont_trans_diarios lista = (cont_trans_diarios)sam3_core.FormaGetObj("cont_trans_diarios");
-            if (lista != null)
-                lista.Lista_Cargar(true);
-            if (m_estado == e_estado.e_estado_crear && clscom.msgyesno("Imprimir transacción?", ""))
-            {
-                clscom.Report_Init("srv_cont", "cont_trans_diarios_print", "tipo=" + txt_tipo.Text + "&num=" + resumen.fbres_numero.ToString(), "cont_diario_head", "cont_diario_det");
-                clscom.Report_PrintExt2();
-            }
-            return true;
-        }
-
-        protected override async Task Cancelar()
-        {
-            await clscom.Api_Get("srv_cont", "cont_trans_diarios_data_cancel", "tipo=" + txt_tipo.Text + "&num=" + Mycls.tolng(txt_numero.Value).ToString(), true, e_servidor.local);
+            return await Transacc_Grabar(diario, "cont_diario_head", "cont_diario_det", () => ((cont_trans_diarios)sam3_core.FormaGetObj("cont_trans_diarios"))?.Lista_Cargar(true));
         }
     }
 }
