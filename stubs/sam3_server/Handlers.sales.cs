@@ -22,19 +22,24 @@ namespace sam3_server
             {
                 string art = Store.Str(a["art_codigo"]).Trim();
                 // the columns of the articles table that the consultation reads, as the table has them for any article
-                foreach (string k in new[] { "art_precio1", "art_precio2", "art_precio3", "art_precio4", "art_inactivo", "art_linea", "art_artxunid" })
+                foreach (string k in new[] { "art_inactivo", "art_linea", "art_artxunid" })
                     a[k] ??= 0;
-                a["stock_cantidad1"] = Stock(art, (int)Store.Num(cfg["BODEGA1"]));
-                a["stock_cantidad2"] = Stock(art, (int)Store.Num(cfg["BODEGA2"]));
-                a["art_ordenado"] = ordenes.Where(l => Store.Same(Store.Str(l["ordend_articulo"]).Trim(), art)).Sum(l => Store.Num(l["ordend_cantidad"]) - Store.Num(l["ordend_cant_entreg"]));
+                for (int i = 1; i <= 4; i++) a["art_precio" + i] = Dec(Store.Num(a["art_precio" + i]));
+                a["stock_cantidad1"] = Dec(Stock(art, (int)Store.Num(cfg["BODEGA1"])));
+                a["stock_cantidad2"] = Dec(Stock(art, (int)Store.Num(cfg["BODEGA2"])));
+                a["art_ordenado"] = Dec(ordenes.Where(l => Store.Same(Store.Str(l["ordend_articulo"]).Trim(), art)).Sum(l => Store.Num(l["ordend_cantidad"]) - Store.Num(l["ordend_cant_entreg"])));
                 a["art_descomercial"] = Store.Str(a["art_descomercial"]);
                 a["linea_nombre"] = Store.Str(st.Rows("inv_lineas").OfType<JsonObject>().FirstOrDefault(l => Store.Num(l["linea_num"]) == Store.Num(a["art_linea"]))?["linea_nombre"]);
                 var desc = st.Rows("fact_descuentos").OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["desc_articulo"]).Trim(), art)
                     && (Store.Date(Store.Str(x["desc_finicio"])) ?? DateTime.MinValue).Date <= DateTime.Today && (Store.Date(Store.Str(x["desc_ffin"])) ?? DateTime.MaxValue).Date >= DateTime.Today);
                 a["tienedescuento"] = desc == null ? 0 : 1;
-                for (int i = 1; i <= 4; i++) a["desc_descuento" + i] = desc == null ? 0 : Store.Num(desc["desc_descuento" + i]);
+                for (int i = 1; i <= 4; i++) a["desc_descuento" + i] = Dec(desc == null ? 0 : Store.Num(desc["desc_descuento" + i]));
             }
             return Answer.Json(res);
         }
+
+        // Amounts keep their decimals in the text ("0.00"), as a decimal column answers them: the
+        // client types its table's columns from the first row.
+        private static JsonNode Dec(decimal v) => JsonNode.Parse(v.ToString("0.00####", System.Globalization.CultureInfo.InvariantCulture));
     }
 }
