@@ -228,6 +228,9 @@ namespace sam3_tests
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, "mnu_fact_mant_descuentos", "fact_mant_descuentos");
                 var d = await Dialog(f, "cmd_nuevo", "fact_mant_descuentos_data");
+                // the editor's defaults are set once its init answer is in
+                await Ui.Until(() => AllControls(d).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "editor de descuentos");
+                await Task.Delay(500);
                 Click(d, "cmd_grabar");
                 await Ui.Until(() => Ui.Messages.Contains(expected[0]), "mensaje del artículo");
                 Ui.Find<Control>(d, "txt_articulo").Text = "X1";

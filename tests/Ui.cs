@@ -47,6 +47,8 @@ namespace sam3_tests
                 sam3_core.m_apicentraladdr = Server;
                 Messages.Clear();
                 sam3_core.ClearLoginData();
+                // Each test starts the main window as the program does once: its toolbar is not yet loaded.
+                app.ToolBarLoaded = false;
                 AnswerYes = true;
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
                 Task t = null;
