@@ -106,7 +106,13 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await Open(main, "mnu_cont_mant_cuentas", "cont_mant_cuentas");
-                // Level 1 (nothing chosen): one digit; the node and the description are required.
+                // Level 1 (nothing chosen: the chart is searched for a name it has not yet, so the
+                // list is empty whatever accounts other tests left): one digit; the node and the
+                // description are required.
+                await Loaded(f);
+                Ui.Find<Control>(f, "txt_buscar").Text = "CUENTAS DE ORDEN";
+                Ui.Find<Button>(f, "cmd_actualizar").PerformClick();
+                await Until(() => Ui.Find<Control>(f, "label_registros").Text == "0", "lista vacía");
                 foreach (var (node, nombre, code) in new[] { (9, "CUENTAS DE ORDEN", "9"), (1, "DEUDORAS", "901"), (3, "GARANTIAS RECIBIDAS", "90103") })
                 {
                     Click(f, "cmd_nuevo");
@@ -350,7 +356,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 await Periodo();
-                await Post(new Newtonsoft.Json.Linq.JObject { ["config_grupo"] = "GENERAL", ["config_desc"] = "VALOR_IVA", ["config_tipo"] = "N", ["config_num"] = 15 }, "srv_app", "sist_compania_configsave");
+                await Post(new mod_mant_config { config_grupo = "GENERAL", config_desc = "VALOR_IVA", config_tipo = "N", config_num = 15 }, "srv_app", "sist_compania_configsave");
                 var f = await Open(main, "mnu_sri_trans_ventasloc", "sri_trans_ventas");
                 await Loaded(f);
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();

@@ -18,7 +18,7 @@ namespace sam3_tests
             Ui.MenuItem(main, item).PerformClick();
             await Ui.Until(() => Ui.Open(form) != null, "pantalla " + form);
             var f = Ui.Open(form);
-            await Task.Delay(800);
+            await Ui.Settled();
             return f;
         }
 
@@ -107,23 +107,23 @@ namespace sam3_tests
         /// <summary>Records a screen needs that other screens make (articles, kinds of movement), stored as those screens store them.</summary>
         private static async Task Given(string task, object record)
         {
-            var r = await new sam3_api.sam3_apiclass().Api_Post(Newtonsoft.Json.Linq.JObject.FromObject(record), "srv_inv", task, "esnuevo=0", true);
+            var r = await new sam3_api.sam3_apiclass().Api_Post(record, "srv_inv", task, "esnuevo=0", true);
             Assert.True(r.valido, task);
         }
 
         private static async Task Articles()
         {
-            await Given("inv_mant_productos_save", new { art_codigo = "A001", art_descripcion = "TORNILLO 1/4", art_unidad = "UNI", art_linea = 1, art_costo = 0.25m });
-            await Given("inv_mant_productos_save", new { art_codigo = "A002", art_descripcion = "TUERCA 1/4", art_unidad = "UNI", art_linea = 1, art_costo = 0.10m });
-            await Given("inv_mant_tipoingegr_save", new { ie_tipo = "I", ie_num = 1, ie_desc = "COMPRA LOCAL", ie_lista = "S", ie_ctadef = "1.1.03" });
-            await Given("inv_mant_tipoingegr_save", new { ie_tipo = "E", ie_num = 1, ie_desc = "CONSUMO", ie_lista = "C", ie_ctadef = "5.1.01" });
+            await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "A001", art_descripcion = "TORNILLO 1/4", art_unidad = "UNI", art_linea = 1, art_costo = 0.25m });
+            await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "A002", art_descripcion = "TUERCA 1/4", art_unidad = "UNI", art_linea = 1, art_costo = 0.10m });
+            await Given("inv_mant_tipoingegr_save", new SamServer.mod_inv_tipo_ie { ie_tipo = "I", ie_num = 1, ie_desc = "COMPRA LOCAL", ie_lista = "S", ie_ctadef = "1.1.03" });
+            await Given("inv_mant_tipoingegr_save", new SamServer.mod_inv_tipo_ie { ie_tipo = "E", ie_num = 1, ie_desc = "CONSUMO", ie_lista = "C", ie_ctadef = "5.1.01" });
         }
 
         /// <summary>A stored inflow (I) or outflow (E) of warehouse 1, one line.</summary>
-        private static object Doc(string ie, DateTime fecha, string art, decimal cant, int anulado = 0) => new
+        private static SamServer.grp_inv_transacciones Doc(string ie, DateTime fecha, string art, decimal cant, int anulado = 0) => new SamServer.grp_inv_transacciones
         {
-            inv_trnhead = new { htrn_ie = ie, htrn_bodega = 1, htrn_tipo_ie = 1, htrn_fecha = fecha, htrn_concepto = "SALDO " + ie + cant, htrn_tcantidad = cant, htrn_anulado = anulado },
-            inv_trndet = new[] { new { dtrn_articulo = art, dtrn_cantidad = cant, dtrn_costo = 1m } },
+            inv_trnhead = new SamServer.mod_inv_trnhead { htrn_ie = ie, htrn_bodega = 1, htrn_tipo_ie = 1, htrn_fecha = fecha, htrn_concepto = "SALDO " + ie + cant, htrn_tcantidad = cant, htrn_anulado = anulado },
+            inv_trndet = new System.Collections.Generic.List<SamServer.mod_inv_trndet> { new SamServer.mod_inv_trndet { dtrn_articulo = art, dtrn_cantidad = cant, dtrn_costo = 1m } },
         };
 
         /// <summary>Opens a modal step (a button whose handler shows a dialog) without blocking the test.</summary>
@@ -155,7 +155,7 @@ namespace sam3_tests
                 Later(list, "cmd_nuevo");
                 await Ui.Until(() => Ui.Open("inv_mant_articulos_data") != null, "artículo nuevo");
                 var f = Ui.Open("inv_mant_articulos_data");
-                await Task.Delay(1500);
+                await Ui.Settled();
                 Set(f, "txt_codigo", "B100");
                 Set(f, "txt_descripcion", "CLAVO DE 2 PULGADAS");
                 Click(f, "cmd_grabar");
@@ -209,7 +209,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 await Articles();
-                await Given("inv_mant_productos_save", new { art_codigo = "S001", art_descripcion = "CABLE No 12", art_unidad = "UNI", art_linea = 1, art_costo = 1.5m });
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "S001", art_descripcion = "CABLE No 12", art_unidad = "UNI", art_linea = 1, art_costo = 1.5m });
                 await Given("inv_trans_ingresos_data_save", Doc("I", DateTime.Today.AddDays(-1), "S001", 10m));
                 var list = await Screen(main, "mnu_inv_trans_egresos", "inv_trans_egresos");
                 Later(list, "cmd_nuevo");
@@ -245,9 +245,9 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                await Given("inv_mant_productos_save", new { art_codigo = "T001", art_descripcion = "TUBO PVC 1/2", art_unidad = "UNI", art_linea = 1, art_costo = 2m });
-                await Given("inv_mant_tipoingegr_save", new { ie_tipo = "E", ie_num = 90, ie_desc = "TRANSFERENCIA", ie_lista = "S", ie_ctadef = "1.1.03" });
-                await Given("inv_mant_bodegas_save", new { bod_numero = 3, bod_nombre = "BODEGA SUR", bod_tipo = "L", bod_sucursal = 1 });
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "T001", art_descripcion = "TUBO PVC 1/2", art_unidad = "UNI", art_linea = 1, art_costo = 2m });
+                await Given("inv_mant_tipoingegr_save", new SamServer.mod_inv_tipo_ie { ie_tipo = "E", ie_num = 90, ie_desc = "TRANSFERENCIA", ie_lista = "S", ie_ctadef = "1.1.03" });
+                await Given("inv_mant_bodegas_save", new SamServer.mod_inv_bodegas { bod_numero = 3, bod_nombre = "BODEGA SUR", bod_tipo = "L", bod_sucursal = 1 });
                 await Given("inv_trans_ingresos_data_save", Doc("I", DateTime.Today.AddDays(-1), "T001", 10m));
                 var list = await Screen(main, "mnu_inv_trans_egresos", "inv_trans_egresos");
                 Later(list, "cmd_nuevo");
@@ -286,7 +286,7 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                await Given("inv_mant_productos_save", new { art_codigo = "V001", art_descripcion = "VALVULA 1/2", art_unidad = "UNI", art_linea = 1, art_costo = 3m });
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "V001", art_descripcion = "VALVULA 1/2", art_unidad = "UNI", art_linea = 1, art_costo = 3m });
                 await Given("inv_trans_ingresos_data_save", Doc("I", DateTime.Today.AddDays(-1), "V001", 12m));
                 var list = await Screen(main, "mnu_inv_trans_ingresos", "inv_trans_ingresos");
                 await Wait(() => Row(list, "grid_lista", "htrn_concepto", "SALDO I12") > 0, "ingreso en la lista");
@@ -319,7 +319,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 await Articles();
-                await Given("inv_mant_bodegas_save", new { bod_numero = 3, bod_nombre = "BODEGA SUR", bod_tipo = "L", bod_sucursal = 1 });
+                await Given("inv_mant_bodegas_save", new SamServer.mod_inv_bodegas { bod_numero = 3, bod_nombre = "BODEGA SUR", bod_tipo = "L", bod_sucursal = 1 });
                 var list = await Screen(main, "mnu_inv_trans_pedidos", "inv_trans_pedidos");
                 Click(list, "cmd_nuevo");
                 await Ui.Until(() => Ui.Open("inv_trans_pedidos_data") != null, "pedido nuevo");
@@ -385,7 +385,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 await Articles();
-                await Given("inv_mant_productos_save", new { art_codigo = "C001", art_descripcion = "CINTA AISLANTE", art_unidad = "UNI", art_linea = 1, art_costo = 0.8m });
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "C001", art_descripcion = "CINTA AISLANTE", art_unidad = "UNI", art_linea = 1, art_costo = 0.8m });
                 await Given("inv_trans_ingresos_data_save", Doc("I", DateTime.Today.AddDays(-1), "C001", 10m));
                 var f = await Screen(main, "mnu_inv_procs_tomafisicainv", "inv_proc_tomafisicainv");
                 await Ui.Until(() => Ui.Find<Control>(f, "txt_bodega_desc").Text != "", "bodega");
@@ -419,7 +419,7 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                await Given("inv_mant_productos_save", new { art_codigo = "K001", art_descripcion = "FOCO LED", art_unidad = "UNI", art_linea = 1, art_costo = 1m });
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "K001", art_descripcion = "FOCO LED", art_unidad = "UNI", art_linea = 1, art_costo = 1m });
                 var first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
                 await Given("inv_trans_ingresos_data_save", Doc("I", first.AddDays(-1), "K001", 10m));
                 await Given("inv_trans_ingresos_data_save", Doc("I", DateTime.Today, "K001", 5m));
@@ -477,7 +477,6 @@ namespace sam3_tests
             Ui.Run(async () =>
             {
                 var f = await Screen(await Ui.SignIn(), "mnu_inv_mant_tipoegr", "inv_mant_tipoegresos");
-                await Task.Delay(1000);
                 Assert.False(Listed(f, "GridLista", "ie_desc", "DONACION"));
             });
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -7,12 +8,19 @@ namespace sam3_tests
 {
     /// <summary>
     /// Each entry of the main menu opens its screen, as the main window's handler creates it, and
-    /// the screen loads from the server stand-in without a failure on the program's side.
+    /// the screen loads from the server stand-in without a failure on the program's side. The
+    /// entries of one module open one after another in one signed-in main window; a failure names
+    /// each entry that failed and why.
     /// </summary>
     public class MenuTests
     {
         // SAM3_MENU=item1,item2 runs only those entries.
-        public static IEnumerable<object[]> Items => All.Where(r => System.Environment.GetEnvironmentVariable("SAM3_MENU") is string only ? only.Split(',').Contains((string)r[0]) : true);
+        private static IEnumerable<object[]> Selected => All.Where(r => System.Environment.GetEnvironmentVariable("SAM3_MENU") is string only ? only.Split(',').Contains((string)r[0]) : true);
+
+        // An entry's module: the prefix of its screen's name (sist, inv, fact, cxc, ...).
+        private static string Module(object[] r) => ((string)r[1]).Split('_')[0];
+
+        public static IEnumerable<object[]> Modules => Selected.Select(Module).Distinct().Select(m => new object[] { m });
 
         private static readonly object[][] All = new[]
         {
@@ -349,19 +357,37 @@ namespace sam3_tests
         };
 
         [Theory]
-        [MemberData(nameof(Items))]
-        public void MenuEntry_OpensItsScreen(string item, string form)
+        [MemberData(nameof(Modules))]
+        public void MenuEntries_OpenTheirScreens(string module)
         {
+            var entries = Selected.Where(r => Module(r) == module).Select(r => ((string)r[0], (string)r[1])).ToList();
+            var failed = new List<string>();
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                Ui.MenuItem(main, item).PerformClick();
-                await Ui.Until(() => Ui.Open(form) != null, "pantalla " + form);
-                await System.Threading.Tasks.Task.Delay(1500);
-                Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("[LOCAL]"));
-                Assert.True(Ui.Open(form).Visible);
-                Ui.Open(form).Close();
-            });
+                foreach (var (item, form) in entries)
+                {
+                    var before = Application.OpenForms.Cast<Form>().ToList();
+                    Ui.Messages.Clear();
+                    try
+                    {
+                        Ui.MenuItem(main, item).PerformClick();
+                        await Ui.Until(() => Ui.Open(form) != null, "pantalla " + form);
+                        await Ui.Settled();
+                        string local = Ui.Messages.FirstOrDefault(m => m.StartsWith("[LOCAL]"));
+                        if (local != null) failed.Add(item + " (" + form + "): " + local);
+                        else if (!Ui.Open(form).Visible) failed.Add(item + " (" + form + "): la pantalla no está visible");
+                    }
+                    catch (Exception ex) { failed.Add(item + " (" + form + "): " + ex.Message); }
+                    // What the entry opened is closed (its dialogs first) before the next one.
+                    var opened = Application.OpenForms.Cast<Form>().Except(before).Reverse().ToList();
+                    foreach (Form f in opened) f.Close();
+                    try { await Ui.Until(() => opened.All(f => f.IsDisposed || !f.Visible), "pantallas cerradas"); }
+                    catch (TimeoutException ex) { failed.Add(item + " (" + form + "): " + ex.Message); }
+                    foreach (Form f in opened) f.Dispose();
+                }
+            }, entries.Count * 30000 + 30000);
+            Assert.True(failed.Count == 0, failed.Count + " de " + entries.Count + " entradas de " + module + " fallan:\n" + string.Join("\n", failed));
         }
     }
 }

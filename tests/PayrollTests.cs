@@ -36,7 +36,7 @@ namespace sam3_tests
             Ui.MenuItem(main, item).PerformClick();
             await Until(() => Ui.Open(form) is Form f && f.Visible, form);
             // The screen loads its lists as it is shown; a user acts once they are there.
-            await Task.Delay(800);
+            await Ui.Settled();
             return Ui.Open(form);
         }
 
@@ -218,7 +218,7 @@ namespace sam3_tests
                 // The bank must be one of the institutions kept for payroll (group PICH).
                 Set(data, "txt_banco", 20);
                 Assert.Equal("# de institución no válida.", await Message(1));
-                Assert.True((await clscom.Api_Post(new { inst_id = 20, inst_nombre = "BANCO DEL PICHINCHA", inst_grupo = "PICH" }, "srv_rol", "rol_mant_instbancarias_save", "esnuevo=0", true)).valido);
+                Assert.True((await clscom.Api_Post(new SamServer.mod_rol_instituciones { inst_id = 20, inst_nombre = "BANCO DEL PICHINCHA", inst_grupo = "PICH" }, "srv_rol", "rol_mant_instbancarias_save", "esnuevo=0", true)).valido);
                 data.Close();
                 Click(f, "cmd_modificar");
                 await Until(() => Ui.Open("rol_mant_cuentasbanc_data") is Form d && d != data && Ui.Find<Button>(d, "cmd_grabar").Enabled, "cuenta");
@@ -374,7 +374,7 @@ namespace sam3_tests
                 long e = await Empleado("EVA", "CANO", "1710034065");
                 var nota = new SamServer.mod_rol_notas { rnot_sucursal = 1, rnot_tipo = "DEB", rnot_fecha = DateTime.Today, rnot_empleado = e, rnot_empl_nom = "CANO EVA", rnot_concepto = "PRESTAMO", rnot_tip_crdb = "ANT", rnot_valor = 200, rnot_venc_vence = DateTime.Today };
                 Assert.True((await clscom.Api_Post(new SamServer.grp_rol_notas { rol_nota = nota, rol_pagos = new System.Collections.Generic.List<SamServer.mod_rol_pagos>() }, "srv_rol", "rol_trans_nds_data_save", "esnuevo=1", true)).valido);
-                Assert.True((await clscom.Api_Post(new SamServer.mod_cont_cuentas { cta_codigo = "10101", cta_nombre = "CAJA GENERAL", cta_auxiliar = "A", cta_nivel = 3, cta_ctagen = "101", cta_tipo = "" }, "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                Assert.True((await clscom.Api_Post(new SamServer.mod_cont_cuentas { cta_codigo = "10190", cta_nombre = "CAJA ROLES", cta_auxiliar = "A", cta_nivel = 3, cta_ctagen = "101", cta_tipo = "" }, "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=0", true)).valido);
 
                 var d = await NuevaNota(main, "mnu_rol_trans_ncs", "rol_trans_ncs");
                 Ui.Messages.Clear();
@@ -392,8 +392,8 @@ namespace sam3_tests
                 Type(g, 1, "apagar", "80");
                 var p = Ui.Find<C1FlexGrid>(d, "grid_pagos");
                 Type(p, 1, "tipopago", "EF");
-                Type(p, 1, "cuenta", "10101");
-                await Until(() => Convert.ToString(p[1, "cuentadesc"]) == "CAJA GENERAL", "cuenta del abono");
+                Type(p, 1, "cuenta", "10190");
+                await Until(() => Convert.ToString(p[1, "cuentadesc"]) == "CAJA ROLES", "cuenta del abono");
                 Type(p, 1, "valor", "50");
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
                 Assert.Equal("Total de abonos y documentos no son iguales.", await Message(3));

@@ -102,7 +102,7 @@ namespace sam3_tests
         /// <summary>A supplier stored through the program's own server call; its number.</summary>
         private static async Task<long> Proveedor(string nombre, string ruc)
         {
-            var resp = await new sam3_apiclass().Api_Post(new JObject { ["prov_nombre"] = nombre, ["prov_ruc"] = ruc, ["prov_tdoc"] = "R", ["prov_tipo"] = "L" }, "srv_cxp", "cxp_mant_proveedores_save", "esnuevo=1", true, e_servidor.local);
+            var resp = await new sam3_apiclass().Api_Post(new SamServer.mod_cxp_proveedores { prov_nombre = nombre, prov_ruc = ruc, prov_tdoc = "R", prov_tipo = "L" }, "srv_cxp", "cxp_mant_proveedores_save", "esnuevo=1", true, e_servidor.local);
             return (long)JObject.Parse(resp.content)["prov_num"];
         }
 
@@ -194,7 +194,7 @@ namespace sam3_tests
         /// <summary>A supplier and a note type with its account (what the payables notes need).</summary>
         private static async Task<long> Preparar(string tipo, string abrv)
         {
-            await new sam3_apiclass().Api_Post(new JObject { ["cxptnot_tipo"] = tipo, ["cxptnot_abreviacion"] = abrv, ["cxptnot_descripcion"] = "AJUSTE " + abrv, ["cxptnot_cta"] = "2010101" }, "srv_cxp", "cxp_mant_tiponotas_save", "esnuevo=1", false, e_servidor.local);
+            await new sam3_apiclass().Api_Post(new SamServer.mod_cxp_tip_notas { cxptnot_tipo = tipo, cxptnot_abreviacion = abrv, cxptnot_descripcion = "AJUSTE " + abrv, cxptnot_cta = "2010101" }, "srv_cxp", "cxp_mant_tiponotas_save", "esnuevo=1", false, e_servidor.local);
             return await Proveedor("FERRETERIA EL PERNO", "0912345678001");
         }
 

@@ -262,7 +262,7 @@ namespace sam3_tests
                 long cli = await NewClient(main, "CLIENTE COBRO");
                 // Cash box (banks module) and the cash payment type, stored as their screens do.
                 var api = new sam3_apiclass();
-                Assert.True((await api.Api_Post(new Newtonsoft.Json.Linq.JObject { ["caja_cuenta"] = "11001", ["caja_descripcion"] = "CAJA GENERAL", ["caja_sucursal"] = 1 }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                Assert.True((await api.Api_Post(new SamServer.mod_caja_cuentas { caja_cuenta = "11801", caja_descripcion = "CAJA COBRANZAS", caja_suc = 1, caja_finicio = new DateTime(2026, 1, 1), caja_ultcierre = new DateTime(2025, 12, 31) }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
                 Assert.True((await api.Api_Post(new SamServer.mod_cxc_tippagos { cxctp_num = 1, cxctp_abrv = "EFE", cxctp_desc = "EFECTIVO", cxctp_permitido = 1 }, "srv_cxc", "cxc_mant_tipopago_save", "esnuevo=0", true)).valido);
                 var f = await Open(main, "mnu_cxc_trans_cobros", "cxc_trans_cobros");
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
@@ -274,10 +274,10 @@ namespace sam3_tests
                 var caja = Ui.Find<Control>(d, "txt_caja");
                 d.Activate();
                 await Ui.Until(() => caja.Focus(), "caja");
-                caja.Text = "11001";
+                caja.Text = "11801";
                 var g = Ui.Find<C1FlexGrid>(d, "grid_pagos");
                 g.Focus();
-                await Ui.Until(() => Ui.Find<Control>(d, "txt_caja_desc").Text == "CAJA GENERAL", "caja buscada");
+                await Ui.Until(() => Ui.Find<Control>(d, "txt_caja_desc").Text == "CAJA COBRANZAS", "caja buscada");
                 Edit(g, 1, "tipopago", "EFE");
                 Edit(g, 1, "valor", "30");
                 if (g.Rows.Count < 3) g.AddItem("");

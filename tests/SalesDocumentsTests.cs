@@ -81,14 +81,14 @@ namespace sam3_tests
         private static async Task Company()
         {
             var api = new sam3_apiclass();
-            await api.Api_Post(new { iva_codigo = 1, iva_descripcion = "IVA 15%", iva_fvalidez = new DateTime(2000, 1, 1), iva_valor = 15m, iva_activo = 1 }, "srv_fact", "fact_mant_ivas_save", "", false);
-            await api.Api_Post(new { auth_autorizacion = "0000000001", auth_doc = "F", auth_establecimiento = 1, auth_local = 1, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 1, auth_sucursal = 1, auth_default = 1 }, "srv_fact", "fact_mant_authdocs_save", "", false);
+            await api.Api_Post(new SamServer.mod_fact_iva { iva_codigo = 1, iva_descripcion = "IVA 15%", iva_fvalidez = new DateTime(2000, 1, 1), iva_valor = 15m, iva_activo = 1 }, "srv_fact", "fact_mant_ivas_save", "", false);
+            await api.Api_Post(new SamServer.mod_fact_autorizaciones { auth_autorizacion = "0000000001", auth_doc = "F", auth_establecimiento = 1, auth_local = 1, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 1, auth_sucursal = 1, auth_default = 1 }, "srv_fact", "fact_mant_authdocs_save", "", false);
             foreach (var (code, name, iva, price) in new[] { ("A1", "ARTICULO CON IVA", 1, 10m), ("A2", "ARTICULO SIN IVA", 0, 5m) })
-                await api.Api_Post(new { art_codigo = code, art_descripcion = name, art_cobra_iva = iva, art_manstock = 0, art_precio1 = price, art_precio2 = price, art_precio3 = price, art_precio4 = price, art_desc1 = 0m, art_series = 0, art_tiposerie = "", art_descedit = 0, art_preciovariable = 0, art_activo = 1 }, "srv_inv", "inv_mant_productos_save", "", false);
+                await api.Api_Post(new SamServer.mod_inv_articulos { art_codigo = code, art_descripcion = name, art_cobra_iva = iva, art_manstock = 0, art_precio1 = price, art_precio2 = price, art_precio3 = price, art_precio4 = price, art_series = 0, art_tiposerie = "", art_descedit = 0, art_preciovariable = 0 }, "srv_inv", "inv_mant_productos_save", "", false);
             foreach (var (num, name, tdoc, doc) in new[] { (1, "CONSUMIDOR FINAL", "F", "9999999999999"), (2, "CLIENTE DE PRUEBA", "C", "1710034065") })
-                await api.Api_Post(new { cxc_clientes = new { cliente_num = num, cliente_nombre = name, cliente_tdoc = tdoc, cliente_doc = doc, cliente_tipo = 1, cliente_inactivo = 0, cliente_vendedor = 0 } }, "srv_cxc", "cxc_mant_clientes_save", "", false);
+                await api.Api_Post(new SamServer.grp_cxc_clientes { cxc_clientes = new SamServer.mod_cxc_clientes { cliente_num = num, cliente_nombre = name, cliente_tdoc = tdoc, cliente_doc = doc, cliente_tipo = 1, cliente_inactivo = 0, cliente_vendedor = 0 } }, "srv_cxc", "cxc_mant_clientes_save", "", false);
             foreach (var (desc, num) in new[] { ("DECIMAL_CALCULO", 2), ("DECIMAL_PRECIO_TRN", 2), ("LIMITE_CONSUMIDOR", 200) })
-                await api.Api_Post(new { config_grupo = "FACTURACION", config_desc = desc, config_tipo = "N", config_str = "", config_num = num }, "srv_app", "sist_compania_configsave", "", false);
+                await api.Api_Post(new SamServer.mod_mant_config { config_grupo = "FACTURACION", config_desc = desc, config_tipo = "N", config_str = "", config_num = num }, "srv_app", "sist_compania_configsave", "", false);
         }
 
         private static void Run(Func<Form, Task> body)

@@ -208,6 +208,8 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, item, form);
+                // the screen's lists are loaded once its init answer is in (its combos select their first row)
+                await Ui.Until(() => AllControls(f).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "pantalla cargada");
                 if (first != null) Click(f, first);
                 Fill(f, fields);
                 var save = f.Controls.Find("cmd_grabar", true).FirstOrDefault() ?? Ui.Find<Control>(f, "cmd_procesar");
@@ -228,9 +230,8 @@ namespace sam3_tests
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, "mnu_fact_mant_descuentos", "fact_mant_descuentos");
                 var d = await Dialog(f, "cmd_nuevo", "fact_mant_descuentos_data");
-                // the editor's defaults are set once its init answer is in
-                await Ui.Until(() => AllControls(d).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "editor de descuentos");
-                await Task.Delay(500);
+                // the editor enables saving once its init answer is in
+                await Ui.Until(() => Ui.Find<Button>(d, "cmd_grabar").Enabled, "editor de descuentos");
                 Click(d, "cmd_grabar");
                 await Ui.Until(() => Ui.Messages.Contains(expected[0]), "mensaje del artículo");
                 Ui.Find<Control>(d, "txt_articulo").Text = "X1";
@@ -260,7 +261,7 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, "mnu_fact_proc_asigncajaauth", "fact_proc_asigncajaauth");
-                await new sam3_apiclass().Api_Post(new { caja_cuenta = "C01", caja_descripcion = "CAJA PRINCIPAL", caja_suc = 1 }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=1");
+                await new sam3_apiclass().Api_Post(new SamServer.mod_caja_cuentas { caja_cuenta = "C01", caja_descripcion = "CAJA PRINCIPAL", caja_suc = 1, caja_finicio = new DateTime(2026, 1, 1), caja_ultcierre = new DateTime(2025, 12, 31) }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=1");
                 Click(f, "cmd_listar");
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
                 await Ui.Until(() => Listed(f, "ADMIN"), "usuarios listados");
@@ -311,7 +312,7 @@ namespace sam3_tests
         }
 
         private static Task SaveArticle(string code, string name, decimal cost)
-            => new sam3_apiclass().Api_Post(new { art_codigo = code, art_descripcion = name, art_costo = cost, art_activo = 1 }, "srv_inv", "inv_mant_productos_save", "esnuevo=1");
+            => new sam3_apiclass().Api_Post(new SamServer.mod_inv_articulos { art_codigo = code, art_descripcion = name, art_costo = cost }, "srv_inv", "inv_mant_productos_save", "esnuevo=1");
 
         // A dialog that its button opens with ShowDialog: the click runs from the message loop.
         private static async Task<Form> Dialog(Form f, string button, string form)
@@ -331,7 +332,7 @@ namespace sam3_tests
             if (item.EndsWith("_Click")) Call((Form)main, item, main, EventArgs.Empty);
             else Ui.MenuItem(main, item).PerformClick();
             await Ui.Until(() => Ui.Open(form) != null, "pantalla " + form);
-            await Task.Delay(500);
+            await Ui.Settled();
             return Ui.Open(form);
         }
 

@@ -13,7 +13,7 @@ namespace sam3_tests
         {
             Ui.MenuItem(main, item).PerformClick();
             await Ui.Until(() => Ui.Open(form)?.Visible == true, "pantalla " + form);
-            await Task.Delay(1000);
+            await Ui.Settled();
             return Ui.Open(form);
         }
 
@@ -235,7 +235,7 @@ namespace sam3_tests
                 {
                     bar.Items[button].PerformClick();
                     await Ui.Until(() => Ui.Open(form)?.Visible == true, "pantalla " + form);
-                    await Task.Delay(1500);
+                    await Ui.Settled();
                     var open = Ui.Open(form);
                     Assert.True(open != null, form + " se cerró: " + string.Join(" | ", Ui.Messages));
                     open.Close();

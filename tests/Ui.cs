@@ -109,6 +109,31 @@ namespace sam3_tests
             }
         }
 
+        // The stand-in's port as /proc/net/tcp writes it ("0100007F:0677").
+        private static readonly string s_port = ":" + int.Parse(System.Environment.GetEnvironmentVariable("SAM3_PORT") ?? "1558").ToString("X4");
+
+        /// <summary>Requests open from this machine to the stand-in: each call of the program opens a
+        /// connection of its own (connecting or connected) and closes it once its answer is in.</summary>
+        private static int OpenRequests()
+            => new[] { "/proc/net/tcp", "/proc/net/tcp6" }.Where(System.IO.File.Exists).SelectMany(f => System.IO.File.ReadLines(f).Skip(1))
+                .Select(l => l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                .Count(x => x.Length > 3 && x[2].EndsWith(s_port) && (x[3] == "01" || x[3] == "02"));
+
+        /// <summary>Lets the message loop run until what a screen loads as it opens is in and shown:
+        /// the program has had no request open to the stand-in for quietMs, after one was seen (or
+        /// none for firstMs: a screen that loads nothing). At most timeoutMs.</summary>
+        public static async Task Settled(int quietMs = 300, int firstMs = 1000, int timeoutMs = 10000)
+        {
+            DateTime start = DateTime.Now, busy = start;
+            bool seen = false;
+            while (DateTime.Now < start.AddMilliseconds(timeoutMs))
+            {
+                await Task.Delay(50);
+                if (OpenRequests() > 0) { seen = true; busy = DateTime.Now; }
+                else if (DateTime.Now > busy.AddMilliseconds(quietMs) && (seen || DateTime.Now > start.AddMilliseconds(firstMs))) return;
+            }
+        }
+
         /// <summary>An open window of the program by its class name, a child of the main window or a dialog.</summary>
         public static Form Open(string type) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type && !f.IsDisposed);
 
