@@ -13,7 +13,7 @@ namespace sam3_tests
     /// Receivables (cxc_*): each screen that saves creates its record from its menu item and shows
     /// it again after the screen is reopened; the checks the screens make before saving.
     /// </summary>
-    public class ReceivablesTests
+    public partial class ReceivablesTests
     {
         private static async Task<Form> Open(Form main, string item, string form)
         {

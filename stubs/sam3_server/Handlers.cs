@@ -105,6 +105,10 @@ namespace sam3_server
             ["efact_emisores"] = (s, r, d) => s.Emisores(r, d),
             // receivables (Handlers.receivables.cs)
             ["cxc_banco_save"] = (s, r, d) => s.BancoSave(r, d),
+            // receivables and payables ledgers (Handlers.receivables.cs, Handlers.purchases.cs)
+            ["cxc_cartera"] = (s, r, d) => s.CxcAnswer(r),
+            ["cxp_cartera"] = (s, r, d) => s.CxpAnswer(r),
+            ["flujocaja"] = (s, r, d) => s.FlujoCaja(r),
             // payroll (Handlers.payroll.cs)
             ["rol_revisa"] = (s, r, d) => s.RolRevisa(r),
             ["rol_deudas"] = (s, r, d) => s.RolDeudas(r),

@@ -1,7 +1,14 @@
 // Part of the stand-in for the ERP's REST server: what the purchases and payables screens need beyond
 // the table (tasks.purchases.json): the supplier search by number or by document, the note view that
 // reads either kind of payables note, the purchase lines of the orders a purchase settles, the annex
-// fields of a saved purchase, and the stored settings of the rotation analyses.
+// fields of a saved purchase, and the stored settings of the rotation analyses; and the payables ledger
+// (CxpCartera), from which the debts to pay, the supplier's balances, statement, payments, advances
+// and returns, the portfolio report data and the comparatives are answered (CxpAnswer). Debts (CXP)
+// are what purchases and settlements left on credit and payables debit notes; advances (ANT) are bank
+// and cash payments of type 3; credit notes (N/C) are purchase returns and payables credit notes.
+// Bank and cash payments of type 2 pay the debts they list, and a purchase's crossings use advances
+// and credit notes. The document types and shapes of a balance are those of Handlers.receivables.cs.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -10,8 +17,8 @@ namespace sam3_server
 {
     public partial class Server
     {
-        /// <summary>A supplier by its number (id) or, with id 0, by its document (doc). Advances are
-        /// not kept here, so "anticipos" is 0.</summary>
+        /// <summary>A supplier by its number (id) or, with id 0, by its document (doc), with the balance
+        /// of its advances.</summary>
         private Answer ProveedorBuscar(Req r, TaskDef d)
         {
             decimal id = Store.Num(JsonValue.Create(r.P("id")));
@@ -19,7 +26,7 @@ namespace sam3_server
             var p = st.Rows(d.Coll).OfType<JsonObject>().FirstOrDefault(x => id > 0 ? Store.Num(x["prov_num"]) == id : doc != "" && Store.Same(Store.Str(x["prov_ruc"]), doc))
                 ?? throw new Refusal(404, "Proveedor no encontrado.");
             var o = Store.Public(p);
-            o["anticipos"] = 0;
+            o["anticipos"] = Dec(CxpCartera().Where(x => x.Kind == "ANT" && x.Tercero == (long)Store.Num(p["prov_num"])).Sum(x => x.Saldo(DateTime.MaxValue, Ninguno)));
             return Answer.Json(o);
         }
 
@@ -88,6 +95,135 @@ namespace sam3_server
                 }
             }
             return Answer.Json(res);
+        }
+
+        /// <summary>The payables ledger: every supplier document of the stored records that is not void.</summary>
+        private List<CarteraDoc> CxpCartera()
+        {
+            var docs = new List<CarteraDoc>();
+            var destinos = new List<Destino>();
+            foreach (var (coll, kind) in new[] { ("comp_trans_compras", "CXP"), ("comp_trans_ncs", "N/C") })
+                foreach (var rec in st.Rows(coll).OfType<JsonObject>())
+                {
+                    if (rec["comp_compra_head"] is not JsonObject h || Store.Num(h["comph_anulado"]) == 1) continue;
+                    var doc = new CarteraDoc
+                    {
+                        Kind = kind, Suc = (int)Store.Num(h["comph_sucursal"]), Tipo = Store.Str(h["comph_tipo"]).Trim(), Num = (long)Store.Num(h["comph_numero"]), Tercero = (long)Store.Num(h["comph_proveedor"]),
+                        Nombre = Store.Str(h["comph_prov_nom"]), Fecha = Fecha(h["comph_fechareg"]), Valor = Store.Num(h["comph_valorcxp"]), Concepto = Store.Str(h["comph_concepto"])
+                    };
+                    doc.Vence = Fecha(h["comph_fvence"]) is var v && v > doc.Fecha ? v : doc.Fecha;
+                    doc.Ref = Store.Num(h["comph_doc_estb"]) > 0 ? $"{Store.Num(h["comph_doc_estb"]):000}-{Store.Num(h["comph_doc_loc"]):000}-{Store.Str(h["comph_doc_fact"])}" : Store.Str(h["comph_doc_fact"]);
+                    if (doc.Valor > 0) docs.Add(doc);
+                    // What a purchase crossed was taken off its value on credit already; it uses the advance or credit note named.
+                    foreach (var c in (rec["comp_compra_cruc"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().Where(c => Store.Num(c["cruc_anulado"]) != 1 && Store.Num(c["cruc_doc_num"]) != 0))
+                        destinos.Add(new Destino(Store.Same(Store.Str(c["cruc_tipo_cruce"]), "ANT") ? "ANT" : null, null, Store.Str(c["cruc_doc_tipo"]), (long)Store.Num(c["cruc_doc_num"]), (int)Store.Num(c["cruc_doc_linea"]), AbonoDe(doc, Store.Num(c["cruc_valor"]))));
+                }
+            foreach (var (coll, kind) in new[] { ("cxp_trans_nds", "CXP"), ("cxp_trans_ncs", "N/C") })
+                foreach (var rec in st.Rows(coll).OfType<JsonObject>())
+                {
+                    if (rec["cxp_notas"] is not JsonObject n || Store.Num(n["not_anulada"]) == 1) continue;
+                    var doc = new CarteraDoc
+                    {
+                        Kind = kind, Tipo = Store.Str(n["not_tipo"]).Trim(), Num = (long)Store.Num(n["not_numero"]), Tercero = (long)Store.Num(n["not_proveedor"]), Nombre = Store.Str(n["not_prov_nombre"]),
+                        Fecha = Fecha(n["not_fecha"]), Valor = Store.Num(n["not_valor"]), Concepto = Store.Str(n["not_concepto"])
+                    };
+                    doc.Vence = doc.Fecha;
+                    doc.Ref = doc.Tipo + " " + doc.Num;
+                    if (doc.Valor > 0) docs.Add(doc);
+                }
+            foreach (var coll in new[] { "ban_trans_egresos", "caj_trans_egresos" })
+                foreach (var rec in st.Rows(coll).OfType<JsonObject>())
+                {
+                    if (rec["ban_banco_head"] is not JsonObject h || Store.Num(h["banh_anulada"]) == 1) continue;
+                    string tp = Store.Str(h["banh_tipopago"]).Trim();
+                    var doc = new CarteraDoc
+                    {
+                        Kind = "ANT", Suc = (int)Store.Num(h["banh_sucursal"]), Tipo = Store.Str(h["banh_tipo"]).Trim(), Num = (long)Store.Num(h["banh_numero"]), Tercero = (long)Store.Num(h["banh_proveedor"]),
+                        Nombre = Store.Str(h["banh_beneficiario"]), Fecha = Fecha(h["banh_fecha"]), Valor = Store.Num(h["banh_valor"]), Concepto = Store.Str(h["banh_concepto"]), Ref = "ANTICIPO"
+                    };
+                    doc.Vence = doc.Fecha;
+                    if (tp == "3" && doc.Valor > 0) docs.Add(doc);
+                    if (tp == "2")
+                        foreach (var p in (rec["ban_transpagos"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+                            destinos.Add(new Destino("CXP", null, Store.Str(p["doc_tipo"]), (long)Store.Num(p["doc_num"]), (int)Store.Num(p["doc_linea"]), AbonoDe(doc, Store.Num(p["abono"]))));
+                }
+            return Aplicar(docs, destinos);
+        }
+
+        /// <summary>A ledger document as the payables lists read a purchase (comph_*, the balance in
+        /// comph_valorcxp), with its portfolio fields beside.</summary>
+        private static JsonObject Comph(CarteraDoc x, DateTime corte, Func<CarteraAbono, bool> fuera, int signo = 1)
+        {
+            var o = Carttmp(x, corte, fuera);
+            decimal abono = x.Abonado(corte, fuera);
+            o["comph_tipo"] = x.Tipo; o["comph_numero"] = x.Num; o["comph_linea"] = x.Linea; o["comph_sucursal"] = x.Suc; o["comph_fechareg"] = FechaTxt(x.Fecha); o["comph_fvence"] = FechaTxt(x.Vence);
+            o["comph_doc_fact"] = x.Ref; o["comph_concepto"] = x.Concepto; o["comph_proveedor"] = x.Tercero; o["comph_prov_nom"] = x.Nombre; o["comph_anulado"] = 0;
+            o["comph_total_compra"] = Dec(x.Valor); o["comph_abonos"] = Dec(abono); o["comph_valorcxp"] = Dec(signo * (x.Valor - abono));
+            return o;
+        }
+
+        /// <summary>The payables tasks answered from the ledger, by the task's name. A supplier type
+        /// (tipoprov L, E, O) keeps the suppliers of that type.</summary>
+        private Answer CxpAnswer(Req r)
+        {
+            var provs = st.Rows("cxp_proveedores").OfType<JsonObject>().ToList();
+            string tprov = r.P("tipoprov").Trim();
+            var docs = CxpCartera().Where(x => tprov == "" || provs.Any(p => Store.Num(p["prov_num"]) == x.Tercero && Store.Same(Store.Str(p["prov_tipo"]), tprov))).ToList();
+            DateTime corte = Corte(r, "fecha2", "hasta");
+            long prov = (long)Store.Num(JsonValue.Create(r.P("proveedor")));
+            switch (r.Task)
+            {
+                case "cxp_list_deudas":
+                case "cxp_cons_proveedores_saldos":
+                {
+                    string kind = r.Task == "cxp_list_deudas" ? "CXP" : Kind(r.P("tiposaldo"));
+                    DateTime desde = Corte(r, "fecha1", "desde");
+                    if (r.P("fecha1") == "") desde = DateTime.MinValue;
+                    var rows = Abiertos(docs.Where(x => kind == "" || x.Kind == kind), r, corte, Ninguno, "proveedor").Where(x => x.Fecha.Date >= desde.Date)
+                        .Select(x => Comph(x, corte, Ninguno, kind == "" && x.Credito ? -1 : 1));
+                    return Tabla("cxp_saldos", rows);
+                }
+                case "cxp_list_anticipos":
+                case "cxp_list_devoluciones":
+                {
+                    var fuera = Fuera(r);
+                    var rows = Abiertos(docs.Where(x => x.Kind == (r.Task == "cxp_list_anticipos" ? "ANT" : "N/C")), r, DateTime.MaxValue, fuera, "proveedor").Select(x => Carttmp(x, DateTime.MaxValue, fuera));
+                    var cfg = ConfigRow(r, new[] { "ANTICIPOS_SPOKENALERT", "ANTICIPOS_HARDALERT" });
+                    return Tabla("tmp_cxc_cartera", rows, cfg);
+                }
+                case "cxp_cons_proveedores_abonos": return Abonos(docs, r, "cxp", false);
+                case "cxp_cons_proveedores_estadocta":
+                case "cxp_reps_estadocta_det":
+                case "cxp_reps_estadocta_res":
+                {
+                    string kind = Kind(r.P("tiposaldo"));
+                    DateTime desde = Corte(r, "desde", "fecha1");
+                    var mios = docs.Where(x => (kind == "" || x.Kind == kind) && (prov == 0 || x.Tercero == prov)).ToList();
+                    if (r.Task == "cxp_reps_estadocta_res")
+                        return Tabla("tmp_cxc_estadocta", mios.GroupBy(x => x.Tercero).Select(g => Resumen(g.Key, g.First().Nombre, Estado(g, desde, corte, true))).Where(x => x != null));
+                    var (rows, anterior, debe, haber, saldo) = Estado(mios, desde, corte, true);
+                    var cfg = new JsonObject
+                    {
+                        ["proveedor_nombre"] = Store.Str(provs.FirstOrDefault(p => Store.Num(p["prov_num"]) == prov)?["prov_nombre"]), ["fechacierre"] = FechaCierre("cxp_cierres", "cxpcier_fecha"),
+                        ["total_anterior"] = Dec(anterior), ["total_debitos"] = Dec(debe), ["total_creditos"] = Dec(haber), ["total_saldo"] = Dec(saldo)
+                    };
+                    return Answer.Json(new JsonObject { ["tmp_cxc_estadocta"] = rows, ["config"] = new JsonArray(cfg) });
+                }
+                case "cxp_reps_cartera_unif":
+                case "cxp_reps_cartera_vencunif": return Tabla("tmp_cxc_cartera", Reporte(docs, r, corte, null));
+                case "cxp_reps_cartera_indiv": return Tabla("tmp_cxc_cartera", Reporte(docs, r, corte, "CXP"));
+                case "cxp_reps_cartera_anticipos": return Tabla("tmp_cxc_cartera", Reporte(docs, r, corte, "ANT"));
+                case "cxp_reps_cartera_devol": return Tabla("tmp_cxc_cartera", Reporte(docs, r, corte, "N/C"));
+                case "cxp_rep_transacciones":
+                {
+                    DateTime desde = Corte(r, "fecha1");
+                    var rows = new[] { "cxp_trans_ncs", "cxp_trans_nds" }.SelectMany(c => st.Rows(c).OfType<JsonObject>()).Select(x => x["cxp_notas"] as JsonObject)
+                        .Where(n => n != null && Store.Num(n["not_anulada"]) != 1 && Fecha(n["not_fecha"]).Date >= desde.Date && Fecha(n["not_fecha"]).Date <= corte.Date)
+                        .Select(n => { var o = Store.Public(n); o["not_valor"] = Dec(Store.Num(n["not_valor"])); return o; }).OrderBy(n => Store.Str(n["not_fecha"]));
+                    return Tabla("cxp_notas", rows);
+                }
+                default: return Comparativo(r, docs, "proveedor", "cxp");
+            }
         }
     }
 }
