@@ -13,7 +13,7 @@ namespace sam3_tests
     /// Purchases and payables: each screen that saves stores a record that is listed again after the
     /// screen is reopened from its menu item; the rules its saving rests on (required fields, totals).
     /// </summary>
-    public class PurchasesTests
+    public partial class PurchasesTests
     {
         private static ctl_mainfrm s_main;
 

@@ -17,8 +17,8 @@ namespace sam3_server
 {
     public partial class Server
     {
-        /// <summary>A supplier by its number (id) or, with id 0, by its document (doc), with the balance
-        /// of its advances.</summary>
+        /// <summary>A supplier by its number (id) or, with id 0, by its document (doc), with how many of
+        /// its advances have a balance (the purchase screen then offers them).</summary>
         private Answer ProveedorBuscar(Req r, TaskDef d)
         {
             decimal id = Store.Num(JsonValue.Create(r.P("id")));
@@ -26,7 +26,7 @@ namespace sam3_server
             var p = st.Rows(d.Coll).OfType<JsonObject>().FirstOrDefault(x => id > 0 ? Store.Num(x["prov_num"]) == id : doc != "" && Store.Same(Store.Str(x["prov_ruc"]), doc))
                 ?? throw new Refusal(404, "Proveedor no encontrado.");
             var o = Store.Public(p);
-            o["anticipos"] = Dec(CxpCartera().Where(x => x.Kind == "ANT" && x.Tercero == (long)Store.Num(p["prov_num"])).Sum(x => x.Saldo(DateTime.MaxValue, Ninguno)));
+            o["anticipos"] = CxpCartera().Count(x => x.Kind == "ANT" && x.Tercero == (long)Store.Num(p["prov_num"]) && x.Saldo(DateTime.MaxValue, Ninguno) > 0);
             return Answer.Json(o);
         }
 
