@@ -109,6 +109,7 @@ namespace sam3_server
             ["cxc_cartera"] = (s, r, d) => s.CxcAnswer(r),
             ["cxp_cartera"] = (s, r, d) => s.CxpAnswer(r),
             ["flujocaja"] = (s, r, d) => s.FlujoCaja(r),
+            ["cxc_cliente_venta"] = (s, r, d) => s.ClienteVenta(r, d),
             // payroll (Handlers.payroll.cs)
             ["rol_revisa"] = (s, r, d) => s.RolRevisa(r),
             ["rol_deudas"] = (s, r, d) => s.RolDeudas(r),

@@ -10,7 +10,9 @@
 // unapplied rest of receivables credit notes; post-dated cheques (CHE) and card vouchers (TCR) are
 // the payment lines of that kind. Receipts and credit notes apply their document lines, crossings
 // (payment lines ANT/DEV) use advances and returns, card batches settle vouchers, bank deposits pay
-// debts and cheques, and client advance refunds (bank payments of type 6) use advances.
+// debts and cheques, and client advance refunds (bank payments of type 6) use advances. The sales
+// screens' client search adds the credit left, and the cash flow (FlujoCaja) the debts of both
+// ledgers by the month they fall due.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -122,7 +124,8 @@ namespace sam3_server
                     doc.Ref = Store.Num(h["facth_talonario"]) > 0 ? $"{doc.Tipo} {Store.Num(h["facth_tal_estab"]):000}-{Store.Num(h["facth_tal_local"]):000}-{Store.Num(h["facth_talonario"]):000000000}" : doc.Tipo + " " + doc.Num;
                     if (doc.Concepto == "") doc.Concepto = doc.Ref;
                     if (doc.Valor > 0) docs.Add(doc);
-                    Pagos(rec["cxc_pagos"], doc);
+                    // A credit note's payment lines are what it refunded.
+                    if (kind == "CXC") Pagos(rec["cxc_pagos"], doc);
                 }
             // Receivables notes: debit notes are debts; what a receipt or credit note does not apply
             // to documents is an advance or a return.
@@ -190,6 +193,20 @@ namespace sam3_server
                     }
                 }
             return Aplicar(docs, destinos);
+        }
+
+        /// <summary>The client as the sales screens search it (cxc_search_clientes_venta), with its credit
+        /// left (its limit less what it owes: debts and post-dated cheques, less its advances and
+        /// returns) and what it owes past due.</summary>
+        private Answer ClienteVenta(Req r, TaskDef d)
+        {
+            var a = OpGet(r, d, "No se encontró el registro indicado.");
+            if (JsonNode.Parse(a.Body) is not JsonObject o) return a;
+            var mios = CxcCartera().Where(x => x.Tercero == (long)Store.Num(o["cliente_num"]) && x.Kind != "TCR").ToList();
+            decimal debe = mios.Sum(x => (x.Credito ? -1 : 1) * x.Saldo(DateTime.MaxValue, Ninguno));
+            o["cliente_credito_saldo"] = Dec(Store.Num(o["cliente_credito"]) - debe);
+            o["cliente_credito_vencidas"] = Dec(mios.Where(x => x.Kind == "CXC" && x.Vence.Date < DateTime.Today).Sum(x => x.Saldo(DateTime.MaxValue, Ninguno)));
+            return Answer.Json(o);
         }
 
         private JsonObject ClienteRec(long num) => st.Rows("cxc_clientes").OfType<JsonObject>().Select(x => x["cxc_clientes"] as JsonObject).FirstOrDefault(c => c != null && Store.Num(c["cliente_num"]) == num);
