@@ -15,7 +15,11 @@ dotnet stubs/sam3_server/bin/Debug/net10.0/sam3_server.dll --data "$work/data" -
 server=$!
 trap 'kill $server 2>/dev/null || true; rm -rf "$work"' EXIT
 for i in $(seq 1 50); do curl -s -o /dev/null "http://127.0.0.1:$port/" && break; sleep 0.2; done
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner starts from the tests' output folder, so the program's start folder (where
+# Report_PrintExt2 finds melvario_printclient.exe) is that folder; print-outs go to $SAM3_PRINTOUT.
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/bin/Debug/
+runner=tests/bin/Debug/xunit.console.exe
+export SAM3_PRINTOUT="$work/printout"
 set +e
 HOME="$work/home" xvfb-run -a mono "$runner" tests/bin/Debug/sam3_tests.dll -noshadow -xml tests/TestResults/results.xml "$@"
 rc=$?

@@ -131,7 +131,7 @@ namespace sam3_tests
         }
 
         [Fact]
-        public void Factura_QuickEntryWithCash_IsListed()
+        public void Factura_QuickEntryWithCash_IsListedAndPrinted()
         {
             Run(async main =>
             {
@@ -143,6 +143,10 @@ namespace sam3_tests
                 await Ui.Until(() => f.IsDisposed, "factura grabada");
                 var list = await Open(main, "mnu_fact_trans_emisionfacturas", "fact_trans_facturas");
                 await Listed(list, "facth_totalfact", "39.5");
+                // Asked to print, the print program previews the invoice; its print button prints the lines.
+                string text = await PrintTests.PrintFromPreview("fact_trans_factura_print");
+                Assert.Contains(text.Split('\n'), l => l.Contains("ARTICULO CON IVA") && l.Contains("CONSUMIDOR FINAL"));
+                Assert.Contains(text.Split('\n'), l => l.Contains("ARTICULO SIN IVA"));
             });
         }
 

@@ -77,6 +77,9 @@ namespace sam3_tests
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Dispose(); } catch { } }
+                    // The print program's windows (melvario_printclient.exe, a process of its own) close with the test.
+                    foreach (var p in System.Diagnostics.Process.GetProcesses())
+                        try { if (System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("melvario_printclient")) p.Kill(); } catch { }
                     done.Set();
                 }
             });

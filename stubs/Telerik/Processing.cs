@@ -1,11 +1,15 @@
 // Stand-in for the report processor of the reporting library (Telerik.Reporting.Processing).
-// RenderReport writes the report's data as a plain file: "XLSX"/"XLS"/"CSV" give CSV text
-// (extension "csv"), any other format gives plain text (extension "txt").
+// RenderReport writes the report's data: "XLSX"/"XLS" as an .xlsx workbook (one sheet per table,
+// through EPPlus), "CSV" as CSV text, any other format as plain text (extension "txt").
+// PrintReport stands in for a printer: there are none here, so the rendered text goes into the
+// folder SAM3_PRINTOUT (else "printout" in the temp folder), one file per print.
 using System;
 using System.Collections;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Text;
+using OfficeOpenXml;
 
 namespace Telerik.Reporting.Processing
 {
@@ -22,16 +26,44 @@ namespace Telerik.Reporting.Processing
         {
             Report report = reportSource?.ReportDocument ?? throw new ArgumentNullException(nameof(reportSource));
             string f = (format ?? "").ToUpperInvariant();
-            bool csv = f == "XLSX" || f == "XLS" || f == "CSV";
+            if (f == "XLSX" || f == "XLS")
+            {
+                using (var package = new ExcelPackage())
+                {
+                    foreach (DataTable t in report.Tables())
+                        package.Workbook.Worksheets.Add(t.TableName == "" ? "Hoja" + (package.Workbook.Worksheets.Count + 1) : t.TableName).Cells["A1"].LoadFromDataTable(t, true);
+                    if (package.Workbook.Worksheets.Count == 0) package.Workbook.Worksheets.Add(report.Name == "" ? "Hoja1" : report.Name);
+                    return new RenderingResult("xlsx", package.GetAsByteArray());
+                }
+            }
+            bool csv = f == "CSV";
             byte[] bytes = new UTF8Encoding(true).GetPreamble().Concat(Encoding.UTF8.GetBytes(Text(report, csv))).ToArray();
             return new RenderingResult(csv ? "csv" : "txt", bytes);
         }
 
-        // The report's tables as text: CSV, or tab-separated under the report and table names.
+        /// <summary>Prints the report to the named printer: writes its text into the print-out folder.</summary>
+        public void PrintReport(InstanceReportSource reportSource, string printerName)
+        {
+            Report report = reportSource?.ReportDocument ?? throw new ArgumentNullException(nameof(reportSource));
+            string folder = Environment.GetEnvironmentVariable("SAM3_PRINTOUT");
+            if (string.IsNullOrEmpty(folder)) folder = Path.Combine(Path.GetTempPath(), "printout");
+            Directory.CreateDirectory(folder);
+            string name = string.Join("_", new[] { printerName, report.Name, DateTime.Now.ToString("yyyyMMddHHmmssfff") }.Where(s => !string.IsNullOrEmpty(s)));
+            foreach (char c in Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
+            File.WriteAllText(Path.Combine(folder, name + ".txt"), (printerName ?? "") + Environment.NewLine + Text(report, false), Encoding.UTF8);
+        }
+
+        // The report's parameters and tables as text: CSV, or tab-separated under the report and
+        // table names.
         internal static string Text(Report report, bool csv)
         {
             var sb = new StringBuilder();
-            if (!csv) sb.AppendLine(report.Name).AppendLine();
+            if (!csv)
+            {
+                sb.AppendLine(report.Name);
+                foreach (ReportParameter p in report.ReportParameters) sb.AppendLine(p.Name + ": " + p.Value);
+                sb.AppendLine();
+            }
             string sep = csv ? "," : "\t";
             Func<object, string> cell = v => csv ? Quote(Convert.ToString(v)) : Convert.ToString(v);
             foreach (DataTable t in report.Tables())

@@ -1,12 +1,14 @@
 // Stand-in for the report viewer control of the reporting library (Telerik.ReportViewer.WinForms).
-// It shows the report's data tables one per page in a read-only DataGridView, pages through them,
-// zooms the grid's font, and prints or sets up the page for the report's data as plain text.
+// It shows the report's parameters and data tables one per page in a read-only DataGridView, pages
+// through them and zooms the grid's font. There are no printers here: printing hands the report to
+// the report processor's print-out folder under the default printer's name.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
@@ -31,13 +33,12 @@ namespace Telerik.ReportViewer.WinForms
         readonly DataGridView area = new DataGridView();
         readonly ToolStrip toolbar = new ToolStrip();
         readonly ToolStripLabel pageLabel = new ToolStripLabel();
+        readonly Label parameters = new Label { Dock = DockStyle.Top, AutoSize = true, Padding = new Padding(4) };
         readonly PrintDocument printDocument = new PrintDocument();
         List<DataTable> pages = new List<DataTable>();
         bool toolbarVisible = true;
         int currentPage = 1;
         int zoomPercent = 100;
-        string[] printLines;
-        int printLine;
 
         public event RenderingEndEventHandler RenderingEnd;
         public event PaintEventHandler ViewerAreaPaint;
@@ -55,9 +56,8 @@ namespace Telerik.ReportViewer.WinForms
             toolbar.Items.Add(pageLabel);
             toolbar.Items.Add(">", null, (s, e) => CurrentPage = currentPage + 1);
             Controls.Add(area);
+            Controls.Add(parameters);
             Controls.Add(toolbar);
-            printDocument.BeginPrint += (s, e) => { printLines = ReportProcessor.Text(ReportSource?.ReportDocument ?? new Report(), false).Split('\n'); printLine = 0; };
-            printDocument.PrintPage += PrintPage;
         }
 
         public IDictionary AccessibilityKeyMap { get; set; }
@@ -106,23 +106,14 @@ namespace Telerik.ReportViewer.WinForms
         public void RefreshReport()
         {
             pages = ReportSource?.ReportDocument?.Tables() ?? new List<DataTable>();
+            parameters.Text = string.Join(Environment.NewLine, (ReportSource?.ReportDocument?.ReportParameters ?? new ReportParameterCollection()).Select(p => p.Name + ": " + p.Value));
             CurrentPage = 1;
             RenderingEnd?.Invoke(this, new RenderingEndEventArgs());
         }
 
         public void PrintReport()
         {
-            using (var dlg = new PrintDialog { Document = printDocument, UseEXDialog = true })
-            {
-                try
-                {
-                    if (dlg.ShowDialog(this) == DialogResult.OK) printDocument.Print();
-                }
-                catch (InvalidPrinterException ex)
-                {
-                    MessageBox.Show(ex.Message);
-                }
-            }
+            new ReportProcessor().PrintReport(ReportSource, printDocument.PrinterSettings.PrinterName);
         }
 
         public void ShowPageSetupDialog()
@@ -140,18 +131,5 @@ namespace Telerik.ReportViewer.WinForms
             }
         }
 
-        void PrintPage(object sender, PrintPageEventArgs e)
-        {
-            using (var font = new Font(FontFamily.GenericMonospace, 9f))
-            {
-                float y = e.MarginBounds.Top, h = font.GetHeight(e.Graphics);
-                while (printLine < printLines.Length && y + h <= e.MarginBounds.Bottom)
-                {
-                    e.Graphics.DrawString(printLines[printLine++].TrimEnd('\r'), font, Brushes.Black, e.MarginBounds.Left, y);
-                    y += h;
-                }
-            }
-            e.HasMorePages = printLine < printLines.Length;
-        }
     }
 }

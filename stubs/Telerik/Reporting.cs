@@ -1,5 +1,6 @@
 // Stand-in for the report document and report source of the reporting library (Telerik.Reporting).
-// A report here is its name and its data (a DataSet or a DataTable); there is no layout to render.
+// A report here is its name, its parameters and its data (a DataSet or a DataTable); there is no
+// layout to render.
 using System.Collections.Generic;
 using System.Data;
 
@@ -9,6 +10,7 @@ namespace Telerik.Reporting
     {
         public string Name { get; set; } = "";
         public object DataSource { get; set; }
+        public ReportParameterCollection ReportParameters { get; } = new ReportParameterCollection();
 
         internal List<DataTable> Tables()
         {
@@ -17,6 +19,26 @@ namespace Telerik.Reporting
             else if (DataSource is DataTable dt) list.Add(dt);
             else if (DataSource is DataView dv) list.Add(dv.ToTable());
             return list;
+        }
+    }
+
+    public enum ReportParameterType
+    {
+        String,
+    }
+
+    public class ReportParameter
+    {
+        public string Name { get; set; }
+        public ReportParameterType Type { get; set; }
+        public object Value { get; set; }
+    }
+
+    public class ReportParameterCollection : List<ReportParameter>
+    {
+        public void Add(string name, ReportParameterType type, object value)
+        {
+            Add(new ReportParameter { Name = name, Type = type, Value = value });
         }
     }
 

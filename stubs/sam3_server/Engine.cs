@@ -96,6 +96,7 @@ namespace sam3_server
                 case "delete": return OpDelete(r, d);
                 case "void": return OpVoid(r, d);
                 case "init": return OpInit(r, d);
+                case "print": return OpPrint(r, d);
                 case "value": return Out(Template(d.Answer, null, d, r));
                 case "none": return Answer.Text("1");
                 case "refuse": return Answer.Fail(501, d.Msg ?? "Esta tarea no está disponible en este servidor.");
@@ -140,6 +141,7 @@ namespace sam3_server
                 ("save", new[] { "_save", "_crear", "_grabar", "_guardar" }),
                 ("delete", new[] { "_delete", "_del", "_eliminar", "_borrar" }),
                 ("void", new[] { "_anul", "_anular" }),
+                ("print", new[] { "_print" }),
                 // "_data_cancel" releases a document the form had open for editing; nothing is
                 // locked here, so it only answers 1.
                 ("none", new[] { "_cancel", "_cancelar" }),
