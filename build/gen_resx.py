@@ -2,11 +2,15 @@
 """Writes the .resx files that the forms and the Properties/Resources classes read, in their plainest form:
 blank placeholder images and icons, ImageList streams of blank images, grid ColumnInfo with the columns that the
 form's code reads (see /work/helpers/COLUMNINFO.md), other strings empty.
-Usage: python3 build/gen_resx.py [repo root]   (run again whenever forms change; unchanged files are left alone)"""
+Each grid column gets a plain width by its data type and caption (col_width).
+Usage: python3 build/gen_resx.py [repo root]   (run again whenever forms change; unchanged files are left alone)
+       python3 build/gen_resx.py --widths [repo root]   (gives the grid columns of the existing .resx files that have
+       no width the same width, leaving the rest of each file as it is)"""
 import base64, collections, glob, os, re, struct, sys
-from xml.sax.saxutils import escape
+from xml.sax.saxutils import escape, unescape
 
-ROOT = os.path.abspath(sys.argv[1] if len(sys.argv) > 1 else os.path.join(os.path.dirname(__file__), '..'))
+ARGS = [a for a in sys.argv[1:] if a != '--widths']
+ROOT = os.path.abspath(ARGS[0] if ARGS else os.path.join(os.path.dirname(__file__), '..'))
 PNG = 'iVBORw0KGgoAAAANSUhEUgAAABAAAAAQCAYAAAAf8/9hAAAAEklEQVR42mNgGAWjYBSMAggAAAQQAAGvRYgsAAAAAElFTkSuQmCC'  # 16x16 transparent
 ICO = ('AAABAAEAEBACAAEAAQCwAAAAFgAAACgAAAAQAAAAIAAAAAEAAQAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAA////AAAAAAAA'
        'AAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAAD/////////////////'
@@ -81,6 +85,12 @@ def args_at(code, blank, i):
     return args, len(blank)
 
 
+def col_width(dtype, caption):
+    """Pixels for a column: a minimum by data type (text wider than numbers), or more where the caption needs it."""
+    base = {'Boolean': 40, 'DateTime': 80, 'TimeSpan': 60, 'Int32': 60, 'Int64': 70, 'Decimal': 80, 'Double': 80}
+    return max(base.get(dtype, 120), 7 * len(caption) + 12)
+
+
 def column_info(grid, code, blank):
     named, fixed, maxidx, types = [], {}, -1, collections.defaultdict(collections.Counter)
     for m in re.finditer(r'(?<![\w.])(?:this\s*\.\s*)?%s\b' % re.escape(grid), blank):
@@ -127,7 +137,8 @@ def column_info(grid, code, blank):
         dtype = strong[0] if strong else ('String' if types[col] else None)
         name = col[1:-1]
         cap = (name[:1].upper() + name[1:]).replace('_', ' ')
-        entries.append('%d{Name:"%s";Caption:"%s";%s}' % (i, name, cap, 'DataType:System.%s;' % dtype if dtype else ''))
+        entries.append('%d{Name:"%s";Caption:"%s";%sWidth:%d;}' % (i, name, cap, 'DataType:System.%s;' % dtype if dtype else '',
+                                                                    col_width(dtype, cap)))
     count = max([maxidx] + list(index.values())) + 1
     return '%d,0,1,1,0,95,Columns:%s' % (count, '\t'.join(entries))
 
@@ -165,6 +176,27 @@ def write(path, body):
     if not os.path.exists(path):
         with open(path, 'w', encoding='utf-8', newline='\n') as f:
             f.write(text)
+
+
+def mend_widths():
+    """Adds Width (col_width) to each ColumnInfo column entry of the existing .resx files that has none."""
+    def entry_width(m):
+        e = m.group(0)
+        if 'Width:' in e:
+            return e
+        dtype = re.search(r'DataType:System\.(\w+);', e)
+        cap = re.search(r'Caption:"((?:[^"\\]|\\.)*)";', e) or re.search(r'Name:"((?:[^"\\]|\\.)*)";', e)
+        return e[:-1] + 'Width:%d;}' % col_width(dtype and dtype.group(1), unescape(cap.group(1)) if cap else '')
+    mended = 0
+    for path in sorted(glob.glob(os.path.join(ROOT, '0*', 'src', '**', '*.resx'), recursive=True)):
+        text = open(path, encoding='utf-8-sig').read()
+        new = re.sub(r'(\.ColumnInfo"[^>]*><value>[^<]*?Columns:)([^<]*)', lambda m: m.group(1) + re.sub(
+            r'\d+\{(?:"(?:[^"\\]|\\.)*"|[^}"])*\}', entry_width, m.group(2)), text)
+        if new != text:
+            with open(path, 'w', encoding='utf-8', newline='\n') as f:
+                f.write(new)
+            mended += 1
+    print('%d resx given column widths' % mended)
 
 
 def main():
@@ -232,4 +264,4 @@ def main():
 
 
 if __name__ == '__main__':
-    main()
+    mend_widths() if '--widths' in sys.argv[1:] else main()
