@@ -112,13 +112,14 @@ namespace sam3_api
             }
         }
         /// <summary>
-        /// Código QR (sin generador, devuelve null)
+        /// Código QR del texto dado (QRCoder)
         /// </summary>
         /// <param name="codigo"></param>
         /// <returns></returns>
         public Bitmap QRCode_Generar(string codigo)
         {
-            Bitmap qrImage = null;
+            using QRCoder.QRCodeData data = new QRCoder.QRCodeGenerator().CreateQrCode(codigo, QRCoder.QRCodeGenerator.ECCLevel.Q);
+            Bitmap qrImage = new QRCoder.QRCode(data).GetGraphic(10);
             return qrImage;
         }
         /// <summary>
