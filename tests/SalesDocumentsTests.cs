@@ -15,7 +15,7 @@ namespace sam3_tests
     /// lines, and finds it listed after the screen is reopened; then the totals, taxes and the checks the
     /// screens make before saving.
     /// </summary>
-    public class SalesDocumentsTests
+    public partial class SalesDocumentsTests
     {
         private const BindingFlags NP = BindingFlags.NonPublic | BindingFlags.Instance;
 
