@@ -7,7 +7,7 @@ using Xunit;
 namespace sam3_tests
 {
     /// <summary>The system screens: each saves its record, shows it again when reopened, and checks its required field.</summary>
-    public class SystemTests
+    public partial class SystemTests
     {
         private static async Task<Form> Screen(Form main, string item, string form)
         {
