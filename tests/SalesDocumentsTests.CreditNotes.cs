@@ -10,7 +10,8 @@ using Xunit;
 
 namespace sam3_tests
 {
-    /// <summary>The sales credit note against a saved invoice: it needs a reason, and is saved and listed with one.</summary>
+    /// <summary>The sales credit note against a saved invoice: it needs a reason, and is saved and listed with one;
+    /// the quantities it returned are not offered again.</summary>
     public partial class SalesDocumentsTests
     {
         // Client 22, its salesperson and the credit note series 0000000022 are this class's own.
@@ -58,7 +59,7 @@ namespace sam3_tests
         }
 
         [Fact]
-        public void NotaDeCredito_AgainstAnInvoice_NeedsAReasonAndIsListed()
+        public void NotaDeCredito_AgainstAnInvoice_NeedsAReasonAndIsListed_ReturnedLinesNotOfferedAgain()
         {
             Run(async main =>
             {
@@ -86,6 +87,19 @@ namespace sam3_tests
                 list.Close();
                 list = await Open(main, "mnu_fact_trans_ncs", "fact_trans_ncs");
                 await Listed(list, "facth_clientnombre", "CLIENTE NOTAS DE CREDITO");
+                // What the note returned is not offered again for the same invoice.
+                Click(list, "cmd_nuevo");
+                nc = await Editor("fact_trans_ncs_data");
+                await Client(nc, 22, "CLIENTE NOTAS DE CREDITO");
+                Click(nc, "cmd_cargarfactura");
+                await Ui.Until(() => Ui.Open("fact_trans_ncs_listfact")?.Visible == true, "facturas del cliente");
+                pick = Ui.Open("fact_trans_ncs_listfact");
+                facts = Ui.Find<C1FlexGrid>(pick, "grid_lista");
+                await Ui.Until(() => facts.Rows.Count > facts.Rows.Fixed, "facturas listadas");
+                Ui.Find<Button>(pick, "cmd_ok").PerformClick();
+                var g = Ui.Find<C1FlexGrid>(nc, "grid_detalle");
+                await Ui.Until(() => g.Rows.Count == 3, "líneas de la factura");
+                Assert.Equal(new[] { 0m, 0m }, new[] { Mycls.todec(g[1, "cantidad"]), Mycls.todec(g[2, "cantidad"]) });
             });
         }
     }

@@ -76,6 +76,7 @@ namespace sam3_server
             // stock and kardex computed from the inventory transactions (Handlers.inventory.cs)
             ["inv_stock"] = (s, r, d) => s.InvStock(r, d),
             ["fact_preciosexist"] = (s, r, d) => s.PreciosExist(r, d),
+            ["fact_factget_dev"] = (s, r, d) => s.FacturaDevuelta(r, d),
             ["inv_kardex"] = (s, r, d) => s.InvKardex(r),
             ["inv_tipos"] = (s, r, d) => s.InvTipos(r, d),
             ["inv_conteo"] = (s, r, d) => s.InvConteoProc(r),

@@ -1,7 +1,8 @@
 // Part of the stand-in for the ERP's REST server: the price and stock consultation of sales
 // (fact_cons_preciosexist), computed from what is stored: each article's stock in all warehouses
 // and in the two warehouses the consultation shows (config BODEGA1/BODEGA2), what stands ordered
-// from suppliers and is not yet delivered, its line's name and the discount in force today.
+// from suppliers and is not yet delivered, its line's name and the discount in force today; and
+// an invoice taken into a credit note or return with what its lines have had returned.
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -35,6 +36,20 @@ namespace sam3_server
                 a["tienedescuento"] = desc == null ? 0 : 1;
                 for (int i = 1; i <= 4; i++) a["desc_descuento" + i] = Dec(desc == null ? 0 : Store.Num(desc["desc_descuento" + i]));
             }
+            return Answer.Json(res);
+        }
+
+        /// <summary>The invoice a credit note or a return is made from, each line with the quantity
+        /// already returned ("factd_cant_dev") by the stored credit notes not voided, whose lines
+        /// name the invoice and its line (factd_prof_tip/_suc/_num/_lin).</summary>
+        private Answer FacturaDevuelta(Req r, TaskDef d)
+        {
+            var res = (JsonObject)JsonNode.Parse(OpGet(r, d, "Registro no encontrado.").Body);
+            var devs = st.Rows("fact_trans_ncs").OfType<JsonObject>().Where(n => Store.Num(n["fact_fact_head"]?["facth_anulado"]) != 1)
+                .SelectMany(n => (n["fact_fact_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+                .Where(l => Store.Same(Store.Str(l["factd_prof_tip"]), r.P("tipo")) && Store.Same(Store.Str(l["factd_prof_suc"]), r.P("suc")) && Store.Same(Store.Str(l["factd_prof_num"]), r.P("num"))).ToList();
+            foreach (JsonObject l in res["fact_fact_det"] as JsonArray ?? new JsonArray())
+                l["factd_cant_dev"] = Dec(devs.Where(x => Store.Num(x["factd_prof_lin"]) == Store.Num(l["factd_linea"])).Sum(x => Store.Num(x["factd_cantidad"])));
             return Answer.Json(res);
         }
 
