@@ -16,7 +16,7 @@ namespace sam3_tests
     /// record from its menu item and shows it again after the screen is reopened; the rules of the
     /// journal entry (concept, lines, balance, auxiliary accounts) and of the chart of accounts.
     /// </summary>
-    public class AccountingTests
+    public partial class AccountingTests
     {
         /// <summary>Ui.Until, telling on a timeout what the program said.</summary>
         private static async Task Until(Func<bool> condition, string what, int timeoutMs = 20000)

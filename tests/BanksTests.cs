@@ -13,7 +13,7 @@ namespace sam3_tests
 {
     /// <summary>Banks and cash: cash boxes and bank accounts, the cash and bank documents with
     /// their lines, and the balances that the consultations add up from the stored documents.</summary>
-    public class BanksTests
+    public partial class BanksTests
     {
         private static readonly sam3_apiclass clscom = new sam3_apiclass();
         private const string Caja = "11001", Banco = "11002", Gasto1 = "11003", Gasto2 = "11004", Caja2 = "11005", Banco2 = "11006";

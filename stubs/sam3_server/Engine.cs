@@ -230,6 +230,9 @@ namespace sam3_server
                 if (keys.Length == 1 && Store.IsBlank(At(rec, keys[0])))
                     SetAt(rec, keys[0], JsonValue.Create(rows.OfType<JsonObject>().Select(x => Store.Num(At(x, keys[0]))).DefaultIfEmpty(0).Max() + 1));
                 var old = rows.OfType<JsonObject>().FirstOrDefault(x => keys.All(k => Store.Same(Store.Str(At(x, k)), Store.Str(At(rec, k)))));
+                // A document of a closed period is neither saved nor moved out of it (Handlers.closings.cs).
+                Cerrado(d, rec);
+                if (old != null) Cerrado(d, old);
                 if (old != null && r.P("esnuevo") == "1") throw new Refusal(400, "El registro ya existe: " + string.Join(" ", keys.Select(k => Store.Str(At(rec, k)))));
                 if (old != null && d.Into != null && old[d.Into] is JsonObject part) Merge(part, (JsonObject)rec[d.Into]);
                 else if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
@@ -266,6 +269,7 @@ namespace sam3_server
             var found = Find(r, d).ToList();
             if (found.Count == 0) throw new Refusal(404, "Registro no encontrado.");
             if (found.Count > 1 && d.Param == null) throw new Refusal(400, "Los datos enviados no identifican un solo registro; no se modificó nada.");
+            foreach (var x in found) Cerrado(d, x);
             foreach (var x in found)
             {
                 // Default: the record's own *_anulado / *_anulada flags (else "anulado") become 1,

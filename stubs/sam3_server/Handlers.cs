@@ -72,6 +72,12 @@ namespace sam3_server
             ["ban_saldo"] = (s, r, d) => s.BanSaldo(r),
             ["caj_saldos"] = (s, r, d) => s.CajSaldos(r),
             ["caj_saldo"] = (s, r, d) => s.CajSaldo(r),
+            ["ban_conc_lista"] = (s, r, d) => s.ConcLista(r),
+            ["ban_conc_get"] = (s, r, d) => s.ConcGet(r),
+            ["ban_conc_crear"] = (s, r, d) => s.ConcCrear(r),
+            ["ban_conc_save"] = (s, r, d) => s.ConcSave(r),
+            ["ban_conc_del"] = (s, r, d) => s.ConcDel(r),
+            ["ban_conc_ver"] = (s, r, d) => s.ConcVer(r),
             ["ultimo"] = (s, r, d) => Answer.Json(s.st.Rows(d.Coll).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x)).LastOrDefault() ?? new JsonObject()),
             // stock and kardex computed from the inventory transactions (Handlers.inventory.cs)
             ["inv_stock"] = (s, r, d) => s.InvStock(r, d),
@@ -103,6 +109,15 @@ namespace sam3_server
             // journal entry approval (Handlers.accounting.cs)
             ["cont_diario_aprobar"] = (s, r, d) => s.DiarioAprobar(r, d),
             ["efact_emisores"] = (s, r, d) => s.Emisores(r, d),
+            // the ledger: account movements, balances and statements, unbalanced entries (Handlers.accounting.cs)
+            ["cont_movimientos"] = (s, r, d) => s.CuentaMovimientos(r),
+            ["cont_movimientos_proc"] = (s, r, d) => s.MovimientosProceso(r),
+            ["cont_saldos"] = (s, r, d) => s.ContSaldos(r),
+            ["cont_cuentas"] = (s, r, d) => s.ContCuentas(r),
+            ["cont_listdiarios"] = (s, r, d) => s.ListDiarios(r),
+            ["cont_comperroneos"] = (s, r, d) => s.CompErroneos(r),
+            // the modules' period closings (Handlers.closings.cs)
+            ["cierre"] = (s, r, d) => s.Cierre(r),
             // receivables (Handlers.receivables.cs)
             ["cxc_banco_save"] = (s, r, d) => s.BancoSave(r, d),
             // payroll (Handlers.payroll.cs)
