@@ -157,7 +157,7 @@ namespace sam3_server
             int nivel = (int)Store.Num(JsonValue.Create(r.P("nivel")));
             Func<string, bool> grupo = c => Resultados(c) == res;
             DateTime fecha = Fecha(r, "fecha") ?? DateTime.Today;
-            var cfg = new JsonObject { ["cierre"] = Store.Str(ConfigValue(r, "FECHACIERRE_CONT")), ["info"] = Store.Str(r.Cia["cia_nombre"]) };
+            var cfg = new JsonObject { ["cierre"] = Store.Str(st.Rows("cont_fcierres").OfType<JsonObject>().FirstOrDefault()?["cierrcont_fecha"]), ["info"] = Store.Str(r.Cia["cia_nombre"]) };
             List<JsonObject> rows;
             if (r.Task == "cont_rep_balancecomprob")
                 rows = SaldosCuentas(lineas, Fecha(r, "fecha1"), Fecha(r, "fecha2") ?? DateTime.MaxValue, 0, c => EnRango(c, r.P("cta1"), r.P("cta2")), true);

@@ -155,7 +155,7 @@ namespace sam3_server
             var abierta = Conciliaciones(r.P("cuenta"), false).LastOrDefault(h => Store.Num(h["bancon_finalizado"]) != 1);
             var cfg = ConfigRow(r, null);
             cfg["nombre"] = Store.Str(cta["bancta_descripcion"]); cfg["fechaant"] = fecha; cfg["saldoant"] = saldo;
-            cfg["fechaconc"] = abierta == null ? Store.Now() : Store.Str(abierta["bancon_cierre"]);
+            cfg["fechaconc"] = abierta == null ? Dia(DateTime.Today) : Store.Str(abierta["bancon_cierre"]);
             cfg["saldobanc"] = abierta == null ? 0 : Store.Num(abierta["bancon_saldo_banco"]);
             return Answer.Json(new JsonObject { ["config"] = new JsonArray(cfg) });
         }
