@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using sam3_api;
 using SamServer;
 using Xunit;
@@ -36,11 +35,12 @@ namespace sam3_tests
             }, "srv_cont", "cont_trans_diarios_data_save", "esnuevo=1", true);
         }
 
-        private static async Task<JArray> Reporte(string task, string query)
+        /// <summary>Picks a printer in the report screen's list, as one installed on the machine is listed.</summary>
+        private static void Impresora(Form f, string name)
         {
-            var resp = await clscom.Api_Get("srv_cont", task, query, true);
-            Assert.True(resp.valido, resp.content);
-            return (JArray)JsonConvert.DeserializeObject<JObject>(resp.content)["tmp_cont_saldos"];
+            var combo = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_impresora");
+            combo.AddItem(name + ";G");
+            combo.SelectedIndex = combo.FindStringExact(name, 0, 0);
         }
 
         [Fact]
@@ -73,17 +73,31 @@ namespace sam3_tests
                 Assert.Equal(0m, Mycls.todec(Ui.Find<C1NumericEdit>(f, "txt_totalhaber").Value));
                 Assert.Equal(inicial + 140.5m, Mycls.todec(Ui.Find<C1NumericEdit>(f, "txt_saldofinal").Value));
 
-                // The trial balance sums both accounts and their group; the income statement of the
-                // month stops at the level asked.
-                var balance = await Reporte("cont_rep_balancecomprob", "cta1=6&cta2=60102&fecha1=2026-03-01&fecha2=2026-03-31");
-                decimal Campo(JArray rows, string cta, string campo) => (decimal)rows.Single(x => (string)x["sald_cuenta"] == cta)[campo];
-                Assert.Equal(new[] { "6", "601", "60101", "60102" }, balance.Select(x => (string)x["sald_cuenta"]));
-                Assert.Equal(140.5m, Campo(balance, "60101", "sald_debitos"));
-                Assert.Equal(-140.5m, Campo(balance, "60102", "sald_saldo") - Campo(balance, "60102", "sald_anterior"));
-                Assert.Equal(140.5m, Campo(balance, "6", "sald_creditos"));
-                var resultados = await Reporte("cont_rep_estadoresultado", "fecha=2026-03-31&acumulado=0&nivel=2");
-                Assert.Equal(new[] { "6", "601" }, resultados.Select(x => (string)x["sald_cuenta"]));
-                Assert.Equal(0m, Campo(resultados, "601", "sald_saldo"));
+                // Printed to a named printer (the print program's text print-out): the trial balance of
+                // March sums both accounts and their groups; the income statement of the month shows them
+                // by level, each group the sum of its accounts.
+                var b = await Open(main, "mnu_cont_rep_balancecomprob", "cont_rep_balancecomprob");
+                Ui.Find<C1NumericEdit>(b, "txt_anio").Value = 2026;
+                Ui.Find<C1.Win.C1List.C1Combo>(b, "combo_periodo1").SelectedIndex = 2;
+                Ui.Find<C1.Win.C1List.C1Combo>(b, "combo_periodo2").SelectedIndex = 2;
+                Ui.Find<Control>(b, "txt_cuenta1").Text = "6";
+                Ui.Find<Control>(b, "txt_cuenta2").Text = "60102";
+                Impresora(b, "MAYOR");
+                Ui.Find<Button>(b, "cmd_imprimir").PerformClick();
+                var balance = (await PrintTests.PrintOut("MAYOR")).Split('\n');
+                Assert.Contains(balance, l => l.Contains("60101\tARRIENDOS") && l.Contains("\t140.5\t0\t"));
+                Assert.Contains(balance, l => l.Contains("60102\tSERVICIOS BASICOS") && l.Contains("\t0\t140.5\t"));
+                Assert.Contains(balance, l => l.Contains("601\tGASTOS OPERATIVOS") && l.Contains("\t140.5\t140.5\t"));
+                var r = await Open(main, "mnu_cont_rep_estadoresult", "cont_rep_estadoresult");
+                Ui.Find<C1NumericEdit>(r, "txt_anio").Value = 2026;
+                Ui.Find<C1.Win.C1List.C1Combo>(r, "combo_mes").SelectedIndex = 2;
+                Ui.Find<C1.Win.C1List.C1Combo>(r, "combo_tiposaldo").SelectedIndex = 1;
+                Impresora(r, "RESULTADOS");
+                Ui.Find<Button>(r, "cmd_imprimir").PerformClick();
+                var resultados = (await PrintTests.PrintOut("RESULTADOS")).Split('\n');
+                Assert.Contains(resultados, l => l.Contains("6\tGASTOS DE PRUEBA\t1\t"));
+                Assert.Contains(resultados, l => l.Contains("601\tGASTOS OPERATIVOS\t2\t") && l.Contains("\t140.5\t140.5\t0"));
+                Assert.Contains(resultados, l => l.Contains("60101\tARRIENDOS\t3\t") && l.EndsWith("\t140.5"));
             });
         }
 
