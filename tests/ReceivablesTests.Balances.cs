@@ -181,6 +181,29 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void PortfolioReport_PrintedToANamedPrinter_ListsTheClientsOpenDocumentWithItsBalance()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Cliente(1804, "CLIENTE CARTERA CUATRO");
+                long fac = await Factura(1804, "CLIENTE CARTERA CUATRO", 80m);
+                await Cobro(1804, (fac, 30m));
+                Ui.MenuItem(main, "mnu_cxc_rep_cartera_client").PerformClick();
+                await Ui.Until(() => Ui.Open("cxc_rep_cartera_indiv") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_tiporeporte").ListCount == 3, "cartera individual");
+                var f = Ui.Open("cxc_rep_cartera_indiv");
+                Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_tiporeporte").SelectedIndex = 2;
+                Ui.Find<C1NumericEdit>(f, "txt_cliente").Value = 1804;
+                var impresora = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_impresora");
+                impresora.AddItem("CARTERA18;G");
+                impresora.SelectedIndex = impresora.FindStringExact("CARTERA18", 0, 0);
+                Ui.Find<Button>(f, "cmd_imprimir").PerformClick();
+                var lineas = (await PrintTests.PrintOut("CARTERA18")).Split('\n');
+                Assert.Contains(lineas, l => l.Contains("\tFAC\t" + fac + "\t") && l.Contains("CLIENTE CARTERA CUATRO") && l.Contains("\t50"));
+            });
+        }
+
+        [Fact]
         public void Balances_LeaveOutVoidedDocuments_SubtractPartialPayments_AddUpTheClientsDocuments()
         {
             Ui.Run(async () =>
