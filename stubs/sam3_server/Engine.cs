@@ -38,6 +38,7 @@ namespace sam3_server
         public Dictionary<string, string> Filter, Lists, Copy;
         public JsonObject Set, Where;
         public JsonNode Answer;
+        public JsonObject Raw;  // the table row as written (the report fields of Engine.reports.cs)
     }
 
     public partial class Server
@@ -96,6 +97,7 @@ namespace sam3_server
                 case "delete": return OpDelete(r, d);
                 case "void": return OpVoid(r, d);
                 case "init": return OpInit(r, d);
+                case "sum": return OpSum(r, d);
                 case "value": return Out(Template(d.Answer, null, d, r));
                 case "none": return Answer.Text("1");
                 case "refuse": return Answer.Fail(501, d.Msg ?? "Esta tarea no está disponible en este servidor.");
@@ -128,7 +130,7 @@ namespace sam3_server
                 Msg = e["msg"] == null ? null : Store.Str(e["msg"]),
                 Key = Arr("key"), Param = Arr("param"), Search = Arr("search"), Hide = Arr("hide"), Config = Arr("config"),
                 Filter = Map("filter"), Lists = Map("lists"), Copy = Map("copy"),
-                Set = e["set"] as JsonObject, Where = e["where"] as JsonObject, Answer = e["answer"]
+                Set = e["set"] as JsonObject, Where = e["where"] as JsonObject, Answer = e["answer"], Raw = e
             };
             string t = task.ToLowerInvariant(), stem = null;
             (string op, string[] marks)[] rules =
@@ -179,7 +181,7 @@ namespace sam3_server
             foreach (var rec in st.Rows(d.Coll).OfType<JsonObject>())
             {
                 // A document stored as { head: {...}, lines: [...] } is listed by its head.
-                var row = d.Rows != null ? At(rec, d.Rows) as JsonObject : rec.First().Value as JsonObject ?? rec;
+                var row = Join(d, d.Rows != null ? At(rec, d.Rows) as JsonObject : rec.First().Value as JsonObject ?? rec);
                 if (row == null || !Matches(r, d, row)) continue;
                 // "copy": { "answer field": "stored field" } adds fields under the names the list form reads.
                 var pub = Store.Public(row, d.Hide);
