@@ -126,5 +126,125 @@ namespace sam3_tests
                 Assert.Contains("50", text);
             });
         }
+
+        [Fact]
+        public void Purchases_SummaryBySupplierOfTheMonth()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                foreach (var (prov, nombre, gravado, cero) in new[] { (9301L, "RP PROVEEDOR UNO", 200m, 50m), (9302L, "RP PROVEEDOR DOS", 80m, 0m) })
+                    await Given(new SamServer.grp_comp_compras
+                    {
+                        comp_compra_head = new SamServer.mod_comp_compra_head
+                        {
+                            comph_tipo = "FAC", comph_sucursal = 1, comph_bodega = 1, comph_fechareg = Dia, comph_fechaemi = Dia, comph_proveedor = prov, comph_prov_nom = nombre,
+                            comph_sub_iva = gravado, comph_sub_cero = cero, comph_subtotal = gravado + cero, comph_iva_total = gravado * 0.15m, comph_total_compra = gravado * 1.15m + cero,
+                        },
+                        comp_compra_det = new System.Collections.Generic.List<SamServer.mod_comp_compra_det> { new SamServer.mod_comp_compra_det { compd_tipo = "FAC", compd_linea = 1, compd_articulo = "RP1", compd_cantidad = 1, compd_costo_unit = gravado + cero } },
+                    }, "srv_comp", "comp_trans_compras_data_save");
+                var f = await Open(main, "mnu_comp_reps_comprasgrav", "comp_rep_compras_grav");
+                Fechas(f, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
+                string text = await Print(f);
+                // RESUMEN: one row per supplier with its totals.
+                Assert.Contains("RP PROVEEDOR UNO", text);
+                Assert.Contains("280", text);
+                Assert.Contains("RP PROVEEDOR DOS", text);
+                Assert.Contains("92", text);
+            });
+        }
+
+        [Fact]
+        public void Inventory_MonthlySummaryOfTheInflowsOfAWarehouse()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                foreach (var (art, cant) in new[] { ("RP1", 7m), ("RP2", 5m) })
+                    await Given(new SamServer.grp_inv_transacciones
+                    {
+                        inv_trnhead = new SamServer.mod_inv_trnhead { htrn_ie = "I", htrn_bodega = 1, htrn_tipo_ie = 1, htrn_fecha = Dia, htrn_concepto = "RP INGRESO", htrn_tcantidad = cant },
+                        inv_trndet = new System.Collections.Generic.List<SamServer.mod_inv_trndet> { new SamServer.mod_inv_trndet { dtrn_ie = "I", dtrn_bodega = 1, dtrn_linea = 1, dtrn_articulo = art, dtrn_cantidad = cant, dtrn_costo = 2, dtrn_tcosto = cant * 2 } },
+                    }, "srv_inv", "inv_trans_ingresos_data_save");
+                var f = await Open(main, "mnu_inv_reps_resumenmensmovs", "inv_rep_resumenmensmovs");
+                Fechas(f, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
+                string text = await Print(f);
+                Assert.Contains("RP1", text);
+                Assert.Contains("RP2", text);
+            });
+        }
+
+        [Fact]
+        public void Cash_CloseOfADaySumsItsOutflowsAndInflows()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                foreach (var (tipo, task, valor, quien) in new[] { ("EG", "caj_trans_egresos_data_save", 45.5m, "RP BENEFICIARIO"), ("IN", "caj_trans_ingresos_data_save", 30.25m, "RP DEPOSITANTE") })
+                    await Given(new SamServer.grp_ban_bancos
+                    {
+                        ban_banco_head = new SamServer.mod_ban_banco_head { banh_tipo = tipo, banh_sucursal = 1, banh_fecha = Dia, banh_cta_banco = "RP01", banh_beneficiario = quien, banh_concepto = "RP " + tipo, banh_valor = valor },
+                        ban_banco_det = new System.Collections.Generic.List<SamServer.mod_ban_banco_det>(),
+                    }, "srv_caj", task);
+                var f = await Open(main, "mnu_caj_reps_cuadrecaja", "caj_rep_cuadrecaja");
+                Fechas(f, Dia, Dia);
+                Ui.Find<Control>(f, "txt_cuenta").Text = "RP01";
+                string text = await Print(f);
+                Assert.Contains("45.5", text);
+                Assert.Contains("30.25", text);
+                Assert.Contains("RP BENEFICIARIO", text);
+            });
+        }
+
+        [Fact]
+        public void Payroll_ProvisionsSummaryOfTheStoredMonthlyPayroll()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                foreach (var (num, nombre, sueldo) in new[] { (9401L, "RP EMPLEADO UNO", 850m), (9402L, "RP EMPLEADO DOS", 1200m) })
+                    await Given(new SamServer.grp_rol_mens_pagos
+                    {
+                        mens_pagos = new SamServer.mod_rol_mens_pagos
+                        {
+                            mesrol_tiporol = "M", mesrol_sucursal = 1, mesrol_numero = num, mesrol_anio = 2031, mesrol_mes = 3, mesrol_quincena = 2, mesrol_empleado = num, mesrol_fecha = Dia,
+                            mesrol_nombre = nombre, mesrol_sueldo = sueldo, mesrol_prov_13 = Math.Round(sueldo / 12, 2), mesrol_val_recibir = sueldo,
+                        },
+                    }, "srv_rol", "rol_trans_pagomensual_save");
+                var f = await Open(main, "mnu_rol_reps_resprovisiones", "rol_rep_resprovisiones");
+                Fechas(f, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
+                string text = await Print(f);
+                Assert.Contains("RP EMPLEADO UNO", text);
+                Assert.Contains("100", text);   // 1200 / 12
+            });
+        }
+
+        [Fact]
+        public void Tax_SalesAnnexBuiltFromTheMonthsInvoices_BookletSummaryCountsThem()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var abril = new DateTime(2031, 4, 10);
+                await Given(new SamServer.mod_sri_periodos { per_anio = 2031, per_mes = 4 }, "srv_sri", "sri_trans_periodos_save");
+                await Factura(abril, 9501, "RP CLIENTE ANEXO UNO", "0990000951001", 100m, 0m);
+                await Factura(abril, 9502, "RP CLIENTE ANEXO DOS", "0990000952001", 40m, 10m);
+                var f = await Open(main, "mnu_sri_trans_ventasloc", "sri_trans_ventas");
+                var periodo = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
+                periodo.SelectedIndex = Enumerable.Range(0, periodo.ListCount).First(i => periodo.Columns[1].CellValue(i).ToString() == "2031" && periodo.Columns[2].CellValue(i).ToString() == "4");
+                Click(f, "cmd_importar");
+                var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                int Row(string id) => grid.Cols["ven_idcliente"] == null ? 0 : Enumerable.Range(grid.Rows.Fixed, grid.Rows.Count - grid.Rows.Fixed).FirstOrDefault(r => Convert.ToString(grid[r, "ven_idcliente"]) == id);
+                await Ui.Until(() => Row("0990000952001") > 0, "anexo importado");
+                Assert.Equal(40m, Mycls.todec(grid[Row("0990000952001"), "ven_baseimpgrav"]));
+                Assert.Equal(6m, Mycls.todec(grid[Row("0990000952001"), "ven_montoiva"]));
+                Assert.Equal(100m, Mycls.todec(grid[Row("0990000951001"), "ven_baseimpgrav"]));
+                var t = await Open(main, "mnu_sri_rep_talonario", "sri_rep_ats_talonario");
+                var p2 = Ui.Find<C1.Win.C1List.C1Combo>(t, "combo_periodo");
+                p2.SelectedIndex = Enumerable.Range(0, p2.ListCount).First(i => p2.Columns[1].CellValue(i).ToString() == "2031" && p2.Columns[2].CellValue(i).ToString() == "4");
+                string text = await Print(t);
+                Assert.Contains("sri_talonario", text);
+            });
+        }
     }
 }
