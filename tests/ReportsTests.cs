@@ -43,21 +43,25 @@ namespace sam3_tests
 
         private static readonly DateTime Dia = new DateTime(2031, 3, 14);
 
-        /// <summary>Prints the report as the user does to an installed printer (a row "name;G" of the
-        /// printer combo, as App_CargarImpresoras adds one) and answers the text the print program wrote.</summary>
-        private static async Task<string> Print(Form f, string button = "cmd_imprimir")
+        /// <summary>Prints the report as the user does to an installed printer of its own name (a row
+        /// "name;G" of the printer combo, as the program lists one) and answers the print-out's table
+        /// "table": one row per line, its values by column name.</summary>
+        private static async Task<System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>>> Print(Form f, string printer, string table, string button = "cmd_imprimir")
         {
-            string dir = Environment.GetEnvironmentVariable("SAM3_PRINTOUT") ?? System.IO.Path.Combine(System.IO.Path.GetTempPath(), "printout");
-            var before = System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir) : new string[0];
             var combo = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_impresora");
-            combo.AddItem("IMPRESORA REPORTES;G");
-            combo.SelectedIndex = combo.ListCount - 1;
+            combo.AddItem(printer + ";G");
+            combo.SelectedIndex = combo.FindStringExact(printer, 0, 0);
             Click(f, button);
-            string file = null;
-            await Ui.Until(() => (file = System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir).Except(before).FirstOrDefault() : null) != null, "impresión de " + f.Name + " " + string.Join(" | ", Ui.Messages), 30000);
-            await Task.Delay(500);
-            return System.IO.File.ReadAllText(file);
+            // The print-out: the printer, the report and its parameters, then each table under its
+            // name, its columns and rows separated by tabs, a blank line after it.
+            var lines = (await PrintTests.PrintOut(printer)).Replace("\r", "").Split('\n').ToList();
+            int at = lines.IndexOf(table);
+            Assert.True(at > 0, "sin tabla " + table + " en la impresión:\n" + string.Join("\n", lines));
+            var cols = lines[at + 1].Split('\t');
+            return lines.Skip(at + 2).TakeWhile(l => l != "").Select(l => cols.Zip(l.Split('\t'), (c, v) => (c, v)).ToDictionary(x => x.c, x => x.v)).ToList();
         }
+
+        private static decimal Num(System.Collections.Generic.Dictionary<string, string> row, string col) => decimal.Parse(row[col], System.Globalization.CultureInfo.CurrentCulture);
 
         private static void Fechas(Form f, DateTime desde, DateTime hasta)
         {
@@ -118,12 +122,14 @@ namespace sam3_tests
                 var f = await Open(main, "mnu_fact_reps_ventas_res", "fact_rep_ventas_res");
                 Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_reporte").SelectedIndex = 2;   // RESUMEN DE IVA
                 Fechas(f, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
-                string text = await Print(f);
+                var rows = await Print(f, "RP VENTAS", "fact_fact_det");
                 // One row per rate: 15 % with its taxed base 160 and VAT 24, 0 % with its base 50.
-                Assert.Contains("fact_rep_ventas_resxiva", text);
-                Assert.Contains("160", text);
-                Assert.Contains("24", text);
-                Assert.Contains("50", text);
+                var gravado = rows.Single(r => Num(r, "factd_iva_prc") == 15);
+                Assert.Equal(160m, Num(gravado, "factd_sub_12"));
+                Assert.Equal(24m, Num(gravado, "factd_parcial_iva"));
+                var cero = rows.Single(r => Num(r, "factd_iva_prc") == 0);
+                Assert.Equal(50m, Num(cero, "factd_sub_0"));
+                Assert.Equal(0m, Num(cero, "factd_parcial_iva"));
             });
         }
 
@@ -145,12 +151,10 @@ namespace sam3_tests
                     }, "srv_comp", "comp_trans_compras_data_save");
                 var f = await Open(main, "mnu_comp_reps_comprasgrav", "comp_rep_compras_grav");
                 Fechas(f, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
-                string text = await Print(f);
+                var rows = await Print(f, "RP COMPRAS", "comp_compras");
                 // RESUMEN: one row per supplier with its totals.
-                Assert.Contains("RP PROVEEDOR UNO", text);
-                Assert.Contains("280", text);
-                Assert.Contains("RP PROVEEDOR DOS", text);
-                Assert.Contains("92", text);
+                Assert.Equal(280m, Num(rows.Single(r => r["comph_prov_nom"] == "RP PROVEEDOR UNO"), "comph_total_compra"));
+                Assert.Equal(92m, Num(rows.Single(r => r["comph_prov_nom"] == "RP PROVEEDOR DOS"), "comph_total_compra"));
             });
         }
 
@@ -168,9 +172,9 @@ namespace sam3_tests
                     }, "srv_inv", "inv_trans_ingresos_data_save");
                 var f = await Open(main, "mnu_inv_reps_resumenmensmovs", "inv_rep_resumenmensmovs");
                 Fechas(f, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
-                string text = await Print(f);
-                Assert.Contains("RP1", text);
-                Assert.Contains("RP2", text);
+                var rows = await Print(f, "RP INVENTARIO", "inv_trndet");
+                Assert.Equal(7m, Num(rows.Single(r => r["dtrn_articulo"] == "RP1"), "dtrn_cantidad"));
+                Assert.Equal(5m, Num(rows.Single(r => r["dtrn_articulo"] == "RP2"), "dtrn_cantidad"));
             });
         }
 
@@ -189,10 +193,9 @@ namespace sam3_tests
                 var f = await Open(main, "mnu_caj_reps_cuadrecaja", "caj_rep_cuadrecaja");
                 Fechas(f, Dia, Dia);
                 Ui.Find<Control>(f, "txt_cuenta").Text = "RP01";
-                string text = await Print(f);
-                Assert.Contains("45.5", text);
-                Assert.Contains("30.25", text);
-                Assert.Contains("RP BENEFICIARIO", text);
+                var resumen = (await Print(f, "RP CAJA", "caja_resumen")).Single();
+                Assert.Equal(45.5m, Num(resumen, "tmpcuadr_egresos"));
+                Assert.Equal(30.25m, Num(resumen, "tmpcuadr_11_otrosingcaja"));
             });
         }
 
@@ -213,9 +216,9 @@ namespace sam3_tests
                     }, "srv_rol", "rol_trans_pagomensual_save");
                 var f = await Open(main, "mnu_rol_reps_resprovisiones", "rol_rep_resprovisiones");
                 Fechas(f, new DateTime(2031, 3, 1), new DateTime(2031, 3, 31));
-                string text = await Print(f);
-                Assert.Contains("RP EMPLEADO UNO", text);
-                Assert.Contains("100", text);   // 1200 / 12
+                var rows = await Print(f, "RP NOMINA", "rol_provisiones");
+                Assert.Equal(70.83m, Num(rows.Single(r => r["mesrol_nombre"] == "RP EMPLEADO UNO"), "mesrol_prov_13"));
+                Assert.Equal(100m, Num(rows.Single(r => r["mesrol_nombre"] == "RP EMPLEADO DOS"), "mesrol_prov_13"));
             });
         }
 
@@ -242,8 +245,9 @@ namespace sam3_tests
                 var t = await Open(main, "mnu_sri_rep_talonario", "sri_rep_ats_talonario");
                 var p2 = Ui.Find<C1.Win.C1List.C1Combo>(t, "combo_periodo");
                 p2.SelectedIndex = Enumerable.Range(0, p2.ListCount).First(i => p2.Columns[1].CellValue(i).ToString() == "2031" && p2.Columns[2].CellValue(i).ToString() == "4");
-                string text = await Print(t);
-                Assert.Contains("sri_talonario", text);
+                var fac = (await Print(t, "RP SRI", "sri_talonario")).Single(r => r["facth_tipo"] == "FAC");
+                Assert.Equal(2m, Num(fac, "emitidos"));
+                Assert.Equal(2m, Num(fac, "validos"));
             });
         }
     }
