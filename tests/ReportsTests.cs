@@ -22,6 +22,9 @@ namespace sam3_tests
             var spin = Ui.Open(form).Controls.Find("loadcircle", true).FirstOrDefault();
             await Task.Delay(300);
             await Ui.Until(() => spin == null || !spin.Visible, "carga de " + form);
+            // A report screen has loaded once its printers are listed (after its init answer).
+            var printers = Ui.Open(form).Controls.Find("combo_impresora", true).FirstOrDefault() as C1.Win.C1List.C1Combo;
+            await Ui.Until(() => printers == null || printers.ListCount > 0, "impresoras de " + form);
             return Ui.Open(form);
         }
 
@@ -70,7 +73,7 @@ namespace sam3_tests
         }
 
         /// <summary>An invoice of a client with a taxed line (15 %) and a zero-rated one.</summary>
-        private static Task Factura(DateTime fecha, long cliente, string nombre, string ruc, decimal gravado, decimal cero) => Given(new SamServer.grp_fact_facturas
+        private static Task Factura(DateTime fecha, long cliente, string nombre, string ruc, decimal gravado, decimal cero, string articulo = "RP1") => Given(new SamServer.grp_fact_facturas
         {
             fact_fact_head = new SamServer.mod_fact_fact_head
             {
@@ -80,7 +83,7 @@ namespace sam3_tests
             },
             fact_fact_det = new System.Collections.Generic.List<SamServer.mod_fact_fact_det>
             {
-                new SamServer.mod_fact_fact_det { factd_linea = 1, factd_articulo = "RP1", factd_descripcion = "ARTICULO GRAVADO", factd_cobra_iva = 1, factd_iva_prc = 15, factd_cantidad = 1, factd_precio = gravado, factd_parcial = gravado, factd_sub_12 = gravado, factd_parcial_iva = gravado * 0.15m },
+                new SamServer.mod_fact_fact_det { factd_linea = 1, factd_articulo = articulo, factd_descripcion = "ARTICULO GRAVADO", factd_cobra_iva = 1, factd_iva_prc = 15, factd_cantidad = 1, factd_precio = gravado, factd_parcial = gravado, factd_sub_12 = gravado, factd_parcial_iva = gravado * 0.15m },
                 new SamServer.mod_fact_fact_det { factd_linea = 2, factd_articulo = "RP2", factd_descripcion = "ARTICULO TARIFA CERO", factd_cobra_iva = 0, factd_iva_prc = 0, factd_cantidad = 1, factd_precio = cero, factd_parcial = cero, factd_sub_0 = cero },
             },
         }, "srv_fact", "fact_trans_factura_data_save");
@@ -248,6 +251,49 @@ namespace sam3_tests
                 var fac = (await Print(t, "RP SRI", "sri_talonario")).Single(r => r["facth_tipo"] == "FAC");
                 Assert.Equal(2m, Num(fac, "emitidos"));
                 Assert.Equal(2m, Num(fac, "validos"));
+            });
+        }
+
+        [Fact]
+        public void Sales_ByClient_TwoInvoicesOfTwoClientsWithTheirTotals_TheVoidedOneOnlyWhenAsked()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var mayo = new DateTime(2031, 5, 20);
+                await Factura(mayo, 9211, "RP CLIENTE TRES", "0990000923001", 100m, 0m);
+                await Factura(mayo, 9212, "RP CLIENTE CUATRO", "0990000924001", 40m, 10m);
+                await Factura(mayo, 9212, "RP CLIENTE CUATRO", "0990000924001", 70m, 0m);
+                // the last one voided as its list voids it: by its type, branch and number, with a reason
+                var ultima = await new sam3_apiclass().Api_Get("srv_fact", "fact_trans_facturas_lista", "suc=0&cliente=9212&fecha1=2031-05-01&fecha2=2031-05-31", true);
+                long num = Newtonsoft.Json.Linq.JObject.Parse(ultima.content)["fact_fact_head"].Max(h => (long)h["facth_numero"]);
+                Assert.True((await new sam3_apiclass().Api_Post("FACTURA DE PRUEBA", "srv_fact", "fact_trans_factura_data_anul", "tipo=FAC&suc=1&num=" + num, true)).valido);
+                var f = await Open(main, "mnu_fact_reps_xclient_facturacion", "fact_rep_xclient_facturacion");
+                Fechas(f, new DateTime(2031, 5, 1), new DateTime(2031, 5, 31));
+                var rows = await Print(f, "RP CLIENTES VALIDAS", "fact_fact_head");
+                Assert.Equal(new[] { "RP CLIENTE CUATRO", "RP CLIENTE TRES" }, rows.Select(r => r["facth_clientnombre"]));
+                Assert.Equal(56m, Num(rows[0], "facth_totalfact"));
+                Assert.Equal(115m, Num(rows[1], "facth_totalfact"));
+                Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_estado").SelectedIndex = 1;   // ANULADAS
+                rows = await Print(f, "RP CLIENTES ANULADAS", "fact_fact_head");
+                Assert.Equal(80.5m, Num(rows.Single(), "facth_totalfact"));
+            });
+        }
+
+        [Fact]
+        public void Sales_MarginByArticle_TakesTheCostHeldOnTheArticle()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Given(new SamServer.mod_inv_articulos { art_codigo = "RPC1", art_descripcion = "ARTICULO CON COSTO", art_unidad = "UNI", art_linea = 61, art_costo_base = 12m }, "srv_inv", "inv_mant_productos_save");
+                await Factura(new DateTime(2031, 6, 5), 9221, "RP CLIENTE MARGEN", "0990000925001", 30m, 0m, articulo: "RPC1");
+                var f = await Open(main, "mnu_fact_reps_costo_vtaresart", "fact_rep_costo_vtaresart");
+                Fechas(f, new DateTime(2031, 6, 1), new DateTime(2031, 6, 30));
+                var row = (await Print(f, "RP MARGEN", "fact_fact_det")).Single(r => r["factd_articulo"] == "RPC1");
+                Assert.Equal(30m, Num(row, "venta"));
+                Assert.Equal(12m, Num(row, "costo"));
+                Assert.Equal(18m, Num(row, "utilidad"));
             });
         }
     }
