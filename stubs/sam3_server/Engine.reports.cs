@@ -91,7 +91,7 @@ namespace sam3_server
             var sel = Select(r, d).Select(x => (row: x, prev: false)).ToList();
             if (e["previous"] != null && r.P("fechaant1") != "")
             {
-                // The comparative reports sum a previous period too, under the fields' names + "previous".
+                // The comparative reports sum a previous period too, under the fields' names + the suffix.
                 var ant = new Req { Ctl = r.Ctl, Task = r.Task, Ses = r.Ses, User = r.User, Cia = r.Cia, QKeys = r.QKeys };
                 foreach (var kv in r.Q) ant.Q[kv.Key] = kv.Value;
                 ant.Q["fecha1"] = r.P("fechaant1");
