@@ -38,6 +38,7 @@ namespace sam3_server
         public Dictionary<string, string> Filter, Lists, Copy;
         public JsonObject Set, Where;
         public JsonNode Answer;
+        public JsonObject Raw;  // the table row as written (the report fields of Engine.reports.cs)
     }
 
     public partial class Server
@@ -96,6 +97,8 @@ namespace sam3_server
                 case "delete": return OpDelete(r, d);
                 case "void": return OpVoid(r, d);
                 case "init": return OpInit(r, d);
+                case "sum": return OpSum(r, d);
+                case "print": return OpPrint(r, d);
                 case "value": return Out(Template(d.Answer, null, d, r));
                 case "none": return Answer.Text("1");
                 case "refuse": return Answer.Fail(501, d.Msg ?? "Esta tarea no está disponible en este servidor.");
@@ -128,7 +131,7 @@ namespace sam3_server
                 Msg = e["msg"] == null ? null : Store.Str(e["msg"]),
                 Key = Arr("key"), Param = Arr("param"), Search = Arr("search"), Hide = Arr("hide"), Config = Arr("config"),
                 Filter = Map("filter"), Lists = Map("lists"), Copy = Map("copy"),
-                Set = e["set"] as JsonObject, Where = e["where"] as JsonObject, Answer = e["answer"]
+                Set = e["set"] as JsonObject, Where = e["where"] as JsonObject, Answer = e["answer"], Raw = e
             };
             string t = task.ToLowerInvariant(), stem = null;
             (string op, string[] marks)[] rules =
@@ -140,6 +143,7 @@ namespace sam3_server
                 ("save", new[] { "_save", "_crear", "_grabar", "_guardar" }),
                 ("delete", new[] { "_delete", "_del", "_eliminar", "_borrar" }),
                 ("void", new[] { "_anul", "_anular" }),
+                ("print", new[] { "_print" }),
                 // "_data_cancel" releases a document the form had open for editing; nothing is
                 // locked here, so it only answers 1.
                 ("none", new[] { "_cancel", "_cancelar" }),
@@ -179,7 +183,7 @@ namespace sam3_server
             foreach (var rec in st.Rows(d.Coll).OfType<JsonObject>())
             {
                 // A document stored as { head: {...}, lines: [...] } is listed by its head.
-                var row = d.Rows != null ? At(rec, d.Rows) as JsonObject : rec.First().Value as JsonObject ?? rec;
+                var row = Join(d, d.Rows != null ? At(rec, d.Rows) as JsonObject : rec.First().Value as JsonObject ?? rec);
                 if (row == null || !Matches(r, d, row)) continue;
                 // "copy": { "answer field": "stored field" } adds fields under the names the list form reads.
                 var pub = Store.Public(row, d.Hide);
@@ -230,6 +234,9 @@ namespace sam3_server
                 if (keys.Length == 1 && Store.IsBlank(At(rec, keys[0])))
                     SetAt(rec, keys[0], JsonValue.Create(rows.OfType<JsonObject>().Select(x => Store.Num(At(x, keys[0]))).DefaultIfEmpty(0).Max() + 1));
                 var old = rows.OfType<JsonObject>().FirstOrDefault(x => keys.All(k => Store.Same(Store.Str(At(x, k)), Store.Str(At(rec, k)))));
+                // A document of a closed period is neither saved nor moved out of it (Handlers.closings.cs).
+                Cerrado(d, rec);
+                if (old != null) Cerrado(d, old);
                 if (old != null && r.P("esnuevo") == "1") throw new Refusal(400, "El registro ya existe: " + string.Join(" ", keys.Select(k => Store.Str(At(rec, k)))));
                 if (old != null && d.Into != null && old[d.Into] is JsonObject part) Merge(part, (JsonObject)rec[d.Into]);
                 else if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
@@ -266,6 +273,7 @@ namespace sam3_server
             var found = Find(r, d).ToList();
             if (found.Count == 0) throw new Refusal(404, "Registro no encontrado.");
             if (found.Count > 1 && d.Param == null) throw new Refusal(400, "Los datos enviados no identifican un solo registro; no se modificó nada.");
+            foreach (var x in found) Cerrado(d, x);
             foreach (var x in found)
             {
                 // Default: the record's own *_anulado / *_anulada flags (else "anulado") become 1,
