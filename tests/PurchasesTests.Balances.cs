@@ -45,15 +45,15 @@ namespace sam3_tests
                 Assert.True(r.valido);
                 long compra = (long)JObject.Parse(r.content)["fbres_numero"];
                 // The cash box and the payables account the payment's lines go to.
-                Assert.True((await api.Api_Post(new JObject { ["caja_cuenta"] = "11001", ["caja_descripcion"] = "CAJA GENERAL", ["caja_sucursal"] = 1 }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                Assert.True((await api.Api_Post(new mod_caja_cuentas { caja_cuenta = "11802", caja_descripcion = "CAJA PAGOS", caja_suc = 1, caja_finicio = new DateTime(2026, 1, 1), caja_ultcierre = new DateTime(2025, 12, 31) }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
                 foreach (var (desc, valor) in new[] { ("CTA_CXP_PROVEEDOR", "21101"), ("CTA_CXP_PROVEEDOR_DESC", "PROVEEDORES LOCALES") })
-                    await api.Api_Post(new { config_grupo = "CXP", config_desc = desc, config_tipo = "S", config_str = valor, config_num = 0 }, "srv_app", "sist_compania_configsave", "", false);
+                    await api.Api_Post(new mod_mant_config { config_grupo = "CXP", config_desc = desc, config_tipo = "S", config_str = valor, config_num = 0 }, "srv_app", "sist_compania_configsave", "", false);
                 var l = await Menu("mnu_cajas_trans_egresos", "caj_trans_egresos", false);
                 await Listo(l);
                 Click(l, "cmd_nuevo");
                 await Ui.Until(() => Ui.Open("caj_trans_egresos_data") is Form x && Ui.Find<Control>(x, "cmd_grabar").Enabled, "egreso nuevo");
                 var d = Ui.Open("caj_trans_egresos_data");
-                Set(d, "txt_caja", "11001");
+                Set(d, "txt_caja", "11802");
                 Validar(Ui.Find<Control>(d, "txt_caja"));
                 Set(d, "txt_concepto", "ABONO A COMPRA");
                 Set(d, "combo_tipopago", 1);

@@ -51,7 +51,7 @@ namespace sam3_tests
 
         private static async Task CajaYEfectivo()
         {
-            Assert.True((await s_api.Api_Post(new JObject { ["caja_cuenta"] = "11001", ["caja_descripcion"] = "CAJA GENERAL", ["caja_sucursal"] = 1 }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+            Assert.True((await s_api.Api_Post(new mod_caja_cuentas { caja_cuenta = "11801", caja_descripcion = "CAJA COBRANZAS", caja_suc = 1, caja_finicio = new DateTime(2026, 1, 1), caja_ultcierre = new DateTime(2025, 12, 31) }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
             Assert.True((await s_api.Api_Post(new mod_cxc_tippagos { cxctp_num = 1, cxctp_abrv = "EFE", cxctp_desc = "EFECTIVO", cxctp_permitido = 1 }, "srv_cxc", "cxc_mant_tipopago_save", "esnuevo=0", true)).valido);
         }
 
@@ -82,9 +82,9 @@ namespace sam3_tests
             var caja = Ui.Find<Control>(d, "txt_caja");
             d.Activate();
             await Ui.Until(() => caja.Focus(), "caja");
-            caja.Text = "11001";
+            caja.Text = "11801";
             await Client(d, cli, nombre);
-            await Ui.Until(() => Ui.Find<Control>(d, "txt_caja_desc").Text == "CAJA GENERAL", "caja buscada");
+            await Ui.Until(() => Ui.Find<Control>(d, "txt_caja_desc").Text == "CAJA COBRANZAS", "caja buscada");
             return d;
         }
 

@@ -20,8 +20,8 @@ namespace sam3_tests
             var api = new sam3_apiclass();
             var vend = await api.Api_Post(new SamServer.mod_rol_empleados { empl_sucursal = 1, empl_nombres = "VENDEDOR", empl_apellpat = "NOTAS", empl_nombre_comp = "NOTAS VENDEDOR", empl_tdoc = "C", empl_doc = "0102030400", empl_status = "A", empl_horario = "D" },
                 "srv_rol", "rol_mant_empleados_save", "esnuevo=1", true);
-            await api.Api_Post(new { cxc_clientes = new { cliente_num = 22, cliente_nombre = "CLIENTE NOTAS DE CREDITO", cliente_tdoc = "C", cliente_doc = "0102030400", cliente_tipo = 1, cliente_inactivo = 0, cliente_vendedor = long.Parse(vend.content) } }, "srv_cxc", "cxc_mant_clientes_save", "", false);
-            await api.Api_Post(new { auth_autorizacion = "0000000022", auth_doc = "C", auth_establecimiento = 1, auth_local = 2, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 0, auth_sucursal = 1, auth_default = 0 }, "srv_fact", "fact_mant_authdocs_save", "", false);
+            await api.Api_Post(new SamServer.grp_cxc_clientes { cxc_clientes = new SamServer.mod_cxc_clientes { cliente_num = 22, cliente_nombre = "CLIENTE NOTAS DE CREDITO", cliente_tdoc = "C", cliente_doc = "0102030400", cliente_tipo = 1, cliente_inactivo = 0, cliente_vendedor = long.Parse(vend.content) } }, "srv_cxc", "cxc_mant_clientes_save", "", false);
+            await api.Api_Post(new SamServer.mod_fact_autorizaciones { auth_autorizacion = "0000000022", auth_doc = "C", auth_establecimiento = 1, auth_local = 2, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 0, auth_sucursal = 1, auth_default = 0 }, "srv_fact", "fact_mant_authdocs_save", "", false);
         }
 
         // The user presses F5 in the authorization box and picks the series in the list.
