@@ -72,6 +72,16 @@ namespace sam3_tests
 
         private static Task Periodo() => Post(new mod_sri_periodos { per_anio = 2026, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "");
 
+        /// <summary>Chooses the period of Periodo() on a list by annex period and lists it again (other
+        /// tests add periods of their own, which may come first).</summary>
+        private static async Task EnPeriodo(Form f)
+        {
+            var p = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
+            p.SelectedIndex = Enumerable.Range(0, p.ListCount).First(i => p.Columns[1].CellValue(i).ToString() == "2026" && p.Columns[2].CellValue(i).ToString() == "10");
+            Ui.Find<Button>(f, "cmd_actualizar").PerformClick();
+            await Loaded(f);
+        }
+
         private static Task Loaded(Form f) => Until(() => int.TryParse(Ui.Find<Control>(f, "label_registros").Text, out _), "lista " + f.Name);
 
         /// <summary>Two auxiliary accounts and one general account for the journal entries.</summary>
@@ -422,6 +432,7 @@ namespace sam3_tests
                 await Post(new mod_sri_conceptrets { ret_codigo = "312", ret_descripcion = "TRANSFERENCIA DE BIENES MUEBLES", ret_valor = 1.75m, ret_fvalidez = new DateTime(2026, 1, 1) }, "srv_sri", "sri_mant_conceptorets_save");
                 var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
                 await Loaded(f);
+                await EnPeriodo(f);
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
                 await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
                 var d = Ui.Open("sri_trans_compras_data");
@@ -464,8 +475,12 @@ namespace sam3_tests
                 Ui.Find<C1DateEdit>(d, "txt_ret1_fecha").Value = new DateTime(2026, 10, 16);
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
                 await Until(() => Ui.Open("sri_trans_compras_data") == null, "compra grabada");
-                f = await Listed(main, "mnu_sri_trans_compras", "sri_trans_compras", "comp_idprov", "1710034065001");
+                f.Close();
+                f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
+                await Loaded(f);
+                await EnPeriodo(f);
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                await Until(() => Row(g, "comp_idprov", "1710034065001") > 0, "compra listada");
                 g.Select(Row(g, "comp_idprov", "1710034065001"), 1);
                 Ui.Find<Button>(f, "cmd_modificar").PerformClick();
                 await Until(() => Ui.Open("sri_trans_compras_data") is Form m && Ui.Find<C1FlexGrid>(m, "grid_retenciones") is C1FlexGrid r && r.Rows.Count > 1 && Convert.ToString(r[1, "codretair"]) == "312", "compra cargada con su retención");
