@@ -58,9 +58,7 @@ namespace sam3_api
                 {
                     JToken rows = data is JObject o ? o[name] : name == req.tablemain ? data : null;
                     if (rows == null || rows.Type == JTokenType.Null) continue;
-                    DataTable table = JsonConvert.DeserializeObject<DataTable>((rows is JArray ? rows : new JArray(rows)).ToString());
-                    table.TableName = name;
-                    ds.Tables.Add(table);
+                    ds.Tables.Add(Table(name, rows is JArray a ? a.OfType<JObject>().ToList() : new System.Collections.Generic.List<JObject> { (JObject)rows }));
                 }
                 Report report = new Report { Name = string.IsNullOrEmpty(req.forma) ? req.tarea : req.forma, DataSource = ds };
                 foreach (mem_prn_reportreq_params p in req.report_params ?? new System.Collections.Generic.List<mem_prn_reportreq_params>())
@@ -76,6 +74,18 @@ namespace sam3_api
             {
                 clscom.msgerror_ex(ex);
             }
+        }
+
+        /// <summary>The rows as a table: a column for each field that any row has, holding each
+        /// row's value as the answer gives it (rows of one table may type a field differently).</summary>
+        static DataTable Table(string name, System.Collections.Generic.List<JObject> rows)
+        {
+            DataTable table = new DataTable(name);
+            foreach (string field in rows.SelectMany(r => r.Properties()).Select(p => p.Name).Distinct())
+                table.Columns.Add(field, typeof(object));
+            foreach (JObject r in rows)
+                table.Rows.Add(table.Columns.Cast<DataColumn>().Select(c => r[c.ColumnName] is JValue v && v.Value != null ? v.Value : r[c.ColumnName] == null || r[c.ColumnName].Type == JTokenType.Null ? DBNull.Value : (object)r[c.ColumnName].ToString()).ToArray());
+            return table;
         }
     }
 }

@@ -35,14 +35,6 @@ namespace sam3_tests
             }, "srv_cont", "cont_trans_diarios_data_save", "esnuevo=1", true);
         }
 
-        /// <summary>Picks a printer in the report screen's list, as one installed on the machine is listed.</summary>
-        private static void Impresora(Form f, string name)
-        {
-            var combo = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_impresora");
-            combo.AddItem(name + ";G");
-            combo.SelectedIndex = combo.FindStringExact(name, 0, 0);
-        }
-
         [Fact]
         public void Ledger_TwoEntriesShowInTheMovementsAndTrialBalance_AVoidedOneLeftOut()
         {
@@ -82,7 +74,7 @@ namespace sam3_tests
                 Ui.Find<C1.Win.C1List.C1Combo>(b, "combo_periodo2").SelectedIndex = 2;
                 Ui.Find<Control>(b, "txt_cuenta1").Text = "6";
                 Ui.Find<Control>(b, "txt_cuenta2").Text = "60102";
-                Impresora(b, "MAYOR");
+                PrintTests.Printer(b, "MAYOR");
                 Ui.Find<Button>(b, "cmd_imprimir").PerformClick();
                 var balance = (await PrintTests.PrintOut("MAYOR")).Split('\n');
                 Assert.Contains(balance, l => l.Contains("60101\tARRIENDOS") && l.Contains("\t140.5\t0\t"));
@@ -92,7 +84,7 @@ namespace sam3_tests
                 Ui.Find<C1NumericEdit>(r, "txt_anio").Value = 2026;
                 Ui.Find<C1.Win.C1List.C1Combo>(r, "combo_mes").SelectedIndex = 2;
                 Ui.Find<C1.Win.C1List.C1Combo>(r, "combo_tiposaldo").SelectedIndex = 1;
-                Impresora(r, "RESULTADOS");
+                PrintTests.Printer(r, "RESULTADOS");
                 Ui.Find<Button>(r, "cmd_imprimir").PerformClick();
                 var resultados = (await PrintTests.PrintOut("RESULTADOS")).Split('\n');
                 Assert.Contains(resultados, l => l.Contains("6\tGASTOS DE PRUEBA\t1\t"));

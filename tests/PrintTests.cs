@@ -30,7 +30,7 @@ namespace sam3_tests
         }
 
         /// <summary>Picks a printer in the screen's list, as one installed on the machine is listed.</summary>
-        private static void Printer(Form f, string name)
+        internal static void Printer(Form f, string name)
         {
             var combo = Ui.Find<C1Combo>(f, "combo_impresora");
             combo.AddItem(name + ";G");
@@ -41,10 +41,13 @@ namespace sam3_tests
         internal static async Task<string> PrintOut(string name)
         {
             string file = null;
-            await Ui.Until(() => (file = Directory.Exists(Folder) ? Directory.GetFiles(Folder, name + "_*").FirstOrDefault() : null) != null, "impresión " + name, 30000);
+            await Ui.Until(() => (file = Files(name).FirstOrDefault()) != null, "impresión " + name, 30000);
             await Task.Delay(300);
             return File.ReadAllText(file);
         }
+
+        private static IEnumerable<string> Files(string name) => Directory.Exists(Folder)
+            ? Directory.GetFiles(Folder, name + "_*").Where(f => File.GetLastWriteTime(f) >= Ui.Started) : Enumerable.Empty<string>();
 
         private static string Xdotool(string args)
         {
@@ -67,7 +70,7 @@ namespace sam3_tests
         internal static async Task<string> PrintFromPreview(string name)
         {
             string preview = await Window("^Vista preliminar$");
-            for (int i = 0; i < 10 && !(Directory.Exists(Folder) && Directory.GetFiles(Folder, name + "_*").Any()); i++)
+            for (int i = 0; i < 10 && !Files(name).Any(); i++)
             {
                 await Task.Delay(1000);
                 Xdotool("mousemove --window " + preview + " 66 20 click 1");
@@ -112,7 +115,7 @@ namespace sam3_tests
                 Printer(f, "REFUSED");
                 Ui.Find<Button>(f, "cmd_imprimir").PerformClick();
                 await Window("documento a imprimir");
-                Assert.False(Directory.Exists(Folder) && Directory.GetFiles(Folder, "REFUSED_*").Any());
+                Assert.Empty(Files("REFUSED"));
             });
         }
     }

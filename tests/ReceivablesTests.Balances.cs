@@ -194,9 +194,7 @@ namespace sam3_tests
                 var f = Ui.Open("cxc_rep_cartera_indiv");
                 Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_tiporeporte").SelectedIndex = 2;
                 Ui.Find<C1NumericEdit>(f, "txt_cliente").Value = 1804;
-                var impresora = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_impresora");
-                impresora.AddItem("CARTERA18;G");
-                impresora.SelectedIndex = impresora.FindStringExact("CARTERA18", 0, 0);
+                PrintTests.Printer(f, "CARTERA18");
                 Ui.Find<Button>(f, "cmd_imprimir").PerformClick();
                 var lineas = (await PrintTests.PrintOut("CARTERA18")).Split('\n');
                 Assert.Contains(lineas, l => l.Contains("\tFAC\t" + fac + "\t") && l.Contains("CLIENTE CARTERA CUATRO") && l.Contains("\t50"));

@@ -51,9 +51,7 @@ namespace sam3_tests
         /// "table": one row per line, its values by column name.</summary>
         private static async Task<System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, string>>> Print(Form f, string printer, string table, string button = "cmd_imprimir")
         {
-            var combo = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_impresora");
-            combo.AddItem(printer + ";G");
-            combo.SelectedIndex = combo.FindStringExact(printer, 0, 0);
+            PrintTests.Printer(f, printer);
             Click(f, button);
             // The print-out: the printer, the report and its parameters, then each table under its
             // name, its columns and rows separated by tabs, a blank line after it.

@@ -20,6 +20,8 @@ namespace sam3_tests
     {
         public static readonly string Server = "http://127.0.0.1:" + (System.Environment.GetEnvironmentVariable("SAM3_PORT") ?? "1558") + "/";
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>When the running test began (print-outs written before it are another test's).</summary>
+        public static DateTime Started;
         /// <summary>Answer to yes/no questions: true clicks "Sí", false "No".</summary>
         public static bool AnswerYes = true;
 
@@ -43,6 +45,7 @@ namespace sam3_tests
             var done = new ManualResetEventSlim();
             s_work.Add(() =>
             {
+                Started = DateTime.Now;
                 sam3_core.m_apiserveraddr = Server;
                 sam3_core.m_apicentraladdr = Server;
                 Messages.Clear();
@@ -77,9 +80,15 @@ namespace sam3_tests
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Dispose(); } catch { } }
-                    // The print program's windows (melvario_printclient.exe, a process of its own) close with the test.
+                    // The print programs the test started (melvario_printclient.exe, processes of their own) close with it.
+                    int me = System.Diagnostics.Process.GetCurrentProcess().Id;
                     foreach (var p in System.Diagnostics.Process.GetProcesses())
-                        try { if (System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("melvario_printclient")) p.Kill(); } catch { }
+                        try
+                        {
+                            if (System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("melvario_printclient")
+                                && System.IO.File.ReadAllText("/proc/" + p.Id + "/stat").Split(')')[1].Split(' ')[2] == me.ToString()) p.Kill();
+                        }
+                        catch { }
                     done.Set();
                 }
             });
