@@ -10,7 +10,7 @@ namespace sam3_tests
 {
     /// <summary>Inventory: each maintenance and document screen saves what it takes and shows it
     /// again when reopened from its menu item; its own messages for mistakes.</summary>
-    public class InventoryTests
+    public partial class InventoryTests
     {
         /// <summary>Opens a screen from its main-menu item, as the main window does.</summary>
         private static async Task<Form> Screen(Form main, string item, string form)

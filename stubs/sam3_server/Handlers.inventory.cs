@@ -29,15 +29,17 @@ namespace sam3_server
             }
         }
 
-        /// <summary>The articles matching the query, each with its stock ("stock", "art_stock") in
-        /// warehouse "bod" (every warehouse when 0), and the form's config row.</summary>
+        /// <summary>The articles matching the query (and the row's "range"), each with its stock ("stock",
+        /// "art_stock") in warehouse "bod" (every warehouse when 0), at the end of day "fecha" when the
+        /// query gives one (the movements dated up to it), and the form's config row.</summary>
         private Answer InvStock(Req r, TaskDef d)
         {
             int bod = (int)Store.Num(JsonValue.Create(r.P("bod")));
-            var stock = InvMovimientos().Where(m => bod == 0 || m.bod == bod)
+            DateTime corte = (Store.Date(r.P("fecha")) ?? DateTime.MaxValue).Date;
+            var stock = InvMovimientos().Where(m => (bod == 0 || m.bod == bod) && (Store.Date(Store.Str(m.head["htrn_fecha"])) ?? DateTime.MinValue).Date <= corte)
                 .GroupBy(m => Store.Str(m.line["dtrn_articulo"]).Trim().ToUpperInvariant()).ToDictionary(g => g.Key, g => g.Sum(m => m.cant));
             var res = new JsonArray();
-            foreach (var a in st.Rows("inv_articulos").OfType<JsonObject>().Where(a => Matches(r, d, a)))
+            foreach (var a in st.Rows("inv_articulos").OfType<JsonObject>().Where(a => Matches(r, d, a) && InRange(r, d.Raw, a)))
             {
                 var o = Store.Public(a, d.Hide);
                 decimal s = stock.GetValueOrDefault(Store.Str(a["art_codigo"]).Trim().ToUpperInvariant());
