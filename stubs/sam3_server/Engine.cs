@@ -299,7 +299,7 @@ namespace sam3_server
         private JsonObject InitObject(Req r, TaskDef d)
         {
             // "configas": the name under which the form reads the config row (default "config").
-            var o = new JsonObject { [d.ConfigAs ?? "config"] = new JsonArray(ConfigRow(r, d.Config)), ["mant_sucursales"] = UserBranches(r) };
+            var o = new JsonObject { [d.ConfigAs ?? "config"] = new JsonArray(ConfigRow(r, d.Config)), ["mant_sucursales"] = UserBranches(r, d.Raw?["series"] == null ? null : Store.Str(d.Raw["series"])) };
             foreach (var kv in d.Lists ?? new Dictionary<string, string>())
                 o[kv.Key] = new JsonArray(st.Rows(kv.Value).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x, d.Hide)).ToArray());
             return o;

@@ -126,6 +126,7 @@ namespace sam3_server
             ["cxp_cartera"] = (s, r, d) => s.CxpAnswer(r),
             ["flujocaja"] = (s, r, d) => s.FlujoCaja(r),
             ["cxc_cliente_venta"] = (s, r, d) => s.ClienteVenta(r, d),
+            ["cxc_cliente_pos"] = (s, r, d) => s.ClientePos(r, d),
             // payroll (Handlers.payroll.cs)
             ["rol_revisa"] = (s, r, d) => s.RolRevisa(r),
             ["rol_deudas"] = (s, r, d) => s.RolDeudas(r),
@@ -441,13 +442,25 @@ namespace sam3_server
         }).ToArray());
 
         /// <summary>The branches the user may work in: those marked active for the user, or all of
-        /// them while none are marked.</summary>
-        private JsonArray UserBranches(Req r)
+        /// them while none are marked. With "series" (of the init's row: "" the invoices', "nc" the credit
+        /// notes') each carries the series assigned to the user there (fact_cajaxusuario, by the
+        /// assignment screen) as cxu_auth, cxu_doc, cxu_estab, cxu_local, and cxu_subirxml of its authorization.</summary>
+        private JsonArray UserBranches(Req r, string series = null)
         {
             var mine = st.Rows("mant_usuarios_data").OfType<JsonObject>().Where(x => Store.Same(Store.Str(x["usrdata_usuario"]), Store.Str(r.User["user_username"])) && Store.Str(x["usrdata_tipo"]) == "S").ToList();
             var all = AllBranches(r);
-            if (mine.Count == 0) return all;
-            return new JsonArray(all.Where(s => mine.Any(x => Store.Same(Store.Str(x["usrdata_numero"]), Store.Str(s["suc_numero"])) && Store.Num(x["usrdata_activo"]) == 1)).Select(s => s.DeepClone()).ToArray());
+            var res = mine.Count == 0 ? all : new JsonArray(all.Where(s => mine.Any(x => Store.Same(Store.Str(x["usrdata_numero"]), Store.Str(s["suc_numero"])) && Store.Num(x["usrdata_activo"]) == 1)).Select(s => s.DeepClone()).ToArray());
+            foreach (var s in series == null ? new List<JsonObject>() : res.OfType<JsonObject>().ToList())
+            {
+                var a = CajaxUsuario(Store.Str(s["suc_numero"]), Store.Str(r.User["user_username"]), false);
+                s["cxu_auth"] = Store.Str(a?["cxu_auth" + series]);
+                s["cxu_doc"] = Store.Str(a?["cxu_doc" + series]);
+                s["cxu_estab"] = (int)Store.Num(a?["cxu_estab" + series]);
+                s["cxu_local"] = (int)Store.Num(a?["cxu_local" + series]);
+                s["cxu_subirxml"] = (int)Store.Num(st.Rows("fact_autorizaciones").OfType<JsonObject>().FirstOrDefault(x => Store.Str(s["cxu_auth"]) != "" && Store.Same(Store.Str(x["auth_autorizacion"]), Store.Str(s["cxu_auth"]))
+                    && Store.Num(x["auth_establecimiento"]) == Store.Num(s["cxu_estab"]) && Store.Num(x["auth_local"]) == Store.Num(s["cxu_local"]))?["auth_subirxml"]);
+            }
+            return res;
         }
 
         private Answer UsuarioSucsGet(Req r)

@@ -11,7 +11,8 @@
 // the payment lines of that kind. Receipts and credit notes apply their document lines, crossings
 // (payment lines ANT/DEV) use advances and returns, card batches settle vouchers, bank deposits pay
 // debts and cheques, and client advance refunds (bank payments of type 6) use advances. The sales
-// screens' client search adds the credit left, and the cash flow (FlujoCaja) the debts of both
+// screens' client search adds the credit left (the POS screens' finds a client by number or document),
+// and the cash flow (FlujoCaja) the debts of both
 // ledgers by the month they fall due.
 using System;
 using System.Collections.Generic;
@@ -207,6 +208,18 @@ namespace sam3_server
             o["cliente_credito_saldo"] = Dec(Store.Num(o["cliente_credito"]) - debe);
             o["cliente_credito_vencidas"] = Dec(mios.Where(x => x.Kind == "CXC" && x.Vence.Date < DateTime.Today).Sum(x => x.Saldo(DateTime.MaxValue, Ninguno)));
             return Answer.Json(o);
+        }
+
+        /// <summary>The client the POS screens look for (cxc_search_clientes_pos): by its document ("doc")
+        /// when "bydoc" is 1, else by its number ("id"); one not stored answers encontrado 0, and the
+        /// screen goes on to create it.</summary>
+        private Answer ClientePos(Req r, TaskDef d)
+        {
+            string doc = r.P("doc").Trim();
+            var c = st.Rows(d.Coll).OfType<JsonObject>().FirstOrDefault(x => r.P("bydoc") == "1"
+                ? doc != "" && Store.Same(Store.Str(At(x, "cxc_clientes.cliente_doc")), doc)
+                : Store.Num(At(x, "cxc_clientes.cliente_num")) == Store.Num(JsonValue.Create(r.P("id"))));
+            return c == null ? Answer.Json(new JsonObject { ["encontrado"] = 0 }) : Out(Template(d.Answer, c, d, r));
         }
 
         private JsonObject ClienteRec(long num) => st.Rows("cxc_clientes").OfType<JsonObject>().Select(x => x["cxc_clientes"] as JsonObject).FirstOrDefault(c => c != null && Store.Num(c["cliente_num"]) == num);
