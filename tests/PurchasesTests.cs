@@ -434,8 +434,6 @@ namespace sam3_tests
                 Set(d, "txt_fecha", new DateTime(2026, 1, 31)); Set(d, "txt_id", "ENE"); Set(d, "txt_mesesprom", 6);
                 Click(d, "cmd_ok");
                 await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == "2026-01-31-ENE", "análisis creado");
-                // Its lines are computed by the server: the stand-in's plain refusal is shown (and answered) first.
-                await Ui.Until(() => Ui.Messages.Contains("Este servidor no calcula el análisis de rotación de compras.") && !Application.OpenForms.OfType<ctl_mensajes>().Any(m => m.Visible), "líneas del análisis");
                 f = await Reopen(f, "mnu_comp_cons_analisisrotacion");
                 await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == "2026-01-31-ENE", "análisis tras reabrir");
             });

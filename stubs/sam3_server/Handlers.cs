@@ -107,6 +107,8 @@ namespace sam3_server
             ["comp_anexo_save"] = (s, r, d) => s.AnexoSave(r, d),
             ["comp_ordenes_lineas"] = (s, r, d) => s.OrdenesLineas(r),
             ["comp_analisis_ids"] = (s, r, d) => s.AnalisisIds(r, d),
+            ["comp_analisis_lista"] = (s, r, d) => s.AnalisisRot(r),
+            ["comp_analisis_lineas"] = (s, r, d) => s.AnalisisLineasLista(r),
             // journal entry approval (Handlers.accounting.cs)
             ["cont_diario_aprobar"] = (s, r, d) => s.DiarioAprobar(r, d),
             ["efact_emisores"] = (s, r, d) => s.Emisores(r, d),

@@ -1,7 +1,8 @@
 // Part of the stand-in for the ERP's REST server: what the purchases and payables screens need beyond
 // the table (tasks.purchases.json): the supplier search by number or by document, the note view that
 // reads either kind of payables note, the purchase lines of the orders a purchase settles, the annex
-// fields of a saved purchase, and the stored settings of the rotation analyses; and the payables ledger
+// fields of a saved purchase, the stored settings of the rotation analyses and the analyses themselves
+// (AnalisisRot: stock, sales, purchases and orders of the marked lines' articles at the analysis' date); and the payables ledger
 // (CxpCartera), from which the debts to pay, the supplier's balances, statement, payments, advances
 // and returns, the portfolio report data and the comparatives are answered (CxpAnswer). Debts (CXP)
 // are what purchases and settlements left on credit and payables debit notes; advances (ANT) are bank
@@ -64,6 +65,100 @@ namespace sam3_server
             var rows = st.Rows(d.Coll).OfType<JsonObject>().Where(x => id == "" || Store.Same(Store.Str(x["id"]), id))
                 .OrderByDescending(x => Store.Str(x["id"])).Take(limit > 0 ? limit : int.MaxValue).Select(x => (JsonNode)Store.Public(x));
             return Answer.Json(new JsonArray(rows.ToArray()));
+        }
+
+        /// <summary>The lines of articles (inv_lineas: linea_num, linea_nombre, marcado) with those marked
+        /// for analysis "id" (comp_estad_analisisrot_lineas, by its add dialog); "solomarc" 1 only those.</summary>
+        private Answer AnalisisLineasLista(Req r)
+        {
+            var marcadas = AnalisisMarcadas(r.P("id"));
+            var rows = st.Rows("inv_lineas").OfType<JsonObject>().Where(l => r.P("solomarc") != "1" || marcadas.Contains((int)Store.Num(l["linea_num"])))
+                .Select(l => (JsonNode)new JsonObject { ["linea_num"] = (int)Store.Num(l["linea_num"]), ["linea_nombre"] = Store.Str(l["linea_nombre"]), ["marcado"] = marcadas.Contains((int)Store.Num(l["linea_num"])) ? 1 : 0 });
+            return Answer.Json(new JsonObject { ["inv_lineas"] = new JsonArray(rows.ToArray()) });
+        }
+
+        private List<int> AnalisisMarcadas(string id) => st.Rows("comp_estad_analisisrot_lineas").OfType<JsonObject>()
+            .Where(x => Store.Same(Store.Str(x["id"]), id)).Select(x => (int)Store.Num(x["linea_num"])).ToList();
+
+        /// <summary>Rotation analysis "id" at its date (the id's first ten characters), from the stored
+        /// records: one row per article of its marked lines, its fields in the order of the screen's
+        /// columns: code, description, line, weight, stock (tonnes, units, then each warehouse of the
+        /// analysis, its "bodegas" or else all) from the movements up to the date; the monthly average
+        /// of the units sold in the months averaged before it (invoices less credit notes, not void),
+        /// in tonnes, the minimum (its % of it), the maximum (its factor times it), the safety stock (its
+        /// %); the growth edited (saveedit), the estimated sale (average grown plus safety stock), the
+        /// coverage in months of the stock and what is ordered; the last purchase (units, tonnes, date);
+        /// what the orders not void still wait for; the reorder edited and its new coverage. Filters:
+        /// "linea", "buscar", "estado" (BAJA: coverage at or below the maximum factor with sales, as the
+        /// screen marks it; EXCESO the others) and, for the export, "completo" 0: the rows to reorder.</summary>
+        private Answer AnalisisRot(Req r)
+        {
+            var conf = st.Rows("comp_estad_analisisrot_conf").OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["id"]), r.P("id")))
+                ?? throw new Refusal(404, "No se encontró el análisis " + r.P("id") + ".");
+            string id = Store.Str(conf["id"]), buscar = r.P("buscar").Trim(), estado = r.P("estado").Trim().ToUpperInvariant();
+            DateTime Dia(JsonNode n) => (Store.Date(Store.Str(n)) ?? DateTime.MinValue).Date;
+            string Art(JsonNode n) => Store.Str(n).Trim().ToUpperInvariant();
+            DateTime fecha = Dia(JsonValue.Create(id.Length > 10 ? id.Substring(0, 10) : id));
+            int meses = Math.Max(1, (int)Store.Num(conf["mesespromedio"])), linea = (int)Store.Num(JsonValue.Create(r.P("linea")));
+            decimal maximo = Store.Num(conf["maximofactor"]);
+            var nums = System.Text.RegularExpressions.Regex.Matches(Store.Str(conf["bodegas"]), @"\d+").Select(m => int.Parse(m.Value)).ToList();
+            var bods = st.Rows("inv_bodegas").OfType<JsonObject>().Where(b => nums.Count == 0 || nums.Contains((int)Store.Num(b["bod_numero"]))).ToList();
+            var stock = InvMovimientos().Where(m => Dia(m.head["htrn_fecha"]) <= fecha).GroupBy(m => (Art(m.line["dtrn_articulo"]), m.bod)).ToDictionary(g => g.Key, g => g.Sum(m => m.cant));
+            var ventas = new[] { ("fact_trans_factura", 1), ("fact_trans_ncs", -1) }.SelectMany(c => st.Rows(c.Item1).OfType<JsonObject>()
+                    .Where(x => x["fact_fact_head"] is JsonObject h && Store.Num(h["facth_anulado"]) != 1 && Dia(h["facth_fecha"]) <= fecha && Dia(h["facth_fecha"]) > fecha.AddMonths(-meses))
+                    .SelectMany(x => (x["fact_fact_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().Select(l => (art: Art(l["factd_articulo"]), cant: c.Item2 * Store.Num(l["factd_cantidad"])))))
+                .GroupBy(x => x.art).ToDictionary(g => g.Key, g => g.Sum(x => x.cant));
+            var compras = st.Rows("comp_trans_compras").OfType<JsonObject>().Where(x => x["comp_compra_head"] is JsonObject h && Store.Num(h["comph_anulado"]) != 1 && Dia(h["comph_fechareg"]) <= fecha)
+                .SelectMany(x => (x["comp_compra_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().Select(l => (art: Art(l["compd_articulo"]), cant: Store.Num(l["compd_cantidad"]), fecha: Dia(x["comp_compra_head"]["comph_fechareg"]))))
+                .GroupBy(x => x.art).ToDictionary(g => g.Key, g => g.OrderBy(x => x.fecha).Last());
+            var ordenes = st.Rows("comp_trans_ordenes").OfType<JsonObject>().Where(o => Store.Num(At(o, "comp_ordenhead.ordenh_anulado")) != 1)
+                .SelectMany(o => (o["comp_ordendet"] as JsonArray ?? new JsonArray()).OfType<JsonObject>()).Where(l => Store.Num(l["ordend_anulado"]) != 1)
+                .GroupBy(l => Art(l["ordend_articulo"])).ToDictionary(g => g.Key, g => g.Sum(l => Math.Max(0, Store.Num(l["ordend_cantidad"]) - Store.Num(l["ordend_cant_entreg"]))));
+            var edits = st.Rows("comp_estad_analisisrot_edit").OfType<JsonObject>().Where(x => Store.Same(Store.Str(x["id"]), id)).ToList();
+            var marcadas = AnalisisMarcadas(id);
+            var rows = new JsonArray();
+            foreach (var a in st.Rows("inv_articulos").OfType<JsonObject>().Where(a => marcadas.Contains((int)Store.Num(a["art_linea"])) && (linea == 0 || Store.Num(a["art_linea"]) == linea))
+                .OrderBy(a => Store.Str(a["art_descripcion"])))
+            {
+                string cod = Store.Str(a["art_codigo"]).Trim(), k = cod.ToUpperInvariant();
+                if (buscar != "" && !(cod + " " + Store.Str(a["art_descripcion"])).Contains(buscar, StringComparison.OrdinalIgnoreCase)) continue;
+                decimal peso = Store.Num(a["art_artpeso"]);
+                JsonNode Tm(decimal u) => Dec(Math.Round(u * peso / 1000, 2));
+                var porbod = bods.Select(b => stock.GetValueOrDefault((k, (int)Store.Num(b["bod_numero"])))).ToList();
+                var ed = edits.FirstOrDefault(x => Store.Same(Store.Str(x["producto"]), cod));
+                decimal total = porbod.Sum(), prom = Math.Round(ventas.GetValueOrDefault(k) / meses, 2), orden = ordenes.GetValueOrDefault(k), crec = Store.Num(ed?["crecimiento"]);
+                decimal segur = Math.Round(prom * Store.Num(conf["inventsegur"]) / 100, 0), estimada = Math.Round(prom + prom * crec / 100 + segur, 0);
+                decimal cobert = estimada > 0 ? Math.Round((total + orden) / estimada, 2) : 0, repo = Store.Num(ed?["repo_cant"]);
+                bool baja = cobert <= maximo && prom > 0;
+                if ((estado == "BAJA" && !baja) || (estado == "EXCESO" && baja) || (r.P("completo") == "0" && repo <= 0)) continue;
+                var ult = compras.TryGetValue(k, out var c) ? c : (art: k, cant: 0m, fecha: DateTime.MinValue);
+                var o = new JsonObject
+                {
+                    ["anrot_producto"] = cod, ["anrot_descripcion"] = Store.Str(a["art_descripcion"]),
+                    ["anrot_linea"] = Store.Str(st.Rows("inv_lineas").OfType<JsonObject>().FirstOrDefault(l => Store.Num(l["linea_num"]) == Store.Num(a["art_linea"]))?["linea_nombre"]),
+                    ["anrot_peso"] = Dec(peso), ["anrot_stock_tm"] = Tm(total), ["anrot_stock"] = Dec(total),
+                };
+                for (int i = 0; i < bods.Count; i++) o["anrot_stock_bod" + Store.Num(bods[i]["bod_numero"])] = Dec(porbod[i]);
+                o["anrot_ventaprom"] = Dec(prom); o["anrot_ventaprom_tm"] = Tm(prom);
+                o["anrot_minimo"] = Dec(Math.Round(prom * Store.Num(conf["minimoprc"]) / 100, 0)); o["anrot_maximo"] = Dec(Math.Round(prom * maximo, 0));
+                o["anrot_stockseguridad"] = Dec(segur); o["anrot_crecimiento"] = Dec(crec); o["anrot_ventaestimada"] = Dec(estimada); o["anrot_ventaestimada_tm"] = Tm(estimada);
+                o["anrot_cobertura"] = Dec(cobert); o["anrot_ultcompra"] = Dec(ult.cant); o["anrot_ultcompra_tm"] = Tm(ult.cant);
+                o["anrot_ultcompra_fecha"] = ult.cant == 0 ? null : ult.fecha.ToString("yyyy-MM-ddT00:00:00");
+                o["anrot_ordenado"] = Dec(orden); o["anrot_ordenado_tm"] = Tm(orden);
+                o["anrot_repo_unidad"] = Store.Str(ed?["repo_unidad"]); o["anrot_repo_cant"] = Dec(repo); o["anrot_cobert_new"] = Dec(ed == null ? cobert : Store.Num(ed["cobert_new"]));
+                rows.Add(o);
+            }
+            return Answer.Json(new JsonObject
+            {
+                ["comp_estad_analisrot"] = rows,
+                ["comp_estad_analisrot_conf"] = new JsonArray(new JsonObject
+                {
+                    ["anrotconf_id"] = id, ["anrotconf_mesprom"] = meses, ["anrotconf_minimoprc"] = Dec(Store.Num(conf["minimoprc"])),
+                    ["anrotconf_maximofact"] = Dec(maximo), ["anrotconf_inventsegur"] = Dec(Store.Num(conf["inventsegur"])),
+                }),
+                ["inv_bodegas"] = new JsonArray(bods.Select(b => (JsonNode)new JsonObject { ["bod_numero"] = (int)Store.Num(b["bod_numero"]), ["bod_nombre"] = Store.Str(b["bod_nombre"]) }).ToArray()),
+                ["config"] = new JsonArray(new JsonObject { ["registros"] = rows.Count }),
+            });
         }
 
         /// <summary>The lines still to receive of the orders posted (tipo, bodega, numero, ...), as
