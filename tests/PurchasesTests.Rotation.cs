@@ -14,11 +14,13 @@ namespace sam3_tests
     /// monthly sales, last purchase and what is ordered at the analysis' date; a reorder typed is kept.</summary>
     public partial class PurchasesTests
     {
-        // Line 81 and article ROT01 are this test's own.
+        // Line 81, article ROT01 and the analysis of 2025-06-30 are this test's own.
+        private static readonly DateTime Fecha = new DateTime(2025, 6, 30);
+
         private static async Task RotationRecords()
         {
             var api = new sam3_apiclass();
-            DateTime hoy = DateTime.Today;
+            DateTime hoy = Fecha;
             await api.Api_Post(new mod_inv_lineas { linea_num = 81, linea_nombre = "LINEA DE ROTACION", linea_tipo = "M" }, "srv_inv", "inv_mant_lineas_save", "esnuevo=0");
             await api.Api_Post(new mod_inv_articulos { art_codigo = "ROT01", art_descripcion = "SACO DE ROTACION", art_unidad = "UNI", art_linea = 81, art_artpeso = 25 }, "srv_inv", "inv_mant_productos_save", "esnuevo=0");
             await api.Api_Post(new grp_inv_transacciones
@@ -56,11 +58,13 @@ namespace sam3_tests
                 Click(f, "cmd_nuevo");
                 var d = await Dialog("comp_cons_estad_analisisrot_conf");
                 // 2 months averaged, minimum 50 %, maximum 3 times, safety stock 10 %, warehouse 1.
-                Set(d, "txt_fecha", DateTime.Today); Set(d, "txt_id", "ROT"); Set(d, "txt_mesesprom", 2); Set(d, "txt_prcminimo", 50);
+                Set(d, "txt_fecha", Fecha); Set(d, "txt_id", "ROT"); Set(d, "txt_mesesprom", 2); Set(d, "txt_prcminimo", 50);
                 Set(d, "txt_factormaximo", 3); Set(d, "txt_inventsegur", 10); Set(d, "txt_bodegas", "1");
                 Click(d, "cmd_ok");
-                string id = DateTime.Today.ToString("yyyy-MM-dd") + "-ROT";
-                await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == id, "análisis creado");
+                // Picked in the list of analyses (the newest comes first).
+                var ids = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
+                await Ui.Until(() => ids.FindStringExact("2025-06-30-ROT", 0, 0) >= 0, "análisis creado");
+                ids.SelectedIndex = ids.FindStringExact("2025-06-30-ROT", 0, 0);
                 Click(f, "cmd_agregar");
                 var add = await Dialog("comp_cons_estad_analisisrot_add");
                 var lineas = Ui.Find<C1FlexGrid>(add, "Grid_Lista");
@@ -82,9 +86,13 @@ namespace sam3_tests
                 typeof(C1FlexGridBase).GetMethod("StartEditing", flags).Invoke(g, new object[] { R(), 22, null });
                 g.Editor.Text = "200";
                 typeof(C1FlexGridBase).GetMethod("FinishEditing", flags).Invoke(g, new object[] { false });
-                await Ui.Until(() => C(23) == 2.73m, "cobertura nueva");
+                await Ui.Until(() => C(23) == 2.73m && Ui.Find<Control>(f, "label_registros").Text == "OK", "cobertura nueva grabada");
+                f = await Reopen(f, "mnu_comp_cons_analisisrotacion");
+                ids = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
+                await Ui.Until(() => ids.FindStringExact("2025-06-30-ROT", 0, 0) >= 0, "análisis tras reabrir");
+                ids.SelectedIndex = ids.FindStringExact("2025-06-30-ROT", 0, 0);
+                g = Ui.Find<C1FlexGrid>(f, "Grid_Lista");
                 Click(f, "cmd_actualizar");
-                await Task.Delay(500);
                 await Ui.Until(() => R() > 0 && C(22) == 200m && C(23) == 2.73m, "reposición guardada");
             });
         }
