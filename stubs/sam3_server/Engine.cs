@@ -83,7 +83,8 @@ namespace sam3_server
             TaskDef d = Def(r.Ctl, r.Task);
             if (d.Handler != null)
             {
-                if (!m_handlers.TryGetValue(d.Handler, out var h)) throw new Refusal(500, "Manejador no definido: " + d.Handler);
+                // the lookups that join records have their own table (Handlers.lookups.cs)
+                if (!m_handlers.TryGetValue(d.Handler, out var h) && !m_lookups.TryGetValue(d.Handler, out h)) throw new Refusal(500, "Manejador no definido: " + d.Handler);
                 return h(this, r, d);
             }
             switch (d.Op)
@@ -98,6 +99,11 @@ namespace sam3_server
                 case "init": return OpInit(r, d);
                 case "value": return Out(Template(d.Answer, null, d, r));
                 case "none": return Answer.Text("1");
+                // Excel exports and imported rows (Engine.excel.cs)
+                case "xls": return OpXls(r, d, false);
+                case "json": return OpXls(r, d, true);
+                case "importverif": return OpImport(r, d, false);
+                case "importsave": return OpImport(r, d, true);
                 case "refuse": return Answer.Fail(501, d.Msg ?? "Esta tarea no está disponible en este servidor.");
                 default: return Answer.Fail(501, "La tarea '" + r.Ctl + "/" + r.Task + "' no está disponible en este servidor.");
             }
@@ -143,6 +149,9 @@ namespace sam3_server
                 // "_data_cancel" releases a document the form had open for editing; nothing is
                 // locked here, so it only answers 1.
                 ("none", new[] { "_cancel", "_cancelar" }),
+                ("xls", new[] { "_xls", "_bajarxls" }),
+                ("importverif", new[] { "_importverif" }),
+                ("importsave", new[] { "_importsave" }),
             };
             foreach (var (op, marks) in rules)
             {
