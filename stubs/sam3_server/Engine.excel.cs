@@ -3,15 +3,15 @@
 //
 // "_xls" / "_bajarxls" (op "xls"): the rows of the screen's own selection, that is the answer of the
 // list task of the same stem ("<stem>_lista", "<stem>_list", else "<stem>", or the row's "list")
-// asked with the same query, written as an .xlsx (MiniExcel 1.47.1) and answered as the screens
+// asked with the same query (or the query a process "pid" was started with), written as an .xlsx (MiniExcel 1.47.1) and answered as the screens
 // read it: { valido, id (the file name), imagen (the file in base64) }. Op "json" answers the same
 // rows as JSON text, compressed as the client's UnCompressString reads it.
 //
 // "_importverif" / "_importsave" (ops "importverif", "importsave"): the posted rows, each answered
 // back with its "*_estado" field holding what is wrong with it (empty when nothing is). The row of
 // the table names "key" (the field that identifies the stored record, the same in both), "rows"
-// (the stored record's part the fields belong to), "mode" ("new": the key must not be stored yet;
-// "update": it must be), "need" (fields that must not be blank) and "refs"
+// (the stored record's part the fields belong to), "mode" (none: the key must not be stored yet;
+// "update": it must be; "any": either, a new one checked as "[NUEVO]"), "need" (fields that must not be blank) and "refs"
 // ({ "name field": ["coll", "name in coll", "number in coll", "field set on the record", "what it is"] }:
 // names that are looked up in another collection, their number written on the record; a blank name
 // links nothing). The check fills
@@ -45,7 +45,14 @@ namespace sam3_server
             string list = e["list"] != null ? Store.Str(e["list"])
                 : tasks.FirstOrDefault(t => m_table[r.Ctl + "/" + t] != null || m_table[t] != null) ?? tasks.Take(2).FirstOrDefault(t => Def(r.Ctl, t).Op == "list")
                 ?? throw new Refusal(501, "No hay una consulta de la que exportar '" + task + "'.");
-            var a = Run(new Req { Ctl = r.Ctl, Task = list, Token = r.Token, Q = r.Q, QKeys = r.QKeys, Ses = r.Ses, User = r.User, Cia = r.Cia });
+            var q = new Req { Ctl = r.Ctl, Task = list, Token = r.Token, Q = r.Q, QKeys = r.QKeys, Ses = r.Ses, User = r.User, Cia = r.Cia };
+            // the result of a process started before ("pid"): the query it was started with
+            if (st.Rows("mant_procesos").OfType<JsonObject>().FirstOrDefault(x => r.P("pid") != "" && Store.Same(Store.Str(x["proc_id"]), r.P("pid")))?["query"] is JsonObject pq)
+            {
+                q.Q = new Dictionary<string, string>(pq.Select(kv => KeyValuePair.Create(kv.Key, Store.Str(kv.Value))), StringComparer.OrdinalIgnoreCase);
+                q.QKeys = pq.Select(kv => kv.Key).ToList();
+            }
+            var a = Run(q);
             if (a.Status != 200) throw new Refusal(a.Status, a.Body);
             var n = JsonNode.Parse(a.Body);
             if (n is JsonArray arr) return arr;
@@ -97,7 +104,7 @@ namespace sam3_server
         {
             var e = TableRow(r.Ctl, r.Task);
             string key = d.Key?[0] ?? throw new Refusal(500, "La tarea " + r.Task + " no indica su campo clave.");
-            bool nuevo = Store.Str(e["mode"]) != "update";
+            string mode = Store.Str(e["mode"]);
             var need = (e["need"] as JsonArray ?? new JsonArray()).Select(Store.Str).ToList();
             var refs = (e["refs"] as JsonObject ?? new JsonObject()).ToDictionary(kv => kv.Key, kv => kv.Value.AsArray().Select(Store.Str).ToArray());
             var posted = (r.Body as JsonArray ?? new JsonArray()).OfType<JsonObject>().ToList();
@@ -115,8 +122,8 @@ namespace sam3_server
                 if (Store.IsBlank(o[key]) || k == "0") faltas.Add("falta " + Nombre(key));
                 faltas.AddRange(need.Where(f => Store.IsBlank(o[f])).Select(f => "falta " + Nombre(f)));
                 if (faltas.Count == 0 && posted.Count(x => Store.Same(Store.Str(x[key]).Trim(), k)) > 1) faltas.Add("código repetido en el archivo");
-                if (faltas.Count == 0 && nuevo && Stored(k) != null) faltas.Add("ya existe");
-                if (faltas.Count == 0 && !nuevo && Stored(k) == null) faltas.Add("no existe");
+                if (faltas.Count == 0 && mode == "" && Stored(k) != null) faltas.Add("ya existe");
+                if (faltas.Count == 0 && mode == "update" && Stored(k) == null) faltas.Add("no existe");
                 var noref = new List<string>();
                 foreach (var (campo, rf) in refs)
                 {
@@ -126,7 +133,7 @@ namespace sam3_server
                     else if (save) noref.Add("no existe " + (rf.Length > 4 ? rf[4] : rf[1]) + " " + Store.Str(o[campo]).Trim());
                 }
                 if (save && faltas.Count == 0) faltas.AddRange(noref);
-                o[estado] = faltas.Count == 0 ? (save ? "GRABADO" : "") : string.Join("; ", faltas).ToUpperInvariant();
+                o[estado] = faltas.Count > 0 ? string.Join("; ", faltas).ToUpperInvariant() : save ? "GRABADO" : mode == "any" && Stored(k) == null ? "[NUEVO]" : "";
                 if (save && faltas.Count == 0)
                 {
                     var rec = new JsonObject(o.Where(kv => !kv.Key.EndsWith("_estado") && !kv.Key.EndsWith("_indice") && !refs.ContainsKey(kv.Key)).Select(kv => KeyValuePair.Create(kv.Key, kv.Value?.DeepClone())));

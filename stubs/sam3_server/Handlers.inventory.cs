@@ -107,7 +107,9 @@ namespace sam3_server
         private Answer InvExistDet(Req r, TaskDef d)
         {
             int linea = (int)Store.Num(JsonValue.Create(r.P("linea")));
-            var bods = st.Rows("inv_bodegas").OfType<JsonObject>().ToList();
+            // the warehouses the user chose (inv_cons_existenciadet_add), all when none was chosen
+            var sel = BodegasUsuario(r);
+            var bods = st.Rows("inv_bodegas").OfType<JsonObject>().Where(b => sel.Count == 0 || sel.Contains((int)Store.Num(b["bod_numero"]))).ToList();
             var stock = InvMovimientos().GroupBy(m => (Store.Str(m.line["dtrn_articulo"]).Trim().ToUpperInvariant(), m.bod)).ToDictionary(g => g.Key, g => g.Sum(m => m.cant));
             var rows = new JsonArray();
             foreach (var a in st.Rows("inv_articulos").OfType<JsonObject>().Where(a => (linea == 0 || Store.Num(a["art_linea"]) == linea) && Matches(r, d, a)))

@@ -32,6 +32,25 @@ namespace sam3_server
             ["jor_saverow"] = (s, r, d) => s.JorSaveRow(r),
             ["jor_setconfig"] = (s, r, d) => s.JorSetConfig(r),
             ["jor_importverif"] = (s, r, d) => s.JorImportVerif(r),
+            ["existdet_init"] = (s, r, d) => s.ExistDetInit(r, d),
+            ["existdet_add"] = (s, r, d) => s.ExistDetAdd(r),
+            ["ing_refssave"] = (s, r, d) => s.IngRefsSave(r),
+            ["costos_compras"] = (s, r, d) => s.CostosCompras(r),
+            ["fact_preciosbod"] = (s, r, d) => s.PreciosBod(r),
+            ["fact_actasget"] = (s, r, d) => s.ActasGet(r),
+            ["fact_suscripget"] = (s, r, d) => s.SuscripGet(r),
+            ["fact_estadistica"] = (s, r, d) => s.Estadistica(r),
+            ["fact_dashboard"] = (s, r, d) => s.Dashboard(r),
+            ["fact_cierre_save"] = (s, r, d) => s.CierreDiario(r, true),
+            ["fact_cierre_ult"] = (s, r, d) => s.CierreDiario(r, false),
+            ["fact_descuentos_reval"] = (s, r, d) => s.DescuentosReval(r),
+            ["fact_datoscredit_export"] = (s, r, d) => s.DatosCreditExport(r),
+            ["caja_cuadre"] = (s, r, d) => s.CuadreCaja(r),
+            ["auth_codigo"] = (s, r, d) => s.AuthCodigo(r),
+            ["proceso"] = (s, r, d) => s.ProcesoGuardar(r),
+            ["precios_auto"] = (s, r, d) => s.PreciosAuto(r),
+            ["analisis_lineas"] = (s, r, d) => s.AnalisisLineas(r),
+            ["analisis_ordenes"] = (s, r, d) => s.AnalisisOrdenes(r),
         };
 
         private Dictionary<string, decimal> StockEn(int bod) => InvMovimientos().Where(m => bod == 0 || m.bod == bod)
@@ -390,6 +409,411 @@ namespace sam3_server
                 res.Add(o);
             }
             return Answer.Json(new JsonObject { ["cant_errores"] = errores, ["marcaciones"] = res });
+        }
+    
+        // ---------------------------------------------------------------- inventory, continued
+
+        /// <summary>The warehouses the user chose for the stock detail ("inv_bodegas_usuario"); all when none was chosen.</summary>
+        private HashSet<int> BodegasUsuario(Req r) => st.Rows("inv_bodegas_usuario").OfType<JsonObject>()
+            .Where(x => Store.Same(Store.Str(x["usuario"]), Store.Str(r.User["user_username"])) && Store.Num(x["bodxusr_select"]) == 1).Select(x => (int)Store.Num(x["bod_numero"])).ToHashSet();
+
+        private Answer ExistDetInit(Req r, TaskDef d)
+        {
+            var o = InitObject(r, d);
+            var sel = BodegasUsuario(r);
+            o["inv_bodegas"] = new JsonArray(st.Rows("inv_bodegas").OfType<JsonObject>().Select(b => (JsonNode)new JsonObject
+            {
+                ["bod_numero"] = b["bod_numero"]?.DeepClone(), ["bod_nombre"] = Store.Str(b["bod_nombre"]), ["bodxusr_select"] = sel.Count == 0 || sel.Contains((int)Store.Num(b["bod_numero"])) ? 1 : 0,
+            }).ToArray());
+            return Answer.Json(o);
+        }
+
+        private Answer ExistDetAdd(Req r)
+        {
+            var rows = st.Rows("inv_bodegas_usuario");
+            string user = Store.Str(r.User["user_username"]);
+            foreach (var x in rows.OfType<JsonObject>().Where(x => Store.Same(Store.Str(x["usuario"]), user)).ToList()) rows.Remove(x);
+            foreach (var b in (r.Body as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+                rows.Add(new JsonObject { ["usuario"] = user, ["bod_numero"] = (int)Store.Num(b["bod_numero"]), ["bodxusr_select"] = (int)Store.Num(b["bodxusr_select"]) });
+            st.Save("inv_bodegas_usuario");
+            return Answer.Text("1");
+        }
+
+        /// <summary>An inflow's references (kind, date, supplier, account, referenced document,
+        /// remark) changed on the stored inflow; its lines and totals stay.</summary>
+        private Answer IngRefsSave(Req r)
+        {
+            var h = r.Body?["inv_trnhead"] as JsonObject ?? throw new Refusal(400, "No se recibieron datos para grabar.");
+            var doc = st.Rows("inv_transacciones").OfType<JsonObject>().FirstOrDefault(x => x["inv_trnhead"] is JsonObject o && new[] { "htrn_ie", "htrn_bodega", "htrn_num" }.All(k => Store.Same(Store.Str(o[k]), Store.Str(h[k]))))
+                ?? throw new Refusal(404, "No se encontró el ingreso indicado.");
+            foreach (string k in new[] { "htrn_tipo_ie", "htrn_fecha", "htrn_cli_prov", "htrn_clprv_nombre", "htrn_ref", "htrn_ref_tipo", "htrn_ref_suc", "htrn_ref_num", "htrn_concepto" })
+                doc["inv_trnhead"][k] = h[k]?.DeepClone();
+            st.Save("inv_transacciones");
+            return Answer.Text("1");
+        }
+
+        /// <summary>The inflow lines of article "art" with their document's date, supplier and cost
+        /// (newest first), matching "buscar" in the supplier or remark.</summary>
+        private Answer CostosCompras(Req r)
+        {
+            string buscar = r.P("buscar").Trim();
+            var rows = InvMovimientos().Where(m => Store.Str(m.head["htrn_ie"]) == "I" && Store.Same(Store.Str(m.line["dtrn_articulo"]).Trim(), r.P("art").Trim())
+                    && (buscar == "" || (Store.Str(m.head["htrn_clprv_nombre"]) + " " + Store.Str(m.head["htrn_concepto"])).Contains(buscar, StringComparison.OrdinalIgnoreCase)))
+                .OrderByDescending(m => Store.Date(Store.Str(m.head["htrn_fecha"])))
+                .Select(m =>
+                {
+                    var o = Store.Public(m.line);
+                    foreach (string f in new[] { "htrn_fecha", "htrn_bodega", "htrn_num", "htrn_tipo_ie", "htrn_cli_prov", "htrn_clprv_nombre", "htrn_concepto", "htrn_ref_tipo", "htrn_ref_num" }) o[f] = m.head[f]?.DeepClone();
+                    return (JsonNode)o;
+                });
+            return Answer.Json(new JsonObject { ["inv_trndet"] = new JsonArray(rows.ToArray()) });
+        }
+
+        // ---------------------------------------------------------------- sales, continued
+
+        /// <summary>One article ("id") for the price consultation: its data with its line's, brand's
+        /// and supplier's names, and its stock in each warehouse.</summary>
+        private Answer PreciosBod(Req r)
+        {
+            var a = Articulo(r.P("id")) ?? throw new Refusal(404, "No se encontró el artículo " + r.P("id") + ".");
+            var o = Store.Public(a, new[] { "foto", "imagen" });
+            o["linea_nombre"] = Store.Str(st.Rows("inv_lineas").OfType<JsonObject>().FirstOrDefault(l => Store.Num(l["linea_num"]) == Store.Num(a["art_linea"]))?["linea_nombre"]);
+            o["marca_desc"] = Store.Str(st.Rows("inv_marcas").OfType<JsonObject>().FirstOrDefault(l => Store.Num(l["marca_num"]) == Store.Num(a["art_marca"]))?["marca_desc"]);
+            o["prov_nombre"] = Store.Str(st.Rows("cxp_proveedores").OfType<JsonObject>().Select(x => x["cxp_proveedores"] as JsonObject ?? x).FirstOrDefault(p => Store.Num(p["prov_codigo"]) == Store.Num(a["art_proveedor"]) && Store.Num(a["art_proveedor"]) != 0)?["prov_nombre"]);
+            foreach (string k in new[] { "art_linea", "art_marca", "art_proveedor", "art_artxunid", "art_has_foto", "art_has_pdf" }) o[k] ??= 0;
+            o["art_unidad"] ??= "";
+            var stock = InvMovimientos().Where(m => Store.Same(Store.Str(m.line["dtrn_articulo"]).Trim(), Store.Str(a["art_codigo"]).Trim())).GroupBy(m => m.bod).ToDictionary(g => g.Key, g => g.Sum(m => m.cant));
+            var bods = new JsonArray(st.Rows("inv_bodegas").OfType<JsonObject>().Select(b => (JsonNode)new JsonObject
+            {
+                ["stock_bodega"] = b["bod_numero"]?.DeepClone(), ["bod_numero"] = b["bod_numero"]?.DeepClone(), ["bod_nombre"] = Store.Str(b["bod_nombre"]), ["bod_tipo"] = Store.Str(b["bod_tipo"]),
+                ["stock_cantidad"] = stock.GetValueOrDefault((int)Store.Num(b["bod_numero"])),
+            }).ToArray());
+            var cfg = ConfigRow(r, new[] { "ART_IMAGENES", "TRANSFERENCIAS" });
+            cfg["ART_IMAGENES"] = (int)Store.Num(cfg["ART_IMAGENES"]);
+            return Answer.Json(new JsonObject { ["config"] = new JsonArray(cfg), ["productos"] = new JsonArray(o), ["stock"] = bods });
+        }
+
+        /// <summary>The lines of the delivery certificates marked in the posted list, as invoice lines.</summary>
+        private Answer ActasGet(Req r)
+        {
+            var marcadas = (r.Body as JsonArray ?? new JsonArray()).OfType<JsonObject>().Where(a => Store.Num(a["seleccionado"]) == 1).ToList();
+            var det = new JsonArray();
+            foreach (var doc in st.Rows("fact_trans_actas").OfType<JsonObject>())
+            {
+                if (doc["fact_acta_head"] is not JsonObject h || !marcadas.Any(m => Store.Same(Store.Str(m["acth_sucursal"]), Store.Str(h["acth_sucursal"])) && Store.Same(Store.Str(m["acth_numero"]), Store.Str(h["acth_numero"])))) continue;
+                foreach (var l in (doc["fact_acta_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+                {
+                    var a = Articulo(Store.Str(l["actd_articulo"]));
+                    var o = new JsonObject();
+                    foreach (string k in new[] { "articulo", "descripcion", "tipo_precio", "precio", "preciobase", "cantidad", "parcial", "cobra_iva", "iva_cod", "iva_prc", "linea", "numero", "sucursal", "tipo" })
+                        o["factd_" + k] = l["actd_" + k]?.DeepClone();
+                    o["factd_manej_stock"] = (int)Store.Num(a?["art_manstock"]);
+                    o["factd_stock"] = StockEn((int)Store.Num(l["actd_bodega"])).GetValueOrDefault(Store.Str(l["actd_articulo"]).Trim().ToUpperInvariant());
+                    det.Add(o);
+                }
+            }
+            return Answer.Json(new JsonObject { ["detactas"] = det });
+        }
+
+        /// <summary>A stored invoice ("tipo", "suc", "num") to repeat for a subscription: its head and
+        /// lines, each with its article's stock flag and its stock in warehouse "bod".</summary>
+        private Answer SuscripGet(Req r)
+        {
+            var doc = st.Rows("fact_trans_factura").OfType<JsonObject>().FirstOrDefault(x => x["fact_fact_head"] is JsonObject h && Store.Same(Store.Str(h["facth_sucursal"]), r.P("suc"))
+                && Store.Same(Store.Str(h["facth_numero"]), r.P("num")) && (r.P("tipo") == "" || Store.Same(Store.Str(h["facth_tipo"]), r.P("tipo")))) ?? throw new Refusal(404, "No se encontró la factura indicada.");
+            var stock = StockEn((int)Store.Num(JsonValue.Create(r.P("bod"))));
+            var det = new JsonArray();
+            foreach (var l in (doc["fact_fact_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+            {
+                var o = Store.Public(l);
+                var a = Articulo(Store.Str(l["factd_articulo"]));
+                foreach (string k in new[] { "art_cobra_iva", "art_manstock", "art_series", "art_artxunid" }) o[k] = Store.Num(a?[k]);
+                o["art_tiposerie"] = Store.Str(a?["art_tiposerie"]);
+                o["stock_cantidad"] = stock.GetValueOrDefault(Store.Str(l["factd_articulo"]).Trim().ToUpperInvariant());
+                det.Add(o);
+            }
+            return Answer.Json(new JsonObject { ["fact_fact_head"] = doc["fact_fact_head"].DeepClone(), ["fact_fact_det"] = det });
+        }
+
+        /// <summary>The stored invoices not voided between two days, of branch "suc", vendor "vend",
+        /// sales group "grupo" and client segment/sector (each 0 = all), with their amount: the
+        /// subtotal (else the total), or only the lines of articles of line "linea" when given.</summary>
+        private IEnumerable<(JsonObject h, JsonObject cli, DateTime fecha, decimal valor)> Ventas(Req r, DateTime ini, DateTime fin)
+        {
+            decimal Q(string k) => Store.Num(JsonValue.Create(r.P(k)));
+            var clientes = st.Rows("cxc_clientes").OfType<JsonObject>().Select(x => x["cxc_clientes"] as JsonObject).Where(x => x != null).ToList();
+            var lineas = st.Rows("inv_articulos").OfType<JsonObject>().ToDictionary(a => Store.Str(a["art_codigo"]).Trim().ToUpperInvariant(), a => Store.Num(a["art_linea"]));
+            foreach (var doc in st.Rows("fact_trans_factura").OfType<JsonObject>())
+            {
+                if (doc["fact_fact_head"] is not JsonObject h || Store.Num(h["facth_anulado"]) == 1) continue;
+                var f = Store.Date(Store.Str(h["facth_fecha"]))?.Date;
+                if (f == null || f < ini || f > fin) continue;
+                if ((Q("suc") != 0 && Store.Num(h["facth_sucursal"]) != Q("suc")) || (Q("vend") != 0 && Store.Num(h["facth_vendedor"]) != Q("vend")) || (Q("grupo") != 0 && Store.Num(h["facth_grupo"]) != Q("grupo"))) continue;
+                var cli = clientes.FirstOrDefault(c => Store.Num(c["cliente_num"]) == Store.Num(h["facth_cliente"]));
+                if ((Q("segmento") != 0 && Store.Num(cli?["cliente_segmento"]) != Q("segmento")) || (Q("sector") != 0 && Store.Num(cli?["cliente_sector"]) != Q("sector"))) continue;
+                decimal v = Q("linea") != 0
+                    ? (doc["fact_fact_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().Where(l => lineas.GetValueOrDefault(Store.Str(l["factd_articulo"]).Trim().ToUpperInvariant()) == Q("linea")).Sum(l => Store.Num(l["factd_parcial"]) - Store.Num(l["factd_descuento"]))
+                    : Store.Num(h["facth_subtotal"]) != 0 ? Store.Num(h["facth_subtotal"]) : Store.Num(h["facth_totalfact"]);
+                yield return (h, cli, f.Value, v);
+            }
+        }
+
+        private static JsonObject Punto(double indice, string desc, decimal v1, decimal v2, decimal total) => new()
+        {
+            ["indice"] = indice, ["descripcion"] = desc, ["valor1"] = v1, ["valor2"] = v2, ["valortotal"] = total, ["validado"] = 1,
+        };
+
+        private static readonly string[] m_dias = { "LUNES", "MARTES", "MIERCOLES", "JUEVES", "VIERNES", "SABADO", "DOMINGO" };
+
+        /// <summary>Sales statistics of the period "periodo" (today, the last N days, this or last
+        /// year, the last N months or years) by day of the week, by month, or by channel (the client
+        /// type: the total, what clients with a single invoice bought, and the final consumer's).</summary>
+        private Answer Estadistica(Req r)
+        {
+            DateTime hoy = DateTime.Today, ini, fin = hoy;
+            string p = r.P("periodo").Trim().ToUpperInvariant();
+            int n = (int)Store.Num(JsonValue.Create(new string(p.TakeWhile(char.IsDigit).ToArray())));
+            if (p == "AYER") ini = fin = hoy.AddDays(-1);
+            else if (p == "2") ini = hoy.AddDays(-1);
+            else if (p == "ESTE AÑO") ini = new DateTime(hoy.Year, 1, 1);
+            else if (p == "AÑO PASADO") { ini = new DateTime(hoy.Year - 1, 1, 1); fin = new DateTime(hoy.Year - 1, 12, 31); }
+            else if (p.EndsWith("MESES")) ini = new DateTime(hoy.Year, hoy.Month, 1).AddMonths(1 - n);
+            else if (p.EndsWith("AÑOS")) ini = new DateTime(hoy.Year - n + 1, 1, 1);
+            else ini = hoy.AddDays(1 - Math.Max(n, 1));
+            var ventas = Ventas(r, ini, fin).ToList();
+            var res = new JsonArray();
+            if (r.Task.EndsWith("_dias"))
+                for (int i = 0; i < 7; i++)
+                {
+                    decimal v = ventas.Where(x => ((int)x.fecha.DayOfWeek + 6) % 7 == i).Sum(x => x.valor);
+                    res.Add(Punto(i + 1, m_dias[i], v, 0, v));
+                }
+            else if (r.Task.EndsWith("_meses"))
+                for (DateTime m = new DateTime(ini.Year, ini.Month, 1); m <= fin; m = m.AddMonths(1))
+                {
+                    decimal v = ventas.Where(x => x.fecha.Year == m.Year && x.fecha.Month == m.Month).Sum(x => x.valor);
+                    res.Add(Punto(res.Count + 1, m.ToString("MM/yyyy"), v, 0, v));
+                }
+            else
+            {
+                var tipos = st.Rows("cxc_tipclientes").OfType<JsonObject>().ToList();
+                var unaFactura = ventas.GroupBy(x => Store.Str(x.h["facth_cliente"])).Where(g => g.Count() == 1).Select(g => g.Key).ToHashSet();
+                foreach (var g in ventas.GroupBy(x => (int)Store.Num(x.cli?["cliente_tipo"] ?? x.h["facth_tipo_cliente"])).OrderBy(g => g.Key))
+                {
+                    string desc = Store.Str(tipos.FirstOrDefault(t => Store.Num(t["cxctp_num"]) == g.Key)?["cxctp_desc"]);
+                    res.Add(Punto(res.Count + 1, desc == "" ? "SIN TIPO" : desc, g.Where(x => unaFactura.Contains(Store.Str(x.h["facth_cliente"]))).Sum(x => x.valor),
+                        g.Where(x => Store.Str(x.cli?["cliente_tdoc"]) == "F").Sum(x => x.valor), g.Sum(x => x.valor)));
+                }
+            }
+            return Answer.Json(new JsonObject { ["ventas"] = res, ["config"] = new JsonArray(new JsonObject { ["registros"] = ini.ToString("dd/MM/yyyy") + " - " + fin.ToString("dd/MM/yyyy") }) });
+        }
+
+        /// <summary>Sales of two periods side by side ("periodo", "periodo2": MM/yyyy by day, or yyyy
+        /// by month) and each period's sales by branch, client segment and client sector.</summary>
+        private Answer Dashboard(Req r)
+        {
+            bool mensual = r.P("tipoperiodo") != "ANUAL";
+            var o = new JsonObject();
+            foreach (var (per, k) in new[] { (r.P("periodo"), "1"), (r.P("periodo2"), "2") })
+            {
+                DateTime ini = mensual ? (DateTime.TryParseExact("01/" + per, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime m) ? m : DateTime.Today)
+                    : new DateTime((int)Math.Max(1, Store.Num(JsonValue.Create(per))), 1, 1);
+                DateTime fin = mensual ? ini.AddMonths(1).AddDays(-1) : ini.AddYears(1).AddDays(-1);
+                var ventas = Ventas(r, ini, fin).ToList();
+                var serie = new JsonArray();
+                if (mensual) for (int d = 1; d <= fin.Day; d++) { decimal v = ventas.Where(x => x.fecha.Day == d).Sum(x => x.valor); serie.Add(Punto(d, d.ToString(), v, 0, v)); }
+                else for (int mes = 1; mes <= 12; mes++) { decimal v = ventas.Where(x => x.fecha.Month == mes).Sum(x => x.valor); serie.Add(Punto(mes, mes.ToString("00"), v, 0, v)); }
+                o["ventas" + k] = serie;
+                JsonArray Por(Func<(JsonObject h, JsonObject cli, DateTime fecha, decimal valor), decimal> clave, string coll, string num, string desc) =>
+                    new JsonArray(ventas.GroupBy(clave).OrderBy(g => g.Key).Select(g =>
+                    {
+                        string nombre = Store.Str(st.Rows(coll).OfType<JsonObject>().FirstOrDefault(x => Store.Num(x[num]) == g.Key)?[desc]);
+                        return (JsonNode)Punto((double)g.Key, nombre == "" ? g.Key.ToString(CultureInfo.InvariantCulture) : nombre, g.Sum(x => x.valor), 0, g.Sum(x => x.valor));
+                    }).ToArray());
+                o["sucursales" + k] = Por(x => Store.Num(x.h["facth_sucursal"]), "mant_sucursales", "suc_numero", "suc_descripcion");
+                o["segmentos" + k] = Por(x => Store.Num(x.cli?["cliente_segmento"]), "cxc_segmentos", "seg_numero", "seg_descripcion");
+                o["sectores" + k] = Por(x => Store.Num(x.cli?["cliente_sector"]), "cxc_sectores", "sect_numero", "sect_descripcion");
+            }
+            return Answer.Json(o);
+        }
+
+        /// <summary>The daily sales closings of a branch's cash box ("fact_cierres"): a new one for
+        /// "fecha", numbered over the branch, or the last one not voided.</summary>
+        private Answer CierreDiario(Req r, bool crear)
+        {
+            var rows = st.Rows("fact_cierres");
+            var mias = rows.OfType<JsonObject>().Where(x => Store.Same(Store.Str(x["cierre_sucursal"]), r.P("suc"))).ToList();
+            var ult = mias.Where(x => Store.Same(Store.Str(x["cierre_caja"]), r.P("caja")) && Store.Num(x["cierre_anulado"]) != 1)
+                .OrderBy(x => Store.Date(Store.Str(x["cierre_fechacierre"]))).ThenBy(x => Store.Num(x["cierre_numero"])).LastOrDefault();
+            if (!crear)
+                return Answer.Json(new JsonObject { ["config"] = new JsonArray(new JsonObject
+                {
+                    ["CIERRE_FOUND"] = ult == null ? 0 : 1, ["CIERRE_FECHA"] = ult?["cierre_fechacierre"]?.DeepClone(), ["CIERRE_NUMERO"] = ult == null ? 0 : Store.Num(ult["cierre_numero"]),
+                }) });
+            var fecha = Store.Date(r.P("fecha"))?.Date ?? throw new Refusal(400, "Debe indicar la fecha a cerrar.");
+            if (ult != null && Store.Date(Store.Str(ult["cierre_fechacierre"]))?.Date >= fecha) throw new Refusal(400, "Las ventas de esa caja ya están cerradas hasta el " + Store.Date(Store.Str(ult["cierre_fechacierre"]))?.ToString("dd/MM/yyyy") + ".");
+            var c = new JsonObject
+            {
+                ["cierre_sucursal"] = (int)Store.Num(JsonValue.Create(r.P("suc"))), ["cierre_numero"] = mias.Select(x => Store.Num(x["cierre_numero"])).DefaultIfEmpty(0).Max() + 1,
+                ["cierre_caja"] = r.P("caja"), ["cierre_fechacierre"] = fecha.ToString("yyyy-MM-ddTHH:mm:ss"), ["cierre_fecha"] = Store.Now(), ["cierre_usuario"] = Store.Str(r.User["user_username"]), ["cierre_anulado"] = 0,
+            };
+            rows.Add(c);
+            st.Save("fact_cierres");
+            return Answer.Json(c.DeepClone());
+        }
+
+        /// <summary>Discounts of line "linea" and client "cliente" (0 = all) matching "buscar" that
+        /// ended before "fecha" run again until "fecha"; answers how many.</summary>
+        private Answer DescuentosReval(Req r)
+        {
+            var fecha = Store.Date(r.P("fecha"))?.Date ?? throw new Refusal(400, "Debe indicar la fecha final.");
+            decimal linea = Store.Num(JsonValue.Create(r.P("linea"))), cliente = Store.Num(JsonValue.Create(r.P("cliente")));
+            int n = 0;
+            foreach (var x in st.Rows("fact_descuentos").OfType<JsonObject>())
+            {
+                var a = Articulo(Store.Str(x["desc_articulo"]));
+                if ((linea != 0 && Store.Num(a?["art_linea"] ?? x["desc_linea"]) != linea) || (cliente != 0 && Store.Num(x["desc_cliente"]) != cliente)) continue;
+                if (r.P("buscar") != "" && !(Store.Str(x["desc_articulo"]) + " " + Store.Str(a?["art_descripcion"])).Contains(r.P("buscar"), StringComparison.OrdinalIgnoreCase)) continue;
+                if ((Store.Date(Store.Str(x["desc_ffin"])) ?? DateTime.MaxValue).Date >= fecha) continue;
+                x["desc_ffin"] = fecha.ToString("yyyy-MM-ddTHH:mm:ss");
+                n++;
+            }
+            st.Save("fact_descuentos");
+            return Answer.Text(n.ToString(CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>The clients' credit data at the month "fecha" as a text file (one client a line,
+        /// tab separated), compressed as the client's UnCompressString reads it; "posicion=START" only prepares.</summary>
+        private Answer DatosCreditExport(Req r)
+        {
+            if (r.P("posicion") != "END") return Answer.Text("1");
+            var lines = new List<string>();
+            foreach (var c in st.Rows("cxc_clientes").OfType<JsonObject>())
+            {
+                var cli = c["cxc_clientes"] as JsonObject;
+                if (cli == null) continue;
+                var cred = (c["cxc_datcred"] as JsonObject) ?? new JsonObject();
+                lines.Add(string.Join("\t", new[] { Store.Str(cli["cliente_num"]), Store.Str(cli["cliente_tdoc"]), Store.Str(cli["cliente_doc"]), Store.Str(cli["cliente_nombre"]), Store.Str(cli["cliente_credito"]) }
+                    .Concat(cred.Where(kv => kv.Value is JsonValue).Select(kv => Store.Str(kv.Value)))));
+            }
+            byte[] text = System.Text.Encoding.Unicode.GetBytes(string.Join("\r\n", lines));
+            using var ms = new System.IO.MemoryStream();
+            ms.Write(BitConverter.GetBytes(text.Length));
+            using (var zip = new System.IO.Compression.GZipStream(ms, System.IO.Compression.CompressionLevel.Optimal, true)) zip.Write(text);
+            string archivo = "DATOSCREDITO_" + (Store.Date(r.P("fecha")) ?? DateTime.Today).ToString("yyyyMM") + ".txt";
+            return Answer.Json(new JsonObject { ["reporte"] = new JsonArray(new JsonObject { ["expstr"] = Convert.ToBase64String(ms.ToArray()), ["archivo"] = archivo }) });
+        }
+
+        // ---------------------------------------------------------------- cash and sign-in
+
+        /// <summary>The squaring of cash box "caja" of branch "suc" between fecha1 and fecha2: its cash
+        /// sales (invoices of the box), receipts and payments, the cash counts made, and the summary.</summary>
+        private Answer CuadreCaja(Req r)
+        {
+            DateTime f1 = (Store.Date(r.P("fecha1")) ?? DateTime.Today).Date, f2 = (Store.Date(r.P("fecha2")) ?? f1).Date;
+            bool EnDia(JsonNode n) => Store.Date(Store.Str(n))?.Date is DateTime f && f >= f1 && f <= f2;
+            var rows = new JsonArray();
+            decimal ventas = 0, ingresos = 0, egresos = 0;
+            foreach (var doc in st.Rows("fact_trans_factura").OfType<JsonObject>())
+                if (doc["fact_fact_head"] is JsonObject h && Store.Num(h["facth_anulado"]) != 1 && EnDia(h["facth_fecha"]) && Store.Same(Store.Str(h["facth_sucursal"]), r.P("suc")) && Store.Same(Store.Str(h["facth_caja"]), r.P("caja")))
+                {
+                    ventas += Store.Num(h["facth_totalfact"]);
+                    rows.Add(Cuadre("01 VENTAS", h["facth_fecha"], Store.Str(h["facth_tipo"]) + "-" + Store.Str(h["facth_numero"]), Store.Str(h["facth_clientnombre"]), Store.Num(h["facth_totalfact"]), ""));
+                }
+            foreach (var (coll, mod, signo) in new[] { ("caj_trans_ingresos", "02 INGRESOS DE CAJA", 1), ("caj_trans_egresos", "03 EGRESOS DE CAJA", -1) })
+                foreach (var doc in st.Rows(coll).OfType<JsonObject>())
+                    if (doc["ban_banco_head"] is JsonObject h && Store.Num(h["banh_anulada"]) != 1 && EnDia(h["banh_fecha"]) && Store.Same(Store.Str(h["banh_cta_banco"]), r.P("caja")))
+                    {
+                        decimal v = Store.Num(h["banh_valor"]);
+                        if (signo > 0) ingresos += v; else egresos += v;
+                        rows.Add(Cuadre(mod, h["banh_fecha"], Store.Str(h["banh_tipo"]) + "-" + Store.Str(h["banh_numero"]), Store.Str(h["banh_beneficiario"]), signo * v, Store.Str(h["banh_concepto"])));
+                    }
+            var conteos = new JsonArray(st.Rows("caj_trans_conteos").OfType<JsonObject>().Select(x => x["caja_conteo"] as JsonObject)
+                .Where(c => c != null && Store.Num(c["cajcont_anulado"]) != 1 && EnDia(c["cajcont_fecha"]) && Store.Same(Store.Str(c["cajcont_caja"]), r.P("caja")))
+                .Select(c => (JsonNode)new JsonObject { ["tmpcont_desc"] = "CONTEO " + Store.Str(c["cajcont_numero"]), ["tmpcont_valor"] = Store.Num(c["cajcont_valortotal"]) }).ToArray());
+            var res = new JsonObject
+            {
+                ["tmpcuadr_ventaspaga"] = ventas, ["tmpcuadr_ventascont"] = ventas, ["tmpcuadr_ventascred"] = 0, ["tmpcuadr_ncsdevcaja"] = 0, ["tmpcuadr_06_abonotrdocs"] = 0, ["tmpcuadr_13_anticrecib"] = 0,
+                ["tmpcuadr_11_otrosingcaja"] = ingresos - egresos, ["tmpcuadr_23_conteovals"] = conteos.OfType<JsonObject>().Sum(c => Store.Num(c["tmpcont_valor"])), ["tmpcuadr_cajaant"] = 0,
+                ["tmpcuadr_valrecibefedepch"] = 0, ["tmpcuadr_depconfirm"] = 0,
+            };
+            return Answer.Json(new JsonObject { ["caja_cuadre"] = rows, ["caja_resumen"] = new JsonArray(res), ["caja_conteos"] = conteos, ["caja_valrecibidos"] = new JsonArray() });
+        }
+
+        private static JsonObject Cuadre(string modulo, JsonNode fecha, string doc, string benef, decimal valor, string concepto) => new()
+        {
+            ["tmpcuad_id"] = doc, ["tmpcuad_modulo"] = modulo, ["tmpcuad_fecha"] = fecha?.DeepClone(), ["tmpcuad_samdoc"] = doc, ["tmpcuad_beneficiario"] = benef, ["tmpcuad_valor"] = valor, ["tmpcuad_concepto"] = concepto,
+        };
+
+        /// <summary>A point-of-sale authorization: the code typed is a supervisor's or administrator's
+        /// password, sent as the sign-in sends credentials; answers the user who authorizes.</summary>
+        private Answer AuthCodigo(Req r)
+        {
+            string code = Decrypt(Store.Str(r.Body?["credtoken"])) ?? "";
+            var u = st.Rows("mant_usuarios").OfType<JsonObject>().FirstOrDefault(x => (Store.Num(x["user_supervisor"]) == 1 || Store.Num(x["user_admin"]) == 1)
+                && Store.Num(x["user_activocia"]) == 1 && Store.Str(x["user_clavehash"]) == HashClave(code));
+            return u == null ? throw new Refusal(401, "Código de autorización no válido.") : Answer.Text(Store.Str(u["user_username"]));
+        }
+
+        /// <summary>A process that the stand-in does when its result is read: its query is kept
+        /// ("mant_procesos") under the number it answers, for the task that reads the result.</summary>
+        private Answer ProcesoGuardar(Req r)
+        {
+            var rows = st.Rows("mant_procesos");
+            long pid = (long)rows.OfType<JsonObject>().Select(x => Store.Num(x["proc_id"])).DefaultIfEmpty(0).Max() + 1;
+            rows.Add(new JsonObject { ["proc_id"] = pid, ["proc_proceso"] = r.Task, ["proc_usuario"] = Store.Str(r.User["user_username"]), ["query"] = new JsonObject(r.QKeys.Select(k => KeyValuePair.Create(k, (JsonNode)JsonValue.Create(r.P(k))))) });
+            st.Save("mant_procesos");
+            return Answer.Text(pid.ToString(CultureInfo.InvariantCulture));
+        }
+    
+        // ---------------------------------------------------------------- prices and purchases
+
+        /// <summary>The automatic price change: the articles of lines "linea1" to "linea2" (or of
+        /// descriptions "desc1" to "desc2") get prices 1 to 3 changed by "prc1" to "prc3" percent.</summary>
+        private Answer PreciosAuto(Req r)
+        {
+            decimal Q(string k) => Store.Num(JsonValue.Create(r.P(k).Replace(',', '.')));
+            bool porLinea = r.P("rango") == "LINEA";
+            int n = 0;
+            foreach (var a in st.Rows("inv_articulos").OfType<JsonObject>())
+            {
+                string desc = Store.Str(a["art_descripcion"]).Trim().ToUpperInvariant();
+                bool dentro = porLinea ? Store.Num(a["art_linea"]) >= Q("linea1") && Store.Num(a["art_linea"]) <= Q("linea2")
+                    : string.CompareOrdinal(desc, r.P("desc1").Trim().ToUpperInvariant()) >= 0 && string.CompareOrdinal(desc, r.P("desc2").Trim().ToUpperInvariant() + "\uffff") <= 0;
+                if (!dentro) continue;
+                for (int i = 1; i <= 3; i++)
+                    if (Q("prc" + i) != 0) a["art_precio" + i] = Math.Round(Store.Num(a["art_precio" + i]) * (1 + Q("prc" + i) / 100), 4);
+                n++;
+            }
+            st.Save("inv_articulos");
+            return Answer.Text(n.ToString(CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>The lines marked for a rotation analysis ("id"), kept with it.</summary>
+        private Answer AnalisisLineas(Req r)
+        {
+            var rows = st.Rows("comp_estad_analisisrot_lineas");
+            foreach (var x in rows.OfType<JsonObject>().Where(x => Store.Same(Store.Str(x["id"]), r.P("id"))).ToList()) rows.Remove(x);
+            foreach (var l in (r.Body as JsonArray ?? new JsonArray()).OfType<JsonObject>().Where(l => Store.Num(l["marcado"]) == 1))
+                rows.Add(new JsonObject { ["id"] = r.P("id"), ["linea_num"] = (int)Store.Num(l["linea_num"]) });
+            st.Save("comp_estad_analisisrot_lineas");
+            return Answer.Text("1");
+        }
+
+        /// <summary>The lines of the purchase orders not voided that still wait for article "producto".</summary>
+        private Answer AnalisisOrdenes(Req r)
+        {
+            var res = new JsonArray();
+            foreach (var o in st.Rows("comp_trans_ordenes").OfType<JsonObject>().Where(o => Store.Num(At(o, "comp_ordenhead.ordenh_anulado")) != 1))
+                foreach (var l in (o["comp_ordendet"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+                    if (Store.Same(Store.Str(l["ordend_articulo"]).Trim(), r.P("producto").Trim()) && Store.Num(l["ordend_cantidad"]) - Store.Num(l["ordend_cant_entreg"]) > 0 && Store.Num(l["ordend_anulado"]) != 1)
+                    {
+                        var x = Store.Public(l);
+                        foreach (string f in new[] { "ordenh_numero", "ordenh_fecha", "ordenh_proveedor", "ordenh_prov_nombre" }) x[f] = At(o, "comp_ordenhead." + f)?.DeepClone();
+                        x["ordend_pendiente"] = Store.Num(l["ordend_cantidad"]) - Store.Num(l["ordend_cant_entreg"]);
+                        res.Add(x);
+                    }
+            return Answer.Json(new JsonObject { ["comp_ordendet"] = res });
         }
     }
 }
