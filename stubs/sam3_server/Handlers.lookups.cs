@@ -257,8 +257,8 @@ namespace sam3_server
         /// <summary>The day-wages period in progress ("rol_jornales_periodo", one record), or null.</summary>
         private JsonObject JorPeriodo() => st.Rows("rol_jornales_periodo").OfType<JsonObject>().FirstOrDefault();
 
-        /// <summary>The day-wages screens' config row: the closings (the day wages' own, else the
-        /// monthly payroll's), fortnightly cut on day 15 unless stored otherwise, 8 base hours, and
+        /// <summary>The day-wages screens' config row: the closings (stored, else the starting ones),
+        /// fortnightly cut on day 15 unless stored otherwise, 8 base hours, and
         /// whether a period is in progress (then its cut day).</summary>
         private Answer JorConfig(Req r, TaskDef d)
         {
@@ -266,7 +266,8 @@ namespace sam3_server
             var cfg = (JsonObject)o[d.ConfigAs ?? "config"][0];
             var per = JorPeriodo();
             cfg["CIERRE_ROLMENSUAL"] = ConfigValue(r, "CIERRE_ROLMENSUAL") ?? "2000-01-01T00:00:00";
-            cfg["CIERRE_ROLJORNAL"] = ConfigValue(r, "CIERRE_ROLJORNAL") ?? cfg["CIERRE_ROLMENSUAL"].DeepClone();
+            // like the other modules' starting closings, the end of January 2000: its first fortnight is then 1 to 15 February
+            cfg["CIERRE_ROLJORNAL"] = ConfigValue(r, "CIERRE_ROLJORNAL") ?? "2000-01-31T00:00:00";
             cfg["QUINCENA"] = ConfigValue(r, "QUINCENA") ?? 1;
             cfg["DIA_CORTE"] = per?["diacorte"]?.DeepClone() ?? ConfigValue(r, "DIA_CORTE") ?? 15;
             cfg["HORAS_BASE"] = ConfigValue(r, "HORAS_BASE") ?? 8;
