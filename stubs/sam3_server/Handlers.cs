@@ -113,6 +113,7 @@ namespace sam3_server
             // the ledger: account movements, balances and statements, unbalanced entries (Handlers.accounting.cs)
             ["cont_movimientos"] = (s, r, d) => s.CuentaMovimientos(r),
             ["cont_movimientos_proc"] = (s, r, d) => s.MovimientosProceso(r),
+            ["cont_movimientos_rango"] = (s, r, d) => Answer.Json(new JsonObject { ["cont_diario_det"] = s.MovimientosRango(r) }),
             ["cont_saldos"] = (s, r, d) => s.ContSaldos(r),
             ["cont_cuentas"] = (s, r, d) => s.ContCuentas(r),
             ["cont_listdiarios"] = (s, r, d) => s.ListDiarios(r),
