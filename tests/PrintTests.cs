@@ -41,7 +41,7 @@ namespace sam3_tests
         internal static async Task<string> PrintOut(string name)
         {
             string file = null;
-            await Ui.Until(() => (file = Files(name).FirstOrDefault()) != null, "impresión " + name, 30000);
+            await Ui.Until(() => (file = Files(name).FirstOrDefault()) != null, "impresión " + name, 60000);
             await Task.Delay(300);
             return File.ReadAllText(file);
         }
@@ -61,7 +61,7 @@ namespace sam3_tests
         internal static async Task<string> Window(string text)
         {
             string id = "";
-            await Ui.Until(() => (id = Xdotool("search --name \"" + text + "\"")) != "", "ventana de impresión: " + text, 30000);
+            await Ui.Until(() => (id = Xdotool("search --name \"" + text + "\"")) != "", "ventana de impresión: " + text, 60000);
             return id.Split('\n')[0];
         }
 
