@@ -172,7 +172,7 @@ namespace sam3_tests
         }
 
         [Fact]
-        public void Devices_AccessCodeListsTheUser()
+        public void Devices_AccessCodeShowsItsQrPictureAndListsTheUser()
         {
             Ui.Run(async () =>
             {
@@ -183,6 +183,8 @@ namespace sam3_tests
                 Ui.Find<Control>(f, "txt_usuario").Text = "ADMIN";
                 Click(f, "cmd_generar");
                 await Ui.Until(() => Ui.Find<Control>(f, "txt_nombre").Text != "", "código generado");
+                // The generated code is shown as its QR picture.
+                Assert.NotNull(Ui.Find<PictureBox>(f, "pic_code").Image);
                 Click(f, "cmd_cancelar");
                 f.Close();
                 f = await Screen(main, "mnu_sist_dispositivoadmin", "sist_dispositivosadmin");
