@@ -33,7 +33,7 @@ namespace sam3_tests
         {
             Ui.MenuItem(main, item).PerformClick();
             await Until(() => Ui.Open(form) is Form f && f.Visible, form);
-            await Task.Delay(800);
+            await Ui.Settled();
             return Ui.Open(form);
         }
 
@@ -218,7 +218,7 @@ namespace sam3_tests
                 var f = await Open(main, "mnu_rol_trans_jornalfun", "rol_trans_jornales");
                 Click(f, "cmd_jornalprocesar");
                 await Until(() => Ui.Open("rol_trans_jornales_proc") is Form p && p.Visible, "período del jornal");
-                await Task.Delay(800);
+                await Ui.Settled();
                 Ui.Find<Button>(Ui.Open("rol_trans_jornales_proc"), "cmd_procesar").PerformClick();
                 await Until(() => Ui.Find<Control>(f, "panel_jornal").Visible, "jornal en proceso");
                 Set(f, "txt_empleado", e);
@@ -228,7 +228,7 @@ namespace sam3_tests
                 Type(g, 2, "jor_hora_out", "16:30");
                 Type(g, 2, "jor_comentarios", "LLEGO A TIEMPO");
                 g.Select(3, g.Cols["jor_hora_in"].Index);
-                await Task.Delay(1000);
+                await Ui.Settled();
                 f.Close();
 
                 f = await Open(main, "mnu_rol_trans_jornalfun", "rol_trans_jornales");

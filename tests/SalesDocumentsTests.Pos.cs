@@ -46,7 +46,7 @@ namespace sam3_tests
             Run(async main =>
             {
                 var api = new sam3_apiclass();
-                await api.Api_Post(new { auth_autorizacion = "0000000031", auth_doc = "C", auth_establecimiento = 1, auth_local = 3, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 0, auth_sucursal = 1, auth_default = 0 }, "srv_fact", "fact_mant_authdocs_save", "", false);
+                await api.Api_Post(new SamServer.mod_fact_autorizaciones { auth_autorizacion = "0000000031", auth_doc = "C", auth_establecimiento = 1, auth_local = 3, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 0, auth_sucursal = 1, auth_default = 0 }, "srv_fact", "fact_mant_authdocs_save", "", false);
                 // What the assignment screen (cash registers and series by user) stores for the series picked there with F5.
                 await api.Api_Post(null, "srv_fact", "fact_proc_asigcajaauth_saveauth", "suc=1&user=ADMIN&auth=0000000001&doc=F&estb=1&loc=1", true);
                 await api.Api_Post(null, "srv_fact", "fact_proc_asigcajaauth_saveauthnc", "suc=1&user=ADMIN&auth=0000000031&doc=C&estb=1&loc=3", true);
