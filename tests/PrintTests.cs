@@ -49,31 +49,23 @@ namespace sam3_tests
         private static IEnumerable<string> Files(string name) => Directory.Exists(Folder)
             ? Directory.GetFiles(Folder, name + "_*").Where(f => File.GetLastWriteTime(f) >= Ui.Started) : Enumerable.Empty<string>();
 
-        private static string Xdotool(string args)
-        {
-            var p = Process.Start(new ProcessStartInfo("xdotool", args) { RedirectStandardOutput = true, UseShellExecute = false });
-            string o = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            return o.Trim();
-        }
-
         /// <summary>A window of the print program, which runs apart from the program, by its text.</summary>
-        internal static async Task<string> Window(string text)
+        internal static async Task<uint> Window(string text)
         {
-            string id = "";
-            await Ui.Until(() => (id = Xdotool("search --name \"" + text + "\"")) != "", "ventana de impresión: " + text, 60000);
-            return id.Split('\n')[0];
+            uint id = 0;
+            await Ui.Until(() => (id = X11.Find(text)) != 0, "ventana de impresión: " + text, 60000);
+            return id;
         }
 
         /// <summary>The preview's print button (the second of its toolbar), as the user clicks it,
         /// until the print-out named so is written.</summary>
         internal static async Task<string> PrintFromPreview(string name)
         {
-            string preview = await Window("^Vista preliminar$");
+            uint preview = await Window("Vista preliminar");
             for (int i = 0; i < 10 && !Files(name).Any(); i++)
             {
                 await Task.Delay(1000);
-                Xdotool("mousemove --window " + preview + " 66 20 click 1");
+                X11.Click(preview, 66, 20);
             }
             return await PrintOut(name);
         }
