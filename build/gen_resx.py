@@ -225,16 +225,20 @@ def main():
         main_cs = ([f for f in paths if os.path.basename(f).lower() == cls.lower() + '.cs'] +
                    sorted((f for f in paths if first.get(f) == cls), key=lambda f: ('designer' in f.lower(), len(f), f)) + paths)[0]
         base = os.path.basename(main_cs)[:-3] if first.get(main_cs) == cls else cls
+        out = os.path.join(d, base + '.resx')
+        old = open(out, encoding='utf-8').read() if os.path.exists(out) else ''
         body = []
         for name, call in names:
             ctl, _, prop = name.rpartition('.')
             if call == 'GetString':
-                body.append(entry(name, 'String', column_info(ctl, code, blank) if prop == 'ColumnInfo' else ''))
+                info = column_info(ctl, code, blank) if prop == 'ColumnInfo' else ''
+                # A grid whose code names no column keeps the columns its file was given by hand.
+                kept = re.search(r'<data name="%s" xml:space="preserve"><value>([^<]*Columns:[^<]+)</value>' % re.escape(name), old)
+                body.append(entry(name, 'String', unescape(kept.group(1)) if info.endswith('Columns:') and kept else info))
             elif prop == 'ImageStream':
                 body.append(entry(name, 'ImageList', imagelist_stream(imagelist_count(ctl, code))))
             else:
                 body.append(entry(name, 'Icon' if prop == 'Icon' else 'Bitmap'))
-        out = os.path.join(d, base + '.resx')
         write(out, body)
         written += 1
         if first.get(os.path.join(d, base + '.cs')) != cls:

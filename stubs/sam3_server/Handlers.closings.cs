@@ -30,6 +30,13 @@ namespace sam3_server
             new("fact_proc_cierreventas", "fact_cierresfec", "facfcierr_", new[] { "FECHACIERRE_VENTAS" }, "VENTAS"),
         };
 
+        /// <summary>The modules' closing dates under the names the accounting closing reads them.</summary>
+        private static readonly System.Collections.Generic.Dictionary<string, string> m_cierres_modulos = new()
+        {
+            ["INVENTARIOS"] = "FECHACIERRE_INV", ["VENTAS"] = "FECHACIERRE_VENTAS", ["CLIENTES"] = "FECHACIERRE_CLIENTES", ["PROVEEDORES"] = "FECHACIERRE_PROVS",
+            ["RRHH"] = "FECHACIERRE", ["CAJAS"] = "FECHACIERRE_CAJAS", ["BANCOS"] = "FECHACIERRE_BANCOS",
+        };
+
         /// <summary>The documents each closing date holds: collection prefix, date field, configuration value.</summary>
         private static readonly (string coll, string fecha, string clave)[] m_docs_cierre =
         {
