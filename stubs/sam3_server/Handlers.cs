@@ -611,10 +611,10 @@ namespace sam3_server
                 if (u is "CAJA_DESC" or "USERCAJA_DESC") return Store.Str(cajarec?["caja_descripcion"]);
                 if (u == "EMPRESA") return Store.Str(r.Cia["cia_nombre"]);
                 if (u == "RUC") return Store.Str(r.Cia["cia_ruc"]);
-                // No period has been closed unless a closing date was stored (also the monthly payroll's).
                 // The accounting closing shows each module's closing date, and the number of the last sales closing.
-                if (ConfigValue(r, k) == null && m_cierres_modulos.TryGetValue(u, out string clave)) return Value(clave);
+                if (m_cierres_modulos.TryGetValue(u, out string clave)) return ConfigValue(r, k) ?? Value(clave);
                 if (u == "VENTAS_ID") return Store.Num(st.Rows("fact_cierresfec").OfType<JsonObject>().FirstOrDefault()?["facfcierr_numero"]);
+                // No period has been closed unless a closing date was stored (also the monthly payroll's).
                 return ConfigValue(r, k) ?? (u.StartsWith("FECHACIERRE") || u == "CIERRE_ROLMENSUAL" ? "2000-01-01T00:00:00" : "");
             }
             var o = new JsonObject();
