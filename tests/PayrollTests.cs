@@ -80,9 +80,9 @@ namespace sam3_tests
             await Until(() => Ui.Find<Control>(f, "panel_lista").Visible || Ui.Messages.Count > 0, "grabado");
         }
 
-        private static async Task<long> Empleado(string nombre, string apellido, string doc)
+        private static async Task<long> Empleado(string nombre, string apellido, string doc, int dpto = 0)
         {
-            var x = await clscom.Api_Post(new SamServer.mod_rol_empleados { empl_sucursal = 1, empl_nombres = nombre, empl_apellpat = apellido, empl_nombre_comp = apellido + " " + nombre, empl_tdoc = "C", empl_doc = doc, empl_status = "A", empl_horario = "D" },
+            var x = await clscom.Api_Post(new SamServer.mod_rol_empleados { empl_sucursal = 1, empl_dpto = dpto, empl_nombres = nombre, empl_apellpat = apellido, empl_nombre_comp = apellido + " " + nombre, empl_tdoc = "C", empl_doc = doc, empl_status = "A", empl_horario = "D" },
                 "srv_rol", "rol_mant_empleados_save", "esnuevo=1", true);
             Assert.True(x.valido);
             return long.Parse(x.content);
@@ -185,19 +185,28 @@ namespace sam3_tests
             });
         }
 
+        /// <summary>The salary list of branch 1 and the department, with the employee's row selected.</summary>
+        private static async Task<Form> Sueldos(Form main, long num, int dpto)
+        {
+            var f = await Open(main, "mnu_rol_mant_sueldos", "rol_mant_sueldos");
+            // The department first: the list loads once the branch is set.
+            Set(f, "txt_dpto", dpto);
+            Set(f, "txt_sucursal", 1);
+            var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+            await Until(() => Row(g, "empl_numero", num.ToString()) > 0, "empleado en sueldos");
+            g.Row = Row(g, "empl_numero", num.ToString());
+            return f;
+        }
+
         [Fact]
         public void SalaryAndBankAccount_SavedOnTheEmployee_AccountDataComplete()
         {
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
-                long num = await Empleado("LUIS", "TORRES", "1710034065");
-                var f = await Open(main, "mnu_rol_mant_sueldos", "rol_mant_sueldos");
-                Set(f, "txt_sucursal", 1);
-                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                await Until(() => Row(g, "empl_numero", num.ToString()) > 0, "empleado en sueldos");
-                g.Row = Row(g, "empl_numero", num.ToString());
-                Click(f, "cmd_modificar");
+                Assert.True((await clscom.Api_Post(new SamServer.mod_rol_dptos { dpto_numero = 41, dpto_nombre = "BODEGA" }, "srv_rol", "rol_mant_departamentos_save", "esnuevo=0", true)).valido);
+                long num = await Empleado("LUIS", "TORRES", "1710034065", 41);
+                Click(await Sueldos(main, num, 41), "cmd_modificar");
                 await Until(() => Ui.Open("rol_mant_sueldos_data") is Form d && Ui.Find<Button>(d, "cmd_grabar").Enabled, "sueldo");
                 var data = Ui.Open("rol_mant_sueldos_data");
                 Ui.Find<CheckBox>(data, "switch_rol").Checked = true;
@@ -205,13 +214,11 @@ namespace sam3_tests
                 Set(data, "txt_sueldo", 850m);
                 Ui.Find<Button>(data, "cmd_grabar").PerformClick();
                 await Until(() => data.IsDisposed || !data.Visible, "sueldo grabado");
-                f = await Open(main, "mnu_rol_mant_sueldos", "rol_mant_sueldos");
-                Set(f, "txt_sucursal", 1);
-                g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                await Until(() => Row(g, "empl_numero", num.ToString()) > 0, "empleado en sueldos");
-                Assert.Equal(850m, Convert.ToDecimal(g[Row(g, "empl_numero", num.ToString()), "empl_sueldo"]));
+                // The screen posts the whole employee, department 0 among what it does not show: still listed in it.
+                var g = Ui.Find<C1FlexGrid>(await Sueldos(main, num, 41), "grid_lista");
+                Assert.Equal(850m, Convert.ToDecimal(g[g.Row, "empl_sueldo"]));
 
-                f = await Listed(main, "mnu_rol_mant_cuentasbancempl", "rol_mant_cuentasbanc", "empl_numero", num.ToString());
+                var f = await Listed(main, "mnu_rol_mant_cuentasbancempl", "rol_mant_cuentasbanc", "empl_numero", num.ToString());
                 Click(f, "cmd_modificar");
                 await Until(() => Ui.Open("rol_mant_cuentasbanc_data") is Form d && Ui.Find<Button>(d, "cmd_grabar").Enabled, "cuenta");
                 data = Ui.Open("rol_mant_cuentasbanc_data");
@@ -315,7 +322,7 @@ namespace sam3_tests
             });
         }
 
-        /// <summary>Types one line per employee (number, value), checks the note's total and saves it.</summary>
+        /// <summary>Types one line per employee (number, value), checks the note's total and saves it with no warning.</summary>
         private static async Task Lineas(Form d, string concepto, params (long emp, string valor)[] lineas)
         {
             var g = Ui.Find<C1FlexGrid>(d, "grid_detalle");
@@ -333,6 +340,7 @@ namespace sam3_tests
             Set(d, "txt_concepto", concepto);
             Ui.Find<Button>(d, "cmd_grabar").PerformClick();
             await Until(() => d.IsDisposed, "nota grabada");
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("Transacción registrada pero con observaciones"));
         }
 
         /// <summary>The value of the note listed under its concept after the list screen is reopened.</summary>

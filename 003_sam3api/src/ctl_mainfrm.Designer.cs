@@ -769,7 +769,8 @@ namespace sam3_api
             this.mnu_ban_cons_saldobanco.Text = "Saldo de bancos";
             this.EgresosValesDeCajaToolStripMenuItem.Name = "EgresosValesDeCajaToolStripMenuItem";
             this.EgresosValesDeCajaToolStripMenuItem.Text = "Consultas/Reportes";
-            this.EgresosValesDeCajaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_ban_cons_saldobanco, this.ToolStripMenuItem17, this.mnu_ban_cons_saldosbancos, this.mnu_ban_cons_conciliaciones, this.mnu_ban_rep_transacciones, this.mnu_ban_rep_chequesxcob, this.mnu_ban_cons_flujocaja });
+            // mnu_ban_cons_saldobanco (and its separator) is left out of the menu: nothing handles it.
+            this.EgresosValesDeCajaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_ban_cons_saldosbancos, this.mnu_ban_cons_conciliaciones, this.mnu_ban_rep_transacciones, this.mnu_ban_rep_chequesxcob, this.mnu_ban_cons_flujocaja });
             this.ToolStripMenuItem17.Name = "ToolStripMenuItem17";
             this.MantenimientoToolStripMenuItem.Name = "MantenimientoToolStripMenuItem";
             this.MantenimientoToolStripMenuItem.Text = "Mantenimiento";
@@ -945,7 +946,8 @@ namespace sam3_api
             this.mnu_cxc_mant_benefrecaud.Text = "Beneficiarios de recaudación";
             this.mnu_fact_trans_transacciones.Name = "mnu_fact_trans_transacciones";
             this.mnu_fact_trans_transacciones.Text = "Transacciones";
-            this.mnu_fact_trans_transacciones.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_fact_trans_proformas, this.OrdenesDePedidoToolStripMenuItem, this.mnu_fact_trans_actas, this.ToolStripMenuItem1, this.mnu_fact_trans_emisionfacturas, this.mnu_fact_trans_ncs, this.mnu_fact_trans_nds, this.ToolStripMenuItem8, this.mnu_fact_trans_liqcomisiones, this.ToolStripMenuItem23, this.mnu_fact_trans_rapidproforma, this.mnu_fact_trans_rapidfactura, this.toolStripMenuItem49, this.mnu_fact_trans_puntoventa, this.toolStripMenuItem57, this.mnu_fact_trans_puntodev, this.toolStripMenuItem56 });
+            // OrdenesDePedidoToolStripMenuItem is left out of the menu: nothing handles it.
+            this.mnu_fact_trans_transacciones.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { this.mnu_fact_trans_proformas, this.mnu_fact_trans_actas, this.ToolStripMenuItem1, this.mnu_fact_trans_emisionfacturas, this.mnu_fact_trans_ncs, this.mnu_fact_trans_nds, this.ToolStripMenuItem8, this.mnu_fact_trans_liqcomisiones, this.ToolStripMenuItem23, this.mnu_fact_trans_rapidproforma, this.mnu_fact_trans_rapidfactura, this.toolStripMenuItem49, this.mnu_fact_trans_puntoventa, this.toolStripMenuItem57, this.mnu_fact_trans_puntodev, this.toolStripMenuItem56 });
             this.mnu_fact_trans_proformas.Name = "mnu_fact_trans_proformas";
             this.mnu_fact_trans_proformas.Text = "Proformas";
             this.OrdenesDePedidoToolStripMenuItem.Name = "OrdenesDePedidoToolStripMenuItem";

@@ -240,6 +240,8 @@ namespace sam3_server
                 // is merged into that part field by field.
                 var rec = d.Into == null ? posted : new JsonObject { [d.Into] = posted.DeepClone() };
                 string[] keys = d.Key ?? new[] { DefaultKey(rec) };
+                // "fields": a screen that posts a whole model with defaults changes only these.
+                if (d.Raw["fields"] is JsonArray only) foreach (var p in rec.ToList()) if (!keys.Contains(p.Key) && !only.Any(f => Store.Str(f) == p.Key)) rec.Remove(p.Key);
                 if (keys.Length == 1 && Store.IsBlank(At(rec, keys[0])))
                     SetAt(rec, keys[0], JsonValue.Create(rows.OfType<JsonObject>().Select(x => Store.Num(At(x, keys[0]))).DefaultIfEmpty(0).Max() + 1));
                 var old = rows.OfType<JsonObject>().FirstOrDefault(x => keys.All(k => Store.Same(Store.Str(At(x, k)), Store.Str(At(rec, k)))));
