@@ -214,7 +214,7 @@ namespace sam3_tests
                 Set(data, "txt_sueldo", 850m);
                 Ui.Find<Button>(data, "cmd_grabar").PerformClick();
                 await Until(() => data.IsDisposed || !data.Visible, "sueldo grabado");
-                // The screen posts the whole employee, department 0 among what it does not show: still listed in it.
+                // The screen posts the whole employee, what it does not show at its defaults (department 0): still listed in it.
                 var g = Ui.Find<C1FlexGrid>(await Sueldos(main, num, 41), "grid_lista");
                 Assert.Equal(850m, Convert.ToDecimal(g[g.Row, "empl_sueldo"]));
 
