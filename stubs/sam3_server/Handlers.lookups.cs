@@ -1,6 +1,7 @@
 // Part of the stand-in for the ERP's REST server: lookups and saves that join stored records
-// (tasks.lookups.json names them with "handler"): an article with its stock in a warehouse, the
-// stock and the physical count loaded into an outflow, series and their movements, an invoice
+// (tasks.lookups.json names them with "handler"): an article with its stock in a warehouse, a
+// document's lines with their articles' fields and stock, the stock and the physical count loaded
+// into an outflow, series and their movements, an invoice
 // made from a proforma, the employee's statement and balances, and the day-wages sheet's own
 // periods, rows and settings (the wage computation itself stays refused).
 using System;
@@ -22,6 +23,7 @@ namespace sam3_server
             ["series_movs"] = (s, r, d) => s.SeriesMovs(r),
             ["series_importlist"] = (s, r, d) => s.SeriesImport(r, d),
             ["fact_profget"] = (s, r, d) => s.ProfGet(r),
+            ["fact_doc_articulos"] = (s, r, d) => s.DocArticulos(r, d),
             ["rol_estadocta"] = (s, r, d) => s.RolEstadoCta(r),
             ["rol_saldos"] = (s, r, d) => s.RolSaldos(r),
             ["jor_init"] = (s, r, d) => s.JorConfig(r, d),
@@ -57,6 +59,34 @@ namespace sam3_server
             .GroupBy(m => Store.Str(m.line["dtrn_articulo"]).Trim().ToUpperInvariant()).ToDictionary(g => g.Key, g => g.Sum(m => m.cant));
 
         private JsonObject Articulo(string art) => st.Rows("inv_articulos").OfType<JsonObject>().FirstOrDefault(a => Store.Same(Store.Str(a["art_codigo"]).Trim(), art.Trim()));
+
+        /// <summary>Puts on a document line the fields of its article "art" that the screens read from a
+        /// line (from the article record: 0 or blank when there is none) and the article's stock in
+        /// "stock" ("stock_cantidad").</summary>
+        private void ConArticulo(JsonObject l, string art, Dictionary<string, decimal> stock)
+        {
+            var a = Articulo(art);
+            foreach (string k in new[] { "art_cobra_iva", "art_manstock", "art_series", "art_idventas" }) l[k] = (int)Store.Num(a?[k]);
+            foreach (string k in new[] { "art_artxunid", "art_precio1", "art_precio2", "art_precio3", "art_precio4" }) l[k] = Store.Num(a?[k]);
+            foreach (string k in new[] { "art_descripcion", "art_tiposerie" }) l[k] = Store.Str(a?[k]);
+            l["stock_cantidad"] = stock.GetValueOrDefault(art.Trim().ToUpperInvariant());
+        }
+
+        /// <summary>A stored document as its row's get answers it, each of its lines (the rows of its
+        /// arrays that name an article, "*_articulo") with its article's fields and stock (ConArticulo)
+        /// in warehouse "bod", else in the line's own ("*_bodega").</summary>
+        private Answer DocArticulos(Req r, TaskDef d)
+        {
+            var a = OpGet(r, d, "Registro no encontrado.");
+            if (a.Status != 200 || JsonNode.Parse(a.Body) is not JsonObject res) return a;
+            int bod = (int)Store.Num(JsonValue.Create(r.P("bod")));
+            foreach (var l in res.Select(p => p.Value).OfType<JsonArray>().SelectMany(x => x.OfType<JsonObject>()).ToList())
+            {
+                string art = l.Where(p => p.Key.EndsWith("_articulo")).Select(p => Store.Str(p.Value)).FirstOrDefault();
+                if (art != null) ConArticulo(l, art, StockEn(bod != 0 ? bod : (int)Store.Num(l.FirstOrDefault(p => p.Key.EndsWith("_bodega")).Value)));
+            }
+            return Answer.Json(res);
+        }
 
         // ---------------------------------------------------------------- inventory
 
@@ -184,12 +214,7 @@ namespace sam3_server
             foreach (var l in (doc["fact_prof_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
             {
                 var o = Store.Public(l);
-                var a = Articulo(Store.Str(l["profd_articulo"]));
-                o["art_manstock"] = (int)Store.Num(a?["art_manstock"]);
-                o["art_series"] = (int)Store.Num(a?["art_series"]);
-                o["art_tiposerie"] = Store.Str(a?["art_tiposerie"]);
-                o["art_idventas"] = Store.Num(a?["art_idventas"]);
-                o["stock_cantidad"] = stock.GetValueOrDefault(Store.Str(l["profd_articulo"]).Trim().ToUpperInvariant());
+                ConArticulo(o, Store.Str(l["profd_articulo"]), stock);
                 o["profd_cant_entr"] ??= 0;
                 det.Add(o);
             }
@@ -527,10 +552,7 @@ namespace sam3_server
             foreach (var l in (doc["fact_fact_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
             {
                 var o = Store.Public(l);
-                var a = Articulo(Store.Str(l["factd_articulo"]));
-                foreach (string k in new[] { "art_cobra_iva", "art_manstock", "art_series", "art_artxunid" }) o[k] = Store.Num(a?[k]);
-                o["art_tiposerie"] = Store.Str(a?["art_tiposerie"]);
-                o["stock_cantidad"] = stock.GetValueOrDefault(Store.Str(l["factd_articulo"]).Trim().ToUpperInvariant());
+                ConArticulo(o, Store.Str(l["factd_articulo"]), stock);
                 det.Add(o);
             }
             return Answer.Json(new JsonObject { ["fact_fact_head"] = doc["fact_fact_head"].DeepClone(), ["fact_fact_det"] = det });

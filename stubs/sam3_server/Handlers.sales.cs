@@ -2,7 +2,8 @@
 // (fact_cons_preciosexist), computed from what is stored: each article's stock in all warehouses
 // and in the two warehouses the consultation shows (config BODEGA1/BODEGA2), what stands ordered
 // from suppliers and is not yet delivered, its line's name and the discount in force today; and
-// an invoice taken into a credit note or return with what its lines have had returned.
+// an invoice taken into a credit note or return with its articles' fields and what its lines
+// have had returned.
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -39,12 +40,12 @@ namespace sam3_server
             return Answer.Json(res);
         }
 
-        /// <summary>The invoice a credit note or a return is made from, each line with the quantity
-        /// already returned ("factd_cant_dev") by the stored credit notes not voided, whose lines
-        /// name the invoice and its line (factd_prof_tip/_suc/_num/_lin).</summary>
+        /// <summary>The invoice a credit note or a return is made from, each line with its article's
+        /// fields (DocArticulos) and the quantity already returned ("factd_cant_dev") by the stored
+        /// credit notes not voided, whose lines name the invoice and its line (factd_prof_tip/_suc/_num/_lin).</summary>
         private Answer FacturaDevuelta(Req r, TaskDef d)
         {
-            var res = (JsonObject)JsonNode.Parse(OpGet(r, d, "Registro no encontrado.").Body);
+            var res = (JsonObject)JsonNode.Parse(DocArticulos(r, d).Body);
             var devs = st.Rows("fact_trans_ncs").OfType<JsonObject>().Where(n => Store.Num(n["fact_fact_head"]?["facth_anulado"]) != 1)
                 .SelectMany(n => (n["fact_fact_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
                 .Where(l => Store.Same(Store.Str(l["factd_prof_tip"]), r.P("tipo")) && Store.Same(Store.Str(l["factd_prof_suc"]), r.P("suc")) && Store.Same(Store.Str(l["factd_prof_num"]), r.P("num"))).ToList();
