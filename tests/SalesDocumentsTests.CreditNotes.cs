@@ -46,14 +46,14 @@ namespace sam3_tests
         }
 
         // An invoice of client 22 with two lines (A1 x4, A2 x2: 40 + 6 VAT + 10 = 56), paid in cash.
-        private static async Task InvoiceForClient(Form main)
+        private static async Task InvoiceForClient(Form main, int client, string name, decimal cash, params (string art, decimal qty)[] lines)
         {
             Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
             var f = await Editor("fact_trans_facturas_data");
             await Series(f, "0000000001");
-            await Client(f, 22, "CLIENTE NOTAS DE CREDITO");
-            await Lines(f, ("A1", 4), ("A2", 2));
-            Ui.Find<C1NumericEdit>(f, "txt_pagos_efectivo").Value = 56m;
+            await Client(f, client, name);
+            await Lines(f, lines);
+            Ui.Find<C1NumericEdit>(f, "txt_pagos_efectivo").Value = cash;
             Click(f, "cmd_grabar");
             await Ui.Until(() => f.IsDisposed, "factura grabada");
         }
@@ -64,7 +64,7 @@ namespace sam3_tests
             Run(async main =>
             {
                 await CreditNoteSetup();
-                await InvoiceForClient(main);
+                await InvoiceForClient(main, 22, "CLIENTE NOTAS DE CREDITO", 56m, ("A1", 4), ("A2", 2));
                 var list = await Open(main, "mnu_fact_trans_ncs", "fact_trans_ncs");
                 Click(list, "cmd_nuevo");
                 var nc = await Editor("fact_trans_ncs_data");

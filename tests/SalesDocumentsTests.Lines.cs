@@ -31,14 +31,7 @@ namespace sam3_tests
                 await api.Api_Post(new SamServer.grp_cxc_clientes { cxc_clientes = new SamServer.mod_cxc_clientes { cliente_num = 26, cliente_nombre = "CLIENTE DEVOLUCION POS", cliente_tdoc = "C", cliente_doc = "1700000001", cliente_tipo = 1, cliente_inactivo = 0, cliente_vendedor = long.Parse(vend.content) } }, "srv_cxc", "cxc_mant_clientes_save", "", false);
                 await api.Api_Post(new SamServer.mod_inv_articulos { art_codigo = "LN2", art_descripcion = "ARTICULO DEVUELTO", art_cobra_iva = 0, art_manstock = 0, art_precio1 = 4m, art_precio2 = 4m, art_precio3 = 4m, art_precio4 = 4m, art_series = 0, art_tiposerie = "" }, "srv_inv", "inv_mant_productos_save", "", false);
                 // its invoice: A2 x2 (10) and LN2 x3 (12), paid in cash
-                Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
-                var fac = await Editor("fact_trans_facturas_data");
-                await Series(fac, "0000000001");
-                await Client(fac, 26, "CLIENTE DEVOLUCION POS");
-                await Lines(fac, ("A2", 2), ("LN2", 3));
-                Ui.Find<C1NumericEdit>(fac, "txt_pagos_efectivo").Value = 22m;
-                Click(fac, "cmd_grabar");
-                await Ui.Until(() => fac.IsDisposed, "factura grabada");
+                await InvoiceForClient(main, 26, "CLIENTE DEVOLUCION POS", 22m, ("A2", 2), ("LN2", 3));
 
                 var f = await Open(main, "mnu_fact_trans_puntodev", "fact_trans_puntodev");
                 var g = Ui.Find<C1FlexGrid>(f, "grid_detalle");
