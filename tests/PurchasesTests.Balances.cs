@@ -11,8 +11,8 @@ using Xunit;
 
 namespace sam3_tests
 {
-    /// <summary>Payables balances: a cash payment to a supplier pays part of a purchase, as the
-    /// supplier's balances and statement show it.</summary>
+    /// <summary>Payables balances: a cash payment to a supplier, to the payables account of the accounting
+    /// links, pays part of a purchase, as the supplier's balances and statement show it.</summary>
     public partial class PurchasesTests
     {
         private static void F5(C1FlexGrid g, int row, string col) => g.FindForm().BeginInvoke((Action)(() =>
@@ -44,10 +44,15 @@ namespace sam3_tests
                 var r = await api.Api_Post(new grp_comp_compras { comp_compra_head = h }, "srv_comp", "comp_trans_compras_data_save", "esnuevo=1", true);
                 Assert.True(r.valido);
                 long compra = (long)JObject.Parse(r.content)["fbres_numero"];
-                // The cash box and the payables account the payment's lines go to.
+                // The cash box, and the payables account the payment's lines go to: in the chart, and set as
+                // the suppliers' link in Sistema → Enlaces contables.
                 Assert.True((await api.Api_Post(new mod_caja_cuentas { caja_cuenta = "11802", caja_descripcion = "CAJA PAGOS", caja_suc = 1, caja_finicio = new DateTime(2026, 1, 1), caja_ultcierre = new DateTime(2025, 12, 31) }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
-                foreach (var (desc, valor) in new[] { ("CTA_CXP_PROVEEDOR", "21101"), ("CTA_CXP_PROVEEDOR_DESC", "PROVEEDORES LOCALES") })
-                    await api.Api_Post(new mod_mant_config { config_grupo = "CXP", config_desc = desc, config_tipo = "S", config_str = valor, config_num = 0 }, "srv_app", "sist_compania_configsave", "", false);
+                Assert.True((await api.Api_Post(new mod_cont_cuentas { cta_codigo = "21101", cta_nombre = "PROVEEDORES LOCALES", cta_auxiliar = "A", cta_nivel = 3, cta_ctagen = "211", cta_tipo = "" }, "srv_cont", "cont_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                var en = await Menu("mnu_sist_mantenlaces", "sist_enlacescontables", false);
+                await Ui.Settled();
+                Set(en, "txt_enl_cxp_proveedores", "21101");
+                Click(en, "cmd_grabar");
+                await Ui.Until(() => en.IsDisposed, "enlaces grabados");
                 var l = await Menu("mnu_cajas_trans_egresos", "caj_trans_egresos", false);
                 await Listo(l);
                 Click(l, "cmd_nuevo");
@@ -79,6 +84,8 @@ namespace sam3_tests
                 Editar(g, 1, "apagar", "80");
                 Ui.Find<Button>(p, "cmd_cerrar").PerformClick();
                 await Ui.Until(() => Val(d, "txt_valor") == 80m, "valor del egreso");
+                var det = Ui.Find<C1FlexGrid>(d, "grid_detalle");
+                Assert.Equal("21101 PROVEEDORES LOCALES 80.00", string.Join(" ", det[1, "cuenta"], det[1, "descripcion"], Mycls.todec(det[1, "debito"]).ToString("0.00")));
                 Ui.Messages.Clear();
                 Click(d, "cmd_grabar");
                 await Ui.Until(() => d.IsDisposed || !d.Visible, "egreso grabado");

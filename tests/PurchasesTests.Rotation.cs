@@ -91,6 +91,8 @@ namespace sam3_tests
                 ids = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
                 await Ui.Until(() => ids.FindStringExact("2025-06-30-ROT", 0, 0) >= 0, "análisis tras reabrir");
                 ids.SelectedIndex = ids.FindStringExact("2025-06-30-ROT", 0, 0);
+                // The analysis' lines fill the line filter first (a request of its own), which Actualizar reads.
+                await Ui.Settled();
                 g = Ui.Find<C1FlexGrid>(f, "Grid_Lista");
                 Click(f, "cmd_actualizar");
                 await Ui.Until(() => R() > 0 && C(22) == 200m && C(23) == 2.73m, "reposición guardada");

@@ -353,6 +353,36 @@ namespace sam3_tests
             });
         }
 
+        /// <summary>A saved purchase opens again in Modificar → Compra with its supplier and lines, and saves again.</summary>
+        [Fact]
+        public void Compras_ModifiedAndSavedAgain()
+        {
+            Ui.Run(async () =>
+            {
+                var (f, c) = await Nuevo("mnu_comp_trans_compras", "comp_trans_compras", "comp_trans_compras_data");
+                await Llenar(c);
+                Set(c, "txt_concepto", "COMPRA A MODIFICAR");
+                f = await Grabar(c, f, "mnu_comp_trans_compras", "comph_concepto", "COMPRA A MODIFICAR");
+                await Listo(f);
+                Fila(f, "comph_concepto", "COMPRA A MODIFICAR");
+                Ui.Messages.Clear();
+                Click(f, "cmd_modificar");
+                Ui.Find<Button>(await Dialog("comp_trans_compras_modmenu"), "cmd_compra").PerformClick();
+                await Ui.Until(() => Ui.Open("comp_trans_compras_data") is Form d && Ui.Find<Control>(d, "txt_concepto").Text == "COMPRA A MODIFICAR" || Ui.Messages.Count > 0, "compra abierta para modificar");
+                await Ui.Settled();
+                Assert.Empty(Ui.Messages);
+                c = Ui.Open("comp_trans_compras_data");
+                Assert.Equal(135m, Val(c, "txt_total_factura"));
+                Set(c, "txt_concepto", "COMPRA MODIFICADA");
+                Click(c, "cmd_grabar");
+                await Ui.Until(() => c.IsDisposed, "compra grabada", 30000);
+                Assert.Equal(new[] { "Grabar transacción en curso?" }, Ui.Messages);
+                f = await Reopen(f, "mnu_comp_trans_compras");
+                await Ui.Until(() => Listed(f, "comph_concepto", "COMPRA MODIFICADA"), "compra modificada en la lista");
+                Assert.False(Listed(f, "comph_concepto", "COMPRA A MODIFICAR"));
+            });
+        }
+
         [Fact]
         public void Devoluciones_SavedWithLinesAndListed()
         {

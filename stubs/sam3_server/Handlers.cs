@@ -105,6 +105,7 @@ namespace sam3_server
             ["cxp_proveedor_buscar"] = (s, r, d) => s.ProveedorBuscar(r, d),
             ["cxp_nota_ver"] = (s, r, d) => s.NotaVer(r, d),
             ["comp_anexo_save"] = (s, r, d) => s.AnexoSave(r, d),
+            ["comp_compra_mod"] = (s, r, d) => s.CompraMod(r, d),
             ["comp_ordenes_lineas"] = (s, r, d) => s.OrdenesLineas(r),
             ["comp_analisis_ids"] = (s, r, d) => s.AnalisisIds(r, d),
             ["comp_analisis_lista"] = (s, r, d) => s.AnalisisRot(r),
@@ -614,6 +615,8 @@ namespace sam3_server
                 // The accounting closing shows each module's closing date, and the number of the last sales closing.
                 if (m_cierres_modulos.TryGetValue(u, out string clave)) return ConfigValue(r, k) ?? Value(clave);
                 if (u == "VENTAS_ID") return Store.Num(st.Rows("fact_cierresfec").OfType<JsonObject>().FirstOrDefault()?["facfcierr_numero"]);
+                // The accounts that the accounting links hold come from them (Handlers.purchases.cs).
+                if (EnlaceConfig(u) is JsonNode enlace) return enlace;
                 // No period has been closed unless a closing date was stored (also the monthly payroll's).
                 return ConfigValue(r, k) ?? (u.StartsWith("FECHACIERRE") || u == "CIERRE_ROLMENSUAL" ? "2000-01-01T00:00:00" : "");
             }

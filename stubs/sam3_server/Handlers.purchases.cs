@@ -1,6 +1,7 @@
 // Part of the stand-in for the ERP's REST server: what the purchases and payables screens need beyond
 // the table (tasks.purchases.json): the supplier search by number or by document, the note view that
-// reads either kind of payables note, the purchase lines of the orders a purchase settles, the annex
+// reads either kind of payables note, a saved purchase opened to modify with its lines' articles or
+// accounts, the settings that the accounting links hold, the purchase lines of the orders a purchase settles, the annex
 // fields of a saved purchase, the stored settings of the rotation analyses and the analyses themselves
 // (AnalisisRot: stock, sales, purchases and orders of the marked lines' articles at the analysis' date); and the payables ledger
 // (CxpCartera), from which the debts to pay, the supplier's balances, statement, payments, advances
@@ -159,6 +160,48 @@ namespace sam3_server
                 ["inv_bodegas"] = new JsonArray(bods.Select(b => (JsonNode)new JsonObject { ["bod_numero"] = (int)Store.Num(b["bod_numero"]), ["bod_nombre"] = Store.Str(b["bod_nombre"]) }).ToArray()),
                 ["config"] = new JsonArray(new JsonObject { ["registros"] = rows.Count }),
             });
+        }
+
+        /// <summary>A saved purchase opened to modify: the stored document in the purchase screen's init
+        /// answer, each line with what the screen reads of its article (description, series, its line's
+        /// series columns) or, on a service line, of its account (name, type); a line whose article or
+        /// account is not stored keeps its own description.</summary>
+        private Answer CompraMod(Req r, TaskDef d)
+        {
+            var o = (JsonObject)JsonNode.Parse(OpGet(r, d, "Compra no encontrada.").Body);
+            foreach (var l in (o["comp_compra_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
+            {
+                string cod = Store.Str(l["compd_articulo"]);
+                bool serv = Store.Str(l["compd_tip_art"]) == "S";
+                var a = serv ? null : Articulo(cod);
+                var cta = serv ? st.Rows("cont_cuentas").OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["cta_codigo"]), cod)) : null;
+                var lin = a == null ? null : st.Rows("inv_lineas").OfType<JsonObject>().FirstOrDefault(x => Store.Num(x["linea_num"]) == Store.Num(a["art_linea"]));
+                l["art_descripcion"] = Store.Str((serv ? cta?["cta_nombre"] : a?["art_descripcion"]) ?? l["compd_descart"]);
+                l["art_series"] = (int)Store.Num(a?["art_series"]);
+                l["art_tiposerie"] = Store.Str(a?["art_tiposerie"]);
+                foreach (string k in new[] { "linea_seriecol2", "linea_seriefelab", "linea_seriefexpir" }) l[k] = (int)Store.Num(lin?[k]);
+                l["cta_tipo"] = Store.Str(cta?["cta_tipo"]);
+            }
+            return Answer.Json(o);
+        }
+
+        /// <summary>The settings that the payment and purchase screens read as accounts, held by the accounting
+        /// links that Sistema → Enlaces contables stores (mant_enlaces, its record enl_indice 1).</summary>
+        private static readonly Dictionary<string, string> m_enlaces_config = new()
+        {
+            ["CTA_CXP_PROVEEDOR"] = "enl_cxp_proveedores", ["CTA_CXP_ANTICIPO"] = "enl_cxp_anticipos", ["ENLACE_CXP_ANTICIPO"] = "enl_cxp_anticipos",
+            ["CTA_ROL_SUELDOXPAG"] = "enl_rol_sueldosxpag",
+        };
+
+        /// <summary>A setting held by an accounting link: the link's account, with "_DESC" the account's name in
+        /// the chart; null when no link holds it or the link is blank.</summary>
+        private JsonNode EnlaceConfig(string u)
+        {
+            bool desc = u.EndsWith("_DESC");
+            if (!m_enlaces_config.TryGetValue(desc ? u[..^5] : u, out string campo)) return null;
+            string cta = Store.Str(st.Rows("mant_enlaces").OfType<JsonObject>().FirstOrDefault(x => Store.Num(x["enl_indice"]) == 1)?[campo]).Trim();
+            if (cta == "") return null;
+            return desc ? Store.Str(st.Rows("cont_cuentas").OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["cta_codigo"]), cta))?["cta_nombre"]) : cta;
         }
 
         /// <summary>The lines still to receive of the orders posted (tipo, bodega, numero, ...), as
