@@ -163,12 +163,14 @@ namespace sam3_server
         }
 
         /// <summary>A saved purchase opened to modify: the stored document in the purchase screen's init
-        /// answer, each line with what the screen reads of its article (description, series, its line's
-        /// series columns) or, on a service line, of its account (name, type); a line whose article or
-        /// account is not stored keeps its own description.</summary>
+        /// answer, its head with its branch's name, each line with what the screen reads of its article
+        /// (description, series, its line's series columns) or, on a service line, of its account (name,
+        /// type); a line whose article or account is not stored keeps its own description.</summary>
         private Answer CompraMod(Req r, TaskDef d)
         {
             var o = (JsonObject)JsonNode.Parse(OpGet(r, d, "Compra no encontrada.").Body);
+            if ((o["comp_compra_head"] as JsonArray)?.FirstOrDefault() is JsonObject h)
+                h["suc_descripcion"] = Store.Str(st.Rows("mant_sucursales").OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["suc_numero"]), Store.Str(h["comph_sucursal"])))?["suc_descripcion"]);
             foreach (var l in (o["comp_compra_det"] as JsonArray ?? new JsonArray()).OfType<JsonObject>())
             {
                 string cod = Store.Str(l["compd_articulo"]);
