@@ -35,6 +35,9 @@ namespace sam3_tests
             }, "srv_cont", "cont_trans_diarios_data_save", "esnuevo=1", true);
         }
 
+        /// <summary>Next year, that of the ledger's entries and the annex periods: after the starting closings (the end of last month).</summary>
+        private static readonly int Anio = DateTime.Today.Year + 1;
+
         [Fact]
         public void Ledger_TwoEntriesShowInTheMovementsAndTrialBalance_AVoidedOneLeftOut()
         {
@@ -42,23 +45,23 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 await CuentasMayor();
-                Assert.True((await Asiento(new DateTime(2026, 3, 5), "ARRIENDO DE MARZO", 100m)).valido);
-                var anulado = await Asiento(new DateTime(2026, 3, 12), "ASIENTO ANULADO", 999m);
+                Assert.True((await Asiento(new DateTime(Anio, 3, 5), "ARRIENDO DE MARZO", 100m)).valido);
+                var anulado = await Asiento(new DateTime(Anio, 3, 12), "ASIENTO ANULADO", 999m);
                 long num = JsonConvert.DeserializeObject<mod_comp_trans_fbresumen>(anulado.content).fbres_numero;
                 await Post("ERROR DE DIGITACION", "srv_cont", "cont_trans_diarios_data_anul", "tipo=DI&num=" + num);
-                Assert.True((await Asiento(new DateTime(2026, 3, 20), "LUZ Y AGUA", 40.5m)).valido);
+                Assert.True((await Asiento(new DateTime(Anio, 3, 20), "LUZ Y AGUA", 40.5m)).valido);
 
                 var f = await Open(main, "mnu_cont_cons_movimientos", "cont_cons_movimientos");
                 var cuenta = Ui.Find<Control>(f, "txt_cuenta");
                 cuenta.Text = "60101";
                 typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(cuenta, new object[] { new System.ComponentModel.CancelEventArgs() });
                 await Until(() => Ui.Find<Control>(f, "txt_descripcion").Text == "ARRIENDOS", "cuenta");
-                Ui.Find<C1DateEdit>(f, "txt_fecha1").Value = new DateTime(2026, 3, 1);
-                Ui.Find<C1DateEdit>(f, "txt_fecha2").Value = new DateTime(2026, 3, 31);
+                Ui.Find<C1DateEdit>(f, "txt_fecha1").Value = new DateTime(Anio, 3, 1);
+                Ui.Find<C1DateEdit>(f, "txt_fecha2").Value = new DateTime(Anio, 3, 31);
                 Ui.Find<Button>(f, "cmd_actualizar").PerformClick();
                 var g = Ui.Find<C1FlexGrid>(f, "grid_movimientos");
                 await Until(() => g.Rows.Count == 3, "dos movimientos");
-                // The balance runs on from what the account held before March (the closing test's entry of 2000).
+                // The balance runs on from what the account held before March (the closing test's entry of this month).
                 decimal inicial = Mycls.todec(Ui.Find<C1NumericEdit>(f, "txt_saldoinicial").Value);
                 Assert.Equal(new[] { inicial + 100m, inicial + 140.5m }, new[] { Convert.ToDecimal(g[1, "saldo"]), Convert.ToDecimal(g[2, "saldo"]) });
                 Assert.Equal(140.5m, Mycls.todec(Ui.Find<C1NumericEdit>(f, "txt_totaldebe").Value));
@@ -69,7 +72,7 @@ namespace sam3_tests
                 // March sums both accounts and their groups; the income statement of the month shows them
                 // by level, each group the sum of its accounts.
                 var b = await Open(main, "mnu_cont_rep_balancecomprob", "cont_rep_balancecomprob");
-                Ui.Find<C1NumericEdit>(b, "txt_anio").Value = 2026;
+                Ui.Find<C1NumericEdit>(b, "txt_anio").Value = Anio;
                 Ui.Find<C1.Win.C1List.C1Combo>(b, "combo_periodo1").SelectedIndex = 2;
                 Ui.Find<C1.Win.C1List.C1Combo>(b, "combo_periodo2").SelectedIndex = 2;
                 Ui.Find<Control>(b, "txt_cuenta1").Text = "6";
@@ -81,7 +84,7 @@ namespace sam3_tests
                 Assert.Contains(balance, l => l.Contains("60102\tSERVICIOS BASICOS") && l.Contains("\t0\t140.5\t"));
                 Assert.Contains(balance, l => l.Contains("601\tGASTOS OPERATIVOS") && l.Contains("\t140.5\t140.5\t"));
                 var r = await Open(main, "mnu_cont_rep_estadoresult", "cont_rep_estadoresult");
-                Ui.Find<C1NumericEdit>(r, "txt_anio").Value = 2026;
+                Ui.Find<C1NumericEdit>(r, "txt_anio").Value = Anio;
                 Ui.Find<C1.Win.C1List.C1Combo>(r, "combo_mes").SelectedIndex = 2;
                 Ui.Find<C1.Win.C1List.C1Combo>(r, "combo_tiposaldo").SelectedIndex = 1;
                 PrintTests.Printer(r, "RESULTADOS");
@@ -106,6 +109,8 @@ namespace sam3_tests
                 var actual = Ui.Find<C1DateEdit>(f, "txt_cierreactual");
                 await Until(() => Ui.Find<Button>(f, "cmd_cerrarper").Enabled && Mycls.todate(actual.Value).Year > 1900, "cierre actual");
                 DateTime antes = Mycls.todate(actual.Value), cierre = Mycls.dateendofmonth(antes.AddDays(1));
+                // A new company's starting closing is the end of last month: this month closes in one step.
+                Assert.Equal(DateTime.Today.AddDays(-DateTime.Today.Day), antes);
                 Ui.Find<Button>(f, "cmd_cerrarper").PerformClick();
                 await Until(() => Ui.Messages.Contains("Proceso de cierre ejecutado."), "cierre ejecutado");
                 await Until(() => Mycls.todate(actual.Value) == cierre, "nuevo cierre");

@@ -70,14 +70,14 @@ namespace sam3_tests
         /// <summary>A record the job needs, stored through the program's own client.</summary>
         private static async Task Post(object o, string ctl, string task, string query = "esnuevo=0") => Assert.True((await clscom.Api_Post(o, ctl, task, query, true)).valido);
 
-        private static Task Periodo() => Post(new mod_sri_periodos { per_anio = 2026, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "");
+        private static Task Periodo() => Post(new mod_sri_periodos { per_anio = Anio, per_mes = 10 }, "srv_sri", "sri_trans_periodos_save", "");
 
         /// <summary>Chooses the period of Periodo() on a list by annex period and lists it again (other
         /// tests add periods of their own, which may come first).</summary>
         private static async Task EnPeriodo(Form f)
         {
             var p = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
-            p.SelectedIndex = Enumerable.Range(0, p.ListCount).First(i => p.Columns[1].CellValue(i).ToString() == "2026" && p.Columns[2].CellValue(i).ToString() == "10");
+            p.SelectedIndex = Enumerable.Range(0, p.ListCount).First(i => p.Columns[1].CellValue(i).ToString() == Anio.ToString() && p.Columns[2].CellValue(i).ToString() == "10");
             Ui.Find<Button>(f, "cmd_actualizar").PerformClick();
             await Loaded(f);
         }
@@ -287,7 +287,7 @@ namespace sam3_tests
                 Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
                 Ui.Find<Button>(f, "cmd_grabar").PerformClick();
                 Assert.Equal("Año especificado no es válido.", await Message(1));
-                Ui.Find<C1NumericEdit>(f, "txt_anio").Value = 2026;
+                Ui.Find<C1NumericEdit>(f, "txt_anio").Value = Anio;
                 Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_mes").SelectedIndex = 10;
                 Ui.Find<Button>(f, "cmd_grabar").PerformClick();
                 f = await Listed(main, "mnu_sri_trans_periodos", "sri_trans_periodos", "per_mes", "11", false);
@@ -445,8 +445,8 @@ namespace sam3_tests
                 Combo("combo_comprobante").SelectedIndex = Combo("combo_comprobante").FindStringExact("1", 0, 1);
                 Num("txt_doc_establecimiento", 1); Num("txt_doc_local", 1); Num("txt_doc_secuencial", 456);
                 Ui.Find<Control>(d, "txt_doc_autorizacion").Text = "1234567890";
-                Ui.Find<C1DateEdit>(d, "txt_fechaemision").Value = new DateTime(2026, 10, 15);
-                Ui.Find<C1DateEdit>(d, "txt_fecharegistro").Value = new DateTime(2026, 10, 15);
+                Ui.Find<C1DateEdit>(d, "txt_fechaemision").Value = new DateTime(Anio, 10, 15);
+                Ui.Find<C1DateEdit>(d, "txt_fecharegistro").Value = new DateTime(Anio, 10, 15);
                 Num("txt_baseimp", 100);
                 // The bases carry a retention line each: none yet.
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
@@ -472,7 +472,7 @@ namespace sam3_tests
                 Assert.Contains("Debe ingresar los datos de la retención.", m2);
                 Num("txt_ret1_estab", 1); Num("txt_ret1_local", 1); Num("txt_ret1_secuencial", 77);
                 Ui.Find<Control>(d, "txt_ret1_autorizacion").Text = "9988776655";
-                Ui.Find<C1DateEdit>(d, "txt_ret1_fecha").Value = new DateTime(2026, 10, 16);
+                Ui.Find<C1DateEdit>(d, "txt_ret1_fecha").Value = new DateTime(Anio, 10, 16);
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
                 await Until(() => Ui.Open("sri_trans_compras_data") == null, "compra grabada");
                 f.Close();

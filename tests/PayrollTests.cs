@@ -299,9 +299,9 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 var f = await Open(main, "mnu_rol_trans_sueldomens", "rol_trans_rolmensual");
-                // No payroll period closed yet (2000-01-01): the first fortnight of January 2000 is the open one.
-                await Until(() => Convert.ToInt32(Ui.Find<C1NumericEdit>(f, "txt_anio").Value) == 2000, "periodo abierto");
-                Assert.Equal(0, Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo").SelectedIndex);
+                // The starting closing is the end of last month: the first fortnight of this month is the open one.
+                await Until(() => Convert.ToInt32(Ui.Find<C1NumericEdit>(f, "txt_anio").Value) == DateTime.Today.Year, "periodo abierto");
+                Assert.Equal(DateTime.Today.Month - 1, Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo").SelectedIndex);
                 Assert.Equal(0, Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_quincena").SelectedIndex);
                 Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_quincena").SelectedIndex = 1;
                 Ui.Find<Button>(f, "cmd_seleccionar").PerformClick();

@@ -14,8 +14,8 @@ namespace sam3_tests
     /// monthly sales, last purchase and what is ordered at the analysis' date; a reorder typed is kept.</summary>
     public partial class PurchasesTests
     {
-        // Line 81, article ROT01 and the analysis of 2025-06-30 are this test's own.
-        private static readonly DateTime Fecha = new DateTime(2025, 6, 30);
+        // Line 81, article ROT01 and the analysis of June 30 next year (after the starting closings) are this test's own.
+        private static readonly DateTime Fecha = new DateTime(DateTime.Today.Year + 1, 6, 30);
 
         private static async Task RotationRecords()
         {
@@ -63,8 +63,8 @@ namespace sam3_tests
                 Click(d, "cmd_ok");
                 // Picked in the list of analyses (the newest comes first).
                 var ids = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
-                await Ui.Until(() => ids.FindStringExact("2025-06-30-ROT", 0, 0) >= 0, "análisis creado");
-                ids.SelectedIndex = ids.FindStringExact("2025-06-30-ROT", 0, 0);
+                await Ui.Until(() => ids.FindStringExact(Fecha.ToString("yyyy-MM-dd") + "-ROT", 0, 0) >= 0, "análisis creado");
+                ids.SelectedIndex = ids.FindStringExact(Fecha.ToString("yyyy-MM-dd") + "-ROT", 0, 0);
                 Click(f, "cmd_agregar");
                 var add = await Dialog("comp_cons_estad_analisisrot_add");
                 var lineas = Ui.Find<C1FlexGrid>(add, "Grid_Lista");
@@ -89,8 +89,8 @@ namespace sam3_tests
                 await Ui.Until(() => C(23) == 2.73m && Ui.Find<Control>(f, "label_registros").Text == "OK", "cobertura nueva grabada");
                 f = await Reopen(f, "mnu_comp_cons_analisisrotacion");
                 ids = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
-                await Ui.Until(() => ids.FindStringExact("2025-06-30-ROT", 0, 0) >= 0, "análisis tras reabrir");
-                ids.SelectedIndex = ids.FindStringExact("2025-06-30-ROT", 0, 0);
+                await Ui.Until(() => ids.FindStringExact(Fecha.ToString("yyyy-MM-dd") + "-ROT", 0, 0) >= 0, "análisis tras reabrir");
+                ids.SelectedIndex = ids.FindStringExact(Fecha.ToString("yyyy-MM-dd") + "-ROT", 0, 0);
                 g = Ui.Find<C1FlexGrid>(f, "Grid_Lista");
                 Click(f, "cmd_actualizar");
                 await Ui.Until(() => R() > 0 && C(22) == 200m && C(23) == 2.73m, "reposición guardada");

@@ -431,11 +431,13 @@ namespace sam3_tests
                 var f = await Menu("mnu_comp_cons_analisisrotacion", "comp_cons_estad_analisisrot");
                 Click(f, "cmd_nuevo");
                 var d = await Dialog("comp_cons_estad_analisisrot_conf");
-                Set(d, "txt_fecha", new DateTime(2026, 1, 31)); Set(d, "txt_id", "ENE"); Set(d, "txt_mesesprom", 6);
+                // The newest analysis comes first: this one is dated after the rotation test's.
+                var fecha = new DateTime(DateTime.Today.Year + 2, 1, 31);
+                Set(d, "txt_fecha", fecha); Set(d, "txt_id", "ENE"); Set(d, "txt_mesesprom", 6);
                 Click(d, "cmd_ok");
-                await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == "2026-01-31-ENE", "análisis creado");
+                await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == fecha.ToString("yyyy-MM-dd") + "-ENE", "análisis creado");
                 f = await Reopen(f, "mnu_comp_cons_analisisrotacion");
-                await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == "2026-01-31-ENE", "análisis tras reabrir");
+                await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == fecha.ToString("yyyy-MM-dd") + "-ENE", "análisis tras reabrir");
             });
         }
     }

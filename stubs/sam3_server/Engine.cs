@@ -74,6 +74,8 @@ namespace sam3_server
                 }
                 st.Save(kv.Key);
             }
+            // The starting closings take the day of the seeding (Handlers.closings.cs).
+            CierresIniciales();
         }
 
         // ---------------------------------------------------------------- dispatch

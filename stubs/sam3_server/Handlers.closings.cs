@@ -5,7 +5,8 @@
 // answers, latest first) and the module's FECHACIERRE* values of the stored configuration (group of
 // the module); the cash closing also dates each cash box (caja_ultcierre). Reopening takes back the
 // last closing, never the starting one. Saving or voiding a document dated on or before its
-// module's closing date is refused (Cerrado, called by the save and void operations).
+// module's closing date is refused (Cerrado, called by the save and void operations). A new company's
+// starting closings are dated when its data folder is seeded (CierresIniciales).
 using System;
 using System.Globalization;
 using System.Linq;
@@ -84,21 +85,44 @@ namespace sam3_server
                 actual = nueva;
             }
             st.Save(m.Lista);
-            var config = st.Rows("mant_config");
-            foreach (string k in m.Claves)
-            {
-                var v = config.OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["config_desc"]), k));
-                if (v == null) config.Add(v = new JsonObject { ["config_grupo"] = m.Grupo, ["config_desc"] = k, ["config_num"] = 0, ["config_rango"] = "" });
-                v["config_tipo"] = "A";
-                v["config_str"] = Dia(actual);
-            }
-            st.Save("mant_config");
+            FechaCierre(m.Claves, m.Grupo, actual);
             if (m.Lista == "caja_cierres")
             {
                 foreach (var caja in st.Rows("caja_cuentas").OfType<JsonObject>()) caja["caja_ultcierre"] = Dia(actual);
                 st.Save("caja_cuentas");
             }
             return Answer.Json(new JsonObject { [m.Lista] = new JsonArray(lista.Select(x => x.DeepClone()).ToArray()) });
+        }
+
+        /// <summary>Stores a closing date as the module's configuration values (group of the module).</summary>
+        private void FechaCierre(string[] claves, string grupo, DateTime fecha)
+        {
+            var config = st.Rows("mant_config");
+            foreach (string k in claves)
+            {
+                var v = config.OfType<JsonObject>().FirstOrDefault(x => Store.Same(Store.Str(x["config_desc"]), k));
+                if (v == null) config.Add(v = new JsonObject { ["config_grupo"] = grupo, ["config_desc"] = k, ["config_num"] = 0, ["config_rango"] = "" });
+                v["config_tipo"] = "A";
+                v["config_str"] = Dia(fecha);
+            }
+            st.Save("mant_config");
+        }
+
+        /// <summary>A new company's starting closings (and their configuration values, the day wages' too) are
+        /// dated at the end of the month before the day it is seeded: its first closing closes one month.</summary>
+        private void CierresIniciales()
+        {
+            DateTime fecha = DateTime.Today.AddDays(-DateTime.Today.Day);
+            foreach (var m in m_cierres)
+            {
+                var inicial = st.Rows(m.Lista).OfType<JsonObject>().FirstOrDefault();
+                if (inicial == null) continue;
+                inicial[m.Pref + "fecha"] = Dia(fecha);
+                if (inicial.ContainsKey(m.Pref + "anio")) { inicial[m.Pref + "anio"] = fecha.Year; inicial[m.Pref + "mes"] = fecha.Month; }
+                st.Save(m.Lista);
+                FechaCierre(m.Claves, m.Grupo, fecha);
+            }
+            FechaCierre(new[] { "CIERRE_ROLJORNAL" }, "ROLES", fecha);
         }
 
         /// <summary>Refuses a document of a closed period: its date on or before its module's closing date.</summary>

@@ -266,7 +266,7 @@ namespace sam3_server
             var cfg = (JsonObject)o[d.ConfigAs ?? "config"][0];
             var per = JorPeriodo();
             cfg["CIERRE_ROLMENSUAL"] = ConfigValue(r, "CIERRE_ROLMENSUAL") ?? "2000-01-01T00:00:00";
-            // like the other modules' starting closings, the end of January 2000: its first fortnight is then 1 to 15 February
+            // seeded with the other modules' starting closings; without it, the end of January 2000 (first fortnight 1 to 15 February)
             cfg["CIERRE_ROLJORNAL"] = ConfigValue(r, "CIERRE_ROLJORNAL") ?? "2000-01-31T00:00:00";
             cfg["QUINCENA"] = ConfigValue(r, "QUINCENA") ?? 1;
             cfg["DIA_CORTE"] = per?["diacorte"]?.DeepClone() ?? ConfigValue(r, "DIA_CORTE") ?? 15;
