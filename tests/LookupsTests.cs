@@ -186,8 +186,9 @@ namespace sam3_tests
                 var main = await Ui.SignIn();
                 long e = await Empleado("MARIO");
                 long otro = await Empleado("OTRO");
-                var mes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-                await Nota("rol_trans_nds_data_save", e, "DEB", 40m, "ANTICIPO ANTERIOR", mes.AddDays(-3));
+                // Next month, after the starting closing (the end of last month): its first day is before the statement.
+                var mes = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(1).AddDays(1);
+                await Nota("rol_trans_nds_data_save", e, "DEB", 40m, "ANTICIPO ANTERIOR", mes.AddDays(-1));
                 await Nota("rol_trans_nds_data_save", e, "DEB", 100m, "PRESTAMO LK", mes);
                 await Nota("rol_trans_nds_data_save", e, "DEB", 999m, "ANULADA LK", mes, 1);
                 await Nota("rol_trans_ncs_data_save", e, "CRE", 25m, "ABONO LK", mes);
@@ -198,9 +199,13 @@ namespace sam3_tests
                 await Until(() => Row(lg, "empl_nombre_comp", "LK MARIO") > 0, "empleado en la consulta");
                 lg.Row = Row(lg, "empl_nombre_comp", "LK MARIO");
                 Ui.Find<Button>(list, "cmd_movimientos").PerformClick();
-                await Until(() => Ui.Open("rol_cons_empleados_estadocta") is Form x && Ui.Find<C1FlexGrid>(x, "grid_lista").Rows.Count > 1, "estado de cuenta");
+                await Until(() => Ui.Open("rol_cons_empleados_estadocta") is Form x && Ui.Find<Control>(x, "txt_empleado_nombre").Text == "LK MARIO", "estado de cuenta");
                 var f = Ui.Open("rol_cons_empleados_estadocta");
+                Ui.Find<C1DateEdit>(f, "txt_fechadesde").Value = mes;
+                Ui.Find<C1DateEdit>(f, "txt_fechahasta").Value = mes.AddMonths(1);
+                Ui.Find<Button>(f, "cmd_vermovs").PerformClick();
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                await Until(() => g.Rows.Count > 1, "movimientos del mes");
                 Assert.Equal(new[] { "DEB", "CRE" }, Enumerable.Range(1, g.Rows.Count - 1).Select(r => Convert.ToString(g[r, "esttmp_tipo"])).ToArray());
                 Assert.Equal("LK MARIO", Ui.Find<Control>(f, "txt_empleado_nombre").Text);
                 decimal N(string box) => Mycls.todec(Ui.Find<C1NumericEdit>(f, box).Value);

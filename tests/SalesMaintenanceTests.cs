@@ -98,7 +98,8 @@ namespace sam3_tests
                 Call(d, "txt_prcprecio3_Validated", d, EventArgs.Empty);
                 Fill(d, "txt_precio2=100");
                 Call(d, "txt_precio2_Validated", d, EventArgs.Empty);
-                Assert.Equal(new[] { 110m, 100m, 95m, 93m }, new[] { "txt_precio1", "txt_precio2", "txt_precio3", "txt_precio4" }.Select(n => Value(d, n)));
+                // Rounded to the prices' decimals (DECIMAL_PRECIO_MANT, 2): 95 less 2 % is 93.10.
+                Assert.Equal(new[] { 110m, 100m, 95m, 93.1m }, new[] { "txt_precio1", "txt_precio2", "txt_precio3", "txt_precio4" }.Select(n => Value(d, n)));
                 Click(d, "cmd_grabar");
                 await Ui.Until(() => d.IsDisposed || !d.Visible, "diálogo cerrado");
                 Assert.Empty(Ui.Messages);
@@ -106,7 +107,7 @@ namespace sam3_tests
                 f = await OpenScreen(main, "mnu_fact_mant_precios", "fact_mant_precios");
                 Ui.Find<Control>(f, "txt_buscar").Text = "VM02";
                 var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                await Ui.Until(() => g.Rows.Count > 1 && Convert.ToDecimal(g[1, "art_precio4"]) == 93m, "precios guardados listados");
+                await Ui.Until(() => g.Rows.Count > 1 && Convert.ToDecimal(g[1, "art_precio4"]) == 93.1m, "precios guardados listados");
             });
         }
 
