@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Writes the .resx files that the forms and the Properties/Resources classes read, in their plainest form:
 blank placeholder images and icons, ImageList streams of blank images, grid ColumnInfo with the columns that the
-form's code reads (see /work/helpers/COLUMNINFO.md), other strings empty.
+form's code reads (format at the top of stubs/ComponentOne/FlexGrid/C1FlexGrid.cs), other strings empty.
 Each grid column gets a plain width by its data type and caption (col_width).
 Usage: python3 build/gen_resx.py [repo root]   (run again whenever forms change; unchanged files are left alone)
        python3 build/gen_resx.py --widths [repo root]   (gives the grid columns of the existing .resx files that have
@@ -143,6 +143,10 @@ def column_info(grid, code, blank):
     return '%d,0,1,1,0,95,Columns:%s' % (count, '\t'.join(entries))
 
 
+def col_names(info):
+    return set(re.findall(r'Name:"((?:[^"\\]|\\.)*)"', info))
+
+
 def imagelist_count(il, text):
     keys = set(re.findall(r'\b%s\s*\.\s*Images\s*\[\s*"([^"]+)"' % re.escape(il), text))
     set_idx = [int(x) for x in re.findall(r'\b%s\s*\.\s*Images\s*\.\s*SetKeyName\s*\(\s*(\d+)' % re.escape(il), text)]
@@ -232,9 +236,10 @@ def main():
             ctl, _, prop = name.rpartition('.')
             if call == 'GetString':
                 info = column_info(ctl, code, blank) if prop == 'ColumnInfo' else ''
-                # A grid whose code names no column keeps the columns its file was given by hand.
+                # A grid keeps the columns its file was given by hand where they hold every column its code names.
                 kept = re.search(r'<data name="%s" xml:space="preserve"><value>([^<]*Columns:[^<]+)</value>' % re.escape(name), old)
-                body.append(entry(name, 'String', unescape(kept.group(1)) if info.endswith('Columns:') and kept else info))
+                kept = kept and unescape(kept.group(1))
+                body.append(entry(name, 'String', kept if kept and col_names(info) <= col_names(kept) else info))
             elif prop == 'ImageStream':
                 body.append(entry(name, 'ImageList', imagelist_stream(imagelist_count(ctl, code))))
             else:

@@ -2,7 +2,7 @@
 // Windows Forms control that keeps its own rows and columns, paints its cells, scrolls, edits with a
 // TextBox/ComboBox and raises the events the screens handle.
 //
-// ColumnInfo format (the string designers set; the .resx files carry it; see /work/helpers/COLUMNINFO.md):
+// ColumnInfo format (the string designers set; the .resx files carry it; build/gen_resx.py writes it):
 //
 //     {Cols.Count},{Cols.Fixed},{Rows.Count},{Rows.Fixed},0,{default column width},Columns:{entries}
 //
