@@ -21,6 +21,7 @@ namespace sam3_server
             ["egr_conteo"] = (s, r, d) => s.EgrConteo(r),
             ["series_stock"] = (s, r, d) => s.SeriesStock(r),
             ["series_movs"] = (s, r, d) => s.SeriesMovs(r),
+            ["series_linea"] = (s, r, d) => s.SeriesLinea(r),
             ["series_importlist"] = (s, r, d) => s.SeriesImport(r, d),
             ["fact_profget"] = (s, r, d) => s.ProfGet(r),
             ["fact_doc_articulos"] = (s, r, d) => s.DocArticulos(r, d),
@@ -135,7 +136,8 @@ namespace sam3_server
         /// <summary>The series lines of the stored transactions not voided, each with its document's head.</summary>
         private IEnumerable<(JsonObject head, JsonObject ser)> SeriesLineas() =>
             st.Rows("inv_transacciones").OfType<JsonObject>().Where(x => x["inv_trnhead"] is JsonObject h && Store.Num(h["htrn_anulado"]) != 1)
-                .SelectMany(x => (x["inv_trnd_series"] as JsonArray ?? new JsonArray()).OfType<JsonObject>().Select(s => ((JsonObject)x["inv_trnhead"], s)));
+                .SelectMany(x => (x["inv_trnd_series"] as JsonArray ?? new JsonArray()).Concat((x["inv_trndet"] as JsonArray ?? new JsonArray()).SelectMany(l => l?["inv_trnd_series"] as JsonArray ?? new JsonArray()))
+                    .OfType<JsonObject>().Select(s => ((JsonObject)x["inv_trnhead"], s)));
 
         /// <summary>The series in stock in warehouse "bod" (of article "art", all when null): each
         /// series' inflows less its outflows.</summary>
@@ -158,7 +160,18 @@ namespace sam3_server
             return res;
         }
 
-        private Answer SeriesStock(Req r) => Answer.Json(new JsonObject { ["inv_stock_series"] = SeriesEn((int)Store.Num(JsonValue.Create(r.P("bod"))), r.P("prod")) });
+        private Answer SeriesStock(Req r)
+        {
+            var series = SeriesEn((int)Store.Num(JsonValue.Create(r.P("bod"))), r.P("prod"));
+            return Answer.Json(new JsonObject { ["inv_stock_series"] = series, ["config"] = new JsonArray(new JsonObject { ["registros"] = series.Count }) });
+        }
+
+        /// <summary>The series of one line ("linea") of the inventory transaction "tipo" (I/E), "bod", "num".</summary>
+        private Answer SeriesLinea(Req r) => Answer.Json(new JsonObject
+        {
+            ["inv_trnd_series"] = new JsonArray(SeriesLineas().Where(x => Store.Same(Store.Str(x.head["htrn_ie"]), r.P("tipo")) && Store.Same(Store.Str(x.head["htrn_bodega"]), r.P("bod"))
+                && Store.Same(Store.Str(x.head["htrn_num"]), r.P("num")) && Store.Same(Store.Str(x.ser["dtrnser_linea"]), r.P("linea"))).Select(x => (JsonNode)Store.Public(x.ser)).ToArray()),
+        });
 
         /// <summary>The movements of one series (article "art", "id", "id2") in warehouse "bod" (all when 0).</summary>
         private Answer SeriesMovs(Req r)
