@@ -100,6 +100,16 @@ namespace sam3_tests
                 await Ui.Until(() => Ui.Open("cxp_cons_proveedores_estadocta") is Form e && Val(e, "txt_total_haber") != 0, "estado de cuenta del proveedor");
                 var est = Ui.Open("cxp_cons_proveedores_estadocta");
                 Assert.Equal("80.00 200.00 120.00", string.Join(" ", new[] { "txt_total_debe", "txt_total_haber", "txt_total_saldo" }.Select(t => Val(est, t).ToString("0.00"))));
+                // A purchase with a payment applied can't be modified any more.
+                var compras = await Menu("mnu_comp_trans_compras", "comp_trans_compras", false);
+                await Listo(compras);
+                await Ui.Until(() => Listed(compras, "comph_concepto", "COMPRA A CREDITO"), "compra en la lista");
+                Fila(compras, "comph_concepto", "COMPRA A CREDITO");
+                Ui.Messages.Clear();
+                Click(compras, "cmd_modificar");
+                Ui.Find<Button>(await Dialog("comp_trans_compras_modmenu"), "cmd_compra").PerformClick();
+                await Ui.Until(() => Ui.Messages.Count > 0, "compra con abonos");
+                Assert.Equal("Transacción contiene abonos, no puede ser modificada.", Ui.Messages[0]);
             });
         }
     }

@@ -106,6 +106,7 @@ namespace sam3_server
             ["cxp_nota_ver"] = (s, r, d) => s.NotaVer(r, d),
             ["comp_anexo_save"] = (s, r, d) => s.AnexoSave(r, d),
             ["comp_compra_mod"] = (s, r, d) => s.CompraMod(r, d),
+            ["comp_verifica"] = (s, r, d) => s.CompraVerifica(r, d),
             ["comp_ordenes_lineas"] = (s, r, d) => s.OrdenesLineas(r),
             ["comp_analisis_ids"] = (s, r, d) => s.AnalisisIds(r, d),
             ["comp_analisis_lista"] = (s, r, d) => s.AnalisisRot(r),

@@ -1,7 +1,7 @@
 // Part of the stand-in for the ERP's REST server: what the purchases and payables screens need beyond
 // the table (tasks.purchases.json): the supplier search by number or by document, the note view that
 // reads either kind of payables note, a saved purchase opened to modify with its lines' articles or
-// accounts, the settings that the accounting links hold, the purchase lines of the orders a purchase settles, the annex
+// accounts, what was applied to a purchase checked before it is modified or voided, the settings that the accounting links hold, the purchase lines of the orders a purchase settles, the annex
 // fields of a saved purchase, the stored settings of the rotation analyses and the analyses themselves
 // (AnalisisRot: stock, sales, purchases and orders of the marked lines' articles at the analysis' date); and the payables ledger
 // (CxpCartera), from which the debts to pay, the supplier's balances, statement, payments, advances
@@ -184,6 +184,18 @@ namespace sam3_server
                 foreach (string k in new[] { "linea_seriecol2", "linea_seriefelab", "linea_seriefexpir" }) l[k] = (int)Store.Num(lin?[k]);
                 l["cta_tipo"] = Store.Str(cta?["cta_tipo"]);
             }
+            return Answer.Json(o);
+        }
+
+        /// <summary>A purchase or credit note checked before it is modified or voided, as its row answers it, with
+        /// what the stored payments, crossings and notes not void applied to it (comph_abonos, from CxpCartera).</summary>
+        private Answer CompraVerifica(Req r, TaskDef d)
+        {
+            var a = OpGet(r, d, "Compra no encontrada.");
+            if (a.Status != 200 || JsonNode.Parse(a.Body) is not JsonObject o) return a;
+            string kind = d.Coll == "comp_trans_ncs" ? "N/C" : "CXP";
+            o["comph_abonos"] = CxpCartera().Where(x => x.Kind == kind && Store.Same(x.Tipo, r.P("tipo").Trim()) && Store.Same(x.Num.ToString(), r.P("num")))
+                .Sum(x => x.Abonado(DateTime.MaxValue, Ninguno));
             return Answer.Json(o);
         }
 
