@@ -133,10 +133,10 @@ namespace sam3_server
             return Answer.Json(new JsonObject { ["inv_conteo"] = new JsonArray(rows.ToArray()) });
         }
 
-        /// <summary>The series lines of the stored transactions not voided, each with its document's head.</summary>
+        /// <summary>The series of the stored transactions not voided (posted on each of their lines), each with its document's head.</summary>
         private IEnumerable<(JsonObject head, JsonObject ser)> SeriesLineas() =>
             st.Rows("inv_transacciones").OfType<JsonObject>().Where(x => x["inv_trnhead"] is JsonObject h && Store.Num(h["htrn_anulado"]) != 1)
-                .SelectMany(x => (x["inv_trnd_series"] as JsonArray ?? new JsonArray()).Concat((x["inv_trndet"] as JsonArray ?? new JsonArray()).SelectMany(l => l?["inv_trnd_series"] as JsonArray ?? new JsonArray()))
+                .SelectMany(x => (x["inv_trndet"] as JsonArray ?? new JsonArray()).SelectMany(l => l?["inv_trnd_series"] as JsonArray ?? new JsonArray())
                     .OfType<JsonObject>().Select(s => ((JsonObject)x["inv_trnhead"], s)));
 
         /// <summary>The series in stock in warehouse "bod" (of article "art", all when null): each
