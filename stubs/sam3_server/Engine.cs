@@ -254,6 +254,8 @@ namespace sam3_server
                 if (old != null && d.Into != null && old[d.Into] is JsonObject part) Merge(part, (JsonObject)rec[d.Into]);
                 else if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
                 if (d.Set != null) foreach (var kv in d.Set) SetAt(old, kv.Key, kv.Value?.DeepClone());
+                // "stock": the document moves stock through an inventory transaction (Handlers.stock.cs).
+                if (d.Raw?["stock"] != null) MueveStock(d, old);
                 last = old;
             }
             st.Save(d.Coll);
@@ -300,6 +302,7 @@ namespace sam3_server
                     if (r.Body is JsonValue) set["anulado_motivo"] = Store.Str(r.Body);
                 }
                 foreach (var kv in set) SetAt(x, kv.Key, kv.Value?.DeepClone());
+                if (d.Raw?["stock"] != null) MueveStock(d, x);
             }
             st.Save(d.Coll);
             return Out(d.Answer != null ? Template(d.Answer, found[0], d, r) : JsonValue.Create(1));
