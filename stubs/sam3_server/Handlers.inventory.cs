@@ -128,14 +128,15 @@ namespace sam3_server
         }
 
         /// <summary>Kardex of article "art" in warehouse "bod" between fecha1 and fecha2: the
-        /// summary row (previous, in, out, final stock) and one row per movement with its balance.</summary>
+        /// summary row (previous, in, out, final stock) and one row per movement with its balance, in the order
+        /// of their days and, within a day, of their numbers (documents post their day without the time).</summary>
         private Answer InvKardex(Req r)
         {
             string art = r.P("art").Trim();
             int bod = (int)Store.Num(JsonValue.Create(r.P("bod")));
             DateTime f1 = Store.Date(r.P("fecha1")) ?? DateTime.MinValue, f2 = Store.Date(r.P("fecha2")) ?? DateTime.MaxValue;
             var movs = InvMovimientos().Where(m => Store.Same(Store.Str(m.line["dtrn_articulo"]), art) && (bod == 0 || m.bod == bod))
-                .Select(m => (m, fecha: Store.Date(Store.Str(m.head["htrn_fecha"])) ?? DateTime.MinValue)).OrderBy(x => x.fecha).ToList();
+                .Select(m => (m, fecha: Store.Date(Store.Str(m.head["htrn_fecha"])) ?? DateTime.MinValue)).OrderBy(x => x.fecha.Date).ThenBy(x => Store.Num(x.m.head["htrn_num"])).ToList();
             decimal anterior = movs.Where(x => x.fecha.Date < f1.Date).Sum(x => x.m.cant), saldo = anterior, ing = 0, egr = 0;
             var det = new JsonArray();
             foreach (var (m, fecha) in movs.Where(x => x.fecha.Date >= f1.Date && x.fecha.Date <= f2.Date))

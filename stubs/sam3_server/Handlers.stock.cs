@@ -49,7 +49,7 @@ namespace sam3_server
                         ["htrn_ie"] = ie, ["htrn_bodega"] = bod, ["htrn_num"] = n, ["htrn_tipo_ie"] = 0, ["htrn_fecha"] = fecha, ["htrn_hora"] = h[p + "hora"]?.DeepClone(),
                         ["htrn_cli_prov"] = h[venta ? "facth_cliente" : "comph_proveedor"]?.DeepClone(), ["htrn_clprv_nombre"] = h[venta ? "facth_clientnombre" : "comph_prov_nom"]?.DeepClone(),
                         ["htrn_clprv_ruc"] = h[venta ? "facth_clientid" : "comph_prov_id"]?.DeepClone(),
-                        ["htrn_ref_tipo"] = tipo, ["htrn_ref_suc"] = suc, ["htrn_ref_num"] = num, ["htrn_concepto"] = Store.Str(tipo) + " " + Store.Str(suc) + "-" + Store.Str(num),
+                        ["htrn_ref_tipo"] = tipo, ["htrn_ref_suc"] = suc, ["htrn_ref_num"] = num, ["htrn_concepto"] = (Store.Str(tipo) + " " + Store.Str(suc) + "-" + Store.Str(num) + " " + Store.Str(h[venta ? "facth_clientnombre" : "comph_prov_nom"])).Trim(),
                         ["htrn_tcantidad"] = lineas.Sum(x => Store.Num(x[l + "cantidad"])), ["htrn_anulado"] = 0, ["htrn_documento"] = d.Coll,
                     },
                     // each line keeps its document's line number, by which the document's screens ask for its series
