@@ -214,7 +214,8 @@ namespace sam3_server
 
         private Answer OpGet(Req r, TaskDef d, string notfound)
         {
-            var rec = Find(r, d).FirstOrDefault();
+            // "join" puts the names of related records on the one answered (an employee's department).
+            var rec = Join(d, Find(r, d).FirstOrDefault());
             // With "lists" or "config" the record comes inside the form's init answer, as a form
             // that opens one record reads both at once; a blank key (a new record) gives the init part only.
             if ((d.Lists != null || d.Config != null) && (rec != null || !(d.Param ?? r.QKeys.ToArray()).Any(p => !Store.IsBlank(JsonValue.Create(r.P(p))))))
@@ -312,9 +313,13 @@ namespace sam3_server
         private JsonObject InitObject(Req r, TaskDef d)
         {
             // "configas": the name under which the form reads the config row (default "config").
-            var o = new JsonObject { [d.ConfigAs ?? "config"] = new JsonArray(ConfigRow(r, d.Config)), ["mant_sucursales"] = UserBranches(r, d.Raw?["series"] == null ? null : Store.Str(d.Raw["series"])) };
+            var cfg = ConfigRow(r, d.Config);
+            var o = new JsonObject { [d.ConfigAs ?? "config"] = new JsonArray(cfg), ["mant_sucursales"] = UserBranches(r, d.Raw?["series"] == null ? null : Store.Str(d.Raw["series"])) };
+            // "listwhere": { "answer name": { "field": value or [values] } } keeps the rows of a list that
+            // the screen names (the session's branch and document types: "$SUCURSAL_DEFAULT" is the config row's).
+            bool Keep(JsonObject x, JsonObject w) => w == null || w.All(f => (f.Value as JsonArray ?? new JsonArray(f.Value?.DeepClone())).Any(v => Store.Same(Store.Str(x[f.Key]), Store.Str(v).StartsWith("$") ? Store.Str(cfg[Store.Str(v).Substring(1)]) : Store.Str(v))));
             foreach (var kv in d.Lists ?? new Dictionary<string, string>())
-                o[kv.Key] = new JsonArray(st.Rows(kv.Value).OfType<JsonObject>().Select(x => (JsonNode)Store.Public(x, d.Hide)).ToArray());
+                o[kv.Key] = new JsonArray(st.Rows(kv.Value).OfType<JsonObject>().Where(x => Keep(x, d.Raw?["listwhere"]?[kv.Key] as JsonObject)).Select(x => (JsonNode)Store.Public(x, d.Hide)).ToArray());
             return o;
         }
 
