@@ -251,6 +251,8 @@ namespace sam3_server
                 Cerrado(d, rec);
                 if (old != null) Cerrado(d, old);
                 if (old != null && r.P("esnuevo") == "1") throw new Refusal(400, "El registro ya existe: " + string.Join(" ", keys.Select(k => Store.Str(At(rec, k)))));
+                // A sales document posted without its number takes its series' next one (Handlers.numbering.cs).
+                Talonario(d, rec);
                 if (old != null && d.Into != null && old[d.Into] is JsonObject part) Merge(part, (JsonObject)rec[d.Into]);
                 else if (old != null) Merge(old, rec); else { old = (JsonObject)rec.DeepClone(); rows.Add(old); }
                 if (d.Set != null) foreach (var kv in d.Set) SetAt(old, kv.Key, kv.Value?.DeepClone());
