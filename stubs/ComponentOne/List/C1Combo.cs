@@ -272,7 +272,8 @@ namespace C1.Win.C1List
         {
             if (LimitToList && DropDownStyle == ComboBoxStyle.DropDown)
             {
-                int i = FindStringExact(Text);
+                // The current row stays when it shows this text: rows may share one (two series of one point).
+                int i = base.SelectedIndex >= 0 && GetItemText(Items[base.SelectedIndex]) == Text ? base.SelectedIndex : FindStringExact(Text);
                 if (i >= 0) SelectedIndex = i;
                 else Text = base.SelectedIndex >= 0 ? Items[base.SelectedIndex].ToString() : "";
             }
