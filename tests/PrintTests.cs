@@ -16,7 +16,7 @@ namespace sam3_tests
     /// print program (melvario_printclient.exe beside the program), which asks the server for the
     /// data and prints it to the named printer: here a text print-out in $SAM3_PRINTOUT.
     /// </summary>
-    public class PrintTests
+    public partial class PrintTests
     {
         private static string Folder => Environment.GetEnvironmentVariable("SAM3_PRINTOUT") ?? Path.Combine(Path.GetTempPath(), "printout");
 

@@ -1,7 +1,7 @@
 // Part of the stand-in for the ERP's REST server: the data of a document's print ("*_print"), for
 // the print program. The stored document is picked by the print's query; each of its parts is
 // answered under its own name, its rows carrying the head's fields, as a print reads the head and
-// its lines in one table.
+// its lines in one table, and the names of the task's "join" (a warehouse's, a client's).
 using System;
 using System.Linq;
 using System.Text.Json.Nodes;
@@ -34,7 +34,7 @@ namespace sam3_server
             {
                 var row = Store.Public(head, d.Hide);
                 foreach (var kv in l) row[kv.Key] = kv.Value?.DeepClone();
-                return (JsonNode)row;
+                return (JsonNode)Join(d, row);
             }).ToArray());
             var o = new JsonObject();
             foreach (var kv in rec)

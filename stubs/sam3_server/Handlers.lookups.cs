@@ -25,6 +25,7 @@ namespace sam3_server
             ["series_importlist"] = (s, r, d) => s.SeriesImport(r, d),
             ["fact_profget"] = (s, r, d) => s.ProfGet(r),
             ["fact_doc_articulos"] = (s, r, d) => s.DocArticulos(r, d),
+            ["inv_doc"] = (s, r, d) => s.InvDoc(r, d),
             ["rol_estadocta"] = (s, r, d) => s.RolEstadoCta(r),
             ["rol_saldos"] = (s, r, d) => s.RolSaldos(r),
             ["jor_init"] = (s, r, d) => s.JorConfig(r, d),
@@ -75,10 +76,10 @@ namespace sam3_server
 
         /// <summary>A stored document as its row's get answers it, each of its lines (the rows of its
         /// arrays that name an article, "*_articulo") with its article's fields and stock (ConArticulo)
-        /// in warehouse "bod", else in the line's own ("*_bodega").</summary>
-        private Answer DocArticulos(Req r, TaskDef d)
+        /// in warehouse "bod", else in the line's own ("*_bodega"); or the answer "a" so.</summary>
+        private Answer DocArticulos(Req r, TaskDef d, Answer a = null)
         {
-            var a = OpGet(r, d, "Registro no encontrado.");
+            a ??= OpGet(r, d, "Registro no encontrado.");
             if (a.Status != 200 || JsonNode.Parse(a.Body) is not JsonObject res) return a;
             int bod = (int)Store.Num(JsonValue.Create(r.P("bod")));
             foreach (var l in res.Select(p => p.Value).OfType<JsonArray>().SelectMany(x => x.OfType<JsonObject>()).ToList())
