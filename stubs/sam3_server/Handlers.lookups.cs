@@ -74,9 +74,9 @@ namespace sam3_server
             l["stock_cantidad"] = stock.GetValueOrDefault(art.Trim().ToUpperInvariant());
         }
 
-        /// <summary>A stored document as its row's get answers it, each of its lines (the rows of its
-        /// arrays that name an article, "*_articulo") with its article's fields and stock (ConArticulo)
-        /// in warehouse "bod", else in the line's own ("*_bodega"); or the answer "a" so.</summary>
+        /// <summary>A stored document as its row's get answers it (or as answer "a" gives it), each of its
+        /// lines (the rows of its arrays that name an article, "*_articulo") with its article's fields
+        /// and stock (ConArticulo) in warehouse "bod", else in the line's own ("*_bodega").</summary>
         private Answer DocArticulos(Req r, TaskDef d, Answer a = null)
         {
             a ??= OpGet(r, d, "Registro no encontrado.");
