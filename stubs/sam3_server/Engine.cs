@@ -214,8 +214,11 @@ namespace sam3_server
 
         private Answer OpGet(Req r, TaskDef d, string notfound)
         {
-            // "join" puts the names of related records on the one answered (an employee's department).
-            var rec = Join(d, Find(r, d).FirstOrDefault());
+            // "join" puts the names of related records on the one answered (an employee's department), on
+            // the head of a document stored as { head, lines } (an outflow's warehouse and client).
+            var rec = Find(r, d).FirstOrDefault();
+            if (d.Raw?["join"] != null && rec?.FirstOrDefault() is { Value: JsonObject head } part) { rec = (JsonObject)rec.DeepClone(); rec[part.Key] = Join(d, head); }
+            else rec = Join(d, rec);
             // With "lists" or "config" the record comes inside the form's init answer, as a form
             // that opens one record reads both at once; a blank key (a new record) gives the init part only.
             if ((d.Lists != null || d.Config != null) && (rec != null || !(d.Param ?? r.QKeys.ToArray()).Any(p => !Store.IsBlank(JsonValue.Create(r.P(p))))))
