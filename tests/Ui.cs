@@ -79,7 +79,16 @@ namespace sam3_tests
                 finally
                 {
                     timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { try { f.Dispose(); } catch { } }
+                    // Disposed without closing, a form does not stop its own timers (a clock that its FormClosed stops):
+                    // they are stopped here, or they tick into the next test on a window that is gone.
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        try
+                        {
+                            foreach (var field in f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(x => x.FieldType == typeof(System.Windows.Forms.Timer)))
+                                ((System.Windows.Forms.Timer)field.GetValue(f))?.Stop();
+                            f.Dispose();
+                        }
+                        catch { }
                     // The print programs the test started (melvario_printclient.exe, processes of their own) close with it.
                     int me = System.Diagnostics.Process.GetCurrentProcess().Id;
                     foreach (var p in System.Diagnostics.Process.GetProcesses())
