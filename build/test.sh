@@ -20,10 +20,16 @@ for i in $(seq 1 50); do curl -s -o /dev/null "http://127.0.0.1:$port/" && break
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/bin/Debug/
 runner=tests/bin/Debug/xunit.console.exe
 export SAM3_PRINTOUT="$work/printout"
+# A native crash ends Mono at once with its report: the native backtrace it would take through a forked debugger
+# hangs when the crash holds the allocator's lock (seen on Arm). The time limit ends any other hang; a whole run
+# takes 16 to 20 minutes on two cores.
+export MONO_DEBUG=no-gdb-backtrace
+rm -f tests/TestResults/results.xml
 set +e
-HOME="$work/home" xvfb-run -a mono "$runner" tests/bin/Debug/sam3_tests.dll -noshadow -xml tests/TestResults/results.xml "$@"
+HOME="$work/home" timeout -k 30 2700 xvfb-run -a mono "$runner" tests/bin/Debug/sam3_tests.dll -noshadow -xml tests/TestResults/results.xml "$@"
 rc=$?
 set -e
+[ -f tests/TestResults/results.xml ] || { echo "the test runner ended without its results (code $rc)"; exit 1; }
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 r = ET.parse('tests/TestResults/results.xml').getroot()

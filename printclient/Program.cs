@@ -47,9 +47,13 @@ namespace sam3_api
                 mem_prn_reportreq req = JsonConvert.DeserializeObject<mem_prn_reportreq>(clscom.StringDecrypt(args[0]));
                 sam3_core.m_apiserveraddr = req.addr;
                 sam3_core.m_usersession.token = req.tkn;
-                // A refusal has been shown by Api_Get, as the program shows it.
+                // A refusal has been shown by Api_Get, as the program shows it; it is written to the error output too.
                 mod_apiresp response = clscom.Api_Get(req.modulo, req.tarea, req.tarea_params).GetAwaiter().GetResult();
-                if (!response.valido) return;
+                if (!response.valido)
+                {
+                    Console.Error.WriteLine("melvario_printclient: " + req.tarea + ": " + response.content);
+                    return;
+                }
 
                 // The answer holds each table by name, as an array of rows or a single row.
                 JToken data = JToken.Parse(response.content);
@@ -72,6 +76,7 @@ namespace sam3_api
             }
             catch (Exception ex)
             {
+                Console.Error.WriteLine("melvario_printclient: " + ex);
                 clscom.msgerror_ex(ex);
             }
         }

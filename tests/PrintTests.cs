@@ -40,7 +40,8 @@ namespace sam3_tests
         internal static async Task<string> PrintOut(string name)
         {
             string file = null;
-            await Ui.Until(() => (file = Files(name).FirstOrDefault()) != null, "impresión " + name, 60000);
+            try { await Ui.Until(() => (file = Files(name).FirstOrDefault()) != null, "impresión " + name, 60000); }
+            catch (TimeoutException ex) { throw new TimeoutException(ex.Message + Shown(), ex); }
             await Task.Delay(300);
             return File.ReadAllText(file);
         }
@@ -52,9 +53,20 @@ namespace sam3_tests
         internal static async Task<uint> Window(string text)
         {
             uint id = 0;
-            await Ui.Until(() => (id = X11.Find(text)) != 0, "ventana de impresión: " + text, 60000);
+            try { await Ui.Until(() => (id = X11.Find(text)) != 0, "ventana de impresión: " + text, 60000); }
+            catch (TimeoutException ex) { throw new TimeoutException(ex.Message + Shown(), ex); }
             return id;
         }
+
+        /// <summary>What the print program showed and did, for a test that waited for it in vain: the windows on the
+        /// screen, its processes (melvario_printclient.exe writes its failures to its error output, in the run's log)
+        /// and the program's messages.</summary>
+        private static string Shown()
+            => "\n ventanas: " + X11.Titles()
+            + "\n programas de impresión: " + string.Join(", ", Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(p => p.All(char.IsDigit))
+                .Select(p => { try { return File.ReadAllText("/proc/" + p + "/cmdline").Contains("melvario_printclient") ? p + " " + File.ReadAllText("/proc/" + p + "/stat").Split(')')[1].Split(' ')[1] : null; } catch (IOException) { return null; } })
+                .Where(p => p != null).DefaultIfEmpty("ninguno"))
+            + "\n mensajes: " + string.Join(" | ", Ui.Messages);
 
         /// <summary>The preview's print button (the second of its toolbar), as the user clicks it,
         /// until the print-out named so is written.</summary>

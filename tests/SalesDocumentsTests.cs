@@ -100,7 +100,9 @@ namespace sam3_tests
                 try { await body(main); }
                 finally
                 {
-                    // Documents with a clock stop it when they close.
+                    // Documents with a clock stop it when they close, once what they asked the stand-in for is in
+                    // (the new document's answer starts the clock).
+                    await Ui.Settled();
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.IsMdiChild).ToList()) f.Close();
                     await Task.Delay(300);
                 }

@@ -28,6 +28,8 @@ namespace sam3_tests
         // Windows Forms under Mono keeps one user-interface thread: every test runs on this one.
         private static readonly BlockingCollection<Action> s_work = new BlockingCollection<Action>();
         private static Thread s_thread;
+        // Every window the test had open, closed or not: what it left running is stopped before the next test.
+        private static readonly HashSet<Form> s_seen = new HashSet<Form>();
 
         public static void Run(Func<Task> body, int timeoutMs = 90000)
         {
@@ -57,6 +59,7 @@ namespace sam3_tests
                 Task t = null;
                 timer.Tick += (s, e) =>
                 {
+                    s_seen.UnionWith(Application.OpenForms.Cast<Form>());
                     AnswerMessages();
                     // A dialog the test left open holds the message loop: once the test is over it is closed.
                     if (t != null && t.IsCompleted)
@@ -67,21 +70,36 @@ namespace sam3_tests
                 {
                     t = body();
                     var until = DateTime.Now.AddMilliseconds(timeoutMs);
+                    // An event handler's exception fails the test once its body has ended: a body left running
+                    // would go on in the next test, answering its messages and closing its windows.
+                    Exception handler = null;
                     while (!t.IsCompleted && DateTime.Now < until)
                     {
-                        Application.DoEvents();
+                        try { Application.DoEvents(); }
+                        catch (Exception ex) { handler = handler ?? ex; }
                         Thread.Sleep(10);
                     }
-                    if (!t.IsCompleted) throw new TimeoutException("La prueba no terminó a tiempo.");
+                    if (!t.IsCompleted) throw new TimeoutException("La prueba no terminó a tiempo." + (handler == null ? "" : " " + handler));
+                    if (handler != null) throw handler;
                     t.GetAwaiter().GetResult();
                 }
                 catch (Exception ex) { error = ex; }
                 finally
                 {
+                    // What the screens still wait for from the stand-in comes in first: its continuation may start
+                    // a screen's clock (after the test closed the screen).
+                    var quiet = DateTime.Now;
+                    for (var end = DateTime.Now.AddSeconds(10); DateTime.Now < end && DateTime.Now < quiet.AddMilliseconds(300); Thread.Sleep(10))
+                    {
+                        try { Application.DoEvents(); } catch (Exception ex) { error = error ?? ex; }
+                        if (OpenRequests() > 0) quiet = DateTime.Now;
+                    }
                     timer.Stop();
-                    // Disposed without closing, a form does not stop its own timers (a clock that its FormClosed stops):
-                    // they are stopped here, or they tick into the next test on a window that is gone.
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    // Neither closing nor disposing stops a form's own timers (a clock that its FormClosed stops only
+                    // when it runs before the clock starts): they are stopped here, or they tick into the next test
+                    // on a window that is gone.
+                    s_seen.UnionWith(Application.OpenForms.Cast<Form>());
+                    foreach (Form f in s_seen)
                         try
                         {
                             foreach (var field in f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(x => x.FieldType == typeof(System.Windows.Forms.Timer)))
@@ -89,6 +107,7 @@ namespace sam3_tests
                             f.Dispose();
                         }
                         catch { }
+                    s_seen.Clear();
                     // The print programs the test started (melvario_printclient.exe, processes of their own) close with it.
                     int me = System.Diagnostics.Process.GetCurrentProcess().Id;
                     foreach (var p in System.Diagnostics.Process.GetProcesses())

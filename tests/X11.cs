@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -76,6 +77,9 @@ namespace sam3_tests
                 if (Title(c, w).Contains(text)) return w;
             return 0u;
         });
+
+        /// <summary>The titles of the windows on the screen, for a test that did not find the one it waited for.</summary>
+        internal static string Titles() => With(c => string.Join(" | ", Children(c, Root(c)).Select(w => Title(c, w)).Where(t => t != "").Distinct()));
 
         /// <summary>A left click at a point of the window, sent to the innermost window under it.</summary>
         internal static void Click(uint window, short x, short y) => With(c =>
