@@ -12,7 +12,7 @@ namespace sam3_tests
     public partial class PrintTests
     {
         [Fact]
-        public void Outflow_PrintedFromItsList_RowsCarryTheArticlesWarehouseKindAndClient()
+        public void OutflowAndGoodsRequest_PrintedFromTheirLists_RowsCarryTheArticlesWarehousesKindAndClient()
         {
             Ui.Run(async () =>
             {
@@ -39,6 +39,22 @@ namespace sam3_tests
                 string[] text = (await PrintFromPreview("inv_trans_egresos_print")).Split('\n');
                 Assert.Contains(text, l => l.Contains("PEG01") && l.Contains("MARTILLO EGRESADO") && l.Contains("BODEGA PRINCIPAL") && l.Contains("DESPACHO IMPRESO") && l.Contains("0932000001"));
                 Assert.Contains(text, l => l.Contains("PEG02") && l.Contains("SERRUCHO EGRESADO"));
+                // The goods request from its list, once the outflow's preview is gone: its rows carry the names of both warehouses.
+                Ui.ClosePrintPrograms();
+                await Ui.Until(() => X11.Find("Vista preliminar") == 0, "vista preliminar cerrada");
+                await api.Api_Post(new mod_inv_bodegas { bod_numero = 3, bod_nombre = "BODEGA SUR", bod_tipo = "L", bod_sucursal = 1 }, "srv_inv", "inv_mant_bodegas_save", "esnuevo=0");
+                await api.Api_Post(new grp_inv_pedidos
+                {
+                    inv_pedidoshead = new mod_inv_pedidoshead { pedh_bodega = 3, pedh_bod_dest = 1, pedh_fecha = DateTime.Today, pedh_concepto = "PEDIDO IMPRESO" },
+                    inv_pedidosdet = new List<mod_inv_pedidosdet> { new mod_inv_pedidosdet { pedd_bodega = 3, pedd_articulo = "PEG01", pedd_cantidad = 3 }, new mod_inv_pedidosdet { pedd_bodega = 3, pedd_articulo = "PEG02", pedd_cantidad = 4 } },
+                }, "srv_inv", "inv_trans_pedidos_data_save", "esnuevo=1");
+                list = await Open(main, "mnu_inv_trans_pedidos", "inv_trans_pedidos");
+                g = Ui.Find<C1FlexGrid>(list, "grid_lista");
+                await Ui.Until(() => (row = Enumerable.Range(1, g.Rows.Count - 1).FirstOrDefault(r => Convert.ToString(g[r, "pedh_concepto"]) == "PEDIDO IMPRESO")) > 0, "pedido en la lista");
+                g.Row = row;
+                Ui.Find<Button>(list, "cmd_imprimir").PerformClick();
+                text = (await PrintFromPreview("inv_trans_pedidos_print")).Split('\n');
+                Assert.Contains(text, l => l.Contains("PEG01") && l.Contains("BODEGA SUR") && l.Contains("BODEGA PRINCIPAL"));
             });
         }
     }

@@ -89,20 +89,25 @@ namespace sam3_tests
                             f.Dispose();
                         }
                         catch { }
-                    // The print programs the test started (melvario_printclient.exe, processes of their own) close with it.
-                    int me = System.Diagnostics.Process.GetCurrentProcess().Id;
-                    foreach (var p in System.Diagnostics.Process.GetProcesses())
-                        try
-                        {
-                            if (System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("melvario_printclient")
-                                && System.IO.File.ReadAllText("/proc/" + p.Id + "/stat").Split(')')[1].Split(' ')[2] == me.ToString()) p.Kill();
-                        }
-                        catch { }
+                    ClosePrintPrograms();
                     done.Set();
                 }
             });
             done.Wait();
             if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>Closes the print programs the test started (melvario_printclient.exe, processes of their own), as its end does.</summary>
+        public static void ClosePrintPrograms()
+        {
+            int me = System.Diagnostics.Process.GetCurrentProcess().Id;
+            foreach (var p in System.Diagnostics.Process.GetProcesses())
+                try
+                {
+                    if (System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("melvario_printclient")
+                        && System.IO.File.ReadAllText("/proc/" + p.Id + "/stat").Split(')')[1].Split(' ')[2] == me.ToString()) p.Kill();
+                }
+                catch { }
         }
 
         private static void AnswerMessages()

@@ -1,6 +1,6 @@
 // Part of the stand-in for the ERP's REST server: an inventory document (inflow, outflow, transfer,
-// goods request) as its screens and its print read it: its lines with their article's fields, its
-// head with the names of the related records, and the lines' document number.
+// goods request, transport guide) as its screens and its print read it: its lines with their
+// article's fields, its head with the names of the related records, and the lines' document number.
 using System.Linq;
 using System.Text.Json.Nodes;
 
@@ -22,7 +22,7 @@ namespace sam3_server
             string part = d.Key?[0].Split('.')[0];
             var head = part == null ? null : res[part] as JsonObject ?? (res[part] as JsonArray)?.FirstOrDefault() as JsonObject;
             foreach (var l in res.Select(p => p.Value).OfType<JsonArray>().SelectMany(x => x.OfType<JsonObject>()))
-                foreach (var (line, num) in new[] { ("dtrn_num", "htrn_num"), ("pedd_num", "pedh_num") })
+                foreach (var (line, num) in new[] { ("dtrn_num", "htrn_num"), ("pedd_num", "pedh_num"), ("guiad_numero", "guiah_numero") })
                     if (l.ContainsKey(line) && Store.Num(l[line]) == 0) l[line] = (head ?? l)[num]?.DeepClone();
             return Answer.Json(res);
         }
