@@ -22,7 +22,7 @@ runner=tests/bin/Debug/xunit.console.exe
 export SAM3_PRINTOUT="$work/printout"
 # A native crash ends Mono at once with its report: the native backtrace it would take through a forked debugger
 # hangs when the crash holds the allocator's lock (seen on Arm). The time limit ends any other hang; a whole run
-# takes 16 to 22 minutes on two cores.
+# takes 16 to 25 minutes on two cores.
 export MONO_DEBUG=no-gdb-backtrace
 rm -f tests/TestResults/results.xml
 set +e
