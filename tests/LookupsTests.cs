@@ -64,16 +64,14 @@ namespace sam3_tests
         private static async Task Post(object record, string srv, string task)
             => Assert.True((await clscom.Api_Post(record, srv, task, "esnuevo=0", true)).valido, task);
 
-        private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
-
         /// <summary>Answers the open/save file dialog the screen shows by typing the file's full path.</summary>
         private static async Task FileDialog(string path)
         {
             Form Dialog() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") && f.Visible);
             await Until(() => Dialog() != null, "diálogo de archivo");
             var d = Dialog();
-            All(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            All(d).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+            Ui.Controls(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Ui.Controls(d).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
         }
 
         private static SamServer.mod_inv_articulos Articulo(string code, string name, decimal price) => new SamServer.mod_inv_articulos

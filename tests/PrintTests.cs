@@ -63,9 +63,7 @@ namespace sam3_tests
         /// and the program's messages.</summary>
         private static string Shown()
             => "\n ventanas: " + X11.Titles()
-            + "\n programas de impresión: " + string.Join(", ", Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(p => p.All(char.IsDigit))
-                .Select(p => { try { return File.ReadAllText("/proc/" + p + "/cmdline").Contains("melvario_printclient") ? p + " " + File.ReadAllText("/proc/" + p + "/stat").Split(')')[1].Split(' ')[1] : null; } catch (IOException) { return null; } })
-                .Where(p => p != null).DefaultIfEmpty("ninguno"))
+            + "\n programas de impresión: " + string.Join(", ", Ui.PrintPrograms().Select(p => p.Id + " " + p.State).DefaultIfEmpty("ninguno"))
             + "\n mensajes: " + string.Join(" | ", Ui.Messages);
 
         /// <summary>The preview's print button (the second of its toolbar), as the user clicks it,

@@ -124,7 +124,7 @@ namespace sam3_tests
                 var f = await OpenScreen(main, item, form);
                 Click(f, "cmd_nuevo");
                 // the editor's defaults are set once its init answer is in (its combos select their first row)
-                await Ui.Until(() => Ui.Open(editor) is Form e && AllControls(e).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "editor " + editor);
+                await Ui.Until(() => Ui.Open(editor) is Form e && Ui.Controls(e).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "editor " + editor);
                 var d = Ui.Open(editor);
                 Fill(d, fields);
                 Click(d, "cmd_grabar");
@@ -210,7 +210,7 @@ namespace sam3_tests
                 var main = await Ui.SignIn();
                 var f = await OpenScreen(main, item, form);
                 // the screen's lists are loaded once its init answer is in (its combos select their first row)
-                await Ui.Until(() => AllControls(f).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "pantalla cargada");
+                await Ui.Until(() => Ui.Controls(f).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "pantalla cargada");
                 if (first != null) Click(f, first);
                 Fill(f, fields);
                 var save = f.Controls.Find("cmd_grabar", true).FirstOrDefault() ?? Ui.Find<Control>(f, "cmd_procesar");
@@ -242,7 +242,7 @@ namespace sam3_tests
                 d.Close();
                 f = await OpenScreen(main, "mnu_fact_mant_cupones", "fact_mant_cupones");
                 Click(f, "cmd_nuevo");
-                await Ui.Until(() => Ui.Open("fact_mant_cupones_data") is Form e && AllControls(e).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "editor de cupones");
+                await Ui.Until(() => Ui.Open("fact_mant_cupones_data") is Form e && Ui.Controls(e).OfType<C1.Win.C1List.C1Combo>().All(c => c.SelectedIndex >= 0), "editor de cupones");
                 var c2 = Ui.Open("fact_mant_cupones_data");
                 Fill(c2, "txt_campania=VERANO;txt_descripcion=VERANO");
                 Ui.Find<CheckBox>(c2, "switch_clientincluir").Checked = true;
@@ -350,12 +350,7 @@ namespace sam3_tests
         }
 
         private static bool Listed(Form f, string text)
-            => AllControls(f).OfType<C1FlexGrid>().Any(g => Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed)
+            => Ui.Controls(f).OfType<C1FlexGrid>().Any(g => Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed)
                 .Any(r => Enumerable.Range(0, g.Cols.Count).Any(c => g[r, c]?.ToString() == text)));
-
-        static System.Collections.Generic.IEnumerable<Control> AllControls(Control c)
-        {
-            foreach (Control x in c.Controls) { yield return x; foreach (var y in AllControls(x)) yield return y; }
-        }
     }
 }

@@ -88,12 +88,8 @@ namespace sam3_tests
                 {
                     // What the screens still wait for from the stand-in comes in first: its continuation may start
                     // a screen's clock (after the test closed the screen).
-                    var quiet = DateTime.Now;
-                    for (var end = DateTime.Now.AddSeconds(10); DateTime.Now < end && DateTime.Now < quiet.AddMilliseconds(300); Thread.Sleep(10))
-                    {
+                    for (Task settled = Settled(firstMs: 0); !settled.IsCompleted; Thread.Sleep(10))
                         try { Application.DoEvents(); } catch (Exception ex) { error = error ?? ex; }
-                        if (OpenRequests() > 0) quiet = DateTime.Now;
-                    }
                     timer.Stop();
                     // Neither closing nor disposing stops a form's own timers (a clock that its FormClosed stops only
                     // when it runs before the clock starts): they are stopped here, or they tick into the next test
@@ -104,6 +100,9 @@ namespace sam3_tests
                         {
                             foreach (var field in f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Where(x => x.FieldType == typeof(System.Windows.Forms.Timer)))
                                 ((System.Windows.Forms.Timer)field.GetValue(f))?.Stop();
+                            // A menu's drop-downs are windows of their own, which outlive its window.
+                            foreach (ToolStrip strip in Controls(f).OfType<ToolStrip>())
+                                foreach (var drop in All(strip.Items).OfType<ToolStripDropDownItem>().Where(i => i.HasDropDownItems).ToList()) drop.DropDown.Dispose();
                             f.Dispose();
                         }
                         catch { }
@@ -119,14 +118,25 @@ namespace sam3_tests
         /// <summary>Closes the print programs the test started (melvario_printclient.exe, processes of their own), as its end does.</summary>
         public static void ClosePrintPrograms()
         {
-            int me = System.Diagnostics.Process.GetCurrentProcess().Id;
-            foreach (var p in System.Diagnostics.Process.GetProcesses())
+            foreach (var (id, _) in PrintPrograms())
+                try { System.Diagnostics.Process.GetProcessById(id).Kill(); }
+                catch { }
+        }
+
+        /// <summary>The print programs this process started, with their state as /proc writes it (R running, S waiting).</summary>
+        public static List<(int Id, string State)> PrintPrograms()
+        {
+            string me = System.Diagnostics.Process.GetCurrentProcess().Id.ToString();
+            var found = new List<(int, string)>();
+            foreach (string dir in System.IO.Directory.GetDirectories("/proc"))
                 try
                 {
-                    if (System.IO.File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("melvario_printclient")
-                        && System.IO.File.ReadAllText("/proc/" + p.Id + "/stat").Split(')')[1].Split(' ')[2] == me.ToString()) p.Kill();
+                    string[] stat = System.IO.File.ReadAllText(dir + "/stat").Split(')')[1].Split(' ');
+                    if (System.IO.File.ReadAllText(dir + "/cmdline").Contains("melvario_printclient") && stat[2] == me)
+                        found.Add((int.Parse(System.IO.Path.GetFileName(dir)), stat[1]));
                 }
                 catch { }
+            return found;
         }
 
         private static void AnswerMessages()
@@ -139,6 +149,9 @@ namespace sam3_tests
                 Find<Button>(f, button).PerformClick();
             }
         }
+
+        /// <summary>The controls inside a control, at any depth.</summary>
+        public static IEnumerable<Control> Controls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
 
         public static T Find<T>(Control parent, string name) where T : Control
             => (T)parent.Controls.Find(name, true).First();
@@ -206,7 +219,8 @@ namespace sam3_tests
             foreach (ToolStripItem item in items)
             {
                 yield return item;
-                if (item is ToolStripDropDownItem drop)
+                // An entry's drop-down is made on first asking: one with no entries is not asked for.
+                if (item is ToolStripDropDownItem drop && drop.HasDropDownItems)
                     foreach (ToolStripItem child in All(drop.DropDownItems)) yield return child;
             }
         }
