@@ -67,16 +67,18 @@ namespace sam3_tests
             + "\n mensajes: " + string.Join(" | ", Ui.Messages);
 
         /// <summary>The preview's print button (the second of its toolbar), as the user clicks it,
-        /// until the print-out named so is written.</summary>
+        /// each second until the print-out named so is written: a click is lost while the preview, named
+        /// as soon as its window is made, has yet to lay out its toolbar, which a busy machine takes seconds to do.</summary>
         internal static async Task<string> PrintFromPreview(string name)
         {
             uint preview = await Window("Vista preliminar");
-            for (int i = 0; i < 10 && !Files(name).Any(); i++)
+            Task<string> printed = PrintOut(name);
+            while (!printed.IsCompleted)
             {
-                await Task.Delay(1000);
                 X11.Click(preview, 66, 20);
+                await Task.WhenAny(printed, Task.Delay(1000));
             }
-            return await PrintOut(name);
+            return await printed;
         }
 
         [Fact]
