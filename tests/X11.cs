@@ -35,7 +35,6 @@ namespace sam3_tests
         [DllImport(Xcb)] private static extern IntPtr xcb_translate_coordinates_reply(IntPtr c, uint cookie, IntPtr error);
         [DllImport(Xcb)] private static extern uint xcb_send_event(IntPtr c, byte propagate, uint destination, uint mask, byte[] evt);
         [DllImport(Xcb)] private static extern int xcb_flush(IntPtr c);
-        [DllImport(Xcb)] private static extern int xcb_connection_has_error(IntPtr c);
         [DllImport("libc")] private static extern void free(IntPtr p);
 
         private static T With<T>(Func<IntPtr, T> body)
@@ -80,12 +79,7 @@ namespace sam3_tests
         });
 
         /// <summary>The titles of the windows on the screen, for a test that did not find the one it waited for.</summary>
-        internal static string Titles() => With(c =>
-        {
-            var windows = Children(c, Root(c)).ToList();
-            return string.Join(" | ", windows.Select(w => Title(c, w)).Where(t => t != "").Distinct())
-                + " (" + windows.Count + " ventanas, error de conexión " + xcb_connection_has_error(c) + ")";
-        });
+        internal static string Titles() => With(c => string.Join(" | ", Children(c, Root(c)).Select(w => Title(c, w)).Where(t => t != "").Distinct()));
 
         /// <summary>A left click at a point of the window, sent to the innermost window under it.</summary>
         internal static void Click(uint window, short x, short y) => With(c =>
