@@ -107,6 +107,11 @@ namespace sam3_tests
                         }
                         catch { }
                     s_seen.Clear();
+                    // Under Mono a font family finalized on the finalizer thread while this thread makes or measures
+                    // fonts corrupts the native heap (a "double free or corruption" abort, seen with plain Windows
+                    // Forms too): what the test's windows leave is finalized here, while this thread waits.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
                     ClosePrintPrograms();
                     done.Set();
                 }
