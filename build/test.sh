@@ -24,7 +24,7 @@ export SAM3_PRINTOUT="$work/printout"
 # hangs when the crash holds the allocator's lock (seen on Arm). The time limit ends any other hang; a whole run
 # takes 16 to 25 minutes on two cores.
 export MONO_DEBUG=no-gdb-backtrace
-# A nursery this size collects about once in five tests instead of eight times in each, so what the windows leave is
+# A nursery this size collects about once in four or five tests instead of 7 to 13 times in each, so what the windows leave is
 # finalized at a test's end (tests/Ui.cs) and seldom while the user-interface thread works (see the README).
 export MONO_GC_PARAMS=nursery-size=128m
 rm -f tests/TestResults/results.xml

@@ -107,9 +107,10 @@ namespace sam3_tests
                         }
                         catch { }
                     s_seen.Clear();
-                    // Under Mono a font family finalized on the finalizer thread while this thread makes or measures
-                    // fonts corrupts the native heap (a "double free or corruption" abort, seen with plain Windows
-                    // Forms too): what the test's windows leave is finalized here, while this thread waits.
+                    // Under Mono, fonts and font families finalized on the finalizer thread while this thread works
+                    // with controls and their fonts can corrupt the native heap (a "double free or corruption" abort,
+                    // seen with plain Windows Forms too): what the test's windows leave is finalized here, while this
+                    // thread waits.
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                     ClosePrintPrograms();
