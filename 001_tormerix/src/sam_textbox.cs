@@ -454,7 +454,8 @@ namespace tormerix
             set
             {
                 // Casing is applied here because CharacterCasing on the inner box only converts
-                // typed input. Setting Text to null throws at ToUpper, ToLower or Length.
+                // typed input. Setting Text to null clears the text.
+                if (value == null) value = "";
                 if (_CharacterCasing == CharacterCasing.Upper)
                 {
                     value = value.ToUpper();
@@ -577,7 +578,7 @@ namespace tormerix
             Rectangle rectAction = new Rectangle(Width - (actionBtnWidth + 1), 0, actionBtnWidth + 1, Height);
 
             // Draw back space of textbox and ( eventual) action button
-            helpers.DrawRect(Rendered, rectTextBox, BackColor);
+            helpers.DrawRect(Rendered, rectTextBox, (Enabled) ? _BackColor : _BackColorDisabled);
             // With no icon this rectangle is one pixel wide at the right edge and is painted in
             // the parent's colour.
             helpers.DrawRect(Rendered, rectAction, Parent?.BackColor ?? BackColor);
