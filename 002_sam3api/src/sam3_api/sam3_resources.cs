@@ -259,7 +259,7 @@ namespace sam3_api
                 rowdata.Append((rowdata.Length > 0 ? "\t" : "") + (value?.ToString()));
             }
 
-            Clipboard.SetText(rowdata.ToString());
+            if (rowdata.Length > 0) Clipboard.SetText(rowdata.ToString());
 
             // This first refresh repaints while copiedcell is filled, so the drawing code can show
             // the highlight. The delay, reset and second refresh then remove it again.
@@ -574,7 +574,7 @@ namespace sam3_api
             PromptBuilder pb2 = new PromptBuilder();
             // The prompt's voice is chosen from this culture, and SelectVoiceByHints above prefers
             // a female voice. The result depends on which voices are installed.
-            System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("ru-ES");
+            System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("es-ES");
             pb2.StartVoice(ci);
             pb2.AppendText(texto);
             pb2.AppendBreak();
