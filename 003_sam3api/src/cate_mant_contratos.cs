@@ -396,6 +396,7 @@ namespace sam3_api
                 LimpiarCampos();
 
                 txt_cliente.Enabled = false;
+                combo_sucursal.Enabled = false;
                 panel_datos.Visible = false;
                 panel_lista.Visible = true;
                 panel_comandos.Visible = true;
