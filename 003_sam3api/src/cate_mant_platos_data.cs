@@ -695,14 +695,17 @@ namespace sam3_api
 
                         grid_detalle.Col = grid_detalle.Cols["codigo"].Index;
                         Detalle_ResetLinea(row);
+                        Detalle_SumatoriaLinea();
                         return;
                     }
 
                     Detalle_ResetLinea(row);
+                    Detalle_SumatoriaLinea();
                     return;
                 }
 
                 Detalle_ResetLinea(row);
+                Detalle_SumatoriaLinea();
             }
             catch (Exception ex)
             {
