@@ -1165,7 +1165,7 @@ namespace sam3_api
         private async void cmd_modificar_Click(object sender, EventArgs e)
         {
             // Rejects the leading descriptive columns, which do not belong to a day.
-            if (GridLista.Row >= 1 && GridLista.Col > 4)
+            if (GridLista.Row >= 1 && GridLista.Col >= GridLista.Cols["tmpmenu_dia_01"].Index)
             {
                 int int_sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
                 int int_horario = Mycls.toint(GridLista[GridLista.Row, "tmpmenu_horario"]);
@@ -1324,7 +1324,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_agregar_Click(object sender, EventArgs e)
         {
-            if (GridLista.Row >= 1 && GridLista.Col > 4)
+            if (GridLista.Row >= 1 && GridLista.Col >= GridLista.Cols["tmpmenu_dia_01"].Index)
             {
                 int int_sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
                 int int_horario = Mycls.toint(GridLista[GridLista.Row, "tmpmenu_horario"]);
@@ -1457,7 +1457,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_eliminar_Click(object sender, EventArgs e)
         {
-            if (GridLista.Row >= 1 && GridLista.Col > 4)
+            if (GridLista.Row >= 1 && GridLista.Col >= GridLista.Cols["tmpmenu_dia_01"].Index)
             {
                 if (clscom.msgyesno("Confirme eliminación de comida seleccionada."))
                 {
@@ -1518,7 +1518,7 @@ namespace sam3_api
         /// </summary>
         private void cmd_comida_save_Click(object sender, EventArgs e)
         {
-            if (GridLista.Row >= 1 && GridLista.Col > 4)
+            if (GridLista.Row >= 1 && GridLista.Col >= GridLista.Cols["tmpmenu_dia_01"].Index)
             {
                 int int_sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
                 int int_horario = Mycls.toint(GridLista[GridLista.Row, "tmpmenu_horario"]);
@@ -1598,7 +1598,7 @@ namespace sam3_api
         /// </summary>
         private async void cmd_imp_dia_Click(object sender, EventArgs e)
         {
-            if (GridLista.Row >= 1 && GridLista.Col > 4)
+            if (GridLista.Row >= 1 && GridLista.Col >= GridLista.Cols["tmpmenu_dia_01"].Index)
             {
                 int int_sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
                 DateTime fecha = Mycls.todate(GridLista.Cols[GridLista.Col].UserData);
