@@ -490,8 +490,11 @@ namespace sam3_api
             {
                 // The list is reloaded only if the add dialog returns OK, so that new products
                 // appear.
-                GridLista_Cargar();
-                grid_lista.Focus();
+                if (!m_modificado || clscom.msgyesno("Precios han sido modificados al volver a cargar perderá dichos precios, desea continuar?"))
+                {
+                    GridLista_Cargar();
+                    grid_lista.Focus();
+                }
             }
             frm.Dispose();
         }
