@@ -455,6 +455,7 @@ namespace sam3_api
                             bool preciado = await EncontrarArticulo(e.Row);
                             if (!preciado)
                             {
+                                m_browsingprod = true;
                                 fact_lista_articulos artform = new fact_lista_articulos();
                                 artform.m_param_bodega = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
                                 artform.m_param_sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
