@@ -393,6 +393,7 @@ namespace sam3_api
             if (e.KeyEventArgs.Control == true && e.KeyEventArgs.KeyCode == Keys.V && Clipboard.ContainsText() == true)
             {
                 e.KeyEventArgs.Handled = true;
+                e.KeyEventArgs.SuppressKeyPress = true;
                 IncrementarBusqueda(Clipboard.GetText());
             }
 
