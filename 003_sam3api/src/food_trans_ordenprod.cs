@@ -434,10 +434,9 @@ namespace sam3_api
             {
                 try
                 {
-                    string _ie = grid_lista[grid_lista.Row, "htrn_ie"].ToString();
-                    Int32 _bod = Mycls.toint(grid_lista[grid_lista.Row, "htrn_bodega"]);
-                    Int64 _num = Mycls.tolng(grid_lista[grid_lista.Row, "htrn_num"]);
-                    clscom.Report_Init("srv_inv", "inv_trans_egresos_print", "ie=" + _ie + "&bod=" + _bod.ToString() + "&num=" + _num.ToString() + "&cost=1", "inv_trnhead", "", "", "");
+                    Int32 _bod = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
+                    Int64 _num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
+                    clscom.Report_Init("srv_inv", "inv_trans_pedidos_print", "bod=" + _bod.ToString() + "&num=" + _num.ToString() + "&cost=1", "inv_pedidosdet", "", "", "");
                     clscom.Report_PrintExt2("","",true,true);
                 }
                 catch (Exception exj) { clscom.msgerror_ex(exj); }
