@@ -426,7 +426,7 @@ namespace sam3_api
 			{
 				clscom.msgexcl("Usuario No autorizado.", "");
 			}
-			else if (!sam3_core.FormaExiste("food_trans_transformacion_data"))
+			else if (!sam3_core.FormaExiste("food_trans_transform_cons_data"))
 			{
 				food_trans_transform_cons_data winform = new food_trans_transform_cons_data();
 				winform.Transacc_Crear();
@@ -438,7 +438,7 @@ namespace sam3_api
 			else
 			{
 				clscom.msgexcl("Ya existe un comprobante en creación/modificación", "");
-				sam3_core.FormaEnfocarSiExiste("food_trans_ordenprod_data", this.MdiParent);
+				sam3_core.FormaEnfocarSiExiste("food_trans_transform_cons_data", this.MdiParent);
 			}
 		}
 
