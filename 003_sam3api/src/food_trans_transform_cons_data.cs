@@ -310,12 +310,14 @@ namespace sam3_api
                         ((Control)txt_observacion).Text = mod_inv_pedidoshead.pedh_concepto;
 
                         // Only article, description and quantity are restored here. The other
-                        // cells of these rows are not filled by this loop.
+                        // cells of these rows get their reset values and the row is marked valid.
                         foreach (mod_inv_pedidosdet item in list)
                         {
                             ((C1FlexGridBase)grid_consumos).AddItem(item.pedd_articulo);
+                            GridConsumos_ResetLinea(((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1);
                             ((C1FlexGridBase)grid_consumos)[((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1, "descripcion"] = item.art_descripcion;
                             ((C1FlexGridBase)grid_consumos)[((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1, "cantidad"] = item.pedd_cantidad;
+                            ((C1FlexGridBase)grid_consumos)[((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1, "valido"] = 1;
                         }
 
                         CreateSeriesDT();
@@ -1031,6 +1033,7 @@ namespace sam3_api
                 ((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value = Mycls.round(num2, m_config_decimalkilos);
                 ((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value = Mycls.round(num, 2);
                 ((C1.Win.C1Input.C1TextBox)txt_merma).Value = num2 - Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value), 2);
+                GridProduccion_SumatoriaLinea();
 
                 return true;
             }
@@ -1506,7 +1509,7 @@ namespace sam3_api
             if (((RowCol)((C1FlexGridBase)grid_produccion).Cols[col]).Visible)
             {
                 if (((C1FlexGridBase)grid_produccion).Cols[col].Name == "articulo"
-                    && ((C1FlexGridBase)grid_produccion)[row, "ordentip"].ToString() == ""
+                    && Mycls.isstrnullempty(((C1FlexGridBase)grid_produccion)[row, "ordentip"])
                     && Mycls.todec(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "cantidad"]) == decimal.Zero)
                 {
                     return true;
@@ -1591,7 +1594,7 @@ namespace sam3_api
                 for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; i++)
                 {
                     // This first pass builds two totals. num is the summed pound weight, which
-                    // goes to txt_produccion_kilos. temp is the sum of the weight × factor
+                    // is turned into kilos for txt_produccion_kilos. temp is the sum of the weight × factor
                     // products, rounded per line, which is the denominator for the cost shares.
                     if (((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "LBR" || ((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "KIL")
                     {
@@ -1651,13 +1654,14 @@ namespace sam3_api
                     }
                     ((C1FlexGridBase)grid_produccion)[j, "parcial"] = num8;
 
-                    ((C1FlexGridBase)grid_produccion)[j, "costo"] = Mycls.round(num8 / num6, 5);
+                    ((C1FlexGridBase)grid_produccion)[j, "costo"] = num6 != 0m ? Mycls.round(num8 / num6, 5) : 0m;
                     num4 += num8;
                 }
 
                 ((C1.Win.C1Input.C1TextBox)txt_produccion_totalcosto).Value = Mycls.round(num4, 2);
-                ((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value = Mycls.round(num, 2);
-                ((C1.Win.C1Input.C1TextBox)txt_merma).Value = Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value), 2) - num;
+                Decimal kilosprod = Mycls.round(num / 2.20462M, 2);
+                ((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value = kilosprod;
+                ((C1.Win.C1Input.C1TextBox)txt_merma).Value = Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value), 2) - kilosprod;
                 return true;
             }
             catch
