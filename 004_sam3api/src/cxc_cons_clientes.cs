@@ -225,7 +225,10 @@ namespace sam3_api {
                 e.SuppressKeyPress = true;
                 //copi contenido grid
                 if (grid_lista.Row > 0) {
-                    Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
+                    string celda = Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col]);
+                    if (!string.IsNullOrEmpty(celda)) {
+                        Clipboard.SetText(celda);
+                    }
                 }
             }
         }
