@@ -138,7 +138,7 @@ namespace sam3_api
                     m_lastsearch_string = txt_buscar.Text;
                     string estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
                     mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_cons_saldoscorte_lista", 
-                        "buscar=" + txt_buscar.Text
+                        "buscar=" + Uri.EscapeDataString(txt_buscar.Text)
                         + "&estado=" + estado
                         , true, e_servidor.local);
 
