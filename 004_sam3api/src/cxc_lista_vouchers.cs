@@ -139,6 +139,7 @@ namespace sam3_api
             int x = 0;
             // Keeps only the header row before refilling.
             grid_lista.Rows.Count = 1;
+            if (dt_saldos == null) return;
             foreach (DataRow row in (txt_buscar.Text != "" ? dt_saldos.Select(filtro) : dt_saldos.Rows.Cast<DataRow>().ToArray()))
             {
                 // A server row is listed only when no row of the document table matches it on suc,
