@@ -515,6 +515,7 @@ namespace sam3_api
                 {
                     txt_cuenta.Text = "";
                     txt_cuenta_desc.Text = "";
+                    last_cuenta = "";
                 }
             }
             else
