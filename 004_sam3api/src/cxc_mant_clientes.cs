@@ -406,9 +406,9 @@ namespace sam3_api
                     m_datclient_resumen = Mycls.toint(rsp["config"].First["DATCLIEN_RESUMEN"].ToString());
                     m_datclient_resupos = Mycls.toint(rsp["config"].First["DATCLIEN_RESUPOS"].ToString());
                     m_datclient_import = Mycls.toint(rsp["config"].First["DATCLIEN_IMPORT"].ToString());
-                    // The import button only becomes visible when DATCLIEN_IMPORT is 1, so F9
+                    // The import button only becomes visible when DATCLIEN_IMPORT is 1 or 2, so F9
                     // stays inert for any other value.
-                    if(m_datclient_import == 1) { cmd_importar.Visible = true; }
+                    if(m_datclient_import == 1 || m_datclient_import == 2) { cmd_importar.Visible = true; }
                 }
             }
             catch (Exception ex)
