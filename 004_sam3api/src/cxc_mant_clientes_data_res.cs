@@ -700,9 +700,9 @@ namespace sam3_api
                     }
                 }
 
-                // Index 0 is the blank persona row, so a persona must be picked. Gender is then
-                // required only for persona 1.
-                if (this.combo_persona.SelectedIndex <= 0)
+                // Index 0 is the blank persona row, so a persona must be picked unless the
+                // document is F. Gender is then required only for persona 1.
+                if (documento != "F" && this.combo_persona.SelectedIndex <= 0)
                 {
                     clscom.msgexcl("Por favor indique el tipo de persona (1 Natural - 2 Sociedad)", "");
                     this.combo_persona.Focus();
@@ -734,7 +734,7 @@ namespace sam3_api
                     return;
                 }
 
-                if (m_config_oblig_cell == 1 && this.txt_celular.Text.Trim()== "")
+                if (m_config_oblig_cell == 1 && (m_config_cellformat == 1 ? this.txt_celular.Text : this.txt_fax.Text).Trim()== "")
                 {
                     clscom.msgexcl("Celular de cliente es obligatorio.", "");
                     this.txt_celular.Focus();
