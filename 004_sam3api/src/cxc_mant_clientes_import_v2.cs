@@ -348,6 +348,9 @@ namespace sam3_api
                         if (grid_lista[i, "estado"].ToString() != "" && grid_lista[i, "estado"].ToString() != "[NUEVO]" && grid_lista[i, "estado"].ToString() != "" && grid_lista[i, "estado"].ToString() != "[NUEVO]")
                         {
                             clscom.msgerror("El cliente " + grid_lista[i, "nombre"].ToString() + " contiene un error, no se puede importar.");
+                            loadcircle.Stop();
+                            cmd_pegardata.Enabled = true;
+                            cmd_grabar.Enabled = true;
                             return;
                         }
                     }
