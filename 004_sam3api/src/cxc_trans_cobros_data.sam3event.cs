@@ -121,8 +121,10 @@ namespace sam3_api
 
                     // CONSULTA API Async
                     var par = await clscom.Api_Get("srv_efact", "efact_docsrecibidos_get", par1);
-                    // When the API call fails, nothing on the form changes apart from the controls
-                    // disabled above.
+                    // When the API call fails, nothing on the form changes apart from the branch
+                    // field disabled above, and the load button is enabled again for a retry. A
+                    // loaded retention keeps it disabled, as typed documents and payments do.
+                    cmd_cargarxml.Enabled = !par.valido;
                     if (par.valido)
                     {
                         JObject root_grid = JsonConvert.DeserializeObject<JObject>(par.content);
