@@ -24,6 +24,7 @@ namespace sam3_api
 
         private long last_cliente;
         private DateTime m_fechacierre_clientes;
+        private bool m_columnas_seteadas = false;
         private void cxc_trans_cobros_Load(object sender, EventArgs e)
         {
             loadcircle.Stop();
@@ -87,9 +88,6 @@ namespace sam3_api
             {
                 cmd_auditoria.Visible = true;
             }
-
-            // Runs after the first load so the column setup applies to the bound columns.
-            sam3_core.GridSeteaColumnas(grid_lista.Cols["cupauth_cliente_nom"].Index, grid_lista);
 
             grid_lista.Focus();
         }
@@ -268,6 +266,13 @@ namespace sam3_api
                     grid_lista.DataSource = jsonResultado.Tables["cxc_cuposauth"];
                     label_registros.Text = jsonResultado.Tables["config"].Rows[0]["registros"].ToString();
 
+                    // Runs after the first load so the column setup applies to the bound columns.
+                    if (!m_columnas_seteadas && grid_lista.Cols["cupauth_cliente_nom"] != null)
+                    {
+                        sam3_core.GridSeteaColumnas(grid_lista.Cols["cupauth_cliente_nom"].Index, grid_lista);
+                        m_columnas_seteadas = true;
+                    }
+
                     // Position is restored only when asked, and only if the old row indexes still
                     // fall inside the new row count; row 0 is the header, so only values above 1
                     // are restored.
@@ -420,7 +425,7 @@ namespace sam3_api
                             string concepto = aprobform.txt_motivo.Text;
                             string scontent2 = "suc=" + xsuc.ToString() +
                                               "&num=" + xnum.ToString() +
-                                              "&concepto=" + concepto; 
+                                              "&concepto=" + Uri.EscapeDataString(concepto); 
                             mod_apiresp xurl1 = await clscom.Api_Post( "",  "srv_cxc", "cxc_trans_cuposauth_data_aprob", scontent2, true, e_servidor.local);
                             if (xurl1.valido)
                             {
