@@ -431,7 +431,7 @@ namespace sam3_api
                 // typed commission, so a commission of 4.00 on a 150.00 voucher stores 2.67. That
                 // percentage is rounded, so recomputing the commission from it may differ by a
                 // cent.
-                decimal prccom = Mycls.round((vrcom / voucher) * 100, 2);
+                decimal prccom = voucher != 0 ? Mycls.round((vrcom / voucher) * 100, 2) : 0;
                 grid_lotes[grid_lotes.Row, "prccomision"] = prccom;
                 grid_lotes[grid_lotes.Row, "parcial"] = voucher - vrcom;
                 decimal ret_fte = Mycls.todec(grid_lotes[grid_lotes.Row, "retfte"]);
