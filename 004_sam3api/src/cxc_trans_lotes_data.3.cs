@@ -361,9 +361,9 @@ namespace sam3_api
 
 					decimal tprc = 0;
 					string tpago = "";
-					// The rate is built into the filter text with ToString(), so the decimal
-					// separator of the current culture ends up in the DataTable expression.
-					DataRow[] ttp = dt_tippagos.Select("cxctp_tiporet='R' AND (cxctp_valor>=" + (prc_fte - (decimal).05).ToString() + " AND cxctp_valor<=" + (prc_fte + (decimal).05).ToString() + ")");
+					// The rate is built into the filter text with the invariant culture, so the
+					// DataTable expression always uses a dot as decimal separator.
+					DataRow[] ttp = dt_tippagos.Select("cxctp_tiporet='R' AND (cxctp_valor>=" + (prc_fte - (decimal).05).ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND cxctp_valor<=" + (prc_fte + (decimal).05).ToString(System.Globalization.CultureInfo.InvariantCulture) + ")");
 					if (ttp.Length > 0)
 					{
 						tpago = ttp[0]["cxctp_abrv"].ToString();
@@ -411,7 +411,7 @@ namespace sam3_api
 
 					decimal tprc = 0;
 					string tpago = "";
-					DataRow[] ttp = dt_tippagos.Select("cxctp_tiporet='I' AND (cxctp_valor>=" + (prc_iva - (decimal).05).ToString() + " AND cxctp_valor<=" + (prc_iva + (decimal).05).ToString() + ")");
+					DataRow[] ttp = dt_tippagos.Select("cxctp_tiporet='I' AND (cxctp_valor>=" + (prc_iva - (decimal).05).ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND cxctp_valor<=" + (prc_iva + (decimal).05).ToString(System.Globalization.CultureInfo.InvariantCulture) + ")");
 					if (ttp.Length > 0)
 					{
 						tpago = ttp[0]["cxctp_abrv"].ToString();
