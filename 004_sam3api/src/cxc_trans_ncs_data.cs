@@ -525,7 +525,7 @@ namespace sam3_api
                 {
                     if (m_estado == e_estado.e_estado_modificar)
                     {
-                        mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_nds_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true, (e_servidor)1);
+                        mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true, (e_servidor)1);
                     }
 
                     cxc_trans_ncs fx = (cxc_trans_ncs)sam3_core.FormaGetObj("cxc_trans_ncs");
@@ -886,6 +886,10 @@ namespace sam3_api
                 {
                     e.Cancel = true;
                 }
+                else
+                {
+                    last_abono = Mycls.todec(grid_detalle[e.Row, "apagar"]);
+                }
             }
             catch { }
         }
@@ -912,6 +916,7 @@ namespace sam3_api
                         e.Cancel = true;
 
                         grid_detalle[grid_detalle.Row, "apagar"] = last_abono;
+                        GridDetalle_Sumatoria();
                         clscom.msgexcl("Valor de abono no es correcto.", "");
                     }
                 }
@@ -992,7 +997,7 @@ namespace sam3_api
                             {
                                 if (xx > 0)
                                 {
-                                    grid_detalle.AddItem("DOCUMENTO");
+                                    grid_detalle.AddItem("DOCUMENTO", yy + xx);
                                 }
 
                                 grid_detalle[yy + xx, "suc"] = ret.return_sucursal;
