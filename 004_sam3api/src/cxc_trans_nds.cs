@@ -401,6 +401,7 @@ namespace sam3_api
                 try
                 {
                     int xapro = 0;
+                    int xrow = grid_lista.Row;
 
                     string tipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "not_sucursal"]);
@@ -441,9 +442,9 @@ namespace sam3_api
                             // reloading the whole list.
                             if (procesado is true)
                             {
-                                grid_lista[grid_lista.Row, "not_anulado"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = System.Drawing.Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = System.Drawing.Color.Black;
+                                grid_lista[xrow, "not_anulado"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = System.Drawing.Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = System.Drawing.Color.Black;
                             }
                         }
                         anulform.Dispose();
