@@ -157,8 +157,8 @@ namespace sam3_api
             }
 
             // Controls are re-enabled on success, failure or exception, so the form is never left
-            // locked after a request.
-            this.cmd_procesar.Enabled = true;
+            // locked after a request; the process button follows the UpdateCierre rule.
+            this.UpdateCierre();
             this.combo_accion.Enabled = true;
             this.txt_cierreactual.Enabled = true;this.txt_periodo_final.Enabled = true;
             this.loadcircle.Stop();this.combo_accion.Focus();
