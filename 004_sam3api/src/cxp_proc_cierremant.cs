@@ -145,9 +145,9 @@ namespace sam3_api
                     clscom.msgerror_ex(ex, "", "");
                 }
                 // These are restored whether the call succeeded, failed or threw, so the dialog
-                // never stays locked after an error; UpdateCierre has already set Procesar, and
-                // this line overrides it.
-                cmd_procesar.Enabled = true;
+                // never stays locked after an error; Procesar follows the same closing state
+                // that UpdateCierre uses.
+                cmd_procesar.Enabled = m_procesado == 1;
                 txt_cierreactual.Enabled = true;
                 txt_periodo_final.Enabled = true;
                 loadcircle.Stop();
