@@ -232,7 +232,12 @@ namespace sam3_api
                             {
                                 IniciarProceso(false);
                                 timer_percent.Enabled = false;
+                                procesando = false;
                             }
+                        }
+                        else
+                        {
+                            timer_percent.Enabled = true;
                         }
                     }
                 }
@@ -282,7 +287,7 @@ namespace sam3_api
             {
                 // The flag stops a new status request while the previous await is still pending:
                 // the timer fires every 2000 ms regardless of how long the server takes. If the
-                // request throws, the flag stays true and later ticks do nothing.
+                // request throws, the flag is cleared after the error is shown.
                 if (this.m_procesando == false)
                 {
                     this.m_procesando = true;
@@ -323,6 +328,7 @@ namespace sam3_api
             catch (Exception ex)
             {
                 clscom.msgerror_ex(ex, "", "");
+                this.m_procesando = false;
             }
         }
 
