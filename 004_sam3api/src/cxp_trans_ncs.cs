@@ -384,7 +384,7 @@ namespace sam3_api
             {
                 try
                 {
-                    int m_anulada = 0;
+                    int m_anulada = Mycls.toint(grid_lista[grid_lista.Row, "not_anulada"]);
                     string m_tipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
                     long m_numero = Mycls.tolng(grid_lista[grid_lista.Row, "not_numero"]);
                     DateTime m_fecha = Mycls.todate(grid_lista[grid_lista.Row, "not_fecha"]);
