@@ -728,13 +728,14 @@ namespace sam3_api
                             timer_percent.Enabled = false;
                         }
                     }
-                    // The flag is cleared only after a poll completes, so the next tick can poll
-                    // again.
+                    // The flag is cleared after a poll completes, or in the catch when it throws, so the
+                    // next tick can poll again.
                     m_procesando = false;
                 }
             }
             catch (Exception ex)
             {
+                m_procesando = false;
                 clscom.msgerror_ex(ex);
             }
         }
