@@ -14,6 +14,7 @@ namespace sam3_api
         private sam3_apiclass clscom = new sam3_apiclass();
         private e_estado m_estado = e_estado.e_estado_none;
         private bool pendiente = false;
+        private mod_ban_bancoctas m_cuenta = null;
 
         #region ClassConstructor
 
@@ -250,6 +251,7 @@ namespace sam3_api
                         // Only the first row of ban_bancoctas is read; the call is keyed by a
                         // single account.
                         var obj = JsonConvert.DeserializeObject<mod_ban_bancoctas>(jo["ban_bancoctas"].First.ToString());
+                        m_cuenta = obj;
 
                         txt_cta_banco.Text = obj.bancta_cuenta;
                         txt_descripcion.Text = obj.bancta_descripcion;
@@ -441,10 +443,10 @@ namespace sam3_api
                 oe.bancta_saldo_anterior = Mycls.todec(txt_saldoini.Value);
                 oe.bancta_saldo_actual = Mycls.todec(txt_saldoini.Value);
                 oe.bancta_fecha_inicio = Mycls.todate(txt_fechaarranque.Value);
-                // The last reconciliation date is always recomputed from the start date, one month
+                // While the start date is editable, the last reconciliation date is recomputed from the start date, one month
                 // back to that month's end; a start date of 15/03 gives 28/02 or 29/02 in a leap
-                // year. Any value shown in txt_ultconciliacion is not sent.
-                oe.bancta_ult_conciliacion = Mycls.dateendofmonth(Mycls.todate(txt_fechaarranque.Value).AddMonths(-1));
+                // year. Otherwise the recorded date of the edited account is kept.
+                oe.bancta_ult_conciliacion = (m_estado == e_estado.e_estado_crear || txt_fechaarranque.Enabled) ? Mycls.dateendofmonth(Mycls.todate(txt_fechaarranque.Value).AddMonths(-1)) : m_cuenta.bancta_ult_conciliacion;
                 oe.bancta_chequera = Mycls.toint(combo_chequera.Columns[1].CellValue(combo_chequera.SelectedIndex));
                 oe.bancta_diferido = 0;
                 oe.bancta_imp_beneficiario = 1;
