@@ -138,11 +138,11 @@ namespace sam3_api
                     // Row 0 is the fixed header row, so index 1 is the first data row and is never
                     // restored explicitly. A saved position past the end of a shorter list is
                     // dropped.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                     {
                         grid_lista.TopRow = lasttoprow;
                     }
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                     {
                         grid_lista.Row = lastrow;
                     }
