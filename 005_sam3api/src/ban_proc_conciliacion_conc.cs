@@ -1069,14 +1069,21 @@ namespace sam3_api
                     // int.
                     var source = br.ReadBytes(Mycls.toint(xfs.Length));
                     string file64 = Convert.ToBase64String(source);
-                    var rs = await clscom.Api_Post(file64, "srv_ban", "ban_proc_conciliacion_import", "");
-                    if (rs.valido)
+                    try
                     {
-
-                        using (StreamWriter outputFile = new StreamWriter("D:\\temp\\estadocuenta.txt"))
+                        var rs = await clscom.Api_Post(file64, "srv_ban", "ban_proc_conciliacion_import", "");
+                        if (rs.valido)
                         {
-                            await outputFile.WriteAsync(rs.content);
+
+                            using (StreamWriter outputFile = new StreamWriter("D:\\temp\\estadocuenta.txt"))
+                            {
+                                await outputFile.WriteAsync(rs.content);
+                            }
                         }
+                    }
+                    catch (Exception ex)
+                    {
+                        clscom.msgerror_ex(ex, "", "");
                     }
                 }
             }
