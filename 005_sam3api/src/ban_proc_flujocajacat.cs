@@ -93,7 +93,7 @@ namespace sam3_api
             this.combo_comprobante.AddItem("EGRESOS BANCARIOS;CH");
             this.combo_comprobante.AddItem("DEPOSITOS;DP");
             this.combo_comprobante.AddItem("NOTAS DE DEBITO;ND");
-            this.combo_comprobante.AddItem("NOTAS DE CREDITO;ND");
+            this.combo_comprobante.AddItem("NOTAS DE CREDITO;NC");
             this.combo_comprobante.AddItem("EGRESOS DE CAJA;EG");
             this.combo_comprobante.AddItem("INGRESOS DE CAJA;IN");
             this.combo_comprobante.Splits[0].DisplayColumns[0].Width = 60;
