@@ -408,10 +408,7 @@ namespace sam3_api
 
             if (m_tipopago == "1")
             { //Sin proveedor
-                if (Mycls.tolng(txt_proveedor.Value) == 0)
-                {
-                    txt_proveedor_nombre.Enabled = true;
-                }
+                txt_proveedor_nombre.Enabled = true;
                 cmd_pagos.Visible = false;
             }
             else if (m_tipopago == "2" || m_tipopago == "6")
