@@ -189,6 +189,7 @@ namespace sam3_api
 			{
 				if (!GridDetalle_IsColModifiable(e.Col))
 					e.Cancel = true;
+				last_abono = Mycls.todec(grid_pagos[e.Row, "apagar"]);
 			}
 			catch
 			{
@@ -200,6 +201,7 @@ namespace sam3_api
 			if (e.Col == grid_pagos.Cols["apagar"].Index)
 				if (Mycls.todec(grid_pagos[grid_pagos.Row, "apagar"]) <= Mycls.todec(grid_pagos[grid_pagos.Row, "saldo"]))
 				{
+					m_edited = true;
 					GridDetalle_Sumatoria();
 					if (grid_pagos.Row == grid_pagos.Rows.Count - 1)
 						GridDetalle_AgregarLinea(0);
