@@ -255,7 +255,8 @@ namespace sam3_api
 
         /// <summary>
         /// Employee lookup is awaited, so the rest runs after the search returns. From then on it
-        /// writes to grid_pagos.Row, not e.Row. A found employee fills name, branch and type "ANT",
+        /// writes to the edited row wherever it now sits, and does nothing if that row was removed.
+        /// A found employee fills name, branch and type "ANT",
         /// marks the row valid and, only the first time, assigns a new line id. A miss clears the
         /// whole row.
         /// </summary>
@@ -263,26 +264,36 @@ namespace sam3_api
         {
             if (e.Col == grid_pagos.Cols["empleado"].Index)
             {
+                C1.Win.C1FlexGrid.Row fila = grid_pagos.Rows[e.Row];
                 mod_rol_empleados_mini x = await clscom.Search_Empleado(grid_pagos[e.Row, "empleado"], false, false, 0, true);
+
+                int row = fila.Index;
+                if (row < 1)
+                {
+                    return;
+                }
 
                 if (x.encontrado == 1)
                 {
-                    grid_pagos[grid_pagos.Row, "referencia"] = x.empl_nombre_comp;
-                    grid_pagos[grid_pagos.Row, "suc"] = x.empl_sucursal;
-                    grid_pagos[grid_pagos.Row, "tipo"] = "ANT";
-                    grid_pagos[grid_pagos.Row, "valido"] = 1;
-                    if (Mycls.toint(grid_pagos[grid_pagos.Row, "lineaid"]) == 0)
+                    grid_pagos[row, "referencia"] = x.empl_nombre_comp;
+                    grid_pagos[row, "suc"] = x.empl_sucursal;
+                    grid_pagos[row, "tipo"] = "ANT";
+                    grid_pagos[row, "valido"] = 1;
+                    if (Mycls.toint(grid_pagos[row, "lineaid"]) == 0)
                     {
-                        grid_pagos[grid_pagos.Row, "lineaid"] = m_last_lineaid + 1;
+                        grid_pagos[row, "lineaid"] = m_last_lineaid + 1;
                         m_last_lineaid += 1;
                     }
 
-                    grid_pagos.Select(grid_pagos.Row, grid_pagos.Cols["suc"].Index);
+                    if (row == grid_pagos.Row)
+                    {
+                        grid_pagos.Select(row, grid_pagos.Cols["suc"].Index);
+                    }
                 }
                 else
                 {
-                    grid_pagos[e.Row, "empleado"] = 0;
-                    GridDetalle_ResetLinea(e.Row);
+                    grid_pagos[row, "empleado"] = 0;
+                    GridDetalle_ResetLinea(row);
                 }
                 m_edited = true;
             }
