@@ -246,6 +246,10 @@ namespace sam3_api
                 {
                     e.Cancel = true;
                 }
+                else
+                {
+                    last_abono = Mycls.todec(grid_pagos[e.Row, "apagar"]);
+                }
 
             }
             catch
@@ -275,6 +279,7 @@ namespace sam3_api
                     // A rejected amount is put back to the value held in last_abono rather than
                     // left as typed.
                     grid_pagos[grid_pagos.Row, "apagar"] = last_abono;
+                    GridDetalle_Sumatoria();
                     clscom.msgexcl("Valor de abono no es correcto.", "");
                 }
             }
@@ -511,8 +516,8 @@ namespace sam3_api
 
         private bool GridDetalle_IsColModifiable(int col)
         {
-            // tipodoc can be edited only on a row without a document number. A visible column on a
-            // valid row is locked, and every other case returns false too.
+            // tipodoc can be edited only on a row without a document number. On a valid row only the
+            // visible apagar column can be edited, and every other case returns false.
             if (grid_pagos.Cols[col].Name == "tipodoc" && Mycls.tolng(grid_pagos[grid_pagos.Row, "numerosam"]) == 0)
             {
                 return true;
@@ -521,7 +526,7 @@ namespace sam3_api
             {
                 if (Mycls.todec(grid_pagos[grid_pagos.Row, "valido"]) == 1)
                 {
-                    return false;
+                    return grid_pagos.Cols[col].Name == "apagar";
                 }
             }
 
