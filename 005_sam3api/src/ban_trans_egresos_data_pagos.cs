@@ -210,6 +210,10 @@ namespace sam3_api
                 {
                     e.Cancel = true;
                 }
+                else
+                {
+                    last_abono = Mycls.todec(grid_pagos[e.Row, "apagar"]);
+                }
             }
             catch
             {
@@ -236,10 +240,10 @@ namespace sam3_api
                 else
                 {
                     e.Cancel = true;
-                    // Restores last_abono on rejection. This form only ever sets last_abono in its
-                    // initializer, so the restored value here is zero unless other code assigns
-                    // it.
+                    // Restores last_abono on rejection. last_abono holds the amount the row had
+                    // when the edit started.
                     grid_pagos[grid_pagos.Row, "apagar"] = last_abono;
+                    GridDetalle_Sumatoria();
                     clscom.msgexcl("Valor de abono no es correcto.", "");
                 }
             }
