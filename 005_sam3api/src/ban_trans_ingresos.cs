@@ -303,14 +303,14 @@ namespace sam3_api
                 cmd_actualizar.Enabled = false;
                 label_registros.Text = "...";
                 // Every filter field is sent whatever the range mode, and the server decides which
-                // ones apply from rango. Values are concatenated into the query string as typed.
-                string parametros = "banco=" + txt_banco.Text;
+                // ones apply from rango. Typed text values are escaped before going into the query string.
+                string parametros = "banco=" + Uri.EscapeDataString(txt_banco.Text);
                 parametros += "&rango=" + rango;
                 // Dates are sent as yyyy-MM-dd so they do not depend on the display format. For
                 // example, 05/03/2024 on screen is sent as 2024-03-05.
                 parametros += "&fecha1=" + f1.ToString("yyyy-MM-dd") + "&fecha2=" + f2.ToString("yyyy-MM-dd");
                 parametros += "&num1=" + txt_numero1.Text.ToString() + "&num2=" + txt_numero2.Text.ToString();
-                parametros += "&papeleta=" + txt_papeleta.Text.Trim()+ "&buscar=" + txt_buscar.Text.Trim();
+                parametros += "&papeleta=" + Uri.EscapeDataString(txt_papeleta.Text.Trim())+ "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
 
 
                 mod_apiresp rc_api0 = await clscom.Api_Get("srv_ban", "ban_trans_ingresos_lista", parametros, true);
