@@ -272,9 +272,9 @@ namespace sam3_api
                     m_browsing = true;
                     // The annexe kind depends on the account. A code whose first digit is 4 or
                     // more uses cost centres, type "1" uses customers and type "3" uses employees.
-                    // Any other account gets no lookup at all. An empty "cuenta" would make
-                    // Substring throw here.
-                    if (Mycls.toint(grid_detalle[grid_detalle.Row, "cuenta"].ToString().Substring(0, 1)) >= 4)
+                    // Any other account gets no lookup at all. An empty "cuenta" skips the
+                    // cost-centre check.
+                    if (grid_detalle[grid_detalle.Row, "cuenta"].ToString() != "" && Mycls.toint(grid_detalle[grid_detalle.Row, "cuenta"].ToString().Substring(0, 1)) >= 4)
                     {
                         // centro de costos
                         mod_cont_centcostos arg_cont_centcostos = clscom.Lista_ContCentrosDT(dt_centros);
@@ -321,7 +321,7 @@ namespace sam3_api
 
                     // Only accounts whose first digit is 4 or more take a branch. For the rest, F5
                     // on "suc" is swallowed and does nothing.
-                    if (Mycls.toint(grid_detalle[grid_detalle.Row, "cuenta"].ToString().Substring(0, 1)) >= 4)
+                    if (grid_detalle[grid_detalle.Row, "cuenta"].ToString() != "" && Mycls.toint(grid_detalle[grid_detalle.Row, "cuenta"].ToString().Substring(0, 1)) >= 4)
                     {
                         m_browsing = true;
                         mod_mant_sucursales_mini arg_mant_sucursales = clscom.Lista_SucursalesDT(dt_sucursales);
