@@ -1021,6 +1021,9 @@ namespace sam3_api
 
         private async void cmd_grabar_Click(System.Object sender, System.EventArgs e)
         {
+            grid_detalle.FinishEditing();
+            txt_valor.UpdateValueWithCurrentText();
+            Detalle_Sumatoria();
             if (VerificarAlGrabar() == false)
                 return;
             if (clscom.msgyesno("Grabar transacción en curso?", "") == false)

@@ -1125,6 +1125,9 @@ namespace C1.Win.C1FlexGrid
             _editor.Bounds = r;
         }
 
+        // Ends editing of the current cell, keeping the typed value. False when it does not fit the column.
+        public bool FinishEditing() => FinishEditing(false);
+
         // Ends editing: stores the editor's value (unless cancel) and raises AfterEdit. False when the value does not fit the column.
         private bool FinishEditing(bool cancel)
         {

@@ -211,6 +211,13 @@ namespace C1.Win.C1Input
             if (!_editing) RefreshText();
         }
 
+        // Reads the typed text into Value now, as leaving the box would.
+        public bool UpdateValueWithCurrentText()
+        {
+            if (IsTyped && _dirty) Commit();
+            return true;
+        }
+
         internal void RefreshText()
         {
             if (!IsTyped || DisplayFormat == null || EditFormat == null) return;
