@@ -354,7 +354,7 @@ namespace sam3_api
             // Tag holds the last confirmed register code, so the lookup runs only when the typed
             // text differs from it; an unknown code clears the code, its description and the Tag
             // together.
-            if (txt_caja.Tag.ToString() != txt_caja.Text)
+            if (Convert.ToString(txt_caja.Tag) != txt_caja.Text)
             {
 
                 mod_caja_cuentas_mini res;
