@@ -258,6 +258,7 @@ namespace sam3_api
                     txt_sucursal_desc.Text = cabecera[0].suc_descripcion;
                     txt_numero.Value = cabecera[0].cajcont_numero;
                     txt_caja.Text = cabecera[0].cajcont_caja;
+                    txt_caja.Tag = txt_caja.Text;
                     txt_caja_desc.Text = cabecera[0].caja_descripcion;
                     txt_fecha.Value = cabecera[0].cajcont_fecha;
                     txt_concepto.Text = cabecera[0].cajcont_observacion;
