@@ -483,6 +483,7 @@ namespace sam3_api
                 try
                 {
                     int procesado = 0;
+                    int fila = grid_lista.Row;
                     string transacc_tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
                     long transacc_numero = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     DateTime valor_fecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -519,18 +520,21 @@ namespace sam3_api
 
                             // On success the row is marked voided and repainted locally instead of
                             // reloading the list, so the position is kept. The Focus and Highlight
-                            // styles are set too, because the row is still selected.
-                            if (procesado == 1)
+                            // styles are set too when the row is still selected.
+                            if (procesado == 1 && fila < grid_lista.Rows.Count && grid_lista[fila, "banh_tipo"].ToString() == transacc_tipo && Mycls.tolng(grid_lista[fila, "banh_numero"]) == transacc_numero)
                             {
-                                grid_lista[grid_lista.Row, "banh_anulada"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = System.Drawing.Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = System.Drawing.Color.Black;
+                                grid_lista[fila, "banh_anulada"] = 1;
+                                grid_lista.Rows[fila].StyleNew.BackColor = System.Drawing.Color.Pink;
+                                grid_lista.Rows[fila].StyleNew.ForeColor = System.Drawing.Color.Black;
 
-                                grid_lista.Styles.Focus.BackColor = System.Drawing.Color.Pink;
-                                grid_lista.Styles.Focus.ForeColor = System.Drawing.Color.Black;
+                                if (grid_lista.Row == fila)
+                                {
+                                    grid_lista.Styles.Focus.BackColor = System.Drawing.Color.Pink;
+                                    grid_lista.Styles.Focus.ForeColor = System.Drawing.Color.Black;
 
-                                grid_lista.Styles.Highlight.BackColor = System.Drawing.Color.Pink;
-                                grid_lista.Styles.Highlight.ForeColor = System.Drawing.Color.Black;
+                                    grid_lista.Styles.Highlight.BackColor = System.Drawing.Color.Pink;
+                                    grid_lista.Styles.Highlight.ForeColor = System.Drawing.Color.Black;
+                                }
                             }
                         }
 
