@@ -359,6 +359,7 @@ namespace sam3_api
                 {
                     frmfuente.GridLista_Cargar(true);
                 }
+                m_edited = false;
                 Close();
             }
         }
