@@ -260,6 +260,10 @@ namespace sam3_api
                             this.timer_percent.Enabled = false;
                         }
                     }
+                    else
+                    {
+                        this.timer_percent.Enabled = true;
+                    }
                 }
             }
             catch (Exception ex)
@@ -394,7 +398,7 @@ namespace sam3_api
             {
                 // The timer keeps ticking every 2000 ms while the awaited status call is pending,
                 // so this flag makes later ticks do nothing until the current check ends. If the
-                // call throws, the reset below is skipped and the flag stays true, so no later
+                // call throws, the catch below clears the flag once the error is shown, so a later
                 // tick polls again.
                 if (m_procesando == false)
                 {
@@ -435,6 +439,7 @@ namespace sam3_api
             catch (Exception ex)
             {
                 clscom.msgerror_ex(ex);
+                m_procesando = false;
             }
         }
 
