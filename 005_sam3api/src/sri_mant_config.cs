@@ -205,6 +205,11 @@ namespace sam3_api
             sam3_core.KeysProcessEvent(sender, e, true);
         }
 
+        private void EventoSimple_TextChanged(object sender, EventArgs e)
+        {
+            m_edited = true;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -303,6 +308,7 @@ namespace sam3_api
             txt_contadorid.VerticalAlign = VerticalAlignEnum.Middle;
             txt_contadorid.WordWrap = false;
             txt_contadorid.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_contadorid.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // C1Label2
             // 
@@ -339,6 +345,7 @@ namespace sam3_api
             txt_replegalid.VerticalAlign = VerticalAlignEnum.Middle;
             txt_replegalid.WordWrap = false;
             txt_replegalid.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_replegalid.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // C1Label9
             // 
@@ -374,6 +381,7 @@ namespace sam3_api
             txt_correo.VerticalAlign = VerticalAlignEnum.Middle;
             txt_correo.WordWrap = false;
             txt_correo.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_correo.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // C1Label8
             // 
@@ -410,6 +418,7 @@ namespace sam3_api
             txt_fax.VerticalAlign = VerticalAlignEnum.Middle;
             txt_fax.WordWrap = false;
             txt_fax.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_fax.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // C1Label7
             // 
@@ -446,6 +455,7 @@ namespace sam3_api
             txt_telefono.VerticalAlign = VerticalAlignEnum.Middle;
             txt_telefono.WordWrap = false;
             txt_telefono.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_telefono.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // C1Label5
             // 
@@ -482,6 +492,7 @@ namespace sam3_api
             txt_direccion.VerticalAlign = VerticalAlignEnum.Middle;
             txt_direccion.WordWrap = false;
             txt_direccion.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_direccion.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // combo_tipoid
             // 
@@ -511,6 +522,7 @@ namespace sam3_api
             combo_tipoid.Size = new Size(113, 20);
             combo_tipoid.TabIndex = 6;
             combo_tipoid.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            combo_tipoid.TextChanged += new EventHandler(EventoSimple_TextChanged);
             combo_tipoid.PropBag = resources.GetString("combo_tipoid.PropBag");
             // 
             // C1Label4
@@ -547,6 +559,7 @@ namespace sam3_api
             txt_id.VerticalAlign = VerticalAlignEnum.Middle;
             txt_id.WordWrap = false;
             txt_id.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_id.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // label_nombres
             // 
@@ -583,6 +596,7 @@ namespace sam3_api
             txt_razonsocial.VerticalAlign = VerticalAlignEnum.Middle;
             txt_razonsocial.WordWrap = false;
             txt_razonsocial.KeyDown += new KeyEventHandler(EventoSimple_KeyDown);
+            txt_razonsocial.TextChanged += new EventHandler(EventoSimple_TextChanged);
             // 
             // label_numero
             // 
