@@ -138,10 +138,11 @@ namespace sam3_api
 				loadcircle.Stop();
 				if (respuesta.valido)
 				{
+					try
+					{
 					DataSet ds = JsonConvert.DeserializeObject<DataSet>(respuesta.content);
 					// Only the first row of the "reporte" table is used; an empty table throws
-					// here, and because this handler has no try/catch the exception escapes the
-					// async void method.
+					// here, and the catch below reports the exception.
 					string XmlStr = clscom.UnCompressString(ds.Tables["reporte"].Rows[0]["xmlstr"].ToString());
 					SaveFileDialog save = new SaveFileDialog();
 					save.RestoreDirectory = true;
@@ -154,6 +155,11 @@ namespace sam3_api
 						sw.Write(XmlStr);
 						sw.Close();
 						clscom.msginfo("Archivo XML ha sido exportado.");
+					}
+					}
+					catch (Exception ext)
+					{
+						clscom.msgerror_ex(ext);
 					}
 				}
 			}
