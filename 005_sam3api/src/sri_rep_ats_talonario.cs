@@ -105,6 +105,8 @@ namespace sam3_api
 
         private void cmd_imprimir_Click(System.Object sender, System.EventArgs e)
         {
+            if (combo_periodo.SelectedIndex < 0)
+                return;
             loadcircle.Start();
             // The button stays disabled while the report prints so a repeated F10 or click cannot
             // start a second job.
