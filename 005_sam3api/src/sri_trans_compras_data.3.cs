@@ -368,7 +368,7 @@ namespace sam3_api
                         }
                         campo_error = true;
                     }
-                    else if ((Mycls.datediff("D", Mycls.todate(this.txt_ret1_fecha.Value), Mycls.todate(this.txt_fechaemision.Value)) > 30) | (Mycls.todate(this.txt_ret1_fecha.Value) < Mycls.todate(this.txt_fechaemision.Value)))
+                    else if ((Mycls.datediff("D", Mycls.todate(this.txt_fechaemision.Value), Mycls.todate(this.txt_ret1_fecha.Value)) > 30) | (Mycls.todate(this.txt_ret1_fecha.Value) < Mycls.todate(this.txt_fechaemision.Value)))
                     {
                         this.txt_ret1_fecha.BackColor = System.Drawing.Color.FromArgb(0xff, 0xdf, 0xdf);
                         verificaciones = verificaciones + "Fecha de comprobante de retención fuera del rango permido." + Environment.NewLine;
