@@ -325,6 +325,14 @@ namespace sam3_api
                         grid_reembolsos.Select(row + 1, 0);
                     }
                 }
+                else
+                {
+                    if (row_estado == 1)
+                    {
+                        grid_reembolsos.RemoveItem(row);
+                        grid_reembolsos.AddItem("");
+                    }
+                }
             }
             else
             {
