@@ -74,6 +74,7 @@ namespace sam3_api
         {
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
             sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
+            m_timer_descarga.Enabled = false;
         }
         private void efact_trans_docsemitidos_data_KeyDown(object sender, KeyEventArgs e)
         {
@@ -251,6 +252,12 @@ namespace sam3_api
             try
             {
                 var apiresp = await clscom.Api_Get("srv_efact", "efact_recib_proc_descargar", "", false);
+
+                if (this.IsDisposed || !this.IsHandleCreated)
+                {
+                    m_ejecutando = false;
+                    return;
+                }
 
                 if (apiresp.valido)
                 {
