@@ -208,7 +208,7 @@ namespace sam3_api
             combo_persona.ClearItems();
             // Row 0 is a blank placeholder meaning no persona type chosen. cmd_grabar_Click relies
             // on index 0 (or less) to detect a missing type for passports.
-            combo_persona.AddItem(";0");
+            combo_persona.AddItem(";;0");
             combo_persona.AddItem("01 PERSONA NATURAL;P;1");
             combo_persona.AddItem("02 SOCIEDADES;S;2");
             // The code columns are hidden so only the description shows. The save code still reads
