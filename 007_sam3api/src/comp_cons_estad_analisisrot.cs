@@ -385,8 +385,15 @@ namespace sam3_api
                         this.Lista_Cargar();
 
                     }
-                    // This unlock is inside the try, so an exception in the post leaves
-                    // m_procesando true and the buttons disabled until the form is reopened.
+                }
+                catch (Exception ex)
+                {
+                    this.clscom.msgerror_ex(ex);
+                }
+                finally
+                {
+                    // This unlock runs in finally, so the buttons are enabled again even when the
+                    // post throws.
                     loadcircle.Stop();
                     this.m_procesando = false;
                     this.cmd_procesar.Enabled = true;
@@ -394,10 +401,6 @@ namespace sam3_api
                     this.cmd_nuevo.Enabled = true;
                     this.cmd_modificar.Enabled = true;
                     this.cmd_eliminar.Enabled = true;
-                }
-                catch (Exception ex)
-                {
-                    this.clscom.msgerror_ex(ex);
                 }
             }
             else
