@@ -156,7 +156,7 @@ namespace sam3_api
         }
         /// <summary>
         /// Async handler. Each await can let other grid events run before the rest of the code
-        /// continues. The lines that follow an await use grid_detalle.Row, not e.Row, so they act
+        /// continues. Some lines that follow an await use grid_detalle.Row, not e.Row, so they act
         /// on whatever row is current when the call returns.
         /// </summary>
         private async void GridDetalle_AfterEdit(object sender, C1.Win.C1FlexGrid.RowColEventArgs e)
@@ -203,8 +203,8 @@ namespace sam3_api
                                 if (resultado.encontrado == 1)
                                 {
                                     encontrado = true;
-                                    grid_detalle[grid_detalle.Row, "articulo"] = resultado.art_codigo;
-                                    await Detalle_EncontrarArticulo(grid_detalle.Row, true);
+                                    grid_detalle[e.Row, "articulo"] = resultado.art_codigo;
+                                    await Detalle_EncontrarArticulo(e.Row, true);
                                 }
                                 m_browsingprod = false;
                             }
