@@ -141,10 +141,9 @@ namespace sam3_api
                     decimal ivaprc = Mycls.todec(grid_detalle[i, "iva_prc"]);
                     if (costoliq > 0)
                     {
-                        // Dividing by cantidad throws DivideByZeroException when a row has a
-                        // liquidation cost but zero quantity; the catch below then makes the whole
-                        // recalculation return false and leaves the screen totals partly updated.
-                        grid_detalle[i, "costo_final"] = Mycls.round((sub - descuento + costoliq) / cantidad, 4);
+                        // A row with a liquidation cost but zero quantity shows a final unit cost
+                        // of 0 until a quantity is entered.
+                        grid_detalle[i, "costo_final"] = cantidad != 0 ? Mycls.round((sub - descuento + costoliq) / cantidad, 4) : 0;
                         m_es_import = true;
                     }
                     string ret_code = grid_detalle[i, "ret_code"].ToString();
@@ -333,9 +332,9 @@ namespace sam3_api
                     }
                     else
                     {
-                        // An unknown code is reset to 0, but the previous iva_prc is left in the
-                        // cell.
+                        // An unknown code is reset to 0 along with its percentage.
                         grid_detalle[row, "iva_code"] = 0;
+                        grid_detalle[row, "iva_prc"] = 0;
                         clscom.msgerror("Código de IVA no válido.", "");
                     }
                 }
