@@ -26,7 +26,7 @@ namespace sam3_api
 
                 // Only "MERC" articles are classed as goods. Every other type, including an empty
                 // one, becomes a service.
-                if ((grid_detalle)[row, "tipoart"].ToString() == "MERC") { (grid_detalle)[row, "categoria"] = "BIEN"; }
+                if (Convert.ToString((grid_detalle)[row, "tipoart"]) == "MERC") { (grid_detalle)[row, "categoria"] = "BIEN"; }
                 else { (grid_detalle)[row, "categoria"] = "SERV"; }
 
                 (grid_detalle)[row, "sucursal"] = 0;
