@@ -179,7 +179,7 @@ public partial class comp_trans_compras_data : Form
 											// action 'A' and category 'S' or 'A', taking the
 											// lowest iva_numero. If no code matches, the line
 											// keeps code 0 and rate 0.
-											DataRow[] ivas = dt_ivas.Select("iva_valor=" + detalle.efrecd_ivaprc + " AND iva_accion='A' AND (iva_categoria='S' OR iva_categoria='A')", "iva_numero ASC");
+											DataRow[] ivas = dt_ivas.Select("iva_valor=" + detalle.efrecd_ivaprc.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND iva_accion='A' AND (iva_categoria='S' OR iva_categoria='A')", "iva_numero ASC");
 											if (ivas.Length != 0)
 											{
 												grid_detalle[grid_detalle.Rows.Count - 1, "iva_code"] = Mycls.toint(ivas[0]["iva_numero"]);
