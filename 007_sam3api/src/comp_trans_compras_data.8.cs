@@ -43,7 +43,7 @@ namespace sam3_api
             // type is chosen; without one, an authorization alone is rejected below.
             if (lintcomp > 0)
             {
-                if (txt_autorizacion.Text.Length == 10 && txt_autorizacion.Text.Length == 49 && lintcomp != 19)
+                if (txt_autorizacion.Text.Length != 10 && txt_autorizacion.Text.Length != 49 && lintcomp != 19)
                 {
                     clscom.msgexcl("Autorización especificada no es válida", "");
                     txt_autorizacion.Focus();
