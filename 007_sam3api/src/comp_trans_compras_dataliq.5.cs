@@ -379,7 +379,7 @@ namespace sam3_api
         /// <summary>
         /// Resolves the VAT code to its rate as of the document date. The rate must have started on
         /// or before that date and must either not have ended or end on or after it. An unknown
-        /// code is reset to 0. Note that its previous rate stays in iva_prc.
+        /// code is reset to 0 and its rate is cleared.
         /// </summary>
         private void Detalle_EncontrarIva(int row)
         {
@@ -402,6 +402,7 @@ namespace sam3_api
                     else
                     {
                         grid_detalle[row, "iva_code"] = 0;
+                        grid_detalle[row, "iva_prc"] = 0;
                         clscom.msgerror("Código de IVA no válido.", "");
                     }
                 }
@@ -624,6 +625,12 @@ namespace sam3_api
                         m_proveedor_tdoc = proveedor.prov_tdoc;
                         m_proveedor_doc = proveedor.prov_ruc;
                         CargarComprobantes();
+                    }
+                    else
+                    {
+                        txt_proveedor_nombre.Text = "";
+                        m_proveedor_tdoc = "";
+                        m_proveedor_doc = "";
                     }
                 }
                 else
