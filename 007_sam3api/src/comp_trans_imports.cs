@@ -388,19 +388,19 @@ namespace sam3_api
 				mod_apiresp apiresp = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_verifica", txtsend, true, e_servidor.local);
 				if (apiresp.valido)
 				{
-					mod_comp_compra_head xdato = (mod_comp_compra_head)JsonConvert.DeserializeObject(apiresp.content, typeof(mod_comp_compra_head), this.clscom.ApiSettingNullable());
+					mod_comp_ordenhead xdato = (mod_comp_ordenhead)JsonConvert.DeserializeObject(apiresp.content, typeof(mod_comp_ordenhead), this.clscom.ApiSettingNullable());
 					if (xdato != null)
 					{
-						if (xdato.comph_anulado == 1)
+						if (xdato.ordenh_anulado == 1)
 						{
 							this.clscom.msgerror("Transacción no puede ser modificada por encontrarse anulada.", "");
 							return;
 						}
 						// The edit lock blocks other users. An administrator may open a record
 						// even while another user is editing it.
-						if (xdato.comph_modificando == 1 && xdato.comph_usermod != sam3_core.m_usersession.usuario && sam3_core.m_usersession.usuario_administrador != 1)
+						if (xdato.ordenh_modificando == 1 && xdato.ordenh_usermod != sam3_core.m_usersession.usuario && sam3_core.m_usersession.usuario_administrador != 1)
 						{
-							this.clscom.msgerror("Transacción no puede ser modificada por encontrarse ya en modificación por el usuario " + xdato.comph_usermod + ".", "");
+							this.clscom.msgerror("Transacción no puede ser modificada por encontrarse ya en modificación por el usuario " + xdato.ordenh_usermod + ".", "");
 							return;
 						}
 					}
