@@ -142,8 +142,8 @@ namespace sam3_api
                 // the same row keeps the current text.
                 if (e.NewRange.r1 != e.OldRange.r1)
                 {
-                    // The indexer returns null for an empty cell, and ToString on it then throws.
-                    txt_partida_desc.Text = grid_detalle[e.NewRange.r1, "arancel_desc_corta"].ToString();
+                    // The indexer returns null for an empty cell, which Convert.ToString turns into an empty string.
+                    txt_partida_desc.Text = Convert.ToString(grid_detalle[e.NewRange.r1, "arancel_desc_corta"]);
                 }
             }
         }
