@@ -736,7 +736,7 @@ namespace sam3_api
 
                     if (numero > 0)
                     {
-                        inv_trans_egresos_ver f = (inv_trans_egresos_ver)sam3_core.FormaGetObj("inv_trans_ingresosvarios_ver");
+                        inv_trans_egresos_ver f = (inv_trans_egresos_ver)sam3_core.FormaGetObj("inv_trans_egresos_ver");
                         if (f == null)
                         {
                             f = new inv_trans_egresos_ver();
