@@ -142,6 +142,8 @@ namespace sam3_api
                                 if (cta_mini.cta_auxiliar != "A")
                                 {
                                     clscom.msgerror("Solo cuentas de tipo auxiliar son permitidas.", "");
+                                    grid_detalle[e.Row, "articulo"] = m_detalle_last_articulo;
+                                    grid_detalle.Select(grid_detalle.Row, grid_detalle.Cols["articulo"].Index);
                                 }
                                 else
                                 {
@@ -217,7 +219,7 @@ namespace sam3_api
                             grid_detalle[e.Row, "anexo"] = 0;
                         }
                     }
-                    else if (Mycls.toint(grid_detalle[grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
+                    else if (grid_detalle[grid_detalle.Row, "articulo"].ToString() != "" && Mycls.toint(grid_detalle[grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
                     {
                         if (clscom.Search_ContCentrosDT(dt_centros, grid_detalle[e.Row, "anexo"], true).encontrado != 1)
                         {
