@@ -281,8 +281,9 @@ namespace sam3_api
                     }
                     else
                     {
-                        // Unknown codes are reset to 0, but iva_prc keeps its previous value here.
+                        // Unknown codes are reset to 0, along with iva_prc.
                         grid_detalle[row, "iva_code"] = 0;
+                        grid_detalle[row, "iva_prc"] = 0;
                         clscom.msgerror("Código de IVA no válido.", "");
                     }
                 }
