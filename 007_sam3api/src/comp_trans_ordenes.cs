@@ -424,17 +424,17 @@ namespace sam3_api
                 if (apir.valido)
                 {
                     //declarar objeto que me servirá para leer mi JSon
-                    mod_comp_compra_head ordenh = JsonConvert.DeserializeObject<mod_comp_compra_head>(apir.content, clscom.ApiSettingNullable());
+                    mod_comp_ordenhead ordenh = JsonConvert.DeserializeObject<mod_comp_ordenhead>(apir.content, clscom.ApiSettingNullable());
                     if (ordenh != null)
                     {
-                        if (ordenh.comph_anulado == 1)
+                        if (ordenh.ordenh_anulado == 1)
                         {
                             clscom.msgerror("Transacción no puede ser modificada por encontrarse anulada.");
                             return;
                         }
-                        else if (ordenh.comph_modificando == 1 && ordenh.comph_usermod != sam3_core.m_usersession.usuario && sam3_core.m_usersession.usuario_administrador != 1)
+                        else if (ordenh.ordenh_modificando == 1 && ordenh.ordenh_usermod != sam3_core.m_usersession.usuario && sam3_core.m_usersession.usuario_administrador != 1)
                         {
-                            clscom.msgerror("Transacción no puede ser modificada por encontrarse ya en modificación por el usuario " + ordenh.comph_usermod + ".");
+                            clscom.msgerror("Transacción no puede ser modificada por encontrarse ya en modificación por el usuario " + ordenh.ordenh_usermod + ".");
                             return;
                         }
                     }
