@@ -197,10 +197,13 @@ namespace sam3_api
                     int bodega = Mycls.toint(grid_lista[grid_lista.Row, "dtrn_bodega"]);
                     long numero = Mycls.tolng(grid_lista[grid_lista.Row, "dtrn_num"]);
 
-                    // The lookup name differs from the class name. A window found under it is
-                    // shown as it is, without the selected warehouse and number.
-                    inv_trans_ingresos_ver forma = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresosvarios_ver");
-                    if (forma == null)
+                    // A window found under the lookup name is closed and reopened with the
+                    // selected warehouse and number.
+                    inv_trans_ingresos_ver forma = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
+                    if (forma != null)
+                    {
+                        forma.Close();
+                    }
                     {
                         forma = new inv_trans_ingresos_ver("I", bodega, numero, true);
                         forma.MdiParent = this.MdiParent;
