@@ -196,7 +196,7 @@ namespace sam3_api
                 int linea = Mycls.toint(combo_linea.Columns[1].CellValue(combo_linea.SelectedIndex));
                 int solostock = Mycls.toint(combo_solostock.Columns[1].CellValue(combo_solostock.SelectedIndex));
 
-                string loParams = "linea="+linea.ToString() +"&buscar=" + txt_buscar.Text + "&solostock="+ solostock.ToString();
+                string loParams = "linea="+linea.ToString() +"&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&solostock="+ solostock.ToString();
                 mod_apiresp salida = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_lista", loParams, true);
                 if (salida.valido == true)
                 {
@@ -308,7 +308,7 @@ namespace sam3_api
                 int linea = Mycls.toint(combo_linea.Columns[1].CellValue(combo_linea.SelectedIndex));
                 int solostock = Mycls.toint(combo_solostock.Columns[1].CellValue(combo_solostock.SelectedIndex));
 
-                string loParams = "linea=" + linea.ToString() + "&buscar=" + txt_buscar.Text + "&solostock=" + solostock.ToString();
+                string loParams = "linea=" + linea.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&solostock=" + solostock.ToString();
                 mod_apiresp salida = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_bajarxls", loParams, true);
                 if (salida.valido == true)
                 {
