@@ -184,7 +184,7 @@ namespace sam3_api
             // 
             cmd_ok.AccessibleRole = AccessibleRole.PushButton;
             cmd_ok.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            cmd_ok.DialogResult = DialogResult.OK;
+            cmd_ok.DialogResult = DialogResult.None;
             cmd_ok.ImageIcon = tormerix.SamIcon.ok;
             cmd_ok.Text = "Aceptar";
             cmd_ok.ShortCut = "ENTER";
