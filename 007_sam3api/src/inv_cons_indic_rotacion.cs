@@ -283,10 +283,11 @@ namespace sam3_api
                 clscom.msgerror_ex(ex, "Cargando data", "");
             }
             loadcircle.Stop();
-            // The buttons are re-enabled even when loading failed, so the user can retry.
-            cmd_procesar.Enabled = true;
-            cmd_consultar.Enabled = true;
-            cmd_exportar.Enabled = true;
+            // The buttons are re-enabled even when loading failed, so the user can retry, unless
+            // a running calculation has locked the list.
+            cmd_procesar.Enabled = grid_lista.Enabled;
+            cmd_consultar.Enabled = grid_lista.Enabled;
+            cmd_exportar.Enabled = grid_lista.Enabled;
         }
 
         private void cmd_close_Click(object sender, EventArgs e)
@@ -447,8 +448,8 @@ namespace sam3_api
                         DataSet ds = JsonConvert.DeserializeObject<DataSet>(x.content);
                         grid_cierres.DataSource = ds.Tables["inv_cierres_det"];
                         
-                        // Totals are only written when there is at least one data row; with no
-                        // rows the total boxes keep the values of the previously viewed product.
+                        // Totals are written when there is at least one data row; with no rows
+                        // the total boxes are cleared.
                         if (grid_cierres.Rows.Count > 1)
                         {
                             decimal costof = 0;
@@ -459,16 +460,16 @@ namespace sam3_api
                             decimal constot = 0;
                             decimal canttrn = 0;
                             decimal consdias = 0;
-                            // Sums every close row from 1, skipping the header. The daily minimum,
-                            // average and maximum columns are added up like the others, so with
-                            // two closes of 3 and 5 the shown average is 8, not 4.
+                            // Sums every close row from 1, skipping the header. The daily minimum
+                            // and maximum columns keep the lowest and highest value, and the daily
+                            // average column is averaged over the closes.
                             for (int i = 1; i <= grid_cierres.Rows.Count - 1; i++)
                             {
                                 costof += Mycls.todec(grid_cierres[i, "cierre_tcosteo"]);
                                 costos += Mycls.todec(grid_cierres[i, "cierre_conscostmes"]);
-                                consmin += Mycls.todec(grid_cierres[i, "cierre_consmindiar"]);
+                                consmin = i == 1 ? Mycls.todec(grid_cierres[i, "cierre_consmindiar"]) : Math.Min(consmin, Mycls.todec(grid_cierres[i, "cierre_consmindiar"]));
                                 consprom += Mycls.todec(grid_cierres[i, "cierre_consmeddiar"]);
-                                consmax += Mycls.todec(grid_cierres[i, "cierre_consmaxdiar"]);
+                                consmax = i == 1 ? Mycls.todec(grid_cierres[i, "cierre_consmaxdiar"]) : Math.Max(consmax, Mycls.todec(grid_cierres[i, "cierre_consmaxdiar"]));
                                 constot += Mycls.todec(grid_cierres[i, "cierre_constotmes"]);
                                 canttrn += Mycls.todec(grid_cierres[i, "cierre_conscanttrn"]);
                                 consdias += Mycls.todec(grid_cierres[i, "cierre_consdias"]);
@@ -476,13 +477,24 @@ namespace sam3_api
                             txt_totalcostofinal.Value = costof;
                             txt_totalconscost.Value = costos;
                             txt_minimo.Value = consmin;
-                            txt_promedio.Value = consprom;
+                            txt_promedio.Value = consprom / (grid_cierres.Rows.Count - 1);
                             txt_maximo.Value = consmax;
                             txt_total.Value = constot;
                             txt_canttrn.Value = canttrn;
                             txt_dias.Value = consdias;
 
                             grid_cierres.Col = 0;
+                        }
+                        else
+                        {
+                            txt_totalcostofinal.Value = 0m;
+                            txt_totalconscost.Value = 0m;
+                            txt_minimo.Value = 0m;
+                            txt_promedio.Value = 0m;
+                            txt_maximo.Value = 0m;
+                            txt_total.Value = 0m;
+                            txt_canttrn.Value = 0m;
+                            txt_dias.Value = 0m;
                         }
 
                         grid_cierres.Focus();
@@ -866,14 +878,14 @@ namespace sam3_api
                         }
                     }
 
-                    // If the request throws, this reset is skipped and the flag stays set, so
-                    // later ticks do nothing.
+                    // If the request throws, the flag is reset after the error is shown.
                     m_procesando = false;
                 }
             }
             catch (Exception ex)
             {
                 clscom.msgerror_ex(ex, "", "");
+                m_procesando = false;
             }
 
         }
