@@ -104,11 +104,16 @@ namespace sam3_api
 
             // The search timer is started only after the first load attempt, so its ticks cannot
             // compete with the initial list request.
-            m_timer_search.Enabled = true;
+            if (!this.IsDisposed)
+            {
+                m_timer_search.Enabled = true;
+            }
         }
 
         private void inv_cons_kardexstock_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Stop();
+            m_timer_search.Dispose();
             //guardando posicion y configuracion
             if (this.WindowState != System.Windows.Forms.FormWindowState.Minimized)
             {
@@ -332,7 +337,11 @@ namespace sam3_api
                 // Row 0 is the header, so copying to the clipboard needs a data row selected.
                 if (grid_lista.Row > 0)
                 {
-                    Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
+                    string m_texto = Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col]);
+                    if (!string.IsNullOrEmpty(m_texto))
+                    {
+                        Clipboard.SetText(m_texto);
+                    }
                 }
                 return;
             }
