@@ -724,13 +724,14 @@ namespace sam3_api
                 else
                 {
                     inv_trans_ingresos_ver frm = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
-                    if (frm == null)
+                    if (frm != null)
                     {
-                        // The incoming viewer only receives the transaction data through its
-                        // constructor, when a new instance is created.
-                        frm = new inv_trans_ingresos_ver(m_ie, m_bod, m_numero, false);
-                        frm.MdiParent = sam3_core.m_mainform;
+                        frm.Close();
                     }
+                    // The incoming viewer only receives the transaction data through its
+                    // constructor, when a new instance is created.
+                    frm = new inv_trans_ingresos_ver(m_ie, m_bod, m_numero, false);
+                    frm.MdiParent = sam3_core.m_mainform;
                     frm.Show();
                     frm.Focus();
                 }
@@ -1015,11 +1016,12 @@ namespace sam3_api
                         else
                         {
                             inv_trans_ingresos_ver frm = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
-                            if (frm == null)
+                            if (frm != null)
                             {
-                                frm = new inv_trans_ingresos_ver(m_ie, m_bod, m_numero, false);
-                                frm.MdiParent = sam3_core.m_mainform;
+                                frm.Close();
                             }
+                            frm = new inv_trans_ingresos_ver(m_ie, m_bod, m_numero, false);
+                            frm.MdiParent = sam3_core.m_mainform;
                             frm.Show();
                             frm.Focus();
                         }
