@@ -721,8 +721,8 @@ namespace sam3_api
 		/// <summary>
 		/// Polls the server every 2 seconds for the process whose id is held in label_pid.
 		/// m_procesando keeps overlapping ticks from sending a second status request while one is
-		/// still awaited. If the awaited call throws, the catch runs before the flag is reset, so
-		/// m_procesando stays true and later ticks do nothing.
+		/// still awaited. If the awaited call throws, the catch reports the error and then resets
+		/// m_procesando, so later ticks keep polling.
 		/// </summary>
 		private async void timer_percent_Tick(object sender, System.EventArgs e)
 		{
@@ -765,6 +765,7 @@ namespace sam3_api
 			catch (Exception ex)
 			{
 				clscom.msgerror_ex(ex);
+				m_procesando = false;
 			}
 
 		}
