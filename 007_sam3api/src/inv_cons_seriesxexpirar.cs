@@ -330,8 +330,8 @@ namespace sam3_api {
                     long numero = Mycls.tolng(grid_series_movs[fr, "dtrnser_numero"]);
                     
                     // "E" rows open the issue document viewer and every other value opens the
-                    // receipt viewer. An open viewer is reused instead of creating a second
-                    // window.
+                    // receipt viewer. An open issue viewer is reused, and an open receipt viewer
+                    // is closed and replaced, so no second window is created.
                     if (grid_series_movs[fr, "dtrnser_ie"].ToString() == "E")
                     {
                         inv_trans_egresos_ver frm = (inv_trans_egresos_ver)sam3_core.FormaGetObj("inv_trans_egresos_ver");
@@ -347,10 +347,13 @@ namespace sam3_api {
                         frm.Focus();
                     } else {
                         inv_trans_ingresos_ver frm = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
-                        if (frm == null)
+                        if (frm != null)
+                        {
+                            frm.Close();
+                        }
                         {
                             // The receipt viewer gets its document only through the constructor,
-                            // when a new instance is created.
+                            // so a new instance is created for each document.
                             frm = new inv_trans_ingresos_ver(sTrn, bodega, numero, false);
                             frm.MdiParent = sam3_core.m_mainform;
                         }
