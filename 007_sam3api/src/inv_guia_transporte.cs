@@ -457,9 +457,10 @@ namespace sam3_api
                     grid_detalle[e.Row, "articulo"] = grid_detalle[e.Row, "articulo"].ToString().Replace(Mycls.Char(13), "");
                     grid_detalle[e.Row, "articulo"] = grid_detalle[e.Row, "articulo"].ToString().Replace(Mycls.Char(10), "");
 
-                    // The article lookup runs only when the code differs from the last one
-                    // processed.
-                    if (grid_detalle[e.Row, "articulo"].ToString() != last_producto)
+                    // The article lookup runs when the code differs from the last one processed,
+                    // or when the line has not been validated yet.
+                    if (grid_detalle[e.Row, "articulo"].ToString() != last_producto
+                            || Mycls.toint(grid_detalle[e.Row, "valido"]) != 1)
                     {
                         Detalle_EncontrarArticulo(e.Row);
                     }
