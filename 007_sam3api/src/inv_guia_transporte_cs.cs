@@ -343,6 +343,8 @@ namespace sam3_api
 					if (tipdata.facth_autorizacion.Trim() == "0000000000" && tipdata.facth_guia_numero > 0)
 					{
 						m_fact_guia_asignada = true;
+						txt_guia_autorizacion.Enabled = false;
+						txt_fecha.Focus();
 					}
 					txt_cliente.Value = tipdata.facth_cliente;
 					txt_cliente_nombre.Text = tipdata.facth_clientnombre;
