@@ -192,6 +192,13 @@ namespace sam3_api
             //para animacion de carga del listado
             loadcircle.Stop();
             m_bajando = false;
+
+            //ejecutar la recarga que quedó en cola durante esta carga
+            if (m_bajaencola)
+            {
+                m_bajaencola = false;
+                GridLista_Cargar(false);
+            }
         }
 
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
@@ -227,9 +234,8 @@ namespace sam3_api
                 if (m_config_searchonfly == 1)
                 {
                     // Only one load runs at a time. A key typed while a load is running sets
-                    // m_bajaencola instead. That queued reload only runs on the next key press
-                    // that finds m_bajando false, so after the last key of a burst the list can
-                    // lag behind the filter until another key arrives.
+                    // m_bajaencola instead, and that queued reload runs when the current load
+                    // ends, so the list follows the last key of a burst.
                     if (!m_bajando)
                     {
                         GridLista_Cargar(false);
