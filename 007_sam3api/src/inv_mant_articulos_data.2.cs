@@ -48,6 +48,13 @@ namespace sam3_api
                 return;
             }
 
+            if (this.combo_unidad.SelectedIndex < 0)
+            {
+                clscom.msgexcl("Debe seleccionar una unidad de medida.", "");
+                this.combo_unidad.Focus();
+                return;
+            }
+
             // Saving is disabled while the request is pending so a second click cannot post the
             // item twice; it is enabled again only on failure, because on success the form closes.
             this.cmd_grabar.Enabled = false;
