@@ -146,7 +146,7 @@ namespace sam3_api
 					// columns in the sheet are harmless.
 					foreach (ExcelRangeBase col in row)
 					{
-						switch (NombreColumna[col.Start.Column - 1].ToString().Trim().ToUpper())
+						switch ((NombreColumna[col.Start.Column - 1] ?? "").ToString().Trim().ToUpper())
 						{
 							case "CODIGO":
 								ent.art_codigo = col.Text.ToUpper();
@@ -325,7 +325,7 @@ namespace sam3_api
 					};
 					foreach (ExcelRangeBase col in row)
 					{
-						switch (NombreColumna[col.Start.Column - 1].ToString().Trim().ToUpper())
+						switch ((NombreColumna[col.Start.Column - 1] ?? "").ToString().Trim().ToUpper())
 						{
 							case "CODIGO":
 								ent.art_codigo = col.Text.ToUpper();
