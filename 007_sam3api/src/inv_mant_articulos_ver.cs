@@ -114,6 +114,9 @@ namespace sam3_api
                         txt_precio2.Value = xx.art_precio2;
                         txt_precio3.Value = xx.art_precio3;
                         txt_precio4.Value = xx.art_precio4;
+                        txt_conjunt_cant1.Value = Mycls.toint(ol_g0["configuracion"].First["ART_CONJCANT1"]);
+                        txt_conjunt_cant2.Value = Mycls.toint(ol_g0["configuracion"].First["ART_CONJCANT2"]);
+                        txt_conjunt_cant3.Value = Mycls.toint(ol_g0["configuracion"].First["ART_CONJCANT3"]);
                         txt_conjunt_prec1.Value = xx.art_conjunt_prec1;
                         txt_conjunt_prec2.Value = xx.art_conjunt_prec2;
                         txt_conjunt_prec3.Value = xx.art_conjunt_prec3;
