@@ -242,11 +242,11 @@ namespace sam3_api
                         // Row 0 is the header, so only data rows that still exist after the reload
                         // are restored. For example, if the old row was 7 and only 5 rows came
                         // back, the grid keeps its default position.
-                        if ((lasttoprow > 1) && (lasttoprow <= grid_lista.Rows.Count))
+                        if ((lasttoprow > 1) && (lasttoprow < grid_lista.Rows.Count))
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if ((lastrow > 1) && (lastrow <= grid_lista.Rows.Count))
+                        if ((lastrow > 1) && (lastrow < grid_lista.Rows.Count))
                         {
                             grid_lista.Row = lastrow;
                         }
