@@ -142,8 +142,8 @@ namespace sam3_api
                 {
                     // Row 0 is the header, so only rows above 1 are put back. A saved row of 1 is
                     // left to the grid's default after the rebind.
-                    if (toprow > 1 && toprow <= grid_lista.Rows.Count) { grid_lista.TopRow = toprow; }
-                    if (row > 1 && row <= grid_lista.Rows.Count) { grid_lista.Row = row; }
+                    if (toprow > 1 && toprow < grid_lista.Rows.Count) { grid_lista.TopRow = toprow; }
+                    if (row > 1 && row < grid_lista.Rows.Count) { grid_lista.Row = row; }
                 }
                 if (grid_lista.Rows.Count > 1)
                 {
