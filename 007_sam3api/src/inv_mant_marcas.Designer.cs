@@ -147,6 +147,8 @@ namespace sam3_api
 			txt_id.Value = 0;
 			txt_descripcion.Text = "";
 			txt_codigo.Text = "";
+			m_imagen = null;
+			m_imageneditada = 0;
 		}
 
 		private void cmd_nuevo_Click(object sender, EventArgs e)
