@@ -204,7 +204,12 @@ namespace sam3_api
                         {
                             IniciarProceso(false);
                             timer_percent.Enabled = false;
+                            procesando = false;
                         }
+                    }
+                    else
+                    {
+                        timer_percent.Enabled = true;
                     }
                 }
                 this.txt_fecha1.Focus();
@@ -254,8 +259,8 @@ namespace sam3_api
 			{
 				// m_procesando blocks a tick from starting a new status request while the previous
 				// awaited one is still pending; the 2000 ms interval can elapse during a slow
-				// call. If an exception escapes, the flag stays true and every later tick does
-				// nothing.
+				// call. If an exception escapes, the flag is cleared in the catch so a later tick
+				// can ask again.
 				if (this.m_procesando == false)
                 {
 					this.m_procesando = true;
@@ -294,6 +299,7 @@ namespace sam3_api
 			catch (Exception ex) 
 			{
 				clscom.msgerror_ex(ex, "", "");
+				this.m_procesando = false;
 			}
 		}
 		
