@@ -140,11 +140,11 @@ namespace sam3_api
                 int bodega = combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex).toint();
                 DateTime fechacorte = txt_fechacorte.Value.todate();
 
-                // Values are concatenated as typed and not URL-encoded, so a description
-                // containing '&' or '=' reaches the server split into extra parameters.
+                // Descriptions are URL-encoded, so a description containing '&' or '=' reaches
+                // the server as a single parameter value.
                 string pars = "rango=" + rango;
                 pars += "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                pars += "&desc1=" + txt_rango1_desc.Text.Trim() + "&desc2=" + txt_rango2_desc.Text.Trim();
+                pars += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
                 // The date goes to the server as yyyy-MM-dd and to the report header as
                 // dd/MM/yyyy; for 5 March 2024 that is "2024-03-05" and "05/03/2024".
                 pars += "&bod=" + bodega.ToString() + "&fecha=" + fechacorte.ToString("yyyy-MM-dd") + "&impcosto=1&limite=0";
