@@ -144,10 +144,10 @@ namespace sam3_api
                 DateTime FechaCorte = Mycls.todate(txt_fechacorte.Value);
                 string param = "rango=" + rangotipo; //LINEA O DESCRIPCION
                 param += "&linea1=" + txt_rango1.Value.ToString() +"&linea2=" + txt_rango2.Value.ToString();
-                param += "&desc1=" + txt_rango1_desc.Text.Trim() + "&desc2=" + txt_rango2_desc.Text.Trim();
+                param += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
                 // Dates go to the server as yyyy-MM-dd so the query does not depend on the
-                // workstation culture; e.g. 5 March 2024 is sent as 2024-03-05. Values are
-                // appended raw, so a description containing '&' or '=' changes the query string.
+                // workstation culture; e.g. 5 March 2024 is sent as 2024-03-05. Descriptions are
+                // escaped, so a '&' or '=' in them stays part of the value.
                 param += "&bod=" + bodega.ToString() + "&fecha=" + FechaCorte.ToString("yyyy-MM-dd") + "&impcosto=0&limite=0";
                 clscom.Report_Init("srv_inv", "inv_reps_listexistencia_fecha", param, "inv_articulos", "", "", "");
 
