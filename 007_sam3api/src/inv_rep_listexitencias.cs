@@ -168,11 +168,11 @@ namespace sam3_api
                 int org_stockcero = switch_impstockcero.Checked == true ? 1 : 0;
 
                 // Both the line and description bounds are always sent; the rango value tells the
-                // server which pair applies. Text is concatenated without URL encoding, so an "&"
-                // or "=" in a description ends up inside the query string.
+                // server which pair applies. Description text is URL-encoded, so an "&" or "=" in
+                // a description stays inside its own value.
                 string datasend = "rango=" + oneorrange;
                 datasend = datasend + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                datasend = datasend + "&desc1=" + txt_rango1_desc.Text.Trim() + "&desc2=" + txt_rango2_desc.Text.Trim();
+                datasend = datasend + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
                 datasend = datasend + "&bod=" + bodega_id.ToString() + "&impcosto=0&liststockcero=" + org_stockcero.ToString() + "&limite=0";
 
                 clscom.Report_Init("srv_inv", "inv_reps_listadoexistencia", datasend, "inv_articulos");
