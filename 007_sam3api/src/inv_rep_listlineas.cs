@@ -103,8 +103,8 @@ namespace sam3_api
                 string extra = "rango=" + p_rango;
                 // Both numeric and description bounds are always sent, whichever range is active;
                 // the inactive pair is whatever RowChange last reset it to (0 or empty).
-                extra += "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                extra += "&desc1=" + txt_rango1_desc.Text.Trim() + "&desc2=" + txt_rango2_desc.Text.Trim();
+                extra += "&linea1=" + Uri.EscapeDataString(txt_rango1.Value.ToString()) + "&linea2=" + Uri.EscapeDataString(txt_rango2.Value.ToString());
+                extra += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
 
                 clscom.Report_Init("srv_inv", "inv_reps_listlineas", extra, "inv_lineas", "", "", "");
                 clscom.Report_Addparam("rango", p_rango);
