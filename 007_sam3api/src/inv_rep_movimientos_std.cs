@@ -232,9 +232,17 @@ namespace sam3_api
             // Sorting by the display column runs after all rows are added. "[VISTA PRELIMINAR]"
             // starts with "[", which sorts ahead of letters under ordinal comparison, so index 0
             // is expected to be preview, but printer names with lower characters can still come
-            // before it.
+            // before it, so the preview row is located by its V key after sorting.
             combo_impresora.Sort(0, C1.Win.C1List.SortDirEnum.Ascending);
             combo_impresora.SelectedIndex = 0;
+            for (int i = 0; i < combo_impresora.ListCount; i++)
+            {
+                if (combo_impresora.Columns[1].CellValue(i).ToString() == "V")
+                {
+                    combo_impresora.SelectedIndex = i;
+                    break;
+                }
+            }
         }
         private void cmd_cancelar_Click(object sender, System.EventArgs e)
         {
