@@ -237,14 +237,15 @@ namespace sam3_api
 							timer_percent.Enabled = false;
 						}
 					}
-					// Reset only on normal completion; if the request or deserialization throws,
-					// the flag stays true and every later tick is skipped.
+					// Reset here on normal completion; if the request or deserialization throws,
+					// the catch below resets it once the error has been shown.
 					m_procesando = false;
 				}
 			}
 			catch (Exception ex)
 			{
 				clscom.msgerror_ex(ex, "", "");
+				m_procesando = false;
 			}
 		}
 		/// <summary>
