@@ -1301,6 +1301,7 @@ namespace sam3_api
                         {
                             clscom.msgexcl("Cuenta no es de tipo auxiliar");
                             txt_cuenta.Text = "";
+                            lastcuenta = "";
                             txt_cuenta.Focus();
                         }
                     }
@@ -1308,6 +1309,7 @@ namespace sam3_api
                     {
                         clscom.msgexcl("Cuenta no encontrada");
                         txt_cuenta.Text = "";
+                        lastcuenta = "";
                         txt_cuenta.Focus();
                     }
                 }
