@@ -76,7 +76,7 @@ namespace sam3_api
                         {
                             if (Mycls.todec(grid_detalle[i, "cantidad"]) <= 0 ||
                                 Mycls.todec(grid_detalle[i, "valido"]) == 0 ||
-                                Mycls.todec(grid_detalle[i, "id2"]).ToString() == "ERROR!!!")
+                                Convert.ToString(grid_detalle[i, "id2"]) == "ERROR!!!")
                             {
                                 grid_detalle.Rows[i].StyleNew.ForeColor = System.Drawing.Color.Red;
                                 if (haserrors == false)
