@@ -271,6 +271,7 @@ namespace sam3_api
         {
             int bod_sel = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
             //
+            bool seleccion = false;
             comp_lista_importaciones frm = new comp_lista_importaciones();
             if (frm.ShowDialog() == DialogResult.OK)
             {
@@ -280,15 +281,17 @@ namespace sam3_api
                 //
                 txt_ref_tipo.Text = "IMP";
                 txt_ref_num.Value = frm.m_return_numero;
+                seleccion = true;
                 txt_observacion.Focus();
             }
             frm.Dispose();
             //
-            if (Mycls.tolng(txt_ref_num.Value) > 0)
+            if (Mycls.tolng(txt_ref_num.Value) > 0 && seleccion)
             {
                 loadcircle.Start();
                 // Keeps only the header row, discarding any lines already entered.
                 grid_detalle.Rows.Count = 1;
+                m_series.Clear();
                 last_lineaid = 0;
                 //
                 string xparams = "num=" + txt_ref_num.Value.ToString();
