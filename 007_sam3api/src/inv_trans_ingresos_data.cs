@@ -383,9 +383,9 @@ namespace sam3_api
                     txt_fecha.Enabled = true;
                     txt_hora.Enabled = true;
                     grid_detalle.Enabled = true;
-                    // This runs after the type-specific block and re-enables the supplier field
-                    // even where that block disabled it.
-                    txt_proveedor.Enabled = true;
+                    // This runs after the type-specific block and keeps the supplier field locked
+                    // where that block disabled it.
+                    txt_proveedor.Enabled = !(inv_trnhead.htrn_tipo_ie == m_config_importtipoie || inv_trnhead.htrn_tipo_ie == 2);
                     cmd_orden.Enabled = false;
                     cmd_cargarimport.Enabled = false;
                     // The supplier name can be typed only when no supplier code is set; a coded
