@@ -195,6 +195,7 @@ namespace sam3_api
                         {
                             grid_detalle.AddItem(d.dtrn_articulo);
                             grid_detalle[grid_detalle.Rows.Count - 1, "descripcion"] = d.art_descripcion;
+                            grid_detalle[grid_detalle.Rows.Count - 1, "valido"] = 1;
 
                             grid_detalle[grid_detalle.Rows.Count - 1, "parcial"] = d.dtrn_tcosto;
                         }
@@ -576,6 +577,7 @@ namespace sam3_api
                         mod_inv_articulos_mini producto = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(resp.content);
 
                         grid_detalle[row, "descripcion"] = producto.art_descripcion;
+                        grid_detalle[row, "valido"] = 1;
                         ret = true;
                     }
                 }
