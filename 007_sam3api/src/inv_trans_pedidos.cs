@@ -207,10 +207,10 @@ namespace sam3_api
                 loadcircle.Start(); cmd_actualizar.Enabled = false; label_registros.Text = "...";
                 
                 // Query string for the list call; dates go out as yyyy-MM-dd, so 1 Mar 2024
-                // becomes "2024-03-01" whatever the desktop culture. The search text is only
-                // trimmed before it is appended.
+                // becomes "2024-03-01" whatever the desktop culture. The search text is
+                // trimmed and URL-encoded before it is appended.
                 string getdata = "bod=" + bodega.ToString() + "&fecha1=" + fechaini.ToString("yyyy-MM-dd") + "&fecha2=" + fechafin.ToString("yyyy-MM-dd");
-                getdata += "&estado=" + estado + "&buscar=" + txt_buscar.Text.Trim();
+                getdata += "&estado=" + estado + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
                 mod_apiresp x = await dts.Api_Get("srv_inv", "inv_trans_pedidos_lista", getdata, true);
                 if (x.valido)
                 {
@@ -483,6 +483,7 @@ namespace sam3_api
                     grid_lista.Styles.Highlight.ForeColor = grid_lista.Rows[e.NewRange.r1].StyleNew.ForeColor;
 
                     if (!Mycls.isstrnullempty(grid_lista[e.NewRange.r1, "pedh_concepto"])) { txt_observacion.Text = grid_lista[e.NewRange.r1, "pedh_concepto"].ToString(); }
+                    else { txt_observacion.Text = ""; }
                 }
             }
         }
