@@ -204,6 +204,8 @@ namespace sam3_api
                 // Recorded before the request so the timer sees this text as already searched
                 // while the call is pending.
                 m_lastsearch_string = txt_buscar.Text;
+                try
+                {
                 mod_apiresp x = await clscom.Api_Get("srv_app", "sist_mant_usuarios_lista", "buscar=" + txt_buscar.Text, true);
                 if (x.valido == true)
                 {
@@ -218,7 +220,7 @@ namespace sam3_api
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
@@ -231,10 +233,18 @@ namespace sam3_api
                     }
                 }
                 this.grid_lista.Focus();
+                }
+                catch (Exception ex)
+                {
+                    clscom.msgerror_ex(ex, "", "");
+                }
+                finally
+                {
                 this.loadcircle.Stop();
                 // Cleared on every path once the request returns, so the timer and later calls can
                 // load again.
                 m_cargando = false;
+                }
             }
         }
         /// <summary>
