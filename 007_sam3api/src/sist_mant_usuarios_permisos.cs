@@ -303,6 +303,7 @@ namespace sam3_api
                 grid_permisos[f, "permit_mant"] = Mycls.toint(grid_permisos[f, "permit_show_mant"]);
             }
 
+            m_edited = true;
             cmd_grabar.Enabled = true;
         }
 
@@ -322,6 +323,7 @@ namespace sam3_api
                 grid_permisos[f, "permit_mant"] = 0;
             }
 
+            m_edited = true;
             cmd_grabar.Enabled = true;
         }
 
