@@ -32,6 +32,7 @@ namespace sam3_api
         internal tormerix.sam_button cmd_modificar;
         internal tormerix.sam_button cmd_presupuesto;
         private string permiso_procesos = "";
+        private System.Threading.Tasks.TaskCompletionSource<bool> init_listo = new System.Threading.Tasks.TaskCompletionSource<bool>();
         sam3_apiclass clscom = new sam3_apiclass();
         public fact_cons_estad_presxlinvend()
         {
@@ -83,6 +84,7 @@ namespace sam3_api
             grid_lista.Styles.Highlight.Border.Width = 2;
             grid_lista.Styles.Highlight.Border.Direction = C1.Win.C1FlexGrid.BorderDirEnum.Horizontal;
             grid_lista.Styles.Highlight.Border.Color = System.Drawing.Color.Gray;
+            init_listo.TrySetResult(true);
         }
         /// <summary>
         /// The first list load runs on Shown rather than Load, so the form is already visible while
@@ -90,6 +92,7 @@ namespace sam3_api
         /// </summary>
         private async void fact_cons_estad_presxlinvend_Shown(object sender, EventArgs e)
         {
+            await init_listo.Task;
             await Lista_Cargar();
         }
         private void fact_cons_retesxfacts_FormClosed(object sender, FormClosedEventArgs e)
@@ -352,6 +355,7 @@ namespace sam3_api
                     compout.Caption = "TOTALES:";
                     // Column 1 carries the "TOTALES:" label of the footer row, and the figures sit
                     // to its right.
+                    grid_lista.Footers.Descriptions[0].Aggregates.Clear();
                     grid_lista.Footers.Descriptions[0].Aggregates.Add(compout);
 
                     // Row merging also depends on AllowMerging = RestrictRows, which is set in the
