@@ -62,8 +62,8 @@ namespace sam3_api
                 return;
             }
             // Sends the date as yyyy-MM-dd and the salesperson id taken from the server reply when
-            // the dialog was shown, not the name in the text box. If that load failed, vend stays
-            // 0.
+            // the dialog was shown, not the name in the text box. If that load failed, the button
+            // stays disabled.
             var response = await clscom.Api_Post(null, "srv_fact", "fact_cons_estad_presuplineav_edit", $"fecha={this.m_fecha.ToString("yyyy-MM-dd")}&vend={this.vendedor.ToString()}&presup={this.txt_presupuesto.Value.ToString()}",true, e_servidor.local);
             if (response.valido)
             {
@@ -238,6 +238,7 @@ namespace sam3_api
             // cmd_grabar
             // 
             this.cmd_grabar.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.cmd_grabar.Enabled = false;
             this.cmd_grabar.ImageIcon = tormerix.SamIcon.ok;
             this.cmd_grabar.Text = "Aceptar";
             this.cmd_grabar.ShortCut = "ENTER";
