@@ -275,18 +275,37 @@ namespace sam3_api
         {
             if (e.Col == grid_lista.Cols["vendedor"].Index)
             {
+                C1.Win.C1FlexGrid.Row fila_editada = grid_lista.Rows[e.Row];
                 mod_rol_empleados_mini lista = await clscom.Search_Empleado(grid_lista[e.Row, "vendedor"], false, false);
+
+                // The edited row may have moved or been removed while the lookup ran.
+                int fila = -1;
+                for (int i = 1; i <= grid_lista.Rows.Count - 1; i++)
+                {
+                    if (grid_lista.Rows[i] == fila_editada)
+                    {
+                        fila = i;
+                        break;
+                    }
+                }
+                if (fila < 0)
+                {
+                    return;
+                }
 
                 if (lista.encontrado == 1)
                 {
-                    grid_lista[grid_lista.Row, "nombre"] = lista.empl_nombre_comp;
-                    grid_lista[grid_lista.Row, "valido"] = 1;
-                    grid_lista.Select(grid_lista.Row, grid_lista.Cols["presupuesto"].Index);
+                    grid_lista[fila, "nombre"] = lista.empl_nombre_comp;
+                    grid_lista[fila, "valido"] = 1;
+                    if (fila == grid_lista.Row)
+                    {
+                        grid_lista.Select(fila, grid_lista.Cols["presupuesto"].Index);
+                    }
                 }
                 else
                 {
-                    grid_lista[e.Row, "vendedor"] = 0;
-                    GridDetalle_ResetLinea(e.Row);
+                    grid_lista[fila, "vendedor"] = 0;
+                    GridDetalle_ResetLinea(fila);
                 }
 
                 m_edited = true;
