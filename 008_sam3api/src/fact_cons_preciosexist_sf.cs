@@ -277,7 +277,7 @@ namespace sam3_api
         {
             int k = e.KeyChar;
 
-            if (k == 3)     //Tecla CONTROL + C
+            if (k == 3 || k == 22)     //Tecla CONTROL + C, CONTROL + V
             {
                 return;
             }
