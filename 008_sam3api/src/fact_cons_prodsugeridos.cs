@@ -560,7 +560,7 @@ namespace sam3_api
 		/// The timer fires every 2000 ms. Because the handler is async, a tick can arrive while the
 		/// previous status request is still pending. m_procesando skips such ticks so only one
 		/// request is in flight. The same flag makes the other buttons beep during a poll. If the
-		/// request throws, the flag is not reset before the catch.
+		/// request throws, the flag is reset in the catch.
 		/// </summary>
 		private async void timer_percent_Tick(object sender, EventArgs e)
 		{
@@ -599,6 +599,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
+				m_procesando = false;
 				clscom.msgerror_ex(ex);
 			}
 		}
