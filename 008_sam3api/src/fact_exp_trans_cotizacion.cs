@@ -174,11 +174,11 @@ namespace sam3_api
                     label_registros.Text = dt.Tables["config"].Rows[0]["registros"].ToString();
                     // Row 0 is the fixed header row, so only positions past the first data row are
                     // restored; 0 or 1 leaves the grid where the new binding put it.
-                    if (lastrow > 1)
+                    if (lastrow > 1 && lastrow < Grid_Lista.Rows.Count)
                     {
                         Grid_Lista.Row = lastrow;
                     }
-                    if (lasttoprow > 1)
+                    if (lasttoprow > 1 && lasttoprow < Grid_Lista.Rows.Count)
                     {
                         Grid_Lista.TopRow = lasttoprow;
                     }
