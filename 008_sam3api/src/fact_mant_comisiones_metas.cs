@@ -390,7 +390,7 @@ namespace sam3_api {
                 this.Lista_Cargar(false);
                 this.pendiente = false;
             } else if (keycode != 13 || this.pendiente) {
-                if (keycode >= 48 && keycode <= 119) {
+                if (keycode >= 48 && keycode <= 122) {
                     if (!this.pendiente) {
                         this.grid_lista.DataSource = new DataTable();
                     }
