@@ -189,17 +189,17 @@ namespace sam3_api
                         {
                             // A saved index of 1 or less is not restored, and the grid keeps the
                             // default position set by the new DataSource.
-                            if (curtoprow > 1 && curtoprow <= this.grid_lista.Rows.Count)
+                            if (curtoprow > 1 && curtoprow < this.grid_lista.Rows.Count)
                             {
                                 this.grid_lista.TopRow = curtoprow;
                             }
 
-                            if (currow > 1 && currow <= this.grid_lista.Rows.Count)
+                            if (currow > 1 && currow < this.grid_lista.Rows.Count)
                             {
                                 this.grid_lista.Row = currow;
                             }
 
-                            if (curcol > 1 && curcol <= this.grid_lista.Cols.Count)
+                            if (curcol > 1 && curcol < this.grid_lista.Cols.Count)
                             {
                                 this.grid_lista.Col = curcol;
                             }
