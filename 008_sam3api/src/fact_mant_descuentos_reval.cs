@@ -103,9 +103,8 @@ namespace sam3_api
 
             x += "cliente=" + txt_cliente.Value.ToString();
             x += "&linea=" + txt_linea.Value.ToString();
-            // The filter is appended as typed, without URL encoding, so any '&' or '=' it contains
-            // would split into extra form fields.
-            x += "&buscar=" + txt_filtro.Text;
+            // The filter is URL encoded, so any '&' or '=' it contains stays within this field.
+            x += "&buscar=" + Uri.EscapeDataString(txt_filtro.Text);
             x += "&fecha=" + Mycls.todate(txt_fechafinal.Value).ToString("yyyy-MM-dd");
 
             // The awaited call keeps the UI thread free, and Grabar stays enabled while it runs,
