@@ -210,6 +210,8 @@ namespace sam3_api
                                 timer_percent.Enabled = false;
                             }
                         }
+                        else
+                            timer_percent.Enabled = true;
                     }
                 }
                 txt_fecha1.Focus();
@@ -289,6 +291,7 @@ namespace sam3_api
             catch (Exception ex)
             {
                 clscom.msgerror_ex(ex, "", "");
+                m_procesando = false;
             }
         }
 
