@@ -142,12 +142,12 @@ namespace sam3_api {
             if ((!m_cargando)) {
                 m_cargando = true;
     
-                // The branch number comes from the hidden column 1 of the combo, not from the
-                // visible text.
-                int suc = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
-            
                 // CONEXION AL SERVIDOR
                 try {
+                    // The branch number comes from the hidden column 1 of the combo, not from the
+                    // visible text.
+                    int suc = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
+
                     loadcircle.Start();
     
                     // post de los parámetros
@@ -267,9 +267,8 @@ namespace sam3_api {
         /// <summary>
         /// A changed code is looked up first. Only a code that is found is saved, and the
         /// description is shown only after the server accepts it. An unknown or empty code clears
-        /// both cells locally without calling the server. Reads use e.Row while writes use
-        /// grid_lista.Row, which matches only while the selection stays on the edited row across
-        /// the awaits.
+        /// both cells locally without calling the server. Reads and writes use e.Row, so moving
+        /// the selection during the awaits does not change the target row.
         /// </summary>
         private async void grid_lista_AfterEdit(object sender, RowColEventArgs e) {
             if ((e.Col == grid_lista.Cols["cxu_caja"].Index)) {
@@ -279,8 +278,8 @@ namespace sam3_api {
                         // The cell keeps the typed text, while the server receives
                         // cajcuenta.caja_cuenta from the lookup.
                         if ((cajcuenta.encontrado == 1)) {
-                            int suc = Mycls.toint(grid_lista[grid_lista.Row, "cxu_sucursal"]);
-                            string usuario = grid_lista[grid_lista.Row, "user_username"].ToString();
+                            int suc = Mycls.toint(grid_lista[e.Row, "cxu_sucursal"]);
+                            string usuario = grid_lista[e.Row, "user_username"].ToString();
                             string parametros = "suc=" + suc.ToString();
                             parametros = (parametros 
                                         + ("&user=" + usuario));
@@ -288,15 +287,15 @@ namespace sam3_api {
                                         + ("&caja=" + cajcuenta.caja_cuenta));
                             mod_apiresp response = await clscom.Api_Post(null, "srv_fact", "fact_proc_asigcajaauth_savecaja", parametros, true);
                             if (response.valido) {
-                                grid_lista[grid_lista.Row, "caja_descripcion"] = cajcuenta.caja_descripcion;
+                                grid_lista[e.Row, "caja_descripcion"] = cajcuenta.caja_descripcion;
                             }
                         } else {
-                            grid_lista[grid_lista.Row, "cxu_caja"] = "";
-                            grid_lista[grid_lista.Row, "caja_descripcion"] = "";
+                            grid_lista[e.Row, "cxu_caja"] = "";
+                            grid_lista[e.Row, "caja_descripcion"] = "";
                         }
                     } else {
-                        grid_lista[grid_lista.Row, "cxu_caja"] = "";
-                        grid_lista[grid_lista.Row, "caja_descripcion"] = "";
+                        grid_lista[e.Row, "cxu_caja"] = "";
+                        grid_lista[e.Row, "caja_descripcion"] = "";
                     }
                     // Resyncs with the final cell value, which may have just been cleared, so that
                     // an edit leaving the same value does not trigger another save.
@@ -535,7 +534,10 @@ namespace sam3_api {
                                             e.Handled = true;
                                             e.SuppressKeyPress = true;
                                             if ((grid_lista.Row > 0)) {
-                                                System.Windows.Forms.Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
+                                                string texto = Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col]);
+                                                if ((texto != "")) {
+                                                    System.Windows.Forms.Clipboard.SetText(texto);
+                                                }
                                             }
                                         }
                                     }
