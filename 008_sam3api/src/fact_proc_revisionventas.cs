@@ -181,7 +181,7 @@ namespace sam3_api
                         // rowtoselect is set only by cmd_revisar_Click, so the cursor returns to
                         // the row just marked. It is cleared on every successful load so a later
                         // plain listing starts at the top.
-                        if (rowtoselect > 0 && Grid_Lista.Rows.Count > 1) { Grid_Lista.Row = rowtoselect; }
+                        if (rowtoselect > 0 && Grid_Lista.Rows.Count > 1) { Grid_Lista.Row = Math.Min(rowtoselect, Grid_Lista.Rows.Count - 1); }
                         rowtoselect = 0;
                         // Column 0 is selected only when there is at least one data row. Row 0 is
                         // the header.
