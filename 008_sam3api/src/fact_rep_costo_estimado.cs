@@ -158,11 +158,11 @@ namespace sam3_api
                     string rango_tipo = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
                     string precio = combo_precio.Columns[1].CellValue(combo_precio.SelectedIndex).ToString();
 
-                    // The query string is concatenated without escaping, so a description
-                    // containing '&' or '=' changes the parameters the server receives; the
-                    // sucursal is always sent, as 0 when none is chosen.
+                    // The descriptions are escaped so a '&' or '=' in them stays part of the
+                    // value the server receives; the sucursal is always sent, as 0 when none is
+                    // chosen.
                     string xdata = "rango=" + rango_tipo + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                    xdata += "&desc1=" + txt_rango1_desc.Text.Trim() + "&desc2=" + txt_rango2_desc.Text.Trim();
+                    xdata += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
                     xdata += "&bod=" + txt_bodega.Value.ToString() + "&precio=" + precio;
                     if (switch_stockcero.Checked) { xdata += "&stockcero=1"; }
                     xdata += "&suc=" + txt_sucursal.Value.ToString();
