@@ -187,6 +187,10 @@ namespace sam3_api
 				// never the displayed text.
 				string text = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
 				string text2 = combo_documento.Columns[1].CellValue(combo_documento.SelectedIndex).ToString();
+				if (text == "IVA")
+				{
+					combo_estado.SelectedIndex = 0;
+				}
 				string text3 = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
 				int num = Mycls.toint(txt_sucursal.Value);
 				int num2 = Mycls.toint(txt_bodega.Value);
@@ -233,8 +237,8 @@ namespace sam3_api
 				{
 					// The IVA report always prints only valid documents. The state combo is forced
 					// back to its first row ("VALIDAS") and the "estado" header is fixed to match,
-					// whatever the user picked. The "estado" value already placed in the query
-					// string is not changed by this.
+					// whatever the user picked. The "estado" value in the query string was taken
+					// from that same first row before the query was built.
 					combo_estado.SelectedIndex = 0;
 					clscom.Report_Addparam("estado", "VALIDAS");
 					clscom.Report_AddConfig("iva1", "iva1");
