@@ -546,10 +546,10 @@ namespace sam3_api
                     clscom.Report_Addparam("label_pconj3", prec_conjcant3.ToString());
                 }
                 clscom.Report_Addparam("sucursal_label", " SUCURSAL:");
-                // Both captions fall back to "NO ESPECIFICADA" when the branch is 0. The warehouse
-                // caption also depends on the branch value, not on the warehouse field.
+                // Each caption falls back to "NO ESPECIFICADA" when its own field is 0: the branch
+                // caption on the branch value, the warehouse caption on the first warehouse field.
                 clscom.Report_Addparam("sucursal", txt_sucursal.Value.toint() > 0 ? txt_sucursal_desc.Text : "NO ESPECIFICADA");
-                clscom.Report_Addparam("bodega", txt_sucursal.Value.toint() > 0 ? txt_bodega_desc1.Text : "NO ESPECIFICADA");
+                clscom.Report_Addparam("bodega", txt_bodega1.Value.toint() > 0 ? txt_bodega_desc1.Text : "NO ESPECIFICADA");
                 // The printer name is read from column 0 of the selected printer row.
                 clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString());
             }
