@@ -202,7 +202,7 @@ namespace sam3_api
                 // the whole month before it. Example: start 2024-03-10 gives 2024-03-10 to
                 // 2024-03-31 and 2024-02-01 to 2024-02-29.
                 txt_fecha2.Value = Mycls.dateendofmonth(txt_fecha1.Value);
-                txt_fechaant2.Value = Mycls.todate(txt_fecha1.Value).AddDays(-1);
+                txt_fechaant2.Value = Mycls.todate(Mycls.datebeginofmonth(txt_fecha1.Value)).AddDays(-1);
                 txt_fechaant1.Value = Mycls.datebeginofmonth(txt_fechaant2.Value);
             }
         }
