@@ -474,9 +474,14 @@ namespace sam3_api
 			
 			bool valida_documento = false;
 			// This takes the first letter of the visible text, not the hidden code. It works
-			// because "RUC", "CEDULA" and "PASAPORTE" begin with their codes. Type F matches no
-			// branch, so valida_documento stays false here.
+			// because "RUC", "CEDULA", "PASAPORTE" and "F CONS. FINAL" begin with their codes.
+			// Type F was already checked against its fixed document above.
 			string tipo_identificacion = combo_documento.Text.Substring(0, 1);
+			
+			if (tipo_identificacion == "F")
+			{
+				valida_documento = true;
+			}
 			
 			if (tipo_identificacion == "P")
 			{
