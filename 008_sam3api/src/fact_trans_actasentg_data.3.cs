@@ -181,10 +181,9 @@ namespace sam3_api
                                             serie.dtrnser_ie = "E";
                                             serie.dtrnser_bodega = bodega;
                                             serie.dtrnser_numero = 0;
-                                            // The series line takes the grid row index, not brli,
-                                            // so after a skipped blank row it can differ from the
-                                            // actd_linea of its own detail line.
-                                            serie.dtrnser_linea = i;
+                                            // The series line takes brli, so it always matches
+                                            // the actd_linea of its own detail line.
+                                            serie.dtrnser_linea = brli;
                                             serie.dtrnser_articulo = grid_detalle[i, "articulo"].ToString().Trim();
                                             serie.dtrnser_id = series_det["id"].ToString();
                                             serie.dtrnser_id2 = series_det["id2"].ToString();
