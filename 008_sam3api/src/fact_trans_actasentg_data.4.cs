@@ -31,6 +31,8 @@ namespace sam3_api
                         {
                             SamServer.mod_fact_search_productstock info;
                             info = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(resp.content);
+                            if (info.art_codigo != "")
+                            {
                             grid_detalle[row, "descripcion"] = info.art_descripcion;
                             // The price type is set to 1 just above, so a freshly found article
                             // always takes price list 1 and its discount.
@@ -118,6 +120,7 @@ namespace sam3_api
                                 last_lineaid++;
                             }
                             ret = true;
+                            }
                         }
                     }
                     else
@@ -208,7 +211,7 @@ namespace sam3_api
                                 }
                             }else
                             {
-                                if (m_config_desglocevta == 0 && Mycls.toint(grid_detalle[row, "pagaiva"]) == 1)
+                                if (m_config_desglocevta == 0 && iva.iva_valor > 0)
                                 {
                                     grid_detalle[row, "precio"] = Mycls.round((Mycls.todec(grid_detalle[row, "precio"]) + Mycls.todec(grid_detalle[row, "precio"]) * (iva.iva_valor / 100)), m_config_decprecio);
                                 }
