@@ -635,8 +635,9 @@ public partial class fact_trans_actasentg_data : Form
                 Detalle_SumatoriaLinea(e.Row, false);
             }
         }
-        catch
+        catch (Exception ex)
         {
+            clscom.msgerror_ex(ex);
         }
     }
 
