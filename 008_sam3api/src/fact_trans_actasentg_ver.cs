@@ -79,7 +79,7 @@ namespace sam3_api
                 // shows empty.
                 grid_detalle.Cols["precio"].Format = "#,##0." + new string('0', m_config_decprecio) + ";-#,##0." + new string('0', m_config_decprecio) + "; ";
 
-                SamServer.mod_fact_acta_head    enc    = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_acta_head>(array["fact_acta_head"].First.ToString(),clscom.ApiSettingNullable());
+                SamServer.mod_fact_acta_head    enc    = array["fact_acta_head"].First == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_acta_head>(array["fact_acta_head"].First.ToString(),clscom.ApiSettingNullable());
                 List<SamServer.mod_fact_acta_det> linea = Newtonsoft.Json.JsonConvert.DeserializeObject<List<SamServer.mod_fact_acta_det>>   (array["fact_acta_det"].ToString(),clscom.ApiSettingNullable());
 
                 if (enc != null)
