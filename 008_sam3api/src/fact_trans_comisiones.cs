@@ -969,6 +969,8 @@ namespace sam3_api
             this.txt_vendedor.Value = new decimal(new int[] { 0, 0, 0, 0 });
             this.txt_vendedor.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_vendedor.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
+            this.txt_vendedor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_empleado_KeyDown);
+            this.txt_vendedor.Validated += new System.EventHandler(this.txt_empleado_Validated);
             // 
             // txt_vendedor_nombre
             // 
