@@ -56,7 +56,7 @@ namespace sam3_api
                 decimal base_cal = (tipo == "DEV" ? -Mycls.todec(grid_detalle[t, "liqdet_base"]) : Mycls.todec(grid_detalle[t, "liqdet_base"]));
                 // The commission is rounded to 2 decimals per row before it is summed, so the
                 // totals are sums of rounded values.
-                decimal comision_cal = Mycls.round(tipo == "DEV" ? Mycls.todec(grid_detalle[t, "liqdet_comision"]) : Mycls.todec(grid_detalle[t, "liqdet_comision"]), 2);
+                decimal comision_cal = Mycls.round(tipo == "DEV" ? -Mycls.todec(grid_detalle[t, "liqdet_comision"]) : Mycls.todec(grid_detalle[t, "liqdet_comision"]), 2);
                 //Ventas
                 if (fecha >= fec_desde && fecha <= fec_hasta && tipo == "FAC")
                 {
