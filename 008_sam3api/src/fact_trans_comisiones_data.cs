@@ -410,7 +410,7 @@ namespace sam3_api
                     if (grid_detalle.Row > 0 && grid_detalle[grid_detalle.Row, grid_detalle.Cols["articulo"].Index].ToString() != "")
                     {
                         grid_detalle.RemoveItem(grid_detalle.Row);
-                        if (grid_detalle.Rows.Count == 1)
+                        if (grid_detalle.Rows.Count == 2)
                             grid_detalle.Select(1, grid_detalle.Cols["articulo"].Index);
                         Detalle_SumatoriaLinea(0);
                     }
