@@ -416,7 +416,7 @@ namespace sam3_api
                 {
                     // The article code from before the edit is kept in last_articulo so the edited
                     // value can be compared with it.
-                    last_articulo = grid_detalle[e.Row, "articulo"].ToString();
+                    last_articulo = Convert.ToString(grid_detalle[e.Row, "articulo"]);
                 }
                 //guardar precio temporal
                 if (e.Col == grid_detalle.Cols["tipoprecio"].Index || e.Col == grid_detalle.Cols["precio"].Index)
