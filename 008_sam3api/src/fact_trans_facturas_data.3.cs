@@ -187,8 +187,9 @@ namespace sam3_api
                     Detalle_SumatoriaLinea(e.Row, false);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                clscom.msgerror(ex.Message, "");
             }
         }
 
