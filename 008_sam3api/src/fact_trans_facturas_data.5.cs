@@ -159,9 +159,10 @@ namespace sam3_api
                         // When the server call fails or returns nothing, ret stays false, and
                         // focus is sent back to the article column further down.
                         mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"] + "&suc=" + suc + "&bod=" + bod, showerror, e_servidor.local);
-                        if (resp.valido)
+                        SamServer.mod_fact_search_productstock dt = resp.valido ? JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(resp.content) : null;
+                        // An empty article code in the response means no article matched.
+                        if (dt != null && dt.art_codigo != "")
                         {
-                            SamServer.mod_fact_search_productstock dt = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(resp.content);
                             grid_detalle[row, "descripcion"] = dt.art_descripcion;
                             grid_detalle[row, "tipoprecio"] = "1";
                             grid_detalle[row, "cantidad"] = 0;
