@@ -467,11 +467,11 @@ namespace sam3_api
                         DataRow[] drreg = dtfpagos.Select("formapago=1");
                         if (drreg.Length != 0)
                         {
-                            drreg[0]["valor"] = Mycls.todec(drreg[0]["valor"]) - ((Mycls.todec(txt_pagos_efectivo.Value) - Mycls.todec(txt_total_factura.Value)));
+                            drreg[0]["valor"] = Mycls.todec(drreg[0]["valor"]) - ((Mycls.todec(txt_pagos_total.Value) - Mycls.todec(txt_total_factura.Value)));
                         }
                         else
                         {
-                            dtfpagos.Rows.Add(1, -((Mycls.todec(txt_pagos_efectivo.Value) - Mycls.todec(txt_total_factura.Value))));
+                            dtfpagos.Rows.Add(1, -((Mycls.todec(txt_pagos_total.Value) - Mycls.todec(txt_total_factura.Value))));
                         }
                     }
                     foreach (DataRow dr_regs in dtfpagos.Rows)
