@@ -219,7 +219,7 @@ namespace sam3_api
                                         }
                                         // Line amount is quantity times rounded price, rounded to
                                         // the calculation decimals. For example, 3 × 2.50 = 7.50.
-                                        decimal parcial = Mycls.round(det.factd_cantidad * det.factd_precio, this.m_config_deccalculo);
+                                        decimal parcial = Mycls.round((sinSeries ? det.factd_cantidad : 0m) * det.factd_precio, this.m_config_deccalculo);
                                         this.grid_detalle[this.grid_detalle.Rows.Count - 1, "parcial"] = parcial;
                                         // The discount is a percentage of that line amount. For
                                         // example, 10% of 7.50 = 0.75.
