@@ -190,11 +190,20 @@ public partial class fact_trans_facturas_data_actas : Form
 					text = text + " OR acth_numero=" + txt_buscar.Text + " ";
 				}
 			}
+			for (int i = 1; i < grid_lista.Rows.Count; i++)
+			{
+				DataRow rowMark = grid_lista.Rows[i].UserData as DataRow;
+				if (rowMark != null)
+				{
+					rowMark["seleccionado"] = Mycls.toint(grid_lista[i, "seleccionado"]);
+				}
+			}
 			grid_lista.Rows.Count = 1;
 			DataRow[] array = ((!(txt_buscar.Text != "")) ? dtactas.Rows.Cast<DataRow>().ToArray() : dtactas.Select(text));
 			foreach (DataRow dataRow in array)
 			{
 				grid_lista.AddItem(dataRow["seleccionado"].ToString() + "\t" + dataRow["acth_tipo"].ToString() + "\t" + Mycls.toint(dataRow["acth_sucursal"]).ToString("00") + "\t" + dataRow["acth_numero"].ToString());
+				grid_lista.Rows[grid_lista.Rows.Count - 1].UserData = dataRow;
 				grid_lista[grid_lista.Rows.Count - 1, "acth_fecha"] = Mycls.todate(dataRow["acth_fecha"]);
 				grid_lista[grid_lista.Rows.Count - 1, "acth_totalfact"] = Mycls.todec(dataRow["acth_totalfact"]);
 				grid_lista[grid_lista.Rows.Count - 1, "acth_clientnombre"] = dataRow["acth_clientnombre"].ToString();
