@@ -150,13 +150,13 @@ namespace sam3_api
                         if (recordarrow == true)
                         {
                             // Ajusta la vista
-                            if (lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count)
+                            if (lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count)
                             {
                                 this.grid_lista.TopRow = lasttoprow;
                             }
 
                             // Ajusta la fila
-                            if (lastrow > 1 && lastrow <= this.grid_lista.Rows.Count)
+                            if (lastrow > 1 && lastrow < this.grid_lista.Rows.Count)
                             {
                                 this.grid_lista.Row = lastrow;
                             }
