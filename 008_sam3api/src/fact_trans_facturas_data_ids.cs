@@ -99,7 +99,7 @@ namespace sam3_api
 		private void fact_trans_facturas_ids_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// Ctrl+F3 discards every range, leaves one blank line and sets the total to zero.
-			// grid_lista is not rebuilt here.
+			// grid_lista is then rebuilt from the emptied grid.
 			if (e.KeyCode == System.Windows.Forms.Keys.F3 & e.Control == true & e.Shift == false & e.Alt == false)
 			{
 				e.SuppressKeyPress = true;
@@ -109,6 +109,7 @@ namespace sam3_api
 				GridDetalle_AgregarLinea();
 				grid_detalle.Select(grid_detalle.Rows.Count - 1, grid_detalle.Cols["cantidad"].Index);
 				txt_cantidad.Value = 0;
+				GridDetalle_SumatoriaLinea();
 				m_edited = true;
 			}
 		}
@@ -357,7 +358,10 @@ namespace sam3_api
 					if (grid_detalle[e.OldRange.r1, "id"] != null)
 					{
 						if (grid_detalle[e.OldRange.r1, "id"].ToString().Trim() == "")
+						{
 							grid_detalle.RemoveItem(e.OldRange.r1);
+							GridDetalle_SumatoriaLinea();
+						}
 					}
 				}
 			}
