@@ -635,8 +635,11 @@ namespace sam3_api
 			x.CargarLista();
 			if (x.ShowDialog() == DialogResult.OK)
 			{
-				GridLista_Cargar();
-				grid_lista.Focus();
+				if (!m_modificado || clscom.msgyesno("Precios han sido modificados al volver a cargar perderá dichos precios, desea continuar?"))
+				{
+					GridLista_Cargar();
+					grid_lista.Focus();
+				}
 			}
 			x.Dispose();
 		}
