@@ -497,6 +497,7 @@ public class fact_trans_actasace_data : Form
                         // search. Cancelling it clears the line.
                         if (articulook == false)
                         {
+                            m_browsingprod = true;
                             fact_lista_articulos lb = new fact_lista_articulos();
                             lb.m_param_bodega = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
                             lb.m_param_sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
