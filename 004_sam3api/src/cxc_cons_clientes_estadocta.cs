@@ -188,7 +188,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 // Row 0 is the header, so Ctrl+Insert copies a cell only when a data row is
                 // current.
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
@@ -229,7 +229,7 @@ namespace sam3_api
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
