@@ -245,7 +245,7 @@ namespace sam3_api
 				e.Handled = true;
 				e.SuppressKeyPress = true;
 				// Row 0 is the header, so only data rows are copied.
-				if (grid_lista.Row > 0) {
+				if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col]))) {
 					Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
 				}
 			}
@@ -284,7 +284,7 @@ namespace sam3_api
 			} else if (e.KeyCode == Keys.Insert && e.Control && !e.Alt && !e.Shift) {
 				e.Handled = true;
 				e.SuppressKeyPress = true;
-				if (grid_lista.Row > 0) {
+				if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col]))) {
 					Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
 				}
 			}
