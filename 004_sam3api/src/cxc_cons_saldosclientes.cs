@@ -478,7 +478,7 @@ namespace sam3_api
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     // Ctrl+Insert copies the current cell only when a data row, not the header, is
                     // selected.
