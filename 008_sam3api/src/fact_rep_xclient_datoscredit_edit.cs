@@ -505,7 +505,7 @@ namespace sam3_api
 				return;
 			}
 			
-			if (combo_persona.SelectedIndex <= 0)
+			if (tipo_identificacion != "F" && combo_persona.SelectedIndex <= 0)
 			{
 				clscom.msgexcl("Por favor indique el tipo de persona (1 Natural - 2 Sociedad)", "");
 				combo_persona.Focus();
