@@ -482,6 +482,7 @@ namespace sam3_api
                 try
                 {
                     int m_anulado = 0;
+                    int xrow = grid_lista.Row;
                     string m_tipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
                     int m_suc = Mycls.toint(grid_lista[grid_lista.Row, "not_sucursal"]);
                     long m_num = Mycls.tolng(grid_lista[grid_lista.Row, "not_numero"]);
@@ -519,9 +520,9 @@ namespace sam3_api
                             {
                                 // Only the local row is marked as voided. The list is not
                                 // reloaded, so other rows and the counter stay as they were.
-                                grid_lista[grid_lista.Row, "not_anulado"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "not_anulado"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                                 //actualizar color en focus
                                 grid_lista.Styles.Focus.BackColor = Color.Pink;
                                 grid_lista.Styles.Focus.ForeColor = Color.Black;
