@@ -385,6 +385,7 @@ namespace sam3_api
                 try
                 {
                     int m_anulada = Mycls.toint(grid_lista[grid_lista.Row, "not_anulada"]);
+                    int xrow = grid_lista.Row;
                     string m_tipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
                     long m_numero = Mycls.tolng(grid_lista[grid_lista.Row, "not_numero"]);
                     DateTime m_fecha = Mycls.todate(grid_lista[grid_lista.Row, "not_fecha"]);
@@ -422,9 +423,9 @@ namespace sam3_api
                             {
                                 // On success the row is marked and coloured locally instead of
                                 // reloading, which keeps the cursor and scroll position.
-                                grid_lista[grid_lista.Row, "not_anulada"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "not_anulada"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             }
                         }
                         // A form shown with ShowDialog is not disposed on close, so it is released
