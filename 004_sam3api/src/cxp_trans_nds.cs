@@ -385,6 +385,7 @@ namespace sam3_api
 			if (grid_lista.Row > 0) {
 				try {
 					int anulada = 0;
+					int xrow = grid_lista.Row;
 					string tra_id = grid_lista[grid_lista.Row, "not_tipo"].ToString();
 					long tra_numero = Mycls.tolng(grid_lista[grid_lista.Row, "not_numero"]);
 					DateTime tra_fecha = Mycls.todate(grid_lista[grid_lista.Row, "not_fecha"]);
@@ -420,9 +421,9 @@ namespace sam3_api
                                 // is not reloaded and the scroll position is kept. The shared
                                 // focus and highlight styles are set to pink too, so the selected
                                 // row shows its new state at once.
-                                grid_lista[grid_lista.Row, "not_anulada"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "not_anulada"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                                 grid_lista.Styles.Focus.BackColor = Color.Pink;
                                 grid_lista.Styles.Focus.ForeColor = Color.Black;
                                 grid_lista.Styles.Highlight.BackColor = Color.Pink;
