@@ -481,7 +481,7 @@ namespace sam3_api
             {
                 try
                 {
-                    int m_anulado = 0;
+                    int m_anulado = Mycls.toint(grid_lista[grid_lista.Row, "not_anulado"]);
                     int xrow = grid_lista.Row;
                     string m_tipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
                     int m_suc = Mycls.toint(grid_lista[grid_lista.Row, "not_sucursal"]);
@@ -489,8 +489,7 @@ namespace sam3_api
                     DateTime m_fecha = Mycls.todate(grid_lista[grid_lista.Row, "not_fecha"]);
                     decimal m_total = Mycls.todec(grid_lista[grid_lista.Row, "not_pagos"]);
                     string m_cli_nombre = grid_lista[grid_lista.Row, "not_cliente_nombre"].ToString();
-                    // m_anulado is always 0 here, so the void dialog opens even for notes already
-                    // marked as voided in the grid.
+                    // A note already marked as voided in the grid does not open the void dialog.
                     if (m_anulado == 0)
                     {
                         cxc_trans_anulacion anulform = new cxc_trans_anulacion();
