@@ -384,7 +384,7 @@ namespace sam3_api
 			}
 			if (grid_lista.Row > 0) {
 				try {
-					int anulada = 0;
+					int anulada = Mycls.toint(grid_lista[grid_lista.Row, "not_anulada"]);
 					int xrow = grid_lista.Row;
 					string tra_id = grid_lista[grid_lista.Row, "not_tipo"].ToString();
 					long tra_numero = Mycls.tolng(grid_lista[grid_lista.Row, "not_numero"]);
@@ -392,8 +392,7 @@ namespace sam3_api
 					decimal total = Mycls.todec(grid_lista[grid_lista.Row, "not_valor"]);
 					string prov_nombre = grid_lista[grid_lista.Row, "not_prov_nombre"].ToString();
 
-					// anulada is always 0 here, so the void dialog is always shown; whether the
-					// note is already voided is not checked on this screen.
+					// A note already marked as voided in the grid does not open the void dialog.
 					if (anulada == 0) {
 						var anulform = new cxp_trans_anulacion();
 						anulform.txt_trans_tipo.Text = tra_id;
