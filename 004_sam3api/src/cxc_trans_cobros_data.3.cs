@@ -363,6 +363,10 @@ namespace sam3_api
             {
                 e.Cancel = true;
             }
+            else
+            {
+                last_abono = Mycls.todec(grid_detalle[e.Row, "apagar"]);
+            }
 
 
         }
