@@ -732,6 +732,7 @@ namespace sam3_api
                     e.Cancel = true;
                     return;
                 }
+                last_abono = Mycls.todec(grid_detalle[e.Row, "apagar"]);
             }
             catch
             {
