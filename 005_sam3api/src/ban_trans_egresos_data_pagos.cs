@@ -229,6 +229,7 @@ namespace sam3_api
                 // equal amount is allowed, so a document can be paid in full.
                 if (Mycls.todec(grid_pagos[grid_pagos.Row, "apagar"]) <= Mycls.todec(grid_pagos[grid_pagos.Row, "saldo"]))
                 {
+                    m_edited = true;
                     GridDetalle_Sumatoria();
                     // Accepting an amount on the last row appends a blank row for the next
                     // document.
