@@ -265,6 +265,7 @@ namespace sam3_api
                 // balance of 150.00, 150.00 is accepted and 150.01 is rejected.
                 if (Mycls.todec(grid_pagos[grid_pagos.Row, "apagar"]) <= Mycls.todec(grid_pagos[grid_pagos.Row, "saldo"]))
                 {
+                    m_edited = true;
                     GridDetalle_Sumatoria();
                     // Confirming an amount on the last row opens a new blank row below it, so
                     // entry can go on without the mouse.
