@@ -1552,10 +1552,7 @@ namespace sam3_api
             this.m_tipopago = this.combo_tipopago.Columns[1].CellValue(this.combo_tipopago.SelectedIndex).ToString();
             if (this.m_tipopago == "1")
             {
-                if (Mycls.tolng(this.txt_proveedor.Value) == 0)
-                {
-                    this.txt_proveedor_nombre.Enabled = true;
-                }
+                this.txt_proveedor_nombre.Enabled = true;
                 this.cmd_pagos.Visible = false;
             }
             else if (this.m_tipopago == "2" || this.m_tipopago == "6")
