@@ -362,6 +362,7 @@ namespace sam3_api
 
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
+            grid_detalle.FinishEditing();
             Detalle_Sumatoria();
             if (!VerificarEncabezado())
                 return;
