@@ -20,7 +20,11 @@ namespace sam3_api
             txt_banco.Tag = "";
         }
 
-        protected override decimal ValorCredito() => Mycls.todec(txt_valor.Value);
+        protected override decimal ValorCredito()
+        {
+            txt_valor.UpdateValueWithCurrentText();
+            return Mycls.todec(txt_valor.Value);
+        }
 
         public async void Transacc_Crear()
         {
