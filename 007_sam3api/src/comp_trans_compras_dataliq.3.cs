@@ -59,10 +59,8 @@ namespace sam3_api
                                     if (artmini.encontrado == 1)
                                     {
                                         encontrado = true;
-                                        // Uses the current grid row, not e.Row, since that is
-                                        // where the browse returned its choice.
-                                        grid_detalle[grid_detalle.Row, "articulo"] = artmini.art_codigo;
-                                        await Detalle_EncontrarArticulo(grid_detalle.Row, true);
+                                        grid_detalle[e.Row, "articulo"] = artmini.art_codigo;
+                                        await Detalle_EncontrarArticulo(e.Row, true);
                                     }
                                     m_browsingprod = false;
                                 }
