@@ -124,10 +124,10 @@ namespace sam3_api
 
 		private async void cmd_ok_Click(object sender, EventArgs e)
 		{
+			if (combo_periodo.SelectedIndex < 0)
+				return;
 			if (clscom.msgyesno("Exportar archivo ATS?" + Environment.NewLine + "Este proceso tómara unos minutos dependiendo de la información"))
 			{
-				// Assumes a period is selected; when the load found no periods, SelectedIndex is
-				// not set by this form and the year and month read here are not from a server row.
 				int anio = Mycls.toint(combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex));
 				int mes = Mycls.toint(combo_periodo.Columns[2].CellValue(combo_periodo.SelectedIndex));
 				cmd_ok.Enabled = false;
