@@ -204,7 +204,7 @@ namespace sam3_api
                                                 // string, so it must format in a way the DataTable
                                                 // filter parser accepts. When several entries match,
                                                 // the lowest iva_numero wins.
-                                                DataRow[] dtr_ivas = dt_ivas.Select("iva_valor=" + dr1.efrecd_ivaprc.ToString() + " AND iva_accion='A' AND (iva_categoria='S' OR iva_categoria='A')", "iva_numero ASC");
+                                                DataRow[] dtr_ivas = dt_ivas.Select("iva_valor=" + dr1.efrecd_ivaprc.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AND iva_accion='A' AND (iva_categoria='S' OR iva_categoria='A')", "iva_numero ASC");
                                                 if (dtr_ivas.Length > 0)
                                                 {
                                                     grid_detalle[grid_detalle.Rows.Count - 1, "iva_code"] = Mycls.toint(dtr_ivas[0]["iva_numero"]);
