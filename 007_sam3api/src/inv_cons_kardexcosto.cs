@@ -601,13 +601,14 @@ namespace sam3_api
                 else
                 {
                     inv_trans_ingresos_ver f = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
-                    // A new incoming viewer takes the document in its constructor; when one is
-                    // already open it is shown without being given this row's document.
-                    if (f == null)
+                    // A new incoming viewer takes the document in its constructor, so one
+                    // already open is closed and a new one is made for this row's document.
+                    if (f != null)
                     {
-                        f = new inv_trans_ingresos_ver(m_ingegr, m_bod, m_num, true);
-                        f.MdiParent = sam3_core.m_mainform;
+                        f.Close();
                     }
+                    f = new inv_trans_ingresos_ver(m_ingegr, m_bod, m_num, true);
+                    f.MdiParent = sam3_core.m_mainform;
 
                     f.Show();
                     f.Focus();
