@@ -468,7 +468,7 @@ namespace sam3_api
 					int bodega = Mycls.toint(grid_series_movs[row, "dtrnser_bodega"]);
 					long numero = Mycls.tolng(grid_series_movs[row, "dtrnser_numero"]);
 					// An "E" in dtrnser_ie opens the issue viewer. Any other value opens the
-					// receipt viewer. An existing open instance is reused.
+					// receipt viewer. An open issue viewer is reused.
 					if (Convert.ToString(grid_series_movs[row, "dtrnser_ie"]) == "E")
 					{
 						inv_trans_egresos_ver frmeg = (inv_trans_egresos_ver)sam3_core.FormaGetObj("inv_trans_egresos_ver");
@@ -485,14 +485,14 @@ namespace sam3_api
 					{
 						// inv_trans_ingresos_ver(String modulo, Integer bodega, Long numero, Boolean cargarhistorial)
 						inv_trans_ingresos_ver frmeg = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
-						// An existing receipt viewer is only shown and focused. The selected
-						// movement is passed in only when a new instance is constructed, so a
-						// reused window keeps the document it already had.
-						if (frmeg == null)
+						// The selected movement is passed in only when a new instance is
+						// constructed, so an existing receipt viewer is closed and replaced.
+						if (frmeg != null)
 						{
-							frmeg = new inv_trans_ingresos_ver(modulo, Convert.ToInt32(bodega), numero,false);
-							frmeg.MdiParent = sam3_core.m_mainform;
+							frmeg.Close();
 						}
+						frmeg = new inv_trans_ingresos_ver(modulo, Convert.ToInt32(bodega), numero,false);
+						frmeg.MdiParent = sam3_core.m_mainform;
 						frmeg.Show();
 						frmeg.Focus();
 					}
