@@ -582,8 +582,7 @@ namespace sam3_api
                             f2.MdiParent = sam3_core.m_mainform;
                         }
                         // An existing outflow viewer is reloaded with this movement, while an
-                        // existing inflow viewer is only brought forward without being given the
-                        // new movement.
+                        // existing inflow viewer is closed and a new one opened with it.
                         f2.Transacc_Consultar(tipom, _bodega, _numero, false);
                         f2.Show();
                         f2.Focus();
@@ -592,11 +591,12 @@ namespace sam3_api
 
                         // ingreso
                         inv_trans_ingresos_ver f2 = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
-                        if (f2 == null)
+                        if (f2 != null)
                         {
-                            f2 = new sam3_api.inv_trans_ingresos_ver(tipom, _bodega, _numero, false);
-                            f2.MdiParent = sam3_core.m_mainform;
+                            f2.Close();
                         }
+                        f2 = new sam3_api.inv_trans_ingresos_ver(tipom, _bodega, _numero, false);
+                        f2.MdiParent = sam3_core.m_mainform;
                         f2.Show();
                         f2.Focus();
                     }
