@@ -506,14 +506,14 @@ namespace sam3_api
                     else
                     {
                         inv_trans_ingresos_ver frmx = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresos_ver");
-                        if (frmx == null)
+                        if (frmx != null)
                         {
-                            // The inflow viewer receives the transaction only through its
-                            // constructor. A viewer that is already open is brought forward as it
-                            // is.
-                            frmx = new inv_trans_ingresos_ver(numid,bodega,numero,false);
-                            frmx.MdiParent = sam3_core.m_mainform;
+                            frmx.Close();
                         }
+                        // The inflow viewer receives the transaction only through its
+                        // constructor, so a viewer that is already open is replaced.
+                        frmx = new inv_trans_ingresos_ver(numid,bodega,numero,false);
+                        frmx.MdiParent = sam3_core.m_mainform;
                         frmx.Show();
                         frmx.Focus();
                     }
