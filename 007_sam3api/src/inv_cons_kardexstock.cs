@@ -161,11 +161,16 @@ namespace sam3_api
             combo_serieestado.SelectedIndex = 0;
             // The timer starts last so its first tick never runs before the warehouse combo and
             // the grid are filled.
-            m_timer_search.Enabled = true;
+            if (!IsDisposed)
+            {
+                m_timer_search.Enabled = true;
+            }
         }
 
         private void inv_cons_kardexstock_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Stop();
+            m_timer_search.Dispose();
             // The position is not saved while minimized, because Left and Top then hold off-screen
             // coordinates that would restore the form out of view.
             if (WindowState != FormWindowState.Minimized)
