@@ -538,7 +538,11 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 if (grid_movimientos.Row > 0)
                 {
-                    Clipboard.SetText(grid_movimientos[grid_movimientos.Row, grid_movimientos.Col].ToString());
+                    string m_texto = Convert.ToString(grid_movimientos[grid_movimientos.Row, grid_movimientos.Col]);
+                    if (!string.IsNullOrEmpty(m_texto))
+                    {
+                        Clipboard.SetText(m_texto);
+                    }
                 }
                 return;
             }
