@@ -238,8 +238,8 @@ namespace sam3_api
                         // Position is restored only when it is past the header (row 0 and row 1
                         // are left at their defaults) and still inside the new row count, because
                         // the list may have shrunk after a void or a new filter.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
                 }
                 if (grid_lista.Rows.Count > 1)
