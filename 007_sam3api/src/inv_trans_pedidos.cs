@@ -232,8 +232,8 @@ namespace sam3_api
                     {
                         // Restored only when the old index still fits the new row count; row 0 is
                         // the header, so positions at or below 1 are left alone.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
                 }
                 // Colours the visible rows after every load, including when the call fails or
