@@ -130,6 +130,9 @@ namespace sam3_api
             // and index 0 is selected after sorting, so the default follows the sort order.
             this.combo_impresora.Sort(0, SortDirEnum.Ascending);
             this.combo_impresora.SelectedIndex = 0;
+            // The preview row is then selected by its V key, wherever the sort put it.
+            for (int i = 0; i < this.combo_impresora.ListCount; i++)
+                if (this.combo_impresora.Columns[1].CellValue(i).ToString() == "V") { this.combo_impresora.SelectedIndex = i; break; }
         }
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
