@@ -3264,6 +3264,9 @@ namespace sam3_api
             // sorted order.
             combo.Sort(0, SortDirEnum.Ascending);
             combo.SelectedIndex = 0;
+            // The preview row is then selected by its V key, wherever the sort put it.
+            for (int i = 0; i < combo.ListCount; i++)
+                if (combo.Columns[1].CellValue(i).ToString() == "V") { combo.SelectedIndex = i; break; }
         }
         /// <summary>
         /// Cargar meses
