@@ -771,13 +771,14 @@ namespace sam3_api
                     }
 
                     // Cleared inside the guarded block. An exception from the call jumps to the
-                    // catch and leaves it set, which stops later ticks from polling.
+                    // catch, which clears it once the error has been shown.
                     m_procesando = false;
                 }
             }
             catch (Exception ex)
             {
                 clscom.msgerror_ex(ex);
+                m_procesando = false;
             }
         }
         /// <summary>
