@@ -170,7 +170,12 @@ namespace sam3_api
 								// re-enabled here; nothing is downloaded.
 								IniciarProceso(false);
 								timer_percent.Enabled = false;
+								procesando = false;
 							}
+						}
+						else
+						{
+							timer_percent.Enabled = true;
 						}
 					}
                 }
@@ -267,6 +272,7 @@ namespace sam3_api
 			catch (Exception ex)
 			{
 				clscom.msgerror_ex(ex, "", "");
+				m_procesando = false;
 			}
 		}
 		private async void descargar()
