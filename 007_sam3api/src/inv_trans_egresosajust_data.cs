@@ -699,6 +699,7 @@ namespace sam3_api
                         {
                             clscom.msgexcl("Cuenta no es de tipo auxiliar", "");
                             txt_cuenta.Text = "";
+                            lastcuenta = "";
                             txt_cuenta.Focus();
                         }
                     }
@@ -706,6 +707,7 @@ namespace sam3_api
                     {
                         clscom.msgexcl("Cuenta no encontrada", "");
                         txt_cuenta.Text = "";
+                        lastcuenta = "";
                         txt_cuenta.Focus();
                     }
                 }
