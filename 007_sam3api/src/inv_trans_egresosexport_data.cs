@@ -1076,6 +1076,7 @@ namespace sam3_api
 						{
 							clscom.msgexcl("Cuenta no es de tipo auxiliar", "");
 							txt_cuenta.Text = "";
+							lastcuenta = "";
 							txt_cuenta.Focus();
 						}
 					}
@@ -1083,6 +1084,7 @@ namespace sam3_api
 					{
 						clscom.msgexcl("Cuenta no encontrada", "");
 						txt_cuenta.Text = "";
+						lastcuenta = "";
 						txt_cuenta.Focus();
 					}
 				}
