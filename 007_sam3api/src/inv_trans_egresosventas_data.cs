@@ -1072,6 +1072,7 @@ namespace sam3_api
 						{
 							clscom.msgexcl("Cuenta no es de tipo auxiliar");
 							this.txt_cuenta.Text = "";
+							this.lastcuenta = "";
 							this.txt_cuenta.Focus();
 						}
 					}
@@ -1079,6 +1080,7 @@ namespace sam3_api
 					{
 						clscom.msgexcl("Cuenta no encontrada");
 						this.txt_cuenta.Text = "";
+						this.lastcuenta = "";
 						this.txt_cuenta.Focus();
 					}
 				}
