@@ -224,6 +224,7 @@ namespace sam3_api
                         {
                             clscom.msgexcl("Cuenta no es de tipo auxiliar", "");
                             txt_cuenta.Text = "";
+                            lastcuenta = "";
                             txt_cuenta.Focus();
                         }
                     }
@@ -231,6 +232,7 @@ namespace sam3_api
                     {
                         clscom.msgexcl("Cuenta no encontrada", "");
                         txt_cuenta.Text = "";
+                        lastcuenta = "";
                         txt_cuenta.Focus();
                     }
                 }
