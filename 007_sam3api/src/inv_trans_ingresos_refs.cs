@@ -362,7 +362,7 @@ namespace sam3_api
         {
             txt_cuenta.Text = txt_cuenta.Text.Trim();
             // lastcuenta is updated before the async lookup finishes. A rejected account is
-            // cleared to "", so the next different entry is checked again.
+            // cleared with lastcuenta, so the next entry, even the same one, is checked again.
             if (lastcuenta != txt_cuenta.Text)
             {
                 EncontrarCuenta();
@@ -387,6 +387,7 @@ namespace sam3_api
                         {
                             clscom.msgexcl("Cuenta no es de tipo auxiliar");
                             txt_cuenta.Text = "";
+                            lastcuenta = "";
                             txt_cuenta.Focus();
                             return;
                         }
@@ -395,6 +396,7 @@ namespace sam3_api
                     {
                         clscom.msgexcl("Cuenta no encontrada");
                         txt_cuenta.Text = "";
+                        lastcuenta = "";
                         txt_cuenta.Focus();
                     }
                 }
