@@ -696,6 +696,7 @@ namespace sam3_api
                         {
                             clscom.msgexcl("Cuenta no es de tipo auxiliar");
                             this.txt_cuenta.Text = "";
+                            this.lastcuenta = "";
                             this.txt_cuenta.Focus();
                             return;
                         }
@@ -705,6 +706,7 @@ namespace sam3_api
                     {
                         clscom.msgexcl("Cuenta no encontrada");
                         this.txt_cuenta.Text = "";
+                        this.lastcuenta = "";
                         this.txt_cuenta.Focus();
                     }
 
