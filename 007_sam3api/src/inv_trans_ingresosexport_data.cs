@@ -1036,6 +1036,7 @@ namespace sam3_api
                         {
                             clscom.msgexcl("Cuenta no es de tipo auxiliar", "");
                             this.txt_cuenta.Text = "";
+                            this.lastcuenta = "";
                             this.txt_cuenta.Focus();
                         }
                     }
@@ -1043,6 +1044,7 @@ namespace sam3_api
                     {
                         clscom.msgexcl("Cuenta no encontrada", "");
                         this.txt_cuenta.Text = "";
+                        this.lastcuenta = "";
                         this.txt_cuenta.Focus();
                     }
                 }
