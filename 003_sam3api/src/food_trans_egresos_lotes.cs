@@ -79,7 +79,7 @@ namespace sam3_api
                             // 0 and peso 0 passes this test.
                             if ((Mycls.todec(grid_detalle[i, "cantidad"]) <= 0 && Mycls.todec(grid_detalle[i, "peso"]) < 0) ||
                                 Mycls.todec(grid_detalle[i, "valido"]) == 0 ||
-                                Mycls.todec(grid_detalle[i, "id2"]).ToString() == "ERROR!!!" ||
+                                Convert.ToString(grid_detalle[i, "id2"]) == "ERROR!!!" ||
                                 Mycls.todec(grid_detalle[i, "cantidad"]) > Mycls.todec(grid_detalle[i, "stock"]) ||
                                 Mycls.todec(grid_detalle[i, "peso"]) > Mycls.todec(grid_detalle[i, "stockpeso"]))
                             {
