@@ -61,7 +61,7 @@ namespace sam3_api
                             // A line is rejected when its quantity is zero or negative or its
                             // weight is negative; a weight of exactly zero is allowed, a quantity
                             // of zero is not.
-                            if (Mycls.todec(grid_detalle[row, "cantidad"]) <= 0 || Mycls.todec(grid_detalle[row, "peso"]) < 0 || Mycls.todec(grid_detalle[row, "id2"]).ToString() == "ERROR!!!")
+                            if (Mycls.todec(grid_detalle[row, "cantidad"]) <= 0 || Mycls.todec(grid_detalle[row, "peso"]) < 0 || Convert.ToString(grid_detalle[row, "id2"]) == "ERROR!!!")
                             {
                                 grid_detalle.Rows[row].StyleNew.ForeColor = Color.Red;
                                 // Every bad line is painted red, but only the first one shows the
