@@ -65,7 +65,7 @@ namespace sam3_api
                     {
                         if (!Mycls.isstrnullempty(grid_detalle[i, "id"]))
                         {
-                            if (Mycls.todec(grid_detalle[i, "cantidad"]) <= 0 || Mycls.todec(grid_detalle[i, "id2"]).ToString() == "ERROR!!!")
+                            if (Mycls.todec(grid_detalle[i, "cantidad"]) <= 0 || Convert.ToString(grid_detalle[i, "id2"]) == "ERROR!!!")
                             {
                                 grid_detalle.Rows[i].StyleNew.ForeColor = System.Drawing.Color.Red;
                                 // Only the first faulty row shows a message and takes the cursor;
