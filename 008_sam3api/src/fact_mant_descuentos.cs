@@ -169,9 +169,9 @@ namespace sam3_api
                 this.loadcircle.Start();
                 int liname = 0;
                 liname = Mycls.toint(this.txt_linea.Value);
-                // The search text is appended without encoding, so characters such as '&' or '='
-                // in txt_buscar change the query string that is sent.
-                string getparam = "cliente=" + this.txt_cliente.Value.ToString() + "&linea=" + liname.ToString() + "&buscar=" + this.txt_buscar.Text;
+                // The search text is URL encoded, so any '&' or '=' in txt_buscar stays within
+                // this field.
+                string getparam = "cliente=" + this.txt_cliente.Value.ToString() + "&linea=" + liname.ToString() + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
                 mod_apiresp rep = await this.clscom.Api_Get("srv_fact", "fact_mant_descuentos_lista", getparam, true, e_servidor.central);
                 if (rep.valido)
                 {
