@@ -76,7 +76,7 @@ namespace sam3_api
         }
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Key codes: 8 is Backspace, 13 Enter, 27 Escape, and 48–119 are the characters
+            // Key codes: 8 is Backspace, 13 Enter, 27 Escape, and 48–122 are the characters
             // accepted into the search.
             int tecla = e.KeyChar;
             if (tecla == 8)
@@ -110,7 +110,7 @@ namespace sam3_api
             {
                 this.cmd_cancelar.PerformClick();
             }
-            else if (tecla >= 48 && tecla <= 119)
+            else if (tecla >= 48 && tecla <= 122)
             {
                 if ((!this.pendiente))
                 {
