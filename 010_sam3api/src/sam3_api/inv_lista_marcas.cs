@@ -173,10 +173,10 @@ namespace sam3_api
 
                 cmd_cancelar.PerformClick();
             }
-            else if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 119)
+            else if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 122)
             {
 
-                // Accepts characters '0' through 'w' and adds them uppercased.
+                // Accepts characters '0' through 'z' and adds them uppercased.
                 if (!this.pendiente)
                 {
                     this.grid_lista.DataSource = new DataTable();
