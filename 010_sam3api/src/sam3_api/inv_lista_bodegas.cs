@@ -107,7 +107,7 @@ namespace sam3_api
             {
                 cmd_cancelar.PerformClick();
             }
-            else if (kc >= 48 && kc <= 119)
+            else if (kc >= 48 && kc <= 122)
             {
                 if (pendiente == false)
                 {
