@@ -163,9 +163,9 @@ namespace sam3_api
                         }
                         else
                         {
-                            // Codes 48 through 119 ('0' through 'w') are appended upper-cased.
+                            // Codes 48 through 122 ('0' through 'z') are appended upper-cased.
                             // Other keys, including space, are ignored.
-                            if (key >= 48 & key <= 119)
+                            if (key >= 48 & key <= 122)
                             {
                                 if (!(pendiente))
                                 {
