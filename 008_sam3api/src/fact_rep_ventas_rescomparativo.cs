@@ -376,9 +376,9 @@ namespace sam3_api
 
                 // Changing the start date sets period #1 to the end of that month and puts period
                 // #2 in the month just before. Example: 15/02 gives 15/02 to end of February, and
-                // 01/01 to 14/02.
+                // 01/01 to 31/01.
                 txt_fecha2.Value = Mycls.dateendofmonth(txt_fecha1.Value);
-                txt_fechaant2.Value = Mycls.todate(txt_fecha1.Value).AddDays(-1);
+                txt_fechaant2.Value = Mycls.todate(Mycls.datebeginofmonth(txt_fecha1.Value)).AddDays(-1);
                 txt_fechaant1.Value = Mycls.datebeginofmonth(txt_fechaant2.Value);
             }
         }
