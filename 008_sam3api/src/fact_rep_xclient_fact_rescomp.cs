@@ -185,7 +185,7 @@ namespace sam3_api
             {
                 txt_fecha1.Tag = txt_fecha1.Value;
                 txt_fecha2.Value = Mycls.dateendofmonth(txt_fecha1.Value);
-                txt_fechaant2.Value = Mycls.todate(txt_fecha1.Value).AddDays(-1);
+                txt_fechaant2.Value = Mycls.todate(Mycls.datebeginofmonth(txt_fecha1.Value)).AddDays(-1);
                 txt_fechaant1.Value = Mycls.datebeginofmonth(txt_fechaant2.Value);
             }
         }
