@@ -364,11 +364,10 @@ namespace sam3_api
                                     grid_detalle[row, "preciolimite"] = Detalle_EjecutaDesgloce(grid_detalle[row, "preciolimite"], iva.iva_valor);
                                 }
                             }
-                            else if (m_config_desglocevta == 0 && Mycls.toint(grid_detalle[row, "pagaiva"]) == 1)//no desglosar iva
+                            else if (m_config_desglocevta == 0 && iva.iva_valor > 0)//no desglosar iva
                             {
-                                // Unlike the initial lookup, this path adds VAT when the article's
-                                // pagaiva flag is 1 rather than when the rate is above zero. The
-                                // limit price is again left as it is.
+                                // As in the initial lookup, VAT is added when the rate is above
+                                // zero. The limit price is again left as it is.
                                 grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + (Mycls.todec(grid_detalle[row, "precio"]) * (Mycls.todec(iva.iva_valor / 100)))
                                     , m_config_decprecio);
                             }
