@@ -446,10 +446,8 @@ namespace sam3_api
                             }
                             else
                             {
-                                // This gross-up checks pagaiva == 1, while EncontrarArticulo
-                                // checks the rate > 0, so an item flagged as not taxed with a
-                                // nonzero rate is handled differently by the two paths.
-                                if (m_config_desglocevta == 0 && Mycls.toint(grid_detalle[row, "pagaiva"]) == 1)
+                                // As in EncontrarArticulo, the gross-up checks the rate > 0.
+                                if (m_config_desglocevta == 0 && iva_cobro.iva_valor > 0)
                                     grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + (Mycls.todec(grid_detalle[row, "precio"]) * (iva_cobro.iva_valor / 100)), m_config_decprecio);
                             }
 
