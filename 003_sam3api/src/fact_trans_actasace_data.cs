@@ -1145,7 +1145,7 @@ public class fact_trans_actasace_data : Form
                                 grid_detalle[row, "precio"] = Detalle_EjecutaDesgloce(grid_detalle[row, "precio"], xiva.iva_valor);
                             }
                         }
-                        else if (m_config_desglocevta == 0 && Mycls.toint(grid_detalle[row, "pagaiva"]) == 1)
+                        else if (m_config_desglocevta == 0 && xiva.iva_valor > 0m)
                         {
                             grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + Mycls.todec(grid_detalle[row, "precio"]) * (xiva.iva_valor / new decimal(100)), m_config_decprecio);
                         }
