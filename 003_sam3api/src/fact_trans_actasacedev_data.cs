@@ -1049,7 +1049,7 @@ namespace sam3_api
                                     grid_detalle[row, "precio"] = Detalle_EjecutaDesgloce(grid_detalle[row, "precio"], mod_fact_iva.iva_valor);
                                 }
                             }
-                            else if (m_config_desglocevta == 0 && Mycls.toint(grid_detalle[row, "pagaiva"]) == 1)
+                            else if (m_config_desglocevta == 0 && mod_fact_iva.iva_valor > 0m)
                             {
                                 grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + Mycls.todec(grid_detalle[row, "precio"]) * (mod_fact_iva.iva_valor / 100m), m_config_decprecio);
                             }
