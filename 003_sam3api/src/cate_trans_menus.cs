@@ -741,15 +741,15 @@ namespace sam3_api
                         // the previous column when that column is still valid.
                         GridLista.Col = 3;
                     }
-                    if (curtoprow > 1 && curtoprow <= GridLista.Rows.Count)
+                    if (curtoprow > 1 && curtoprow < GridLista.Rows.Count)
                     {
                         GridLista.TopRow = curtoprow;
                     }
-                    if (currow > 1 && currow <= GridLista.Rows.Count)
+                    if (currow > 1 && currow < GridLista.Rows.Count)
                     {
                         GridLista.Row = currow;
                     }
-                    if (curcol > 1 && curcol <= GridLista.Cols.Count)
+                    if (curcol > 1 && curcol < GridLista.Cols.Count)
                     {
                         GridLista.Col = curcol;
                     }
