@@ -287,15 +287,15 @@ namespace sam3_api
                         {
                             // Indices below 2 are skipped; 1 is the first data row, which is where
                             // a fresh load already sits.
-                            if (curtoprow > 1 && curtoprow <= grid_lista.Rows.Count)
+                            if (curtoprow > 1 && curtoprow < grid_lista.Rows.Count)
                             {
                                 grid_lista.TopRow = curtoprow;
                             }
-                            if (currow > 1 && currow <= grid_lista.Rows.Count)
+                            if (currow > 1 && currow < grid_lista.Rows.Count)
                             {
                                 grid_lista.Row = currow;
                             }
-                            if (curcol > 1 && curcol <= grid_lista.Cols.Count)
+                            if (curcol > 1 && curcol < grid_lista.Cols.Count)
                             {
                                 grid_lista.Col = curcol;
                             }
