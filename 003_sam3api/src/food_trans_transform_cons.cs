@@ -195,7 +195,7 @@ namespace sam3_api
 					label_registros.Text = jsonResult["config"].First["registros"].ToString();
 					if (recordarrow == true)
 					{
-						if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+						if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
 						{
 							grid_lista.TopRow = lasttoprow;
 						}
@@ -203,7 +203,7 @@ namespace sam3_api
 						// restored. A saved position beyond the new row count is skipped rather
 						// than clamped, so a shorter result list leaves the grid at its default
 						// position.
-						if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+						if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
 						{
 							grid_lista.Row = lastrow;
 						}
