@@ -121,9 +121,9 @@ namespace sam3_api
                         // Row 0 is the fixed header. A position is restored only when it is still
                         // inside the new row count, so a shorter result leaves the default
                         // position.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                             grid_lista.TopRow = lasttoprow;
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                             grid_lista.Row = lastrow;
                     }
                 }
