@@ -592,8 +592,8 @@ namespace sam3_api
                             // Row 0 is the header, so only data rows that still exist in the new
                             // list are restored. If the list shrank, the grid keeps its reset
                             // position.
-                            if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                            if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                            if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                            if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                         }
                     }
                     
