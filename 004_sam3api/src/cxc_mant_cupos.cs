@@ -180,11 +180,11 @@ namespace sam3_api
                             // Restores the scroll and the selection only when the old values still
                             // fit the new row count, e.g. row 40 after a reload of 25 rows is
                             // skipped.
-                            if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) {
+                            if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) {
                                 grid_lista.TopRow = lasttoprow;
                             }
 
-                            if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) {
+                            if (lastrow > 1 && lastrow < grid_lista.Rows.Count) {
                                 grid_lista.Row = lastrow;
                             }
 
