@@ -168,11 +168,11 @@ namespace sam3_api
                 {
                     // Row 0 is the header, so only positions past the first data row are restored.
                     // Positions beyond the new row count are ignored.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                     {
                         grid_lista.TopRow = lasttoprow;
                     }
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                     {
                         grid_lista.Row = lastrow;
                     }
