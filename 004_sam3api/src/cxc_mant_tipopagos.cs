@@ -137,9 +137,9 @@ namespace sam3_api
                     // Row 0 is the fixed header, and values past the new row count are dropped.
                     // Only rows above 1 are restored, so a saved value of 1 leaves the grid's
                     // default position.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         grid_lista.TopRow = lasttoprow;
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         grid_lista.Row = lastrow;
                 }
                 // Moves the cursor to the first column only when at least one data row exists
