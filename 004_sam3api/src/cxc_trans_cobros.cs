@@ -265,11 +265,11 @@ namespace sam3_api
                         // Row 0 is the fixed header, so only positions above 1 that still fall
                         // within the new row count are restored. A list that has shrunk keeps the
                         // grid's default position instead of pointing past its end.
-                        if (lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count)
                         {
                             this.grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= this.grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < this.grid_lista.Rows.Count)
                         {
                             this.grid_lista.Row = lastrow;
                         }
