@@ -585,8 +585,8 @@ namespace sam3_api
                     // only values above 1 are applied.
                     if (recordarrow)
                     {
-                        if (lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count) this.grid_lista.TopRow = lasttoprow;
-                        if (lastrow > 1 && lastrow <= this.grid_lista.Rows.Count) this.grid_lista.Row = lastrow;
+                        if (lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count) this.grid_lista.TopRow = lasttoprow;
+                        if (lastrow > 1 && lastrow < this.grid_lista.Rows.Count) this.grid_lista.Row = lastrow;
                     }
                 }
 
