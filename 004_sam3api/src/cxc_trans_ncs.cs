@@ -258,11 +258,11 @@ namespace sam3_api
                     {
                         // The check "> 1" skips restoring row 1, which is already where a fresh
                         // load starts, and skips row 0, the header.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
