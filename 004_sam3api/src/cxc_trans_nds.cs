@@ -243,8 +243,8 @@ namespace sam3_api
                         // Row 0 is the header, so only saved positions above 1 that still fit
                         // inside the new row count are restored; a shorter list leaves the grid
                         // where the binding put it.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
 
                 }
