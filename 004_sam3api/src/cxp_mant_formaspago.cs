@@ -148,11 +148,11 @@ namespace sam3_api
                 {
                     // Values of 1 or less are skipped, and the upper bound is checked against the
                     // new row count because the reloaded list may be shorter.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                     {
                         grid_lista.TopRow = lasttoprow;
                     }
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                     {
                         grid_lista.Row = lastrow;
                     }
