@@ -228,11 +228,11 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 						// Row 0 is the header, so only data rows still inside the new list are
 						// restored. If the list shrank below the old row, the selection is left
 						// where the new data source put it.
-						if (lasttoprow>1 && lasttoprow<=grid_lista.Rows.Count)
+						if (lasttoprow>1 && lasttoprow<grid_lista.Rows.Count)
 					 {
 					 grid_lista.TopRow=lasttoprow;
 					 }
-						if (lastrow>1 && lastrow<=grid_lista.Rows.Count)
+						if (lastrow>1 && lastrow<grid_lista.Rows.Count)
 					 {
 					 grid_lista.Row=lastrow;
 					 }
