@@ -171,8 +171,8 @@ namespace sam3_api
                 {
                     // Row 0 is the header, so only values above 1 are put back; a saved index past
                     // the end of a shorter list is dropped instead of set.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                 }
 
                 if (grid_lista.Rows.Count > 1) { grid_lista.Col = 0; }
