@@ -142,12 +142,12 @@ namespace sam3_api
                 {
                     // Row 0 is the fixed header, so only data rows are restored. A position past
                     // the end of the reloaded list, for example after a delete, is ignored.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                     {
                         grid_lista.TopRow = lasttoprow;
                     }
 
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                     {
                         grid_lista.Row = lastrow;
                     }
