@@ -171,9 +171,9 @@ namespace sam3_api
                         // Restored only when the old index still fits the new row count, since the
                         // list may have shrunk. Index 1 is skipped because it is where the grid
                         // already starts.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
                         // A saved row of 1 or less is left alone. Row 0 is the header.
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
                 }
                 AfterScroll();
