@@ -203,9 +203,9 @@ namespace sam3_api
 						// Row 0 is the fixed header, so a saved position is restored only if it is
 						// a data row that still exists after the reload. For example, row 40 is
 						// dropped if the new result has only 25 rows.
-						if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+						if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
 							grid_lista.TopRow = lasttoprow;
-						if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+						if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
 							grid_lista.Row = lastrow;
 					}
 				}
