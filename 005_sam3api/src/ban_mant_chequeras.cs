@@ -180,11 +180,11 @@ namespace sam3_api
 						// Row 0 is the fixed header row. A saved position is restored only if it
 						// still falls inside the reloaded row count, since a save or delete may
 						// have shortened the list.
-						if ((lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count))
+						if ((lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count))
 						{
 							grid_lista.TopRow = lasttoprow;
 						}
-						if ((lastrow > 1 && lastrow <= grid_lista.Rows.Count))
+						if ((lastrow > 1 && lastrow < grid_lista.Rows.Count))
 						{
 							grid_lista.Row = lastrow;
 						}
