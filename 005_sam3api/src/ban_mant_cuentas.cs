@@ -128,8 +128,8 @@ namespace sam3_api
                 // list still has that many rows, keeping the user's place after a save.
                 if (recordarrow == true)
                 {
-                    if (lasttoprow > 1) { if (lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; } }
-                    if (lastrow > 1) { if (lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; } }
+                    if (lasttoprow > 1) { if (lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; } }
+                    if (lastrow > 1) { if (lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; } }
                 }
 
                 // Row 0 is the header, so Count > 1 means at least one data row exists.
