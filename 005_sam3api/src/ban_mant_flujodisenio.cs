@@ -197,9 +197,9 @@ namespace sam3_api
                         if (reubicar)
                         {
                             //Reubicar posición
-                            if (curtoprow > 1 && curtoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = curtoprow; }
-                            if (currow > 1 && currow <= grid_lista.Rows.Count) { grid_lista.Row = currow; }
-                            if (curcol > 1 && curcol <= grid_lista.Cols.Count) { grid_lista.Col = curcol; }
+                            if (curtoprow > 1 && curtoprow < grid_lista.Rows.Count) { grid_lista.TopRow = curtoprow; }
+                            if (currow > 1 && currow < grid_lista.Rows.Count) { grid_lista.Row = currow; }
+                            if (curcol > 1 && curcol < grid_lista.Cols.Count) { grid_lista.Col = curcol; }
                         }
                         else
                         {
