@@ -253,11 +253,11 @@ namespace sam3_api
                     {
                         // Positions are restored only when they still exist in the reloaded data.
                         // Index 1 is the first data row and is already the default.
-                        if ((lasttoprow > 1) && (lasttoprow <= (this.grid_lista.Rows.Count)))
+                        if ((lasttoprow > 1) && (lasttoprow < (this.grid_lista.Rows.Count)))
                         {
                             this.grid_lista.TopRow = lasttoprow;
                         }
-                        if ((lastrow > 1) && (lastrow <= (this.grid_lista.Rows.Count)))
+                        if ((lastrow > 1) && (lastrow < (this.grid_lista.Rows.Count)))
                         {
                             this.grid_lista.Row = lastrow;
                         }
