@@ -332,11 +332,11 @@ namespace sam3_api
                     {
                         // Row 0 is the header, so only positions above 1 that still fit in the new
                         // row count are restored. Otherwise the grid keeps its default position.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
