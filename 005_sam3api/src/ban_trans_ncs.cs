@@ -184,8 +184,8 @@ namespace sam3_api
                         // A position is restored only if it still fits in the new row count, since
                         // the list may have shrunk. A value of 1, the first data row, is already
                         // where the grid lands, so only values above 1 are restored.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
                 }
                 // Rows are coloured after every load, including a failed one, so whatever is
