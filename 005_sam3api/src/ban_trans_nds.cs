@@ -144,10 +144,10 @@ namespace sam3_api
 						// Restoring the position is only tried when the old index still falls
 						// within the new row count, since the reloaded list may be shorter. Index
 						// 1 is the first data row, so it is skipped as the default position.
-						if (lasttoprow > 1 & lasttoprow <= grid_lista.Rows.Count) {
+						if (lasttoprow > 1 & lasttoprow < grid_lista.Rows.Count) {
 							grid_lista.TopRow = lasttoprow;
 						}
-						if (lastrow > 1 & lastrow <= grid_lista.Rows.Count) {
+						if (lastrow > 1 & lastrow < grid_lista.Rows.Count) {
 							grid_lista.Row = lastrow;
 						}
 					}
