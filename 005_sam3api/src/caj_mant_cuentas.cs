@@ -145,10 +145,10 @@ namespace sam3_api
                 {
                     // Row 0 is the header, so positions are restored only for data rows that still
                     // exist after the reload.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         grid_lista.TopRow = lasttoprow;
 
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         grid_lista.Row = lastrow;
                 }
                 // Column 0 is selected only when at least one data row came back.
