@@ -201,11 +201,11 @@ namespace sam3_api
                         // Restores the position only when the old index still fits in the reloaded
                         // list. Index 1 is the first data row and is the default, so values of 1
                         // or less are not restored.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
