@@ -218,11 +218,11 @@ namespace sam3_api
                         // Restores the scroll position and row only when the old values still fit
                         // the reloaded row count. Row 0 is the header, so a saved value of 1 or
                         // less is left alone.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
