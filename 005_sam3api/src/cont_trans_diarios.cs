@@ -240,11 +240,11 @@ namespace sam3_api
 						// Restored only when the old position is past the header row and still
 						// within the reloaded row count; otherwise the grid keeps its default
 						// position.
-						if (((lasttoprow > 1) && (lasttoprow <= grid_lista.Rows.Count)))
+						if (((lasttoprow > 1) && (lasttoprow < grid_lista.Rows.Count)))
 						{
 							grid_lista.TopRow = lasttoprow;
 						}
-						if (((lastrow > 1) && (lastrow <= grid_lista.Rows.Count)))
+						if (((lastrow > 1) && (lastrow < grid_lista.Rows.Count)))
 						{
 							grid_lista.Row = lastrow;
 						}
