@@ -135,11 +135,11 @@ namespace sam3_api
                     {
                         // Row 0 is the header row, so only a data row (above 1) that still exists
                         // after the reload is brought back; otherwise the grid stays at the top.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
