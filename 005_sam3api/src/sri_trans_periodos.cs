@@ -139,12 +139,12 @@ namespace sam3_api
                     {
                         // Row 0 is the fixed header row, so only data rows (greater than 1 here)
                         // that still exist after reloading are restored; if rows were removed, the
-                        // position is kept only while it is still within Rows.Count.
-                        if(lasttoprow>1 && lasttoprow<=grid_lista.Rows.Count)
+                        // position is kept only while it is still below Rows.Count.
+                        if(lasttoprow>1 && lasttoprow<grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
