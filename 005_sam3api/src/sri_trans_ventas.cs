@@ -246,8 +246,8 @@ namespace sam3_api
                     {
                         // Row 0 is the header, so only values above 1 are restored. A value past
                         // the new row count is ignored.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
                 }
 
