@@ -173,11 +173,11 @@ namespace sam3_api
                     {
                         // Row 0 is the header, so the saved positions are restored only when they
                         // are above 1 and still inside the reloaded row count.
-                        if (lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count)
                         {
                             this.grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= this.grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < this.grid_lista.Rows.Count)
                         {
                             this.grid_lista.Row = lastrow;
                         }
