@@ -162,8 +162,8 @@ namespace sam3_api
                         {
                             // Values of 1 or less are skipped, because row 0 is the header and row
                             // 1 is already the default position.
-                            if (lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count) { this.grid_lista.TopRow = lasttoprow; }
-                            if (lastrow > 1 && lastrow <= this.grid_lista.Rows.Count) { this.grid_lista.Row = lastrow; }
+                            if (lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count) { this.grid_lista.TopRow = lasttoprow; }
+                            if (lastrow > 1 && lastrow < this.grid_lista.Rows.Count) { this.grid_lista.Row = lastrow; }
                         }                        
                         if (this.grid_lista.Rows.Count > 1) { this.grid_lista.Col = 0; }
                         AfterScroll();
