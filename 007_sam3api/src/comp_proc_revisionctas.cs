@@ -229,11 +229,11 @@ namespace sam3_api
 					{
 						// Row 0 is the header. The restore only happens when the old position
 						// still fits within the new row count.
-						if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+						if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
 						{
 							grid_lista.TopRow = lasttoprow;
 						}
-						if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+						if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
 						{
 							grid_lista.Row = lastrow;
 						}
