@@ -341,11 +341,11 @@ namespace sam3_api
                         // Values of 1 or less are not restored, since row 0 is the header. A
                         // position past the new row count is skipped, because the reloaded list
                         // may be shorter.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
