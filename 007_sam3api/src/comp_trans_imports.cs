@@ -290,11 +290,11 @@ namespace sam3_api
 					if (recordarrow)
 					{
 						// Row 0 is the header, so only data rows above 1 are restored.
-						if (lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count)
+						if (lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count)
 						{
 							this.grid_lista.TopRow = lasttoprow;
 						}
-						if (lastrow > 1 && lastrow <= this.grid_lista.Rows.Count)
+						if (lastrow > 1 && lastrow < this.grid_lista.Rows.Count)
 						{
 							this.grid_lista.Row = lastrow;
 						}
