@@ -178,10 +178,10 @@ namespace sam3_api
 					if (recordarrow == true) {
 						// Rows 0 is the header, so only positions past it and still inside the new
 						// row count are restored.
-						if (lasttoprow > 1 & lasttoprow <= grid_lista.Rows.Count) {
+						if (lasttoprow > 1 & lasttoprow < grid_lista.Rows.Count) {
 							grid_lista.TopRow = lasttoprow;
 						}
-						if (lastrow > 1 & lastrow <= grid_lista.Rows.Count) {
+						if (lastrow > 1 & lastrow < grid_lista.Rows.Count) {
 							grid_lista.Row = lastrow;
 						}
 					}
