@@ -161,11 +161,11 @@ namespace sam3_api
 						// Row 0 is the header row, so only rows 2 and up are restored; a saved
 						// position of 1 is already the default after rebinding, and values beyond
 						// the new row count are dropped.
-						if (lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count)
+						if (lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count)
 						{
 							this.grid_lista.TopRow = lasttoprow;
 						}
-						if (lastrow > 1 && lastrow <= this.grid_lista.Rows.Count)
+						if (lastrow > 1 && lastrow < this.grid_lista.Rows.Count)
 						{
 							this.grid_lista.Row = lastrow;
 						}
