@@ -216,7 +216,7 @@ namespace sam3_api
                         // Row 0 is the header row, so only data rows below the first are restored.
                         // If the new result is shorter than the saved position, the grid keeps the
                         // position the new DataSource gave it.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
