@@ -152,10 +152,10 @@ namespace sam3_api {
                             // Row 0 is the header. A saved position is restored only if it still
                             // fits the new row count, and row 1 is already where a fresh load
                             // starts.
-                            if ((lasttoprow > 1 && lasttoprow <= this.grid_lista.Rows.Count)) {
+                            if ((lasttoprow > 1 && lasttoprow < this.grid_lista.Rows.Count)) {
                                 this.grid_lista.TopRow = lasttoprow;
                             }
-                            if ((lastrow > 1 && lastrow <= this.grid_lista.Rows.Count)) {
+                            if ((lastrow > 1 && lastrow < this.grid_lista.Rows.Count)) {
                                 this.grid_lista.Row = lastrow;
                             }
                         }
