@@ -213,8 +213,8 @@ namespace sam3_api
                                     // Restores the scroll position and the row after an edit.
                                     // Values are kept only if still within the new row count, as
                                     // the list may have shrunk.
-                                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
-                                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) grid_lista.Row = lastrow;
+                                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
+                                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count) grid_lista.Row = lastrow;
                                 }
                                 //bg y color de letra inicio
                                 grid_lista.Cols["art_precio1"].Style.BackColor = sam3_styles.ColorBackInventarios2;
