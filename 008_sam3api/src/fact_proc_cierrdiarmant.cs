@@ -238,11 +238,11 @@ namespace sam3_api
 							// Both positions are checked against the new row count because the
 							// reloaded list may be shorter. A value of 1 or less is left at the
 							// grid's default.
-							if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+							if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
 							{
 								grid_lista.TopRow = lasttoprow;
 							}
-							if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+							if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
 							{
 								grid_lista.Row = lastrow;
 							}
