@@ -232,9 +232,9 @@ namespace sam3_api
                         // The values are restored only if they still fall within the new row
                         // count. Rows 0 and 1 are excluded, so the position is never restored onto
                         // the header or the first data row.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                             grid_lista.TopRow = lasttoprow;
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                             grid_lista.Row = lastrow;
                     }
                     if (grid_lista.Rows.Count > 1)
