@@ -148,8 +148,8 @@ namespace sam3_api {
                         // Row 0 is the header, so only positions past the first data row that
                         // still exist after the reload are restored. For example, a previous row
                         // 40 with only 25 rows returned is ignored.
-                        if(lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                        if(lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if(lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if(lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
                 }
                 // New rows carry no styling until AfterScroll runs, so the visible rows are
