@@ -116,10 +116,10 @@ namespace sam3_api {
                         if (recordarrow == true) {
                             // Row 0 is the fixed header row, so only data rows (index 1 or more)
                             // that still exist after the reload are restored.
-                            if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) {
+                            if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) {
                                 grid_lista.TopRow = lasttoprow;
                             }
-                            if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) {
+                            if (lastrow > 1 && lastrow < grid_lista.Rows.Count) {
                                 grid_lista.Row = lastrow;
                             }
                         }
