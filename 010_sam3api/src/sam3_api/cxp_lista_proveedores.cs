@@ -136,11 +136,11 @@ namespace sam3_api
 						{
 							// Row 0 is the fixed header, so only data rows (from 1) are restored,
 							// and only if they still exist in the new result.
-							if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+							if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
 							{
 								grid_lista.TopRow = lasttoprow;
 							}
-							if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+							if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
 							{
 								grid_lista.Row = lastrow;
 							}
