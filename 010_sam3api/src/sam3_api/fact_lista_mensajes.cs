@@ -98,8 +98,8 @@ namespace sam3_api
                         {
                             // Row 0 is the fixed header row. The old positions are restored only
                             // when they still fall inside the new row count.
-                            if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
-                            if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) grid_lista.Row = lastrow;
+                            if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
+                            if (lastrow > 1 && lastrow < grid_lista.Rows.Count) grid_lista.Row = lastrow;
                         }
 
                         // Column 0 is set only when at least one data row came back below the
