@@ -215,11 +215,11 @@ namespace sam3_api
                     this.grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(objeto["rol_empleados"].ToString());
                     if (recordarrow)
                     {
-                        if ((lasttoprow > 1) && (lasttoprow <= this.grid_lista.Rows.Count))
+                        if ((lasttoprow > 1) && (lasttoprow < this.grid_lista.Rows.Count))
                         {
                             this.grid_lista.TopRow = lasttoprow;
                         }
-                        if ((lastrow > 1) && (lastrow <= this.grid_lista.Rows.Count))
+                        if ((lastrow > 1) && (lastrow < this.grid_lista.Rows.Count))
                         {
                             this.grid_lista.Row = lastrow;
                         }
