@@ -88,10 +88,10 @@ namespace sam3_api {
                
                 if (recordarrow)
                 {
-                    // Row 0 is the header; values outside 2..Rows.Count are ignored because the
+                    // Row 0 is the header; values outside 2..Rows.Count-1 are ignored because the
                     // reloaded list may be shorter.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) grid_lista.Row = lastrow;
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count) grid_lista.Row = lastrow;
                 }
                 // Column 0 is selected only when at least one data row exists beyond the header.
                 if (grid_lista.Rows.Count > 1) grid_lista.Col = 0;
