@@ -199,9 +199,9 @@ namespace sam3_api
                     {
                         // Row 0 is the header row, so only data rows above 1 are restored, and
                         // only if the new list is still long enough to contain them.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                             grid_lista.TopRow = lasttoprow;
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                             grid_lista.Row = lastrow;
                     }
                     if (grid_lista.Rows.Count > 1)
