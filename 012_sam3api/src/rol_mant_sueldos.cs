@@ -163,8 +163,8 @@ namespace sam3_api
                         // Row 0 is the header, so a saved value of 0 or 1 has nothing to restore.
                         // Values past the new row count are skipped because the list may have
                         // shrunk.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) grid_lista.Row = lastrow;
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) grid_lista.TopRow = lasttoprow;
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) grid_lista.Row = lastrow;
                     }
                 }
                 // Only when at least one data row exists besides the header.
