@@ -143,11 +143,11 @@ namespace sam3_api
                     // Row 0 is the fixed header (the designer sets Rows.Count to 1), so only
                     // positions past the first data row are restored. A position beyond the new
                     // row count is dropped because the list may have shrunk.
-                    if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                    if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                     {
                         grid_lista.TopRow = lasttoprow;
                     }
-                    if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                    if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                     {
                         grid_lista.Row = lastrow;
                     }
