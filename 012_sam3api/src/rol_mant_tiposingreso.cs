@@ -179,12 +179,12 @@ namespace sam3_api
                 // indexes may point at a different record after the reload.
                 if (recordarrow == true)
                 {
-                    if ((lasttoprow > 1) && (lasttoprow <= grid_lista.Rows.Count))
+                    if ((lasttoprow > 1) && (lasttoprow < grid_lista.Rows.Count))
                     {
                         grid_lista.TopRow = lasttoprow;
                     }
 
-                    if ((lastrow > 1) && (lastrow <= grid_lista.Rows.Count))
+                    if ((lastrow > 1) && (lastrow < grid_lista.Rows.Count))
                     {
                         grid_lista.Row = lastrow;
                     }
