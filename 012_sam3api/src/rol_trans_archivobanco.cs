@@ -287,12 +287,12 @@ namespace sam3_api
                     {
                         if (lasttoprow > 1)
                         {
-                            if (lasttoprow <= grid_lista.Rows.Count)
+                            if (lasttoprow < grid_lista.Rows.Count)
                                 grid_lista.TopRow = lasttoprow;
                         }
                         if (lastrow > 1)
                         {
-                            if (lastrow <= grid_lista.Rows.Count)
+                            if (lastrow < grid_lista.Rows.Count)
                                 grid_lista.Row = lastrow;
                         }
                     }
