@@ -182,9 +182,9 @@ namespace sam3_api
                         // Restoring the position only makes sense when the refreshed list still
                         // reaches that far; row 0 is the header, so values of 1 or less, or past
                         // the new row count, leave the grid where the rebind put it.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         { grid_lista.TopRow = lasttoprow; }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         { grid_lista.Row = lastrow; }
                     }                    
                 }
