@@ -105,11 +105,11 @@ namespace sam3_api
                         // grid. Row 1 and below are never restored.
                         if (recordarrow == true)
                         {
-                            if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                            if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                             {
                                 grid_lista.TopRow = lasttoprow;
                             }
-                            if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                            if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                             {
                                 grid_lista.Row = lastrow;
                             }
