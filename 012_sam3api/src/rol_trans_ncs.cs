@@ -247,12 +247,12 @@ namespace sam3_api
 						// Row 0 is the header, so only positions past the first data row that
 						// still exist in the new list are restored; otherwise the grid keeps the
 						// position the rebinding gave it.
-						if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+						if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
 						{
 							grid_lista.TopRow = lasttoprow;
 						}
 
-						if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+						if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
 						{
 							grid_lista.Row = lastrow;
 						}
