@@ -279,12 +279,12 @@ namespace sam3_api
                         // Restores are bounded by the new row count because the reloaded list can
                         // be shorter. A saved row of 1 or less is not restored, which leaves the
                         // grid's default position.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count)
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count)
                         {
                             grid_lista.TopRow = lasttoprow;
                         }
 
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count)
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count)
                         {
                             grid_lista.Row = lastrow;
                         }
