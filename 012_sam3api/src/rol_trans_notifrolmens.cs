@@ -280,8 +280,8 @@ namespace sam3_api
                         // The old top row and selected row are restored only if they still exist
                         // in the new result. Row 0 is the header, so values of 1 or less are
                         // skipped.
-                        if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
-                        if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
+                        if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }
+                        if (lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
                     }
                     // Col is set only when there is at least one data row.
                     if (grid_lista.Rows.Count > 1) grid_lista.Col = 0;
