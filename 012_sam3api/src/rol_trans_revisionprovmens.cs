@@ -244,15 +244,15 @@ namespace sam3_api
                     GridLista.Col = 3;
                 }
                 // restaurar la posicion anterior
-                if (curtoprow > 1 && curtoprow <= GridLista.Rows.Count)
+                if (curtoprow > 1 && curtoprow < GridLista.Rows.Count)
                 {
                     GridLista.TopRow = curtoprow;
                 }
-                if (currow > 1 && currow <= GridLista.Rows.Count)
+                if (currow > 1 && currow < GridLista.Rows.Count)
                 {
                     GridLista.Row = currow;
                 }
-                if (curcol > 1 && curcol <= GridLista.Cols.Count)
+                if (curcol > 1 && curcol < GridLista.Cols.Count)
                 {
                     GridLista.Col = curcol;
                 }
