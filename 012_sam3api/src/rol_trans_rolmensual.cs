@@ -515,10 +515,10 @@ namespace sam3_api
 					if (recordarrow) {
 						// Row 0 is the header. Saved positions are only restored if they are past
 						// it and still exist in the new, possibly shorter, list.
-						if (lasttoprow > 1 && lasttoprow <= grid_lista.Rows.Count) {
+						if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) {
 							grid_lista.TopRow = lasttoprow;
 						}
-						if (lastrow > 1 && lastrow <= grid_lista.Rows.Count) {
+						if (lastrow > 1 && lastrow < grid_lista.Rows.Count) {
 							grid_lista.Row = lastrow;
 						}
 					}
