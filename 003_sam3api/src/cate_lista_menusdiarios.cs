@@ -55,7 +55,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_listamenus", "tipo=" + m_tipo + "&buscar=" + txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_listamenus", "tipo=" + m_tipo + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (x.valido)
                 {
                     JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
