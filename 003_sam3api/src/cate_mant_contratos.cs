@@ -103,7 +103,7 @@ namespace sam3_api
             try
             {
                 this.pendiente = false;
-                mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_getlista", $"buscar=" + txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp res = await clscom.Api_Get("srv_food", "cate_mant_contratos_getlista", $"buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
 
                 if (res.valido == true)
                 {
