@@ -88,7 +88,7 @@ public partial class cate_mant_horarios : System.Windows.Forms.Form
 			pendiente = false;
 			// id=0 with the buffer asks for the filtered list. The edit path sends the row id with
 			// an empty buscar instead.
-			mod_apiresp x_api = await clscom.Api_Get("srv_food", "cate_mant_horario_get", "buscar=" + this.txt_buscar.Text + "&id=0");
+			mod_apiresp x_api = await clscom.Api_Get("srv_food", "cate_mant_horario_get", "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text) + "&id=0");
 			if (x_api.valido) {
 				Newtonsoft.Json.Linq.JObject objeto = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x_api.content);
 				GridLista.DataSource = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(objeto["food_horarios"].ToString());
