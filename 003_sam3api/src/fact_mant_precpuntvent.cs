@@ -181,7 +181,7 @@ namespace sam3_api
 
                 {
                     int marca = Mycls.toint(txt_marca.Value);
-                    string pametros = "marca=" + marca.ToString() + "&buscar=" + txt_buscar.Text;
+                    string pametros = "marca=" + marca.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp respuesta = await clscom.Api_Get("srv_food", "fact_mant_precpuntventa_lista", pametros, true);
                     if (respuesta.valido)
                     {
@@ -624,7 +624,7 @@ namespace sam3_api
                 label_registros.Text = "...";
                 {
                     int marca = Mycls.toint(txt_marca.Value);
-                    string pametros = "linea=" + marca.ToString() + "&buscar=" + txt_buscar.Text;
+                    string pametros = "linea=" + marca.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_bajarxls", pametros, true);
                     if (respuesta.valido)
                     {
