@@ -234,7 +234,7 @@ namespace sam3_api
                     // Captured before the await so the timer sees this query as sent while the
                     // request is still in flight.
                     m_lastsearch_string = txt_buscar.Text;
-                    mod_apiresp Response = await clscom.Api_Get("srv_food", "food_mant_proteinas_get", "buscar=" + txt_buscar.Text + "&id=0");
+                    mod_apiresp Response = await clscom.Api_Get("srv_food", "food_mant_proteinas_get", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&id=0");
                     if (Response.valido == true)
                     {
                         // Lista
