@@ -214,9 +214,9 @@ namespace sam3_api
                     // actually sent, not against what the grid shows.
                     m_lastsearch_string = txt_buscar.Text;
 
-                    // The search text is placed into the query string as typed, with no escaping,
-                    // so characters such as '&' or '=' travel as they are.
-                    var parameters = $"buscar={txt_buscar.Text}";
+                    // The search text is placed into the query string URL-encoded, so characters
+                    // such as '&' or '=' stay inside the buscar value.
+                    var parameters = $"buscar={Uri.EscapeDataString(txt_buscar.Text)}";
                     mod_apiresp resultado_recibido = await clscom.Api_Get("srv_food", "food_mant_recetas_getlista", parameters, true, e_servidor.local);
 
                     if (resultado_recibido.valido)
