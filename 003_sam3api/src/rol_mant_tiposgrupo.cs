@@ -56,7 +56,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                mod_apiresp x = await clscom.Api_Get("srv_rol", m_tarea + "_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp x = await clscom.Api_Get("srv_rol", m_tarea + "_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (x.valido)
                 {
                     JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
