@@ -133,7 +133,7 @@ namespace sam3_api {
                     // Recorded before the await, so keys typed while the request is in flight
                     // differ from this value and the timer reloads once the load finishes.
                     m_lastsearch_string = txt_buscar.Text;
-                    mod_apiresp respuesta = await clscom.Api_Get(m_srv, m_modulo + "_cons_" + m_tabla + "_lista", "buscar=" + txt_buscar.Text);
+                    mod_apiresp respuesta = await clscom.Api_Get(m_srv, m_modulo + "_cons_" + m_tabla + "_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text));
                     if (respuesta.valido) {
                         DataSet param = JsonConvert.DeserializeObject<DataSet>(respuesta.content);
 
