@@ -110,7 +110,7 @@ namespace sam3_api
                 // pendiente is cleared before the await, so keys typed while the request runs mark
                 // a new search as pending.
                 pendiente = false;
-                string parametros = "buscar=" + txt_buscar.Text + "&id=0";
+                string parametros = "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&id=0";
                 var x = await clscom.Api_Get("srv_cxc", "cxc_mant_benefrecaudaciones_get", parametros, true);
                 if (x.valido)
                 {
