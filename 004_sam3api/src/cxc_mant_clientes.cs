@@ -579,7 +579,7 @@ namespace sam3_api
                     // The text is recorded before the await. Anything typed during the request
                     // then differs from it, and the timer reloads once this load ends.
                     m_lastsearch_string = txt_buscar.Text;
-                    mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_lista", "buscar=" + txt_buscar.Text, true);
+                    mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true);
                     if (x.valido)
                     {
                         //alimentar
