@@ -155,9 +155,9 @@ namespace sam3_api
                 // Column 1 of the combo holds the type number after the ';' split. The blank first
                 // item gives 0, so index 0 lists every type.
                 int tipcliente = Mycls.toint(combo_tipocliente.Columns[1].CellValue(combo_tipocliente.SelectedIndex));
-                // The search text is appended as typed, without URL encoding, so '&' or '=' in it
-                // changes the query.
-                string svar = "tipclient=" + tipcliente.ToString() + "&buscar=" + txt_buscar.Text;
+                // The search text is appended URL-encoded, so '&' or '=' in it does not
+                // change the query.
+                string svar = "tipclient=" + tipcliente.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_mant_cupos_lista", svar, true, e_servidor.central);
                 if (apiresp.valido) {
 
