@@ -154,7 +154,7 @@ namespace sam3_api
                 int lasttoprow = grid_lista.TopRow;
                 // tipo is always TCR. getfpfinan = 1 also asks for the payment types used to fill
                 // combo_retiva.
-                mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_mant_instituciones_lista", "tipo=TCR&buscar=" + txt_buscar.Text + "&gettpago=" + getfpfinan.ToString());
+                mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_mant_instituciones_lista", "tipo=TCR&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&gettpago=" + getfpfinan.ToString());
                 if (x.valido)
                 {
                     var jdata = JsonConvert.DeserializeObject<JObject>(x.content);
