@@ -120,7 +120,7 @@ namespace sam3_api
                 // replaces all rows.
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
-                mod_apiresp wb_resp = await clscom.Api_Get("srv_cxc", "cxc_mant_tipopago_lista", "buscar=" + txt_buscar.Text + "&getfpfinan=" + getfpfinan.ToString());
+                mod_apiresp wb_resp = await clscom.Api_Get("srv_cxc", "cxc_mant_tipopago_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&getfpfinan=" + getfpfinan.ToString());
                 if (wb_resp.valido == true)
                 {
                     JObject jObject = JsonConvert.DeserializeObject<JObject>(wb_resp.content);
