@@ -254,11 +254,11 @@ namespace sam3_api
                                    "&fecha1=" + sfecha1.ToString("yyyy-MM-dd") +
                                    "&fecha2=" + sfecha2.ToString("yyyy-MM-dd");
                 scontent2 = scontent2 + "&cliente=" + txt_cliente.Value.ToString() +
-                                         "&buscar=" + txt_buscar.Text.Trim();
+                                         "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
 
                 // The list request is a GET query string; all filters travel as suc, fecha1,
-                // fecha2 (yyyy-MM-dd), cliente and buscar, with buscar trimmed but not otherwise
-                // encoded.
+                // fecha2 (yyyy-MM-dd), cliente and buscar, with buscar trimmed and
+                // URL-encoded.
                 mod_apiresp xurl2 = await clscom.Api_Get("srv_cxc", "cxc_trans_cuposauth_lista", scontent2, true, e_servidor.local);
                 if (xurl2.valido)
                 {
