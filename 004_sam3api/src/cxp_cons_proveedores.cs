@@ -137,7 +137,7 @@ namespace sam3_api
                     // again.
                     m_lastsearch_string = txt_buscar.Text;
 
-                    mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_cons_proveedores_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                    mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_cons_proveedores_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                     // When the response is not valid, the grid and counter keep their previous
                     // contents and no message is shown here.
                     if (resp.valido)
