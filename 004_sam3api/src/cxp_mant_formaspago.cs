@@ -137,7 +137,7 @@ namespace sam3_api
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
 
-                var x = await clscom.Api_Get("srv_cxp", "cxp_mant_formaspago_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                var x = await clscom.Api_Get("srv_cxp", "cxp_mant_formaspago_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (x.valido)
                 {
                     var y = JsonConvert.DeserializeObject<JObject>(x.content);
