@@ -216,7 +216,7 @@ private void m_timer_search_Tick(System.Object sender, System.EventArgs e)
 			try
 		        {
 
-				var resp = await clscom.Api_Get("srv_cxp", "cxp_mant_proveedores_lista", "&buscar=" + txt_buscar.Text, true, e_servidor.local);
+				var resp = await clscom.Api_Get("srv_cxp", "cxp_mant_proveedores_lista", "&buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
 				if (resp.valido == true)
 				{
 					JObject jsondata = JsonConvert.DeserializeObject<JObject>(resp.content);
