@@ -156,7 +156,7 @@ namespace sam3_api
                 int lasttoprow = (int)grid_lista.TopRow;
 
                 // consulta
-                var apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_lista", $"tipo=CRE&buscar={txt_buscar.Text}", true, e_servidor.local);
+                var apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_lista", $"tipo=CRE&buscar={Uri.EscapeDataString(txt_buscar.Text)}", true, e_servidor.local);
 
                 // If the response is not valid the grid keeps whatever it showed before, which may
                 // be the empty table set by the search keys.
