@@ -123,9 +123,9 @@ namespace sam3_api
 
                 mod_apiresp apiresp;
                 // tipo=DEB limits every request on this screen to debit-note types. The search
-                // text is appended as typed.
+                // text is appended URL-encoded.
                 string getparam = "tipo=DEB";
-                getparam += "&buscar=" + txt_buscar.Text;
+                getparam += "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 apiresp = await clscom.Api_Get("srv_cxp", "cxp_mant_tiponotas_lista", getparam, true, e_servidor.local);
                 // When the response is not valid, the previous grid contents stay.
