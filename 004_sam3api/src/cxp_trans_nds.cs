@@ -191,9 +191,9 @@ namespace sam3_api
 				// Dates go out as yyyy-MM-dd regardless of how the control displays them
 				// (dd/MM/yyyy), so the server gets a format that does not depend on culture.
 				String parameters = "fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-				// The search text is added without URL encoding, so an ampersand or equals sign
-				// typed by the user would split the parameter.
-				parameters += "&proveedor=" + txt_proveedor.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
+				// The search text is added URL-encoded, so an ampersand or equals sign
+				// typed by the user stays inside the parameter.
+				parameters += "&proveedor=" + txt_proveedor.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
 				mod_apiresp x = await clscom.Api_Get("srv_cxp", "cxp_trans_nds_lista", parameters, true, e_servidor.local);
 				if (x.valido) {
 					DataSet ds = JsonConvert.DeserializeObject<DataSet>(x.content);
