@@ -95,9 +95,9 @@ namespace sam3_api
             {
                 loadcircle.Start();
 
-                // The search text goes into the query string as typed, with no encoding; isrep=0
+                // The search text goes into the query string URL-encoded; isrep=0
                 // asks for the on-screen list, while printing sends isrep=1 to the same endpoint.
-                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_cons_bancos_lista", "isrep=0" + "&" + "buscar=" + this.txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_cons_bancos_lista", "isrep=0" + "&" + "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text), true, e_servidor.local);
                 if (resp.valido)
                 {
                     DataSet ds = JsonConvert.DeserializeObject<DataSet>(resp.content);
@@ -297,7 +297,7 @@ namespace sam3_api
             {
                 loadcircle.Start();
 
-                clscom.Report_Init("srv_ban", "ban_cons_bancos_lista", "isrep=1" + "&" + "buscar=" + this.txt_buscar.Text, "ban_bancoctas", "", "", "");
+                clscom.Report_Init("srv_ban", "ban_cons_bancos_lista", "isrep=1" + "&" + "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text), "ban_bancoctas", "", "", "");
                 clscom.Report_Addparam("filtro", this.txt_buscar.Text);
                 clscom.Report_PrintExt2("", "", true, true);
 
