@@ -169,7 +169,7 @@ namespace sam3_api
 				// Cleared at the start of every load, so a keystroke typed during the await starts
 				// a fresh search.
 				pendiente = false;
-				string pars = "buscar=" + txt_buscar.Text;
+				string pars = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 				var resp = await clscom.Api_Get("srv_ban", "ban_mant_chequeras_lista", pars);
 				if (resp.valido)
 				{
