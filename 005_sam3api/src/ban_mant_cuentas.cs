@@ -115,7 +115,7 @@ namespace sam3_api
                 var lastrow = grid_lista.Row;
                 var lasttoprow = grid_lista.TopRow;
                 // The current filter text goes to the server as the buscar parameter.
-                var e = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                var e = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (e.valido)
                 {
 
