@@ -175,7 +175,7 @@ namespace sam3_api
                 var tipo_id = Mycls.toint(combo_tipomovs.Columns[1].CellValue(combo_tipomovs.SelectedIndex));
 
                 //Filtros
-                var parametros = $"tipo={tipo_id}&buscar={txt_buscar.Text}";
+                var parametros = $"tipo={tipo_id}&buscar={Uri.EscapeDataString(txt_buscar.Text)}";
 
                 //Solicitar al servidor
                 var info = await clscom.Api_Get("srv_ban", "ban_mant_flujoefect_lista", parametros, true);
