@@ -93,7 +93,7 @@ namespace sam3_api {
             try {
                 loadcircle.Start();
                 string qry_todo = "isrep=0";
-                qry_todo = qry_todo + "&buscar=" + txt_buscar.Text;
+                qry_todo = qry_todo + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp resp = await clscom.Api_Get("srv_caj", "caj_cons_cajas_lista", qry_todo);
                 if (resp.valido) {
                     DataSet ds = JsonConvert.DeserializeObject<DataSet>(resp.content);
