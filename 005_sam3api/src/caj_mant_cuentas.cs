@@ -134,7 +134,7 @@ namespace sam3_api
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
 
-                mod_apiresp resp = await clscom.Api_Get("srv_caj", "caj_mant_cuentas_lista", "buscar=" + txt_buscar.Text, true);
+                mod_apiresp resp = await clscom.Api_Get("srv_caj", "caj_mant_cuentas_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true);
                 if (resp.valido)
                 {
                     JObject jsonRes = JsonConvert.DeserializeObject<JObject>(resp.content);
