@@ -185,9 +185,9 @@ namespace sam3_api
                 label_registros.Text = "...";
                 string p = "sucursal=" + txt_sucursal.Value.ToString();
                 // Dates are sent as yyyy-MM-dd whatever the display format is. The search text is
-                // trimmed and added without encoding, so '&' or '=' typed in it changes the query
+                // trimmed and URL-encoded, so '&' or '=' typed in it does not change the query
                 // string.
-                p = p + "&caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text.Trim();
+                p = p + "&caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
                 mod_apiresp r = await clscom.Api_Get("srv_caj", "caj_trans_conteos_lista", p);
                 if (r.valido)
                 {
