@@ -203,10 +203,10 @@ namespace sam3_api
                 // the request fails, the grid stays empty.
                 grid_lista.DataSource = new DataTable();
                 grid_lista.Rows.Count = 1;
-                // The search text is trimmed and appended to the query string as it stands, with
-                // no escaping in this method.
+                // The search text is trimmed and appended to the query string
+                // URL-encoded.
                 string param = "clasif=" + clasif.ToString() +
-                  "&buscar=" + txt_buscar.Text.Trim();
+                  "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
                 mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_trans_aprobacion_lista", param, true, e_servidor.local);
                 if (resp.valido == true)
                 {
