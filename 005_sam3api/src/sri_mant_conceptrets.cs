@@ -122,9 +122,9 @@ namespace sam3_api
             try
             {
                 this.pendiente = false;
-                // The search text goes into the query string exactly as typed; the server filters
+                // The search text goes into the query string URL-encoded; the server filters
                 // on it, and an empty box asks for the full list.
-                mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_mant_conceptorets_list", "lista=0&buscar=" + txt_buscar.Text, true);
+                mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_mant_conceptorets_list", "lista=0&buscar=" + Uri.EscapeDataString(txt_buscar.Text), true);
                 if (resp.valido)
                 {
                     JObject x = JsonConvert.DeserializeObject<JObject>(resp.content);
