@@ -102,7 +102,7 @@ namespace sam3_api
             {
                 // Clearing this here marks the grid as matching the current search text again.
                 pendiente = false;
-                mod_apiresp resx = await this.clscom.Api_Get("srv_sri", "sri_mant_establecimientos_list", "buscar=" + txt_buscar.Text);
+                mod_apiresp resx = await this.clscom.Api_Get("srv_sri", "sri_mant_establecimientos_list", "buscar=" + Uri.EscapeDataString(txt_buscar.Text));
                 if (resx.valido)
                 {
                     var jsonres = JsonConvert.DeserializeObject<JObject>(resx.content);
