@@ -250,7 +250,7 @@ namespace sam3_api
                 // Dates go to the server as yyyy-MM-dd, independent of the dd/MM/yyyy display
                 // format.
                 string vParam = "fecha1=" + vFecha1.ToString("yyyy-MM-dd") + "&fecha2=" + vFecha2.ToString("yyyy-MM-dd") + "&recept=" + vReceptor;
-                vParam = vParam + "&doc=" + vDocs + "&buscar=" + txt_buscar.Text + "&estado=" + combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
+                vParam = vParam + "&doc=" + vDocs + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&estado=" + combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
                 mod_apiresp vApi = await clscom.Api_Get("srv_efact", "efact_trans_docsrecibidos_lista", vParam, true, e_servidor.central);
                 if (vApi.valido)
                 {
@@ -409,7 +409,7 @@ namespace sam3_api
             {
                 cmd_chequear.Enabled = false;
                 loadcircle.Start();
-                string vParam = "fecha1=" + vFecha1.ToString("yyyy-MM-dd") + "&fecha2=" + vFecha2.ToString("yyyy-MM-dd") + "&recept=" + vReceptor + "&doc=" + vDocs + "&buscar=" + txt_buscar.Text;
+                string vParam = "fecha1=" + vFecha1.ToString("yyyy-MM-dd") + "&fecha2=" + vFecha2.ToString("yyyy-MM-dd") + "&recept=" + vReceptor + "&doc=" + vDocs + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp vApi = await clscom.Api_Post("", "srv_efact", "efact_trans_docsrecibidos_check", vParam, true, e_servidor.central);
                 if (vApi.valido)
                 {
