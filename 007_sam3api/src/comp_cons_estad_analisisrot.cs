@@ -238,9 +238,9 @@ namespace sam3_api
             loadcircle.Start();
             label_registros.Text = "...";
 
-            // Values are joined into the query unencoded, so search text containing & or = changes
+            // The search text is URL-encoded, so search text containing & or = does not change
             // the parameters sent.
-            string param = "id=" + l_id + "&linea=" + l_linea.ToString() + "&buscar=" + txt_buscar.Text + "&estado=" + l_estado;
+            string param = "id=" + l_id + "&linea=" + l_linea.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&estado=" + l_estado;
             mod_apiresp getdata = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_lista", param);
             if (getdata.valido == true)
             {
