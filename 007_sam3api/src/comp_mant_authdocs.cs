@@ -158,9 +158,9 @@ namespace sam3_api
                 int lastrow = this.grid_lista.Row;
                 int lasttoprow = this.grid_lista.TopRow;
 
-                // The search text is appended without escaping; characters that have a meaning in
-                // a query string would change the request.
-                string param = "buscar=" + txt_buscar.Text;
+                // The search text is appended URL-encoded, so characters that have a meaning in
+                // a query string do not change the request.
+                string param = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp x = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_lista", param, true, e_servidor.local);
                 if (x.valido)
                 {
