@@ -210,7 +210,7 @@ namespace sam3_api
                 // Cleared before the await, so keys typed during the request set it again and need
                 // a new Enter.
                 pendiente = false;
-                var X = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                var X = await clscom.Api_Get("srv_comp", "comp_mant_authdocs_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (X.valido)
                 {
                     var y = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(X.content);
