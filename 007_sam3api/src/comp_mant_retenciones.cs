@@ -152,7 +152,7 @@ namespace sam3_api
                     // The text is stored before the request, so the search timer does not fire
                     // again for the same text while this load is in flight.
                     m_lastsearch_string = txt_buscar.Text; 
-                    string get_params = "buscar=" + txt_buscar.Text;
+                    string get_params = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp x_api_resp = await clscom.Api_Get("srv_comp", "comp_mant_retenciones_lista", get_params, true, e_servidor.local);
                     if (x_api_resp.valido)
                     {
