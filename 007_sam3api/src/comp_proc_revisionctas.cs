@@ -218,7 +218,7 @@ namespace sam3_api
 				string text = combo_transacciones.Columns[1].CellValue(combo_transacciones.SelectedIndex).ToString();
 				string urlargs = "trans=" + text;
 				urlargs = urlargs + "&fecha1=" + dateTime.ToString("yyyy-MM-dd") + "&fecha2=" + dateTime2.ToString("yyyy-MM-dd");
-				urlargs = urlargs + "&cuenta=" + txt_cuenta.Text + "&buscar=" + txt_buscar.Text;
+				urlargs = urlargs + "&cuenta=" + txt_cuenta.Text + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_proc_revisionctas_lista", urlargs, true, e_servidor.local);
 				if (mod_apiresp.valido)
 				{
