@@ -156,7 +156,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                string query = "&buscar=" + this.txt_buscar.Text + 
+                string query = "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text) + 
                                "&tipodoc=" + m_param_tipodoc;
                 
                 mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_list_docsfactsrecibid", query, true, e_servidor.local); 
