@@ -280,7 +280,7 @@ namespace sam3_api
 				// than showing stale rows.
 				this.grid_lista.DataSource = new DataTable();
 				string x = "fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-				x = x + "&prov=" + this.txt_proveedor.Value.ToString() + "&estado=" + estado + "&buscar=" + this.txt_buscar.Text;
+				x = x + "&prov=" + this.txt_proveedor.Value.ToString() + "&estado=" + estado + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
 				mod_apiresp xapi3 = await this.clscom.Api_Get("srv_comp", "comp_trans_imports_lista", x, true, e_servidor.local);
 				if (xapi3.valido)
 				{
