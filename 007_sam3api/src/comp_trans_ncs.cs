@@ -280,9 +280,9 @@ namespace sam3_api
                 grid_lista.DataSource = new DataTable();
 
                 string urlparams = "fecha1=" + x1.ToString("yyyy-MM-dd") + "&fecha2=" + x2.ToString("yyyy-MM-dd");
-                // The search text goes into the query string without encoding, so characters such
+                // The search text goes into the query string URL-encoded, so characters such
                 // as & or spaces in it reach the server as typed.
-                urlparams += "&prov=" + txt_proveedor.Value.ToString() + "&buscar=" + txt_buscar.Text;
+                urlparams += "&prov=" + txt_proveedor.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 var request = await clscom.Api_Get("srv_comp", "comp_trans_ncs_lista", urlparams, true, e_servidor.central);
                 if (request.valido)
