@@ -301,7 +301,7 @@ namespace sam3_api
                 // the reload is pending. If the request fails, the list stays empty.
                 grid_lista.DataSource = new DataTable();
                 string apirurl = "fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-                apirurl = apirurl + "&prov=" + txt_proveedor.Value.ToString() + "&suc=" + txt_sucursal.Value.ToString() + "&estado=" + estado.ToString() + "&buscar=" + txt_buscar.Text;
+                apirurl = apirurl + "&prov=" + txt_proveedor.Value.ToString() + "&suc=" + txt_sucursal.Value.ToString() + "&estado=" + estado.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 mod_apiresp apir = await clscom.Api_Get("srv_comp", "comp_trans_ordenes_lista", apirurl);
                 if (apir.valido)
