@@ -341,7 +341,7 @@ namespace sam3_api
 			try
 			{
 				m_lastsearch_string = txt_buscar.Text;
-				mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+				mod_apiresp modApiresp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
 				if (modApiresp.valido)
 				{
 					var tDataSet = JsonConvert.DeserializeObject<System.Data.DataSet>(modApiresp.content);
