@@ -88,10 +88,10 @@ namespace sam3_api
                 loadcircle.Start();
 
                 string content;
-                // The item code and the filter go into the query string as they are, with no
-                // encoding.
+                // The item code goes into the query string as it is, and the filter
+                // URL-encoded.
                 content = "art=" + m_articulo +
-                              "&buscar=" + txt_buscar.Text.Trim();
+                              "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
 
                 mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_compras", content, true, e_servidor.local);
 
