@@ -203,10 +203,10 @@ namespace sam3_api
                     // await differ from m_lastsearch_string and the timer reloads again once this
                     // load finishes.
                     m_lastsearch_string = txt_buscar.Text;
-                    // The search text goes into the query string as typed, without escaping.
+                    // The search text goes into the query string URL-encoded.
                     // Warehouse 0 is the "STOCK GLOBAL" entry and asks for all warehouses
                     // combined.
-                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_kardex_lista", "bod=" + v_bodega.ToString() + "&buscar=" + txt_buscar.Text + "&impcosto=0", true, e_servidor.local);
+                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_kardex_lista", "bod=" + v_bodega.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&impcosto=0", true, e_servidor.local);
                     if (resp.valido == true)
                     {
                         System.Data.DataSet ds_lista = JsonConvert.DeserializeObject<System.Data.DataSet>(resp.content);
