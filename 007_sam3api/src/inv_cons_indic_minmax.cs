@@ -209,7 +209,7 @@ namespace sam3_api
             try
             {
                 string cod_estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
-                mod_apiresp apiresp = await clscom.Api_Get("srv_inv", "inv_cons_indices_minmax_list", "bod=0&estado=" + cod_estado + "&buscar=" + txt_buscar.Text, true);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_inv", "inv_cons_indices_minmax_list", "bod=0&estado=" + cod_estado + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text), true);
                 if (apiresp.valido)
                 {
                     DataSet dts = JsonConvert.DeserializeObject<DataSet>(apiresp.content);
