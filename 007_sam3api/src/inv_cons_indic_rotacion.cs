@@ -252,7 +252,7 @@ namespace sam3_api
                 // The second, hidden combo column holds the filter value sent to the server; the
                 // first item has an empty value, which lists all products.
                 string _estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_rotacion_list", @"bod=0&estado=" + _estado + "&buscar=" + txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_indices_rotacion_list", @"bod=0&estado=" + _estado + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (x.valido == true)
                 {
 
