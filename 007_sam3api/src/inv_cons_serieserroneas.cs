@@ -220,7 +220,7 @@ namespace sam3_api
 					// timer compares later typing against what was actually queried.
 					m_lastsearch_string = this.txt_buscar.Text;
 
-					var prvObj = await clscom.Api_Get("srv_inv", "inv_series_conserroneas_list", "buscar=" + txt_buscar.Text);
+					var prvObj = await clscom.Api_Get("srv_inv", "inv_series_conserroneas_list", "buscar=" + Uri.EscapeDataString(txt_buscar.Text));
 
 					if (prvObj.valido)
 					{
