@@ -99,7 +99,7 @@ namespace sam3_api {
 
                 loadcircle.Start();
 
-                var q = await clscom.Api_Get("srv_inv", "inv_series_cons_seriesxexpirar", "buscar=" + txt_buscar.Text, true);
+                var q = await clscom.Api_Get("srv_inv", "inv_series_cons_seriesxexpirar", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true);
                 if (q.valido) {
                     DataSet ds = JsonConvert.DeserializeObject<DataSet>(q.content);
 
