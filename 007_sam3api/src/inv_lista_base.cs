@@ -26,7 +26,7 @@ namespace sam3_api
 			InitializeComponent();
 		}
 
-		protected virtual string Parametros() => "buscar=" + txt_buscar.Text;
+		protected virtual string Parametros() => "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
 		protected abstract void Retornar(int fila);
 
