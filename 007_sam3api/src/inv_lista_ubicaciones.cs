@@ -17,7 +17,7 @@ namespace sam3_api
 		{
 		}
 
-		protected override string Parametros() => "bod=" + m_param_bodega.ToString() + "&art=" + m_param_articulo + "&buscar=" + txt_buscar.Text;
+		protected override string Parametros() => "bod=" + m_param_bodega.ToString() + "&art=" + m_param_articulo + "&buscar=" + System.Uri.EscapeDataString(txt_buscar.Text);
 
 		protected override void Retornar(int fila)
 		{
