@@ -231,7 +231,7 @@ namespace sam3_api
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
 
-                string parametros = "sucursal=" + sucursal.ToString() + "&buscar=" + txt_buscar.Text;
+                string parametros = "sucursal=" + sucursal.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp respuesta = await clscom.Api_Get("srv_inv", "inv_mant_authguias_lista", parametros, true, e_servidor.local);
                 if (respuesta.valido)
                 {
