@@ -166,7 +166,7 @@ namespace sam3_api
 				var lastrow = grid_lista.Row;
 				var lasttoprow = grid_lista.TopRow;
 				
-				string argfilter = "buscar=" + txt_buscar.Text;
+				string argfilter = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 				
 				var output = await clscom.Api_Get("srv_inv", "inv_mant_authguias_lista", argfilter, true, e_servidor.local);
 				if (output.valido)
