@@ -309,7 +309,7 @@ namespace sam3_api
                     m_lastsearch_string = txt_buscar.Text;
 
                     // Get
-                    string par0 = "buscar=" + txt_buscar.Text;
+                    string par0 = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_lineas_lista", par0, true);
 
                     if (resp.valido == true)
