@@ -107,7 +107,7 @@ namespace sam3_api
 			try
 			{
 				pendiente = false;
-				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_marcas_list", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_marcas_list", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
 				if (resp.valido)
 				{
 					JObject datos = JsonConvert.DeserializeObject<JObject>(resp.content);
