@@ -115,7 +115,7 @@ namespace sam3_api
                 pendiente = false;
                 // id=0 goes with the search text here. The edit path sends the row id with an
                 // empty search instead.
-                string pqt = "buscar=" + txt_buscar.Text + "&id=0";
+                string pqt = "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&id=0";
                 mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_mant_transportistas_get", pqt);
                 if (resp.valido)
                 {
