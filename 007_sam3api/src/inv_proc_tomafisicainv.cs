@@ -320,9 +320,9 @@ namespace sam3_api
                 int linea = Mycls.toint(txt_linea.Value);
                 int marca = Mycls.toint(txt_marca.Value);
                 string stringid= "bodega=" + bodega.ToString() + "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&linea=" + linea + "&marca=" + marca.ToString(); 
-                // The search text is added to the query string without encoding, so a character
-                // such as & or = changes the parameters sent.
-                stringid += "&buscar=" + this.txt_buscar.Text; 
+                // The search text is added to the query string URL-encoded, so a character
+                // such as & or = does not change the parameters sent.
+                stringid += "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text); 
                 mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_proc_tomafisicainv_list", stringid, true);
                 if (x.valido)
                 {
@@ -954,7 +954,7 @@ namespace sam3_api
                 stringid += "&linea=" + linea + "&marca=" + marca.ToString();
                 // Print sends the same filters and search text as the list request, so the report
                 // matches the filtered view instead of only the first 1000 rows.
-                stringid += "&buscar=" + this.txt_buscar.Text;
+                stringid += "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
                 
                 clscom.Report_Init("srv_inv", "inv_proc_tomafisicainv_print", stringid, "inv_productos", "", "", "");
 
