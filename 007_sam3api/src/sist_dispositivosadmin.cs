@@ -188,7 +188,7 @@ namespace sam3_api
 			int lastrow = grid_lista.Row;
 			int lasttoprow = grid_lista.TopRow;
 			m_lastsearch_string = txt_buscar.Text;
-			mod_apiresp req = await clscom.Api_Get("srv_mobile", "mob_devices_lista", "buscar=" + txt_buscar.Text);
+			mod_apiresp req = await clscom.Api_Get("srv_mobile", "mob_devices_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text));
 			if (req.valido)
 			{
 				DataSet x_Respuesta = JsonConvert.DeserializeObject<DataSet>(req.content);
