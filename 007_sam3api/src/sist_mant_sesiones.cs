@@ -185,7 +185,7 @@ namespace sam3_api {
 				qry += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 				// Sends the hidden second combo column (the value), not the shown text. This
 				// relies on SelectedIndex being valid, which Shown ensures by selecting index 0.
-				qry += "&estado=" + this.combo_estado.Columns[1].CellValue(this.combo_estado.SelectedIndex)?.ToString() + "&buscar=" + this.txt_buscar.Text;
+				qry += "&estado=" + this.combo_estado.Columns[1].CellValue(this.combo_estado.SelectedIndex)?.ToString() + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
 				
 				var resp = await clscom.Api_Get("srv_app", "sist_mant_sesiones_lista", qry, true, e_servidor.local);
 				if (resp.valido)
