@@ -209,7 +209,7 @@ namespace sam3_api
             {
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
-                mod_apiresp resp = await clscom.Api_Get("srv_app", "sist_mant_sucursales_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp resp = await clscom.Api_Get("srv_app", "sist_mant_sucursales_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (resp.valido)
                 {
                     DataSet datos = JsonConvert.DeserializeObject<DataSet>(resp.content);
