@@ -206,7 +206,7 @@ namespace sam3_api
                 m_lastsearch_string = txt_buscar.Text;
                 try
                 {
-                mod_apiresp x = await clscom.Api_Get("srv_app", "sist_mant_usuarios_lista", "buscar=" + txt_buscar.Text, true);
+                mod_apiresp x = await clscom.Api_Get("srv_app", "sist_mant_usuarios_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true);
                 if (x.valido == true)
                 {
                     DataSet ds = JsonConvert.DeserializeObject<DataSet>(x.content);
