@@ -215,7 +215,7 @@ namespace sam3_api
 
                 // The search text goes to the server as it stands. After Shown clears it,
                 // "buscar=" is sent with nothing after it.
-                apiresp = await clscom.Api_Get("srv_app", "sist_mant_permisos_resumen", "buscar=" + txt_buscar.Text, true, serv);
+                apiresp = await clscom.Api_Get("srv_app", "sist_mant_permisos_resumen", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, serv);
 
                 if (apiresp.valido == true)
                 {
