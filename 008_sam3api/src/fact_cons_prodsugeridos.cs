@@ -265,8 +265,8 @@ namespace sam3_api
 
 		/// <summary>
 		/// Filter values are read from each combo's hidden second column, not its display text.
-		/// Line 0 is the "all lines" row. The search text is added to the query string as typed,
-		/// without escaping.
+		/// Line 0 is the "all lines" row. The search text is added to the query string
+		/// URL-encoded.
 		/// </summary>
 		private async void Lista_Cargar()
 		{
@@ -275,7 +275,7 @@ namespace sam3_api
 			string value2 = ((object)combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex)).ToString();
 			loadcircle.Start();
 			label_registros.Text = "...";
-			string text = "id=" + value + "&linea=" + num.ToString() + "&buscar=" + txt_buscar.Text + "&estado=" + value2;
+			string text = "id=" + value + "&linea=" + num.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&estado=" + value2;
 			mod_apiresp val = await clscom.Api_Get("srv_fact", "fact_cons_prodsugeridos_lista", text);
 			if (val.valido)
 			{
