@@ -142,7 +142,7 @@ namespace sam3_api {
             int lastrow = this.grid_lista.Row;
             int lasttoprow = this.grid_lista.TopRow;
             try {
-                string pars = "buscar=" + this.txt_buscar.Text;
+                string pars = "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
                 var apiresp = await this.clscom.Api_Get("srv_fact", "fact_mant_comisionesmetas_lista", pars, true, e_servidor.local);
                 if (apiresp.valido) {
                     JObject jsonobj = JsonConvert.DeserializeObject<JObject>(apiresp.content);
