@@ -268,7 +268,7 @@ namespace sam3_api
                 // The text is recorded before the await, so keys typed while this request is in
                 // flight still differ from it and trigger another load on a later tick.
                 this.m_lastsearch_string = this.txt_buscar.Text;
-                string accion_datos = "buscar=" + this.txt_buscar.Text;
+                string accion_datos = "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
                 mod_apiresp resultapi = await clscom.Api_Get("srv_fact", "fact_mant_garantias_lista", accion_datos);
                 if (resultapi.valido)
                 {
