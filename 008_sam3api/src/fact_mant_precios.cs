@@ -191,7 +191,7 @@ namespace sam3_api
                     if (linea > 0 || txt_buscar.Text != "")
                     {
                         //String posteado
-                        string parametros = "linea=" + linea.ToString() + "&buscar=" + txt_buscar.Text;
+                        string parametros = "linea=" + linea.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                         // Recorded before the await, so the timer sees this text as loaded even if
                         // the request fails. It does not retry the same text until it changes.
                         m_lastsearch_string = txt_buscar.Text;
