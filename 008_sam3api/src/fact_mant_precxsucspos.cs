@@ -208,7 +208,7 @@ namespace sam3_api
 				int v_linea = 0;
 				v_linea = Mycls.toint(txt_linea.Value);
 				string x;
-				x = "linea=" + v_linea.ToString() + "&buscar=" + txt_buscar.Text;
+				x = "linea=" + v_linea.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_lista", x, true, e_servidor.local);
 				if (resp.valido)
 				{
@@ -866,7 +866,7 @@ namespace sam3_api
 				int v_linea = 0;
 				v_linea = Mycls.toint(txt_linea.Value);
 				string x;
-				x = "linea=" + v_linea.ToString() + "&buscar=" + txt_buscar.Text;
+				x = "linea=" + v_linea.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_bajarxls", x, true, e_servidor.local);
 				if (resp.valido)
 				{
