@@ -246,9 +246,9 @@ namespace sam3_api
                 string reporte = this.combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
 
                 // Branch 0 is sent when no branch is picked and the label shows PRECIOS GENERALES;
-                // linea 0 means no product line filter. The search text is concatenated without
-                // URL encoding.
-                string parametros = "suc=" + this.txt_sucursal.Value.ToString() + "&linea=" + this.txt_linea.Value.ToString() + "&buscar=" + this.txt_buscar.Text;
+                // linea 0 means no product line filter. The search text is concatenated
+                // URL-encoded.
+                string parametros = "suc=" + this.txt_sucursal.Value.ToString() + "&linea=" + this.txt_linea.Value.ToString() + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
 
                 mod_apiresp x = await this.clscom.Api_Get("srv_fact", "fact_mant_precxsucspos_bajarjson", parametros, true);
                 if (x.valido == true)
