@@ -152,9 +152,9 @@ namespace sam3_api {
     
                     // post de los parámetros
                     string parametros = "suc=" + suc.ToString();
-                    // The search text is appended unescaped, so characters such as '&' or '=' in
-                    // it change the parameter string sent to the server.
-                    parametros = parametros + ("&buscar=" + txt_buscar.Text);
+                    // The search text is appended URL-encoded, so characters such as '&' or '=' in
+                    // it do not change the parameter string sent to the server.
+                    parametros = parametros + ("&buscar=" + Uri.EscapeDataString(txt_buscar.Text));
 
                     // preparar datos y recibir datos
                     mod_apiresp response = await clscom.Api_Get("srv_fact", "fact_proc_asigcajaauth_list", parametros, true);
