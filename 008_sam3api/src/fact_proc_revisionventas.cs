@@ -168,7 +168,7 @@ namespace sam3_api
                     // Dates go to the service as yyyy-MM-dd. For example, 5 March 2024 is sent as
                     // 2024-03-05.
                     string fmts = "sucursal=" + sucursal + "&grupo=" + grupo + "&estado=" + estado;
-                    fmts += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text;
+                    fmts += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp respapi = await clscom.Api_Get("srv_fact", "fact_proc_revisionventas_list", fmts, true, e_servidor.local);
                     if (respapi.valido)
                     {
@@ -345,7 +345,7 @@ namespace sam3_api
             string estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
 
             string fmts = "sucursal=" + sucursal + "&grupo=" + grupo + "&estado=" + estado;
-            fmts += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text + "&repdata=1";
+            fmts += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&repdata=1";
             clscom.Report_Init("srv_fact", "fact_proc_revisionventas_list", fmts, "fact_fact_det");
             // The report header gets the display text of the branch or group, not its number. A
             // value of 0 (all) adds no parameter.
