@@ -205,7 +205,7 @@ namespace sam3_api
                 label_registros.Text = "...";
 
                 // Dates are sent as yyyy-MM-dd whatever the user's culture is. The search text is
-                // added trimmed and not encoded, so a '&' or '=' typed into it splits the
+                // added trimmed and URL-encoded, so a '&' or '=' typed into it does not split the
                 // parameters.
                 string postdata = "suc=" + suc.ToString() +
                     "&fecha1=" + fecha1.ToString("yyyy-MM-dd") +
@@ -213,7 +213,7 @@ namespace sam3_api
 
                  postdata = postdata + 
                     "&vendedor=" + txt_vendedor.Value.ToString() +
-                    "&buscar=" + txt_buscar.Text.Trim();
+                    "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
 
                 mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_trans_comisiones_lista",
                             postdata, true, e_servidor.central);
