@@ -88,9 +88,9 @@ namespace sam3_api
                 label_registros.Text = "...";
 
                 string query;
-                // Search text is appended as typed, without escaping.
+                // Search text is appended URL-encoded.
                 query = "cliente=" + m_param_cliente.ToString() +
-                          "&buscar=" + txt_buscar.Text;
+                          "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_trans_ncs_listfacts", query, true, 
                     sam3_api.e_servidor.local);
