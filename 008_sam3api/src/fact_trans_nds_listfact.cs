@@ -67,7 +67,7 @@ namespace sam3_api
 
         string parametros = "";
         parametros = "cliente=" + m_param_cliente.ToString();
-        parametros = parametros + "&buscar=" + txt_buscar.Text;
+        parametros = parametros + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
         // Consulta matriz de datos
         mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_nds_listfacts", parametros);
