@@ -59,9 +59,9 @@ namespace sam3_api
                 pendiente = false;
                 loadcircle.Start();
                 label_registros.Text = "...";
-                // The search text is sent as typed. An empty string lists everything the server
+                // The search text is sent URL-encoded. An empty string lists everything the server
                 // returns for the customer.
-                string strparam = "cliente=" + m_param_cliente.ToString() + "&buscar=" + txt_buscar.Text;
+                string strparam = "cliente=" + m_param_cliente.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp apiresp = await clscom.Api_Get("srv_fact", "fact_trans_devpos_listfacts", strparam, true);
                 // If the response is not valid, the grid keeps its contents and the label stays at
                 // "...".
