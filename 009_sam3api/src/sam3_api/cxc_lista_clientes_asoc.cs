@@ -112,8 +112,8 @@ namespace sam3_api
                     // Recorded before the request so the timer sees this text as already searched,
                     // even if the request then fails.
                     m_lastsearch_string = txt_buscar.Text;
-                    // The search text is appended to the query as typed, without encoding.
-                    string xurl = "suc=" + m_param_suc.ToString() + "&buscar=" + txt_buscar.Text;
+                    // The search text is appended to the query URL-encoded.
+                    string xurl = "suc=" + m_param_suc.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp xresp = await clscom.Api_Get("srv_food", "food_list_clientesasoc", xurl);
                     // When the response is not valid the grid keeps its previous rows.
                     if (xresp.valido)
