@@ -130,9 +130,9 @@ namespace sam3_api
                 // Recorded before the await, so keys typed while the request is in flight leave
                 // the text different from this value and trigger another load afterwards.
                 m_lastsearch_string = txt_buscar.Text;
-                // The search text is concatenated into the query raw; txt_buscar limits it to 20
+                // The search text is concatenated into the query URL-encoded; txt_buscar limits it to 20
                 // upper-case characters.
-                string inp = "suc=" + param_suc + "&buscar=" + txt_buscar.Text;
+                string inp = "suc=" + param_suc + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp _ApiResp = await clscom.Api_Get("srv_food", "food_list_facturas_printtickts", inp);
 
                 if (_ApiResp.valido)
