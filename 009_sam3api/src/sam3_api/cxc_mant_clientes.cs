@@ -174,7 +174,7 @@ namespace sam3_api
                     // Stored before the await, so a change typed while the request is running
                     // still differs afterwards and is picked up by the next tick.
                     m_lastsearch_string = txt_buscar.Text;
-                    mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_lista", "buscar=" + txt_buscar.Text);
+                    mod_apiresp x = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text));
                     if ((bool)x.valido)
                     {
                         JObject resp = JsonConvert.DeserializeObject<JObject>(x.content);
