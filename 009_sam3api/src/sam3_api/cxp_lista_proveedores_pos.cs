@@ -108,7 +108,7 @@ namespace sam3_api
 					m_lastsearch_string = txt_buscar.Text;
 
 					// Consulta a la API
-					mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_list_proveedores", "buscar=" + txt_buscar.Text + "&tipo=" + m_param_tipo, true);
+					mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_list_proveedores", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&tipo=" + m_param_tipo, true);
 
 					if (resp.valido)
 					{
