@@ -228,9 +228,9 @@ namespace sam3_api
                 cmd_actualizar.Enabled = false;
                 label_registros.Text = "...";
                 string url = "suc=" + m_txt_sucursal.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-                // The client filter is always 0 here, and the search text is trimmed but sent
-                // unencoded.
-                url += "&cliente=0" + "&buscar=" + txt_buscar.Text.Trim();
+                // The client filter is always 0 here, and the search text is trimmed and sent
+                // URL-encoded.
+                url += "&cliente=0" + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
 
                 mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_trans_facturas_lista", url);
                 if (x.valido == true)
