@@ -110,7 +110,7 @@ namespace sam3_api
 					// Recorded before the request so the timer sees this text as already searched
 					// even if the call fails.
 					m_lastsearch_string = txt_buscar.Text;
-					var param = "buscar=" + txt_buscar.Text + "&id=0";
+					var param = "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&id=0";
 					mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_list_clientes", param);
 					if (resp.valido == true)
 					{
