@@ -60,10 +60,10 @@ namespace sam3_api
 
                 loadcircle.Start();
 
-                // The search text is placed into the query string as typed, with no escaping. It
+                // The search text is placed into the query string URL-encoded. It
                 // is upper case and at most 20 characters only when it comes through the key
                 // handler.
-                string filtros = "&buscar=" + txt_buscar.Text + "&tipodoc=" + m_param_tipodoc;
+                string filtros = "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&tipodoc=" + m_param_tipodoc;
 
                 var respapi = await clscom.Api_Get("srv_comp", "comp_list_docsfactsrecibid", filtros, true, e_servidor.local);
 
