@@ -74,7 +74,7 @@ namespace sam3_api
             try
             {
                 // Unlike the order list, the search text is sent untrimmed.
-                mod_apiresp resp = await this.clscom.Api_Get("srv_comp", "comp_list_partidasaranc", "buscar=" + this.txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp resp = await this.clscom.Api_Get("srv_comp", "comp_list_partidasaranc", "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text), true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject json = JsonConvert.DeserializeObject<JObject>(resp.content);
