@@ -58,7 +58,7 @@ namespace sam3_api
             try
             {
                 // Filtering is done by the server. An empty text sends an empty search.
-                string solicitud = "buscar=" + txt_buscar.Text;
+                string solicitud = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp response = await clscom.Api_Get("srv_comp", "comp_list_rubrosimport", solicitud, true, e_servidor.local);
                 // On an invalid response the grid keeps its current, possibly blank, contents.
                 if (response.valido)
