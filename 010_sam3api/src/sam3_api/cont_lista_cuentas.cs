@@ -155,7 +155,7 @@ namespace sam3_api {
 
                     grid_lista.SearchController.ClearSearch();
 
-                    mod_apiresp resp = await clscom.Api_Get("srv_app","cont_lista_cuentas","&buscar="+txt_buscar.Text);
+                    mod_apiresp resp = await clscom.Api_Get("srv_app","cont_lista_cuentas","&buscar="+Uri.EscapeDataString(txt_buscar.Text));
 
                     if (resp.valido) {
                         JObject ? jSerie = JsonConvert.DeserializeObject<JObject>(resp.content!);
