@@ -103,7 +103,7 @@ namespace sam3_api {
                     // Recorded before the await, so text typed while the request is in flight
                     // differs from m_lastsearch_string and triggers another load on a later tick.
                     m_lastsearch_string = txt_buscar.Text;
-                    string prms = "buscar=" + txt_buscar.Text;
+                    string prms = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     prms = prms + "&id=" + "0";
                     mod_apiresp resapi = await clscom.Api_Get("srv_cxc", "cxc_list_clientes", prms, true, e_servidor.local);
                     if (resapi.valido == true) {
