@@ -124,7 +124,7 @@ namespace sam3_api
 					// differs from it and triggers another load on a later tick.
 					m_lastsearch_string = txt_buscar.Text;
 
-					mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_list_proveedores", "buscar=" + txt_buscar.Text + "&tipo=" + m_param_tipo, true, e_servidor.local);
+					mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_list_proveedores", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&tipo=" + m_param_tipo, true, e_servidor.local);
 					if (resp.valido)
 					{
 						JObject content = JsonConvert.DeserializeObject<JObject>(resp.content);
