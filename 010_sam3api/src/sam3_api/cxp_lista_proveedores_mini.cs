@@ -91,7 +91,7 @@ namespace sam3_api
                     // Recorded before the await, so keys typed during the request make the text
                     // differ and a later tick loads again.
                     m_lastsearch_string = txt_buscar.Text;
-                    var req = await clscom.Api_Get("srv_cxp", "cxp_list_proveedores", "buscar=" + txt_buscar.Text + "&tipo=" + m_param_tipo);
+                    var req = await clscom.Api_Get("srv_cxp", "cxp_list_proveedores", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&tipo=" + m_param_tipo);
                     if (req.valido)
                     {
                         JObject x = JsonConvert.DeserializeObject<JObject>(req.content);
