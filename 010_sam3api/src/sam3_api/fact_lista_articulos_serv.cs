@@ -109,9 +109,9 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                // The term is appended as typed, without URL encoding; the backend filters by
+                // The term is appended URL-encoded; the backend filters by
                 // branch and term.
-                string uri = "suc=" + this.m_param_sucursal.ToString() + "&buscar=" + txt_buscar.Text;
+                string uri = "suc=" + this.m_param_sucursal.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 mod_apiresp result = await clscom.Api_Get("srv_fact", "fact_list_artservprecio", uri, true, e_servidor.local);
                 if (result.valido)
