@@ -57,7 +57,7 @@ namespace sam3_api
             pendiente = false;
             loadcircle.Start();
             label_registros.Text = "...";
-            mod_apiresp resp = await clscom.Api_Get("srv_export", "export_list_exportaciones", "buscar=" + txt_buscar.Text );
+            mod_apiresp resp = await clscom.Api_Get("srv_export", "export_list_exportaciones", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) );
             if (resp.valido)
             {
                 JObject joResponse = JsonConvert.DeserializeObject<JObject>(resp.content);
