@@ -85,9 +85,9 @@ namespace sam3_api
                     // while this one is still running.
                     m_lastsearch_string = txt_buscar.Text;
                     label_registros.Text = "...";
-                    // The search text is sent exactly as typed, with an empty id, so an empty box
+                    // The search text is sent URL-encoded, with an empty id, so an empty box
                     // requests the whole list.
-                    var apiresponse = await clscom.Api_Get("srv_fact", "fact_mant_mensajes_get", "id=" + "&buscar=" + txt_buscar.Text, true, e_servidor.local);
+                    var apiresponse = await clscom.Api_Get("srv_fact", "fact_mant_mensajes_get", "id=" + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
 
                     if (apiresponse.valido == true)
                     {
