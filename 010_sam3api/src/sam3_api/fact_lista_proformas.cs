@@ -82,9 +82,9 @@ namespace sam3_api
                 this.loadcircle.Start();
                 label_registros.Text = "...";
 
-                // The search text is appended unencoded, so a typed '&' or '=' would split into
+                // The search text is appended URL-encoded, so a typed '&' or '=' does not split into
                 // extra query parameters; txt_buscar is upper-cased and capped at 20 characters.
-                string mySqlWhere = "suc=" + txt_sucursal.Value.ToString() + "&" + "cliente=" + m_param_cliente.ToString() + "&" + "buscar=" + txt_buscar.Text + "&" + "getsucs=" + (getsucs == true ? "1" : "0");
+                string mySqlWhere = "suc=" + txt_sucursal.Value.ToString() + "&" + "cliente=" + m_param_cliente.ToString() + "&" + "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&" + "getsucs=" + (getsucs == true ? "1" : "0");
 
                 mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_list_proformas", mySqlWhere, true, e_servidor.local);
 
