@@ -102,7 +102,7 @@ namespace sam3_api
                     // from this value and the timer loads again once typing pauses.
                     m_lastsearch_string = txt_buscar.Text;
 
-                    var resultado = await clscom.Api_Get("srv_food", "food_list_recetas", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                    var resultado = await clscom.Api_Get("srv_food", "food_list_recetas", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
 
                     if (resultado.valido)
                     {
