@@ -97,9 +97,9 @@ namespace sam3_api
                     // Recorded before the request so text typed during the await differs from it
                     // and triggers another load on a later tick.
                     m_lastsearch_string = txt_buscar.Text;
-                    // The search text goes into the query unescaped; m_param_bodega selects the
+                    // The search text goes into the query URL-encoded; m_param_bodega selects the
                     // warehouse and also names it in the title as two digits, e.g. 3 shows "03".
-                    string parametros = "bod=" + m_param_bodega.ToString() + "&buscar=" + txt_buscar.Text;
+                    string parametros = "bod=" + m_param_bodega.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_list_articulos_stock", parametros, true, e_servidor.local);
                     if (resp.valido == true)
                     {
