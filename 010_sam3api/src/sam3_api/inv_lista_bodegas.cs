@@ -53,7 +53,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                mod_apiresp v = await clscom.Api_Get("srv_inv", "inv_lista_bodegas", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp v = await clscom.Api_Get("srv_inv", "inv_lista_bodegas", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 // When the response is not valid, the grid is left as it was.
                 if (v.valido == true)
                 {
