@@ -110,7 +110,7 @@ namespace sam3_api
                     m_lastsearch_string = txt_buscar.Text;
 
                     //--------------------------- 
-                    mod_apiresp api = await clscom.Api_Get("srv_inv", "inv_list_artcodaux", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                    mod_apiresp api = await clscom.Api_Get("srv_inv", "inv_list_artcodaux", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                     // When the response is not valid the grid keeps its previous rows and the
                     // label is left unchanged.
                     if (api.valido)
