@@ -132,7 +132,7 @@ namespace sam3_api
                 // "tipoie=1&bod=2&buscar=ABC".
                 string param = "tipoie=" + m_param_tipoie.ToString()
                 + "&bod=" + m_param_bod.ToString()
-                + "&buscar=" + txt_buscar.Text;
+                + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_list_egresxguia", param, true, e_servidor.local);
 
