@@ -103,8 +103,8 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                // The search text is appended as typed, without URL encoding.
-                string filtros = "bod=" + m_param_bod.ToString() + "&cliente=" + m_param_cliente.ToString() + "&buscar=" + txt_buscar.Text;
+                // The search text is appended URL-encoded.
+                string filtros = "bod=" + m_param_bod.ToString() + "&cliente=" + m_param_cliente.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 var rsp = await clscom.Api_Get("srv_inv", "inv_list_factsxegresar", filtros);
                 if (rsp.valido)
                 {
