@@ -109,7 +109,7 @@ namespace sam3_api
             try
             {
                 strvalue = "suc=" + m_param_suc.ToString()
-                    + "&buscar=" + txt_buscar.Text;
+                    + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 apiresp = await clscom.Api_Get("srv_inv", "inv_list_factsxguia", strvalue, true, e_servidor.local);
                 if (apiresp.valido == true)
