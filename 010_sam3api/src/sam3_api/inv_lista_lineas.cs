@@ -106,7 +106,7 @@ namespace sam3_api
                     // different and the timer loads again afterwards.
                     m_lastsearch_string = txt_buscar.Text;
 
-                    mod_apiresp clscom_resp = await clscom.Api_Get("srv_inv", "inv_lista_lineas", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                    mod_apiresp clscom_resp = await clscom.Api_Get("srv_inv", "inv_lista_lineas", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                     if (clscom_resp.valido)
                     {
                         Newtonsoft.Json.Linq.JObject json_jobject = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(clscom_resp.content);
