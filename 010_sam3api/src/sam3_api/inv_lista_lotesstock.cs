@@ -141,8 +141,8 @@ namespace sam3_api
                     // Recorded before the await so keys typed during the request are compared
                     // against what was actually sent and trigger one more reload afterwards.
                     m_lastsearch_string = txt_buscar.Text;
-                    // The search text goes into the query string as typed, without encoding.
-                    string parametros = "prod=" + m_param_producto + "&bod=" + m_param_bodega.ToString() + "&buscar=" + txt_buscar.Text + "&id=";
+                    // The search text goes into the query string URL-encoded.
+                    string parametros = "prod=" + m_param_producto + "&bod=" + m_param_bodega.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&id=";
                     mod_apiresp res_api = await clscom.Api_Get("srv_inv", "inv_series_stock_list", parametros, true, e_servidor.local);
                     // On an invalid response the previous rows and count stay on screen.
                     if (res_api.valido)
