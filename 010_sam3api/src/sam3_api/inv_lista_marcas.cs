@@ -103,7 +103,7 @@ namespace sam3_api
                 loadcircle.Start();
 
                 // consulto la lista al servidor
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_lista_marcas", "buscar=" + txt_buscar.Text + "&orden=" + m_orden, true, e_servidor.local);
+                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_lista_marcas", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&orden=" + m_orden, true, e_servidor.local);
 
                 // cargo respuesta
                 if (resp.valido)
