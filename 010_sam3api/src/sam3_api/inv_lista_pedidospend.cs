@@ -83,7 +83,7 @@ namespace sam3_api
                     // Recorded before the request, so the timer does not fire again for this same
                     // text while the response is awaited.
                     m_lastsearch_string = txt_buscar.Text;
-                    string body = "buscar=" + txt_buscar.Text;
+                    string body = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                     mod_apiresp apirsp = await clscom.Api_Get("srv_inv", "inv_list_pedidospend", body, true, e_servidor.local);
                     if (apirsp.valido)
                     {
