@@ -121,8 +121,8 @@ public class inv_lista_seriesstock : Form {
         loadcircle.Start();
         try
         {
-            // The filter text goes into the query string exactly as typed.
-            string param = "prod=" + m_param_producto + "&bod=" + m_param_bodega.ToString() + "&buscar=" + txt_buscar.Text + "&id=";
+            // The filter text goes into the query string URL-encoded.
+            string param = "prod=" + m_param_producto + "&bod=" + m_param_bodega.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&id=";
             mod_apiresp apiresp = await clscom.Api_Get("srv_inv", "inv_series_stock_list", param, true, e_servidor.local);
             if (apiresp.valido)
             {
