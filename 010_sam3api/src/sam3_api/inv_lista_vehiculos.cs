@@ -54,7 +54,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                mod_apiresp resultado = await clscom.Api_Get("srv_inv", "inv_list_vehiculos", "buscar=" + txt_buscar.Text, true, e_servidor.local); 
+                mod_apiresp resultado = await clscom.Api_Get("srv_inv", "inv_list_vehiculos", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local); 
                 if(resultado.valido==true)
                 {
                     // A missing "inv_vehiculos" key throws here and is reported by the catch. If
