@@ -173,7 +173,7 @@ namespace sam3_api
                     // The text is captured before the await. If more keys arrive during the load,
                     // the text will differ afterwards and the timer will start another search.
                     m_lastsearch_string = this.txt_buscar.Text;
-                    var resp = await clscom.Api_Get("srv_rol", "rol_list_empleados", "buscar=" + this.txt_buscar.Text +
+                    var resp = await clscom.Api_Get("srv_rol", "rol_list_empleados", "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text) +
                     "&mostrarinac=" + (m_param_mostrarinactivos == true ? "1" : "0") +
                     "&solovend=" + (m_param_solovendedores == true ? "1" : "0") +
                     "&sucursal=" + m_param_sucursal.ToString() +
