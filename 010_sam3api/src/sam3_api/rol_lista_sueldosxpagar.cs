@@ -64,7 +64,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                string param = "buscar=" + txt_buscar.Text;
+                string param = "buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp respuesta = await clscom.Api_Get("srv_rol", "rol_list_sueldosxpagar", param, true, e_servidor.local);
                 if (respuesta.valido)
                 {
