@@ -223,9 +223,9 @@ namespace sam3_api
                      // date boxes.
                      param += "&fechaini=" + f_ini.ToString("yyyy-MM-dd");
                      param += "&fechafin=" + f_fin.ToString("yyyy-MM-dd");
-                     // The search text is appended as typed. The box forces upper case and allows
+                     // The search text is appended URL-encoded. The box forces upper case and allows
                      // at most 20 characters.
-                     param += "&buscar=" + txt_buscar.Text;
+                     param += "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 var r = await clscom.Api_Get("srv_rol", "rol_cons_jornales_list", param, true);
                 if (r.valido)
