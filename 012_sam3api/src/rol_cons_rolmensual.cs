@@ -231,8 +231,8 @@ namespace sam3_api
 
                 var d_param = "suc=" + Mycls.toint(txt_sucursal.Value) + "&fecha1=" + Mycls.todate(this.txt_fecha1.Value).ToString("yyyy-MM-dd")
                     + "&fecha2=" + Mycls.todate(this.txt_fecha2.Value).ToString("yyyy-MM-dd");
-                // The free-text search is appended as typed, without URL encoding.
-                d_param = d_param + "&empl=" + Mycls.tolng(txt_empleado.Value) + "&buscar=" + this.txt_buscar.Text;
+                // The free-text search is appended URL-encoded.
+                d_param = d_param + "&empl=" + Mycls.tolng(txt_empleado.Value) + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
 
 
                 var wb_api = await clscom.Api_Get("srv_rol", "rol_cons_pagomensual_lista", d_param, true, e_servidor.local);
