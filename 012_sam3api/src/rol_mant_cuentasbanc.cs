@@ -206,7 +206,7 @@ namespace sam3_api
                 // resets them.
                 int lastrow = this.grid_lista.Row;
                 int lasttoprow = this.grid_lista.TopRow;
-                mod_apiresp resp = await this.clscom.Api_Get("srv_rol", "rol_mant_cuentasbanc_lista", "buscar=" + this.txt_buscar.Text, true, e_servidor.central);
+                mod_apiresp resp = await this.clscom.Api_Get("srv_rol", "rol_mant_cuentasbanc_lista", "buscar=" + Uri.EscapeDataString(this.txt_buscar.Text), true, e_servidor.central);
                 if (resp.valido)
                 {
                     JObject objeto = JsonConvert.DeserializeObject<JObject>(resp.content);
