@@ -76,8 +76,8 @@ namespace sam3_api {
                 // scroll and selected row.
                 int lastrow = grid_lista.Row; int lasttoprow = grid_lista.TopRow;
                 
-                // The search text goes into the query string unencoded.
-                var x = await clscom.Api_Get("srv_rol", "rol_mant_departamentos_lista", "buscar=" + txt_buscar.Text + "&getcentros=" + getcentros.ToString(), true);
+                // The search text goes into the query string URL-encoded.
+                var x = await clscom.Api_Get("srv_rol", "rol_mant_departamentos_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&getcentros=" + getcentros.ToString(), true);
                 if (x.valido) {
                     Newtonsoft.Json.Linq.JObject j = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
                     // The response holds the department list under rol_dptos and, only when
