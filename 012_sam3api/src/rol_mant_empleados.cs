@@ -189,7 +189,7 @@ namespace sam3_api
                 // Recorded before the request so that keystrokes typed while it is pending differ
                 // from this value and cause a new load on a later tick.
                 m_lastsearch_string = txt_buscar.Text;
-                mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_empleados_lista", "buscar=" + txt_buscar.Text, true, e_servidor.local);
+                mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_empleados_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text), true, e_servidor.local);
                 if (resp.valido)
                 {
                     JObject datos = JsonConvert.DeserializeObject<JObject>(resp.content);
