@@ -147,7 +147,7 @@ namespace sam3_api
                 int sucursal = Mycls.toint(txt_sucursal.Value);
                 int dpto = Mycls.toint(txt_dpto.Value);
 
-                var resp = await clscom.Api_Get("srv_rol", "rol_mant_sueldos_lista", "&suc="+sucursal.ToString()+"&dpto="+dpto.ToString()+"&buscar=" + txt_buscar.Text, true);
+                var resp = await clscom.Api_Get("srv_rol", "rol_mant_sueldos_lista", "&suc="+sucursal.ToString()+"&dpto="+dpto.ToString()+"&buscar=" + Uri.EscapeDataString(txt_buscar.Text), true);
                 if (resp.valido)
                 {
                     var response = JObject.Parse(resp.content);
