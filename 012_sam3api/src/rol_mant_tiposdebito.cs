@@ -123,7 +123,7 @@ namespace sam3_api
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
                 mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_mant_tiponotas_lista",
-                "tipo=" + m_tipo + "&buscar=" + this.txt_buscar.Text + (getgrupos ? "&getgrp=1" : "&getgrp=0"));
+                "tipo=" + m_tipo + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text) + (getgrupos ? "&getgrp=1" : "&getgrp=0"));
                 if (resp.valido == true)
                 {
                     Newtonsoft.Json.Linq.JObject content = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content); //convetir en obj
