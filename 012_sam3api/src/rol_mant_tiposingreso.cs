@@ -163,7 +163,7 @@ namespace sam3_api
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
 
-                mod_apiresp apiresp = await clscom.Api_Get("srv_rol", "rol_mant_tiponotas_lista", "tipo=ING&buscar=" + txt_buscar.Text + (getgrupos ? "&getgrp=1" : "&getgrp=0"), true);
+                mod_apiresp apiresp = await clscom.Api_Get("srv_rol", "rol_mant_tiponotas_lista", "tipo=ING&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + (getgrupos ? "&getgrp=1" : "&getgrp=0"), true);
 
                 if (apiresp.valido == true)
                 {
