@@ -199,9 +199,9 @@ namespace sam3_api
 				// stay January to December and 1 then 2.
 				string parametros = "suc=" + sucursal + "&anio=" + (txt_anio as C1.Win.C1Input.C1TextBox).Value + "&mes=" + (combo_periodo.SelectedIndex + 1);
 				parametros = parametros + "&quin=" + (combo_quincena.SelectedIndex + 1) + "&dpto=" + dpto + "&num=0";
-				// Employee names go into the query string unencoded; a name containing & or =
-				// would split into extra parameters.
-				parametros = parametros + "&nombre1=" + txt_empleado1.Text + "&nombre2=" + txt_empleado2.Text + "&forma=" + formato;
+				// Employee names go into the query string URL-encoded; a name containing & or =
+				// does not split into extra parameters.
+				parametros = parametros + "&nombre1=" + Uri.EscapeDataString(txt_empleado1.Text) + "&nombre2=" + Uri.EscapeDataString(txt_empleado2.Text) + "&forma=" + formato;
 				clscom.Report_Init("srv_rol", "rol_trans_pagomensual_print", parametros, "rol_sueldo", "rol_sobre", "", "");
 				clscom.Report_PrintExt2(((object)combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex)).ToString(), "", true, true);
 			}
