@@ -260,10 +260,10 @@ namespace sam3_api
                 if (combo_quincena.SelectedIndex == 1)
                     f_rol = Mycls.dateendofmonth(f_rol);
 
-                // txt_buscar.Text goes into the query string just as typed. Print and export leave
+                // txt_buscar.Text goes into the query string URL-encoded. Print and export leave
                 // the buscar filter out, so they cover the whole branch and period even when the
                 // grid is filtered.
-                string p_parametros = "suc=" + suc_numero.ToString() + "&fecha=" + f_rol.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text;
+                string p_parametros = "suc=" + suc_numero.ToString() + "&fecha=" + f_rol.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
                 var api_resp = await clscom.Api_Get("srv_rol", "rol_trans_archivobanco_lista", p_parametros, true, e_servidor.central);
                 if (api_resp.valido == true)
