@@ -168,9 +168,9 @@ namespace sam3_api
                 // Dates are sent as yyyy-MM-dd regardless of the dd/MM/yyyy display format, e.g. 5
                 // March 2024 becomes 2024-03-05.
                 string parametros = "suc=" + sucursal.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-                // The search text is trimmed but appended unencoded, so characters such as & or =
-                // in it become part of the query string.
-                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
+                // The search text is trimmed and URL-encoded, so characters such as & or =
+                // in it stay inside the buscar value.
+                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
                 var x = await clscom.Api_Get("srv_rol", "rol_trans_cruces_lista", parametros, true, e_servidor.local);
                 if (x.valido)
                 {
