@@ -215,8 +215,8 @@ namespace sam3_api
                 // Dates are sent as yyyy-MM-dd so the query does not depend on the regional format
                 // of the display mask (dd/MM/yyyy).
                 string parametros = "suc=" + num + "&fecha1=" + date.ToString("yyyy-MM-dd") + "&fecha2=" + date2.ToString("yyyy-MM-dd");
-                // The search text is appended as typed after Trim. It is not URL-encoded here.
-                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
+                // The search text is appended after Trim, URL-encoded.
+                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
                 mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ingresos_lista", parametros, true, e_servidor.local);
                 if (x.valido)
                 {
