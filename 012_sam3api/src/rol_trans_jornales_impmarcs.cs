@@ -158,7 +158,7 @@ namespace sam3_api
 
                     m_lastsearch_string = txt_buscar.Text;
 
-                    mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_lista", $"buscar=" + txt_buscar.Text);
+                    mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_lista", $"buscar=" + Uri.EscapeDataString(txt_buscar.Text));
                     if (resp.valido )
                     { 
                         JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
