@@ -230,9 +230,9 @@ namespace sam3_api
 				label_registros.Text = "...";
 				// The filter travels as a query string, e.g. branch 2, employee 0 and an empty
 				// search give "suc=2&fecha1=...&fecha2=...&cliente=0&buscar=". The search text is
-				// trimmed and added as typed.
+				// trimmed and URL-encoded.
 				string xurl = "suc=" + nsucursal + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-				xurl += "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
+				xurl += "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
 
 				mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ncs_lista", xurl, true);
 				if (x.valido)
