@@ -263,9 +263,9 @@ namespace sam3_api
                 // Dates go out as yyyy-MM-dd whatever the display format. For example, branch 2
                 // from 01/03/2024 to 31/03/2024 gives "suc=2&fecha1=2024-03-01&fecha2=2024-03-31".
                 string parms = "suc=" + nsucursal.ToString() + "&fecha1=" + dfecha1.ToString("yyyy-MM-dd") + "&fecha2=" + dfecha2.ToString("yyyy-MM-dd");
-                // The search text is appended as typed, only trimmed and not URL-encoded, so
-                // characters such as '&' or '=' in it change how the query string splits.
-                parms = parms + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + txt_buscar.Text.Trim();
+                // The search text is appended trimmed and URL-encoded, so
+                // characters such as '&' or '=' in it do not change how the query string splits.
+                parms = parms + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
                 var x = await clscom.Api_Get("srv_rol", "rol_trans_nds_lista", parms, true, e_servidor.local);
                 if (x.valido)
                 {
