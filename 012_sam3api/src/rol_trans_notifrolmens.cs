@@ -262,7 +262,7 @@ namespace sam3_api
                 if (combo_quincena.SelectedIndex == 1)
                 { fecha = Mycls.dateendofmonth(fecha); }
 
-                string p = "suc=" + sucursal.ToString() + "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text; 
+                string p = "suc=" + sucursal.ToString() + "&fecha=" + fecha.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text); 
                 var x = await clscom.Api_Get("srv_rol", "rol_trans_notifrolmensual_lista", p, true, e_servidor.local);
                 if (x.valido)
                 {
