@@ -219,7 +219,7 @@ namespace sam3_api
             int wsuc = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
 
             //
-            string par1 = "suc=" + wsuc.ToString() + "&fecha=" + fechaperiodo.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text;
+            string par1 = "suc=" + wsuc.ToString() + "&fecha=" + fechaperiodo.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
             mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_lista", par1, true, e_servidor.local);
             if (resp.valido)
             {
