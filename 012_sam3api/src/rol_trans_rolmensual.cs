@@ -498,7 +498,7 @@ namespace sam3_api
 
 				mod_apiresp rp_apiwebres;
 
-				string parametros_get = "suc=" + sucnumero_temp.ToString() + "&fecha=" + m_fecharol.ToString("yyyy-MM-dd") + "&buscar=" + txt_buscar.Text;
+				string parametros_get = "suc=" + sucnumero_temp.ToString() + "&fecha=" + m_fecharol.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 				rp_apiwebres = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_lista", parametros_get, true, e_servidor.local);
 				if (rp_apiwebres.valido == true) {
 					Newtonsoft.Json.Linq.JObject dtm = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(rp_apiwebres.content);
