@@ -61,7 +61,7 @@ namespace sam3_api
             this.loadcircle.Start();
             try
             {
-                string param = "&suc=" + m_param_suc.ToString() + "&fecha=" + m_param_fecha.ToString("yyyy-MM-dd") + "&buscar=" + this.txt_buscar.Text;
+                string param = "&suc=" + m_param_suc.ToString() + "&fecha=" + m_param_fecha.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text);
                 sam3_api.mod_apiresp apiResp = await clscom.Api_Get("srv_rol", "rol_trans_pagomensual_listaempl", param, true, sam3_api.e_servidor.central);
                 // On an invalid response the previous list stays as it was.
                 if (apiResp.valido == true)
