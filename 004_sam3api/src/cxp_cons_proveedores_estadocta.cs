@@ -167,7 +167,7 @@ namespace sam3_api
             } else if (e.KeyCode == Keys.Insert && e.Control && !e.Alt && !e.Shift) {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (this.grid_lista.Row > 0) {
+                if (this.grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col]))) {
                     Clipboard.SetText(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col].ToString());
                 }
             }
@@ -210,7 +210,7 @@ namespace sam3_api
             else if (e.KeyCode == Keys.Insert && e.Control && !e.Alt && !e.Shift) {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (this.grid_lista.Row > 0) {
+                if (this.grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col]))) {
                     Clipboard.SetText(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col].ToString());
                 }
             }
