@@ -267,7 +267,7 @@ namespace sam3_api
                     e.Handled = true;
                     e.SuppressKeyPress = true;
                     // Row 0 is the header, so nothing is copied when no data row is current.
-                    if (grid_lista.Row > 0)
+                    if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                         Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
             }    
@@ -549,7 +549,7 @@ namespace sam3_api
                     {
                         e.Handled = true;
                         e.SuppressKeyPress = true;
-                        if (grid_cierres.Row > 0)
+                        if (grid_cierres.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_cierres[grid_cierres.Row, grid_cierres.Col])))
                             Clipboard.SetText(grid_cierres[grid_cierres.Row, grid_cierres.Col].ToString());
                     }
                 }
