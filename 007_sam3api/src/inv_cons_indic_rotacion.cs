@@ -320,7 +320,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 // Copies the current cell only when a data row is selected, never the header.
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
@@ -644,7 +644,7 @@ namespace sam3_api
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    if (grid_cierres.Row > 0)
+                    if (grid_cierres.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_cierres[grid_cierres.Row, grid_cierres.Col])))
                     {
                         Clipboard.SetText(grid_cierres[grid_cierres.Row, grid_cierres.Col].ToString());
                     }
