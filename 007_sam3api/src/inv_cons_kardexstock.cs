@@ -467,7 +467,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 // Row 0 is the header, so Ctrl+Insert only copies when a data row is selected.
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
@@ -663,7 +663,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
 
-                if (grid_movimientos.Row > 0)
+                if (grid_movimientos.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_movimientos[grid_movimientos.Row, grid_movimientos.Col])))
                 {
                     Clipboard.SetText(grid_movimientos[grid_movimientos.Row, grid_movimientos.Col].ToString());
                 }
@@ -932,7 +932,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
 
-                if (grid_series_lista.Row > 0)
+                if (grid_series_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_series_lista[grid_series_lista.Row, grid_series_lista.Col])))
                 {
                     Clipboard.SetText(grid_series_lista[grid_series_lista.Row, grid_series_lista.Col].ToString());
                 }
@@ -1079,7 +1079,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
 
-                if (grid_series_movs.Row > 0)
+                if (grid_series_movs.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_series_movs[grid_series_movs.Row, grid_series_movs.Col])))
                 {
                     Clipboard.SetText(grid_series_movs[grid_series_movs.Row, grid_series_movs.Col].ToString());
                 }
