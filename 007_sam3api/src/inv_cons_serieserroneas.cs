@@ -281,7 +281,7 @@ namespace sam3_api
 			{
 				e.Handled = true;
 				e.SuppressKeyPress = true;
-				if (grid_lista.Row > 0)
+				if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
 				{
 					System.Windows.Forms.Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
 				}
@@ -541,7 +541,7 @@ namespace sam3_api
 					// copiar al portapapeles código del registro
 					e.Handled = true;
 					e.SuppressKeyPress = true;
-					if (grid_series_movs.Row > 0)
+					if (grid_series_movs.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_series_movs[grid_series_movs.Row, grid_series_movs.Col])))
 					{
 						System.Windows.Forms.Clipboard.SetText(Convert.ToString(grid_series_movs[grid_series_movs.Row, grid_series_movs.Col]));
 					}
