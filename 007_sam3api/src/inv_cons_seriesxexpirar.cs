@@ -148,7 +148,7 @@ namespace sam3_api {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 // Row 0 is the header row, so it is never copied.
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
@@ -401,7 +401,7 @@ namespace sam3_api {
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (grid_series_movs.Row > 0)
+                if (grid_series_movs.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_series_movs[grid_series_movs.Row, grid_series_movs.Col])))
                 {
                     Clipboard.SetText(grid_series_movs[grid_series_movs.Row, grid_series_movs.Col].ToString());
                 }
