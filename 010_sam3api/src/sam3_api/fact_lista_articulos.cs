@@ -274,7 +274,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 // ctrl+insert
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     // Ctrl+Insert copies the current cell of a data row; the header row is
                     // ignored.
