@@ -297,7 +297,7 @@ namespace sam3_api
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     // Ctrl+Insert copies the current cell; the header row is skipped.
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
