@@ -118,9 +118,9 @@ namespace sam3_api
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (this.grid_lista.Row > 0)
+                if (this.grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col])))
                 {
-                    // Shows an error if the cell is empty, because its value is null.
+                    // An empty cell is not copied, so the clipboard keeps its content.
                     Clipboard.SetText(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col].ToString());
                 }
             }
