@@ -189,7 +189,7 @@ public class inv_lista_seriesstock : Form {
         {
             e.Handled = true;
             e.SuppressKeyPress = true;
-            if (grid_lista.Row > 0)
+            if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
             {
                 Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
             }
