@@ -212,7 +212,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 // Row 0 is excluded from copying because it is the header.
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
@@ -267,7 +267,7 @@ namespace sam3_api
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (grid_lista.Row > 0)
+                if (grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(grid_lista[grid_lista.Row, grid_lista.Col])))
                 {
                     Clipboard.SetText(grid_lista[grid_lista.Row, grid_lista.Col].ToString());
                 }
