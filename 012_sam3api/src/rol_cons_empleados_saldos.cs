@@ -219,7 +219,7 @@ namespace sam3_api
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                if (this.grid_lista.Row > 0)
+                if (this.grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col])))
                 {
                     Clipboard.SetText((this.grid_lista[this.grid_lista.Row, this.grid_lista.Col]).ToString());
                 }
@@ -271,7 +271,7 @@ namespace sam3_api
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 // Row 0 is the header, so nothing is copied until a data row is selected.
-                if (this.grid_lista.Row > 0)
+                if (this.grid_lista.Row > 0 && !string.IsNullOrEmpty(Convert.ToString(this.grid_lista[this.grid_lista.Row, this.grid_lista.Col])))
                 {
                     Clipboard.SetText((this.grid_lista[this.grid_lista.Row, this.grid_lista.Col]).ToString());
                 }
