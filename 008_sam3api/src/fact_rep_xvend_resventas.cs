@@ -170,10 +170,12 @@ namespace sam3_api
             }
             combo_impresora.Splits[0].DisplayColumns[0].Width = 250;
             combo_impresora.Splits[0].DisplayColumns[1].Visible = false;
-            // Rows are sorted by the visible name. SelectedIndex 0 then picks whichever row sorts
-            // first.
+            // Rows are sorted by the visible name. SelectedIndex 0 picks whichever row sorts
+            // first, so the preview row is then selected by its V key.
             combo_impresora.Sort(0, C1.Win.C1List.SortDirEnum.Ascending);            
             combo_impresora.SelectedIndex = 0;
+            for (int i = 0; i < combo_impresora.ListCount; i++)
+                if (combo_impresora.Columns[1].CellValue(i).ToString() == "V") { combo_impresora.SelectedIndex = i; break; }
         }
         private void cmd_cancelar_Click(object sender, EventArgs e)
         {
