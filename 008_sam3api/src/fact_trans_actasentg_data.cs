@@ -484,6 +484,7 @@ public partial class fact_trans_actasentg_data : Form
                                 // If the typed code is not found, the article browser opens with
                                 // that text as its search. Cancelling clears the code and resets
                                 // the line.
+                                m_browsingprod = true;
                                 var f = new fact_lista_articulos();
                                 f.m_param_bodega = Mycls.toint(txt_bodega.Value);
                                 f.m_param_sucursal = Mycls.toint(txt_sucursal.Value);
