@@ -48,6 +48,7 @@ namespace sam3_api
                                 var x = await EncontrarArticulo(e.Row, false);
                                 if (x == false)
                                 {
+                                    this.m_browsingprod = true;
                                     var frmart = new fact_lista_articulos();
                                     frmart.m_param_bodega = Mycls.toint(txt_bodega.Value);
                                     frmart.m_param_sucursal = Mycls.toint(txt_sucursal.Value);
