@@ -51,6 +51,7 @@ namespace sam3_api
                                 // the line.
                                 if (!x)
                                 {
+                                    m_browsingprod = true;
                                     var artform = new fact_lista_articulos();
                                     artform.m_param_bodega = Mycls.toint(txt_bodega.Value);
                                     artform.m_param_sucursal = Mycls.toint(txt_sucursal.Value);
