@@ -511,6 +511,7 @@ namespace sam3_api
                         bool valido = await EncontrarArticulo(e.Row);
                         if (valido == false)
                         {
+                            m_browsingprod = true;
                             fact_lista_articulos_serv frm1 = new fact_lista_articulos_serv();
                            frm1.m_param_sucursal = Mycls.toint(txt_sucursal.Value);
                             if (frm1.ShowDialog() == DialogResult.OK)
