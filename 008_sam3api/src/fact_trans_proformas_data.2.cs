@@ -121,6 +121,7 @@ namespace sam3_api
                             bool x = await EncontrarArticulo(e.Row);
                             if (x == false)
                             {
+                                m_browsingprod = true;
                                 using (fact_lista_articulos by = new fact_lista_articulos())
                                 {
                                     by.m_param_bodega = Mycls.toint(txt_bodega.Value);
