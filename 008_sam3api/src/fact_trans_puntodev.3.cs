@@ -79,6 +79,7 @@ namespace sam3_api
 							bool xdata = await EncontrarArticulo(e.Row, false);
 							if (!xdata)
 							{
+								m_browsingprod = true;
 								fact_lista_articulos xfrm = new fact_lista_articulos();
 								xfrm.m_param_bodega = m_bodega;
 								xfrm.m_param_sucursal = m_sucursal;
