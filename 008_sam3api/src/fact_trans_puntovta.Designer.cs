@@ -183,6 +183,7 @@ namespace sam3_api
                             if (found == false)
                             {
                                 // FRM DE BUSQUEDA
+                                m_browsingprod = true;
                                 fact_lista_articulos artfrm = new fact_lista_articulos();
                                 artfrm.m_param_bodega = m_bodega;
                                 artfrm.m_param_sucursal = m_sucursal;
