@@ -545,6 +545,7 @@ namespace sam3_api
                 try
                 {
                     bool noanular = false;
+                    int xrow = grid_lista.Row;
                     int _bod = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
                     long _num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
                     if (Mycls.toint(grid_lista[grid_lista.Row, "pedh_anulado"]) == 1)
@@ -566,11 +567,11 @@ namespace sam3_api
                                 // reloading the list. The focus and highlight styles are also set
                                 // to pink, because the row stays selected and AfterRowColChange
                                 // will not fire to update them.
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                                 // Setting the cell keeps later void attempts and repaints
                                 // consistent with the new state.
-                                grid_lista[grid_lista.Row, "pedh_anulado"] = 1;
+                                grid_lista[xrow, "pedh_anulado"] = 1;
                                 grid_lista.Styles.Focus.BackColor = Color.Pink;
                                 grid_lista.Styles.Focus.ForeColor = Color.Black;
                                 grid_lista.Styles.Highlight.BackColor = Color.Pink;
