@@ -510,6 +510,7 @@ namespace sam3_api
 				try
 				{
 					bool iscancel = false;
+					int xrow = grid_lista.Row;
 					int sucursal = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
 					long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
 					if (Mycls.toint(grid_lista[grid_lista.Row, "pedh_anulado"]) == 1)
@@ -530,11 +531,11 @@ namespace sam3_api
 								// repainted locally instead of reloading the whole list. The cell
 								// value keeps a second void attempt, and AfterScroll on later
 								// scrolls, consistent with the new state.
-								grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-								grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+								grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+								grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 								// Setting the cell to 1 is what makes the "already voided" check
 								// above stop a repeat request for this row.
-								grid_lista[grid_lista.Row, "pedh_anulado"] = 1;
+								grid_lista[xrow, "pedh_anulado"] = 1;
 								grid_lista.Styles.Focus.BackColor = Color.Pink;
 								grid_lista.Styles.Focus.ForeColor = Color.Black;
 								grid_lista.Styles.Highlight.BackColor = Color.Pink;
