@@ -477,6 +477,7 @@ namespace sam3_api
                     // permiso is always 0 here, so the void dialog always opens once kEliminar has
                     // passed.
                     int permiso = 0;
+                    int xrow = this.grid_lista.Row;
                     string tipo = this.grid_lista[this.grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_sucursal"]);
                     long num = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
@@ -511,13 +512,13 @@ namespace sam3_api
                                 {
                                     procesado = true;
                                 }
-                                // Only the current row is marked voided, with no reload, so the
+                                // Only that receipt's row is marked voided, with no reload, so the
                                 // rest of the list and its scroll position stay as they were.
                                 if (procesado == true)
                                 {
-                                    this.grid_lista[this.grid_lista.Row, "not_anulado"] = 1;
-                                    this.grid_lista.Rows[this.grid_lista.Row].StyleNew.BackColor = System.Drawing.Color.Pink;
-                                    this.grid_lista.Rows[this.grid_lista.Row].StyleNew.ForeColor = System.Drawing.Color.Black;
+                                    this.grid_lista[xrow, "not_anulado"] = 1;
+                                    this.grid_lista.Rows[xrow].StyleNew.BackColor = System.Drawing.Color.Pink;
+                                    this.grid_lista.Rows[xrow].StyleNew.ForeColor = System.Drawing.Color.Black;
                                 }
                             }
                         }//USING
