@@ -514,6 +514,7 @@ namespace sam3_api
                 {
                     Boolean error;
                     error = false;
+                    int xrow = grid_lista.Row;
                     int xsuc = Mycls.toint(grid_lista[grid_lista.Row, "cupauth_suc"]);
                     long xnum = Mycls.tolng(grid_lista[grid_lista.Row, "cupauth_num"]);
                     int xanulado = Mycls.toint(grid_lista[grid_lista.Row, "cupauth_anulado"]);
@@ -554,10 +555,10 @@ namespace sam3_api
                             // The row is marked locally as voided and painted pink. The focus and
                             // highlight styles are changed too, because the row stays selected and
                             // would otherwise keep its old selection colors.
-                            grid_lista[grid_lista.Row, "estado"] = "ANUL";
-                            grid_lista[grid_lista.Row, "cupauth_anulado"] = 1;
-                            grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                            grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                            grid_lista[xrow, "estado"] = "ANUL";
+                            grid_lista[xrow, "cupauth_anulado"] = 1;
+                            grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                            grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             grid_lista.Styles.Focus.BackColor = Color.Pink;
                             grid_lista.Styles.Focus.ForeColor = Color.Black;
                             grid_lista.Styles.Highlight.BackColor = Color.Pink;
