@@ -149,6 +149,7 @@ namespace sam3_api
                     string metodo_web = "cxc_trans_lotes_data_anul";
                     decimal pendientes = 0;
 
+                    int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
                     int sucursal = Mycls.toint(grid_lista[grid_lista.Row, "not_sucursal"]);
                     long numero = Mycls.tolng(grid_lista[grid_lista.Row, "not_numero"]);
@@ -204,9 +205,9 @@ namespace sam3_api
                                     // list, so the current position is kept; the Focus and
                                     // Highlight styles are also set to pink because the selected
                                     // row shows those styles, not its own.
-                                    grid_lista[grid_lista.Row, "not_anulado"] = 1;
-                                    grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = System.Drawing.Color.Pink;
-                                    grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = System.Drawing.Color.Black;
+                                    grid_lista[xrow, "not_anulado"] = 1;
+                                    grid_lista.Rows[xrow].StyleNew.BackColor = System.Drawing.Color.Pink;
+                                    grid_lista.Rows[xrow].StyleNew.ForeColor = System.Drawing.Color.Black;
 
                                     grid_lista.Styles.Focus.BackColor = System.Drawing.Color.Pink;
                                     grid_lista.Styles.Focus.ForeColor = System.Drawing.Color.Black;
