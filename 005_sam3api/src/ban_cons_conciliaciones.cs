@@ -392,6 +392,7 @@ namespace sam3_api
                 {
                     Int32 ProcAnula = 0;
 
+                    int xrow = grid_lista.Row;
                     string ptipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
                     Int64 pnumero = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     DateTime pfecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -427,9 +428,9 @@ namespace sam3_api
                             if (procesado)
                             {
                                 // refresca grid
-                                grid_lista[grid_lista.Row, "banh_anulada"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "banh_anulada"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             }
                         }
                         // The dialog is disposed whether it returned OK or not.
