@@ -465,6 +465,7 @@ namespace sam3_api
                 try
                 {
                     int retval = 0;
+                    int xrow = grid_lista.Row;
                     string vtipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
                     Int64 vnum = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     DateTime vemision = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -498,9 +499,9 @@ namespace sam3_api
                                 // On success the row is marked voided and painted pink locally
                                 // without reloading the list. A later repaint by scroll or sort
                                 // applies the reconciliation colours again.
-                                grid_lista[this.grid_lista.Row, "banh_anulada"] = 1;
-                                grid_lista.Rows[this.grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[this.grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "banh_anulada"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             }
                         }
                         anulform.Dispose();
