@@ -583,6 +583,7 @@ namespace sam3_api
                     Int32 permitir = 0;
 
                     //Parametros a enviar
+                    int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
                     Int64 num = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     DateTime fecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -626,9 +627,9 @@ namespace sam3_api
                             if (procesado)
                             {
                                 //Recalcular antes de actulizar lista
-                                grid_lista[grid_lista.Row, "banh_anulada"] = (Int32)1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "banh_anulada"] = (Int32)1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             }
                         }
                         // The dialog is disposed whether it was accepted or canceled.
