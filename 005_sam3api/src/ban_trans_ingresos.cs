@@ -551,6 +551,7 @@ namespace sam3_api
                 {
                     int row_selected = 0;
 
+                    int xrow = grid_lista.Row;
                     string codigo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
                     long numero = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     DateTime fecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -594,9 +595,9 @@ namespace sam3_api
                                 // reloading the list, so the cursor and scroll position stay put.
                                 // The focus and highlight styles are also switched to pink,
                                 // because the cursor is still on this row.
-                                grid_lista[grid_lista.Row, "banh_anulada"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "banh_anulada"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                                 grid_lista.Styles.Focus.BackColor = Color.Pink;
                                 grid_lista.Styles.Focus.ForeColor = Color.Black;
                                 grid_lista.Styles.Highlight.BackColor = Color.Pink;
