@@ -396,6 +396,7 @@ namespace sam3_api
                 {
                     int x = 0;
 
+                    int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
                     long num = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     DateTime fecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -434,9 +435,9 @@ namespace sam3_api
                                 // The row is updated in place instead of reloading the list, which
                                 // keeps the current position and scroll. The cell value is set
                                 // too, so later colouring passes keep the row pink.
-                                grid_lista[grid_lista.Row, "banh_anulada"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "banh_anulada"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             }
 
                         }
