@@ -314,6 +314,7 @@ namespace sam3_api
 				try {
 					int perm = 0;
 					// arow tipo, numero
+					int xrow = grid_lista.Row;
 					string arow_tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
 					// Here the number is read with tolng, while the other handlers read it with
 					// toint.
@@ -352,9 +353,9 @@ namespace sam3_api
 								// successful void, and the list is not fetched again, so the row
 								// keeps its place. The value 1 matches the banh_anulada test in
 								// AfterScroll.
-								grid_lista[grid_lista.Row, "banh_anulada"] = 1;
-								grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-								grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+								grid_lista[xrow, "banh_anulada"] = 1;
+								grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+								grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 							}
 						}
 						anulform.Dispose();
