@@ -400,6 +400,7 @@ namespace sam3_api
                 {
                     int opcion1 = 0;
                     //Recibo Numero, sucursal, fecha y valores
+                    int xrow = grid_lista.Row;
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "cajcont_sucursal"]);
                     long trans = Mycls.tolng(grid_lista[grid_lista.Row, "cajcont_numero"]);
                     DateTime fecha = Mycls.todate(grid_lista[grid_lista.Row, "cajcont_fecha"]);
@@ -436,10 +437,10 @@ namespace sam3_api
                                 // The shared Focus and Highlight styles are set to pink too,
                                 // because the selected row draws with those styles and not with
                                 // its own row style.
-                                grid_lista[grid_lista.Row, "cajcont_anulado"] = 1;
-                                grid_lista[grid_lista.Row, "estado"] = "ANUL";
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "cajcont_anulado"] = 1;
+                                grid_lista[xrow, "estado"] = "ANUL";
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                                 grid_lista.Styles.Focus.BackColor = Color.Pink;
                                 grid_lista.Styles.Focus.ForeColor = Color.Black;
                                 grid_lista.Styles.Highlight.BackColor = Color.Pink;
