@@ -56,10 +56,11 @@ namespace sam3_api
             anulform.txt_proveedor_nombre.Text = Celda("banh_beneficiario").ToString();
             anulform.txt_fecha.Value = Mycls.todate(Celda("banh_fecha"));
             anulform.txt_total.Value = Mycls.todec(Celda("banh_valor"));
+            int fila = grid_lista.Row;
             if (anulform.ShowDialog() == System.Windows.Forms.DialogResult.OK
                 && (await clscom.Api_Post(anulform.txt_motivo.Text, "srv_caj", "caj_trans_ingresos_data_anul", Clave(), true, e_servidor.local)).valido)
             {
-                grid_lista[grid_lista.Row, "banh_anulada"] = 1;
+                grid_lista[fila, "banh_anulada"] = 1;
                 Pintar();
             }
             anulform.Dispose();
