@@ -451,6 +451,7 @@ namespace sam3_api
 			{
 				try
 				{
+					int xrow = grid_lista.Row;
 					string ltipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
 					long lnum =Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
 					DateTime lfechdoc = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -486,9 +487,9 @@ namespace sam3_api
 							// list, keeping the selection and scroll position; the focus and
 							// highlight styles are set too because the selected row draws with
 							// them rather than its own style.
-							grid_lista[grid_lista.Row, "banh_anulada"] = 1;
-							grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-							grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+							grid_lista[xrow, "banh_anulada"] = 1;
+							grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+							grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 							grid_lista.Styles.Focus.BackColor = Color.Pink;
 							grid_lista.Styles.Focus.ForeColor = Color.Black;
 							grid_lista.Styles.Highlight.BackColor = Color.Pink;
