@@ -456,6 +456,7 @@ namespace sam3_api
 				{
 					if (anula_cont == 0)
 					{
+						int xrow = grid_lista.Row;
 						var formnom = grid_lista[grid_lista.Row, "diarh_tipo"].ToString();
 						long formnum = Mycls.tolng(grid_lista[grid_lista.Row, "diarh_numero"]);
 						var formfecha = Mycls.todate(grid_lista[grid_lista.Row, "diarh_fecha"]);
@@ -482,12 +483,12 @@ namespace sam3_api
 
 							if (procesado)
 							{
-								// On success only the current row is updated locally, without a
+								// On success only the voided entry's row is updated locally, without a
 								// reload, and the shared focus and highlight styles are set to
 								// pink so the selected row shows as voided right away.
-								grid_lista[grid_lista.Row, "diarh_anulada"] = 1;
-								grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-								grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+								grid_lista[xrow, "diarh_anulada"] = 1;
+								grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+								grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 								grid_lista.Styles.Focus.BackColor = Color.Pink;
 								grid_lista.Styles.Focus.ForeColor = Color.Black;
 								grid_lista.Styles.Highlight.BackColor = Color.Pink;
