@@ -807,6 +807,7 @@ namespace sam3_api
                 try
                 {
                     bool iserror = false;
+                    int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
                     long numero = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
                     string par0 = "tipo=" + tipo + "&num=" + numero.ToString();
@@ -836,9 +837,9 @@ namespace sam3_api
                             // After a confirmed void, the row is updated in place to the voided
                             // look and flag. This avoids reloading the list and losing the scroll
                             // position.
-                            grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                            grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
-                            grid_lista[grid_lista.Row, "comph_anulado"] = 1;
+                            grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                            grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
+                            grid_lista[xrow, "comph_anulado"] = 1;
 
                             // The selected row is drawn with the focus and highlight styles, so
                             // they must turn pink too, or the change would not show until the row
