@@ -545,6 +545,7 @@ namespace sam3_api
 				try
 				{
 					bool iserror = false;
+					int xrow = this.grid_lista.Row;
 					string ordenh_tipo = this.grid_lista[this.grid_lista.Row, "ordenh_tipo"].ToString();
 					long ordenh_numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "ordenh_numero"]);
 					string txtsend = "tipo=" + ordenh_tipo + "&num=" + ordenh_numero.ToString();
@@ -583,13 +584,13 @@ namespace sam3_api
 								// After voiding, the row is marked locally instead of reloading
 								// the list. ordenh_anulado = 1 keeps AfterScroll coloring it as
 								// void later.
-								this.grid_lista.Rows[this.grid_lista.Row].StyleNew.BackColor = Color.Pink;
-								this.grid_lista.Rows[this.grid_lista.Row].StyleNew.ForeColor = Color.Black;
+								this.grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+								this.grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 								this.grid_lista.Styles.Focus.BackColor = Color.Pink;
 								this.grid_lista.Styles.Focus.ForeColor = Color.Black;
 								this.grid_lista.Styles.Highlight.BackColor = Color.Pink;
 								this.grid_lista.Styles.Highlight.ForeColor = Color.Black;
-								this.grid_lista[this.grid_lista.Row, "ordenh_anulado"] = 1;
+								this.grid_lista[xrow, "ordenh_anulado"] = 1;
 							}
 							xinv.Dispose();
 						}
