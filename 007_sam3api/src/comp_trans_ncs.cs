@@ -582,6 +582,7 @@ namespace sam3_api
                 try
                 {
                     bool iserror = false;
+                    int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
                     long numero = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
 
@@ -620,11 +621,11 @@ namespace sam3_api
                         // are set to pink as well, because the row stays selected.
                         if (frm.ShowDialog(this) == DialogResult.OK)
                         {
-                            grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                            grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                            grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                            grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             // Keeps the cell value in step with the colour so a later AfterScroll
                             // repaint keeps it pink.
-                            grid_lista[grid_lista.Row, "comph_anulado"] = 1;
+                            grid_lista[xrow, "comph_anulado"] = 1;
 
                             grid_lista.Styles.Focus.BackColor = Color.Pink;
                             grid_lista.Styles.Focus.ForeColor = Color.Black;
