@@ -604,6 +604,7 @@ namespace sam3_api
                 {
                     bool iserror = false;
 
+                    int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "ordenh_tipo"].ToString();
                     long numero = Mycls.tolng(grid_lista[grid_lista.Row, "ordenh_numero"]);
 
@@ -652,9 +653,9 @@ namespace sam3_api
                             // turn pink right away, and ordenh_anulado is set to 1 so a later
                             // repaint from AfterScroll keeps the row pink without reloading the
                             // list.
-                            grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                            grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
-                            grid_lista[grid_lista.Row, "ordenh_anulado"] = 1;
+                            grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                            grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
+                            grid_lista[xrow, "ordenh_anulado"] = 1;
 
                             grid_lista.Styles.Focus.BackColor = Color.Pink;
                             grid_lista.Styles.Focus.ForeColor = Color.Black;
