@@ -390,6 +390,7 @@ namespace sam3_api
                 try
                 {
                     string msgerr = "";
+                    int xrow = grid_lista.Row;
                     int bodega = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
                     long num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
                     // These checks use the values cached in the grid, not fresh server data. A row
@@ -414,10 +415,10 @@ namespace sam3_api
                                 // reloading the list. Both the cell values and the active
                                 // focus/highlight styles are set, so the change shows at once
                                 // without moving the selection.
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
-                                grid_lista[grid_lista.Row, "pedh_anulado"] = 1;
-                                grid_lista[grid_lista.Row, "estado"] = "ANULADO";
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "pedh_anulado"] = 1;
+                                grid_lista[xrow, "estado"] = "ANULADO";
                                 grid_lista.Styles.Focus.BackColor = Color.Pink; grid_lista.Styles.Focus.ForeColor = Color.Black;
                                 grid_lista.Styles.Highlight.BackColor = Color.Pink; grid_lista.Styles.Highlight.ForeColor = Color.Black;
                             }
