@@ -308,10 +308,11 @@ namespace sam3_api
                 clscom.msgerror("Documento ya se encuentra anulado.");
                 return;
             }
+            int fila = grid_lista.Row;
             if (await Anular(Mycls.toint(Fila("sucursal")), Mycls.tolng(Fila("numero"))))
             {
-                grid_lista[grid_lista.Row, m_prefijo + "anulado"] = 1;
-                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
+                grid_lista[fila, m_prefijo + "anulado"] = 1;
+                grid_lista.Rows[fila].StyleNew.BackColor = Color.Pink;
             }
             grid_lista.Focus();
         }
