@@ -333,6 +333,7 @@ namespace sam3_api
 					// Despite its name, a true value means the void is blocked and the
 					// confirmation prompt is skipped.
 					bool anularauth = false;
+					int xrow = grid_lista.Row;
 					int sucnum = Mycls.toint(grid_lista[grid_lista.Row, "cierre_sucursal"]);
 					long cierrenum = Mycls.tolng(grid_lista[grid_lista.Row, "cierre_numero"]);
 					int anulado = Mycls.toint(grid_lista[grid_lista.Row, "cierre_anulado"]);
@@ -360,9 +361,9 @@ namespace sam3_api
 						{
 							// The row is updated in place rather than reloaded, so the cursor and
 							// scroll position stay where they are.
-							grid_lista[grid_lista.Row, "cierre_anulado"] = 1;
-							grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-							grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+							grid_lista[xrow, "cierre_anulado"] = 1;
+							grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+							grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 						}
 					}
 				}
