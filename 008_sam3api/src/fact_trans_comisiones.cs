@@ -399,6 +399,7 @@ namespace sam3_api
             {
                 try
                 {
+                    int xrow = grid_lista.Row;
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "liq_sucursal"]);
                     long num = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
 
@@ -418,11 +419,11 @@ namespace sam3_api
                                     postdata, true, e_servidor.central);
                         if (x.valido)
                         {
-                            // After a successful void only the selected row and the focus and
+                            // After a successful void only the voided row and the focus and
                             // highlight styles turn pink. The list is not reloaded, so the row's
                             // other data stays as it was until the next refresh.
-                            grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                            grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                            grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                            grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 
                             grid_lista.Styles.Focus.BackColor = Color.Pink;
                             grid_lista.Styles.Focus.ForeColor = Color.Black;
