@@ -309,6 +309,7 @@ namespace sam3_api {
             }
             if(grid_lista.Row > 0) {
                 try {
+                    int xrow = grid_lista.Row;
                     var tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
                     long num = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     var fecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
@@ -330,10 +331,10 @@ namespace sam3_api {
                         if(procesado == true) {
                             // These values must match what the list returns for voided payouts, or
                             // the row's colour and state would differ after the next reload.
-                            grid_lista[grid_lista.Row, "banh_anulada"] = 1;
-                            grid_lista[grid_lista.Row, "estado"] = "ANUL";
-                            grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                            grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                            grid_lista[xrow, "banh_anulada"] = 1;
+                            grid_lista[xrow, "estado"] = "ANUL";
+                            grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                            grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                         }
                     }
                 } catch(Exception ex) {
