@@ -438,6 +438,7 @@ namespace sam3_api
                 try
                 {
                     bool nopro = false;
+                    int xrow = grid_lista.Row;
                     string facth_tipo = grid_lista[grid_lista.Row, "facth_tipo"].ToString();
                     int facth_sucursal = Mycls.toint(grid_lista[grid_lista.Row, "facth_sucursal"]);
                     long facth_numero = Mycls.tolng(grid_lista[grid_lista.Row, "facth_numero"]);
@@ -504,11 +505,11 @@ namespace sam3_api
 
                             if (procesado == true)
                             {
-                                // Uses the current row again after the await; if the selection
-                                // moved during the request, a different row gets marked.
-                                grid_lista[grid_lista.Row, "facth_anulado"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                // Uses the row saved before the await, so the voided invoice is
+                                // marked even if the selection moved during the request.
+                                grid_lista[xrow, "facth_anulado"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
 
                             }
 
