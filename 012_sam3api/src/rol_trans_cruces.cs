@@ -435,6 +435,7 @@ namespace sam3_api
                 try
                 {
                     int visualizarclave = 0;
+                    int xrow = grid_lista.Row;
                     string tiponota = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int numsuc = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
                     long numdoc = Mycls.tolng(grid_lista[grid_lista.Row, "rnot_numero"]);
@@ -473,9 +474,9 @@ namespace sam3_api
                             // AfterScroll runs only on scroll, sort or reload.
                             if (procesado)
                             {
-                                grid_lista[grid_lista.Row, "rnot_anulado"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = System.Drawing.Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = System.Drawing.Color.Black;
+                                grid_lista[xrow, "rnot_anulado"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = System.Drawing.Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = System.Drawing.Color.Black;
                             }
                         }
                         // The dialog is disposed explicitly because ShowDialog does not dispose
