@@ -440,6 +440,7 @@ namespace sam3_api
                 try
                 {
                     int estado = 0;
+                    int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
                     long num = Mycls.tolng(grid_lista[grid_lista.Row, "rnot_numero"]);
@@ -473,13 +474,13 @@ namespace sam3_api
                             {
                                 procesado = true;
                             }
-                            // On success, only the current row is marked and recoloured, without
+                            // On success, only that note's row is marked and recoloured, without
                             // reloading the list. This preserves the user's position.
                             if (procesado)
                             {
-                                grid_lista[grid_lista.Row, "rnot_anulado"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = System.Drawing.Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = System.Drawing.Color.Black;
+                                grid_lista[xrow, "rnot_anulado"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = System.Drawing.Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = System.Drawing.Color.Black;
                             }
                         }
                         // A dialog shown with ShowDialog is not disposed when it closes, so it is
