@@ -465,6 +465,7 @@ namespace sam3_api
 				try
 				{
 					int nestado = 0;
+					int xrow = grid_lista.Row;
 					string ntipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
 					int nsucursal = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
 					long ndocumento = Mycls.tolng(grid_lista[grid_lista.Row, "rnot_numero"]);
@@ -499,13 +500,13 @@ namespace sam3_api
 								procesado = true;
 							}
 
-							// On success only the current row is marked voided and repainted pink,
+							// On success only the voided note's row is marked voided and repainted pink,
 							// so the list is not reloaded and the position is kept.
 							if (procesado)
 							{
-								grid_lista[grid_lista.Row, "rnot_anulado"] = 1;
-								grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = System.Drawing.Color.Pink;
-								grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = System.Drawing.Color.Black;
+								grid_lista[xrow, "rnot_anulado"] = 1;
+								grid_lista.Rows[xrow].StyleNew.BackColor = System.Drawing.Color.Pink;
+								grid_lista.Rows[xrow].StyleNew.ForeColor = System.Drawing.Color.Black;
 							}
 						}
 
