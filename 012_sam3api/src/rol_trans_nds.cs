@@ -521,6 +521,7 @@ namespace sam3_api
                 try
                 {
                     int procesado = 0;
+                    int xrow = grid_lista.Row;
                     string ntipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int nsucursal = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
                     Int64 lnumero = Mycls.tolng(grid_lista[grid_lista.Row, "rnot_numero"]);
@@ -558,9 +559,9 @@ namespace sam3_api
                             // are.
                             if (procesado == 1)
                             {
-                                grid_lista[grid_lista.Row, "rnot_anulado"] = 1;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.BackColor = Color.Pink;
-                                grid_lista.Rows[grid_lista.Row].StyleNew.ForeColor = Color.Black;
+                                grid_lista[xrow, "rnot_anulado"] = 1;
+                                grid_lista.Rows[xrow].StyleNew.BackColor = Color.Pink;
+                                grid_lista.Rows[xrow].StyleNew.ForeColor = Color.Black;
                             }
                         }
 
