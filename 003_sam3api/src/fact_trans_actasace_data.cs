@@ -586,8 +586,9 @@ public class fact_trans_actasace_data : Form
                 Detalle_SumatoriaLinea(e.Row, false);
             }
         }
-        catch
+        catch (Exception ex)
         {
+            clscom.msgerror_ex(ex);
         }
     }
 
