@@ -538,8 +538,9 @@ namespace sam3_api
                     Detalle_SumatoriaLinea(e.Row, resetiva: false);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                clscom.msgerror_ex(ex);
             }
         }
 
