@@ -11,8 +11,8 @@ namespace sam3_api
         /// <summary>
         /// Handles a committed edit in the detail grid. Only the article, price type, price,
         /// quantity and discount columns react, and every one of them ends in a line total
-        /// recalculation. Any exception is swallowed, so a failed lookup leaves the row as it
-        /// stands without telling the user.
+        /// recalculation. Any exception is shown to the user, and the row is left as it
+        /// stands.
         /// </summary>
         async private void grid_detalle_AfterEdit(System.Object sender, RowColEventArgs e)
         {
@@ -193,8 +193,9 @@ namespace sam3_api
                     this.Detalle_SumatoriaLinea(e.Row, false);
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
+                clscom.msgerror_ex(ex);
             }
 
         }
