@@ -55,7 +55,7 @@ namespace sam3_api
 		/// <summary>
 		/// Dispatches on the edited column and only reacts when the value differs from the snapshot
 		/// taken in StartEdit, so tabbing through a cell without changing it does not reload
-		/// prices. Any exception is swallowed, so a failed lookup leaves the row as it stands.
+		/// prices. Any exception is shown to the user, and the row is left as it stands.
 		/// </summary>
 		private async void grid_detalle_AfterEdit(object sender, C1.Win.C1FlexGrid.RowColEventArgs e)
 		{
@@ -222,8 +222,9 @@ namespace sam3_api
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				clscom.msgerror_ex(ex);
 			}
 		}
 
