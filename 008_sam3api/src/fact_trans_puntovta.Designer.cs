@@ -304,9 +304,9 @@ namespace sam3_api
                     Detalle_RecalculaPrecios(false);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                clscom.msgerror_ex(ex);
             }
         }
 
