@@ -973,6 +973,8 @@ public class fact_trans_actasace_data : Form
                     if (xresp.valido)
                     {
                         SamServer.mod_fact_search_productstock xprod = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(xresp.content);
+                        if (xprod.art_codigo != "")
+                        {
                         grid_detalle[row, "descripcion"] = xprod.art_descripcion;
                         // A fresh article always starts on tier 1. Because of that, the tier
                         // checks below always take the first branch here.
@@ -1045,6 +1047,7 @@ public class fact_trans_actasace_data : Form
                         }
 
                         ret = true;
+                        }
                     }
                     else
                     {
