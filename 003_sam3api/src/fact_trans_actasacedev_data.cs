@@ -889,6 +889,8 @@ namespace sam3_api
                         if (pxd.valido)
                         {
                             mod_fact_search_productstock mod_fact_search_productstock = JsonConvert.DeserializeObject<mod_fact_search_productstock>(pxd.content);
+                            if (mod_fact_search_productstock.art_codigo != "")
+                            {
                             grid_detalle[row, "descripcion"] = mod_fact_search_productstock.art_descripcion;
                             // Every lookup restarts at price level 1, so the branches below for
                             // levels 2 to 4 never run here. Only Detalle_ObtenerPrecioProducto
@@ -949,6 +951,7 @@ namespace sam3_api
                                 last_lineaid++;
                             }
                             ret = true;
+                            }
                         }
                         else
                         {
