@@ -227,10 +227,10 @@ namespace sam3_api
                     if (grid_detalle[row, "articulo"].ToString() != "-")
                     {
                         var apiresponse = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + suc + "&bod=" + bodega);
-                        if (apiresponse.valido == true)
+                        var dt = apiresponse.valido == true ? JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(apiresponse.content) : null;
+                        // An empty article code in the response means no article matched.
+                        if (dt != null && dt.art_codigo != "")
                         {
-
-                            var dt = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(apiresponse.content);
 
                             grid_detalle[row, "descripcion"] = dt.art_descripcion;
                             grid_detalle[row, "tipoprecio"] = "1";
