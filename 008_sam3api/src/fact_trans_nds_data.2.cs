@@ -299,10 +299,11 @@ namespace sam3_api
                     {
                         mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock",
                         $"art={grid_detalle[row, "articulo"]}&suc={sucursal}&bod={0}", true, e_servidor.local);
-                        if (resp.valido)
+                        mod_fact_search_productstock art = resp.valido ?
+                            Newtonsoft.Json.JsonConvert.DeserializeObject<mod_fact_search_productstock>(resp.content) : null;
+                        // An empty article code in the response means no article matched.
+                        if (art != null && art.art_codigo != "")
                         {
-                            mod_fact_search_productstock art =
-                                Newtonsoft.Json.JsonConvert.DeserializeObject<mod_fact_search_productstock>(resp.content);
                             // Only products with art_manstock 0 are accepted on this note.
                             if (art.art_manstock == 0)
                             {
