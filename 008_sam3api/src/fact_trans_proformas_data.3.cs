@@ -36,9 +36,10 @@ if(((object)grid_detalle[row,"articulo"]).ToString()!="")
 if(((object)grid_detalle[row,"articulo"]).ToString()!="-")
 {
 mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+((object)grid_detalle[row,"articulo"])?.ToString()+"&suc="+suc.ToString()+"&bod="+bod.ToString(),true,e_servidor.local);
-if(ddt.valido)
+mod_fact_search_productstock dt=ddt.valido?JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(ddt.content):null;
+// An empty article code in the response means no article matched.
+if(dt!=null && dt.art_codigo!="")
 {
-mod_fact_search_productstock dt=JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(ddt.content);
 grid_detalle[row,"descripcion"]=dt.art_descripcion;
 // A freshly looked-up item always starts at price level 1, so only the level 1 branch below can
 // run here.
