@@ -213,9 +213,10 @@ namespace sam3_api
 
                         string m_para1 = "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + m_sucursal.ToString() + "&bod=" + m_bodega.ToString();
                         mod_apiresp m_ret = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock_pos", m_para1, showerror, e_servidor.central);
-                        if (m_ret.valido == true)
+                        m_data = m_ret.valido == true ? JsonConvert.DeserializeObject<mod_fact_search_productstock>(m_ret.content) : null;
+                        // An empty article code in the response means no article matched.
+                        if (m_data != null && m_data.art_codigo != "")
                         {
-                            m_data = JsonConvert.DeserializeObject<mod_fact_search_productstock>(m_ret.content);
                             grid_detalle[row, "descripcion"] = m_data.art_descripcion;
                             // A freshly found article starts at tier 1 with quantity 0. Its price
                             // is base price 1 adjusted for tax below.
