@@ -165,9 +165,10 @@ namespace sam3_api
                         string argumentos = "art=" + grid_detalle[row, "articulo"].ToString() + "&suc=" + m_sucursal.ToString() + "&bod=" + m_bodega.ToString();
 
                         mod_apiresp p = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock_pos", argumentos, showerror, e_servidor.local);
-                        if (p.valido)
+                        x = p.valido ? JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(p.content) : null;
+                        // An empty article code in the response means no article matched.
+                        if (x != null && x.art_codigo != "")
                         {
-                            x = JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(p.content);
 
                             grid_detalle[row, "descripcion"] = x.art_descripcion;
                             grid_detalle[row, "tipoprecio"] = "1";
