@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
+using Newtonsoft.Json.Linq;
 using sam3_api;
 using Xunit;
 
@@ -293,6 +294,42 @@ namespace sam3_tests
                 Click(pos, "cmd_grabar");
                 await Said("Monto de pago en caja no es suficiente.");
                 Assert.Equal(10m, Num(pos, "txt_total_factura"));
+            });
+        }
+
+        // Paid by card and in cash beyond the total, the cash form keeps the cash less the change:
+        // 70.00 paid 30 by card and 50 in cash saves cash 40 and change 10, the forms adding up to the total.
+        [Fact]
+        public void Pagos_CardAndCashOverTheTotal_SaveTheCashLessTheChange()
+        {
+            Run(async main =>
+            {
+                var api = new sam3_apiclass();
+                await api.Api_Post(new SamServer.mod_cxc_tippagos { cxctp_num = 1, cxctp_abrv = "EFE", cxctp_desc = "EFECTIVO", cxctp_permitido = 1, cxctp_codfinan = 1 }, "srv_cxc", "cxc_mant_tipopago_save", "esnuevo=0", false);
+                await api.Api_Post(new SamServer.mod_cxc_tippagos { cxctp_num = 2, cxctp_abrv = "TCR", cxctp_desc = "TARJETA DE CREDITO", cxctp_permitido = 1 }, "srv_cxc", "cxc_mant_tipopago_save", "esnuevo=0", false);
+                await api.Api_Post(new SamServer.mod_cxc_bancos { ban_tipo = "TCR", ban_numero = 90, ban_descripcion = "BANCO EMISOR" }, "srv_cxc", "cxc_mant_instituciones_save", "", false);
+                await api.Api_Post(new SamServer.mod_cxc_tarjetas { tcr_numero = 1, tcr_descripcion = "VISA" }, "srv_cxc", "cxc_mant_tarjetas_save", "", false);
+                Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
+                var f = await Editor("fact_trans_facturas_data");
+                await Lines(f, ("A2", 14));
+                Click(f, "cmd_pagos");
+                await Ui.Until(() => Ui.Open("fact_trans_facturas_data_pagos") != null, "pagos");
+                var p = Ui.Open("fact_trans_facturas_data_pagos");
+                var g = Ui.Find<C1FlexGrid>(p, "grid_pagos");
+                foreach (var (col, text) in new[] { ("tipopago", "TCR"), ("codfinanciero", "19"), ("institucion", "90"), ("tarjeta", "1"), ("documento", "501"), ("valor", "30") }) Edit(g, 1, col, text);
+                typeof(Control).GetMethod("OnKeyDown", NP).Invoke(g, new object[] { new KeyEventArgs(Keys.Down) });
+                Edit(g, 2, "tipopago", "EFE");
+                Edit(g, 2, "valor", "50");
+                Ui.Find<Button>(p, "cmd_cerrar").PerformClick();
+                await Ui.Until(() => Num(f, "txt_pagos_total") == 80m, "pagos aceptados");
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => f.IsDisposed, "factura grabada");
+                string hoy = DateTime.Today.ToString("yyyy-MM-dd");
+                var heads = JObject.Parse((await api.Api_Get("srv_fact", "fact_trans_facturas_lista", "suc=0&cliente=1&fecha1=" + hoy + "&fecha2=" + hoy, true)).content)["fact_fact_head"];
+                var fac = JObject.Parse((await api.Api_Get("srv_fact", "fact_trans_facturas_ver", "tipo=FAC&suc=1&num=" + heads.Max(h => (long)h["facth_numero"]), true)).content);
+                Assert.Equal(70m, (decimal)fac["fact_fact_head"][0]["facth_totalfact"]);
+                Assert.Equal(new[] { "19 30.00", "1 40.00" }, fac["fact_fact_fpago"].Select(x => x["facact_codfinan"] + " " + ((decimal)x["facact_valor"]).ToString("0.00")));
+                Assert.Equal(new[] { "TCR 30.00", "EFE 50.00", "CAM 10.00" }, fac["cxc_pagos"].Select(x => x["pag_tippago"] + " " + ((decimal)x["pag_valor"]).ToString("0.00")));
             });
         }
     }
