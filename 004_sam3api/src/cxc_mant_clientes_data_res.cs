@@ -1108,7 +1108,7 @@ namespace sam3_api
                 if (( this.txt_documento.Text !="" && this.txt_nombre.Text!="" && this.combo_persona.Enabled == true)) 
                 {
                     loadcircle.Start();
-                    var ret = await clscom.Api_Get("srv_cxc", "cxc_ml_clientes_getpersona", "nombre=" + this.txt_nombre.Text + "&ruc=" + txt_documento.Text, false);
+                    var ret = await clscom.Api_Get("srv_cxc", "cxc_ml_clientes_getpersona", "nombre=" + Uri.EscapeDataString(this.txt_nombre.Text) + "&ruc=" + txt_documento.Text, false);
                     if (ret.valido == true)
                     {
                         persona = Mycls.toint(ret.content);
@@ -1140,7 +1140,7 @@ namespace sam3_api
                 if (this.txt_nombre.Text != "" && persona == 1)
                 {
                     loadcircle.Start();
-                    var ret = await clscom.Api_Get("srv_cxc", "cxc_ml_clientes_getgenero", "nombre=" + this.txt_nombre.Text, false);
+                    var ret = await clscom.Api_Get("srv_cxc", "cxc_ml_clientes_getgenero", "nombre=" + Uri.EscapeDataString(this.txt_nombre.Text), false);
                     if (ret.valido == true)
                     {
                         // Only "M" or "F" are applied. Any other reply leaves the gender as it
