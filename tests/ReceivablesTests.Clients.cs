@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using Newtonsoft.Json.Linq;
 using sam3_api;
@@ -37,6 +39,47 @@ namespace sam3_tests
                 {
                     // the invoice's clock stops when it closes
                     f.Close();
+                }
+            });
+        }
+
+        /// <summary>A client of the final-consumer document type (F), which leaves persona blank, is saved from
+        /// the short client form (DATCLIEN_RESUPOS, set back afterwards).</summary>
+        [Fact]
+        public void NewClient_OfTheFinalConsumerDocumentType_SavedWithoutPersona()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var api = new sam3_apiclass();
+                await api.Api_Post(new SamServer.mod_mant_config { config_grupo = "CLIENTES", config_desc = "DATCLIEN_RESUPOS", config_tipo = "N", config_str = "", config_num = 1 }, "srv_app", "sist_compania_configsave", "", false);
+                try
+                {
+                    var f = await Open(main, "mnu_cxc_mant_clientes", "cxc_mant_clientes");
+                    Click(f, "cmd_nuevo");
+                    await Ui.Until(() => Ui.Open("cxc_mant_clientes_data_res") is Form x && Ui.Find<Button>(x, "cmd_grabar").Enabled, "ficha resumida");
+                    var d = Ui.Open("cxc_mant_clientes_data_res");
+                    var tdoc = Ui.Find<C1.Win.C1List.C1Combo>(d, "combo_documento");
+                    tdoc.SelectedIndex = tdoc.FindStringExact("F", 0, 1);
+                    Assert.Equal("9999999999999", Ui.Find<Control>(d, "txt_documento").Text);
+                    Ui.Find<Control>(d, "txt_nombre").Text = "CONSUMIDOR FINAL";
+                    Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                    await Ui.Until(() => d.IsDisposed || !d.Visible || Ui.Messages.Count > 0, "ficha grabada");
+                    // A refused save leaves the form open: closed here, its discard question answered.
+                    if (d.Visible) d.Close();
+                    Assert.Empty(Ui.Messages);
+                    // Listed again after the walk-in customer under its own number.
+                    var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                    Func<long> cli = () => Enumerable.Range(1, grid.Rows.Count - 1).Where(r => grid[r, "cliente_nombre"]?.ToString() == "CONSUMIDOR FINAL").Select(r => Convert.ToInt64(grid[r, "cliente_num"])).DefaultIfEmpty(0).Max();
+                    await Ui.Until(() => cli() > 1, "cliente grabado");
+                    var c = JObject.Parse((await api.Api_Get("srv_cxc", "cxc_mant_clientes_get", "id=" + cli(), true)).content)["cxc_clientes"][0];
+                    Assert.Equal("F", (string)c["cliente_tdoc"]);
+                    Assert.Equal("9999999999999", (string)c["cliente_doc"]);
+                    Assert.Equal(0, (int)c["cliente_persona"]);
+                }
+                finally
+                {
+                    await api.Api_Post(new SamServer.mod_mant_config { config_grupo = "CLIENTES", config_desc = "DATCLIEN_RESUPOS", config_tipo = "N", config_str = "", config_num = 0 }, "srv_app", "sist_compania_configsave", "", false);
                 }
             });
         }
