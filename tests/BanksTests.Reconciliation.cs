@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
+using Newtonsoft.Json.Linq;
 using sam3_api;
 using SamServer;
 using Xunit;
@@ -74,6 +75,31 @@ namespace sam3_tests
                 Assert.Equal("1", Convert.ToString(vg[Row(vg, "bancond_tipomov", "DP"), "bancond_marcado"]));
                 Assert.Equal("0", Convert.ToString(vg[Row(vg, "bancond_tipomov", "CH"), "bancond_marcado"]));
                 Assert.Equal(500m, Mycls.todec(Ui.Find<C1NumericEdit>(Ui.Open("ban_proc_conciliacion_ver"), "txt_saldo_conciliado").Value));
+            });
+        }
+
+        /// <summary>An account whose last reconciliation is recorded after its start (the stand-in keeps it on the
+        /// account as stored): editing its description on its screen keeps that date.</summary>
+        [Fact]
+        public void BankAccount_EditedAfterItsLastReconciliation_KeepsThatDate()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                Assert.True((await clscom.Api_Post(new mod_ban_bancoctas { bancta_cuenta = "11009", bancta_descripcion = "BANCO YA CONCILIADO", bancta_tipocuenta = "C", bancta_saldo_anterior = 700m, bancta_saldo_actual = 700m, bancta_fecha_inicio = new DateTime(2026, 1, 1), bancta_ult_conciliacion = new DateTime(2026, 2, 28), bancta_activo = 1 },
+                    "srv_ban", "ban_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                var f = await Listed(main, "mnu_ban_mant_cuentas", "ban_mant_cuentas", "bancta_cuenta", "11009");
+                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                g.Row = Row(g, "bancta_cuenta", "11009");
+                Ui.Find<Button>(f, "cmd_modificar").PerformClick();
+                await Ui.Until(() => Ui.Find<Control>(f, "txt_descripcion").Text == "BANCO YA CONCILIADO", "cuenta abierta");
+                Assert.False(Ui.Find<Control>(f, "txt_fechaarranque").Enabled);
+                Ui.Find<Control>(f, "txt_descripcion").Text = "BANCO CONCILIADO EDITADO";
+                Ui.Find<Button>(f, "cmd_grabar").PerformClick();
+                await Ui.Until(() => Row(g, "bancta_descripcion", "BANCO CONCILIADO EDITADO") > 0, "cuenta grabada");
+                var get = await clscom.Api_Get("srv_ban", "ban_mant_cuentas_data_get", "cuenta=11009", true);
+                Assert.Equal(new DateTime(2026, 2, 28), (DateTime)JObject.Parse(get.content)["ban_bancoctas"][0]["bancta_ult_conciliacion"]);
+                Assert.Empty(Ui.Messages);
             });
         }
     }
