@@ -142,8 +142,7 @@ namespace sam3_api
             combo_impresora.Sort(0, C1.Win.C1List.SortDirEnum.Ascending);
             combo_impresora.SelectedIndex = 0;
             // The preview row is then selected by its V key, wherever the sort put it.
-            for (int i = 0; i < combo_impresora.ListCount; i++)
-                if (combo_impresora.Columns[1].CellValue(i).ToString() == "V") { combo_impresora.SelectedIndex = i; break; }
+            combo_impresora.SelectedIndex = combo_impresora.FindStringExact("V", 0, 1);
         }
 
         private void cmd_cancelar_Click(System.Object sender, System.EventArgs e)

@@ -225,8 +225,7 @@ namespace sam3_api
             // preview row is then selected by its V key.
             combo_impresora.Sort(0, C1.Win.C1List.SortDirEnum.Ascending);
             combo_impresora.SelectedIndex = 0;
-            for (int i = 0; i < combo_impresora.ListCount; i++)
-                if (combo_impresora.Columns[1].CellValue(i).ToString() == "V") { combo_impresora.SelectedIndex = i; break; }
+            combo_impresora.SelectedIndex = combo_impresora.FindStringExact("V", 0, 1);
         }
 
         private void cmd_cancelar_Click(object sender, EventArgs e)

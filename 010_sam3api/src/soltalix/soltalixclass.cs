@@ -3265,8 +3265,7 @@ namespace sam3_api
             combo.Sort(0, SortDirEnum.Ascending);
             combo.SelectedIndex = 0;
             // The preview row is then selected by its V key, wherever the sort put it.
-            for (int i = 0; i < combo.ListCount; i++)
-                if (combo.Columns[1].CellValue(i).ToString() == "V") { combo.SelectedIndex = i; break; }
+            combo.SelectedIndex = combo.FindStringExact("V", 0, 1);
         }
         /// <summary>
         /// Cargar meses
