@@ -210,7 +210,7 @@ namespace sam3_api
                 // display format or the machine's culture.
                 mydata = mydata + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                 mydata = mydata + "&num1=" + txt_numero1.Text.ToString() + "&num2=" + txt_numero2.Text.ToString();
-                mydata = mydata + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                mydata = mydata + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_ordenprod_lista", mydata, true, e_servidor.local);
                 if (dt.valido)
                 {

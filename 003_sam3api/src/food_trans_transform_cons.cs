@@ -186,7 +186,7 @@ namespace sam3_api
 				// Both the number range and the date range are always sent. The server receives
 				// rango and is expected to use the pair that matches it.
 				tmpparms = tmpparms + "&num1=" + this.txt_numero1.Text.ToString() + "&num2=" + this.txt_numero2.Text.ToString();
-				tmpparms = tmpparms + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text.Trim());
+				tmpparms = tmpparms + "&buscar=" + Mycls.apiparamsendclean(this.txt_buscar.Text);
 				mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_transformxcons_list", tmpparms, true, e_servidor.local);
 				if (dt.valido == true)
 				{

@@ -92,7 +92,7 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				mod_apiresp resp = await clscom.Api_Get("srv_inv", m_tareas + "_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim()), true);
+				mod_apiresp resp = await clscom.Api_Get("srv_inv", m_tareas + "_lista", "buscar=" + Mycls.apiparamsendclean(txt_buscar.Text), true);
 				if (resp.valido)
 				{
 					JObject datos = JsonConvert.DeserializeObject<JObject>(resp.content);

@@ -252,7 +252,7 @@ namespace sam3_api
                 // Dates go out as yyyy-MM-dd no matter what the dd/MM/yyyy display format is, so
                 // the query does not depend on the user's culture.
                 var n = "suc=" + suc.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-                        n +=  "&cliente=" + this.txt_cliente.Value.ToString() + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text.Trim());
+                        n +=  "&cliente=" + this.txt_cliente.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(this.txt_buscar.Text);
                 var rp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_lista", n, true, e_servidor.local);
                 if (rp.valido)
                 {

@@ -254,7 +254,7 @@ namespace sam3_api
                                    "&fecha1=" + sfecha1.ToString("yyyy-MM-dd") +
                                    "&fecha2=" + sfecha2.ToString("yyyy-MM-dd");
                 scontent2 = scontent2 + "&cliente=" + txt_cliente.Value.ToString() +
-                                         "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                                         "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
                 // The list request is a GET query string; all filters travel as suc, fecha1,
                 // fecha2 (yyyy-MM-dd), cliente and buscar, with buscar trimmed and

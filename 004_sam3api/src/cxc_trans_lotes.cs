@@ -571,7 +571,7 @@ namespace sam3_api
                 // Dates are formatted as yyyy-MM-dd so the query does not depend on the machine's
                 // regional date format.
                 string query = "suc=" + suc.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-                query = query + "&cliente=" + this.txt_cliente.Value.ToString() + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text.Trim());
+                query = query + "&cliente=" + this.txt_cliente.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(this.txt_buscar.Text);
 
                 mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_lista", query, true, e_servidor.local);
                 if (resp.valido)

@@ -247,7 +247,7 @@ namespace sam3_api
                 // Dates go as yyyy-MM-dd whatever the culture, for example 2024-03-05 for 5 March.
                 // The search text goes trimmed and URL-encoded.
                 string stringparam = "suc=" + m_suc.ToString() + "&fecha1=" + m_fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + m_fecha2.ToString("yyyy-MM-dd");
-                stringparam = stringparam + "&cliente=" + txt_cliente.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                stringparam = stringparam + "&cliente=" + txt_cliente.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_lista", stringparam, true);
                 if (apiresp.valido == true)
                 {

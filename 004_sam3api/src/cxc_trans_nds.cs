@@ -226,7 +226,7 @@ namespace sam3_api
                 // Dates go out as yyyy-MM-dd no matter how the boxes display them, for example
                 // 05/03/2024 is sent as 2024-03-05.
                 string filtro = "suc=" + xsuc.ToString() + "&fecha1=" + xini.ToString("yyyy-MM-dd") + "&fecha2=" + xfin.ToString("yyyy-MM-dd");
-                filtro = filtro + "&cliente=" + txt_cliente.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                filtro = filtro + "&cliente=" + txt_cliente.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
                 mod_apiresp rs = await clscom.Api_Get("srv_cxc", "cxc_trans_nds_lista", filtro);
                 if (rs.valido)

@@ -78,7 +78,7 @@ namespace sam3_api
             {
                 // The filter text is appended URL-encoded; the date always goes
                 // out as yyyy-MM-dd regardless of the user's culture.
-                string url_parametros = "cliente=" + m_param_cliente.ToString() + "&fecha=" + m_param_fecha.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                string url_parametros = "cliente=" + m_param_cliente.ToString() + "&fecha=" + m_param_fecha.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp resultapi = await clscom.Api_Get("srv_efact", "efact_list_docsretsrecibidas", url_parametros, true, e_servidor.central);
                 if (resultapi.valido)
                 {

@@ -157,7 +157,7 @@ namespace sam3_api
                 // on screen is sent as 2024-03-05.
                 ps = "fecha1=" + fechadesde.ToString("yyyy-MM-dd") + "&fecha2=" + fechahasta.ToString("yyyy-MM-dd");
                 // The search text is trimmed and URL-encoded. txt_buscar forces upper case.
-                ps = ps + "&proveedor=" + txt_proveedor.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                ps = ps + "&proveedor=" + txt_proveedor.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 //---------------------------
                 mod_apiresp rxx = new mod_apiresp();
                 rxx = await clscom.Api_Get("srv_cxp", "cxp_trans_ncs_lista", ps, true);

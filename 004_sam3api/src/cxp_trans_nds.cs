@@ -193,7 +193,7 @@ namespace sam3_api
 				String parameters = "fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 				// The search text is added URL-encoded, so an ampersand or equals sign
 				// typed by the user stays inside the parameter.
-				parameters += "&proveedor=" + txt_proveedor.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+				parameters += "&proveedor=" + txt_proveedor.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 				mod_apiresp x = await clscom.Api_Get("srv_cxp", "cxp_trans_nds_lista", parameters, true, e_servidor.local);
 				if (x.valido) {
 					DataSet ds = JsonConvert.DeserializeObject<DataSet>(x.content);

@@ -240,7 +240,7 @@ namespace sam3_api
                 // yyyy-MM-dd whatever the display format.
                 string vParametros = "comprobante=" + vtipo + "&estado=" + vEstado;
                 vParametros = vParametros + "&fecha1=" + vFecha1Int.ToString("yyyy-MM-dd") + "&fecha2=" + vFecha2Int.ToString("yyyy-MM-dd");
-                vParametros = vParametros + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text.Trim());
+                vParametros = vParametros + "&buscar=" + Mycls.apiparamsendclean(this.txt_buscar.Text);
                 var resp = await clscom.Api_Get("srv_ban", "ban_proc_flujocats_lista", vParametros, true, e_servidor.local);
                 if (resp.valido)
                 {

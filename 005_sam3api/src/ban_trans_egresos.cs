@@ -317,7 +317,7 @@ namespace sam3_api
                 // All filter values are always sent. The server receives the range code and picks
                 // which ones apply.
                 param += "&num1=" + txt_numero1.Text.ToString() + "&num2=" + txt_numero2.Text.ToString();
-                param += "&cheque=" + this.txt_papeleta.Text.Trim() + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text.Trim());
+                param += "&cheque=" + this.txt_papeleta.Text.Trim() + "&buscar=" + Mycls.apiparamsendclean(this.txt_buscar.Text);
                 mod_apiresp res = await clscom.Api_Get("srv_ban", "ban_trans_egresos_lista", param, true, e_servidor.local);
                 if (res.valido)
                 {

@@ -310,7 +310,7 @@ namespace sam3_api
                 // example, 05/03/2024 on screen is sent as 2024-03-05.
                 parametros += "&fecha1=" + f1.ToString("yyyy-MM-dd") + "&fecha2=" + f2.ToString("yyyy-MM-dd");
                 parametros += "&num1=" + txt_numero1.Text.ToString() + "&num2=" + txt_numero2.Text.ToString();
-                parametros += "&papeleta=" + Uri.EscapeDataString(txt_papeleta.Text.Trim())+ "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                parametros += "&papeleta=" + Mycls.apiparamsendclean(txt_papeleta.Text)+ "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
 
                 mod_apiresp rc_api0 = await clscom.Api_Get("srv_ban", "ban_trans_ingresos_lista", parametros, true);

@@ -168,7 +168,7 @@ namespace sam3_api
                 // Dates go to the server as yyyy-MM-dd whatever the display format. Surrounding
                 // spaces are trimmed from the search text.
                 string parametros = "banco=" + txt_banco.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") +
-                "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
                 mod_apiresp X = await clscom.Api_Get("srv_ban", "ban_trans_ncs_lista", parametros, true, e_servidor.local);
                 if (X.valido)

@@ -134,7 +134,7 @@ namespace sam3_api
 				// The search text is URL-encoded, the other values are joined as typed. Dates are
 				// sent as yyyy-MM-dd whatever the display format, for example 2024-03-05 for a
 				// field shown as 05/03/2024.
-				string xdata = "banco=" + txt_banco.Text + "&fecha1=" + dtfrom.ToString("yyyy-MM-dd") + "&fecha2=" + dtto.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+				string xdata = "banco=" + txt_banco.Text + "&fecha1=" + dtfrom.ToString("yyyy-MM-dd") + "&fecha2=" + dtto.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 				mod_apiresp d_result = await clscom.Api_Get("srv_ban", "ban_trans_nds_lista", xdata, true, (e_servidor)1);
 				if (d_result.valido) {
 					DataSet api_ds = Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(d_result.content);

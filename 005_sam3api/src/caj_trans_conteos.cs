@@ -187,7 +187,7 @@ namespace sam3_api
                 // Dates are sent as yyyy-MM-dd whatever the display format is. The search text is
                 // trimmed and URL-encoded, so '&' or '=' typed in it does not change the query
                 // string.
-                p = p + "&caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                p = p + "&caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp r = await clscom.Api_Get("srv_caj", "caj_trans_conteos_lista", p);
                 if (r.valido)
                 {

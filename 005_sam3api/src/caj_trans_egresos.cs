@@ -205,7 +205,7 @@ namespace sam3_api
                 label_registros.Text = "...";
                 // Dates are sent as yyyy-MM-dd whatever the display format is. The search text is
                 // trimmed, and an empty box sends an empty filter.
-                string pars = "caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                string pars = "caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp resp = await clscom.Api_Get("srv_caj", "caj_trans_egresos_lista", pars, true);
                 if (resp.valido)
                 {

@@ -221,7 +221,7 @@ namespace sam3_api
 				// The box code is concatenated as typed and the search text URL-encoded, so an '&' or
 				// '=' typed in the search stays inside buscar. Dates go as
 				// yyyy-MM-dd whatever the display format.
-				string lwhere = "caja=" + txt_caja.Text + "&fecha1=" + mfechasis.ToString("yyyy-MM-dd") + "&fecha2=" + mfechasis2.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+				string lwhere = "caja=" + txt_caja.Text + "&fecha1=" + mfechasis.ToString("yyyy-MM-dd") + "&fecha2=" + mfechasis2.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 				mod_apiresp result = await clscom.Api_Get("srv_caj", "caj_trans_transfers_lista", lwhere, true, e_servidor.local);
 				if (result.valido)
 				{

@@ -43,7 +43,7 @@ namespace sam3_api
         /// <summary>Query of the list: search text and the chosen dates or period.</summary>
         protected virtual string Parametros()
         {
-            string p = "buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+            string p = "buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
             if (m_filtro == e_filtro.fechas)
                 p += "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
             else if (m_filtro == e_filtro.periodo)

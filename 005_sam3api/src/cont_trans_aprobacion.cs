@@ -206,7 +206,7 @@ namespace sam3_api
                 // The search text is trimmed and appended to the query string
                 // URL-encoded.
                 string param = "clasif=" + clasif.ToString() +
-                  "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                  "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_trans_aprobacion_lista", param, true, e_servidor.local);
                 if (resp.valido == true)
                 {

@@ -228,7 +228,7 @@ namespace sam3_api
 				grid_lista.Rows.Count = 1;
 				var parametros = "clasif=" + clasif.ToString() +
 					"&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-				parametros += "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+				parametros += "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 				var result = await clscom.Api_Get("srv_cont", "cont_trans_diarios_lista", parametros, true, e_servidor.local);
 				if (result.valido)
 				{

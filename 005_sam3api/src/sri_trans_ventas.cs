@@ -228,7 +228,7 @@ namespace sam3_api
                 label_registros.Text = "...";
 
                 // The search text is appended URL-encoded, after trimming.
-                string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString() + "&comp=" + tcomp.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim()) + "&erroneas=" + combo_estado.SelectedIndex.ToString();
+                string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString() + "&comp=" + tcomp.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text) + "&erroneas=" + combo_estado.SelectedIndex.ToString();
 
                 mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_ventas_lista", ssql, true, e_servidor.local);
 
@@ -713,7 +713,7 @@ namespace sam3_api
 
                 int tcomp = Mycls.toint(combo_comprobante.Text.Substring(0, 2));
 
-                string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString() + "&comp=" + tcomp.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim()) + "&erroneas=" + combo_estado.SelectedIndex.ToString();
+                string ssql = "anio=" + anio.ToString() + "&mes=" + mes.ToString() + "&comp=" + tcomp.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text) + "&erroneas=" + combo_estado.SelectedIndex.ToString();
 
                 clscom.Report_Init("srv_sri", "sri_trans_ventas_print", ssql, "sri_ventas");
                 // mes indexes the month names as mes - 1, so the selected period's month must be 1

@@ -121,7 +121,7 @@ namespace sam3_api
 
                 // Lista_Cargar is async void and is not awaited by its callers, so they continue
                 // as soon as this request is sent, before the grid is refilled.
-                mod_apiresp resp = await clscom.Api_Get("srv_efact", "efact_trans_emisores_get", "per=" + periodo + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim()), true, e_servidor.local);
+                mod_apiresp resp = await clscom.Api_Get("srv_efact", "efact_trans_emisores_get", "per=" + periodo + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text), true, e_servidor.local);
                 // When the response is not valid the grid keeps its old rows and the count label
                 // stays at "...".
                 if (resp.valido)

@@ -92,7 +92,7 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                mod_apiresp resp = await clscom.Api_Get("srv_comp", m_task + "_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim()), true, e_servidor.local);
+                mod_apiresp resp = await clscom.Api_Get("srv_comp", m_task + "_lista", "buscar=" + Mycls.apiparamsendclean(txt_buscar.Text), true, e_servidor.local);
                 if (resp.valido)
                 {
                     comp_ui.Mostrar(grid_lista, JsonConvert.DeserializeObject<JObject>(resp.content)[m_tabla] as JArray);

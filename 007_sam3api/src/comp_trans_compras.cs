@@ -325,7 +325,7 @@ namespace sam3_api
                 // all filters and the "rango" value.
                 par = par + "&num1=" + txt_numero1.Text.ToString() + "&num2=" + txt_numero2.Text.ToString();
 
-                par = par + "&factura=" + Uri.EscapeDataString(txt_factura.Text.Trim());
+                par = par + "&factura=" + Mycls.apiparamsendclean(txt_factura.Text);
                 par = par + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
                 mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_lista", par,true,e_servidor.local);
                 if (resp.valido == true)

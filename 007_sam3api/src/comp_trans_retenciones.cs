@@ -97,7 +97,7 @@ namespace sam3_api
             cmd_actualizar.Enabled = false;
             try
             {
-                string param = "fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                string param = "fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_retenciones_lista", param, true, e_servidor.local);
                 if (resp.valido)
                 {

@@ -91,7 +91,7 @@ namespace sam3_api
                 // The item code goes into the query string as it is, and the filter
                 // URL-encoded.
                 content = "art=" + m_articulo +
-                              "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                              "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
                 mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_compras", content, true, e_servidor.local);
 

@@ -114,7 +114,7 @@ namespace sam3_api
                 // changed, so for example linea1=0&linea2=0 goes out in DESCRIPCION mode.
                 string conc = "rango=" + rango;
                 conc +="&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                conc += "&desc1="+ Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim()) + "&listinact=" + listinact.ToString();
+                conc += "&desc1="+ Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text) + "&listinact=" + listinact.ToString();
 
                 clscom.Report_Init("srv_inv", m_tarea, conc, "inv_articulos", "", "", "");
                 clscom.Report_Addparam("rango",rango);

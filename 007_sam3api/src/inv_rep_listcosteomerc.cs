@@ -139,7 +139,7 @@ namespace sam3_api
 				int num = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
 				string t = "rango=" + reporte;
 				t = t + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-				t = t + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+				t = t + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 				// Cost printing is on, zero-stock items are excluded and no row limit is set for
 				// this report.
 				t = t + "&bod=" + num.ToString() + "&impcosto=1&liststockcero=0&limite=0";

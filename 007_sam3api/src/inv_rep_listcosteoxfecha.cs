@@ -146,7 +146,7 @@ namespace sam3_api
                 // the server as a single parameter value.
                 string pars = "rango=" + rango;
                 pars += "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                pars += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                pars += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                 // The date goes to the server as yyyy-MM-dd and to the report header as
                 // dd/MM/yyyy; for 5 March 2024 that is "2024-03-05" and "05/03/2024".
                 pars += "&bod=" + bodega.ToString() + "&fecha=" + fechacorte.ToString("yyyy-MM-dd") + "&impcosto=1&limite=0";

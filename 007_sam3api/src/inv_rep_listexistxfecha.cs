@@ -146,7 +146,7 @@ namespace sam3_api
                 DateTime FechaCorte = Mycls.todate(txt_fechacorte.Value);
                 string param = "rango=" + rangotipo; //LINEA O DESCRIPCION
                 param += "&linea1=" + txt_rango1.Value.ToString() +"&linea2=" + txt_rango2.Value.ToString();
-                param += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                param += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                 // Dates go to the server as yyyy-MM-dd so the query does not depend on the
                 // workstation culture; e.g. 5 March 2024 is sent as 2024-03-05. Descriptions are
                 // escaped, so a '&' or '=' in them stays part of the value.

@@ -174,7 +174,7 @@ namespace sam3_api
                 // a description stays inside its own value.
                 string datasend = "rango=" + oneorrange;
                 datasend = datasend + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                datasend = datasend + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                datasend = datasend + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                 datasend = datasend + "&bod=" + bodega_id.ToString() + "&impcosto=0&liststockcero=" + org_stockcero.ToString() + "&limite=0";
 
                 clscom.Report_Init("srv_inv", "inv_reps_listadoexistencia", datasend, "inv_articulos");

@@ -106,7 +106,7 @@ namespace sam3_api
                 // Both numeric and description bounds are always sent, whichever range is active;
                 // the inactive pair is whatever RowChange last reset it to (0 or empty).
                 extra += "&linea1=" + Uri.EscapeDataString(txt_rango1.Value.ToString()) + "&linea2=" + Uri.EscapeDataString(txt_rango2.Value.ToString());
-                extra += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                extra += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 
                 clscom.Report_Init("srv_inv", "inv_reps_listlineas", extra, "inv_lineas", "", "", "");
                 clscom.Report_Addparam("rango", p_rango);

@@ -117,7 +117,7 @@ namespace sam3_api
 				cmd_actualizar.Enabled = false;
 				label_registros.Text = "...";
 				string param = "ie=" + m_ie + "&bod=" + bod.ToString() + "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd");
-				param = param + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim()) + m_filtro;
+				param = param + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text) + m_filtro;
 				if (tipo > 0) { param = param + "&tipoie=" + tipo.ToString(); }
 				mod_apiresp x = await clscom.Api_Get("srv_inv", m_tareas + "_lista", param, true);
 				if (x.valido)

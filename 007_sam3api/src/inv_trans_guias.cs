@@ -86,7 +86,7 @@ namespace sam3_api
 			cmd_actualizar.Enabled = false;
 			try
 			{
-				string param = "suc=" + sam3_core.m_usersession.sucursal.ToString() + "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+				string param = "suc=" + sam3_core.m_usersession.sucursal.ToString() + "&fecha1=" + Mycls.todate(txt_fecha1.Value).ToString("yyyy-MM-dd") + "&fecha2=" + Mycls.todate(txt_fecha2.Value).ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 				mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_trans_guias_lista", param, true);
 				if (x.valido)
 				{

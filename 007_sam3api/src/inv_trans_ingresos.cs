@@ -220,7 +220,7 @@ namespace sam3_api
                 // Dates are sent as yyyy-MM-dd, independent of the dd/MM/yyyy display mask. Search
                 // text is trimmed. Example: bod=3&fecha1=2000-01-01&fecha2=2000-01-31&buscar=ABC.
                 var json = "bod=" + bod.ToString() + "&fecha1=" + fechaini.ToString("yyyy-MM-dd") + "&fecha2=" + fechafin.ToString("yyyy-MM-dd");
-                json = json + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                json = json + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 // Type 0 comes from the blank first combo entry and means every type, so no tipoie
                 // parameter is sent.
                 if (tipo > 0) { json = json + "&tipoie=" + tipo.ToString(); }

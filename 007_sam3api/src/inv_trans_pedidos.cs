@@ -210,7 +210,7 @@ namespace sam3_api
                 // becomes "2024-03-01" whatever the desktop culture. The search text is
                 // trimmed and URL-encoded before it is appended.
                 string getdata = "bod=" + bodega.ToString() + "&fecha1=" + fechaini.ToString("yyyy-MM-dd") + "&fecha2=" + fechafin.ToString("yyyy-MM-dd");
-                getdata += "&estado=" + estado + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                getdata += "&estado=" + estado + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp x = await dts.Api_Get("srv_inv", "inv_trans_pedidos_lista", getdata, true);
                 if (x.valido)
                 {

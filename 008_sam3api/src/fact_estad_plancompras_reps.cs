@@ -166,7 +166,7 @@ namespace sam3_api
                 // All range fields are always sent; the mode in "rango" tells the server which
                 // pair applies. The disabled pair is zero or empty after a mode change.
                 argumentos = argumentos + "&linea1=" + ((object)(txt_rango1.Value)).ToString() + "&linea2=" + ((object)(txt_rango2.Value)).ToString();
-                argumentos = argumentos + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                argumentos = argumentos + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 
                 argumentos = argumentos + "&fecha=" + fecha.ToString("yyyy-MM-dd");
                 argumentos = argumentos + "&mesprom=" + mesprom.ToString() + "&mesproy=" + mesproy.ToString() + "&bod=" + bodega.ToString();

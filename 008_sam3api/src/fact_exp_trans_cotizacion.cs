@@ -165,7 +165,7 @@ namespace sam3_api
                 // Dates are sent as yyyy-MM-dd whatever the display format; for example 05/03/2024
                 // on screen becomes fecha1=2024-03-05.
                 string parametros = "fecha1=" + dtfecha1.ToString("yyyy-MM-dd") + "&fecha2=" + dtfecha2.ToString("yyyy-MM-dd");
-                    parametros = parametros + "&cliente=" + txt_cliente.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                    parametros = parametros + "&cliente=" + txt_cliente.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp x = await clscom.Api_Get("srv_export", "export_trans_cotizacion_lista", parametros, true);
                 if (x.valido)
                 {

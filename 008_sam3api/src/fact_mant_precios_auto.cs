@@ -117,7 +117,7 @@ namespace sam3_api
                     // zero or empty because RowChange cleared it.
                     string args = "rango=" + v_rango;
                     args += "&linea1=" + txt_linea1.Value.ToString() + "&linea2=" + txt_linea2.Value.ToString();
-                    args += "&desc1=" + Uri.EscapeDataString(txt_desc1.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_desc2.Text.Trim());
+                    args += "&desc1=" + Mycls.apiparamsendclean(txt_desc1.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_desc2.Text);
                     args += "&prc1=" + txt_prcprecio1.Value.ToString();
                     args += "&prc2=" + txt_prcprecio2.Value.ToString();
                     args += "&prc3=" + txt_prcprecio3.Value.ToString();

@@ -279,7 +279,7 @@ namespace sam3_api
                 // editors. A branch of 0 is sent as "suc=0".
                 string parameters = "suc=" + sucursal.ToString() + "&fecha1=" + f1.ToString("yyyy-MM-dd") + "&fecha2=" + f2.ToString("yyyy-MM-dd");
                 // The search text is trimmed. The text box also upper-cases it as it is typed.
-                parameters += "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                parameters += "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 // LEER DATOS EN EL SERVIDOR
                 mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_aprobaciones_lista", parameters, true, e_servidor.local);
                 if (respuesta.valido)

@@ -162,7 +162,7 @@ namespace sam3_api
                     // value the server receives; the sucursal is always sent, as 0 when none is
                     // chosen.
                     string xdata = "rango=" + rango_tipo + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                    xdata += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                    xdata += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                     xdata += "&bod=" + txt_bodega.Value.ToString() + "&precio=" + precio;
                     if (switch_stockcero.Checked) { xdata += "&stockcero=1"; }
                     xdata += "&suc=" + txt_sucursal.Value.ToString();

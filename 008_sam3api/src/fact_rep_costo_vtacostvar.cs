@@ -133,7 +133,7 @@ namespace sam3_api
                     // which pair to use from the rango value.
                     string parametros = "rango=" + par1 + "&linea1=" + txt_rango1.Value.ToString() +
                         "&linea2=" + txt_rango2.Value.ToString();
-                    parametros += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                    parametros += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                     parametros += "&bod=" + txt_bodega.Value.ToString() + "&suc=" + txt_sucursal.Value.ToString();
                     // The server receives dates as yyyy-MM-dd, while the printed period label
                     // below uses dd/MM/yyyy, e.g. "01/03/2024 AL 31/03/2024".

@@ -171,8 +171,8 @@ namespace sam3_api
                     // combo_reporte_RowChange clears all four fields whenever the mode changes.
                     filtro += "&linea1=" + txt_rango1.Value.ToString();
                     filtro += "&linea2=" + txt_rango2.Value.ToString();
-                    filtro += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim());
-                    filtro += "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                    filtro += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text);
+                    filtro += "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                     filtro += "&bod=" + txt_bodega.Value.ToString();
                     filtro += "&suc=" + txt_sucursal.Value.ToString();
                     // The filter sends dates as yyyy-MM-dd, while the report header below shows

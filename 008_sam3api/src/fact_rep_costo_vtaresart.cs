@@ -168,7 +168,7 @@ namespace sam3_api
                     // Both line numbers and both descriptions are always sent, whichever range is
                     // active. The inactive pair was reset to 0 or "" when the range changed.
                     param = param + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                    param = param + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                    param = param + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                     param = param + "&bod=" + txt_bodega.Value.ToString();
                     param = param + "&suc=" + txt_sucursal.Value.ToString();
                     // The server receives ISO dates (for example 2024-03-31). The printed period

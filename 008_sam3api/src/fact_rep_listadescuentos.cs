@@ -163,7 +163,7 @@ namespace sam3_api
                 string exparam = "cliente=" + txt_cliente.Value.ToString();
                 exparam += "&rango=" + rango;
                 exparam += "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                exparam += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                exparam += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 
                 clscom.Report_Init("srv_fact", "fact_rep_listdescuentos", exparam, "fact_descuentos");
 

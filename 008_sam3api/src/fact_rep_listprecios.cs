@@ -481,7 +481,7 @@ namespace sam3_api
                 // The descriptions are URL-encoded, the rest joined as is. For example LINEA 5 to
                 // 12 with branch 0 gives "rango=LINEA&linea1=5&linea2=12&desc1=&desc2=&suc=0".
                 var c = by + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                var values = c + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                var values = c + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                 var str1 = values + "&suc=" + txt_sucursal.Value.ToString();
                 if (s == "EXISTENCIA")
                 {

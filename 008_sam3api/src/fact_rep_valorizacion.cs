@@ -193,7 +193,7 @@ namespace sam3_api
 				// The numeric and the text limits are both always sent; the server is told which
 				// pair applies through "rango".
 				param = param + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-				param = param + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+				param = param + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 				param = param + "&bod=" + txt_bodega.Value.ToString();
 				param = param + "&precio=" + text2;
 				param = param + "&suc=" + txt_sucursal.Value.ToString();

@@ -141,8 +141,8 @@ namespace sam3_api
                 string param = "rango=" + unirangoname;
                 param = param + "&linea1=" + txt_rango1.Value.ToString();
                 param = param + "&linea2=" + txt_rango2.Value.ToString();
-                param = param + "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim());
-                param = param + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                param = param + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text);
+                param = param + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                 param = param + "&suc=" + id.ToString();
                 param = param + "&unidad=" + unidad;
                 param = param + "&fecha1=" + fecha1.ToString("yyyy-MM-dd");

@@ -121,7 +121,7 @@ namespace sam3_api
                 }
                 string url = "rango=" + rango;
                 url += "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                url += "&desc1=" + Uri.EscapeDataString(txt_rango1_desc.Text.Trim()) + "&desc2=" + Uri.EscapeDataString(txt_rango2_desc.Text.Trim());
+                url += "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
                 url += "&suc=" + sucursal.ToString() + "&grupo=" + idgrupo.ToString();
                 url += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                 clscom.Report_Init("srv_fact", "fact_rep_ventas_resminmax", url, "fact_fact_det");

@@ -213,7 +213,7 @@ namespace sam3_api
 
                  postdata = postdata + 
                     "&vendedor=" + txt_vendedor.Value.ToString() +
-                    "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                    "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
                 mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_trans_comisiones_lista",
                             postdata, true, e_servidor.central);

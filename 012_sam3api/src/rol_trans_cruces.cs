@@ -170,7 +170,7 @@ namespace sam3_api
                 string parametros = "suc=" + sucursal.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                 // The search text is trimmed and URL-encoded, so characters such as & or =
                 // in it stay inside the buscar value.
-                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 var x = await clscom.Api_Get("srv_rol", "rol_trans_cruces_lista", parametros, true, e_servidor.local);
                 if (x.valido)
                 {

@@ -216,7 +216,7 @@ namespace sam3_api
                 // of the display mask (dd/MM/yyyy).
                 string parametros = "suc=" + num + "&fecha1=" + date.ToString("yyyy-MM-dd") + "&fecha2=" + date2.ToString("yyyy-MM-dd");
                 // The search text is appended after Trim, URL-encoded.
-                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ingresos_lista", parametros, true, e_servidor.local);
                 if (x.valido)
                 {

@@ -232,7 +232,7 @@ namespace sam3_api
 				// search give "suc=2&fecha1=...&fecha2=...&cliente=0&buscar=". The search text is
 				// trimmed and URL-encoded.
 				string xurl = "suc=" + nsucursal + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
-				xurl += "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+				xurl += "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
 				mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ncs_lista", xurl, true);
 				if (x.valido)

@@ -265,7 +265,7 @@ namespace sam3_api
                 string parms = "suc=" + nsucursal.ToString() + "&fecha1=" + dfecha1.ToString("yyyy-MM-dd") + "&fecha2=" + dfecha2.ToString("yyyy-MM-dd");
                 // The search text is appended trimmed and URL-encoded, so
                 // characters such as '&' or '=' in it do not change how the query string splits.
-                parms = parms + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                parms = parms + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 var x = await clscom.Api_Get("srv_rol", "rol_trans_nds_lista", parms, true, e_servidor.local);
                 if (x.valido)
                 {

@@ -136,7 +136,7 @@ namespace sam3_api {
                 label_registros.Text = "...";
                 // Dates go as yyyy-MM-dd whatever the display format (dd/MM/yyyy), e.g. 05/03/2024
                 // is sent as 2024-03-05.
-                string param = "caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                string param = "caja=" + txt_caja.Text + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 var resp = await clscom.Api_Get("srv_caj", "caj_trans_egresos_lista", param, true, e_servidor.local);
                 if(resp.valido == true) {
                     //Mostramos la lista

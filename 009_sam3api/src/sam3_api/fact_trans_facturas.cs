@@ -230,7 +230,7 @@ namespace sam3_api
                 string url = "suc=" + m_txt_sucursal.ToString() + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                 // The client filter is always 0 here, and the search text is trimmed and sent
                 // URL-encoded.
-                url += "&cliente=0" + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                url += "&cliente=0" + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
                 mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_trans_facturas_lista", url);
                 if (x.valido == true)

@@ -63,7 +63,7 @@ namespace sam3_api
                 m_param = "prov=" + this.m_param_proveedor.ToString();
                 m_param += "&comp=" + this.m_param_comp.ToString();
                 // The search text goes into the query URL-encoded.
-                m_param += "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                m_param += "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
                 mod_apiresp res = await clscom.Api_Get("srv_comp", "comp_list_documentosmod", m_param);
 

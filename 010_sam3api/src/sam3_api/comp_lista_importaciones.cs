@@ -100,7 +100,7 @@ namespace sam3_api
 
                     // Busqueda
                     m_lastsearch_string = txt_buscar.Text;
-                    string param = "buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                    string param = "buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                     bool cache = true;
                     mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_list_importaciones", param, cache, e_servidor.local);
                     // When the response is not valid the grid keeps its previous rows.

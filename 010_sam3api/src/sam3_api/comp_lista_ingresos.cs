@@ -62,7 +62,7 @@ namespace sam3_api
             try
             {
                 loadcircle.Start();
-                string param = "prov=" + m_param_proveedor.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text.Trim());
+                string param = "prov=" + m_param_proveedor.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp retx = await clscom.Api_Get("srv_comp", "comp_list_ingresos", param, true, e_servidor.local);
                 if (retx.valido == true)
                 {

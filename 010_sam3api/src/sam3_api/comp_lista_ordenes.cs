@@ -89,7 +89,7 @@ namespace sam3_api
                 this.loadcircle.Start();
                 // The search text is trimmed before it goes into the query string, so a search of
                 // only spaces lists everything for the supplier.
-                mod_apiresp listlletras = await this.clscom.Api_Get("srv_comp", "comp_list_ordenes", "prov=" + this.m_param_proveedor.ToString() + "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text.Trim()), true, e_servidor.local);
+                mod_apiresp listlletras = await this.clscom.Api_Get("srv_comp", "comp_list_ordenes", "prov=" + this.m_param_proveedor.ToString() + "&buscar=" + Mycls.apiparamsendclean(this.txt_buscar.Text), true, e_servidor.local);
                 if (listlletras.valido)
                 {
                     JObject x = JsonConvert.DeserializeObject<JObject>(listlletras.content);
