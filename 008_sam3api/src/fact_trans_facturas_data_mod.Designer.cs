@@ -377,6 +377,7 @@ namespace sam3_api
             else
             {
                 txt_vendedor.Value = 1;
+                last_vendedor = 1;
                 txt_vendedor_nombre.Text = "VENTAS DE OFICINA/LOCAL";
             }
         }
