@@ -209,6 +209,7 @@ namespace sam3_api
                             });
                             if (xmlStatus != "OK")
                             {
+                                clscom.msgerror(xmlStatus, "");
                                 Close();
                             }
                         }
@@ -231,7 +232,7 @@ namespace sam3_api
             {
                 clscom.msgerror_ex(ex, "", "");
             }
-            cmd_ok.Enabled = true;
+            cmd_ok.Enabled = !cmd_pegararchivo.Enabled;
             loadcircle.Stop();
         }
 
