@@ -146,6 +146,7 @@ namespace sam3_api
                 _with19.msgerror("Código de vendedor no es válido", "");
                 _with18.txt_vendedor.Value = 1;
                 _with18.txt_vendedor_nombre.Text = "VENTAS DE OFICINA/LOCAL";
+                last_vendedor = 1L;
             }
         }
 
