@@ -282,8 +282,8 @@ namespace sam3_api
         {
             try
             {
-                // Only the amount of an EFE line can be typed over; for cheques and others the
-                // amount stays as set when the type was chosen.
+                // The type can always be typed; of the amounts only an EFE line's can be typed
+                // over, for cheques and others it stays as set when the type was chosen.
                 if (!GridPagos_IsColModifiable(e.Col))
                 {
                     e.Cancel = true;
@@ -541,6 +541,10 @@ namespace sam3_api
 
         private bool GridPagos_IsColModifiable(int col)
         {
+            if (grid_pagos.Cols[col].Visible == true && grid_pagos.Cols[col].Name == "tipopago")
+            {
+                return true;
+            }
             if (grid_pagos.Cols[col].Visible == true && grid_pagos[grid_pagos.Row, "tipopago"] != null)
             {
                 var vtipopago = grid_pagos[grid_pagos.Row, "tipopago"].ToString();
@@ -655,6 +659,7 @@ namespace sam3_api
                         if (rop.Length != 0)
                         {
                             GridPagos_ResetLinea(row);
+                            GridPagos_Sumatoria();
                             if (grid_pagos[row, "tipopago"].ToString() == "EFE")
                             {
                                 // EFE and CHE lines are prefilled with the balance still owed,
