@@ -433,6 +433,12 @@ namespace sam3_api
                 {
                     precio = Detalle_EjecutaDesgloce((object)recalcprecio, (newivaprc));
                 }
+                else if (pagaivahead != "S" && m_config_desglocevta == 0 && newivaprc > 0 && Mycls.todec(grid_detalle[x, "precio"]) != recalcprecio)
+                {
+                    // Tax is added again only to a price that had it added at lookup; a typed
+                    // price keeps precio equal to preciobase and stays as typed.
+                    precio = Mycls.round(recalcprecio + (recalcprecio * (newivaprc / 100)), m_config_decprecio);
+                }
                 partial = Mycls.round((Mycls.todec(grid_detalle[x, "cantidad"]) * (precio)), m_config_deccalculo);
                 grid_detalle[x, "precio"] = precio;
                 grid_detalle[x, "parcial"] = partial;
