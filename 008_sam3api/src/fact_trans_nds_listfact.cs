@@ -16,6 +16,7 @@ namespace sam3_api
     /// a row that may belong to an older search.
     /// </summary>
     bool pendiente = false;  // manejo de lectura instrucciones
+    int carga_id = 0;  // identifica la carga mas reciente
 
     // public
     public long m_param_cliente  { get; set; }
@@ -62,6 +63,7 @@ namespace sam3_api
       try
       {
         pendiente = false;
+        int id = ++carga_id;
         loadcircle.Start();
         label_registros.Text = "...";
 
@@ -71,6 +73,7 @@ namespace sam3_api
 
         // Consulta matriz de datos
         mod_apiresp respuesta = await clscom.Api_Get("srv_fact", "fact_trans_nds_listfacts", parametros);
+        if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
         // On an invalid response the grid keeps its rows and the label stays at "...".
         if (respuesta.valido)
         {
