@@ -75,7 +75,7 @@ namespace sam3_api
                 {
                     // Rows whose article is blank are skipped. The loop starts at 1 because row 0
                     // is the grid header.
-                    if (grid_detalle[i, "articulo"].ToString().Trim() != "")
+                    if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "")
                     {
                         SamServer.mod_fact_prof_det dx = new SamServer.mod_fact_prof_det();
 
@@ -394,6 +394,7 @@ namespace sam3_api
 
         private async void EncontrarVendedor()
         {
+            var previo = last_vendedor;
             var criterio = "id=" + txt_vendedor.Value.ToString() + "&esvend=1";
 
             mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_search_empleados", criterio);
@@ -408,7 +409,8 @@ namespace sam3_api
             {
                 clscom.msgerror("Código de vendedor no es válido");
                 // An unknown salesperson code goes back to the last accepted one.
-                txt_vendedor.Value = last_vendedor;
+                last_vendedor = previo;
+                txt_vendedor.Value = previo;
             }
         }
 
