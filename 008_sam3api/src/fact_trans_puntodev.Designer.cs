@@ -55,6 +55,7 @@ namespace sam3_api
                 SamServer.mod_rol_empleados_mini x2 = await clscom.Search_Empleado(txt_vendedor.Value, true, false, 0, true);
                 txt_vendedor_nombre.Text = x2.empl_nombre_comp;
             }
+            txt_vendedor.Tag = Mycls.tolng(txt_vendedor.Value);
         }
 
         protected override void Dispose(bool disposing)
