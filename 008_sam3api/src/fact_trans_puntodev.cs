@@ -254,9 +254,10 @@ namespace sam3_api
 
 		private void fact_trans_facturacion_FormClosed(object sender, FormClosedEventArgs e)
 		{
+			m_timer_fechahora.Enabled = false;
+			m_timer_fechahora.Dispose();
 			if (WindowState != FormWindowState.Minimized)
 			{
-				m_timer_fechahora.Enabled = false;
 				sam3_core.SaveSettingUsrInt(Name, "left", Left);
 				sam3_core.SaveSettingUsrInt(Name, "top", Top);
 			}
