@@ -152,7 +152,7 @@ namespace sam3_api
                 m_edited = true;
                 string formapago = fm.combo_tipopago.Columns[1].CellValue(fm.combo_tipopago.SelectedIndex).ToString();
                 // Cash is merged into an existing EFE row rather than added as a second cash line.
-                if (formapago == "EFE")
+                if (formapago == "EFE" || formapago == "ANT")
                 {
                     for (int n = 1; n <= grid_pagos.Rows.Count - 1; n++)
                     {
