@@ -255,7 +255,7 @@ namespace sam3_api
                             iart.factd_bodega = m_bodega;
                             iart.factd_grupo = grupo;
                             iart.factd_cliente = Mycls.tolng(txt_cliente_num.Value);
-                            iart.factd_vendedor = 1;
+                            iart.factd_vendedor = Mycls.tolng(txt_vendedor.Value);
                             iart.factd_articulo = grid_detalle[i, "articulo"].ToString().Trim();
                             iart.factd_ubicacion = "";
                             iart.factd_promocion = "";
