@@ -60,8 +60,8 @@ namespace sam3_api
                     // A row is sent when it has an article and a positive quantity, or when its
                     // article is "-", which is sent whatever its quantity. Blank rows and rows
                     // with zero or negative quantity are skipped.
-                    if ((grid_detalle[nx, "articulo"].ToString().Trim() != "" && Mycls.todec(grid_detalle[nx, "cantidad"]) > 0) ||
-                        grid_detalle[nx, "articulo"].ToString().Trim() == "-")
+                    if ((Convert.ToString(grid_detalle[nx, "articulo"]).Trim() != "" && Mycls.todec(grid_detalle[nx, "cantidad"]) > 0) ||
+                        Convert.ToString(grid_detalle[nx, "articulo"]).Trim() == "-")
                     {
 
                         // Line numbers count only the rows sent, so they stay consecutive from 1
