@@ -100,9 +100,9 @@ namespace sam3_api
         {
             // Window position is saved only when not minimized, since a minimized window reports
             // positions that are not usable.
+            m_timer_fechahora.Enabled = false;
             if (this.WindowState != FormWindowState.Minimized)
             {
-                m_timer_fechahora.Enabled = false;
                 sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
                 sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
             }
@@ -590,7 +590,7 @@ namespace sam3_api
                 combo_autorizacion.ClearItems();
                 foreach (JToken x in autorizaciones)
                 {
-                    string auth_data = "";
+                    string auth_data = ";";
                     if(x["auth_doc"].ToString()=="O")
                     {
                         // Establishment and point are padded to three digits: 1 and 2 show as
