@@ -127,6 +127,8 @@ namespace sam3_api
             }
 
             // Deshabilitar botones
+            bool solicitar_previo = cmd_solicitar.Enabled;
+            bool revisar_previo = cmd_revisar.Enabled;
             cmd_aceptar.Enabled = false;
             cmd_solicitar.Enabled = false;
             cmd_revisar.Enabled = false;
@@ -156,12 +158,16 @@ namespace sam3_api
                 return_info[1] = respuestaapi.content;
                 return_info[2] = "AUTORIZACION CODIGO/TARJETA";
                 DialogResult = DialogResult.OK;
+                Close(); return;
             }          
 
-            // Close runs even when the server rejects the code. The form then closes with the
-            // DialogResult still at its default, and return_info keeps whatever it held before,
-            // unset entries being null.
-            Close();
+            // When the server rejects the code (its message is already shown) the form stays
+            // open, the buttons disabled above are enabled again and any pending approval keeps
+            // polling.
+            cmd_aceptar.Enabled = true;
+            if (solicitar_previo) cmd_solicitar.Enabled = true;
+            if (revisar_previo) cmd_revisar.Enabled = true;
+            txt_codigo.Focus();
         }
         #endregion
 
