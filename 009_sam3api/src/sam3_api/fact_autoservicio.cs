@@ -329,7 +329,12 @@ namespace sam3_api
             if (txt_cedula.Text != "")
             {
                 label_error.Text = "";
-                var q = await clscom.Api_Get("srv_food", "fact_autoservice_search", "doc=" + txt_cedula.Text, false);
+                string doc = txt_cedula.Text;
+                var q = await clscom.Api_Get("srv_food", "fact_autoservice_search", "doc=" + doc, false);
+                if (txt_cedula.Text != doc)
+                {
+                    return;
+                }
                 if (q.valido)
                 {
                     SamServer.mod_food_autoservice res = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_food_autoservice>(q.content);
