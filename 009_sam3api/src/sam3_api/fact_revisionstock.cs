@@ -253,7 +253,7 @@ namespace sam3_api
         private void cmd_marca_Click(object sender, EventArgs e)
         {
             // Clicking the brand already shown does not reload the grid.
-            if (Mycls.toint((sender as Button).Tag) != Mycls.toint(m_curmarca.Tag))
+            if (m_curmarca != null && Mycls.toint((sender as Button).Tag) != Mycls.toint(m_curmarca.Tag))
             {
                 CargarMenuProductos(sender as Button);
             }
