@@ -174,9 +174,8 @@ namespace sam3_api
                             if (cant>1)
                             {
                                 // Multi-unit lines show a second text line with the quantity and
-                                // the art_precio value, whichever price column the line actually
-                                // uses.
-                                grid_detalle[row1, "detalle"] = array1[0]["art_descripcion"].ToString() + "\n" + cant.ToString() + " Unidad(es) x " + Mycls.todec(array1[0]["art_precio"]).ToString("#,##0.0000");
+                                // the price the line actually uses.
+                                grid_detalle[row1, "detalle"] = array1[0]["art_descripcion"].ToString() + "\n" + cant.ToString() + " Unidad(es) x " + Mycls.todec(grid_detalle[row1, "precio"]).ToString("#,##0.0000");
                                 grid_detalle.Rows[row1].Height = 42;
                             }else
                             {
