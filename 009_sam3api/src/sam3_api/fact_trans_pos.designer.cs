@@ -379,7 +379,7 @@ namespace sam3_api
             txt_descuento.Value = Mycls.round(grid_descuento, 2);
             if ((txt_iva_paga.Text == "S"))
             {
-                txt_iva.Value = Mycls.round(Mycls.round((grid_parcial - grid_descuento), 2) * (m_txt_iva_prc / 100), 2);
+                txt_iva.Value = Mycls.round(Mycls.round(m_txt_subtotal_iva, 2) * (m_txt_iva_prc / 100), 2);
             }
             else
             {
