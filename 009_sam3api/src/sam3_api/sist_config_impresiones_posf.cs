@@ -129,7 +129,7 @@ namespace sam3_api
             Close();
         }
         /// <summary>
-        /// Only rows with a non-empty redirec_abrv are sent, so new lines left blank are skipped.
+        /// Only rows with a non-empty redirec_abrv2 are sent, so new lines left blank are skipped.
         /// The saved list replaces what the server holds. The form closes only when the server
         /// accepts it, and setting DialogResult to OK first skips the unsaved-changes prompt in
         /// FormClosing.
@@ -139,11 +139,11 @@ namespace sam3_api
             List< mod_mant_redirecciones> lst = new List<mod_mant_redirecciones>();
             for (int x = 1; x <= grid_lista.Rows.Count - 1; x++)
             {
-                if (grid_lista[x, "redirec_abrv"].ToString().Trim() != "")
+                if (Convert.ToString(grid_lista[x, "redirec_abrv2"]).Trim() != "")
                 {
                     lst.Add( new  SamServer.mod_mant_redirecciones
                     {
-                        redirec_abrv = grid_lista[x, "redirec_abrv"].ToString().Trim(),
+                        redirec_abrv = grid_lista[x, "redirec_abrv2"].ToString().Trim(),
                         redirec_descripcion= grid_lista[x, "redirec_descripcion"].ToString().Trim(),
                         redirec_copias = Mycls.toint( grid_lista[x, "redirec_copias"]),
                         redirec_forma= grid_lista[x, "redirec_forma"].ToString().Trim()
