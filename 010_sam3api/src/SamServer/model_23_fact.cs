@@ -609,13 +609,12 @@ namespace SamServer
     }
 
     /// <summary>
-    /// These members have no access modifier, so they are private and neither a JSON serializer nor
-    /// outside code can reach them.
+    /// These members are public, so a JSON serializer and outside code can reach them.
     /// </summary>
     public class mod_fact_pos_config
     {
-        int m_config_decprecio { get; set; }
-        int m_config_deccalculo { get; set; }
+        public int m_config_decprecio { get; set; }
+        public int m_config_deccalculo { get; set; }
     }
 
     /// <summary>
