@@ -288,6 +288,19 @@ namespace sam3_api
             }
         }
 
+        private static string LikeEscape(string s)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in s)
+            {
+                if (c == '[' || c == ']' || c == '*' || c == '%')
+                    sb.Append('[').Append(c).Append(']');
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
         private void GridLista_Cargar()
         {
             try
@@ -314,9 +327,9 @@ namespace sam3_api
                             {
 
                                 // Doubling quotes keeps a typed apostrophe inside the literal. For
-                                // example, O'HARA at branch 3 gives: caja_descripcion='O''HARA'
+                                // example, O'HARA at branch 3 gives: caja_descripcion LIKE '%O''HARA%'
                                 // AND  (caja_suc=0 OR caja_suc=3)
-                                string filter_string = txt_buscar.Text != "" ? "caja_descripcion='" + txt_buscar.Text.Replace("'", "''") + "' AND " : "";
+                                string filter_string = txt_buscar.Text != "" ? "caja_descripcion LIKE '%" + LikeEscape(txt_buscar.Text).Replace("'", "''") + "%' AND " : "";
                                 filter_string  = filter_string + " (caja_suc=0 OR caja_suc=" + m_suc.ToString() + ")";
 
                                 DataRow[] filas = dt_data.Select(filter_string);
