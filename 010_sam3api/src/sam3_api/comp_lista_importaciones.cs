@@ -60,6 +60,9 @@ namespace sam3_api
 
         private void comp_lista_efactdocrecib_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
+
             // Posicion de la pantalla
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
             sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
