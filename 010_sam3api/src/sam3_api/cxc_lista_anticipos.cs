@@ -138,7 +138,7 @@ namespace sam3_api
 
             // Select only when the search box has text, because an empty filter string would need
             // its own handling. With no text, every balance row is taken as is.
-            var selrow = txt_buscar.Text != "" ? dt_saldos.Select(myfilter) : dt_saldos.Rows.Cast<DataRow>().ToArray();
+            var selrow = dt_saldos == null ? new DataRow[0] : (txt_buscar.Text != "" ? dt_saldos.Select(myfilter) : dt_saldos.Rows.Cast<DataRow>().ToArray());
 
             foreach (DataRow row1 in selrow)
             {
