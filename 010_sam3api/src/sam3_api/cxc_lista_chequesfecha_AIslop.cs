@@ -114,7 +114,8 @@ namespace sam3_api {
             // Keeping one row leaves only the header before the list is rebuilt.
             grid_lista.Rows.Count = 1;
             // An empty search lists every loaded row. Otherwise only rows matching s_busca are
-            // listed. dt_saldos must already be loaded by GridLista_Cargar.
+            // listed. While GridLista_Cargar has not loaded dt_saldos, the list stays empty.
+            if (dt_saldos == null) { return; }
             foreach (DataRow r in (txt_buscar.Text != "" ? dt_saldos.Select(s_busca) : dt_saldos.Rows.Cast<DataRow>().ToArray())) {
 
                 //Se valida los cheques que ya estan ingresados como detalles.
