@@ -718,7 +718,7 @@ namespace sam3_api
             // cmd_consultar
             // 
             this.cmd_consultar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.cmd_consultar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmd_consultar.DialogResult = System.Windows.Forms.DialogResult.None;
             this.cmd_consultar.FlatAppearance.BorderSize = 0;
             this.cmd_consultar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_consultar.Image = null;
