@@ -140,7 +140,7 @@ namespace sam3_api
             int contador = 0;
             // Count 1 keeps only the fixed header row and drops every data row.
             grid_lista.Rows.Count = 1;
-            foreach (DataRow row in (txt_buscar.Text != "" ? dt_saldos.Select(myfilter) : dt_saldos.Rows.Cast<DataRow>().ToArray<DataRow>()))
+            foreach (DataRow row in (dt_saldos == null ? new DataRow[0] : txt_buscar.Text != "" ? dt_saldos.Select(myfilter) : dt_saldos.Rows.Cast<DataRow>().ToArray<DataRow>()))
             {
 
                 // AddItem splits on tabs and fills the first four columns in order: branch, type,
