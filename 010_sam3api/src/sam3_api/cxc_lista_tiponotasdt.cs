@@ -83,6 +83,7 @@ namespace sam3_api
                 m_return_tnota.cxctnot_abreviacion = grid_lista[grid_lista.Row, "cxctnot_abreviacion"].ToString();
                 m_return_tnota.cxctnot_descripcion = grid_lista[grid_lista.Row, "cxctnot_descripcion"].ToString();
                 m_return_tnota.cxctnot_cta = grid_lista[grid_lista.Row, "cxctnot_cta"].ToString();
+                m_return_tnota.encontrado = 1;
                 Close();
             }
             else
