@@ -21,6 +21,7 @@ namespace sam3_api
         {
             InitializeComponent();
 
+            this.contactos = contactos;
             this.grid_lista.Focus();
             // Row 0 is the fixed header, so a count of 1 means no data rows before loading.
             this.grid_lista.Rows.Count = 1;
@@ -94,8 +95,8 @@ namespace sam3_api
                         cont.clcont_id = r + 1;
                         cont.clcont_contacto = this.grid_lista[r, "nombre"].ToString().Trim();
                         cont.clcont_puesto = this.grid_lista[r, "departamento"].ToString().Trim();
-                        cont.clcont_correo = this.grid_lista[r, "correo"].ToString().Trim();
-                        cont.clcont_fonopers = this.grid_lista[r, "telefono"].ToString().Trim();
+                        cont.clcont_correo = Convert.ToString(this.grid_lista[r, "correo"]).Trim();
+                        cont.clcont_fonopers = Convert.ToString(this.grid_lista[r, "telefono"]).Trim();
                         cont.clcont_efact_fac = Mycls.toint(this.grid_lista[r, "facturas"]);
                         cont.clcont_efact_gui = Mycls.toint(this.grid_lista[r, "guias"]);
 
