@@ -153,6 +153,10 @@ namespace sam3_api
             int contj = 0;
             // Row 0 is the header, so setting the count to 1 removes only the data rows.
             grid_lista.Rows.Count = 1;
+            if (dt_saldos == null)
+            {
+                return;
+            }
             // With no search text, every fetched row is listed.
             DataRow[] dr_docs =  txt_buscar.Text != "" ? dt_saldos.Select(q) : dt_saldos.Rows.Cast<DataRow>().ToArray();
 
