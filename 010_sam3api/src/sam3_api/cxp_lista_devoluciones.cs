@@ -144,7 +144,7 @@ namespace sam3_api
             grid_lista.Rows.Count = 1;
             // With empty search text every loaded row is listed. Otherwise only rows matching the
             // LIKE expression are listed.
-            foreach (DataRow dr in txt_buscar.Text != "" ? dt_saldos.Select(expre) : dt_saldos.Rows.Cast<DataRow>().ToArray())
+            foreach (DataRow dr in dt_saldos == null ? new DataRow[0] : txt_buscar.Text != "" ? dt_saldos.Select(expre) : dt_saldos.Rows.Cast<DataRow>().ToArray())
             {
                 // Skips any return already present in the caller's document table, matched on
                 // type, number and line. The type's quotes are doubled for the filter, while
