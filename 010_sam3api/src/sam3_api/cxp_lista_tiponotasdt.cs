@@ -38,8 +38,9 @@ namespace sam3_api
 		private void Form_Shown(object sender, System.EventArgs e) {
 			// Only rows whose cxptnot_tipo equals m_tipo are shown, and a null tipo matches an
 			// empty type. Doubling single quotes keeps a quote inside the filter literal, so O'X
-			// becomes 'O''X'. CopyToDataTable throws when no row matches.
-			this.grid_lista.DataSource = dt_data.Select("cxptnot_tipo='"+(this.m_tipo ?? "").Replace("'","''")+"'").CopyToDataTable();
+			// becomes 'O''X'. An empty copy of the schema is shown when no row matches.
+			DataRow[] rows = dt_data.Select("cxptnot_tipo='"+(this.m_tipo ?? "").Replace("'","''")+"'");
+			this.grid_lista.DataSource = rows.Length > 0 ? rows.CopyToDataTable() : dt_data.Clone();
 		}
 		private void GridLista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
