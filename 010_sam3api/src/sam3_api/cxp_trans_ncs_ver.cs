@@ -15,6 +15,7 @@ namespace sam3_api
     public partial class cxp_trans_ncs_ver : Form
     {
         sam3_apiclass clscom = new sam3_apiclass();
+        protected string m_tarea = "cxp_trans_ncs_data_ver";
 
         public cxp_trans_ncs_ver()
         {
@@ -80,7 +81,7 @@ namespace sam3_api
             string parms = "tipo=" + tipo + "&num=" + num;
 
             //Consultar transacción
-            var resp = await clscom.Api_Get("srv_cxp", "cxp_trans_nds_data_ver", parms, true, e_servidor.local);
+            var resp = await clscom.Api_Get("srv_cxp", m_tarea, parms, true, e_servidor.local);
             if (resp.valido == true)
             {
                 var data = JsonConvert.DeserializeObject<JObject>(resp.content);
