@@ -80,6 +80,7 @@ namespace sam3_api
 				int m_haspdf = 0;
 				int m_hasfoto = 0;
 				cmd_pdfver.Enabled = false;
+				m_pdfarchivocargado = "";
 				// The old photo and PDF button are reset first so a product without them never
 				// shows the last one's.
 				pic_articulo.BackgroundImage = null;
@@ -220,7 +221,7 @@ namespace sam3_api
 		private async void cmd_pdfver_Click(System.Object sender, System.EventArgs e)
 		{
 			try {
-				// The PDF is downloaded once per form and reused from the temp file on later
+				// The PDF is downloaded once per loaded article and reused from the temp file on later
 				// clicks; an empty path means no valid file was obtained yet.
 				if (m_pdfarchivocargado == "") {
 					mod_apiresp c;
