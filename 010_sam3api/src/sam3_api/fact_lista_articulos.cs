@@ -75,6 +75,8 @@ namespace sam3_api
         {
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
             sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
         }
 
         private void fact_lista_articulos_Shown(object sender, EventArgs e)
