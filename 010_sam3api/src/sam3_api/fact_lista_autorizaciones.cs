@@ -103,7 +103,6 @@ namespace sam3_api
             // Row 0 is the header row, so only a data row can be accepted.
             if (grid_lista.Row > 0)
             {
-                DialogResult = DialogResult.OK;
                 m_return_autorizacion = grid_lista[grid_lista.Row, "auth_autorizacion"].ToString();
                 m_return_doc = grid_lista[grid_lista.Row, "auth_doc"].ToString();
                 m_return_estab = Mycls.toint( grid_lista[grid_lista.Row, "auth_establecimiento"]);
@@ -117,7 +116,7 @@ namespace sam3_api
                     long inicial = Mycls.tolng(grid_lista[grid_lista.Row, "auth_inicial"]);
                     // The next number is the counter plus one, or auth_inicial if nothing has been
                     // issued yet. With inicial 1 and final 500, counter 0 gives 1 and counter 41
-                    // gives 42. At counter 500, m_return_nextnum is not set here.
+                    // gives 42. At counter 500, the row is refused and the dialog stays open.
                     if (contador<final)
                     {
                         if (contador >= inicial)
@@ -129,12 +128,18 @@ namespace sam3_api
                             m_return_nextnum = Mycls.tolng(grid_lista[grid_lista.Row, "auth_inicial"]);
                         }
                     }
+                    else
+                    {
+                        sam3_styles.Beep();
+                        return;
+                    }
                 }
                 else
                 {
                     m_return_nextnum = 0;
                 }
 
+                DialogResult = DialogResult.OK;
                 Close();
             }
             else
