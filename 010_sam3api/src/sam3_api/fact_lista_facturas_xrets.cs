@@ -108,7 +108,7 @@ namespace sam3_api
             // the column titles.
             grid_lista.Rows.Count = 1;
 
-            DataRow[] filas = buscar ? dt_saldos.Select(filtro) : dt_saldos.Rows.Cast<DataRow>().ToArray();
+            DataRow[] filas = dt_saldos == null ? new DataRow[0] : (buscar ? dt_saldos.Select(filtro) : dt_saldos.Rows.Cast<DataRow>().ToArray());
             foreach (DataRow dr in filas)
             {
                 // AddItem fills the first three columns from tab-separated text; the other cells
