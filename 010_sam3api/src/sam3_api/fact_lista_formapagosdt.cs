@@ -57,12 +57,12 @@ namespace sam3_api
                 // Doubled quotes keep a quote in the search text from ending the Select string
                 // literal.
                 string texto = this.txt_buscar.Text.Replace("'", "''");
-                wh = " carttmp_concepto LIKE '%" + texto + "%' OR carttmp_ref LIKE '%" + texto + "%'";
+                wh = " fpago_descripcion LIKE '%" + texto + "%'";
                 if (Mycls.isnumeric(this.txt_buscar.Text))
                 {
                     // Added only for numeric text, because the value goes into the expression
                     // unquoted.
-                    wh = wh + " OR carttmp_doc=" + this.txt_buscar.Text + " ";
+                    wh = wh + " OR fpago_numero=" + this.txt_buscar.Text + " ";
                 }
                 DataRow[] filas = dt_data.Select(wh);
                 // CopyToDataTable throws on an empty set, so an empty clone keeps the columns with
