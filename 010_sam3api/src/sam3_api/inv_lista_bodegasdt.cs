@@ -74,7 +74,7 @@ namespace sam3_api
             {
                 // Reloads only after typing has paused for the configured time and the text has
                 // actually changed since the last load.
-                if ((DateTime.Now - m_lastseach_time).Milliseconds > sam3_core.m_searchloadtime)
+                if ((DateTime.Now - m_lastseach_time).TotalMilliseconds > sam3_core.m_searchloadtime)
                 {
                     if (txt_buscar.Text != m_lastsearch_string)
                     {
