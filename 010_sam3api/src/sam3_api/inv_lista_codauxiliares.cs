@@ -54,6 +54,7 @@ namespace sam3_api
         //------------------------------------------------------------
         private void inv_lista_articulos_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
             sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
         }
@@ -258,6 +259,7 @@ namespace sam3_api
         //------------------------------------------------------------
         protected override void Dispose(bool disposing)
         {
+            if (disposing) { m_timer_search.Dispose(); }
             if (disposing && components != null)
             {
                 components.Dispose();
