@@ -138,7 +138,7 @@ namespace sam3_api
 
                 if (txt_buscar.Text != "")
                 {
-                    var lineas_find = m_param_lineas.FindAll(x => x.linea_nombre.Contains(txt_buscar.Text));
+                    var lineas_find = m_param_lineas.FindAll(x => x.linea_nombre.ToUpper().Contains(txt_buscar.Text));
                     grid_lista.DataSource = lineas_find;
 
                 }
