@@ -66,6 +66,10 @@ namespace sam3_api
             {
                 this.components.Dispose();
             }
+            if (disposing)
+            {
+                this.m_timer_search.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -192,6 +196,7 @@ namespace sam3_api
         {
             // The position is stored under the form Name, which Load reads back to reopen at the
             // same place.
+            this.m_timer_search.Enabled = false;
             sam3_core.SaveSettingUsrInt(base.Name, "left", base.Left);
             sam3_core.SaveSettingUsrInt(base.Name, "top", base.Top);
         }
