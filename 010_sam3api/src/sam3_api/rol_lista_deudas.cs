@@ -137,7 +137,7 @@ namespace sam3_api
             // Setting Count to 1 keeps only the fixed header row before the rows are added again.
             grid_lista.Rows.Count = 1;
             // Empty search text lists every row, without calling Select.
-            foreach (DataRow Rows in ((txt_buscar.Text != "") ? dt_saldos.Select(buscar) : dt_saldos.Rows.Cast<DataRow>().ToArray()))
+            foreach (DataRow Rows in ((dt_saldos == null) ? new DataRow[0] : (txt_buscar.Text != "") ? dt_saldos.Select(buscar) : dt_saldos.Rows.Cast<DataRow>().ToArray()))
             {
                 // Hides any row already in dt_docs, matching on branch, type, number and line
                 // together. Single quotes in the type are doubled so the filter string stays
