@@ -11,8 +11,8 @@ namespace sam3_api
   public partial class rol_lista_institucionesdt : Form
   {
     /// <summary>
-    /// Group passed by the caller; it is applied as the list filter only while the search text is
-    /// empty.
+    /// Group passed by the caller; it is always applied as the list filter, and the search text
+    /// narrows the list within it.
     /// </summary>
     private string m_param_grupo;
     private DataTable dt_bancos;
@@ -104,12 +104,13 @@ namespace sam3_api
         if (this.txt_buscar.Text != "")
         {
           // Escaped so typed quotes and wildcards match literally inside the LIKE pattern.
-          l_qry = " inst_nombre LIKE '%" + EscapeLikeValue(this.txt_buscar.Text) + "%' ";
+          string l_busqueda = " inst_nombre LIKE '%" + EscapeLikeValue(this.txt_buscar.Text) + "%' ";
           if (Mycls.isnumeric(this.txt_buscar.Text))
           {
             // Numeric text is appended unquoted, as an integer comparison against inst_id.
-            l_qry = l_qry + " OR inst_id=" + this.txt_buscar.Text + " ";
+            l_busqueda = l_busqueda + " OR inst_id=" + this.txt_buscar.Text + " ";
           }
+          l_qry = l_qry + " AND (" + l_busqueda + ")";
         }
 
         grid_lista.Rows.Count = 1;
