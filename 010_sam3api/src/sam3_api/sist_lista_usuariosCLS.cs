@@ -116,9 +116,9 @@ namespace sam3_api
                 // cargamos la grilla entera
                 if (txt_buscar.Text != "")
                 {
-                    // Contains is case-sensitive and the typed text is always uppercase, so only
-                    // uppercase parts of the name or login can match.
-                    var filtro = m_param_usuarios.FindAll(x => x.user_nombre.Contains(txt_buscar.Text) || x.user_username.Contains(txt_buscar.Text));
+                    // The typed text is always uppercase, so the match on the name or login
+                    // ignores case.
+                    var filtro = m_param_usuarios.FindAll(x => x.user_nombre.IndexOf(txt_buscar.Text, StringComparison.CurrentCultureIgnoreCase) >= 0 || x.user_username.IndexOf(txt_buscar.Text, StringComparison.CurrentCultureIgnoreCase) >= 0);
                     grid_lista.DataSource = filtro;
                 }
                 else
