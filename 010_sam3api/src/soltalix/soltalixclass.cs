@@ -303,7 +303,7 @@ namespace sam3_api
             {
                 // The result counts as allowed only when the call succeeds and the body converts
                 // to 1. Any other body, an HTTP error or an exception gives false.
-                mod_apiresp response = await Api_Get("srv_app", "sist_auth_getpermiso", $"mod1={modulo1}&opt1={opcion1}&perm1={permiso1}&mod2={modulo2}&opt2={opcion2}&perm1={permiso1}&andor={andor}", true, e_servidor.local);
+                mod_apiresp response = await Api_Get("srv_app", "sist_auth_getpermiso", $"mod1={modulo1}&opt1={opcion1}&perm1={permiso1}&mod2={modulo2}&opt2={opcion2}&perm2={permiso2}&andor={andor}", true, e_servidor.local);
                 if (response.valido && Mycls.toint(response.content) == 1)
                 {
                     autorizado = true;
@@ -1632,9 +1632,10 @@ namespace sam3_api
         {
             string fldgrupo = !Mycls.isstrnullempty(grupo) ? grupo.ToString() : "";
             SamServer.mod_rol_instituciones m_return = new() { inst_id = 0, inst_nombre = "", inst_grupo = "", encontrado = 0 };
-            // CopyToDataTable throws InvalidOperationException when no row matches the group. This
-            // method has no catch, so the exception reaches the caller.
-            rol_lista_institucionesdt lista = new(dt_data.Select("inst_grupo='" + fldgrupo + "'").CopyToDataTable(), fldgrupo);
+            // When no row matches the group, an empty copy of the table structure is used so the
+            // list opens empty.
+            DataRow[] filas = dt_data.Select("inst_grupo='" + fldgrupo + "'");
+            rol_lista_institucionesdt lista = new(filas.Length > 0 ? filas.CopyToDataTable() : dt_data.Clone(), fldgrupo);
             if (lista.ShowDialog() == DialogResult.OK)
             {
                 m_return = lista.m_return_banco;
