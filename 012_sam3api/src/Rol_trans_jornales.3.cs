@@ -33,7 +33,7 @@ namespace sam3_api
                     oRow.jor_hora_in = Mycls.totimespan(this.grid_lista[m_rowedit_jornal.jor_indice, "jor_hora_in"]);
                     oRow.jor_hora_out = Mycls.totimespan(this.grid_lista[m_rowedit_jornal.jor_indice, "jor_hora_out"]);
                     oRow.jor_multa = Mycls.todec(this.grid_lista[m_rowedit_jornal.jor_indice, "jor_multa"]);
-                    oRow.jor_comentarios = this.grid_lista[m_rowedit_jornal.jor_indice, "jor_comentarios"].ToString();
+                    oRow.jor_comentarios = this.grid_lista[m_rowedit_jornal.jor_indice, "jor_comentarios"]?.ToString() ?? "";
 
                     // Clock times are compared as the cell's string form, not as the parsed
                     // TimeSpan, so a null cell yields null here and differs from the empty string
@@ -98,9 +98,7 @@ namespace sam3_api
                     m_rowedit_jornal.jor_hora_in = this.grid_lista[row, "jor_hora_in"]?.ToString();
                     m_rowedit_jornal.jor_hora_out = this.grid_lista[row, "jor_hora_out"]?.ToString();
                     m_rowedit_jornal.jor_multa = Mycls.todec(this.grid_lista[row, "jor_multa"]);
-                    // ToString is called without a null check, so a null comment cell throws here
-                    // and is reported through msgerror_ex.
-                    m_rowedit_jornal.jor_comentarios = this.grid_lista[row, "jor_comentarios"].ToString();
+                    m_rowedit_jornal.jor_comentarios = this.grid_lista[row, "jor_comentarios"]?.ToString() ?? "";
                 }
                 else
                 {
@@ -140,7 +138,7 @@ namespace sam3_api
                     oRow.jor_fecha = Mycls.todate(this.grid_lista[m_rowedit_jornal.jor_indice, "jor_fecha"]);
                     oRow.jor_turno = Mycls.toint(this.grid_lista[m_rowedit_jornal.jor_indice, "jor_turno"]);
                     oRow.jor_multa = Mycls.todec(this.grid_lista[m_rowedit_jornal.jor_indice, "jor_multa"]);
-                    oRow.jor_comentarios = this.grid_lista[m_rowedit_jornal.jor_indice, "jor_comentarios"].ToString();
+                    oRow.jor_comentarios = this.grid_lista[m_rowedit_jornal.jor_indice, "jor_comentarios"]?.ToString() ?? "";
 
                     string set_jor_hora_in = this.grid_lista[m_rowedit_jornal.jor_indice, "jor_hora_in"]?.ToString();
                     string set_jor_hora_out = this.grid_lista[m_rowedit_jornal.jor_indice, "jor_hora_out"]?.ToString();
