@@ -77,8 +77,11 @@ namespace sam3_api
 
             // Defaults to the whole month before the server date. For example, 15/03 gives 01/02
             // to the last day of February.
-            txt_fecha1.Value = Mycls.datebeginofmonth(fechaactual.AddMonths(-1));
-            txt_fecha2.Value = Mycls.dateendofmonth(fechaactual.AddMonths(-1));
+            if (fechaactual > DateTime.MinValue.AddMonths(1))
+            {
+                txt_fecha1.Value = Mycls.datebeginofmonth(fechaactual.AddMonths(-1));
+                txt_fecha2.Value = Mycls.dateendofmonth(fechaactual.AddMonths(-1));
+            }
             // Records the starting values, so the first Validating pass on either date is not seen
             // as a change and does not clear the grid.
             lastdate1 = Mycls.todate(txt_fecha1.Value);
