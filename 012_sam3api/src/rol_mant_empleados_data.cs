@@ -351,9 +351,9 @@ namespace sam3_api
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                clscom.msgerror_ex(ex);
+                throw;
             }
         }
 
@@ -1216,6 +1216,7 @@ namespace sam3_api
             this.txt_fechanac.VerticalAlign = VerticalAlignEnum.Middle;
             this.txt_fechanac.VisibleButtons = DropDownControlButtonFlags.DropDown;
             this.txt_fechanac.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_fechanac.ValueChanged += new EventHandler(this.EventoSimple_TextChanged);
             // 
             // txt_jefe_nombre
             // 
@@ -1419,6 +1420,7 @@ namespace sam3_api
             this.txt_sucursal.VerticalAlign = VerticalAlignEnum.Middle;
             this.txt_sucursal.VisibleButtons = DropDownControlButtonFlags.None;
             this.txt_sucursal.KeyDown += new KeyEventHandler(this.txt_sucursal_KeyDown);
+            this.txt_sucursal.ValueChanged += new EventHandler(this.EventoSimple_TextChanged);
             this.txt_sucursal.Validating += new System.ComponentModel.CancelEventHandler(this.txt_sucursal_Validating);
             // 
             // txt_grupo_desc
@@ -1473,6 +1475,7 @@ namespace sam3_api
             this.txt_grupo.VerticalAlign = VerticalAlignEnum.Middle;
             this.txt_grupo.VisibleButtons = DropDownControlButtonFlags.None;
             this.txt_grupo.KeyDown += new KeyEventHandler(this.txt_grupo_KeyDown);
+            this.txt_grupo.ValueChanged += new EventHandler(this.EventoSimple_TextChanged);
             this.txt_grupo.Validating += new System.ComponentModel.CancelEventHandler(this.txt_grupo_Validating);
             // 
             // label6
@@ -1539,6 +1542,7 @@ namespace sam3_api
             this.txt_departamento.VerticalAlign = VerticalAlignEnum.Middle;
             this.txt_departamento.VisibleButtons = DropDownControlButtonFlags.None;
             this.txt_departamento.KeyDown += new KeyEventHandler(this.txt_departamento_KeyDown);
+            this.txt_departamento.ValueChanged += new EventHandler(this.EventoSimple_TextChanged);
             this.txt_departamento.Validating += new System.ComponentModel.CancelEventHandler(this.txt_departamento_Validating);
             // 
             // label5
@@ -1666,6 +1670,7 @@ namespace sam3_api
             this.switch_vendedor.Size = new Size(52, 20);
             this.switch_vendedor.TabIndex = 17;
             this.switch_vendedor.KeyDown += new KeyEventHandler(this.EventoSimple_SoloEnter);
+            this.switch_vendedor.Click += new EventHandler(this.EventoSimple_TextChanged);
             // 
             // txt_cargasfamiliares
             // 
@@ -1695,6 +1700,7 @@ namespace sam3_api
             this.txt_cargasfamiliares.VerticalAlign = VerticalAlignEnum.Middle;
             this.txt_cargasfamiliares.VisibleButtons = DropDownControlButtonFlags.None;
             this.txt_cargasfamiliares.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_cargasfamiliares.ValueChanged += new EventHandler(this.EventoSimple_TextChanged);
             // 
             // label3
             // 
@@ -1751,6 +1757,7 @@ namespace sam3_api
             this.combo_estadocivil.Size = new Size(133, 20);
             this.combo_estadocivil.TabIndex = 18;
             this.combo_estadocivil.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_estadocivil.RowChange += new EventHandler(this.EventoSimple_RowChange);
             this.combo_estadocivil.PropBag = resources.GetString("combo_estadocivil.PropBag");
             // 
             // rol_mant_empleados_data
