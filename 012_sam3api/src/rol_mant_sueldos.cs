@@ -178,6 +178,11 @@ namespace sam3_api
             }
             loadcircle.Stop();
             m_bajando = false;
+            if (m_bajaencola)
+            {
+                m_bajaencola = false;
+                GridLista_Cargar(false);
+            }
         }
 
         /// <summary>
