@@ -13,6 +13,7 @@ namespace sam3_api
     {
         private e_estado m_estado;
         private bool m_edited;
+        private string m_horario;
 
         sam3_apiclass clscom = new sam3_apiclass();
         
@@ -147,6 +148,7 @@ namespace sam3_api
                 combo_tipoempl.SelectedIndex = combo_tipoempl.FindStringExact(empleado.empl_subact, 0, 0);
                 // The schedule is matched against column 1, the hidden code, not against the
                 // displayed text.
+                m_horario = empleado.empl_horario;
                 combo_horario.SelectedIndex =combo_horario.FindStringExact(empleado.empl_horario, 0, 1);
                 txt_periodo.Value = empleado.empl_periodo;
                 txt_sueldo.Value = empleado.empl_sueldo;
@@ -256,7 +258,7 @@ namespace sam3_api
             x.empl_jornal =  switch_jornal.Checked?1:0;
             x.empl_subact=combo_tipoempl.Columns[0].CellValue(combo_tipoempl.SelectedIndex).ToString();
             // The hidden code column is what gets saved, not the displayed text.
-            x.empl_horario = combo_horario.Columns[1].CellValue(combo_horario.SelectedIndex).ToString();
+            x.empl_horario = combo_horario.SelectedIndex >= 0 ? combo_horario.Columns[1].CellValue(combo_horario.SelectedIndex).ToString() : m_horario;
             x.empl_periodo=Mycls.toint(txt_periodo.Value);
             x.empl_sueldo = Mycls.todec(txt_sueldo.Value);
             x.empl_incsitgeo= Mycls.todec(txt_incsitgeo.Value);
