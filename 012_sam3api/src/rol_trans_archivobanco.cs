@@ -196,6 +196,7 @@ namespace sam3_api
                 {
                     txt_sucursal.Tag = resp_sucursal.suc_numero;
                     txt_sucursal.Value = resp_sucursal.suc_numero;
+                    txt_sucursal_desc.Text = resp_sucursal.suc_descripcion;
                     SendKeys.Send("{TAB}");
                 }
             }
