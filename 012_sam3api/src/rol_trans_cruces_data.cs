@@ -367,24 +367,27 @@ namespace sam3_api {
         /// </summary>
         async void grid_detalle_AfterEdit(object sender, RowColEventArgs e) {
             if (e.Col == grid_detalle.Cols["empleado"].Index) {
-                // Awaited lookup: grid_detalle.Row may have moved by the time it returns, so the
-                // result is written to the current row, while the failure path resets e.Row.
+                // Awaited lookup: the grid can change while it runs, so the edited row is kept as
+                // an object and its index at the time the result returns is used.
+                var fila = grid_detalle.Rows[e.Row];
                 var emp = await clscom.Search_Empleado(grid_detalle[e.Row, "empleado"], false, false, Mycls.toint(txt_sucursal.Value));
+                int r = fila.Index;
+                if (r < 1) return;
                 if (emp.encontrado == 1) {
                     // Once any employee is accepted, the branch is locked so that all lines stay
                     // within one branch.
                     txt_sucursal.Enabled = false;
-                    grid_detalle[grid_detalle.Row, "nombre"] = emp.empl_nombre_comp;
+                    grid_detalle[r, "nombre"] = emp.empl_nombre_comp;
                     // New lines default their remark to the header concept. txt_concepto_Validated
                     // later relies on this to tell which remarks still follow the concept.
-                    grid_detalle[grid_detalle.Row, "observacion"] = txt_concepto.Text;
-                    grid_detalle[grid_detalle.Row, "valido"] = 1;
-                    grid_detalle.Select(grid_detalle.Row, grid_detalle.Cols["valor"].Index);
+                    grid_detalle[r, "observacion"] = txt_concepto.Text;
+                    grid_detalle[r, "valido"] = 1;
+                    grid_detalle.Select(r, grid_detalle.Cols["valor"].Index);
                 } else {
                     // Unknown employee: the line goes back to the blank state with valido=0, so
                     // its value and remark cells stay locked.
-                    grid_detalle[e.Row, "empleado"] = 0;
-                    GridDetalle_ResetLinea(e.Row);
+                    grid_detalle[r, "empleado"] = 0;
+                    GridDetalle_ResetLinea(r);
                 }
             } else if (e.Col == grid_detalle.Cols["valor"].Index) {
                 GridDetalle_Sumatoria();
