@@ -247,21 +247,21 @@ namespace sam3_api
                     // The new period starts the day after the last daily-wage closing, so no day
                     // is paid twice or skipped.
                     txt_fecha1.Value = this.m_cierreroljornal.AddDays(1);
-                    if (this.m_cierreroljornal.Day <= 15)
+                    if (this.m_cierreroljornal.Day <= 15 && this.m_cierreroljornal.Day < this.m_diacorte)
                     {
-                        // A closing date on or before the 15th keeps the end date in the same
-                        // month. Example: closing 2024-03-10 with cut day 25 gives an end date of
+                        // A closing date on or before the 15th and before the cut day keeps the end
+                        // date in the same month. Example: closing 2024-03-10 with cut day 25 gives an end date of
                         // 2024-03-25.
                         txt_fecha2.Value = new DateTime(this.m_cierreroljornal.Year, this.m_cierreroljornal.Month, this.m_diacorte);
                     }
                     else
                     {
-                        // A closing date after the 15th moves the end date into the next month;
+                        // Any other closing date moves the end date into the next month;
                         // the day of that date is always m_diacorte. Example: closing 2024-03-20
                         // with cut day 5 gives an end date of 2024-04-05. The DateTime constructor
-                        // throws when the month would pass 12 or m_diacorte is zero or past the
+                        // throws when m_diacorte is zero or past the
                         // month's last day, and the catch below then shows the error.
-                        txt_fecha2.Value = new DateTime(this.m_cierreroljornal.Year, this.m_cierreroljornal.Month + 1, this.m_diacorte);
+                        txt_fecha2.Value = new DateTime(this.m_cierreroljornal.AddMonths(1).Year, this.m_cierreroljornal.AddMonths(1).Month, this.m_diacorte);
                     }
                     cmd_jornalprocesar.Visible = true;
                     // Deleting is offered only when the server reports a payroll already in
