@@ -507,6 +507,8 @@ namespace sam3_api
         private async void cmd_grabar_Click(object sender, EventArgs e)
         {
             grid_lista.Focus();
+            txt_buscar.Text = "";
+            GridLista_Refresh();
 
             try
             {
@@ -548,8 +550,8 @@ namespace sam3_api
 
                     mod_rol_jornales_imp themod = new mod_rol_jornales_imp();
 
-                    // The index is the grid row, starting at 1 because row 0 is the header. It
-                    // follows the current filter, not the position in the sheet.
+                    // The index is the grid row, starting at 1 because row 0 is the header. The
+                    // search is cleared before saving, so it follows the full punch list.
                     themod.memj_indice = i;
 
                     themod.memj_estado = "";
