@@ -38,8 +38,13 @@ namespace sam3_api
         {
             loadcircle.Start();
             mod_apiresp x = await this.clscom.Api_Get("srv_rol", "rol_trans_jornales_getper", "", true, e_servidor.local);
-            // On an invalid response every setting keeps its default, so the dates below are
-            // worked out from DateTime.MinValue and zero.
+            // On an invalid response the settings are left unread and the dates below are not
+            // worked out.
+            if (!x.valido)
+            {
+                loadcircle.Stop();
+                return;
+            }
             if (x.valido)
             {
                 JObject j_attributes = JsonConvert.DeserializeObject<JObject>(x.content);
@@ -54,8 +59,9 @@ namespace sam3_api
             txt_fecha1.Value = m_fecha_cierreroljornal.AddDays(1);
             // A closing day of 15 or earlier ends the next period in the same month; a later one
             // moves it to the next month. Example: closing on 15 Mar with cut-off 30 gives 30 Mar,
-            // closing on 30 Mar gives 30 Apr. The date is built from m_diacorte as it stands, so a
-            // cut-off past the month's last day throws here.
+            // closing on 30 Mar gives 30 Apr. In the same month the date is built from m_diacorte as
+            // it stands, so a cut-off past that month's last day throws; in the next month it is
+            // capped at that month's last day.
             if (m_fecha_cierreroljornal.Day <= 15)
             {
                 txt_fecha2.Value = new DateTime(m_fecha_cierreroljornal.Year, m_fecha_cierreroljornal.Month, m_diacorte);
@@ -64,8 +70,9 @@ namespace sam3_api
             else
             {
                 DateTime mes_siguiente = m_fecha_cierreroljornal.AddMonths(1);
-                txt_fecha2.Value = new DateTime(mes_siguiente.Year, mes_siguiente.Month, m_diacorte);
-                m_fecha_finalrol = new DateTime(mes_siguiente.Year, mes_siguiente.Month, m_diacorte);
+                int dia_fin = Math.Min(m_diacorte, DateTime.DaysInMonth(mes_siguiente.Year, mes_siguiente.Month));
+                txt_fecha2.Value = new DateTime(mes_siguiente.Year, mes_siguiente.Month, dia_fin);
+                m_fecha_finalrol = new DateTime(mes_siguiente.Year, mes_siguiente.Month, dia_fin);
             }
             CargarListas();
             loadcircle.Stop();
@@ -114,7 +121,8 @@ namespace sam3_api
             {
                 int diacorte = Mycls.toint(combo_diacorte.Columns[1].CellValue(combo_diacorte.SelectedIndex));
                 // Here m_quincena 1 places the end date in the month after the last closing and
-                // any other value keeps the closing month, whatever its day.
+                // any other value keeps the closing month when its day is 15 or earlier, else the
+                // next month.
                 if (m_quincena == 1)
                 {
                     DateTime mes_siguiente = m_fecha_cierreroljornal.AddMonths(1);
@@ -122,7 +130,8 @@ namespace sam3_api
                 }
                 else
                 {
-                    txt_fecha2.Value = new DateTime(m_fecha_cierreroljornal.Year, m_fecha_cierreroljornal.Month, diacorte);
+                    DateTime mes_fin = m_fecha_cierreroljornal.Day <= 15 ? m_fecha_cierreroljornal : m_fecha_cierreroljornal.AddMonths(1);
+                    txt_fecha2.Value = new DateTime(mes_fin.Year, mes_fin.Month, diacorte);
                 }
             }
         }
