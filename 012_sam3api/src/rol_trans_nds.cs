@@ -686,9 +686,9 @@ namespace sam3_api
             {
                 if (grid_lista.Row > 0)
                 {
-                    string ntipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
-                    int nsucursal = Mycls.toint(grid_lista[grid_lista.Row, "not_sucursal"]);
-                    Int64 lnumero = Mycls.toint(grid_lista[grid_lista.Row, "not_numero"]);
+                    string ntipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
+                    int nsucursal = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
+                    Int64 lnumero = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
                     loadcircle.Start();
                     string parms = "tipo=" + ntipo + "&suc=" + nsucursal.ToString() + "&num=" + lnumero.ToString();
                     await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", parms, true, e_servidor.local);
