@@ -322,7 +322,11 @@ namespace sam3_api
                 if (m_empl_fecha_benef <= m_fecha)
                 {
                     decimal aporte14 = 0;
-                    if (m_dias_vac_exped > 0)
+                    if (m_dias_periodo <= 0)
+                    {
+                        aporte14 = 0;
+                    }
+                    else if (m_dias_vac_exped > 0)
                     {
                         // Days corrected for vacation replace the vacation days in the 14th basis
                         // when they are positive. The 14th uses m_sueldobasico, not the employee's
@@ -511,6 +515,7 @@ namespace sam3_api
                         this.txt_ing_horasext.Value = m_jornal1raquinc;
                     }
                     this.label_jornal.Text = "-";
+                    CalcularSueldo();
 
                     this.cmd_jornalborrar.Enabled = false;
                     this.cmd_jornalver.Enabled = false;
