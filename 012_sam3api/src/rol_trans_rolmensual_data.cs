@@ -501,9 +501,9 @@ namespace sam3_api {
                 post.mens_pagos.mesrol_beneficios = m_mesrol_beneficios;
                 post.mens_pagos.mesrol_ant_benef = m_mesrol_ant_benef;
                 post.mens_pagos.mesrol_horario = m_mesrol_horario;
-                // mesrol_periodo is read from txt_periodo, which holds the month name written at
-                // load. txt_dias_periodo is the field that was loaded from mesrol_periodo.
-                post.mens_pagos.mesrol_periodo = Mycls.toint(txt_periodo.Value);
+                // mesrol_periodo is read from txt_dias_periodo, the field that was loaded from
+                // mesrol_periodo.
+                post.mens_pagos.mesrol_periodo = Mycls.toint(txt_dias_periodo.Value);
                 post.mens_pagos.mesrol_dh_falta = Mycls.todec(txt_dias_faltados.Value);
                 post.mens_pagos.mesrol_dh_enf = Mycls.todec(txt_dias_enfermedad.Value);
                 post.mens_pagos.mesrol_dh_lab = Mycls.todec(txt_dias_laborados.Value);
