@@ -431,10 +431,10 @@ namespace sam3_api
                                 grid_detalle[row, "prcdesc"] = dt.art_desc4;
                             }
 
-                            // The floor price comes from tier 3 here, while EncontrarArticulo
-                            // takes it from tier 4; it is split for tax together with the price
-                            // when the header includes tax.
-                            grid_detalle[row, "preciolimite"] = Mycls.round(dt.art_precio3, m_config_decprecio);
+                            // The floor price comes from tier 4 here, as in EncontrarArticulo;
+                            // it is split for tax together with the price when the header
+                            // includes tax.
+                            grid_detalle[row, "preciolimite"] = Mycls.round(dt.art_precio4, m_config_decprecio);
 
                             if (pagaivahead == "S")
                             {
