@@ -289,6 +289,7 @@ namespace sam3_api
                 mod_rol_empleados_mini w =await clscom.Search_Empleado(txt_vendedor.Value, true, false, 0, true);
                 this.txt_vendedor_nombre.Text = w.empl_nombre_comp;
             }
+            txt_vendedor.Tag = Mycls.tolng(txt_vendedor.Value);
         }
 
         private void txt_sucursal_ValueChanged(object sender, EventArgs e)
