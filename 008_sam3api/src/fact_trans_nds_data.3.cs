@@ -613,6 +613,7 @@ namespace sam3_api
             {
                 clscom.msgerror("Código de vendedor no es válido", "");
                 txt_vendedor.Value = 1;
+                last_vendedor = 1;
                 txt_vendedor_nombre.Text = "VENTAS DE OFICINA/LOCAL";
             }
         }
