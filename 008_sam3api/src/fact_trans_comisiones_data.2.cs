@@ -443,6 +443,7 @@ namespace sam3_api
             {
                 clscom.msgerror("Código de vendedor no es válido.");
                 txt_vendedor.Value = 0;
+                txt_vendedor.Tag = 0L;
                 txt_vendedor_nombre.Text = "";
             }
         }
