@@ -21,6 +21,7 @@ namespace sam3_api
 
         sam3_apiclass clscom = new sam3_apiclass();
         bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
         public long m_param_cliente { get; set; }
 
         // Salida
@@ -82,6 +83,7 @@ namespace sam3_api
                 // Cleared before the request so typing during the wait marks the list pending
                 // again.
                 pendiente = false;
+                int id = ++carga_id;
 
                 // Mostrar estado de carga
                 loadcircle.Start();
@@ -94,6 +96,7 @@ namespace sam3_api
 
                 mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_trans_ncs_listfacts", query, true, 
                     sam3_api.e_servidor.local);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 if (resp.valido)
                 {
                     JObject content;
