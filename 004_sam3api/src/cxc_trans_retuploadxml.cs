@@ -24,6 +24,7 @@ namespace sam3_api
         public long m_secuencial;
          
         private bool pendiente = false;
+        int carga_id = 0;  // identifica la carga mas reciente
 
         public cxc_trans_retuploadxml()
         {
@@ -79,7 +80,9 @@ namespace sam3_api
                 // The filter text is appended URL-encoded; the date always goes
                 // out as yyyy-MM-dd regardless of the user's culture.
                 string url_parametros = "cliente=" + m_param_cliente.ToString() + "&fecha=" + m_param_fecha.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
+                int id = ++carga_id;
                 mod_apiresp resultapi = await clscom.Api_Get("srv_efact", "efact_list_docsretsrecibidas", url_parametros, true, e_servidor.central);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 if (resultapi.valido)
                 {
                     JObject json_data = JsonConvert.DeserializeObject<JObject>(resultapi.content);
