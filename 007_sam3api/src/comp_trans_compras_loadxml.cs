@@ -40,6 +40,7 @@ namespace sam3_api
         /// the first key of a new search, and Enter then reloads instead of selecting.
         /// </summary>
         private bool pendiente = false;
+        int carga_id = 0;  // identifica la carga mas reciente
         
         sam3_apiclass clscom = new sam3_apiclass();
 
@@ -159,7 +160,9 @@ namespace sam3_api
                 string query = "&buscar=" + Uri.EscapeDataString(this.txt_buscar.Text) + 
                                "&tipodoc=" + m_param_tipodoc;
                 
+                int id = ++carga_id;
                 mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_list_docsfactsrecibid", query, true, e_servidor.local); 
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 
                 if (resp.valido)
                 {
