@@ -16,6 +16,7 @@ namespace sam3_api
         public string  m_param_tipodoc = "";
         sam3_apiclass clscom = new sam3_apiclass();
         private bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
 
 
         public comp_lista_efactdocrecib()
@@ -65,7 +66,9 @@ namespace sam3_api
                 // handler.
                 string filtros = "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&tipodoc=" + m_param_tipodoc;
 
+                int id = ++carga_id;
                 var respapi = await clscom.Api_Get("srv_comp", "comp_list_docsfactsrecibid", filtros, true, e_servidor.local);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
 
                 if (respapi.valido)
                 {
