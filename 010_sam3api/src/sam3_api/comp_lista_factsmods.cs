@@ -23,6 +23,7 @@ namespace sam3_api
         /// True while the search text differs from the last loaded list.
         /// </summary>
         private bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
         private sam3_apiclass clscom      = new sam3_apiclass();
 
         public comp_lista_factsmods() => InitializeComponent();
@@ -65,7 +66,9 @@ namespace sam3_api
                 // The search text goes into the query URL-encoded.
                 m_param += "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
 
+                int id = ++carga_id;
                 mod_apiresp res = await clscom.Api_Get("srv_comp", "comp_list_documentosmod", m_param);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
 
                 if (res.valido == true)
                 {
