@@ -31,6 +31,7 @@ namespace sam3_api
         /// the list instead of accepting a row.
         /// </summary>
         private bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
         private sam3_apiclass clscom = new sam3_apiclass();
 
         public comp_lista_ingresos()
@@ -63,7 +64,9 @@ namespace sam3_api
             {
                 loadcircle.Start();
                 string param = "prov=" + m_param_proveedor.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
+                int id = ++carga_id;
                 mod_apiresp retx = await clscom.Api_Get("srv_comp", "comp_list_ingresos", param, true, e_servidor.local);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 if (retx.valido == true)
                 {
                     JObject jsonObj = JsonConvert.DeserializeObject<JObject>(retx.content);
