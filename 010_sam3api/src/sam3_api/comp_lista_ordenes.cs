@@ -39,6 +39,7 @@ namespace sam3_api
         /// true, Enter reloads the list instead of accepting the selected row.
         /// </summary>
         private bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
 
         private sam3_apiclass clscom = new sam3_apiclass();
 
@@ -87,9 +88,11 @@ namespace sam3_api
             try
             {
                 this.loadcircle.Start();
+                int id = ++carga_id;
                 // The search text is trimmed before it goes into the query string, so a search of
                 // only spaces lists everything for the supplier.
                 mod_apiresp listlletras = await this.clscom.Api_Get("srv_comp", "comp_list_ordenes", "prov=" + this.m_param_proveedor.ToString() + "&buscar=" + Mycls.apiparamsendclean(this.txt_buscar.Text), true, e_servidor.local);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 if (listlletras.valido)
                 {
                     JObject x = JsonConvert.DeserializeObject<JObject>(listlletras.content);
