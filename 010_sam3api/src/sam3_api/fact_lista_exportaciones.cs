@@ -51,13 +51,16 @@ namespace sam3_api
         /// of accepting.
         /// </summary>
         bool pendiente = false;
+        int carga_id = 0;  // identifica la carga mas reciente
         private async void GridLista_Cargar()
         {
 
             pendiente = false;
             loadcircle.Start();
             label_registros.Text = "...";
+            int id = ++carga_id;
             mod_apiresp resp = await clscom.Api_Get("srv_export", "export_list_exportaciones", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) );
+            if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
             if (resp.valido)
             {
                 JObject joResponse = JsonConvert.DeserializeObject<JObject>(resp.content);
