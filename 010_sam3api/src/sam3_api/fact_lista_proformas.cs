@@ -26,6 +26,7 @@ namespace sam3_api
         public long m_return_numero = 0;
 
         private bool pendiente = false;
+        int carga_id = 0;  // identifica la carga mas reciente
 
         private int config_profignoraraprob = 0;
 
@@ -86,6 +87,7 @@ namespace sam3_api
                 // extra query parameters; txt_buscar is upper-cased and capped at 20 characters.
                 string mySqlWhere = "suc=" + txt_sucursal.Value.ToString() + "&" + "cliente=" + m_param_cliente.ToString() + "&" + "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&" + "getsucs=" + (getsucs == true ? "1" : "0");
 
+                int id = ++carga_id;
                 mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_list_proformas", mySqlWhere, true, e_servidor.local);
 
                 if (resp.valido == true)
@@ -102,6 +104,7 @@ namespace sam3_api
                         SamServer.mod_mant_sucursales_mini temp_c_suc = clscom.Search_SucursalDT(this.dt_sucursales, txt_sucursal.Value, false);
                         txt_sucursal_desc.Text = temp_c_suc.suc_descripcion;
                     }
+                    if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                     this.grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(jobj_result["fact_prof_head"].ToString());
 
                     // Read on every successful load, so the approval rule in cmd_ok follows the
