@@ -30,6 +30,7 @@ namespace sam3_api
         /// Enter then reloads instead of accepting.
         /// </summary>
         bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
 
         public inv_lista_egresxguia()
         {
@@ -134,7 +135,9 @@ namespace sam3_api
                 + "&bod=" + m_param_bod.ToString()
                 + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
+                int id = ++carga_id;
                 mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_list_egresxguia", param, true, e_servidor.local);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
 
                 if (x.valido)
                 {
