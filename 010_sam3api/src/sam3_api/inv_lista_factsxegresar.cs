@@ -17,6 +17,7 @@ namespace sam3_api
         public int m_return_sucursal;
         public long m_return_numero;
         private bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
 
         public inv_lista_factsxegresar()
         {
@@ -105,7 +106,9 @@ namespace sam3_api
             {
                 // The search text is appended URL-encoded.
                 string filtros = "bod=" + m_param_bod.ToString() + "&cliente=" + m_param_cliente.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
+                int id = ++carga_id;
                 var rsp = await clscom.Api_Get("srv_inv", "inv_list_factsxegresar", filtros);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 if (rsp.valido)
                 {
                     JObject obj = JsonConvert.DeserializeObject<JObject>(rsp.content);
