@@ -16,6 +16,7 @@ namespace sam3_api
         public int m_return_sucursal;
         public Int64 m_return_numero;
         bool pendiente;
+        int carga_id = 0;  // identifica la carga mas reciente
 
         public inv_lista_factsxguia()
         {
@@ -111,7 +112,9 @@ namespace sam3_api
                 strvalue = "suc=" + m_param_suc.ToString()
                     + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 
+                int id = ++carga_id;
                 apiresp = await clscom.Api_Get("srv_inv", "inv_list_factsxguia", strvalue, true, e_servidor.local);
+                if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 if (apiresp.valido == true)
                 {
                     JObject json = JsonConvert.DeserializeObject<JObject>(apiresp.content);
