@@ -1574,7 +1574,7 @@ public class fact_trans_actasace_data : Form
             xentity.fact_acta_head.acth_transfer = 0L;
             for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
             {
-                if (grid_detalle[i, "articulo"].ToString().Trim() != "")
+                if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "")
                 {
                     SamServer.mod_fact_acta_det xdet = new SamServer.mod_fact_acta_det();
                     xdet.actd_tipo = txt_tipo.Text;
