@@ -1452,7 +1452,7 @@ namespace sam3_api
                 // can have gaps.
                 for (int j = 1; j <= grid_detalle.Rows.Count - 1; j++)
                 {
-                    if (grid_detalle[j, "articulo"].ToString().Trim() != "")
+                    if (Convert.ToString(grid_detalle[j, "articulo"]).Trim() != "")
                     {
                         mod_fact_acta_det mod_fact_acta_det = new mod_fact_acta_det();
                         mod_fact_acta_det.actd_tipo = txt_tipo.Text;
