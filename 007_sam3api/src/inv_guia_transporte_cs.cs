@@ -93,7 +93,7 @@ namespace sam3_api
 				// skipped, which drops the empty line added when nothing was pending.
 				for (int r = 1; r <= grid_detalle.Rows.Count - 1; r++)
 				{
-					if (grid_detalle[r, "articulo"].ToString().Trim() != "")
+					if (Convert.ToString(grid_detalle[r, "articulo"]).Trim() != "")
 					{
 						mod_inv_guiasdet detdata = new mod_inv_guiasdet();
 						detdata.guiad_sucursal = Mycls.toint(txt_trans_suc.Value);
