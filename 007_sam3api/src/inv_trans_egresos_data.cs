@@ -1540,7 +1540,7 @@ namespace sam3_api
 
                 for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
                 {
-                    if (grid_detalle[i, "articulo"].ToString().Trim() != "")
+                    if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "")
                     {
                         mod_inv_trndet newrow = new mod_inv_trndet();
                         newrow.dtrn_ie = txt_trans_ie.Text;
