@@ -863,7 +863,7 @@ namespace sam3_api
                     grptrn.inv_trnhead.htrn_enlazada = 0;
                     for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
                     {
-                        if (grid_detalle[i, "articulo"].ToString().Trim() != "")
+                        if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "")
                         {
                             SamServer.mod_inv_trndet dettrn = new SamServer.mod_inv_trndet();
                             dettrn.dtrn_ie = txt_trans_ie.Text;
