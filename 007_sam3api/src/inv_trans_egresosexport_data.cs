@@ -1356,7 +1356,7 @@ namespace sam3_api
 				for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
 				{
 					// Blank rows are skipped, so they never reach the server.
-					if (grid_detalle[i, "articulo"].ToString().Trim() != "")
+					if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "")
 					{
 						SamServer.mod_inv_trndet de = new SamServer.mod_inv_trndet();
 						de.dtrn_ie = txt_trans_ie.Text;
