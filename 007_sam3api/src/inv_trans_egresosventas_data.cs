@@ -1361,7 +1361,7 @@ namespace sam3_api
 						grp_inv_transacciones.inv_trnhead.htrn_enlazada = 0;
 						for (int i = 1; i <= this.grid_detalle.Rows.Count - 1; i++)
 						{
-							if (this.grid_detalle[i, "articulo"].ToString().Trim() != "")
+							if (Convert.ToString(this.grid_detalle[i, "articulo"]).Trim() != "")
 							{
 								SamServer.mod_inv_trndet mod_inv_trndet = new SamServer.mod_inv_trndet();
 								mod_inv_trndet.dtrn_ie = this.txt_trans_ie.Text;
