@@ -132,7 +132,7 @@ namespace sam3_api
                     // Only rows with an article code and "valido" set to 1 are sent; blank or
                     // invalidated rows are skipped, but the line number still uses the grid row
                     // index, so gaps are possible (rows 1, 3, 4).
-                    if (grid_detalle[i, "articulo"].ToString().Trim() != "" && Mycls.toint(grid_detalle[i, "valido"]) == 1)
+                    if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "" && Mycls.toint(grid_detalle[i, "valido"]) == 1)
                     {
                         mod_inv_trndet dtrn = new mod_inv_trndet();
                         //
