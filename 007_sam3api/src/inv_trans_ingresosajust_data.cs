@@ -879,7 +879,7 @@ namespace sam3_api
 
                 for (int row = 1; row <= grid_detalle.Rows.Count - 1; row++)
                 {
-                    if (grid_detalle[row, "articulo"].ToString().Trim() != "")
+                    if (Convert.ToString(grid_detalle[row, "articulo"]).Trim() != "")
                     {
                         mod_inv_trndet det = new mod_inv_trndet();
 
