@@ -1229,7 +1229,7 @@ namespace sam3_api
 
                 for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
                 {
-                    if (grid_detalle[i, "articulo"].ToString().Trim() != "")
+                    if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "")
                     {
                         mod_inv_trndet currentLINEA = new mod_inv_trndet();
                         currentLINEA.dtrn_ie = this.txt_trans_ie.Text;
