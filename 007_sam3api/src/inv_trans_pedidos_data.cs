@@ -1061,7 +1061,7 @@ namespace sam3_api
                 //llenar las lineas a enviar; Verifico que cada fila tenga articulos
                 for (int r = 1; r <= grid_detalle.Rows.Count - 1; r++)
                 {
-                    if (grid_detalle[r, "articulo"].ToString().Trim() != "")
+                    if (Convert.ToString(grid_detalle[r, "articulo"]).Trim() != "")
                     {
                         mod_inv_pedidosdet trndet = new mod_inv_pedidosdet();
                         trndet.pedd_bodega = Mycls.toint(txt_trans_bod.Value);
