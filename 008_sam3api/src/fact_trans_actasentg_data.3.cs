@@ -92,7 +92,7 @@ namespace sam3_api
                 // still become detail lines even though they were left out of the quantity total.
                 for (var i = 1; i <= grid_detalle.Rows.Count - 1; i++)
                 {
-                    if (grid_detalle[i, "articulo"].ToString().Trim() != "")
+                    if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "")
                     {
                         // Line numbers are counted only over kept rows, so skipped blank rows
                         // leave no gaps: with rows 1, 3 and 4 filled, the lines are 1, 2 and 3.
