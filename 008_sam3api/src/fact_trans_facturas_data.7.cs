@@ -172,7 +172,7 @@ namespace sam3_api
                     // proforma type, or when the article is "-". The && binds tighter than ||, so
                     // a "-" line is always sent, whatever its quantity. Proforma lines with zero
                     // quantity are dropped.
-                    if (grid_detalle[i, "articulo"].ToString().Trim() != "" && (Mycls.todec(grid_detalle[i, "cantidad"]) > 0 || grid_detalle[i, "proforma_tip"].ToString().Trim() == "") || grid_detalle[i, "articulo"].ToString().Trim() == "-")
+                    if (Convert.ToString(grid_detalle[i, "articulo"]).Trim() != "" && (Mycls.todec(grid_detalle[i, "cantidad"]) > 0 || grid_detalle[i, "proforma_tip"].ToString().Trim() == "") || Convert.ToString(grid_detalle[i, "articulo"]).Trim() == "-")
                     {
                         // dt counts only the lines that are sent, so factd_linea stays 1, 2, 3…
                         // with no gaps even when grid rows are skipped. Series and ids rows below
