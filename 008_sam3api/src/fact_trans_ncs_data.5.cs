@@ -139,7 +139,7 @@ namespace sam3_api
                     // Any non-blank article goes into the detail, including "-" rows, which
                     // differs from the total quantity loop above that also excludes "-" and
                     // non-stock lines.
-                    if ((grid_detalle[li, "articulo"].ToString().Trim() != ""))
+                    if ((Convert.ToString(grid_detalle[li, "articulo"]).Trim() != ""))
                     {
                         SamServer.mod_fact_fact_det datalinea = new SamServer.mod_fact_fact_det();
                         datalinea.inv_trnd_series = new List<SamServer.mod_inv_trnd_series>();
