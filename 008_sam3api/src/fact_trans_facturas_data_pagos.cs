@@ -1094,6 +1094,7 @@ namespace sam3_api
                         // The whole row is reset before the new type's defaults are applied.
                         // Values left from a previous payment type therefore never carry over.
                         GridPagos_ResetLinea(row);
+                        GridPagos_Sumatoria();
                         // TCR starts with code 0, because the card's code financiero has to be
                         // chosen separately. Every other type takes the code from its catalog row.
                         grid_pagos[row, "codfinanciero"] = grid_pagos[row, "tipopago"].ToString() == "TCR" ? 0 : Mycls.toint(retvalue[0]["cxctp_codfinan"]);
