@@ -281,6 +281,7 @@ namespace sam3_api
                         // The line is reset before filling, so values from a previous type never
                         // carry over when the type is changed.
                         GridPagos_ResetLinea(row);
+                        GridPagos_Sumatoria();
                         // For card payments the financial code starts at zero, and the user picks
                         // it in the codfinanciero column. Other types take the code from the
                         // payment type table.
