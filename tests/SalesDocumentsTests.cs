@@ -245,6 +245,23 @@ namespace sam3_tests
             });
         }
 
+        // A salesperson code the server does not know is refused, and the last accepted one comes back.
+        [Fact]
+        public void Proforma_UnknownSalespersonIsRefused()
+        {
+            Run(async main =>
+            {
+                Ui.MenuItem(main, "mnu_fact_trans_rapidproforma").PerformClick();
+                var f = await Editor("fact_trans_proformas_data");
+                var v = Ui.Find<C1NumericEdit>(f, "txt_vendedor");
+                v.Value = 99;
+                f.ValidateChildren();
+                await Said("Código de vendedor no es válido");
+                await Task.Delay(500);
+                Assert.Equal(1L, Mycls.tolng(v.Value));
+            });
+        }
+
         // The walk-in client may not pass the configured sale limit; a credit note needs its client; a return
         // without value is saved only when the user confirms it.
         [Fact]
