@@ -348,7 +348,7 @@ namespace sam3_api
                             row_new.factd_bodega = m_bodega;
                             row_new.factd_grupo = m_grupo;
                             row_new.factd_cliente = Mycls.tolng(txt_cliente_num.Value);
-                            row_new.factd_vendedor = 1;
+                            row_new.factd_vendedor = Mycls.tolng(txt_vendedor.Value);
                             row_new.factd_articulo = grid_detalle[i, "articulo"].ToString().Trim();
                             row_new.factd_ubicacion = "";
                             row_new.factd_promocion = "";
