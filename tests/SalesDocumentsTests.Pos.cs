@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using C1.Win.C1Input;
@@ -36,6 +37,38 @@ namespace sam3_tests
                 await Ui.Until(() => Mycls.toint(num.Value) == 0 && Ui.Find<Control>(f, "txt_cliente_nombre").Enabled, "cliente nuevo");
                 Assert.Equal("", Ui.Find<Control>(f, "txt_cliente_nombre").Text);
                 Assert.Empty(Ui.Messages);
+            });
+        }
+
+        // The salesperson "VENTAS POS" is this test's own: the sale's lines are stored with the salesperson of its header.
+        [Fact]
+        public void PuntoDeVenta_SaleOfAnotherSalesperson_StoresHimOnEachLine()
+        {
+            Run(async main =>
+            {
+                var api = new sam3_apiclass();
+                var vend = await api.Api_Post(new SamServer.mod_rol_empleados { empl_sucursal = 1, empl_nombres = "VENDEDOR", empl_apellpat = "POS", empl_nombre_comp = "VENTAS POS", empl_tdoc = "C", empl_doc = "1700000019", empl_status = "A", empl_horario = "D" },
+                    "srv_rol", "rol_mant_empleados_save", "esnuevo=1", true);
+                long v = long.Parse(vend.content);
+                var f = await Open(main, "mnu_fact_trans_puntoventa", "fact_trans_puntovta");
+                await Ui.Until(() => Ui.Find<Control>(f, "grid_detalle").Enabled, "venta nueva");
+                var box = Ui.Find<C1NumericEdit>(f, "txt_vendedor");
+                box.Value = v;
+                Validated(box);
+                await Ui.Until(() => Ui.Find<Control>(f, "txt_vendedor_nombre").Text == "VENTAS POS", "vendedor");
+                await Lines(f, ("A1", 1), ("A2", 1));
+                Click(f, "cmd_pago_addefe");
+                await Ui.Until(() => Ui.Open("fact_trans_puntovta_pagefe") != null, "pago en efectivo");
+                Ui.Find<Button>(Ui.Open("fact_trans_puntovta_pagefe"), "cmd_aceptar").PerformClick();
+                await Ui.Until(() => Num(f, "txt_pagos") == 16.5m, "pago registrado");
+                Click(f, "cmd_grabar");
+                var g = Ui.Find<C1.Win.C1FlexGrid.C1FlexGrid>(f, "grid_detalle");
+                await Ui.Until(() => g.Rows.Count < 2 || (g[1, "articulo"]?.ToString() ?? "") == "", "venta grabada");
+                string hoy = DateTime.Today.ToString("yyyy-MM-dd");
+                var heads = Newtonsoft.Json.Linq.JObject.Parse((await api.Api_Get("srv_fact", "fact_trans_facturas_lista", "suc=0&cliente=1&fecha1=" + hoy + "&fecha2=" + hoy, true)).content)["fact_fact_head"];
+                var head = heads.Where(h => (long)h["facth_vendedor"] == v).Single();
+                var fac = Newtonsoft.Json.Linq.JObject.Parse((await api.Api_Get("srv_fact", "fact_trans_facturas_ver", "tipo=" + head["facth_tipo"] + "&suc=1&num=" + head["facth_numero"], true)).content);
+                Assert.Equal(new[] { v, v }, fac["fact_fact_det"].Select(d => (long)d["factd_vendedor"]).ToArray());
             });
         }
 
