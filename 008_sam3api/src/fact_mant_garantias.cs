@@ -167,7 +167,7 @@ namespace sam3_api
                 // The search reloads only once the pause since the last keystroke exceeds
                 // sam3_core.m_searchloadtime and the typed text differs from the text of the last
                 // load, so each burst of typing costs one server call instead of one per key.
-                if ((System.DateTime.Now - m_lastseach_time).Milliseconds > sam3_core.m_searchloadtime)
+                if ((System.DateTime.Now - m_lastseach_time).TotalMilliseconds > sam3_core.m_searchloadtime)
                 {
                     if (this.txt_buscar.Text != m_lastsearch_string)
                         grid_lista_Cargar(false);
