@@ -126,7 +126,7 @@ namespace sam3_api
                 // keystroke, and only if the text differs from what was last filtered. Skipping
                 // while loading or refreshing keeps ticks from overlapping a pass already
                 // underway.
-                if (((DateTime.Now - m_lastseach_time).Milliseconds > sam3_core.m_searchloadtime) && txt_buscar.Text != m_lastsearch_string)
+                if (((DateTime.Now - m_lastseach_time).TotalMilliseconds > sam3_core.m_searchloadtime) && txt_buscar.Text != m_lastsearch_string)
                 {
                     GridLista_Refresh();
                 }
