@@ -281,7 +281,7 @@ namespace sam3_api
             if (!m_cargando) {
                 // Reload only when no load is running, the pause since the last keystroke has
                 // passed the threshold, and the text differs from what was last loaded.
-                if ((DateTime.Now - m_lastseach_time).Milliseconds > sam3_core.m_searchloadtime && txt_buscar.Text != m_lastsearch_string)
+                if ((DateTime.Now - m_lastseach_time).TotalMilliseconds > sam3_core.m_searchloadtime && txt_buscar.Text != m_lastsearch_string)
                 {
                     GridLista_Cargar();
                 }
