@@ -136,7 +136,7 @@ namespace sam3_api
             {
                 // A search runs only when the screen is idle, the typed text has changed since the
                 // last search, and enough time has passed since the last keystroke.
-                if ((DateTime.Now - this.m_lastseach_time).Milliseconds > sam3_core.m_searchloadtime && txt_buscar.Text != m_lastsearch_string)
+                if ((DateTime.Now - this.m_lastseach_time).TotalMilliseconds > sam3_core.m_searchloadtime && txt_buscar.Text != m_lastsearch_string)
                 {
                     GridLista_Refresh();
                 }
