@@ -321,10 +321,9 @@ namespace sam3_api
 				grid_lista.Rows.Count = 1;
 				m_lastsearch_string = txt_buscar.Text;
 				// Keeps only entries of m_param_tipo whose name contains the search text, sorted
-				// by name. Contains is case-sensitive, and typed text is always uppercased, so
-				// names must be stored in upper case to match. An empty search text matches every
-				// entry.
-				foreach (var det in m_asociados_det.Where(asoc => asoc.asocd_tipo == m_param_tipo && asoc.asocd_nombre.Contains(txt_buscar.Text)).OrderBy(asoc => asoc.asocd_nombre).Select(asoc => new { asocd_tipo = asoc.asocd_tipo, asocd_documento = asoc.asocd_documento, asocd_nombre = asoc.asocd_nombre, cantventas = asoc.cantventas }))
+				// by name. Typed text is always uppercased, so names are upper-cased before the
+				// match. An empty search text matches every entry.
+				foreach (var det in m_asociados_det.Where(asoc => asoc.asocd_tipo == m_param_tipo && asoc.asocd_nombre.ToUpper().Contains(txt_buscar.Text)).OrderBy(asoc => asoc.asocd_nombre).Select(asoc => new { asocd_tipo = asoc.asocd_tipo, asocd_documento = asoc.asocd_documento, asocd_nombre = asoc.asocd_nombre, cantventas = asoc.cantventas }))
 				{
 					
 					string tipo = det.asocd_tipo == "A" ? "ASOCIADO" : det.asocd_tipo == "B" ? "BECARIO" : "";
