@@ -319,7 +319,7 @@ namespace sam3_api
                             
                                 // Rows with caja_suc 0 appear for every branch. With m_suc 0 and
                                 // search text, only those rows can match.
-                                System.Collections.Generic.List<mod_caja_cuentas_mini> data_lista = cls_data.FindAll(x => x.caja_descripcion.Contains(txt_buscar.Text) && (x.caja_suc == 0 || x.caja_suc == m_suc));
+                                System.Collections.Generic.List<mod_caja_cuentas_mini> data_lista = cls_data.FindAll(x => x.caja_descripcion.ToUpper().Contains(txt_buscar.Text) && (x.caja_suc == 0 || x.caja_suc == m_suc));
 
                                 grid_lista.DataSource = data_lista;
 
