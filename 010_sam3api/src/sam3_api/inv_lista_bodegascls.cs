@@ -106,9 +106,9 @@ namespace sam3_api
                 if (txt_buscar.Text != "")
                 {
                     // Shared warehouses have bod_sucursal 0 and are listed for every branch.
-                    // Contains is case-sensitive, and the search text is always upper case, so
-                    // names stored in lower case do not match.
-                    List<SamServer.mod_inv_bodegas> _lst = m_param_bods.FindAll(x => x.bod_nombre.Contains(txt_buscar.Text) && (x.bod_sucursal == 0 || x.bod_sucursal == m_param_suc));
+                    // The search text is always upper case, so names are upper-cased before the
+                    // match.
+                    List<SamServer.mod_inv_bodegas> _lst = m_param_bods.FindAll(x => x.bod_nombre.ToUpper().Contains(txt_buscar.Text) && (x.bod_sucursal == 0 || x.bod_sucursal == m_param_suc));
                     grid_lista.DataSource = _lst;
                 }
                 else
