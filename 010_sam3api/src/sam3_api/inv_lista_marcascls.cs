@@ -98,9 +98,9 @@ namespace sam3_api
 
                 if (this.txt_buscar.Text != "")
                 {
-                    // Contains is case-sensitive and the typed text is always uppercase, so only
-                    // descriptions with those uppercase letters match.
-                    var emp = m_param_marcas.FindAll(x => x.marca_desc.Contains(this.txt_buscar.Text));
+                    // The typed text is always uppercase, so descriptions are upper-cased before
+                    // the match.
+                    var emp = m_param_marcas.FindAll(x => x.marca_desc.ToUpper().Contains(this.txt_buscar.Text));
 
                     grid_lista.DataSource = emp;
                 }
