@@ -107,10 +107,10 @@ namespace sam3_api
                 m_lastsearch_string = txt_buscar.Text;
                 if (txt_buscar.Text != "")
                 {
-                    // Contains is case-sensitive and typed keys are upper-cased, so only
-                    // upper-case name text matches. FindAll builds a new list and leaves
+                    // Typed keys are upper-cased, so names are upper-cased before the match.
+                    // FindAll builds a new list and leaves
                     // m_param_cias unchanged.
-                    List<SamServer.mod_mant_companias_mini> cuerpo = m_param_cias.FindAll(x => x.cia_nombre.Contains(txt_buscar.Text));
+                    List<SamServer.mod_mant_companias_mini> cuerpo = m_param_cias.FindAll(x => x.cia_nombre.ToUpper().Contains(txt_buscar.Text));
                      
                     grid_lista.DataSource = cuerpo;
                 }
