@@ -84,9 +84,9 @@ namespace sam3_api
                 {
 
 
-                    // Contains is case-sensitive and typed keys are upper-cased, so only
-                    // upper-case description text matches.
-                    List<mod_mant_sucursales_mini> filterlista = m_param_sucs.FindAll(x => x.suc_descripcion.Contains(txt_buscar.Text));
+                    // Typed keys are upper-cased, so descriptions are upper-cased before the
+                    // match.
+                    List<mod_mant_sucursales_mini> filterlista = m_param_sucs.FindAll(x => x.suc_descripcion.ToUpper().Contains(txt_buscar.Text));
 
                     grid_lista.DataSource = filterlista;
                 }
