@@ -203,10 +203,10 @@ namespace sam3_api
                 {
                     if (txt_buscar.Text != "")
                     {
-                        // Contains is case-sensitive. Typed search text is upper-cased, so it
-                        // matches only numbers or names stored in upper case.
+                        // Typed search text is upper-cased, so numbers and names are upper-cased
+                        // before the match.
                         List<mod_rol_jornales_imp> m_src = m_marcaciones
-                          .Where(marc => (marc.memj_numimp.Contains(txt_buscar.Text) || (marc.memj_nombre.Contains(txt_buscar.Text)))).ToList();
+                          .Where(marc => (marc.memj_numimp.ToUpper().Contains(txt_buscar.Text) || (marc.memj_nombre.ToUpper().Contains(txt_buscar.Text)))).ToList();
                         grid_lista.DataSource = m_src == null ? new List<mod_rol_jornales_imp>() : m_src;
                         CantReg = (m_src == null ? new List<mod_rol_jornales_imp>() : m_src).Count;
                     }
