@@ -78,5 +78,30 @@ namespace sam3_tests
                 await Ui.Until(() => g.Rows.Count < 2 || (g[1, "articulo"]?.ToString() ?? "") == "", "devolución grabada");
             });
         }
+
+        // The invoice series 0000000043 (point 43) has issued its last number (5 of 1 to 5): the list refuses it and stays open.
+        [Fact]
+        public void Factura_SeriesAtItsLastNumber_IsRefusedByTheList()
+        {
+            Run(async main =>
+            {
+                await new sam3_apiclass().Api_Post(new SamServer.mod_fact_autorizaciones { auth_autorizacion = "0000000043", auth_doc = "F", auth_establecimiento = 1, auth_local = 43, auth_inicial = 1, auth_final = 5, auth_contador = 5, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_sucursal = 1 }, "srv_fact", "fact_mant_authdocs_save", "", false);
+                Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
+                var f = await Editor("fact_trans_facturas_data");
+                var box = Ui.Find<C1TextBox>(f, "txt_autorizacion");
+                f.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnKeyDown", NP).Invoke(box, new object[] { new KeyEventArgs(Keys.F5) })));
+                await Ui.Until(() => Ui.Open("fact_lista_autorizaciones")?.Visible == true, "autorizaciones");
+                var pick = Ui.Open("fact_lista_autorizaciones");
+                var g = Ui.Find<C1FlexGrid>(pick, "grid_lista");
+                await Ui.Until(() => Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).Any(r => g[r, "auth_autorizacion"]?.ToString() == "0000000043"), "serie 0000000043");
+                g.Row = Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).First(r => g[r, "auth_autorizacion"]?.ToString() == "0000000043");
+                Ui.Find<Button>(pick, "cmd_ok").PerformClick();
+                await Ui.Settled();
+                Assert.True(pick.Visible && !pick.IsDisposed);
+                Assert.NotEqual("0000000043", box.Text);
+                Ui.Find<Button>(pick, "cmd_cancelar").PerformClick();
+                await Ui.Until(() => !pick.Visible || pick.IsDisposed, "lista cerrada");
+            });
+        }
     }
 }
