@@ -199,6 +199,7 @@ namespace sam3_api
                     // the lookup after a selection from the list.
                     txt_sucursal.Tag = mini.suc_numero;
                     txt_sucursal.Value = mini.suc_numero;
+                    txt_sucursal_desc.Text = mini.suc_descripcion;
                     SendKeys.Send("{TAB}");
                 }
             }
