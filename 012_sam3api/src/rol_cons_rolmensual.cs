@@ -154,6 +154,7 @@ namespace sam3_api
                 {
                     txt_sucursal.Tag = ls.suc_numero;
                     txt_sucursal.Value = ls.suc_numero;
+                    txt_sucursal_desc.Text = ls.suc_descripcion;
                     SendKeys.Send("{TAB}");
                 }
             }
