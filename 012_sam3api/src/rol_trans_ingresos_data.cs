@@ -359,22 +359,25 @@ namespace sam3_api
         {
             if (e.Col == this.grid_detalle.Cols["empleado"].Index)
             {
+                var fila = this.grid_detalle.Rows[e.Row];
                 SamServer.mod_rol_empleados_mini empleado = await clscom.Search_Empleado(this.grid_detalle[e.Row, "empleado"],false,false, Mycls.toint(txt_sucursal.Value));
+                int r = fila.Index;
+                if (r < 1) return;
                 if (empleado.encontrado == 1)
                 {
                     // After an employee is accepted, the branch is locked because the row was
                     // validated against it.
                     this.txt_sucursal.Enabled = false;
-                    this.grid_detalle[this.grid_detalle.Row, "nombre"] = empleado.empl_nombre_comp;
-                    this.grid_detalle[this.grid_detalle.Row, "valido"] = 1;
-                    this.grid_detalle.Select(this.grid_detalle.Row, this.grid_detalle.Cols["valor"].Index);
+                    this.grid_detalle[r, "nombre"] = empleado.empl_nombre_comp;
+                    this.grid_detalle[r, "valido"] = 1;
+                    this.grid_detalle.Select(r, this.grid_detalle.Cols["valor"].Index);
                 }
                 else
                 {
                     // When the employee is not found, the row is blanked back to empleado 0 and
                     // valido 0 instead of keeping the typed number.
-                    this.grid_detalle[e.Row, "empleado"] = 0;
-                    this.GridDetalle_ResetLinea(e.Row);
+                    this.grid_detalle[r, "empleado"] = 0;
+                    this.GridDetalle_ResetLinea(r);
                 }
             }
             else if (e.Col == this.grid_detalle.Cols["valor"].Index)
