@@ -295,7 +295,7 @@ namespace sam3_api
                             if (info3.encontrado == 1)
                             {
                                 // Nombre
-                                grid_detalle[grid_detalle.Row, "anexonombre"] = info3.cliente_nombre;
+                                grid_detalle[e.Row, "anexonombre"] = info3.cliente_nombre;
                             }
                             else
                             {
@@ -316,7 +316,7 @@ namespace sam3_api
                             if (info4.encontrado == 1)
                             {
                                 // Nombre
-                                grid_detalle[grid_detalle.Row, "anexonombre"] = info4.empl_nombre_comp;
+                                grid_detalle[e.Row, "anexonombre"] = info4.empl_nombre_comp;
                             }
                             else
                             {
