@@ -27,6 +27,7 @@ namespace sam3_api
         /// values filled in by code do not count as user edits.
         /// </summary>
         private bool m_edited;
+        private string m_estcivil;
 
         private DataTable dt_sucursales;
         private DataTable dt_grupos;
@@ -314,6 +315,7 @@ namespace sam3_api
                 }
 
                 txt_cargasfamiliares.Value = empleado.empl_cargas;
+                m_estcivil = empleado.empl_estcivil;
                 combo_estadocivil.SelectedIndex = combo_estadocivil.FindStringExact(empleado.empl_estcivil, 0, 1);
                 switch_vendedor.Checked = empleado.empl_es_vendedor == 1;
 
@@ -475,7 +477,7 @@ namespace sam3_api
             reg.empl_horario = this.empl_horario;
             reg.empl_periodo = this.empl_periodo;
             reg.empl_antic_prc = this.empl_antic_prc;
-            reg.empl_estcivil = combo_estadocivil.Columns[1].CellValue(combo_estadocivil.SelectedIndex).ToString();
+            reg.empl_estcivil = combo_estadocivil.SelectedIndex >= 0 ? combo_estadocivil.Columns[1].CellValue(combo_estadocivil.SelectedIndex).ToString() : m_estcivil;
             reg.empl_cargas = Mycls.toint(txt_cargasfamiliares.Value);
             reg.empl_es_vendedor = (switch_vendedor.Checked == true) ? 1 : 0;
             reg.empl_categoria = "";
