@@ -14,6 +14,7 @@ namespace sam3_api
         private e_estado m_estado;
         private bool m_edited;
         private string m_horario;
+        private string m_subact;
 
         sam3_apiclass clscom = new sam3_apiclass();
         
@@ -145,6 +146,7 @@ namespace sam3_api
                 txt_nombrecompleto.Text = empleado.empl_nombre_comp;
                 switch_rol.Checked = empleado.empl_enrolado==1;
                 switch_jornal.Checked = empleado.empl_jornal == 1;
+                m_subact = empleado.empl_subact;
                 combo_tipoempl.SelectedIndex = combo_tipoempl.FindStringExact(empleado.empl_subact, 0, 0);
                 // The schedule is matched against column 1, the hidden code, not against the
                 // displayed text.
@@ -256,7 +258,7 @@ namespace sam3_api
             x.empl_nombre_comp = txt_nombrecompleto.Text;
             x.empl_enrolado = switch_rol.Checked ? 1 : 0;
             x.empl_jornal =  switch_jornal.Checked?1:0;
-            x.empl_subact=combo_tipoempl.Columns[0].CellValue(combo_tipoempl.SelectedIndex).ToString();
+            x.empl_subact=combo_tipoempl.SelectedIndex >= 0 ? combo_tipoempl.Columns[0].CellValue(combo_tipoempl.SelectedIndex).ToString() : m_subact;
             // The hidden code column is what gets saved, not the displayed text.
             x.empl_horario = combo_horario.SelectedIndex >= 0 ? combo_horario.Columns[1].CellValue(combo_horario.SelectedIndex).ToString() : m_horario;
             x.empl_periodo=Mycls.toint(txt_periodo.Value);
