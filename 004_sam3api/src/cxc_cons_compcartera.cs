@@ -62,8 +62,11 @@ namespace sam3_api
                 fechaactual = Mycls.todate(result["config"].First["FECHAACTUAL"]);
             }
 
-            txt_fecha1.Value = Mycls.datebeginofmonth(fechaactual.AddMonths(-1));
-            txt_fecha2.Value = Mycls.dateendofmonth(fechaactual.AddMonths(-1));
+            if (fechaactual > DateTime.MinValue.AddMonths(1))
+            {
+                txt_fecha1.Value = Mycls.datebeginofmonth(fechaactual.AddMonths(-1));
+                txt_fecha2.Value = Mycls.dateendofmonth(fechaactual.AddMonths(-1));
+            }
 
             // Seeds the values the Validating handlers compare against. Without this, the first
             // focus exit would look like a change and clear the grid.
