@@ -65,10 +65,13 @@ namespace sam3_api
             }
 
             // The default period is the whole previous month relative to the server's current
-            // date. If the init call fails, fechaactual stays at MinValue and AddMonths(-1)
-            // throws.
-            txt_fecha1.Value = Mycls.datebeginofmonth(fechaactual.AddMonths(-1));
-            txt_fecha2.Value = Mycls.dateendofmonth(fechaactual.AddMonths(-1));
+            // date. If the init call fails, fechaactual stays at MinValue and the dates are left
+            // as they are.
+            if (fechaactual > DateTime.MinValue.AddMonths(1))
+            {
+                txt_fecha1.Value = Mycls.datebeginofmonth(fechaactual.AddMonths(-1));
+                txt_fecha2.Value = Mycls.dateendofmonth(fechaactual.AddMonths(-1));
+            }
 
             lastdate1 = Mycls.todate(txt_fecha1.Value);
             lastdate2 = Mycls.todate(txt_fecha2.Value);
