@@ -45,8 +45,11 @@ namespace sam3_api
             }
             // The default range is the whole month before the server date. If FECHAACTUAL falls in
             // March, the range runs from the first to the last day of February.
-            txt_fecha1.Value = Mycls.datebeginofmonth( fechaactual.AddMonths(-1) );
-            txt_fecha2.Value = Mycls.dateendofmonth( fechaactual.AddMonths(-1) );
+            if (fechaactual > DateTime.MinValue.AddMonths(1))
+            {
+                txt_fecha1.Value = Mycls.datebeginofmonth( fechaactual.AddMonths(-1) );
+                txt_fecha2.Value = Mycls.dateendofmonth( fechaactual.AddMonths(-1) );
+            }
             // Tags hold the last accepted dates. Seeding them here keeps the first Validating from
             // treating the defaults as a change.
             txt_fecha1.Tag = Mycls.todate(txt_fecha1.Value);
