@@ -328,6 +328,7 @@ namespace sam3_api
             this.txt_fechaingr.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_fechaingr.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
             this.txt_fechaingr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_fechaingr.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // cmd_cancelar
             // 
@@ -429,6 +430,7 @@ namespace sam3_api
             this.switch_rol.Size = new System.Drawing.Size(52, 20);
             this.switch_rol.TabIndex = 3;
             this.switch_rol.CheckedChanged += new System.EventHandler(this.switch_rol_ValueChanged);
+            this.switch_rol.Click += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // txt_periodo
             // 
@@ -462,6 +464,7 @@ namespace sam3_api
             this.txt_periodo.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_periodo.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_periodo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_periodo.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // label3
             // 
@@ -518,6 +521,7 @@ namespace sam3_api
             this.combo_tipoempl.Size = new System.Drawing.Size(144, 20);
             this.combo_tipoempl.TabIndex = 5;
             this.combo_tipoempl.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_tipoempl.RowChange += new System.EventHandler(this.EventoSimple_RowChange);
             this.combo_tipoempl.PropBag = resources.GetString("combo_tipoempl.PropBag");
             // 
             // switch_jornal
@@ -534,6 +538,7 @@ namespace sam3_api
             this.switch_jornal.Size = new System.Drawing.Size(52, 20);
             this.switch_jornal.TabIndex = 4;
             this.switch_jornal.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_SoloEnter);
+            this.switch_jornal.Click += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // label5
             // 
@@ -615,6 +620,7 @@ namespace sam3_api
             this.txt_sueldo.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_sueldo.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_sueldo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_sueldo.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // txt_incsitgeo
             // 
@@ -648,6 +654,7 @@ namespace sam3_api
             this.txt_incsitgeo.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_incsitgeo.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_incsitgeo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_incsitgeo.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // switch_antbenef
             // 
@@ -663,6 +670,7 @@ namespace sam3_api
             this.switch_antbenef.Size = new System.Drawing.Size(52, 20);
             this.switch_antbenef.TabIndex = 11;
             this.switch_antbenef.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_SoloEnter);
+            this.switch_antbenef.Click += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // label11
             // 
@@ -690,6 +698,7 @@ namespace sam3_api
             this.switch_beneficio.Size = new System.Drawing.Size(52, 20);
             this.switch_beneficio.TabIndex = 10;
             this.switch_beneficio.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_SoloEnter);
+            this.switch_beneficio.Click += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // label15
             // 
@@ -735,6 +744,7 @@ namespace sam3_api
             this.combo_fondo.TabIndex = 13;
             this.combo_fondo.RowChange += new System.EventHandler(this.combo_benef_RowChange);
             this.combo_fondo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_fondo.RowChange += new System.EventHandler(this.EventoSimple_RowChange);
             this.combo_fondo.PropBag = resources.GetString("combo_fondo.PropBag");
             // 
             // combo_13er
@@ -769,6 +779,7 @@ namespace sam3_api
             this.combo_13er.TabIndex = 14;
             this.combo_13er.RowChange += new System.EventHandler(this.combo_benef_RowChange);
             this.combo_13er.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_13er.RowChange += new System.EventHandler(this.EventoSimple_RowChange);
             this.combo_13er.PropBag = resources.GetString("combo_13er.PropBag");
             // 
             // combo_14to
@@ -803,6 +814,7 @@ namespace sam3_api
             this.combo_14to.TabIndex = 15;
             this.combo_14to.RowChange += new System.EventHandler(this.combo_benef_RowChange);
             this.combo_14to.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.combo_14to.RowChange += new System.EventHandler(this.EventoSimple_RowChange);
             this.combo_14to.PropBag = resources.GetString("combo_14to.PropBag");
             // 
             // txt_anticsueldo
@@ -837,6 +849,7 @@ namespace sam3_api
             this.txt_anticsueldo.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_anticsueldo.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_anticsueldo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_anticsueldo.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // txt_codreloj
             // 
@@ -856,6 +869,7 @@ namespace sam3_api
             this.txt_codreloj.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_codreloj.WordWrap = false;
             this.txt_codreloj.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_codreloj.TextChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // label6
             // 
@@ -892,6 +906,7 @@ namespace sam3_api
             this.txt_fechaegr.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_fechaegr.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
             this.txt_fechaegr.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_fechaegr.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // switch_cobertconyuge
             // 
@@ -907,6 +922,7 @@ namespace sam3_api
             this.switch_cobertconyuge.Size = new System.Drawing.Size(52, 20);
             this.switch_cobertconyuge.TabIndex = 12;
             this.switch_cobertconyuge.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_SoloEnter);
+            this.switch_cobertconyuge.Click += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // label7
             // 
