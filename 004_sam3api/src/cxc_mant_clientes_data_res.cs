@@ -1905,6 +1905,7 @@ namespace sam3_api
             this.txt_fechanac.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_fechanac.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.DropDown;
             this.txt_fechanac.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
+            this.txt_fechanac.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // txt_contacto
             // 
@@ -2571,6 +2572,7 @@ namespace sam3_api
             this.txt_cobranzas_correo.TextDetached = true;
             this.txt_cobranzas_correo.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_cobranzas_correo.WordWrap = false;
+            this.txt_cobranzas_correo.TextChanged += new System.EventHandler(this.EventoSimple_TextChanged);
             // 
             // cmd_grabar
             // 
