@@ -585,11 +585,9 @@ namespace sam3_api
             {
                 if (grid_lista.Row > 0)
                 {
-                    // This reads the not_tipo, not_sucursal and not_numero columns, unlike the
-                    // other actions, which read the rnot_ columns.
-                    string xnot_tipo = grid_lista[grid_lista.Row, "not_tipo"].ToString();
-                    int xnot_sucursal = Mycls.toint(grid_lista[grid_lista.Row, "not_sucursal"]);
-                    long xnot_numero = Mycls.toint(grid_lista[grid_lista.Row, "not_numero"]);
+                    string xnot_tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
+                    int xnot_sucursal = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
+                    long xnot_numero = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
 
                     loadcircle.Start();
                     var parametros = "tipo=" + xnot_tipo + "&suc=" + xnot_sucursal.ToString() + "&num=" + xnot_numero.ToString();
