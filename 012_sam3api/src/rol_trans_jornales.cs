@@ -257,11 +257,12 @@ namespace sam3_api
                     else
                     {
                         // Any other closing date moves the end date into the next month;
-                        // the day of that date is always m_diacorte. Example: closing 2024-03-20
-                        // with cut day 5 gives an end date of 2024-04-05. The DateTime constructor
-                        // throws when m_diacorte is zero or past the
-                        // month's last day, and the catch below then shows the error.
-                        txt_fecha2.Value = new DateTime(this.m_cierreroljornal.AddMonths(1).Year, this.m_cierreroljornal.AddMonths(1).Month, this.m_diacorte);
+                        // the day of that date is m_diacorte. Example: closing 2024-03-20
+                        // with cut day 5 gives an end date of 2024-04-05; a cut day past that month's
+                        // last day is capped at it. The DateTime constructor throws when m_diacorte
+                        // is zero, and the catch below then shows the error.
+                        DateTime mes_siguiente = this.m_cierreroljornal.AddMonths(1);
+                        txt_fecha2.Value = new DateTime(mes_siguiente.Year, mes_siguiente.Month, Math.Min(this.m_diacorte, DateTime.DaysInMonth(mes_siguiente.Year, mes_siguiente.Month)));
                     }
                     cmd_jornalprocesar.Visible = true;
                     // Deleting is offered only when the server reports a payroll already in
