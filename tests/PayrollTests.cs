@@ -322,6 +322,35 @@ namespace sam3_tests
             });
         }
 
+        private static async Task CierreJornal(DateTime fecha)
+            => Assert.True((await clscom.Api_Post(new SamServer.mod_mant_config { config_grupo = "ROLES", config_desc = "CIERRE_ROLJORNAL", config_tipo = "A", config_str = fecha.ToString("yyyy-MM-dd") },
+                "srv_app", "sist_compania_configsave", "", true)).valido);
+
+        [Fact]
+        public void DayWages_ClosedAtYearEnd_NextPeriodEndsOnTheCutDayOfJanuary()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var cierre = new DateTime(DateTime.Today.Year, 12, 31);
+                await CierreJornal(cierre);
+                try
+                {
+                    var f = await Open(main, "mnu_rol_trans_jornalfun", "rol_trans_jornales");
+                    await Until(() => Ui.Find<Button>(f, "cmd_jornalprocesar").Visible || Ui.Messages.Count > 0, "período del jornal");
+                    Assert.Empty(Ui.Messages);
+                    // The day after the closing up to the cut day (15 unless stored otherwise) of the next month.
+                    Assert.Equal(cierre.AddDays(1), Convert.ToDateTime(Ui.Find<C1DateEdit>(f, "txt_fecha1").Value).Date);
+                    Assert.Equal(new DateTime(cierre.Year + 1, 1, 15), Convert.ToDateTime(Ui.Find<C1DateEdit>(f, "txt_fecha2").Value).Date);
+                }
+                finally
+                {
+                    // Back to the starting closing (the end of last month) for the other tests.
+                    await CierreJornal(DateTime.Today.AddDays(-DateTime.Today.Day));
+                }
+            });
+        }
+
         /// <summary>Types one line per employee (number, value), checks the note's total and saves it with no warning.</summary>
         private static async Task Lineas(Form d, string concepto, params (long emp, string valor)[] lineas)
         {
