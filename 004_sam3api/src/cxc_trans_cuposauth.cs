@@ -474,16 +474,17 @@ namespace sam3_api
                 {
                     Int32 xsuc = Mycls.toint(grid_lista[grid_lista.Row, "cupauth_suc"]);
                     Int32 xnum = Mycls.toint(grid_lista[grid_lista.Row, "cupauth_num"]);
-                    // An already-open view form is reused as it is; the selected branch and number
-                    // are used only when a new one is created.
+                    // The view form takes the branch and number only in its constructor, so one
+                    // already open is closed and a new one is made for the selected row.
                     cxc_trans_cuposauth_ver formver = (cxc_trans_cuposauth_ver)sam3_core.FormaGetObj("cxc_trans_cuposauth_ver");
-                    if (formver == null)
+                    if (formver != null)
                     {
-                        formver = new cxc_trans_cuposauth_ver(xsuc, xnum)
-                        {
-                            MdiParent = this.MdiParent
-                        };
+                        formver.Close();
                     }
+                    formver = new cxc_trans_cuposauth_ver(xsuc, xnum)
+                    {
+                        MdiParent = this.MdiParent
+                    };
                     formver.Show();
                     formver.Focus();
                 }
