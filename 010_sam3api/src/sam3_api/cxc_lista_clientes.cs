@@ -47,6 +47,8 @@ namespace sam3_api {
         }
         // Grabar posicion de la ventana
         private void cxc_lista_clientes_FormClosed(object sender, FormClosedEventArgs e) {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
             sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
         }
