@@ -362,6 +362,8 @@ namespace sam3_api
 
         private void fact_lista_autorizaciones_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
 
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
             sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
