@@ -51,6 +51,8 @@ namespace sam3_api
 
 		private void cxp_lista_proveedores_FormClosed(object sender, FormClosedEventArgs e)
 		{
+			m_timer_search.Enabled = false;
+			m_timer_search.Dispose();
 			sam3_core.SaveSettingUsrInt(Name, "left", Left);
 			sam3_core.SaveSettingUsrInt(Name, "top", Top);
 		}
