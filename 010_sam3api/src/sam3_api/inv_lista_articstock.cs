@@ -49,6 +49,8 @@ namespace sam3_api
         }
         private void inv_lista_articulos_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
             sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
         }
