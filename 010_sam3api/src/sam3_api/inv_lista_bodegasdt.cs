@@ -56,6 +56,8 @@ namespace sam3_api
 
         private void Form_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
             sam3_core.SaveSettingUsrInt(Name, "left", Left);
             sam3_core.SaveSettingUsrInt(Name, "top", Top);
         }
