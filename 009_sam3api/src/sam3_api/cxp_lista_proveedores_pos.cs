@@ -64,6 +64,8 @@ namespace sam3_api
 
 		private void cxp_lista_proveedores_FormClosed(System.Object eventSender, System.Windows.Forms.FormClosedEventArgs eventArgs)
 		{
+			m_timer_search.Enabled = false;
+			m_timer_search.Dispose();
 			// Guardar posición de la ventana
 			sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
 			sam3_core.SaveSettingUsrInt(this.Name, "top", this.Top);
