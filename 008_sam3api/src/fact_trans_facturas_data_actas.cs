@@ -64,6 +64,8 @@ public partial class fact_trans_facturas_data_actas : Form
 
 	private void comp_trans_compras_cruces_FormClosed(object sender, FormClosedEventArgs e)
 	{
+		m_timer_search.Enabled = false;
+		m_timer_search.Dispose();
 		sam3_core.SaveSettingUsrInt(Name, "left", base.Left);
 		sam3_core.SaveSettingUsrInt(Name, "top", base.Top);
 	}
