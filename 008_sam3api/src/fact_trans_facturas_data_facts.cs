@@ -87,6 +87,8 @@ namespace sam3_api
 
         private void comp_trans_compras_cruces_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
             // The position is saved in FormClosed so it is stored whether the dialog was accepted
             // or cancelled.
             sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
