@@ -72,7 +72,9 @@ namespace sam3_api {
             loadcircle.Stop();
             // The timer starts only after the first load, so no search tick runs before the
             // initial data arrives.
-            m_timer_search.Enabled = true;
+            if (!this.IsDisposed) {
+                m_timer_search.Enabled = true;
+            }
         }
 
         private void m_timer_search_Tick(object sender, EventArgs e) {
@@ -87,6 +89,8 @@ namespace sam3_api {
         }
 
         private void inv_cons_kardexstock_FormClosed(object sender, FormClosedEventArgs e) {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
             // Skipped when minimized, because Left and Top then hold off-screen values that would
             // restore the window out of view.
             if (this.WindowState != FormWindowState.Minimized) {
