@@ -102,7 +102,10 @@ namespace sam3_api
 
             // The search timer starts only after the first load, so it cannot fire while the form
             // is still setting up.
-            m_timer_search.Enabled = true;
+            if (!this.IsDisposed)
+            {
+                m_timer_search.Enabled = true;
+            }
         }
 
         private void cmd_vermovs_Click(object sender, EventArgs e)
@@ -327,6 +330,8 @@ namespace sam3_api
         }
         private void inv_cons_kardexstock_FormClosed(object sender, FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
             // A minimized window does not report its normal position, so the position is not saved
             // in that state and the last saved one is kept.
             if (this.WindowState != FormWindowState.Minimized)
