@@ -83,7 +83,10 @@ namespace sam3_api
             }
             GridLista_Cargar();
             loadcircle.Stop();
-            m_timer_search.Enabled = true;
+            if (!this.IsDisposed)
+            {
+                m_timer_search.Enabled = true;
+            }
         }
 
         /// <summary>
@@ -92,6 +95,8 @@ namespace sam3_api
         /// </summary>
         private void inv_cons_kardexstock_FormClosed(System.Object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
+            m_timer_search.Enabled = false;
+            m_timer_search.Dispose();
             if (this.WindowState != System.Windows.Forms.FormWindowState.Minimized)
             {
                 sam3_core.SaveSettingUsrInt(this.Name, "left", this.Left);
