@@ -40,12 +40,7 @@ namespace sam3_tests
                 Validated(doc);
                 await Ui.Until(() => Ui.Find<Control>(pos, "txt_cliente_nombre").Text == "CLIENTE NUMERACION POS", "cliente de la venta");
                 await Lines(pos, ("A2", 2));
-                Click(pos, "cmd_pago_addefe");
-                await Ui.Until(() => Ui.Open("fact_trans_puntovta_pagefe") != null, "pago en efectivo");
-                Ui.Find<Button>(Ui.Open("fact_trans_puntovta_pagefe"), "cmd_aceptar").PerformClick();
-                await Ui.Until(() => Num(pos, "txt_pagos") == 10m, "pago registrado");
-                Click(pos, "cmd_grabar");
-                await Ui.Until(() => g.Rows.Count < 2 || (g[1, "articulo"]?.ToString() ?? "") == "", "venta grabada");
+                await PaidInCashAndSaved(pos, 10m);
 
                 // the series proposes the next one on the invoice screen
                 Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
@@ -93,8 +88,8 @@ namespace sam3_tests
                 await Ui.Until(() => Ui.Open("fact_lista_autorizaciones")?.Visible == true, "autorizaciones");
                 var pick = Ui.Open("fact_lista_autorizaciones");
                 var g = Ui.Find<C1FlexGrid>(pick, "grid_lista");
-                await Ui.Until(() => Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).Any(r => g[r, "auth_autorizacion"]?.ToString() == "0000000043"), "serie 0000000043");
-                g.Row = Enumerable.Range(g.Rows.Fixed, g.Rows.Count - g.Rows.Fixed).First(r => g[r, "auth_autorizacion"]?.ToString() == "0000000043");
+                await Ui.Until(() => Row(g, "auth_autorizacion", "0000000043") > 0, "serie 0000000043");
+                g.Row = Row(g, "auth_autorizacion", "0000000043");
                 Ui.Find<Button>(pick, "cmd_ok").PerformClick();
                 await Ui.Settled();
                 Assert.True(pick.Visible && !pick.IsDisposed);

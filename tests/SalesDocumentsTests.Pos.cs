@@ -57,13 +57,7 @@ namespace sam3_tests
                 Validated(box);
                 await Ui.Until(() => Ui.Find<Control>(f, "txt_vendedor_nombre").Text == "VENTAS POS", "vendedor");
                 await Lines(f, ("A1", 1), ("A2", 1));
-                Click(f, "cmd_pago_addefe");
-                await Ui.Until(() => Ui.Open("fact_trans_puntovta_pagefe") != null, "pago en efectivo");
-                Ui.Find<Button>(Ui.Open("fact_trans_puntovta_pagefe"), "cmd_aceptar").PerformClick();
-                await Ui.Until(() => Num(f, "txt_pagos") == 16.5m, "pago registrado");
-                Click(f, "cmd_grabar");
-                var g = Ui.Find<C1.Win.C1FlexGrid.C1FlexGrid>(f, "grid_detalle");
-                await Ui.Until(() => g.Rows.Count < 2 || (g[1, "articulo"]?.ToString() ?? "") == "", "venta grabada");
+                await PaidInCashAndSaved(f, 16.5m);
                 string hoy = DateTime.Today.ToString("yyyy-MM-dd");
                 var heads = Newtonsoft.Json.Linq.JObject.Parse((await api.Api_Get("srv_fact", "fact_trans_facturas_lista", "suc=0&cliente=1&fecha1=" + hoy + "&fecha2=" + hoy, true)).content)["fact_fact_head"];
                 var head = heads.Where(h => (long)h["facth_vendedor"] == v).Single();

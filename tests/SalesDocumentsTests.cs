@@ -77,6 +77,18 @@ namespace sam3_tests
             }
         }
 
+        /// <summary>Pays a point-of-sale sale of this total in cash and saves it; the saved sale leaves an empty grid.</summary>
+        private static async Task PaidInCashAndSaved(Form f, decimal total)
+        {
+            Click(f, "cmd_pago_addefe");
+            await Ui.Until(() => Ui.Open("fact_trans_puntovta_pagefe") != null, "pago en efectivo");
+            Ui.Find<Button>(Ui.Open("fact_trans_puntovta_pagefe"), "cmd_aceptar").PerformClick();
+            await Ui.Until(() => Num(f, "txt_pagos") == total, "pago registrado");
+            Click(f, "cmd_grabar");
+            var g = Ui.Find<C1FlexGrid>(f, "grid_detalle");
+            await Ui.Until(() => g.Rows.Count < 2 || (g[1, "articulo"]?.ToString() ?? "") == "", "venta grabada");
+        }
+
         // What a company sets up before selling: VAT, an authorization, two articles
         // (one taxed), the walk-in and one identified client, and its sales settings.
         private static async Task Company()
@@ -161,13 +173,7 @@ namespace sam3_tests
                 var f = await Open(main, "mnu_fact_trans_puntoventa", "fact_trans_puntovta");
                 await Ui.Until(() => Ui.Find<Control>(f, "grid_detalle").Enabled, "venta nueva");
                 await Lines(f, ("A1", 1), ("A2", 1));
-                Click(f, "cmd_pago_addefe");
-                await Ui.Until(() => Ui.Open("fact_trans_puntovta_pagefe") != null, "pago en efectivo");
-                Ui.Find<Button>(Ui.Open("fact_trans_puntovta_pagefe"), "cmd_aceptar").PerformClick();
-                await Ui.Until(() => Num(f, "txt_pagos") == 16.5m, "pago registrado");
-                Click(f, "cmd_grabar");
-                var g = Ui.Find<C1FlexGrid>(f, "grid_detalle");
-                await Ui.Until(() => g.Rows.Count < 2 || (g[1, "articulo"]?.ToString() ?? "") == "", "venta grabada");
+                await PaidInCashAndSaved(f, 16.5m);
                 var list = await Open(main, "mnu_fact_trans_emisionfacturas", "fact_trans_facturas");
                 await Listed(list, "facth_totalfact", "16.5");
             });
