@@ -1590,7 +1590,6 @@ namespace sam3_api
             this.mnu_inv_mant_lineas.Click += new System.EventHandler(this.mnu_inv_mant_lineas_Click);
             this.mnu_inv_mant_marcas.Click += new System.EventHandler(this.mnu_inv_mant_marcas_Click);
             this.mnu_inv_mant_tipoing.Click += new System.EventHandler(this.mnu_inv_mant_tipoing_Click);
-#if MAINFRM_3
             this.mnu_inv_mant_tipoegr.Click += new System.EventHandler(this.mnu_inv_mant_tipoegr_Click);
             this.mnu_inv_mant_articulos.Click += new System.EventHandler(this.mnu_inv_mant_articulos_Click);
             this.mnu_inv_mant_transportistas.Click += new System.EventHandler(this.mnu_inv_mant_transportistas_Click);
@@ -1668,8 +1667,6 @@ namespace sam3_api
             this.mnu_fact_trans_nds.Click += new System.EventHandler(this.mnu_fact_trans_nds_Click);
             this.mnu_fact_trans_rapidfactura.Click += new System.EventHandler(this.mnu_fact_trans_rapidfactura_Click);
             this.mnu_fact_trans_rapidproforma.Click += new System.EventHandler(this.mnu_fact_trans_rapidproforma_Click);
-#endif
-#if MAINFRM_4
             this.mnu_fact_trans_liqcomisiones.Click += new System.EventHandler(this.mnu_fact_trans_liqcomisiones_Click);
             this.mnu_fact_trans_puntoventa.Click += new System.EventHandler(this.mnu_fact_trans_puntoventa_Click);
             this.mnu_fact_trans_puntodev.Click += new System.EventHandler(this.mnu_fact_trans_puntodev_Click);
@@ -1751,8 +1748,6 @@ namespace sam3_api
             this.mnu_cxc_trans_nds.Click += new System.EventHandler(this.mnu_cxc_trans_nds_Click);
             this.mnu_cxc_trans_lotes.Click += new System.EventHandler(this.mnu_cxc_trans_lotes_Click);
             this.mnu_cxc_trans_cuposauth.Click += new System.EventHandler(this.mnu_cxc_trans_cuposauth_Click);
-#endif
-#if MAINFRM_5
             this.mnu_cxc_proc_cierre.Click += new System.EventHandler(this.mnu_cxc_proc_cierre_Click);
             this.mnu_cxc_proc_contabilizacion.Click += new System.EventHandler(this.mnu_cxc_proc_contabilizacion_Click);
             this.mnu_cxc_cons_consultaclientes.Click += new System.EventHandler(this.mnu_cxc_cons_consultaclientes_Click);
@@ -1836,8 +1831,6 @@ namespace sam3_api
             this.mnu_cont_proc_cierres.Click += new System.EventHandler(this.mnu_cont_proc_cierres_Click);
             this.mnu_cont_proc_transfer.Click += new System.EventHandler(this.mnu_cont_proc_transfer_Click);
             this.mnu_cont_mant_cuentas.Click += new System.EventHandler(this.mnu_cont_mant_cuentas_Click);
-#endif
-#if MAINFRM_6
             this.mnu_cont_mant_centros.Click += new System.EventHandler(this.mnu_cont_mant_centros_Click);
             this.mnu_cajas_trans_egresos.Click += new System.EventHandler(this.mnu_cajas_trans_egresos_Click);
             this.mnu_cajas_trans_ingresos.Click += new System.EventHandler(this.mnu_cajas_trans_ingresos_Click);
@@ -1907,7 +1900,6 @@ namespace sam3_api
             this.mnu_rol_proc_reconttrans.Click += new System.EventHandler(this.mnu_rol_proc_reconttrans_Click);
             this.panel_top.Resize += new System.EventHandler(this.panel_top_Resize);
             this.cmd_msg.Click += new System.EventHandler(this.cmd_msg_Click);
-#endif
             this.statusmain.ResumeLayout(false);
             this.statusmain.PerformLayout();
             this.menumain.ResumeLayout(false);
