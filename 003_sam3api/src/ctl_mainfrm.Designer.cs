@@ -6,7 +6,7 @@ namespace sam3_api
         /// Written for this build: the main window had no designer. It holds the controls and the
         /// menu items that the form's fields declare, each menu item nested under its module.
         /// </summary>
-        // Entries whose handlers (ctl_mainfrm.2.cs) have no field in ctl_mainfrm.cs.
+        // Entries whose handlers (in ctl_mainfrm.Session.cs, .SalesMenu.cs and .PayrollMenu.cs) have no field in ctl_mainfrm.cs.
         private System.Windows.Forms.ToolStripMenuItem mnu_sist_acceso_mobil;
         private System.Windows.Forms.ToolStripMenuItem mnu_sist_config_liststdctas;
         private System.Windows.Forms.ToolStripMenuItem mnu_rol_reps_listcumpleanios;
