@@ -13,17 +13,17 @@ namespace sam3_api
 
         private void cmd_pagos_Click(object sender, System.EventArgs e)
         {
-            fact_trans_ncs_ver_pagos zz = new fact_trans_ncs_ver_pagos();
-            zz.m_factura_subtotal = Mycls.todec(txt_subtotal.Value);
-            zz.m_factura_iva = Mycls.todec(txt_iva.Value);
-            zz.m_factura_total = Mycls.todec(txt_total.Value);
-            zz.Transacc_Cargar(dt_pagos ?? new System.Data.DataTable());
-            zz.ShowDialog();
-            zz.Dispose();
+            fact_trans_ncs_ver_pagos pagos = new fact_trans_ncs_ver_pagos();
+            pagos.m_factura_subtotal = Mycls.todec(txt_subtotal.Value);
+            pagos.m_factura_iva = Mycls.todec(txt_iva.Value);
+            pagos.m_factura_total = Mycls.todec(txt_total.Value);
+            pagos.Transacc_Cargar(dt_pagos ?? new System.Data.DataTable());
+            pagos.ShowDialog();
+            pagos.Dispose();
         }
 
-        protected override void Transacciones(string tipo, int sucursal, long numero) => Dialogo<fact_trans_ncs_ver_trans>(zz => zz.Transacc_CargarLista(tipo, sucursal, numero));
+        protected override void Transacciones(string tipo, int sucursal, long numero) => Dialogo<fact_trans_ncs_ver_trans>(dialogo => dialogo.Transacc_CargarLista(tipo, sucursal, numero));
 
-        protected override void Abonos(string tipo, int sucursal, long numero) => Dialogo<fact_trans_ncs_ver_abonos>(zz => zz.Transacc_CargarLista(tipo, sucursal, numero));
+        protected override void Abonos(string tipo, int sucursal, long numero) => Dialogo<fact_trans_ncs_ver_abonos>(dialogo => dialogo.Transacc_CargarLista(tipo, sucursal, numero));
     }
 }

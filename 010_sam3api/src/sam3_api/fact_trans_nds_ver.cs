@@ -11,8 +11,8 @@ namespace sam3_api
             InitializeComponent();
         }
 
-        protected override void Transacciones(string tipo, int sucursal, long numero) => Dialogo<fact_trans_facturas_ver_trans>(zz => zz.Transacc_CargarLista(tipo, sucursal, numero));
+        protected override void Transacciones(string tipo, int sucursal, long numero) => Dialogo<fact_trans_facturas_ver_trans>(dialogo => dialogo.Transacc_CargarLista(tipo, sucursal, numero));
 
-        protected override void Abonos(string tipo, int sucursal, long numero) => Dialogo<fact_trans_facturas_ver_abonos>(zz => zz.Transacc_CargarLista(tipo, sucursal, numero));
+        protected override void Abonos(string tipo, int sucursal, long numero) => Dialogo<fact_trans_facturas_ver_abonos>(dialogo => dialogo.Transacc_CargarLista(tipo, sucursal, numero));
     }
 }

@@ -193,10 +193,10 @@ namespace sam3_api
 
         protected void Dialogo<T>(Action<T> cargar) where T : Form, new()
         {
-            T zz = new T();
-            cargar(zz);
-            zz.ShowDialog();
-            zz.Dispose();
+            T dialogo = new T();
+            cargar(dialogo);
+            dialogo.ShowDialog();
+            dialogo.Dispose();
         }
 
         private void cmd_transacciones_Click(object sender, EventArgs e)
