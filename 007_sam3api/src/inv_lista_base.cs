@@ -76,8 +76,8 @@ namespace sam3_api
 
 		private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			int n = e.KeyChar;
-			if (n == 8)
+			int tecla = e.KeyChar;
+			if (tecla == (int)Keys.Back)
 			{
 				if (txt_buscar.Text.Length > 0)
 				{
@@ -85,11 +85,11 @@ namespace sam3_api
 				}
 				pendiente = true;
 			}
-			else if (n == 13)
+			else if (tecla == (int)Keys.Enter)
 			{
 				if (pendiente) GridLista_Cargar(); else cmd_ok.PerformClick();
 			}
-			else if (n == 27)
+			else if (tecla == (int)Keys.Escape)
 			{
 				cmd_cancelar.PerformClick();
 			}

@@ -108,7 +108,7 @@ namespace sam3_api
 		private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int tecla = e.KeyChar;
-			if (tecla == 8)
+			if (tecla == (int)Keys.Back)
 			{
 				if (txt_buscar.Text.Length > 0)
 				{
@@ -116,7 +116,7 @@ namespace sam3_api
 				}
 				pendiente = true;
 			}
-			else if (tecla == 13)
+			else if (tecla == (int)Keys.Enter)
 			{
 				if (pendiente)
 				{
