@@ -680,22 +680,22 @@ namespace sam3_api
         /// </summary>
         private bool GridSelectNextCol(int row, int col)
         {
-            int num = 0;
+            int xnewcol = 0;
             if (col < grid_detalle.Cols.Count - 1)
             {
                 for (int i = col; i <= grid_detalle.Cols.Count - 1; i++)
                 {
                     if (GridIsColSelectable(row, i))
                     {
-                        num = i;
+                        xnewcol = i;
                         break;
                     }
                 }
             }
-            // Column 0 is never a target, because num 0 means "not found".
-            if (num > 0)
+            // Column 0 is never a target, because xnewcol 0 means "not found".
+            if (xnewcol > 0)
             {
-                grid_detalle.Select(row, num);
+                grid_detalle.Select(row, xnewcol);
                 return true;
             }
             return false;
@@ -703,23 +703,23 @@ namespace sam3_api
 
         private void GridSelectPrevCol(int row, int col)
         {
-            int num = -1;
+            int xnewcol = -1;
             // This guard uses the same bound as GridSelectNextCol, so a search that starts from
             // the last column selects nothing.
             if (col < grid_detalle.Cols.Count - 1)
             {
-                for (int num2 = col; num2 >= 0; num2--)
+                for (int x = col; x >= 0; x--)
                 {
-                    if (GridIsColSelectable(row, num2))
+                    if (GridIsColSelectable(row, x))
                     {
-                        num = num2;
+                        xnewcol = x;
                         break;
                     }
                 }
             }
-            if (num >= 0 && row > 0 && row <= grid_detalle.Rows.Count - 1)
+            if (xnewcol >= 0 && row > 0 && row <= grid_detalle.Rows.Count - 1)
             {
-                grid_detalle.Select(row, num);
+                grid_detalle.Select(row, xnewcol);
             }
         }
 
@@ -1085,94 +1085,94 @@ namespace sam3_api
                 grid_detalle[row, "parcial"] = Mycls.round(Mycls.todec(grid_detalle[row, "cantidad"]) * Mycls.todec(grid_detalle[row, "precio"]), m_config_deccalculo);
                 grid_detalle[row, "descuento"] = Mycls.round(Mycls.todec(grid_detalle[row, "parcial"]) * (Mycls.todec(grid_detalle[row, "prcdesc"]) / 100m), m_config_deccalculo);
             }
-            string text = combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
-            decimal num = 0m;
+            string pagaivahead = combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
+            decimal xsubtotal = 0m;
             m_txt_subtotal_iva = 0m;
             m_txt_subtotal_0 = 0m;
-            decimal num2 = 0m;
-            decimal num3 = 0m;
-            Hashtable hashtable = new Hashtable();
+            decimal xtotaliva = 0m;
+            decimal xtotaldesc = 0m;
+            Hashtable otabla = new Hashtable();
             for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
             {
-                decimal num4;
+                decimal xivaprc;
                 if (resetiva)
                 {
-                    int bodega = Mycls.toint(grid_detalle[i, "pagaiva"]);
-                    mod_fact_iva mod_fact_iva = BuscarIVA(bodega);
-                    grid_detalle[i, "ivacod"] = mod_fact_iva.iva_codigo;
-                    grid_detalle[i, "ivaprc"] = mod_fact_iva.iva_valor;
-                    num4 = mod_fact_iva.iva_valor;
+                    int xpagaiva = Mycls.toint(grid_detalle[i, "pagaiva"]);
+                    mod_fact_iva xiva = BuscarIVA(xpagaiva);
+                    grid_detalle[i, "ivacod"] = xiva.iva_codigo;
+                    grid_detalle[i, "ivaprc"] = xiva.iva_valor;
+                    xivaprc = xiva.iva_valor;
                 }
                 else
                 {
-                    num4 = Mycls.todec(grid_detalle[i, "ivaprc"]);
+                    xivaprc = Mycls.todec(grid_detalle[i, "ivaprc"]);
                 }
-                decimal num5 = Mycls.todec(grid_detalle[i, "prcdesc"]);
+                decimal xdescprc = Mycls.todec(grid_detalle[i, "prcdesc"]);
                 // The displayed price is always derived again from preciobase, not from the precio
                 // cell. This keeps repeated recalculation from compounding a VAT breakdown or
                 // gross-up.
-                decimal d = Mycls.todec(grid_detalle[i, "preciobase"]);
-                decimal num6 = Mycls.todec(grid_detalle[i, "preciobase"]);
-                int num7 = Mycls.toint(grid_detalle[i, "tipoprecio"]);
+                decimal xpreciobase = Mycls.todec(grid_detalle[i, "preciobase"]);
+                decimal xprecio = Mycls.todec(grid_detalle[i, "preciobase"]);
+                int xtipoprecio = Mycls.toint(grid_detalle[i, "tipoprecio"]);
                 // With the header charging VAT and breakdown enabled, a VAT-inclusive base price
                 // is split out. For example, a base of 112.00 at 12 gives 100.00.
-                if (text == "S" && m_config_desglocevta == 1 && num4 > 0m)
+                if (pagaivahead == "S" && m_config_desglocevta == 1 && xivaprc > 0m)
                 {
-                    num6 = Detalle_EjecutaDesgloce(d, num4);
+                    xprecio = Detalle_EjecutaDesgloce(xpreciobase, xivaprc);
                 }
-                else if (text != "S" && m_config_desglocevta == 0 && num4 > 0m && num7 > 0)
+                else if (pagaivahead != "S" && m_config_desglocevta == 0 && xivaprc > 0m && xtipoprecio > 0)
                 {
-                    num6 = Mycls.round(d + d * (num4 / 100m), m_config_decprecio);
+                    xprecio = Mycls.round(xpreciobase + xpreciobase * (xivaprc / 100m), m_config_decprecio);
                 }
                 // The line amount rounds quantity times price to DECIMAL_CALCULO places. The
                 // discount is then taken on that rounded amount, so the two roundings happen in
                 // sequence.
-                decimal num8 = Mycls.round(Mycls.todec(grid_detalle[i, "cantidad"]) * num6, m_config_deccalculo);
-                decimal num9 = Mycls.round(num8 * (num5 / 100m), m_config_deccalculo);
-                grid_detalle[i, "precio"] = num6;
-                grid_detalle[i, "parcial"] = num8;
-                grid_detalle[i, "descuento"] = num9;
-                num += num8;
-                num3 += num9;
+                decimal xparcial = Mycls.round(Mycls.todec(grid_detalle[i, "cantidad"]) * xprecio, m_config_deccalculo);
+                decimal xdescuento = Mycls.round(xparcial * (xdescprc / 100m), m_config_deccalculo);
+                grid_detalle[i, "precio"] = xprecio;
+                grid_detalle[i, "parcial"] = xparcial;
+                grid_detalle[i, "descuento"] = xdescuento;
+                xsubtotal += xparcial;
+                xtotaldesc += xdescuento;
                 // Net amounts are grouped by VAT rate so that tax is computed once per rate rather
                 // than per line. This can differ by cents from summing the per-line VAT that
                 // cmd_grabar_Click sends.
-                if (num4 > 0m && text == "S")
+                if (xivaprc > 0m && pagaivahead == "S")
                 {
-                    m_txt_subtotal_iva += num8 - num9;
-                    if (!hashtable.ContainsKey(num4))
+                    m_txt_subtotal_iva += xparcial - xdescuento;
+                    if (!otabla.ContainsKey(xivaprc))
                     {
-                        hashtable.Add(num4, num8 - num9);
+                        otabla.Add(xivaprc, xparcial - xdescuento);
                         // The first amount for a rate is stored directly. The continue skips the
                         // accumulate step below, which would otherwise count that amount twice.
                         continue;
                     }
-                    decimal num10 = (decimal)hashtable[num4];
-                    num10 += num8 - num9;
-                    hashtable[num4] = num10;
+                    decimal xtabla = (decimal)otabla[xivaprc];
+                    xtabla += xparcial - xdescuento;
+                    otabla[xivaprc] = xtabla;
                 }
                 else
                 {
-                    m_txt_subtotal_0 += num8 - num9;
+                    m_txt_subtotal_0 += xparcial - xdescuento;
                 }
             }
-            if (text == "S")
+            if (pagaivahead == "S")
             {
-                foreach (DictionaryEntry item in hashtable)
+                foreach (DictionaryEntry item in otabla)
                 {
-                    decimal num11 = (decimal)item.Key;
-                    decimal num12 = (decimal)item.Value;
+                    decimal xprc = (decimal)item.Key;
+                    decimal xtotallinea = (decimal)item.Value;
                     // Tax per rate is rounded to 2 places. For example, rates 12 and 15 with nets
                     // 100.00 and 50.00 give 12.00 + 7.50 = 19.50.
-                    num2+= Mycls.round(Mycls.round(num12, m_config_deccalculo) * (num11 / 100m), 2);
+                    xtotaliva+= Mycls.round(Mycls.round(xtotallinea, m_config_deccalculo) * (xprc / 100m), 2);
                 }
             }
-            txt_subtotal.Value = Mycls.round(num, 2);
-            txt_descuento.Value = Mycls.round(num3, 2);
-            txt_iva.Value = Mycls.round(num2, 2);
+            txt_subtotal.Value = Mycls.round(xsubtotal, 2);
+            txt_descuento.Value = Mycls.round(xtotaldesc, 2);
+            txt_iva.Value = Mycls.round(xtotaliva, 2);
             // The total is built from the three rounded figures, so it matches exactly what is
             // displayed: subtotal − discount + VAT.
-            txt_total_factura.Value = Mycls.round(num, 2) - Mycls.round(num3, 2) + Mycls.round(num2, 2);
+            txt_total_factura.Value = Mycls.round(xsubtotal, 2) - Mycls.round(xtotaldesc, 2) + Mycls.round(xtotaliva, 2);
         }
 
         /// <summary>
@@ -1479,19 +1479,19 @@ namespace sam3_api
                         mod_fact_acta_det.actd_prc_descuento = Mycls.todec(grid_detalle[j, "prcdesc"]);
                         mod_fact_acta_det.actd_descuento = Mycls.todec(grid_detalle[j, "descuento"]);
                         mod_fact_acta_det.actd_parcial = Mycls.todec(grid_detalle[j, "parcial"]);
-                        decimal num2 = mod_fact_acta_det.actd_parcial - mod_fact_acta_det.actd_descuento;
+                        decimal xdecsubtotal = mod_fact_acta_det.actd_parcial - mod_fact_acta_det.actd_descuento;
                         // Per-line VAT is computed only when both the header and the article
                         // charge VAT. Otherwise the net goes to the zero-rate subtotal.
                         if (combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString() == "S" && Mycls.toint(grid_detalle[j, "pagaiva"]) > 0)
                         {
-                            mod_fact_acta_det.actd_sub_12 = num2;
+                            mod_fact_acta_det.actd_sub_12 = xdecsubtotal;
                             mod_fact_acta_det.actd_sub_0 = 0m;
-                            mod_fact_acta_det.actd_parcial_iva = Mycls.round(num2 * (mod_fact_acta_det.actd_iva_prc / 100m), m_config_deccalculo);
+                            mod_fact_acta_det.actd_parcial_iva = Mycls.round(xdecsubtotal * (mod_fact_acta_det.actd_iva_prc / 100m), m_config_deccalculo);
                         }
                         else
                         {
                             mod_fact_acta_det.actd_sub_12 = 0m;
-                            mod_fact_acta_det.actd_sub_0 = num2;
+                            mod_fact_acta_det.actd_sub_0 = xdecsubtotal;
                             mod_fact_acta_det.actd_parcial_iva = 0m;
                         }
                         mod_fact_acta_det.actd_parcial_ice = 0m;

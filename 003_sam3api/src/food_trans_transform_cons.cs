@@ -524,8 +524,8 @@ namespace sam3_api
 						{ 
 							loadcircle.Start();
 							string tmpparms = "bod=" + sucursal.ToString() + "&num=" + numero.ToString();
-							mod_apiresp dt2 = await this.clscom.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", tmpparms, true, e_servidor.local);
-							if (dt2.valido == true)
+							mod_apiresp respuesta = await this.clscom.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", tmpparms, true, e_servidor.local);
+							if (respuesta.valido == true)
 							{
 								// The server confirmed the void, so the row is marked and
 								// repainted locally instead of reloading the whole list. The cell

@@ -1022,17 +1022,17 @@ namespace sam3_api
                     ((C1FlexGridBase)grid_consumos)[row, "parcial"] = Mycls.round(Mycls.todec(((C1FlexGridBase)grid_consumos)[row, "cantidad"]) * Mycls.todec(((C1FlexGridBase)grid_consumos)[row, "costo"]), 2);
                 }
 
-                Decimal num = 0m;
-                Decimal num2 = 0m;
+                Decimal totalcosto = 0m;
+                Decimal kilos = 0m;
                 // Row 0 is the fixed header row, so every grid loop in this form starts at 1.
                 for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1; i++)
                 {
-                    num2 += Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "kilos"]);
-                    num += Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "parcial"]);
+                    kilos += Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "kilos"]);
+                    totalcosto += Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "parcial"]);
                 }
-                ((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value = Mycls.round(num2, m_config_decimalkilos);
-                ((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value = Mycls.round(num, 2);
-                ((C1.Win.C1Input.C1TextBox)txt_merma).Value = num2 - Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value), 2);
+                ((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value = Mycls.round(kilos, m_config_decimalkilos);
+                ((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value = Mycls.round(totalcosto, 2);
+                ((C1.Win.C1Input.C1TextBox)txt_merma).Value = kilos - Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value), 2);
                 GridProduccion_SumatoriaLinea();
 
                 return true;
@@ -1304,28 +1304,28 @@ namespace sam3_api
                         if (formres.ShowDialog() == DialogResult.OK)
                         {
                             DataTable seriestable = CreateSeriesDT();
-                            Decimal num = 0m;
-                            for (int num2 = 1; num2 <= ((RowColCollection)((C1FlexGridBase)formres.grid_detalle).Rows).Count - 1; num2++)
+                            Decimal cantidad = 0m;
+                            for (int fila = 1; fila <= ((RowColCollection)((C1FlexGridBase)formres.grid_detalle).Rows).Count - 1; fila++)
                             {
                                 // Production lots must also be flagged valido = 1 in the dialog
                                 // grid to be counted, on top of having an id.
-                                if (((C1FlexGridBase)formres.grid_detalle)[num2, "id"].ToString().Trim() != "" && Mycls.toint(((C1FlexGridBase)formres.grid_detalle)[num2, "valido"]) == 1)
+                                if (((C1FlexGridBase)formres.grid_detalle)[fila, "id"].ToString().Trim() != "" && Mycls.toint(((C1FlexGridBase)formres.grid_detalle)[fila, "valido"]) == 1)
                                 {
                                     var newrow = seriestable.NewRow();
                                     newrow["articulo"] = ((C1FlexGridBase) grid_produccion)[((C1FlexGridBase) grid_produccion).Row, "articulo"].ToString().Trim();
-                                    newrow["id"] = ((C1FlexGridBase)formres.grid_detalle)[num2, "id"].ToString().Trim();
-                                    newrow["id2"] = ((C1FlexGridBase)formres.grid_detalle)[num2, "id2"].ToString().Trim();
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[num2, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[num2, "felaboracion"]); }
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[num2, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[num2, "fexpiracion"]); }
-                                    newrow["cantidad"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[num2, "cantidad"]);
-                                    newrow["peso"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[num2, "peso"]);
+                                    newrow["id"] = ((C1FlexGridBase)formres.grid_detalle)[fila, "id"].ToString().Trim();
+                                    newrow["id2"] = ((C1FlexGridBase)formres.grid_detalle)[fila, "id2"].ToString().Trim();
+                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[fila, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[fila, "felaboracion"]); }
+                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[fila, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[fila, "fexpiracion"]); }
+                                    newrow["cantidad"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[fila, "cantidad"]);
+                                    newrow["peso"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[fila, "peso"]);
                                     seriestable.Rows.Add(newrow);
-                                    num += Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[num2, "cantidad"]);
+                                    cantidad += Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[fila, "cantidad"]);
                                 }
                             }
                             m_produccion_series[(int)Mycls.toint(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "lineaid"])] = seriestable;
                             seriestable.Dispose();
-                            ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "cantidad"] = num;
+                            ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "cantidad"] = cantidad;
                             GridProduccion_SumatoriaLinea();
                         }
                         formres.Dispose();
@@ -1590,16 +1590,16 @@ namespace sam3_api
         {
             try
             {
-                Decimal num = 0m, temp = 0m;
+                Decimal totallibras = 0m, totalponderado = 0m;
                 for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; i++)
                 {
-                    // This first pass builds two totals. num is the summed pound weight, which
-                    // is turned into kilos for txt_produccion_kilos. temp is the sum of the weight × factor
+                    // This first pass builds two totals. totallibras is the summed pound weight, which
+                    // is turned into kilos for txt_produccion_kilos. totalponderado is the sum of the weight × factor
                     // products, rounded per line, which is the denominator for the cost shares.
                     if (((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "LBR" || ((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "KIL")
                     {
                         Decimal xlb = 0m;
-                        Decimal num2 = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "factor"]);
+                        Decimal factorlinea = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "factor"]);
                         if (((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "LBR")
                         {
                             xlb = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "cantidad"]);
@@ -1610,56 +1610,56 @@ namespace sam3_api
                             // 110.231.
                             xlb = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "cantidad"]) * 2.20462M;
                         }
-                        num += xlb;
-                        temp += Mycls.round(xlb * num2, 2);
+                        totallibras += xlb;
+                        totalponderado += Mycls.round(xlb * factorlinea, 2);
                     }
                 }
 
                 // The consumed cost is read from the text box, not from the grid.
                 // GridConsumos_SumatoriaLinea must therefore have run before this for the
                 // allocation to use current consumption totals.
-                Decimal num3 = Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value), 2);
-                Decimal num4 = 0m;
+                Decimal costoconsumido = Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value), 2);
+                Decimal costoasignado = 0m;
                 for (int j = 1; j <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; j++)
                 {
-                    Decimal num5 = 0m;
-                    Decimal num6 = Mycls.todec(((C1FlexGridBase)grid_produccion)[j, "cantidad"]);
-                    Decimal num7 = Mycls.todec(((C1FlexGridBase)grid_produccion)[j, "factor"]);
-                    // num5 is recomputed here instead of reusing xlb from the first loop. Here the
+                    Decimal libras = 0m;
+                    Decimal cantidadlinea = Mycls.todec(((C1FlexGridBase)grid_produccion)[j, "cantidad"]);
+                    Decimal factorlinea = Mycls.todec(((C1FlexGridBase)grid_produccion)[j, "factor"]);
+                    // libras is recomputed here instead of reusing xlb from the first loop. Here the
                     // KIL conversion is rounded to 2 decimals before the factor is applied, the
-                    // same way it fed temp in the first loop. Units other than LBR and KIL leave
-                    // num5 at 0, so they get no share.
+                    // same way it fed totalponderado in the first loop. Units other than LBR and KIL leave
+                    // libras at 0, so they get no share.
                     if (((C1FlexGridBase)grid_produccion)[j, "unidad"].ToString() == "LBR")
                     {
-                        num5 = num6;
+                        libras = cantidadlinea;
                     }
                     if (((C1FlexGridBase)grid_produccion)[j, "unidad"].ToString() == "KIL")
                     {
-                        num5 = Mycls.round(num6 * 2.20462M, 2);
+                        libras = Mycls.round(cantidadlinea * 2.20462M, 2);
                     }
                     // The share is rounded to 2 decimals on its own. Because of that, the sum over
-                    // all lines can drift a cent or so from num3. The last-row step below takes up
-                    // that difference. If temp is zero (no LBR or KIL weight), this division
+                    // all lines can drift a cent or so from costoconsumido. The last-row step below takes up
+                    // that difference. If totalponderado is zero (no LBR or KIL weight), this division
                     // throws. The catch then returns false, and the totals and the other cells
                     // keep their previous values.
-                    Decimal num8 = Mycls.round(Mycls.round(num5 * num7, 2) / temp * num3, 2);
+                    Decimal porcion = Mycls.round(Mycls.round(libras * factorlinea, 2) / totalponderado * costoconsumido, 2);
                     // The last grid row takes whatever is left, so the parcial column always adds
                     // up exactly to the consumed cost. Example: shares of 33.33, 33.33 and 33.33
                     // for a cost of 100.00 leave the last row with 33.34. The row that takes the
                     // remainder is the last row in the grid, even if its unit is neither LBR nor
                     // KIL.
-                    if (j == ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1 && num3 != num4 + num8)
+                    if (j == ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1 && costoconsumido != costoasignado + porcion)
                     {
-                        num8 += num3 - (num4 + num8);
+                        porcion += costoconsumido - (costoasignado + porcion);
                     }
-                    ((C1FlexGridBase)grid_produccion)[j, "parcial"] = num8;
+                    ((C1FlexGridBase)grid_produccion)[j, "parcial"] = porcion;
 
-                    ((C1FlexGridBase)grid_produccion)[j, "costo"] = num6 != 0m ? Mycls.round(num8 / num6, 5) : 0m;
-                    num4 += num8;
+                    ((C1FlexGridBase)grid_produccion)[j, "costo"] = cantidadlinea != 0m ? Mycls.round(porcion / cantidadlinea, 5) : 0m;
+                    costoasignado += porcion;
                 }
 
-                ((C1.Win.C1Input.C1TextBox)txt_produccion_totalcosto).Value = Mycls.round(num4, 2);
-                Decimal kilosprod = Mycls.round(num / 2.20462M, 2);
+                ((C1.Win.C1Input.C1TextBox)txt_produccion_totalcosto).Value = Mycls.round(costoasignado, 2);
+                Decimal kilosprod = Mycls.round(totallibras / 2.20462M, 2);
                 ((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value = kilosprod;
                 ((C1.Win.C1Input.C1TextBox)txt_merma).Value = Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value), 2) - kilosprod;
                 return true;
