@@ -85,8 +85,8 @@ namespace sam3_api
             // Setting the count to 1 keeps only the header row and clears the rows of any earlier
             // load.
             grid_lista.Rows.Count = 1;
-            bool flag = false;
-            int num4 = 0;
+            bool verificado = false;
+            int conteoerrores = 0;
             try
             {
                 this.OpenFileDialog1.Title = "Abrir archivo XLSX";
@@ -102,22 +102,22 @@ namespace sam3_api
                     // Header texts go by column, so a sheet with more than 30 used columns throws
                     // when indexing past the array; the catch below turns that into an error
                     // message.
-                    string[] strArray = new string[30];
+                    string[] encabezados = new string[30];
                     List<SamServer.mod_cxc_clientes_import> list = new List<SamServer.mod_cxc_clientes_import>();
 
-                    var num1 = 1;
+                    var fila = 1;
                     // Dimension is null on a sheet with no cells, so an empty workbook fails here
                     // and ends in the catch block.
-                    while (num1 <= activeSheet.Dimension.End.Row)
+                    while (fila <= activeSheet.Dimension.End.Row)
                     {
-                        ExcelRangeBase excelRangeBase = activeSheet.Cells[num1, 1, num1, activeSheet.Dimension.End.Column];
+                        ExcelRangeBase excelRangeBase = activeSheet.Cells[fila, 1, fila, activeSheet.Dimension.End.Column];
                         // Row 1 is the header: each cell's trimmed, lower-cased text becomes the
                         // field name for its column, so "Email1" and " EMAIL1 " both match
                         // "email1".
-                        if (num1 == 1)
+                        if (fila == 1)
                         {
                             foreach (var excelCell in excelRangeBase)
-                                strArray[excelCell.Start.Column - 1] = excelCell.Text.Trim().ToLower();
+                                encabezados[excelCell.Start.Column - 1] = excelCell.Text.Trim().ToLower();
                         }
                         else if(excelRangeBase != null)
                         {
@@ -133,46 +133,46 @@ namespace sam3_api
                             modCxcClientesImport.cliente_celular = "";
                             modCxcClientesImport.cliente_email1 = "";
                             modCxcClientesImport.cliente_email2 = "";
-                            long num3 = 0;
+                            long numero = 0;
                             foreach (var excelCell in excelRangeBase)
                             {
                                // A column whose header cell was empty or missing has a null name
                                // and is skipped.
-                               string str = strArray[excelCell.Start.Column - 1];
-                                if (str != null)
+                               string encabezado = encabezados[excelCell.Start.Column - 1];
+                                if (encabezado != null)
                                 {
                                     // The header name is matched first by its length and then by
                                     // one character before the full string comparison; any header
                                     // that matches no known name is ignored.
-                                    switch (str.Length)
+                                    switch (encabezado.Length)
                                     {
                                         case 6:
-                                            switch (str[5])
+                                            switch (encabezado[5])
                                             {
                                                 case '1':
-                                                    if (str == "email1")
+                                                    if (encabezado == "email1")
                                                     {
                                                         modCxcClientesImport.cliente_email1 = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
                                                 case '2':
-                                                    if (str == "email2")
+                                                    if (encabezado == "email2")
                                                     {
                                                         modCxcClientesImport.cliente_email2 = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
                                                 case 'o':
-                                                    if (str == "numero")
+                                                    if (encabezado == "numero")
                                                     {
-                                                        num3 = Mycls.tolng((object)excelCell.Text);
-                                                        modCxcClientesImport.cliente_num = Mycls.tolng((object)excelCell.Text);
+                                                        numero = Mycls.tolng(excelCell.Text);
+                                                        modCxcClientesImport.cliente_num = Mycls.tolng(excelCell.Text);
                                                         continue;
                                                     }
                                                     continue;
                                                 case 'r':
-                                                    if (str == "sector")
+                                                    if (encabezado == "sector")
                                                     {
                                                         modCxcClientesImport.cliente_sector_desc = excelCell.Text;
                                                         continue;
@@ -182,17 +182,17 @@ namespace sam3_api
                                                     continue;
                                             }
                                         case 7:
-                                            switch (str[0])
+                                            switch (encabezado[0])
                                             {
                                                 case 'c':
-                                                    if (str == "celular")
+                                                    if (encabezado == "celular")
                                                     {
                                                         modCxcClientesImport.cliente_celular = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
                                                 case 'p':
-                                                    if (str == "persona")
+                                                    if (encabezado == "persona")
                                                     {
                                                         modCxcClientesImport.cliente_persona = excelCell.Text;
                                                         continue;
@@ -202,17 +202,17 @@ namespace sam3_api
                                                     continue;
                                             }
                                         case 8:
-                                            switch (str[0])
+                                            switch (encabezado[0])
                                             {
                                                 case 's':
-                                                    if (str == "segmento")
+                                                    if (encabezado == "segmento")
                                                     {
                                                         modCxcClientesImport.cliente_segmento_desc = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
                                                 case 't':
-                                                    if (str == "telefono")
+                                                    if (encabezado == "telefono")
                                                     {
                                                         modCxcClientesImport.cliente_fono = excelCell.Text;
                                                         continue;
@@ -222,13 +222,13 @@ namespace sam3_api
                                                 // switch; every other case continues, so the
                                                 // assignment below runs for this column alone.
                                                 case 'v':
-                                                    if (str == "vendedor")
+                                                    if (encabezado == "vendedor")
                                                         break;
                                                     continue;
                                                 default:
                                                     continue;
                                             }
-                                            modCxcClientesImport.cliente_vendedor = Mycls.tolng((object)excelCell.Text);
+                                            modCxcClientesImport.cliente_vendedor = Mycls.tolng(excelCell.Text);
                                             continue;
                                        default:
                                             continue;
@@ -238,16 +238,16 @@ namespace sam3_api
                             // A row is sent only when "numero" parses to a positive value, so
                             // blank rows, rows without a number and rows with zero or a negative
                             // number are dropped silently.
-                            if (num3 > 0L)
+                            if (numero > 0L)
                                 list.Add(modCxcClientesImport);
                         }
-                        ++num1;
+                        ++fila;
                     }
 
 
                     // The server checks the rows and sends them back with cliente_estado filled in
                     // for any error, along with the resolved segment and sector ids.
-                    mod_apiresp modApiresp = await clscom.Api_Post((object)list, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.local);
+                    mod_apiresp modApiresp = await clscom.Api_Post(list, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.local);
                     if (modApiresp.valido)
                     {
                         List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);
@@ -264,12 +264,12 @@ namespace sam3_api
                                 // A non-empty estado counts as one error; a row with two problems
                                 // still counts once.
                                 if ((modCxcClientesImport.cliente_estado != ""))
-                                    ++num4;
+                                    ++conteoerrores;
                             }
                         }
                         // The summary is shown only after a valid server reply; a cancelled dialog
                         // or a failed call leaves it unset.
-                        flag = true;
+                        verificado = true;
                     }
                 }
             }
@@ -284,11 +284,11 @@ namespace sam3_api
             cmd_pegardata.Enabled = true;
             cmd_grabar.Enabled = true;
             loadcircle.Stop();
-            if (flag)
+            if (verificado)
             {
-                // With num4 = 1 this reads "Carga finalizada  con 1 error."; with 3 it reads "...
+                // With conteoerrores = 1 this reads "Carga finalizada  con 1 error."; with 3 it reads "...
                 // con 3 errores."; with 0 it ends in "verificada con cero errores.".
-                clscom.msginfo("Carga finalizada " + (num4 > 0 ? " con " + num4.ToString() + " error" + ((num4 > 1) ? "es" : ""): " y verificada con cero errores") + ".", "");
+                clscom.msginfo("Carga finalizada " + (conteoerrores > 0 ? " con " + conteoerrores.ToString() + " error" + ((conteoerrores > 1) ? "es" : ""): " y verificada con cero errores") + ".", "");
             }
         }
 
@@ -326,33 +326,33 @@ namespace sam3_api
                 if (clscom.msgyesno("Confirma la importación de datos de clientes?", ""))
                 {
                     List<SamServer.mod_cxc_clientes_import> list = new List<SamServer.mod_cxc_clientes_import>();
-                    int num1 = 1;
-                    while (num1 <= grid_lista.Rows.Count - 1L)
+                    int fila = 1;
+                    while (fila <= grid_lista.Rows.Count - 1L)
                     {
-                        if (Mycls.tolng(grid_lista[num1, "id"]) > 0L)
+                        if (Mycls.tolng(grid_lista[fila, "id"]) > 0L)
                         {
                             SamServer.mod_cxc_clientes_import modCxcClientesImport = new SamServer.mod_cxc_clientes_import();
                             // The grid row number goes to the server as cliente_indice so each
                             // result can be written back to the row it came from.
-                            modCxcClientesImport.cliente_indice = num1;
+                            modCxcClientesImport.cliente_indice = fila;
                             modCxcClientesImport.cliente_estado = "";
-                            modCxcClientesImport.cliente_num = Mycls.tolng((object)grid_lista[num1, "id"]);
-                            modCxcClientesImport.cliente_nombre = grid_lista[num1, "nombre"].ToString();
-                            modCxcClientesImport.cliente_persona = grid_lista[num1, "persona"].ToString();
-                            modCxcClientesImport.cliente_fono = grid_lista[num1, "telefono"].ToString();
-                            modCxcClientesImport.cliente_celular = grid_lista[num1, "celular"].ToString();
-                            modCxcClientesImport.cliente_email1 = grid_lista[num1, "correo1"].ToString();
-                            modCxcClientesImport.cliente_email2 = grid_lista[num1, "correo2"].ToString();
-                            modCxcClientesImport.cliente_segmento_desc = grid_lista[num1, "segmento"].ToString();
-                            modCxcClientesImport.cliente_segmento = Mycls.toint((object)grid_lista[num1, "segid"]);
-                            modCxcClientesImport.cliente_sector_desc = grid_lista[num1, "sector"].ToString();
-                            modCxcClientesImport.cliente_sector = Mycls.toint((object)grid_lista[num1, "secid"]);
-                            modCxcClientesImport.cliente_vendedor = Mycls.tolng((object)grid_lista[num1, "vendedor"]);
+                            modCxcClientesImport.cliente_num = Mycls.tolng(grid_lista[fila, "id"]);
+                            modCxcClientesImport.cliente_nombre = grid_lista[fila, "nombre"].ToString();
+                            modCxcClientesImport.cliente_persona = grid_lista[fila, "persona"].ToString();
+                            modCxcClientesImport.cliente_fono = grid_lista[fila, "telefono"].ToString();
+                            modCxcClientesImport.cliente_celular = grid_lista[fila, "celular"].ToString();
+                            modCxcClientesImport.cliente_email1 = grid_lista[fila, "correo1"].ToString();
+                            modCxcClientesImport.cliente_email2 = grid_lista[fila, "correo2"].ToString();
+                            modCxcClientesImport.cliente_segmento_desc = grid_lista[fila, "segmento"].ToString();
+                            modCxcClientesImport.cliente_segmento = Mycls.toint(grid_lista[fila, "segid"]);
+                            modCxcClientesImport.cliente_sector_desc = grid_lista[fila, "sector"].ToString();
+                            modCxcClientesImport.cliente_sector = Mycls.toint(grid_lista[fila, "secid"]);
+                            modCxcClientesImport.cliente_vendedor = Mycls.tolng(grid_lista[fila, "vendedor"]);
                             list.Add(modCxcClientesImport);
                         }
-                        ++num1;
+                        ++fila;
                     }
-                    mod_apiresp modApiresp = await clscom.Api_Post((object)list, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.local);
+                    mod_apiresp modApiresp = await clscom.Api_Post(list, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.local);
                     if (modApiresp.valido)
                     {
                         List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);
@@ -361,7 +361,7 @@ namespace sam3_api
                             // Each result is placed by the index the server returns; an index
                             // outside the grid would throw and skip the rows after it.
                             foreach (SamServer.mod_cxc_clientes_import modCxcClientesImport in source)
-                                grid_lista[modCxcClientesImport.cliente_indice, "estado"] = (object)modCxcClientesImport.cliente_estado;
+                                grid_lista[modCxcClientesImport.cliente_indice, "estado"] = modCxcClientesImport.cliente_estado;
                         }
                     }
                     // This message shows whenever the post returns, valid or not; per-row results

@@ -115,7 +115,7 @@ namespace sam3_api
                 ExcelWorksheet excelWorksheet = new ExcelPackage(new FileInfo(OpenFileDialog1.FileName)).Workbook.Worksheets[1];
                 // Header names are stored lowercased and trimmed, indexed by column number minus
                 // one, so data cells can be matched to their header by column.
-                string[] array = new string[30];
+                string[] encabezados = new string[30];
                 List<mod_cxc_clientes_import> list = new List<mod_cxc_clientes_import>();
                 for (int i = 1; i <= excelWorksheet.Dimension.End.Row; i++)
                 {
@@ -125,9 +125,9 @@ namespace sam3_api
                     // data.
                     if (i == 1)
                     {
-                        foreach (ExcelRangeBase item in excelRangeBase)
+                        foreach (ExcelRangeBase celda in excelRangeBase)
                         {
-                            array[item.Start.Column - 1] = item.Text.Trim().ToLower();
+                            encabezados[celda.Start.Column - 1] = celda.Text.Trim().ToLower();
                         }
                         continue;
                     }
@@ -135,7 +135,7 @@ namespace sam3_api
                     {
                         // These fields start as empty strings so a missing column sends "" instead
                         // of null. cliente_doc and cliente_tdoc get no default here.
-                        mod_cxc_clientes_import mod_cxc_clientes_import2 = new mod_cxc_clientes_import
+                        mod_cxc_clientes_import cliente = new mod_cxc_clientes_import
                         {
                             cliente_estado = "",
                             cliente_num = 0L,
@@ -147,118 +147,116 @@ namespace sam3_api
                             cliente_email1 = "",
                             cliente_email2 = ""
                         };
-                        foreach (ExcelRangeBase item2 in excelRangeBase)
+                        foreach (ExcelRangeBase celda in excelRangeBase)
                         {
                             // Cells under a blank or missing header are skipped, so extra
                             // unlabeled columns are ignored.
-                            string text = array[item2.Start.Column - 1];
-                            if (text == null)
+                            string encabezado = encabezados[celda.Start.Column - 1];
+                            if (encabezado == null)
                             {
                                 continue;
                             }
                             // Header names are sorted first by length and then by one
                             // distinguishing character; the full string comparison in each branch
                             // decides. For example, "telefono" has length 8 and 'l' at index 2.
-                            switch (text.Length)
+                            switch (encabezado.Length)
                             {
                                 case 9:
-                                    if (text == "documento")
+                                    if (encabezado == "documento")
                                     {
-                                        mod_cxc_clientes_import2.cliente_doc = item2.Text;
+                                        cliente.cliente_doc = celda.Text;
                                     }
                                     break;
                                 case 6:
-                                    switch (text[1])
+                                    switch (encabezado[1])
                                     {
                                         case 'e':
-                                            if (text == "sector")
+                                            if (encabezado == "sector")
                                             {
-                                                mod_cxc_clientes_import2.cliente_sector_desc = item2.Text;
+                                                cliente.cliente_sector_desc = celda.Text;
                                             }
                                             break;
                                         case 'm':
-                                            switch (text)
+                                            switch (encabezado)
                                             {
                                                 case "email1":
-                                                    mod_cxc_clientes_import2.cliente_email1 = item2.Text;
+                                                    cliente.cliente_email1 = celda.Text;
                                                     break;
                                                 case "email2":
-                                                    mod_cxc_clientes_import2.cliente_email2 = item2.Text;
+                                                    cliente.cliente_email2 = celda.Text;
                                                     break;
                                             }
                                             break;
                                         case 'o':
-                                            if (text == "nombre")
+                                            if (encabezado == "nombre")
                                             {
-                                                mod_cxc_clientes_import2.cliente_nombre = item2.Text;
+                                                cliente.cliente_nombre = celda.Text;
                                             }
                                             break;
                                         case 'u':
-                                            if (text == "numero")
+                                            if (encabezado == "numero")
                                             {
-                                                Mycls.tolng(item2.Text);
-                                                mod_cxc_clientes_import2.cliente_num = Mycls.tolng(item2.Text);
+                                                cliente.cliente_num = Mycls.tolng(celda.Text);
                                             }
                                             break;
                                         // The accented header "número" is accepted as well as
                                         // "numero"; both fill cliente_num.
                                         case 'ú':
-                                            if (text == "número")
+                                            if (encabezado == "número")
                                             {
-                                                Mycls.tolng(item2.Text);
-                                                mod_cxc_clientes_import2.cliente_num = Mycls.tolng(item2.Text);
+                                                cliente.cliente_num = Mycls.tolng(celda.Text);
                                             }
                                             break;
                                     }
                                     break;
                                 case 8:
-                                    switch (text[2])
+                                    switch (encabezado[2])
                                     {
                                         case 'p':
-                                            if (text == "tipo doc")
+                                            if (encabezado == "tipo doc")
                                             {
-                                                mod_cxc_clientes_import2.cliente_tdoc = item2.Text;
+                                                cliente.cliente_tdoc = celda.Text;
                                             }
                                             break;
                                         case 'l':
-                                            if (text == "telefono")
+                                            if (encabezado == "telefono")
                                             {
-                                                mod_cxc_clientes_import2.cliente_fono = item2.Text;
+                                                cliente.cliente_fono = celda.Text;
                                             }
                                             break;
                                         case 'g':
-                                            if (text == "segmento")
+                                            if (encabezado == "segmento")
                                             {
-                                                mod_cxc_clientes_import2.cliente_segmento_desc = item2.Text;
+                                                cliente.cliente_segmento_desc = celda.Text;
                                             }
                                             break;
                                         case 'n':
-                                            if (text == "vendedor")
+                                            if (encabezado == "vendedor")
                                             {
-                                                mod_cxc_clientes_import2.cliente_vendedor = Mycls.tolng(item2.Text);
+                                                cliente.cliente_vendedor = Mycls.tolng(celda.Text);
                                             }
                                             break;
                                     }
                                     break;
                                 case 7:
-                                    switch (text[2])
+                                    switch (encabezado[2])
                                     {
                                         case 'e':
-                                            if (text == "credito")
+                                            if (encabezado == "credito")
                                             {
-                                                mod_cxc_clientes_import2.cliente_credito = Mycls.todec(item2.Text);
+                                                cliente.cliente_credito = Mycls.todec(celda.Text);
                                             }
                                             break;
                                         case 'r':
-                                            if (text == "persona")
+                                            if (encabezado == "persona")
                                             {
-                                                mod_cxc_clientes_import2.cliente_persona = item2.Text;
+                                                cliente.cliente_persona = celda.Text;
                                             }
                                             break;
                                         case 'l':
-                                            if (text == "celular")
+                                            if (encabezado == "celular")
                                             {
-                                                mod_cxc_clientes_import2.cliente_celular = item2.Text;
+                                                cliente.cliente_celular = celda.Text;
                                             }
                                             break;
                                     }
@@ -267,9 +265,9 @@ namespace sam3_api
                         }
                         // Only rows with a name, document and document type go to the server;
                         // other rows are dropped without a message.
-                        if (mod_cxc_clientes_import2.cliente_nombre != "" && mod_cxc_clientes_import2.cliente_doc != "" && mod_cxc_clientes_import2.cliente_tdoc != "")
+                        if (cliente.cliente_nombre != "" && cliente.cliente_doc != "" && cliente.cliente_tdoc != "")
                         {
-                            list.Add(mod_cxc_clientes_import2);
+                            list.Add(cliente);
                         }
                     }
                 }
@@ -279,19 +277,19 @@ namespace sam3_api
                 mod_apiresp mod_apiresp_ = await clscom.Api_Post(list, "srv_cxc", "cxc_mant_clientes_importverif_v2");
                 if (mod_apiresp_.valido)
                 {
-                    List<mod_cxc_clientes_import> list2 = JsonConvert.DeserializeObject<List<mod_cxc_clientes_import>>(mod_apiresp_.content);
-                    if (list2 != null)
+                    List<mod_cxc_clientes_import> resultado = JsonConvert.DeserializeObject<List<mod_cxc_clientes_import>>(mod_apiresp_.content);
+                    if (resultado != null)
                     {
-                        foreach (mod_cxc_clientes_import item3 in list2)
+                        foreach (mod_cxc_clientes_import importado in resultado)
                         {
                             // The tab-separated field order must match the grid column order in
                             // the resource ColumnInfo. Reordering either one shifts values into
                             // the wrong columns.
-                            string item4 = item3.cliente_estado + sam3_core.vbTab + item3.cliente_num + sam3_core.vbTab + item3.cliente_tdoc + sam3_core.vbTab + item3.cliente_doc + sam3_core.vbTab + item3.cliente_nombre + sam3_core.vbTab + item3.cliente_persona + sam3_core.vbTab + item3.cliente_fono + sam3_core.vbTab + item3.cliente_celular + sam3_core.vbTab + item3.cliente_email1 + sam3_core.vbTab + item3.cliente_email2 + sam3_core.vbTab + item3.cliente_segmento_desc + sam3_core.vbTab + item3.cliente_segmento + sam3_core.vbTab + item3.cliente_sector_desc + sam3_core.vbTab + item3.cliente_sector + sam3_core.vbTab + item3.cliente_vendedor + sam3_core.vbTab + item3.cliente_credito;
-                            grid_lista.AddItem(item4);
+                            string linea = importado.cliente_estado + sam3_core.vbTab + importado.cliente_num + sam3_core.vbTab + importado.cliente_tdoc + sam3_core.vbTab + importado.cliente_doc + sam3_core.vbTab + importado.cliente_nombre + sam3_core.vbTab + importado.cliente_persona + sam3_core.vbTab + importado.cliente_fono + sam3_core.vbTab + importado.cliente_celular + sam3_core.vbTab + importado.cliente_email1 + sam3_core.vbTab + importado.cliente_email2 + sam3_core.vbTab + importado.cliente_segmento_desc + sam3_core.vbTab + importado.cliente_segmento + sam3_core.vbTab + importado.cliente_sector_desc + sam3_core.vbTab + importado.cliente_sector + sam3_core.vbTab + importado.cliente_vendedor + sam3_core.vbTab + importado.cliente_credito;
+                            grid_lista.AddItem(linea);
                             // An empty estado or "[NUEVO]" means the row has no error. Any other
                             // text counts as one error.
-                            if (item3.cliente_estado != "" && item3.cliente_estado != "[NUEVO]")
+                            if (importado.cliente_estado != "" && importado.cliente_estado != "[NUEVO]")
                             {
                                 errores++;
                             }
@@ -396,14 +394,14 @@ namespace sam3_api
                     mod_apiresp mod_apiresp_ = await clscom.Api_Post(list, "srv_cxc", "cxc_mant_clientes_importsave_v2");
                     if (mod_apiresp_.valido)
                     {
-                        List<mod_cxc_clientes_import> list2 = JsonConvert.DeserializeObject<List<mod_cxc_clientes_import>>(mod_apiresp_.content);
-                        if (list2 != null)
+                        List<mod_cxc_clientes_import> resultado = JsonConvert.DeserializeObject<List<mod_cxc_clientes_import>>(mod_apiresp_.content);
+                        if (resultado != null)
                         {
-                            foreach (mod_cxc_clientes_import item2 in list2)
+                            foreach (mod_cxc_clientes_import importado in resultado)
                             {
                                 // Each returned status goes to the row named by cliente_indice, so
                                 // the server must return the indices it received.
-                                grid_lista[item2.cliente_indice, "estado"] = item2.cliente_estado;
+                                grid_lista[importado.cliente_indice, "estado"] = importado.cliente_estado;
                             }
                         }
                     }

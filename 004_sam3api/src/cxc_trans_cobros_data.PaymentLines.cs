@@ -226,9 +226,9 @@ namespace sam3_api
             try
             {
                 txt_totalabonos.Value = 0;
-                int num = 1;
-                int num2 = grid_pagos.Rows.Count - 1;
-                for (int i = num; i <= num2; i++)
+                int primerafila = 1;
+                int ultimafila = grid_pagos.Rows.Count - 1;
+                for (int i = primerafila; i <= ultimafila; i++)
                 {
                     // Each line is rounded to 2 decimals before it is added, and the sum is
                     // rounded again. Row 0 is the header, so the loop starts at 1.
