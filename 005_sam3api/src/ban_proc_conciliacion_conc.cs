@@ -913,11 +913,11 @@ namespace sam3_api
                 if (ps.ShowDialog() == DialogResult.OK)
                 {
                     loadcircle.Start();
-                    DateTime dt2;
+                    DateTime fechacierre;
                     int xpartconc = ps.m_partconc;
-                    dt2 = Mycls.todate(txt_fechaconc.Value);
+                    fechacierre = Mycls.todate(txt_fechaconc.Value);
                     string parametros = "cuenta="+txt_banco.Text;
-                    parametros += "&cierre=" + dt2.ToString("yyyy-MM-dd");
+                    parametros += "&cierre=" + fechacierre.ToString("yyyy-MM-dd");
                     parametros += "&partconc=" + xpartconc.ToString();
                     clscom.Report_Init("srv_ban", "ban_proc_conciliacion_print", parametros, "ban_conciliaciones", "ban_conciliacionesd", "", "");
                     clscom.Report_PrintExt2("", "", true, true);

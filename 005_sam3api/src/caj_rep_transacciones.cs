@@ -143,23 +143,23 @@ namespace sam3_api
             loadcircle.Start();
             try
             {
-                DateTime value = Mycls.todate(txt_fecha1.Value);
-                DateTime value2 = Mycls.todate(txt_fecha2.Value);
+                DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
+                DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
                 // Column 1 is the hidden code (EG, IN or TC) split from the "text;code" items
                 // added in CargarListas. It relies on a selected row; SelectedIndex is set to 0
                 // there.
-                string text = combo_transaccion.Columns[1].CellValue(combo_transaccion.SelectedIndex).ToString();
-                int num = Mycls.toint(txt_sucursal.Value);
+                string tipo = combo_transaccion.Columns[1].CellValue(combo_transaccion.SelectedIndex).ToString();
+                int sucursal = Mycls.toint(txt_sucursal.Value);
                 // The query string is built by plain concatenation with no URL encoding;
                 // txt_caja.Text goes in as typed, and an empty caja or suc=0 is sent as is, so the
                 // report covers all cash accounts or branches.
-                string text2 = "tipo=" + text + "&caja=" + txt_caja.Text + "&suc=" + num;
-                text2 = text2 + "&fecha1=" + value.ToString("yyyy-MM-dd") + "&fecha2=" + value2.ToString("yyyy-MM-dd");
-                clscom.Report_Init("srv_caj", "caj_reps_transacciones", text2, "ban_banco_head", "", "REPORTE: TRANSACCIONES DE CAJA", "");
-                clscom.Report_Addparam("periodo", value.ToString("dd/MM/yyyy") + " AL " + value2.ToString("dd/MM/yyyy"));
+                string parametros = "tipo=" + tipo + "&caja=" + txt_caja.Text + "&suc=" + sucursal;
+                parametros = parametros + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
+                clscom.Report_Init("srv_caj", "caj_reps_transacciones", parametros, "ban_banco_head", "", "REPORTE: TRANSACCIONES DE CAJA", "");
+                clscom.Report_Addparam("periodo", fecha1.ToString("dd/MM/yyyy") + " AL " + fecha2.ToString("dd/MM/yyyy"));
                 // Branch and cash-account captions are added only when a filter is set. Branch 0
                 // and an empty code mean no filter.
-                if (num > 0)
+                if (sucursal > 0)
                 {
                     clscom.Report_Addparam("sucursal", txt_sucursal_desc.Text);
                 }

@@ -112,22 +112,22 @@ namespace sam3_api
                 // Column 1 holds the hidden key of each row, so these reads assume a row is
                 // selected; with no selection CellValue receives -1 and any failure lands in the
                 // catch below.
-                int num1 = Mycls.toint(this.combo_mes1.Columns[1].CellValue(this.combo_mes1.SelectedIndex));
-                int num2 = Mycls.toint(this.combo_mes2.Columns[1].CellValue(this.combo_mes2.SelectedIndex));
-                int num3 = Mycls.toint(this.combo_tiposaldo.Columns[1].CellValue(this.combo_tiposaldo.SelectedIndex));
-                int num4 = Mycls.toint(this.combo_nivel.Columns[1].CellValue(this.combo_nivel.SelectedIndex));
+                int mes1 = Mycls.toint(this.combo_mes1.Columns[1].CellValue(this.combo_mes1.SelectedIndex));
+                int mes2 = Mycls.toint(this.combo_mes2.Columns[1].CellValue(this.combo_mes2.SelectedIndex));
+                int tiposaldo = Mycls.toint(this.combo_tiposaldo.Columns[1].CellValue(this.combo_tiposaldo.SelectedIndex));
+                int nivel = Mycls.toint(this.combo_nivel.Columns[1].CellValue(this.combo_nivel.SelectedIndex));
                 // In annual mode the month combo is hidden but its selection is still read here;
                 // dateendofyear then discards the month, so date1 is the year end, e.g. 2023 gives
                 // 2023-12-31. In monthly mode 2024 with month 2 gives the last day of February.
-                DateTime date1 = num3 == 1 ? Mycls.dateendofyear(new DateTime(Mycls.toint(this.txt_anio1.Value), num1, 1)) : Mycls.dateendofmonth(new DateTime(Mycls.toint(this.txt_anio1.Value), num1, 1));
-                DateTime date2 = num3 == 1 ? Mycls.dateendofyear(new DateTime(Mycls.toint(this.txt_anio2.Value), num2, 1)) : Mycls.dateendofmonth(new DateTime(Mycls.toint(this.txt_anio2.Value), num2, 1));
+                DateTime date1 = tiposaldo == 1 ? Mycls.dateendofyear(new DateTime(Mycls.toint(this.txt_anio1.Value), mes1, 1)) : Mycls.dateendofmonth(new DateTime(Mycls.toint(this.txt_anio1.Value), mes1, 1));
+                DateTime date2 = tiposaldo == 1 ? Mycls.dateendofyear(new DateTime(Mycls.toint(this.txt_anio2.Value), mes2, 1)) : Mycls.dateendofmonth(new DateTime(Mycls.toint(this.txt_anio2.Value), mes2, 1));
                 // The server receives dates as yyyy-MM-dd; acumulado carries the tiposaldo key (1
                 // annual, 0 monthly) and nivel the depth limit.
-                string reportparam = "fecha1=" + date1.ToString("yyyy-MM-dd") + "&fecha2=" + date2.ToString("yyyy-MM-dd") + "&acumulado=" + num3.ToString() + "&nivel=" + num4.ToString();
+                string reportparam = "fecha1=" + date1.ToString("yyyy-MM-dd") + "&fecha2=" + date2.ToString("yyyy-MM-dd") + "&acumulado=" + tiposaldo.ToString() + "&nivel=" + nivel.ToString();
                 this.clscom.Report_Init("srv_cont", "cont_rep_estadoresult_comp", reportparam, "tmp_cont_saldos", "", "", "");
                 // The printed period captions must follow the same mode as the dates, so annual
                 // shows only years and monthly shows month/year pairs.
-                if (num3 == 1)
+                if (tiposaldo == 1)
                 {
                     this.clscom.Report_Addparam("periodo", "PERIODOS ANUALES: " + this.txt_anio1.Value.ToString() + " vs " + this.txt_anio2.Value.ToString());
                     this.clscom.Report_Addparam("periodo1", this.txt_anio1.Value.ToString());

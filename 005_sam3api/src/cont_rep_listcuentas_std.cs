@@ -103,14 +103,14 @@ namespace sam3_api
                 mod_apiresp respuesta = await clscom.Api_Get("srv_cont", "cont_rep_listcuentas_std_xls", "", true);
                 if (respuesta.valido)
                 {
-                    mod_imagen obj1 = JsonConvert.DeserializeObject<mod_imagen>(respuesta.content);
-                    if (obj1.valido == 1)
+                    mod_imagen ximagen = JsonConvert.DeserializeObject<mod_imagen>(respuesta.content);
+                    if (ximagen.valido == 1)
                     {
                         var definir = new SaveFileDialog();
                         definir.RestoreDirectory = true;
                         definir.Filter = "XLSX|*.xlsx";
                         definir.Title = "Exportar Excel";
-                        definir.FileName = obj1.id;
+                        definir.FileName = ximagen.id;
                         // The server-supplied id is only a suggested file name; the user may
                         // change it, and cancelling skips writing and opening.
                         if (definir.ShowDialog() == DialogResult.OK && definir.FileName != "")
@@ -119,7 +119,7 @@ namespace sam3_api
                             // The workbook arrives as base64 text in the imagen field, so it is
                             // decoded to raw bytes before writing. FileMode.Create overwrites an
                             // existing file.
-                            Byte[] arreglobyte = Convert.FromBase64String(obj1.imagen);
+                            Byte[] arreglobyte = Convert.FromBase64String(ximagen.imagen);
                             fs1.Write(arreglobyte, 0, arreglobyte.Length);
                             fs1.Close();
                             // UseShellExecute lets Windows open the .xlsx with whatever program is

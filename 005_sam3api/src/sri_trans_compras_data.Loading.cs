@@ -56,8 +56,8 @@ namespace sam3_api
 				// down.
 				CargarComprobantesMod();
 				mod_sri_compras mod_sri_compras = JsonConvert.DeserializeObject<mod_sri_compras>(jObject["sri_compras"].First.ToString(), clscom.ApiSettingNullable());
-				List<mod_sri_compras_air> list = JsonConvert.DeserializeObject<List<mod_sri_compras_air>>(jObject["sri_compras_air"].ToString(), clscom.ApiSettingNullable());
-				List<mod_sri_compras_reemb> list2 = JsonConvert.DeserializeObject<List<mod_sri_compras_reemb>>(jObject["sri_compras_reemb"].ToString(), clscom.ApiSettingNullable());
+				List<mod_sri_compras_air> retenciones = JsonConvert.DeserializeObject<List<mod_sri_compras_air>>(jObject["sri_compras_air"].ToString(), clscom.ApiSettingNullable());
+				List<mod_sri_compras_reemb> reembolsos = JsonConvert.DeserializeObject<List<mod_sri_compras_reemb>>(jObject["sri_compras_reemb"].ToString(), clscom.ApiSettingNullable());
 				txt_id.Value = mod_sri_compras.comp_id;
 				// FindStringExact searches column 1, which holds the code; a code not in the list
 				// gives -1 and leaves the combo unselected.
@@ -153,15 +153,15 @@ namespace sam3_api
 				// Row 0 is the header row; keeping only it clears the data rows.
 				grid_retenciones.Rows.Count = 1;
 				grid_retenciones.Rows.Count = 1;
-				foreach (mod_sri_compras_air item in list)
+				foreach (mod_sri_compras_air retencion in retenciones)
 				{
 					// Columns are tab-separated in grid order; the empty field between the
 					// withheld value and compair_imrentasoc leaves that column blank.
-					grid_retenciones.AddItem(item.compair_codretair + sam3_core.vbTab + item.ret_descripcion + sam3_core.vbTab + Mycls.round(item.compair_baseimpair, 2).ToString() + sam3_core.vbTab + item.compair_porcentajeair.ToString() + sam3_core.vbTab + Mycls.round(item.compair_valretair, 2).ToString() + sam3_core.vbTab + sam3_core.vbTab + item.compair_imrentasoc.ToString() + sam3_core.vbTab + item.compair_anioutdiv);
-					if (Mycls.isdatevalid(item.compair_fechapagodiv))
+					grid_retenciones.AddItem(retencion.compair_codretair + sam3_core.vbTab + retencion.ret_descripcion + sam3_core.vbTab + Mycls.round(retencion.compair_baseimpair, 2).ToString() + sam3_core.vbTab + retencion.compair_porcentajeair.ToString() + sam3_core.vbTab + Mycls.round(retencion.compair_valretair, 2).ToString() + sam3_core.vbTab + sam3_core.vbTab + retencion.compair_imrentasoc.ToString() + sam3_core.vbTab + retencion.compair_anioutdiv);
+					if (Mycls.isdatevalid(retencion.compair_fechapagodiv))
 					{
 						// Written after AddItem so it targets the row just added, the last one.
-						grid_retenciones[grid_retenciones.Rows.Count - 1, "fechapagodiv"] = item.compair_fechapagodiv;
+						grid_retenciones[grid_retenciones.Rows.Count - 1, "fechapagodiv"] = retencion.compair_fechapagodiv;
 					}
 					else
 					{
@@ -171,25 +171,25 @@ namespace sam3_api
 				// A trailing blank row is always left for entering a new line.
 				grid_retenciones.AddItem("");
 				grid_reembolsos.Rows.Count = 1;
-				foreach (mod_sri_compras_reemb item2 in list2)
+				foreach (mod_sri_compras_reemb reembolso in reembolsos)
 				{
 					// Maps the identification type code to a letter: 1 -> R, 2 -> C, 3 -> P; any
 					// other code gives an empty cell.
-					string text = ((item2.compr_tpidprovreemb == 1) ? "R" : ((item2.compr_tpidprovreemb == 2) ? "C" : ((item2.compr_tpidprovreemb == 3) ? "P" : "")));
+					string tipoid = ((reembolso.compr_tpidprovreemb == 1) ? "R" : ((reembolso.compr_tpidprovreemb == 2) ? "C" : ((reembolso.compr_tpidprovreemb == 3) ? "P" : "")));
 					grid_reembolsos.AddItem("");
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "comprobante"] = item2.compr_tipocomprobantereemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "tipoid"] = text;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "id"] = item2.compr_idprovreemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "estab"] = item2.compr_establecimientoreemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "punto"] = item2.compr_puntoemisionreemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "secuencial"] = item2.compr_secuencialreemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "fecha"] = item2.compr_fechaemisionreemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "autorizacion"] = item2.compr_autorizacionreemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "baseimp"] = item2.compr_baseimponiblereemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "baseimpgrav"] = item2.compr_baseimpgravreemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "baseimpnograv"] = item2.compr_basenograivareemb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "montoiva"] = item2.compr_montoivaremb;
-					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "montoice"] = item2.compr_montoicereemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "comprobante"] = reembolso.compr_tipocomprobantereemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "tipoid"] = tipoid;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "id"] = reembolso.compr_idprovreemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "estab"] = reembolso.compr_establecimientoreemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "punto"] = reembolso.compr_puntoemisionreemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "secuencial"] = reembolso.compr_secuencialreemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "fecha"] = reembolso.compr_fechaemisionreemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "autorizacion"] = reembolso.compr_autorizacionreemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "baseimp"] = reembolso.compr_baseimponiblereemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "baseimpgrav"] = reembolso.compr_baseimpgravreemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "baseimpnograv"] = reembolso.compr_basenograivareemb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "montoiva"] = reembolso.compr_montoivaremb;
+					grid_reembolsos[grid_reembolsos.Rows.Count - 1, "montoice"] = reembolso.compr_montoicereemb;
 				}
 				grid_reembolsos.AddItem("");
 				cmd_grabar.Enabled = true;
