@@ -250,8 +250,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				clscom.msgerror_ex(ex2);
+				clscom.msgerror_ex(ex);
 			}
 			cmd_actualizar.Enabled = true;
 			loadcircle.Stop();
@@ -267,24 +266,24 @@ namespace sam3_api
 		{
 			if (grid_lista.TopRow >= 0 && grid_lista.BottomRow > 0)
 			{
-				int num = (row == 0) ? grid_lista.TopRow : row;
-				int num2 = (row == 0) ? grid_lista.BottomRow : row;
-				int num3 = num;
-				while (num3 <= num2)
+				int primerafila = (row == 0) ? grid_lista.TopRow : row;
+				int ultimafila = (row == 0) ? grid_lista.BottomRow : row;
+				int fila = primerafila;
+				while (fila <= ultimafila)
 				{
 					// If the init call failed, fechacierre_compras keeps DateTime.MinValue, so
 					// every row counts as after the closing date and is shown in blue.
-					if (Mycls.todate(grid_lista[num3, "compd_fecha"]) <= fechacierre_compras)
+					if (Mycls.todate(grid_lista[fila, "compd_fecha"]) <= fechacierre_compras)
 					{
-						grid_lista.Rows[num3].StyleNew.BackColor = Color.White;
-						grid_lista.Rows[num3].StyleNew.ForeColor = Color.Black;
+						grid_lista.Rows[fila].StyleNew.BackColor = Color.White;
+						grid_lista.Rows[fila].StyleNew.ForeColor = Color.Black;
 					}
 					else
 					{
-						grid_lista.Rows[num3].StyleNew.BackColor = Color.White;
-						grid_lista.Rows[num3].StyleNew.ForeColor = Color.FromArgb(0, 0, 194);
+						grid_lista.Rows[fila].StyleNew.BackColor = Color.White;
+						grid_lista.Rows[fila].StyleNew.ForeColor = Color.FromArgb(0, 0, 194);
 					}
-					num3++;
+					fila++;
 				}
 			}
 		}
@@ -338,13 +337,13 @@ namespace sam3_api
 			{
 				try
 				{
-					string text = grid_lista[grid_lista.Row, "compd_tipo"].ToString();
-					long num = Mycls.tolng(grid_lista[grid_lista.Row, "compd_numero"]);
-					int num2 = Mycls.toint(grid_lista[grid_lista.Row, "comph_comprobante"]);
+					string tipo = grid_lista[grid_lista.Row, "compd_tipo"].ToString();
+					long numero = Mycls.tolng(grid_lista[grid_lista.Row, "compd_numero"]);
+					int comprobante = Mycls.toint(grid_lista[grid_lista.Row, "comph_comprobante"]);
 					// comph_comprobante selects the viewer: 3 opens the liquidation viewer, 4
 					// opens the credit-note viewer, and any other value opens the purchase viewer.
 					// An open viewer is reused rather than duplicated.
-					if (num2 != 3 && num2 != 4)
+					if (comprobante != 3 && comprobante != 4)
 					{
 						comp_trans_compras_ver comp_trans_compras_ver = (comp_trans_compras_ver)sam3_core.FormaGetObj("comp_trans_compras_ver");
 						if (comp_trans_compras_ver == null)
@@ -352,11 +351,11 @@ namespace sam3_api
 							comp_trans_compras_ver = new comp_trans_compras_ver();
 							comp_trans_compras_ver.MdiParent = base.MdiParent;
 						}
-						comp_trans_compras_ver.Transacc_Consultar(text, num);
+						comp_trans_compras_ver.Transacc_Consultar(tipo, numero);
 						comp_trans_compras_ver.Show();
 						comp_trans_compras_ver.Focus();
 					}
-					else if (num2 == 3)
+					else if (comprobante == 3)
 					{
 						comp_trans_compras_ver comp_trans_compras_ver = (comp_trans_compras_ver)sam3_core.FormaGetObj("comp_trans_compras_ver");
 						if (comp_trans_compras_ver == null)
@@ -364,11 +363,11 @@ namespace sam3_api
 							comp_trans_compras_ver = new comp_trans_compras_ver();
 							comp_trans_compras_ver.MdiParent = base.MdiParent;
 						}
-						comp_trans_compras_ver.Transacc_Consultar(text, num);
+						comp_trans_compras_ver.Transacc_Consultar(tipo, numero);
 						comp_trans_compras_ver.Show();
 						comp_trans_compras_ver.Focus();
 					}
-					else if (num2 == 4)
+					else if (comprobante == 4)
 					{
 						comp_trans_ncs_ver comp_trans_ncs_ver = (comp_trans_ncs_ver)sam3_core.FormaGetObj("comp_trans_ncs_ver");
 						if (comp_trans_ncs_ver == null)
@@ -376,15 +375,14 @@ namespace sam3_api
 							comp_trans_ncs_ver = new comp_trans_ncs_ver();
 							comp_trans_ncs_ver.MdiParent = base.MdiParent;
 						}
-						comp_trans_ncs_ver.Transacc_Consultar(text, num);
+						comp_trans_ncs_ver.Transacc_Consultar(tipo, numero);
 						comp_trans_ncs_ver.Show();
 						comp_trans_ncs_ver.Focus();
 					}
 				}
 				catch (Exception ex)
 				{
-					Exception ex2 = ex;
-					clscom.msgerror_ex(ex2);
+					clscom.msgerror_ex(ex);
 				}
 			}
 			else
@@ -477,8 +475,7 @@ namespace sam3_api
 				}
 				catch (Exception ex)
 				{
-					Exception ex2 = ex;
-					clscom.msgerror_ex(ex2);
+					clscom.msgerror_ex(ex);
 				}
 			}
 			else
@@ -516,8 +513,7 @@ namespace sam3_api
 				}
 				catch (Exception ex)
 				{
-					Exception ex2 = ex;
-					clscom.msgerror_ex(ex2);
+					clscom.msgerror_ex(ex);
 				}
 			}
 			else
@@ -558,8 +554,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				clscom.msgerror_ex(ex2);
+				clscom.msgerror_ex(ex);
 			}
 			loadcircle.Stop();
 			grid_lista.Focus();

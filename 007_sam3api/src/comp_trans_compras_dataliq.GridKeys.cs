@@ -240,36 +240,36 @@ namespace sam3_api
 					inv_trans_ingresos_lotes.Transacc_Cargar(bodega, articulo, (DataTable)this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])]);
 					if (inv_trans_ingresos_lotes.ShowDialog() == DialogResult.OK)
 					{
-						DataTable dataTable2 = this.CreateSeriesDT();
-						decimal num2 = 0m;
-						foreach (mod_inv_trnd_series mod_inv_trnd_series2 in inv_trans_ingresos_lotes.m_return_series)
+						DataTable seriestable = this.CreateSeriesDT();
+						decimal cantidad = 0m;
+						foreach (mod_inv_trnd_series serie in inv_trans_ingresos_lotes.m_return_series)
 						{
-							if (mod_inv_trnd_series2.dtrnser_articulo != "")
+							if (serie.dtrnser_articulo != "")
 							{
-								DataRow dataRow2 = dataTable2.NewRow();
-								dataRow2["articulo"] = mod_inv_trnd_series2.dtrnser_articulo;
-								dataRow2["id"] = mod_inv_trnd_series2.dtrnser_id;
-								dataRow2["id2"] = mod_inv_trnd_series2.dtrnser_id2;
-								if (Mycls.isdatevalid(mod_inv_trnd_series2.dtrnser_fechaelab))
+								DataRow fila = seriestable.NewRow();
+								fila["articulo"] = serie.dtrnser_articulo;
+								fila["id"] = serie.dtrnser_id;
+								fila["id2"] = serie.dtrnser_id2;
+								if (Mycls.isdatevalid(serie.dtrnser_fechaelab))
 								{
-									dataRow2["felaboracion"] = Mycls.todate(mod_inv_trnd_series2.dtrnser_fechaelab);
+									fila["felaboracion"] = Mycls.todate(serie.dtrnser_fechaelab);
 								}
-								if (Mycls.isdatevalid(mod_inv_trnd_series2.dtrnser_fechaexp))
+								if (Mycls.isdatevalid(serie.dtrnser_fechaexp))
 								{
-									dataRow2["fexpiracion"] = Mycls.todate(mod_inv_trnd_series2.dtrnser_fechaexp);
+									fila["fexpiracion"] = Mycls.todate(serie.dtrnser_fechaexp);
 								}
-								dataRow2["stock"] = mod_inv_trnd_series2.stock;
-								dataRow2["cantidad"] = mod_inv_trnd_series2.dtrnser_stock;
-								dataRow2["peso"] = mod_inv_trnd_series2.dtrnser_peso;
-								dataRow2["nuevo"] = mod_inv_trnd_series2.nuevo;
-								dataRow2["valido"] = mod_inv_trnd_series2.valido;
-								dataTable2.Rows.Add(dataRow2);
-								num2 += mod_inv_trnd_series2.dtrnser_stock;
+								fila["stock"] = serie.stock;
+								fila["cantidad"] = serie.dtrnser_stock;
+								fila["peso"] = serie.dtrnser_peso;
+								fila["nuevo"] = serie.nuevo;
+								fila["valido"] = serie.valido;
+								seriestable.Rows.Add(fila);
+								cantidad += serie.dtrnser_stock;
 							}
 						}
-						this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = dataTable2;
-						dataTable2.Dispose();
-						this.grid_detalle[this.grid_detalle.Row, "cantidad"] = num2;
+						this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = seriestable;
+						seriestable.Dispose();
+						this.grid_detalle[this.grid_detalle.Row, "cantidad"] = cantidad;
 						this.Detalle_Sumatoria(this.grid_detalle.Row);
 					}
 					inv_trans_ingresos_lotes.Dispose();

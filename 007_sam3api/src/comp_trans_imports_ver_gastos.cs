@@ -221,20 +221,20 @@ namespace sam3_api
                     // carry an empty gast_trn_tipo, so selecting them beeps.
                     if (gast_trn_tipo== "FAC")
                     {
-                        comp_trans_compras_ver obj1;
+                        comp_trans_compras_ver forma;
                         // An already open purchase view is reused and re-queried rather than
                         // opened a second time.
-                        obj1 = (comp_trans_compras_ver)sam3_core.FormaGetObj("comp_trans_compras_ver");
-                        if (obj1 == null)
+                        forma = (comp_trans_compras_ver)sam3_core.FormaGetObj("comp_trans_compras_ver");
+                        if (forma == null)
                         {
-                            obj1 = new comp_trans_compras_ver();
+                            forma = new comp_trans_compras_ver();
                             // A new view is made a child of the same MDI parent as this window, so
                             // both share the same container.
-                            obj1.MdiParent = this.MdiParent;
+                            forma.MdiParent = this.MdiParent;
                         }
-                        obj1.Transacc_Consultar(gast_trn_tipo, gast_trn_numero);
-                        obj1.Show();
-                        obj1.Focus();
+                        forma.Transacc_Consultar(gast_trn_tipo, gast_trn_numero);
+                        forma.Show();
+                        forma.Focus();
                     }
                     else
                     {

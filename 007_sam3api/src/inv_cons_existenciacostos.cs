@@ -175,45 +175,44 @@ namespace sam3_api
 				{
 					JObject jObject = JsonConvert.DeserializeObject<JObject>(m_apiResp.content);
 					m_ivas = JsonConvert.DeserializeObject<List<mod_fact_iva>>(jObject["fact_iva"].ToString(), clscom.ApiSettingNullable());
-					Mycls.toint(jObject["config"].First["BODEGA1"]);
-					int num = Mycls.toint(jObject["config"].First["BODEGA2"]);
-					int num2 = Mycls.toint(jObject["config"].First["BODEGA3"]);
-					int num3 = Mycls.toint(jObject["config"].First["BODEGA4"]);
-					int num4 = Mycls.toint(jObject["config"].First["BODEGA5"]);
-					string text = jObject["config"].First["NOMBRE1"].ToString();
-					string text2 = jObject["config"].First["NOMBRE2"].ToString();
-					string text3 = jObject["config"].First["NOMBRE3"].ToString();
-					string text4 = jObject["config"].First["NOMBRE4"].ToString();
-					string text5 = jObject["config"].First["NOMBRE5"].ToString();
+					int bodega2 = Mycls.toint(jObject["config"].First["BODEGA2"]);
+					int bodega3 = Mycls.toint(jObject["config"].First["BODEGA3"]);
+					int bodega4 = Mycls.toint(jObject["config"].First["BODEGA4"]);
+					int bodega5 = Mycls.toint(jObject["config"].First["BODEGA5"]);
+					string nombre1 = jObject["config"].First["NOMBRE1"].ToString();
+					string nombre2 = jObject["config"].First["NOMBRE2"].ToString();
+					string nombre3 = jObject["config"].First["NOMBRE3"].ToString();
+					string nombre4 = jObject["config"].First["NOMBRE4"].ToString();
+					string nombre5 = jObject["config"].First["NOMBRE5"].ToString();
 					m_ivaprim = Mycls.todec(jObject["config"].First["VALOR_IVA"]);
 					m_config_decprecio_mlist = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_MLIST"]);
 					m_config_decprecio_mant = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_MANT"]);
-					grid_lista.Cols["stock_cantidad1"].Caption = text;
-					grid_lista.Cols["stock_cantidad2"].Caption = text2;
-					grid_lista.Cols["stock_cantidad3"].Caption = text3;
-					grid_lista.Cols["stock_cantidad4"].Caption = text4;
-					grid_lista.Cols["stock_cantidad5"].Caption = text5;
-					grid_lista.Cols["stock_cantidad2"].Visible = num > 0;
-					grid_lista.Cols["stock_cantidad3"].Visible = num2 > 0;
-					grid_lista.Cols["stock_cantidad4"].Visible = num3 > 0;
-					grid_lista.Cols["stock_cantidad5"].Visible = num4 > 0;
-					label_bod1.Text = text;
-					label_bod2.Text = text2;
-					label_bod3.Text = text3;
-					label_bod4.Text = text4;
-					label_bod5.Text = text5;
-					label_bod2.Visible = num > 0;
-					label_bod3.Visible = num2 > 0;
-					label_bod4.Visible = num3 > 0;
-					label_bod5.Visible = num4 > 0;
-					txt_costobod2.Visible = num > 0;
-					txt_costobod3.Visible = num2 > 0;
-					txt_costobod4.Visible = num3 > 0;
-					txt_costobod5.Visible = num4 > 0;
-					txt_valorbod2.Visible = num > 0;
-					txt_valorbod3.Visible = num2 > 0;
-					txt_valorbod4.Visible = num3 > 0;
-					txt_valorbod5.Visible = num4 > 0;
+					grid_lista.Cols["stock_cantidad1"].Caption = nombre1;
+					grid_lista.Cols["stock_cantidad2"].Caption = nombre2;
+					grid_lista.Cols["stock_cantidad3"].Caption = nombre3;
+					grid_lista.Cols["stock_cantidad4"].Caption = nombre4;
+					grid_lista.Cols["stock_cantidad5"].Caption = nombre5;
+					grid_lista.Cols["stock_cantidad2"].Visible = bodega2 > 0;
+					grid_lista.Cols["stock_cantidad3"].Visible = bodega3 > 0;
+					grid_lista.Cols["stock_cantidad4"].Visible = bodega4 > 0;
+					grid_lista.Cols["stock_cantidad5"].Visible = bodega5 > 0;
+					label_bod1.Text = nombre1;
+					label_bod2.Text = nombre2;
+					label_bod3.Text = nombre3;
+					label_bod4.Text = nombre4;
+					label_bod5.Text = nombre5;
+					label_bod2.Visible = bodega2 > 0;
+					label_bod3.Visible = bodega3 > 0;
+					label_bod4.Visible = bodega4 > 0;
+					label_bod5.Visible = bodega5 > 0;
+					txt_costobod2.Visible = bodega2 > 0;
+					txt_costobod3.Visible = bodega3 > 0;
+					txt_costobod4.Visible = bodega4 > 0;
+					txt_costobod5.Visible = bodega5 > 0;
+					txt_valorbod2.Visible = bodega2 > 0;
+					txt_valorbod3.Visible = bodega3 > 0;
+					txt_valorbod4.Visible = bodega4 > 0;
+					txt_valorbod5.Visible = bodega5 > 0;
 					sam3_core.GridSeteaColumnas(grid_lista.Cols["art_descripcion"].Index, grid_lista);
 					m_tipoprecio = 1;
 					label_precio.Text = "Precio #" + m_tipoprecio + ":";
@@ -462,16 +461,16 @@ namespace sam3_api
 			// Skips the loop while the grid has no rows laid out.
 			if (grid_lista.TopRow >= 0 && grid_lista.BottomRow > 0)
 			{
-				int num = ((row == 0) ? grid_lista.TopRow : row);
-				int num2 = ((row == 0) ? grid_lista.BottomRow : row);
-				while (num <= num2)
+				int fila = ((row == 0) ? grid_lista.TopRow : row);
+				int ultimafila = ((row == 0) ? grid_lista.BottomRow : row);
+				while (fila <= ultimafila)
 				{
-					if (Mycls.todec(grid_lista[num, "tienedescuento"]) == 1m)
+					if (Mycls.todec(grid_lista[fila, "tienedescuento"]) == 1m)
 					{
-						grid_lista.SetCellStyle(num, "art_codigo", gridstyle_bold);
-						grid_lista.SetCellStyle(num, "art_descripcion", gridstyle_bold);
+						grid_lista.SetCellStyle(fila, "art_codigo", gridstyle_bold);
+						grid_lista.SetCellStyle(fila, "art_descripcion", gridstyle_bold);
 					}
-					num++;
+					fila++;
 				}
 			}
 		}
@@ -554,67 +553,67 @@ namespace sam3_api
 		private void SetValores(int row)
 		{
 			txt_desccomercial.Text = grid_lista[row, "art_descripcion"].ToString();
-			decimal num = Mycls.todec(grid_lista[row, "art_artxunid"]);
-			int num2 = Mycls.toint(grid_lista[row, "art_cobra_iva"]);
-			decimal num3 = Mycls.todec(grid_lista[row, "art_costo"]);
-			txt_peso.Value = num;
-			txt_costo.Value = num3;
-			txt_costokilo.Value = ((num > 0m) ? (num3 / num) : 0m);
-			txt_costobod1.Value = Mycls.todec(grid_lista[row, "stock_cantidad1"]) * num3;
-			txt_costobod2.Value = Mycls.todec(grid_lista[row, "stock_cantidad2"]) * num3;
-			txt_costobod3.Value = Mycls.todec(grid_lista[row, "stock_cantidad3"]) * num3;
-			txt_costobod4.Value = Mycls.todec(grid_lista[row, "stock_cantidad4"]) * num3;
-			txt_costobod5.Value = Mycls.todec(grid_lista[row, "stock_cantidad5"]) * num3;
-			txt_costototal.Value = Mycls.todec(grid_lista[row, "art_stock"]) * num3;
+			decimal peso = Mycls.todec(grid_lista[row, "art_artxunid"]);
+			int cobraiva = Mycls.toint(grid_lista[row, "art_cobra_iva"]);
+			decimal costo = Mycls.todec(grid_lista[row, "art_costo"]);
+			txt_peso.Value = peso;
+			txt_costo.Value = costo;
+			txt_costokilo.Value = ((peso > 0m) ? (costo / peso) : 0m);
+			txt_costobod1.Value = Mycls.todec(grid_lista[row, "stock_cantidad1"]) * costo;
+			txt_costobod2.Value = Mycls.todec(grid_lista[row, "stock_cantidad2"]) * costo;
+			txt_costobod3.Value = Mycls.todec(grid_lista[row, "stock_cantidad3"]) * costo;
+			txt_costobod4.Value = Mycls.todec(grid_lista[row, "stock_cantidad4"]) * costo;
+			txt_costobod5.Value = Mycls.todec(grid_lista[row, "stock_cantidad5"]) * costo;
+			txt_costototal.Value = Mycls.todec(grid_lista[row, "art_stock"]) * costo;
 			// A price type outside 1 to 4 leaves the price at 0, so every value and the margin
 			// show 0.
-			decimal num4 = 0m;
+			decimal precio = 0m;
 			if (m_tipoprecio == 1)
 			{
-				num4 = Mycls.todec(grid_lista[row, "art_precio1"]);
+				precio = Mycls.todec(grid_lista[row, "art_precio1"]);
 			}
 			if (m_tipoprecio == 2)
 			{
-				num4 = Mycls.todec(grid_lista[row, "art_precio2"]);
+				precio = Mycls.todec(grid_lista[row, "art_precio2"]);
 			}
 			if (m_tipoprecio == 3)
 			{
-				num4 = Mycls.todec(grid_lista[row, "art_precio3"]);
+				precio = Mycls.todec(grid_lista[row, "art_precio3"]);
 			}
 			if (m_tipoprecio == 4)
 			{
-				num4 = Mycls.todec(grid_lista[row, "art_precio4"]);
+				precio = Mycls.todec(grid_lista[row, "art_precio4"]);
 			}
-			txt_precio.Value = num4;
-			txt_valorkilo.Value = ((num > 0m) ? (num4 / num) : 0m);
-			txt_valorbod1.Value = Mycls.todec(grid_lista[row, "stock_cantidad1"]) * num4;
-			txt_valorbod2.Value = Mycls.todec(grid_lista[row, "stock_cantidad2"]) * num4;
-			txt_valorbod3.Value = Mycls.todec(grid_lista[row, "stock_cantidad3"]) * num4;
-			txt_valorbod4.Value = Mycls.todec(grid_lista[row, "stock_cantidad4"]) * num4;
-			txt_valorbod5.Value = Mycls.todec(grid_lista[row, "stock_cantidad5"]) * num4;
-			txt_valortotal.Value = Mycls.todec(grid_lista[row, "art_stock"]) * num4;
+			txt_precio.Value = precio;
+			txt_valorkilo.Value = ((peso > 0m) ? (precio / peso) : 0m);
+			txt_valorbod1.Value = Mycls.todec(grid_lista[row, "stock_cantidad1"]) * precio;
+			txt_valorbod2.Value = Mycls.todec(grid_lista[row, "stock_cantidad2"]) * precio;
+			txt_valorbod3.Value = Mycls.todec(grid_lista[row, "stock_cantidad3"]) * precio;
+			txt_valorbod4.Value = Mycls.todec(grid_lista[row, "stock_cantidad4"]) * precio;
+			txt_valorbod5.Value = Mycls.todec(grid_lista[row, "stock_cantidad5"]) * precio;
+			txt_valortotal.Value = Mycls.todec(grid_lista[row, "art_stock"]) * precio;
 			// The tax flag picks the rate. 1 uses the primary rate from the init config, above 1
 			// is a tax code looked up through BuscarIVA, and 0 or less means the price carries no
 			// tax. With a price of 112 and a rate of 12, the untaxed price is 112 / 1.12 = 100.
-			decimal num5 = 0m;
-			if (num2 == 1)
+			decimal preciosiniva = 0m;
+			if (cobraiva == 1)
 			{
-				num5 = num4 / (1m + m_ivaprim / 100m);
+				preciosiniva = precio / (1m + m_ivaprim / 100m);
 			}
-			else if (num2 > 1)
+			else if (cobraiva > 1)
 			{
-				decimal d = BuscarIVA(num2);
-				num5 = num4 / (1m + d / 100m);
+				decimal ivaprc = BuscarIVA(cobraiva);
+				preciosiniva = precio / (1m + ivaprc / 100m);
 			}
 			else
 			{
-				num5 = num4;
+				preciosiniva = precio;
 			}
-			txt_preciosiniva.Value = num5;
+			txt_preciosiniva.Value = preciosiniva;
 			// Margin is taken on the untaxed price, not on cost. With an untaxed price of 100 and
 			// a cost of 80 it shows (100 - 80) / 100 * 100 = 20. A zero or negative untaxed price
 			// shows 0, which avoids dividing by zero.
-			txt_prcutil.Value = ((num5 > 0m) ? ((num5 - num3) / num5 * 100m) : 0m);
+			txt_prcutil.Value = ((preciosiniva > 0m) ? ((preciosiniva - costo) / preciosiniva * 100m) : 0m);
 		}
 
 		private void cmd_precios_Click(object sender, EventArgs e)

@@ -109,9 +109,9 @@ namespace sam3_api
 			// Column 1 marks preview as "V" and installed printers as "G". The print step sends
 			// column 0, the visible name.
 			combo_impresora.AddItem("[VISTA PRELIMINAR]" + ";" + "V");
-			foreach (string text in PrinterSettings.InstalledPrinters)
+			foreach (string impresora in PrinterSettings.InstalledPrinters)
 			{
-				combo_impresora.AddItem(text + ";" + "G");
+				combo_impresora.AddItem(impresora + ";" + "G");
 			}
 			combo_impresora.Splits[0].DisplayColumns[0].Width = 250;
 			combo_impresora.Splits[0].DisplayColumns[1].Visible = false;
@@ -136,17 +136,16 @@ namespace sam3_api
 				// Column 1 holds the hidden range code ("LINEA" or "DESCRIPCION"). It drives both
 				// the query and which "desde"/"hasta" parameters are sent.
 				string reporte = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
-				int num = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
+				int bodega = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
 				string t = "rango=" + reporte;
 				t = t + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
 				t = t + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 				// Cost printing is on, zero-stock items are excluded and no row limit is set for
 				// this report.
-				t = t + "&bod=" + num.ToString() + "&impcosto=1&liststockcero=0&limite=0";
+				t = t + "&bod=" + bodega.ToString() + "&impcosto=1&liststockcero=0&limite=0";
 				clscom.Report_Init("srv_inv", "inv_reps_listadoexistencia", t, "inv_articulos", "", "", "");
 				clscom.Report_Addparam("rango", reporte);
-				bool flag = reporte == "LINEA";
-				if (flag)
+				if (reporte == "LINEA")
 				{
 					// The format pads positive lines to four digits and prints zero as a blank.
 					// Example: 7 gives "0007 NAME", 0 gives "  NAME".
@@ -155,8 +154,7 @@ namespace sam3_api
 				}
 				else
 				{
-					bool flag2 = reporte == "DESCRIPCION";
-					if (flag2)
+					if (reporte == "DESCRIPCION")
 					{
 						clscom.Report_Addparam("desde", txt_rango1_desc.Text);
 						clscom.Report_Addparam("hasta", txt_rango2_desc.Text);
@@ -164,8 +162,7 @@ namespace sam3_api
 				}
 				// The warehouse caption is added only when a specific warehouse is chosen, not for
 				// the "all" row.
-				bool flag3 = num > 0;
-				if (flag3)
+				if (bodega > 0)
 				{
 					clscom.Report_Addparam("bodega", combo_bodega.Text);
 				}
@@ -193,14 +190,12 @@ namespace sam3_api
 
 		private void combo_reporte_RowChange(object sender, EventArgs e)
 		{
-			string text = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
+			string rango = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
 			// Inputs are reset only when the range type actually changes. lastrango starts as "",
 			// so the first RowChange always sets up the fields.
-			bool flag = lastrango != text;
-			if (flag)
+			if (lastrango != rango)
 			{
-				bool flag2 = text == "LINEA";
-				if (flag2)
+				if (rango == "LINEA")
 				{
 					txt_rango1.Enabled = true;
 					txt_rango2.Enabled = true;
@@ -209,8 +204,7 @@ namespace sam3_api
 				}
 				else
 				{
-					bool flag3 = text == "DESCRIPCION";
-					if (flag3)
+					if (rango == "DESCRIPCION")
 					{
 						txt_rango1.Enabled = false;
 						txt_rango2.Enabled = false;
@@ -223,20 +217,18 @@ namespace sam3_api
 				txt_rango2.Value = 0;
 				txt_rango1_desc.Text = "";
 				txt_rango2_desc.Text = "";
-				lastrango = text;
+				lastrango = rango;
 			}
 		}
 
 		private void txt_rango1_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango1.Enabled;
-			if (flag)
+			if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango1.Enabled)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				mod_inv_lineas_mini modInvLineasMini = clscom.Lista_Lineas();
-				bool flag2 = modInvLineasMini.encontrado == 1;
-				if (flag2)
+				if (modInvLineasMini.encontrado == 1)
 				{
 					txt_rango1.Value = modInvLineasMini.linea_num;
 					txt_rango1_desc.Text = modInvLineasMini.linea_nombre;
@@ -261,8 +253,7 @@ namespace sam3_api
 		{
 			// The search runs only when the number differs from the last resolved one. This keeps
 			// repeated focus changes from querying again.
-			bool flag = lastrango1 != Mycls.toint(txt_rango1.Value);
-			if (flag)
+			if (lastrango1 != Mycls.toint(txt_rango1.Value))
 			{
 				mod_inv_lineas_mini modInvLineasMini = await clscom.Search_Linea(txt_rango1.Value, false);
 				// The control is rewritten with the line the search returned, so lastrango1 always
@@ -281,14 +272,12 @@ namespace sam3_api
 
 		private void txt_rango2_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango1.Enabled;
-			if (flag)
+			if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango1.Enabled)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				mod_inv_lineas_mini modInvLineasMini = clscom.Lista_Lineas();
-				bool flag2 = modInvLineasMini.encontrado == 1;
-				if (flag2)
+				if (modInvLineasMini.encontrado == 1)
 				{
 					txt_rango2.Value = modInvLineasMini.linea_num;
 					txt_rango2_desc.Text = modInvLineasMini.linea_nombre;
@@ -305,8 +294,7 @@ namespace sam3_api
 		private async void txt_rango2_Validating(object sender, CancelEventArgs e)
 		{
 			// The same guard as the start field applies: an unchanged number triggers no search.
-			bool flag = lastrango2 != Mycls.toint(txt_rango2.Value);
-			if (flag)
+			if (lastrango2 != Mycls.toint(txt_rango2.Value))
 			{
 				mod_inv_lineas_mini modInvLineasMini = await clscom.Search_Linea(txt_rango2.Value, false);
 				txt_rango2.Value = modInvLineasMini.linea_num;
@@ -317,14 +305,12 @@ namespace sam3_api
 
 		private void txt_rango1_desc_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango1_desc.Enabled;
-			if (flag)
+			if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango1_desc.Enabled)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				mod_inv_articulos_mini modInvArticulosMini = clscom.Lista_ArticulosStock(0, "");
-				bool flag2 = modInvArticulosMini.encontrado == 1;
-				if (flag2)
+				if (modInvArticulosMini.encontrado == 1)
 				{
 					txt_rango1_desc.Text = modInvArticulosMini.art_descripcion;
 					System.Windows.Forms.SendKeys.Send("{TAB}");
@@ -338,14 +324,12 @@ namespace sam3_api
 
 		private void txt_rango2_desc_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango2_desc.Enabled;
-			if (flag)
+			if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_rango2_desc.Enabled)
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
 				mod_inv_articulos_mini modInvArticulosMini = clscom.Lista_ArticulosStock(0, "");
-				bool flag2 = modInvArticulosMini.encontrado == 1;
-				if (flag2)
+				if (modInvArticulosMini.encontrado == 1)
 				{
 					txt_rango2_desc.Text = modInvArticulosMini.art_descripcion;
 					System.Windows.Forms.SendKeys.Send("{TAB}");

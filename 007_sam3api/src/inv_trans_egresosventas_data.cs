@@ -301,8 +301,8 @@ namespace sam3_api
 				{
 					Newtonsoft.Json.Linq.JObject jObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(mod_apiresp.content);
 					SamServer.mod_inv_trnhead mod_inv_trnhead = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_trnhead>(jObject["inv_trnhead"].First.ToString(), this.clscom.ApiSettingNullable());
-					var list = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trndet>>(jObject["inv_trndet"].ToString(), this.clscom.ApiSettingNullable());
-					var list2 = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trnd_series>>(jObject["inv_trnd_series"].ToString(), this.clscom.ApiSettingNullable());
+					var detalle = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trndet>>(jObject["inv_trndet"].ToString(), this.clscom.ApiSettingNullable());
+					var series = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trnd_series>>(jObject["inv_trnd_series"].ToString(), this.clscom.ApiSettingNullable());
 					this.m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
 					this.m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
 					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
@@ -321,7 +321,7 @@ namespace sam3_api
 						this.txt_cliente.Value = mod_inv_trnhead.htrn_cli_prov;
 						this.txt_cliente_nombre.Text = mod_inv_trnhead.htrn_clprv_nombre;
 						this.txt_observacion.Text = mod_inv_trnhead.htrn_concepto;
-						foreach (SamServer.mod_inv_trndet item in list)
+						foreach (SamServer.mod_inv_trndet item in detalle)
 						{
 							this.grid_detalle.AddItem(item.dtrn_articulo);
 							this.grid_detalle[this.grid_detalle.Rows.Count - 1, "descripcion"] = item.art_descripcion;
@@ -343,50 +343,50 @@ namespace sam3_api
 								this.last_lineaid = item.dtrn_linea;
 							}
 						}
-						// num2 is the line id of the group being filled and num3 counts its rows.
+						// lineaid is the line id of the group being filled and filas counts its rows.
 						// The loop assumes series rows arrive grouped by line id.
-						int num2 = 0;
-						int num3 = 0;
+						int lineaid = 0;
+						int filas = 0;
 						global::System.Data.DataTable dataTable = this.CreateSeriesDT();
-						foreach (SamServer.mod_inv_trnd_series item2 in list2)
+						foreach (SamServer.mod_inv_trnd_series serie in series)
 						{
 							// A new line id closes the previous group. It is stored as a copy
 							// because the same table is cleared and reused for the next group.
-							if (item2.dtrnser_linea != num2)
+							if (serie.dtrnser_linea != lineaid)
 							{
-								if (num2 > 0)
+								if (lineaid > 0)
 								{
-									this.m_series.Add(num2, dataTable.Copy());
+									this.m_series.Add(lineaid, dataTable.Copy());
 								}
-								num2 = item2.dtrnser_linea;
-								num3 = 0;
+								lineaid = serie.dtrnser_linea;
+								filas = 0;
 								dataTable.Clear();
 							}
 							DataRow dataRow = dataTable.NewRow();
-							dataRow["articulo"] = item2.dtrnser_articulo;
-							dataRow["id"] = item2.dtrnser_id;
-							dataRow["id2"] = item2.dtrnser_id2;
-							if (Mycls.isdatevalid(item2.dtrnser_fechaelab))
+							dataRow["articulo"] = serie.dtrnser_articulo;
+							dataRow["id"] = serie.dtrnser_id;
+							dataRow["id2"] = serie.dtrnser_id2;
+							if (Mycls.isdatevalid(serie.dtrnser_fechaelab))
 							{
-								dataRow["felaboracion"] = item2.dtrnser_fechaelab;
+								dataRow["felaboracion"] = serie.dtrnser_fechaelab;
 							}
-							if (Mycls.isdatevalid(item2.dtrnser_fechaexp))
+							if (Mycls.isdatevalid(serie.dtrnser_fechaexp))
 							{
-								dataRow["fexpiracion"] = item2.dtrnser_fechaexp;
+								dataRow["fexpiracion"] = serie.dtrnser_fechaexp;
 							}
 							// Saved series are loaded with stock 0 and a quantity equal to the
 							// amount that was taken out.
 							dataRow["stock"] = 0;
-							dataRow["cantidad"] = item2.dtrnser_stock;
+							dataRow["cantidad"] = serie.dtrnser_stock;
 							dataRow["valido"] = 1;
 							dataTable.Rows.Add(dataRow);
-							num3++;
+							filas++;
 						}
 						// Store the last group, which no later line id change closes. Nothing is
 						// stored when there were no series rows.
-						if (num3 > 0 && num2 > 0)
+						if (filas > 0 && lineaid > 0)
 						{
-							this.m_series.Add(num2, dataTable.Copy());
+							this.m_series.Add(lineaid, dataTable.Copy());
 						}
 						dataTable.Dispose();
 					}

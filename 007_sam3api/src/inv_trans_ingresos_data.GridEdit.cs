@@ -405,11 +405,11 @@ public partial class inv_trans_ingresos_data : Form
 		int dest_col = 0;
 		if (col < grid_detalle.Cols.Count - 1)
 		{
-			int num = col;
-			int num2 = grid_detalle.Cols.Count - 1;
+			int primeracol = col;
+			int ultimacol = grid_detalle.Cols.Count - 1;
 			// The scan starts at col itself, so the current column counts as a candidate. Column 0
 			// can never be chosen, because 0 means "none found".
-			for (int x = num; x <= num2; x++)
+			for (int x = primeracol; x <= ultimacol; x++)
 			{
 				if (GridIsColSelectable(row, x))
 				{

@@ -88,8 +88,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				clscom.msgerror_ex(ex2);
+				clscom.msgerror_ex(ex);
 			}
             loadcircle.Stop();
 			GridLista_Cargar(recordarrow: false);
@@ -278,8 +277,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				clscom.msgerror_ex(ex2);
+				clscom.msgerror_ex(ex);
 			}
             loadcircle.Stop();
 		}
@@ -313,8 +311,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				clscom.msgerror_ex(ex2);
+				clscom.msgerror_ex(ex);
 			}
 		}
 
@@ -470,8 +467,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				clscom.msgerror_ex(ex2);
+				clscom.msgerror_ex(ex);
 			}
             loadcircle.Stop();
 		}
@@ -579,8 +575,7 @@ namespace sam3_api
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				clscom.msgerror_ex(ex2);
+				clscom.msgerror_ex(ex);
 			}
 			loadcircle.Stop();
 			if (!generado)
