@@ -232,7 +232,7 @@ namespace sam3_api
                 }
                 else
                 {
-                    int value = Mycls.toint((object)combo_sucursal.Columns[2].CellValue(combo_sucursal.SelectedIndex));
+                    int value = Mycls.toint(combo_sucursal.Columns[2].CellValue(combo_sucursal.SelectedIndex));
                     combo_bodega.SelectedIndex = combo_bodega.FindStringExact(value.ToString("0"), 0, 1);
                 }
                 m_config_decprecio = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_TRN"]);

@@ -1154,7 +1154,7 @@ namespace sam3_api
             {
                 if (!Mycls.isstrnullempty(grid_detalle[i, "producto"]))
                 {
-                    dt.Rows.Add((object)grid_detalle[i, "producto"].ToString().Trim(), i);
+                    dt.Rows.Add(grid_detalle[i, "producto"].ToString().Trim(), i);
                 }
             }
             dt.DefaultView.Sort = "articulo ASC";
