@@ -918,7 +918,7 @@ namespace sam3_api
                 grp.cxc_clientes.cliente_observacion = this.cliente_observacion;
                 // esnuevo tells the server whether to insert (1) or update (0), based on which
                 // Transacc_ method opened the form.
-                var ret_save = await clscom.Api_Post((object)grp, "srv_cxc", "cxc_mant_clientes_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
+                var ret_save = await clscom.Api_Post(grp, "srv_cxc", "cxc_mant_clientes_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true);
                 if (ret_save.valido == true)
                 {
                     if (m_estado == e_estado.e_estado_crear)

@@ -88,7 +88,7 @@ namespace sam3_api
                 JObject result = JsonConvert.DeserializeObject<JObject>(apiRes.content);
                 // dt_sucursales is filled only when the init call succeeds. If it fails, the
                 // branch lookups below get a null table.
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(((object)result["mant_sucursales"]).ToString());
+                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(result["mant_sucursales"].ToString());
                 // Printers are loaded only on a successful init. Otherwise combo_impresora stays
                 // empty, SelectedIndex can be -1, and printing falls into the catch.
                 clscom.App_CargarImpresoras(combo_impresora);

@@ -81,7 +81,7 @@ namespace sam3_api
                 JObject valoresrecibidos = JsonConvert.DeserializeObject<JObject>(resultado.content);
                 // The branch table comes only from this init response; when the call is not valid
                 // it stays null, and the printer combo is not filled either.
-                dt_sucursales = JsonConvert.DeserializeObject<System.Data.DataTable>(((object)valoresrecibidos["mant_sucursales"]).ToString());
+                dt_sucursales = JsonConvert.DeserializeObject<System.Data.DataTable>(valoresrecibidos["mant_sucursales"].ToString());
 
                 // Mantenimientos
                 clscom.App_CargarImpresoras(combo_impresora);

@@ -83,7 +83,7 @@ namespace sam3_api
 
                 // Branches are kept in memory for both the F5 list and the typed-number lookup;
                 // this stays null if the init call fails.
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(((object)registro["mant_sucursales"]).ToString());
+                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(registro["mant_sucursales"].ToString());
 
                 //cargar combo impresoras
                 clscom.App_CargarImpresoras(combo_impresora);

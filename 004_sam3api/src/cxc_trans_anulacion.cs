@@ -211,7 +211,7 @@ namespace sam3_api
             this.txt_total.TabStop = false;
             this.txt_total.Tag = null;
             this.txt_total.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_total.Value = ((object)(0m));
+            this.txt_total.Value = 0m;
             this.txt_total.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_total.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_total.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
@@ -248,7 +248,7 @@ namespace sam3_api
             this.txt_trans_numero.TabStop = false;
             this.txt_trans_numero.Tag = null;
             this.txt_trans_numero.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_trans_numero.Value = ((object)(0m));
+            this.txt_trans_numero.Value = 0m;
             this.txt_trans_numero.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_trans_numero.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_trans_numero.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);
@@ -310,7 +310,7 @@ namespace sam3_api
             this.txt_trans_sucursal.TabStop = false;
             this.txt_trans_sucursal.Tag = null;
             this.txt_trans_sucursal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_trans_sucursal.Value = ((object)(0m));
+            this.txt_trans_sucursal.Value = 0m;
             this.txt_trans_sucursal.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_trans_sucursal.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_trans_sucursal.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EventoSimple_KeyDown);

@@ -196,7 +196,7 @@ namespace sam3_api
 				txt_tiponota.Tag = "OTR";
 				txt_tiponota.Text = "OTR";
 
-				mod_cxc_tiponotas ws = clscom.Search_CxCTipoNotaDT(dt_tiponotas, (object)txt_tipotrans.Text, (object)txt_tiponota.Text);
+				mod_cxc_tiponotas ws = clscom.Search_CxCTipoNotaDT(dt_tiponotas, txt_tipotrans.Text, txt_tiponota.Text);
 
 				if (ws.encontrado == 1) {
 					txt_tiponota_desc.Text = ws.cxctnot_descripcion;
@@ -261,7 +261,7 @@ namespace sam3_api
 					txt_tiponota.Tag = tran.not_tip_crdb;
 					txt_tiponota.Text = tran.not_tip_crdb;
 
-					mod_cxc_tiponotas ws = clscom.Search_CxCTipoNotaDT(dt_tiponotas, (object)txt_tipotrans.Text, (object)txt_tiponota.Text);
+					mod_cxc_tiponotas ws = clscom.Search_CxCTipoNotaDT(dt_tiponotas, txt_tipotrans.Text, txt_tiponota.Text);
 					if (ws.encontrado == 1) {
 						txt_tiponota_desc.Text = ws.cxctnot_descripcion;
 						m_cuenta = ws.cxctnot_cta.Trim();
@@ -735,7 +735,7 @@ namespace sam3_api
 			} else if (e.Col == grid_pagos.Cols["anexo"].Index) {
 				txt_tiponota.Enabled = false;
 				txt_sucursal.Enabled = false;
-				mod_cont_centcostos ws = clscom.Search_ContCentrosDT(dt_centros, (object)grid_pagos[e.Row, "anexo"], true);
+				mod_cont_centcostos ws = clscom.Search_ContCentrosDT(dt_centros, grid_pagos[e.Row, "anexo"], true);
 				if (ws.encontrado == 1) {
 					GridPagos_SelectNextCol(e.Col);
 				} else {
@@ -1158,7 +1158,7 @@ namespace sam3_api
 			// Tag holds the last accepted note type. An invalid code restores it, and a valid one
 			// reloads its description and default account and pushes them onto all lines.
 			if (txt_tiponota.Tag.ToString() != txt_tiponota.Text) {
-				mod_cxc_tiponotas ws = clscom.Search_CxCTipoNotaDT(dt_tiponotas, (object)txt_tipotrans.Text, (object)txt_tiponota.Text);
+				mod_cxc_tiponotas ws = clscom.Search_CxCTipoNotaDT(dt_tiponotas, txt_tipotrans.Text, txt_tiponota.Text);
 				if (ws.encontrado == 1) {
 					txt_tiponota.Tag = ws.cxctnot_abreviacion;
 					txt_tiponota_desc.Text = ws.cxctnot_descripcion;
