@@ -325,7 +325,7 @@ namespace sam3_api
                     int c_partconc = frm.m_partconc;
                     // The closing date is read from the locked control, so the report matches the
                     // loaded reconciliation.
-                    DateTime c_cierre = Mycls.todate((object)txt_fechaconc.Value);
+                    DateTime c_cierre = Mycls.todate(txt_fechaconc.Value);
 
                     string formulario = "cuenta=" + txt_banco.Text + "&cierre=" + c_cierre.ToString("yyyy-MM-dd") + "&partconc=" + c_partconc.ToString();
                     clscom.Report_Init("srv_ban", "ban_proc_conciliacion_print", formulario, "ban_conciliaciones", "ban_conciliacionesd", "");

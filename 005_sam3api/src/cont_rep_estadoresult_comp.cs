@@ -38,8 +38,8 @@ namespace sam3_api
             this.clscom.App_CargarImpresoras(this.combo_impresora);
             // Defaults compare last year against this year, both on last month, e.g. in March
             // 2024: 2023 vs 2024, month 2.
-            this.txt_anio1.Value = (object)DateTime.Now.AddYears(-1).Year;
-            this.txt_anio2.Value = (object)DateTime.Now.Year;
+            this.txt_anio1.Value = DateTime.Now.AddYears(-1).Year;
+            this.txt_anio2.Value = DateTime.Now.Year;
             // FindStringExact searches column 1 for the month number, so the month key column must
             // hold plain numbers.
             this.combo_mes1.SelectedIndex = this.combo_mes1.FindStringExact(DateTime.Now.AddMonths(-1).Month.ToString(), 0, 1);
@@ -339,7 +339,7 @@ namespace sam3_api
             this.txt_anio1.TabIndex = 1;
             this.txt_anio1.Tag = (object)null;
             this.txt_anio1.TextAlign = HorizontalAlignment.Right;
-            this.txt_anio1.Value = (object)new Decimal(new int[4]);
+            this.txt_anio1.Value = new Decimal(new int[4]);
             this.txt_anio1.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_anio1.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_anio1.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -451,7 +451,7 @@ namespace sam3_api
             this.txt_anio2.TabIndex = 3;
             this.txt_anio2.Tag = (object)null;
             this.txt_anio2.TextAlign = HorizontalAlignment.Right;
-            this.txt_anio2.Value = (object)new Decimal(new int[4]);
+            this.txt_anio2.Value = new Decimal(new int[4]);
             this.txt_anio2.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_anio2.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_anio2.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);

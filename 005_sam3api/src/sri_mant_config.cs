@@ -174,7 +174,7 @@ namespace sam3_api
                     };
                     // When the server rejects the save the dialog stays open with the user's input
                     // and the edited flag unchanged.
-                    if (!(await clscom.Api_Post((object)p, "srv_sri", "sri_mant_configsave")).valido)
+                    if (!(await clscom.Api_Post(p, "srv_sri", "sri_mant_configsave")).valido)
                         return;
                     // Cleared before Close so FormClosing does not ask about losing changes that
                     // were just saved.

@@ -245,7 +245,7 @@ namespace sam3_api
                 // base of 100.00 and m_iva of 12, the expected amount is 12.00, so any IVA from
                 // 11.70 to 12.30 passes. The tolerance absorbs rounding differences between the
                 // supplier's document and this calculation.
-                if ((Mycls.todec(this.txt_montoiva.Value) < (Mycls.round((object)(Mycls.todec(this.txt_baseimpgrav.Value) * (this.m_iva / 100M)), 2) - Mycls.todec(0.30M))) | (Mycls.todec(this.txt_montoiva.Value) > (Mycls.round((object)(Mycls.todec(this.txt_baseimpgrav.Value) * (this.m_iva / 100M)), 2) + Mycls.todec(0.30M))))
+                if ((Mycls.todec(this.txt_montoiva.Value) < (Mycls.round(Mycls.todec(this.txt_baseimpgrav.Value) * (this.m_iva / 100M), 2) - Mycls.todec(0.30M))) | (Mycls.todec(this.txt_montoiva.Value) > (Mycls.round(Mycls.todec(this.txt_baseimpgrav.Value) * (this.m_iva / 100M), 2) + Mycls.todec(0.30M))))
                 {
                     this.txt_montoiva.BackColor = System.Drawing.Color.FromArgb(0xff, 0xdf, 0xdf);
                     verificaciones = verificaciones + "El monto de IVA no está dentro del rango permitido." + Environment.NewLine;
@@ -300,7 +300,7 @@ namespace sam3_api
                 // down), the bases in the withholding grid must add up, to the cent, to the three
                 // base fields. The message prints both sums so the user can see how large the gap
                 // is.
-                if ((((tipodoc != 4) & (tipodoc != 5) & (tipodoc != 47)) & (tipodoc != 48)) && Mycls.round((object)baseimponibreair, 2) != Mycls.round((object)(Mycls.todec(this.txt_baseimp.Value) + Mycls.todec(this.txt_baseimpgrav.Value) + Mycls.todec(this.txt_baseimpnograv.Value)), 2))
+                if ((((tipodoc != 4) & (tipodoc != 5) & (tipodoc != 47)) & (tipodoc != 48)) && Mycls.round(baseimponibreair, 2) != Mycls.round(Mycls.todec(this.txt_baseimp.Value) + Mycls.todec(this.txt_baseimpgrav.Value) + Mycls.todec(this.txt_baseimpnograv.Value), 2))
                 {
                     verificaciones = verificaciones + "\r\n" + "Base de retenciones no es igual a la suma de las bases imponibles." + "\r\n" + "Base retencion: " + baseimponibreair.ToString() + "\r\n" + "Base sumada: " + (Mycls.todec(this.txt_baseimp.Value) + Mycls.todec(this.txt_baseimpgrav.Value) + Mycls.todec(this.txt_baseimpnograv.Value)).ToString() + "\r\n";
                     if (!campo_error)
@@ -387,7 +387,7 @@ namespace sam3_api
                 // 1000.40 rounds to 1000 and needs no payment form, while 1000.60 rounds to 1001
                 // and does. Choosing either payment combo is enough, because the check only fails
                 // when both resolve to code 0. NC/ND types are exempt.
-                if ((((((tipodoc != 4) & (tipodoc != 5) & (tipodoc != 47)) & (tipodoc != 48)) && Mycls.round((object)(((Mycls.todec(this.txt_baseimp.Value) + Mycls.todec(this.txt_baseimpnograv.Value)) + Mycls.todec(this.txt_baseimpgrav.Value)) + Mycls.todec(this.txt_montoice.Value) + Mycls.todec(this.txt_montoiva.Value)), 0) > 1000M) && (Mycls.toint(this.combo_fpago1.Columns[1].CellValue(this.combo_fpago1.SelectedIndex)) == 0)) && (Mycls.toint(this.combo_fpago2.Columns[1].CellValue(this.combo_fpago2.SelectedIndex)) == 0))
+                if ((((((tipodoc != 4) & (tipodoc != 5) & (tipodoc != 47)) & (tipodoc != 48)) && Mycls.round(((Mycls.todec(this.txt_baseimp.Value) + Mycls.todec(this.txt_baseimpnograv.Value)) + Mycls.todec(this.txt_baseimpgrav.Value)) + Mycls.todec(this.txt_montoice.Value) + Mycls.todec(this.txt_montoiva.Value), 0) > 1000M) && (Mycls.toint(this.combo_fpago1.Columns[1].CellValue(this.combo_fpago1.SelectedIndex)) == 0)) && (Mycls.toint(this.combo_fpago2.Columns[1].CellValue(this.combo_fpago2.SelectedIndex)) == 0))
                 {
                     verificaciones = verificaciones + "El monto total sobrepasa los $1,000.00, debe especificar una forma de pago." + Environment.NewLine;
                     if (!campo_error)

@@ -348,18 +348,18 @@ namespace sam3_api
                         this.combo_relacionado.SelectedIndex = 1;
                     else
                         this.combo_relacionado.SelectedIndex = 0;
-                    this.txt_cantidad.Value = (object)modSriVentas.ven_numerocomprobantes;
-                    this.txt_baseimpnoobjiva.Value = (object)modSriVentas.ven_basenograiva;
-                    this.txt_baseimpcero.Value = (object)modSriVentas.ven_baseimponible;
-                    this.txt_baseimpmayorcero.Value = (object)modSriVentas.ven_baseimpgrav;
+                    this.txt_cantidad.Value = modSriVentas.ven_numerocomprobantes;
+                    this.txt_baseimpnoobjiva.Value = modSriVentas.ven_basenograiva;
+                    this.txt_baseimpcero.Value = modSriVentas.ven_baseimponible;
+                    this.txt_baseimpmayorcero.Value = modSriVentas.ven_baseimpgrav;
                     // The stored IVA amount is shown as saved, not recomputed. ValidateIVA only
                     // colours it against the current rate.
-                    this.txt_montoiva.Value = (object)modSriVentas.ven_montoiva;
+                    this.txt_montoiva.Value = modSriVentas.ven_montoiva;
                     this.ValidateIVA();
-                    this.txt_montoice.Value = (object)modSriVentas.ven_montoice;
-                    this.txt_retiva.Value = (object)modSriVentas.ven_valorretiva;
-                    this.txt_retfuente.Value = (object)modSriVentas.ven_valorretrenta;
-                    this.txt_compivamedele.Value = (object)modSriVentas.ven_compivamedel;
+                    this.txt_montoice.Value = modSriVentas.ven_montoice;
+                    this.txt_retiva.Value = modSriVentas.ven_valorretiva;
+                    this.txt_retfuente.Value = modSriVentas.ven_valorretrenta;
+                    this.txt_compivamedele.Value = modSriVentas.ven_compivamedel;
                     this.combo_fpago1.SelectedIndex = this.combo_fpago1.FindStringExact(modSriVentas.ven_formapago1.ToString(), 0, 1);
                     this.combo_fpago2.SelectedIndex = this.combo_fpago2.FindStringExact(modSriVentas.ven_formapago2.ToString(), 0, 1);
                     this.combo_fpago3.SelectedIndex = this.combo_fpago3.FindStringExact(modSriVentas.ven_formapago3.ToString(), 0, 1);
@@ -439,13 +439,13 @@ namespace sam3_api
                         this.combo_comprobante.Focus();
                         return;
                     }
-                    if (Mycls.toint((object)this.txt_cantidad.Value) < 0)
+                    if (Mycls.toint(this.txt_cantidad.Value) < 0)
                     {
                         this.clscom.msgerror("Ingrese una cantidad de documentos válidos.", "");
                         this.txt_cantidad.Focus();
                         return;
                     }
-                    if (Mycls.todec((object)this.txt_baseimpcero.Value) < 0M || Mycls.todec((object)this.txt_baseimpnoobjiva.Value) < 0M || Mycls.todec((object)this.txt_baseimpmayorcero.Value) < 0M)
+                    if (Mycls.todec(this.txt_baseimpcero.Value) < 0M || Mycls.todec(this.txt_baseimpnoobjiva.Value) < 0M || Mycls.todec(this.txt_baseimpmayorcero.Value) < 0M)
                     {
                         this.clscom.msgerror("Ingrese un valor correcto.", "");
                         this.txt_baseimpcero.Focus();
@@ -473,16 +473,16 @@ namespace sam3_api
                             ven_parterel = this.combo_relacionado.Text == "SI" ? "S" : "N",
                             ven_tipocomprobante = tipocomprobante,
                             ven_tipoem = this.combo_tipoemision.Columns[1].CellValue(this.combo_tipoemision.SelectedIndex).ToString(),
-                            ven_numerocomprobantes = (long)Mycls.toint((object)this.txt_cantidad.Value),
-                            ven_basenograiva = Mycls.todec((object)this.txt_baseimpnoobjiva.Value),
-                            ven_baseimponible = Mycls.todec((object)this.txt_baseimpcero.Value),
-                            ven_baseimpgrav = Mycls.todec((object)this.txt_baseimpmayorcero.Value),
-                            ven_montoiva = Mycls.todec((object)this.txt_montoiva.Value),
-                            ven_montoice = Mycls.todec((object)this.txt_montoice.Value),
-                            ven_valorretiva = Mycls.todec((object)this.txt_retiva.Value),
-                            ven_valorretrenta = Mycls.todec((object)this.txt_retfuente.Value),
+                            ven_numerocomprobantes = (long)Mycls.toint(this.txt_cantidad.Value),
+                            ven_basenograiva = Mycls.todec(this.txt_baseimpnoobjiva.Value),
+                            ven_baseimponible = Mycls.todec(this.txt_baseimpcero.Value),
+                            ven_baseimpgrav = Mycls.todec(this.txt_baseimpmayorcero.Value),
+                            ven_montoiva = Mycls.todec(this.txt_montoiva.Value),
+                            ven_montoice = Mycls.todec(this.txt_montoice.Value),
+                            ven_valorretiva = Mycls.todec(this.txt_retiva.Value),
+                            ven_valorretrenta = Mycls.todec(this.txt_retfuente.Value),
                             ven_compivasolid = 0.0M,
-                            ven_compivamedel = Mycls.todec((object)this.txt_compivamedele.Value)
+                            ven_compivamedel = Mycls.todec(this.txt_compivamedele.Value)
                         };
                         // A payment combo with no row selected is sent as 0, the same code as its
                         // blank first row.
@@ -660,7 +660,7 @@ namespace sam3_api
         /// </summary>
         private void txt_baseimpmayorcero_Validating(object sender, CancelEventArgs e)
         {
-            this.txt_montoiva.Value = (object)Mycls.round((object)(Mycls.todec((object)this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M)), 2);
+            this.txt_montoiva.Value = Mycls.round(Mycls.todec(this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M), 2);
         }
 
         /// <summary>
@@ -670,9 +670,9 @@ namespace sam3_api
         /// </summary>
         private void ValidateIVA()
         {
-            if (Mycls.todec((object)this.txt_montoiva.Value) < Math.Round(Mycls.todec((object)this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M), 2) - Mycls.todec((object)0.2M) || Mycls.todec((object)this.txt_montoiva.Value) > Math.Round(Mycls.todec((object)this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M), 2) + Mycls.todec((object)0.2M))
+            if (Mycls.todec(this.txt_montoiva.Value) < Math.Round(Mycls.todec(this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M), 2) - Mycls.todec(0.2M) || Mycls.todec(this.txt_montoiva.Value) > Math.Round(Mycls.todec(this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M), 2) + Mycls.todec(0.2M))
                 this.txt_montoiva.BackColor = Color.LightPink;
-            else if (Mycls.todec((object)this.txt_montoiva.Value) != Math.Round(Mycls.todec((object)this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M), 2))
+            else if (Mycls.todec(this.txt_montoiva.Value) != Math.Round(Mycls.todec(this.txt_baseimpmayorcero.Value) * (this.m_iva / 100M), 2))
                 this.txt_montoiva.BackColor = Color.Yellow;
             else
                 this.txt_montoiva.BackColor = Color.White;
@@ -1274,7 +1274,7 @@ namespace sam3_api
             ((Control)this.txt_compivamedele).TabIndex = 9;
             this.txt_compivamedele.Tag = (object)null;
             this.txt_compivamedele.TextAlign = HorizontalAlignment.Right;
-            this.txt_compivamedele.Value = (object)new Decimal(new int[4]);
+            this.txt_compivamedele.Value = new Decimal(new int[4]);
             this.txt_compivamedele.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_compivamedele.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_compivamedele.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1298,7 +1298,7 @@ namespace sam3_api
             ((Control)this.txt_montoice).TabIndex = 14;
             this.txt_montoice.Tag = (object)null;
             this.txt_montoice.TextAlign = HorizontalAlignment.Right;
-            this.txt_montoice.Value = (object)new Decimal(new int[4]);
+            this.txt_montoice.Value = new Decimal(new int[4]);
             this.txt_montoice.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_montoice.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_montoice.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1344,7 +1344,7 @@ namespace sam3_api
             ((Control)this.txt_retiva).TabIndex = 15;
             this.txt_retiva.Tag = (object)null;
             this.txt_retiva.TextAlign = HorizontalAlignment.Right;
-            this.txt_retiva.Value = (object)new Decimal(new int[4]);
+            this.txt_retiva.Value = new Decimal(new int[4]);
             this.txt_retiva.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_retiva.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_retiva.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1368,7 +1368,7 @@ namespace sam3_api
             ((Control)this.txt_retfuente).TabIndex = 16;
             this.txt_retfuente.Tag = (object)null;
             this.txt_retfuente.TextAlign = HorizontalAlignment.Right;
-            this.txt_retfuente.Value = (object)new Decimal(new int[4]);
+            this.txt_retfuente.Value = new Decimal(new int[4]);
             this.txt_retfuente.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_retfuente.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_retfuente.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1392,7 +1392,7 @@ namespace sam3_api
             ((Control)this.txt_montoiva).TabIndex = 13;
             this.txt_montoiva.Tag = (object)null;
             this.txt_montoiva.TextAlign = HorizontalAlignment.Right;
-            this.txt_montoiva.Value = (object)new Decimal(new int[4]);
+            this.txt_montoiva.Value = new Decimal(new int[4]);
             this.txt_montoiva.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_montoiva.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_montoiva.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1416,7 +1416,7 @@ namespace sam3_api
             ((Control)this.txt_baseimpmayorcero).TabIndex = 12;
             this.txt_baseimpmayorcero.Tag = (object)null;
             this.txt_baseimpmayorcero.TextAlign = HorizontalAlignment.Right;
-            this.txt_baseimpmayorcero.Value = (object)new Decimal(new int[4]);
+            this.txt_baseimpmayorcero.Value = new Decimal(new int[4]);
             this.txt_baseimpmayorcero.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_baseimpmayorcero.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_baseimpmayorcero.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1441,7 +1441,7 @@ namespace sam3_api
             ((Control)this.txt_baseimpcero).TabIndex = 11;
             this.txt_baseimpcero.Tag = (object)null;
             this.txt_baseimpcero.TextAlign = HorizontalAlignment.Right;
-            this.txt_baseimpcero.Value = (object)new Decimal(new int[4]);
+            this.txt_baseimpcero.Value = new Decimal(new int[4]);
             this.txt_baseimpcero.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_baseimpcero.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_baseimpcero.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1465,7 +1465,7 @@ namespace sam3_api
             ((Control)this.txt_baseimpnoobjiva).TabIndex = 10;
             this.txt_baseimpnoobjiva.Tag = (object)null;
             this.txt_baseimpnoobjiva.TextAlign = HorizontalAlignment.Right;
-            this.txt_baseimpnoobjiva.Value = (object)new Decimal(new int[4]);
+            this.txt_baseimpnoobjiva.Value = new Decimal(new int[4]);
             this.txt_baseimpnoobjiva.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_baseimpnoobjiva.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_baseimpnoobjiva.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
@@ -1489,7 +1489,7 @@ namespace sam3_api
             ((Control)this.txt_cantidad).TabIndex = 8;
             this.txt_cantidad.Tag = (object)null;
             this.txt_cantidad.TextAlign = HorizontalAlignment.Right;
-            this.txt_cantidad.Value = (object)new Decimal(new int[4]);
+            this.txt_cantidad.Value = new Decimal(new int[4]);
             this.txt_cantidad.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_cantidad.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_cantidad.KeyDown += new KeyEventHandler(this.EventoSimple_KeyDown);
