@@ -118,14 +118,14 @@ namespace sam3_api
 				JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
 				m_permiso = jObject["config"].First["PERMISO_COMPRAS"].ToString();
 				m_permiso_diarios = jObject["config"].First["PERMISO_DIARIOS"].ToString();
-				txt_fecha2.Value = (object)Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
+				txt_fecha2.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
 				fechacierre_compras = Mycls.todate(jObject["config"].First["FECHACIERRE_COMPRAS"]);
 			}
 			loadcircle.Stop();
 			label_registros.Text = "";
 			// The default range covers the 30 days up to the server date; for example, a date on
 			// day 31 gives day 1 of the same month.
-			txt_fecha1.Value = (object)Mycls.todate(txt_fecha2.Value).AddDays(-30.0);
+			txt_fecha1.Value = Mycls.todate(txt_fecha2.Value).AddDays(-30.0);
 			Lista_Cargar(recordarrow: false);
 			grid_lista.Focus();
 		}
@@ -435,7 +435,7 @@ namespace sam3_api
 				if (e.OldRange.r1 != e.NewRange.r1 && e.NewRange.r1 > 0)
 				{
 					txt_concepto.Text = grid_lista[e.NewRange.r1, "comph_concepto"].ToString();
-					txt_diario.Value = (object)Mycls.tolng(grid_lista[e.NewRange.r1, "comph_diario"]);
+					txt_diario.Value = Mycls.tolng(grid_lista[e.NewRange.r1, "comph_diario"]);
 					// A row at the edge of the viewport may not have been styled by AfterScroll
 					// yet, so it is colored here before its style is copied.
 					if (e.NewRange.r1 <= grid_lista.TopRow || e.NewRange.r1 >= grid_lista.BottomRow)
@@ -540,7 +540,7 @@ namespace sam3_api
 					long num = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
 					loadcircle.Start();
 					string urlargs = "tipo=" + text + "&num=" + num;
-					if ((await clscom.Api_Post((object)null, "srv_comp", "comp_trans_compras_contabilizar", urlargs)).valido)
+					if ((await clscom.Api_Post(null, "srv_comp", "comp_trans_compras_contabilizar", urlargs)).valido)
 					{
 						// Reloads with recordarrow true so the user stays on the row that was just
 						// posted.

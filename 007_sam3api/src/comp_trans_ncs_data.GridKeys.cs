@@ -23,7 +23,7 @@ namespace sam3_api
 				e.Handled = true;
 				e.SuppressKeyPress = true;
 				
-				if (((object)grid_detalle[grid_detalle.Row, "articulo"]).ToString() != "")
+				if (grid_detalle[grid_detalle.Row, "articulo"].ToString() != "")
 				{
 					Detalle_AgregarLinea(grid_detalle.Row);
 					grid_detalle.Col = grid_detalle.Cols["tipoart"].Index;
@@ -40,14 +40,14 @@ namespace sam3_api
 				// replaced.
 				if (Mycls.toint(grid_detalle[grid_detalle.Row, "cantidad"]) == 0 || 
 					Mycls.toint(grid_detalle[grid_detalle.Row, "imp_temp"]) >= 1 ||
-					((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "SERV")
+					grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "SERV")
 				{
 					// m_browsingprod stays true while a lookup dialog is open, so
 					// GridDetalle_Leave does not delete the unvalidated row when focus moves to
 					// the dialog.
 					m_browsingprod = true;
 					
-					if (((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "MERC")
+					if (grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "MERC")
 					{
 
 
@@ -71,11 +71,11 @@ namespace sam3_api
 						}
 						artfrm.Dispose();
 					}
-					else if (((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "SERV")
+					else if (grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "SERV")
 					{
 						// When imp_temp is 1 the account search starts empty; otherwise it is
 						// seeded with the code already in the cell.
-						string CtaNumero = Mycls.toint(grid_detalle[grid_detalle.Row, "imp_temp"]) == 1 ? "" : ((object)grid_detalle[grid_detalle.Row, "articulo"]).ToString();
+						string CtaNumero = Mycls.toint(grid_detalle[grid_detalle.Row, "imp_temp"]) == 1 ? "" : grid_detalle[grid_detalle.Row, "articulo"].ToString();
 						var article = clscom.Lista_Cuentas(CtaNumero, "", true);
 						
 						if (article.encontrado == 1)
@@ -121,7 +121,7 @@ namespace sam3_api
 				// The branch lookup is offered only for service lines whose account code starts
 				// with a digit of 4 or higher; GridIsColSelectable uses the same test for the
 				// "sucursal" and "anexo" columns.
-				if (((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "SERV" && Mycls.toint(((object)grid_detalle[grid_detalle.Row, "articulo"]).ToString().Substring(0, 1)) >= 4)
+				if (grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "SERV" && Mycls.toint(grid_detalle[grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
 				{
 					m_browsingprod = true;
 				
@@ -143,14 +143,14 @@ namespace sam3_api
 				e.Handled = true;
 				e.SuppressKeyPress = true;
 				
-				if (((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "SERV")
+				if (grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "SERV")
 				{
 					m_browsingprod = true;
 					
 					// The "anexo" value depends on the account type: type "1" looks up customers,
 					// type "3" looks up employees, and otherwise accounts starting with 4 or
 					// higher look up cost centres.
-					if (((object)grid_detalle[grid_detalle.Row, "cta_tipo"]).ToString() == "1")
+					if (grid_detalle[grid_detalle.Row, "cta_tipo"].ToString() == "1")
 					{
 						var clientes = clscom.Lista_Clientes();
 
@@ -162,7 +162,7 @@ namespace sam3_api
 
 						}
 					}
-					else if (((object)grid_detalle[grid_detalle.Row, "cta_tipo"]).ToString() == "3")
+					else if (grid_detalle[grid_detalle.Row, "cta_tipo"].ToString() == "3")
 					{
 						var empleados = clscom.Lista_Empleados(false, true, 0);
 
@@ -174,7 +174,7 @@ namespace sam3_api
 
 						}
 					}
-					else if (Mycls.toint(((object)grid_detalle[grid_detalle.Row, "articulo"]).ToString().Substring(0, 1)) >= 4)
+					else if (Mycls.toint(grid_detalle[grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
 					{
 						var centros = clscom.Lista_ContCentrosDT(dt_centros);
 						if (centros.encontrado == 1)
@@ -218,9 +218,9 @@ namespace sam3_api
 				e.SuppressKeyPress = true;
 				
 				int int_bodega_id = Mycls.toint(txt_bodega.Value);
-				var psku = ((object)grid_detalle[grid_detalle.Row, "articulo"]).ToString();
-				var descrip = ((object)grid_detalle[grid_detalle.Row, "descripcion"]).ToString();
-				var str_tiposeries = ((object)grid_detalle[grid_detalle.Row, "tiposeries"]).ToString();
+				var psku = grid_detalle[grid_detalle.Row, "articulo"].ToString();
+				var descrip = grid_detalle[grid_detalle.Row, "descripcion"].ToString();
+				var str_tiposeries = grid_detalle[grid_detalle.Row, "tiposeries"].ToString();
 				var qtyop = Mycls.toint(grid_detalle[grid_detalle.Row, "linea_seriecol2"]);
 
 				// Each grid line's serial or lot selection is kept in m_series, keyed by
@@ -368,7 +368,7 @@ namespace sam3_api
 				// article; otherwise the key moves the cursor as usual.
 				if (grid_detalle.Row == grid_detalle.Rows.Count - 1)
 				{
-					if (((object)grid_detalle[grid_detalle.Row, grid_detalle.Cols["articulo"].Index]).ToString() != "")
+					if (grid_detalle[grid_detalle.Row, grid_detalle.Cols["articulo"].Index].ToString() != "")
 					{
 						Detalle_AgregarLinea(0);
 						e.Handled = true;
@@ -494,15 +494,15 @@ namespace sam3_api
 				}
 				else if (grid_detalle.Row >= 1 && Mycls.todec(grid_detalle[grid_detalle.Row, "valido"]) == 1m)
 				{
-					if (grid_detalle.Cols[col].Name == "categoria" && ((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "SERV")
+					if (grid_detalle.Cols[col].Name == "categoria" && grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "SERV")
 					{
 						return true;
 					}
-					else if (grid_detalle.Cols[col].Name == "sucursal" && ((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "SERV" && Mycls.toint(((object)grid_detalle[grid_detalle.Row, "articulo"]).ToString().Substring(0, 1)) >= 4)
+					else if (grid_detalle.Cols[col].Name == "sucursal" && grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "SERV" && Mycls.toint(grid_detalle[grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
 					{
 						return true;
 					}
-					else if (grid_detalle.Cols[col].Name == "anexo" && ((object)grid_detalle[grid_detalle.Row, "tipoart"]).ToString() == "SERV" && Mycls.toint(((object)grid_detalle[grid_detalle.Row, "articulo"]).ToString().Substring(0, 1)) >= 4)
+					else if (grid_detalle.Cols[col].Name == "anexo" && grid_detalle[grid_detalle.Row, "tipoart"].ToString() == "SERV" && Mycls.toint(grid_detalle[grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
 					{
 						return true;
 					}

@@ -68,7 +68,7 @@ public partial class comp_trans_ncs_data : Form
                     data.comp_compra_head.comph_sucursal = Mycls.toint(txt_sucursal.Value);
                     data.comp_compra_head.comph_bodega = v_buidbod;
                     data.comp_compra_head.comph_fechareg = Mycls.todate(txt_fecha.Value);
-                    data.comp_compra_head.comph_hora = Mycls.totime_dat((object)txt_hora.Value);
+                    data.comp_compra_head.comph_hora = Mycls.totime_dat(txt_hora.Value);
                     data.comp_compra_head.comph_fechaemi = Mycls.todate(txt_emision.Value);
                     // The BL date is set to the registration date, not to the issue date.
                     data.comp_compra_head.comph_fecha_bl = Mycls.todate(txt_fecha.Value);
@@ -156,7 +156,7 @@ public partial class comp_trans_ncs_data : Form
                             r.compd_sucursal = Mycls.toint(grid_detalle[x1, "sucursal"]);
                             r.compd_anexo = Mycls.tolng(grid_detalle[x1, "anexo"]);
                             r.compd_fecha = Mycls.todate(txt_fecha.Value);
-                            r.compd_hora = Mycls.totime_dat((object)txt_hora.Value);
+                            r.compd_hora = Mycls.totime_dat(txt_hora.Value);
 
                             r.compd_ubicacion = "";
 
@@ -221,7 +221,7 @@ public partial class comp_trans_ncs_data : Form
                                         item.dtrnser_stock = Mycls.todec(dr["cantidad"]);
                                         item.dtrnser_peso = decimal.Zero;
                                         item.dtrnser_fechatrn = Mycls.todate(txt_fecha.Value);
-                                        item.dtrnser_hora = Mycls.totime_dat((object)txt_hora.Value);
+                                        item.dtrnser_hora = Mycls.totime_dat(txt_hora.Value);
                                         r.inv_trnd_series.Add(item);
                                     }
                                     // The serial table is disposed once its rows have been copied

@@ -94,8 +94,8 @@ namespace sam3_api
                     // The low and high rotation limits come from the first row of the config
                     // table; if the request fails both stay at zero, so every product with
                     // consumption and a positive index is painted green.
-                    m_indicerotmin = Mycls.todec((object)j["config"].First["INDICE_ROTMIN"]);
-                    m_indicerotmax = Mycls.todec((object)j["config"].First["INDICE_ROTMAX"]);
+                    m_indicerotmin = Mycls.todec(j["config"].First["INDICE_ROTMIN"]);
+                    m_indicerotmax = Mycls.todec(j["config"].First["INDICE_ROTMAX"]);
                 }
 
                 GridLista_Cargar();

@@ -94,7 +94,7 @@ namespace sam3_api
 
                 // This post runs whether or not the init call was valid, and its reply is not
                 // read.
-                x = await clscom.Api_Post((object)null, "srv_inv", "inv_proc_preliminar_parcial", "", true);
+                x = await clscom.Api_Post(null, "srv_inv", "inv_proc_preliminar_parcial", "", true);
             }
             catch (Exception ex)
             {
