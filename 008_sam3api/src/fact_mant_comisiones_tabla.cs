@@ -158,10 +158,10 @@ namespace sam3_api
             int lasttoprow = grid_lista.TopRow;
             try
             {
-                mod_apiresp dt1 = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_lista", "", true, e_servidor.local);
-                if (dt1.valido)
+                mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_lista", "", true, e_servidor.local);
+                if (resp.valido)
                 {
-                    JObject jstocks = JsonConvert.DeserializeObject<JObject>(dt1.content);
+                    JObject jstocks = JsonConvert.DeserializeObject<JObject>(resp.content);
                     // The response is an object, and the rows are read from its
                     // fact_liq_tabcomision array. A missing key throws, and the catch below
                     // reports it.
@@ -269,10 +269,10 @@ namespace sam3_api
                     int xid = Mycls.toint(grid_lista[grid_lista.Row, "com_numero"]);
                     // The record is fetched again by com_numero instead of being read from the
                     // grid, so the form shows the stored values.
-                    mod_apiresp dt1 = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_get", "id=" + xid.ToString(), true, e_servidor.local);
-                    if (dt1.valido)
+                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_mant_comisionestabla_get", "id=" + xid.ToString(), true, e_servidor.local);
+                    if (resp.valido)
                     {
-                        var mydata = JsonConvert.DeserializeObject<SamServer.mod_fact_liq_tabcomision>(dt1.content);
+                        var mydata = JsonConvert.DeserializeObject<SamServer.mod_fact_liq_tabcomision>(resp.content);
                         txt_id.Value = mydata.com_numero;
                         txt_descripcion.Text = mydata.com_descripcion;
                         // The colour is matched exactly against column 1, the same column that is
@@ -326,8 +326,8 @@ namespace sam3_api
                     if (clscom.msgyesno("Confirme la eliminación del registro: " + grid_lista[grid_lista.Row, "com_descripcion"] + "?") == true)
                     {
                         int xid = Mycls.toint(grid_lista[grid_lista.Row, "com_numero"]);
-                        mod_apiresp dt1 = await clscom.Api_Post(null, "srv_fact", "fact_mant_comisionestabla_delete", "id=" + xid.ToString(), true, e_servidor.local);
-                        if (dt1.valido)
+                        mod_apiresp resp = await clscom.Api_Post(null, "srv_fact", "fact_mant_comisionestabla_delete", "id=" + xid.ToString(), true, e_servidor.local);
+                        if (resp.valido)
                         {
                             // The row is removed locally only after the service accepts the
                             // delete. No reload is done.
@@ -387,8 +387,8 @@ namespace sam3_api
                 mydata.com_comisionv4 = Mycls.todec(txt_prccomision_d3.Value);
                 // The service is told whether to insert or update by the state: 1 while adding and
                 // 0 while editing. The id typed by the user is the key in both cases.
-                mod_apiresp dt1 = await clscom.Api_Post(mydata, "srv_fact", "fact_mant_comisionestabla_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
-                if (dt1.valido)
+                mod_apiresp resp = await clscom.Api_Post(mydata, "srv_fact", "fact_mant_comisionestabla_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
+                if (resp.valido)
                 {
                     // The reload is not awaited. The form returns to list mode straight away,
                     // while the grid refills and restores its position afterwards.

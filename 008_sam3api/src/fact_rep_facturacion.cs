@@ -180,48 +180,48 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				DateTime dateTime = Mycls.todate(txt_fecha1.Value);
-				DateTime dateTime2 = Mycls.todate(txt_fecha2.Value);
+				DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
+				DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
 				// Each list combo keeps its code in hidden column 1 and its label in column 0, as
 				// filled in CargarListas. Reading column 1 of the selected row sends the code,
 				// never the displayed text.
-				string text = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
-				string text2 = combo_documento.Columns[1].CellValue(combo_documento.SelectedIndex).ToString();
-				if (text == "IVA")
+				string reporte = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
+				string tdoc = combo_documento.Columns[1].CellValue(combo_documento.SelectedIndex).ToString();
+				if (reporte == "IVA")
 				{
 					combo_estado.SelectedIndex = 0;
 				}
-				string text3 = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
-				int num = Mycls.toint(txt_sucursal.Value);
-				int num2 = Mycls.toint(txt_bodega.Value);
-				int num3 = Mycls.toint(txt_grupo.Value);
+				string estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
+				int sucursal = Mycls.toint(txt_sucursal.Value);
+				int bodega = Mycls.toint(txt_bodega.Value);
+				int grupo = Mycls.toint(txt_grupo.Value);
 				// An empty tdoc, estado or caja value means "all". Branch, warehouse and group
 				// send 0 when unset, because toint of an empty field gives the NullText "0".
-				string @params = "tdoc=" + text2 + "&suc=" + num + "&bod=" + num2 + "&grupo=" + num3 + "&caja=" + txt_caja.Text;
-				@params = @params + "&fecha1=" + dateTime.ToString("yyyy-MM-dd") + "&fecha2=" + dateTime2.ToString("yyyy-MM-dd") + "&estado=" + text3;
+				string @params = "tdoc=" + tdoc + "&suc=" + sucursal + "&bod=" + bodega + "&grupo=" + grupo + "&caja=" + txt_caja.Text;
+				@params = @params + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&estado=" + estado;
 				// Only "CONTABLE" and "IVA" exist in combo_reporte, so exactly one Report_Init
 				// runs. A new report code added to the list also needs its own branch here, or the
 				// printing calls would run without an init.
-				if (text == "CONTABLE")
+				if (reporte == "CONTABLE")
 				{
 					clscom.Report_Init("srv_fact", "fact_rep_facturacion_contab", @params, "fact_fact_head");
 				}
-				if (text == "IVA")
+				if (reporte == "IVA")
 				{
 					clscom.Report_Init("srv_fact", "fact_rep_facturacion_iva", @params, "fact_fact_head");
 				}
-				clscom.Report_Addparam("periodo", dateTime.ToString("dd/MM/yyyy") + " AL " + dateTime2.ToString("dd/MM/yyyy"));
+				clscom.Report_Addparam("periodo", fecha1.ToString("dd/MM/yyyy") + " AL " + fecha2.ToString("dd/MM/yyyy"));
 				// Header parameters are added only for filters that are actually set, so an
 				// unfiltered report prints no empty captions.
-				if (num > 0)
+				if (sucursal > 0)
 				{
 					clscom.Report_Addparam("sucursal", txt_sucursal_desc.Text);
 				}
-				if (num2 > 0)
+				if (bodega > 0)
 				{
 					clscom.Report_Addparam("bodega", txt_bodega_desc.Text);
 				}
-				if (num3 > 0)
+				if (grupo > 0)
 				{
 					clscom.Report_Addparam("grupo", txt_grupo_desc.Text);
 				}
@@ -229,11 +229,11 @@ namespace sam3_api
 				{
 					clscom.Report_Addparam("caja", txt_caja_desc.Text);
 				}
-				if (text2 != "")
+				if (tdoc != "")
 				{
 					clscom.Report_Addparam("tipodoc", combo_documento.Text);
 				}
-				if (text == "IVA")
+				if (reporte == "IVA")
 				{
 					// The IVA report always prints only valid documents. The state combo is forced
 					// back to its first row ("VALIDAS") and the "estado" header is fixed to match,
@@ -246,7 +246,7 @@ namespace sam3_api
 					clscom.Report_AddConfig("iva3", "iva3");
 					clscom.Report_AddConfig("iva4", "iva4");
 				}
-				else if (text3 != "")
+				else if (estado != "")
 				{
 					clscom.Report_Addparam("estado", combo_estado.Text);
 				}

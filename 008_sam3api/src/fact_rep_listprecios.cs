@@ -190,10 +190,10 @@ namespace sam3_api
         /// </summary>
         private void combo_rango_RowChange(object sender, EventArgs e)
         {
-            var l = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
-            if (m_lastrango == l)
+            var rango = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
+            if (m_lastrango == rango)
                 return;
-            if (l == "LINEA")
+            if (rango == "LINEA")
             {
                 txt_rango1.Enabled = true;
                 txt_rango2.Enabled = true;
@@ -202,7 +202,7 @@ namespace sam3_api
             }
             else
             {
-                if (l == "DESCRIPCION")
+                if (rango == "DESCRIPCION")
                 {
                     txt_rango1.Enabled = false;
                     txt_rango2.Enabled = false;
@@ -214,7 +214,7 @@ namespace sam3_api
             txt_rango2.Value = (object)0;
             txt_rango1_desc.Text = "";
             txt_rango2_desc.Text = "";
-            m_lastrango = l;
+            m_lastrango = rango;
         }
 
         /// <summary>
@@ -223,19 +223,19 @@ namespace sam3_api
         /// </summary>
         private void combo_reporte_RowChange(object sender, EventArgs e)
         {
-            var s = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
-            if (m_lastreporte == s)
+            var reporte = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
+            if (m_lastreporte == reporte)
                 return;
-            label_bodega2.Visible = s == "EXISTENCIA" ? true : false;
-            txt_bodega2.Visible = s == "EXISTENCIA" ? true : false;
-            txt_bodega_desc2.Visible = s == "EXISTENCIA" ? true : false;
-            label_bodega3.Visible = s == "EXISTENCIA" ? true : false;
-            txt_bodega3.Visible = s == "EXISTENCIA" ? true : false;
-            txt_bodega_desc3.Visible = s == "EXISTENCIA" ? true : false;
-            label_bodega4.Visible = s == "EXISTENCIA" ? true : false;
-            txt_bodega4.Visible = s == "EXISTENCIA" ? true : false;
-            txt_bodega_desc4.Visible = s == "EXISTENCIA" ? true : false;
-            m_lastreporte = s;
+            label_bodega2.Visible = reporte == "EXISTENCIA" ? true : false;
+            txt_bodega2.Visible = reporte == "EXISTENCIA" ? true : false;
+            txt_bodega_desc2.Visible = reporte == "EXISTENCIA" ? true : false;
+            label_bodega3.Visible = reporte == "EXISTENCIA" ? true : false;
+            txt_bodega3.Visible = reporte == "EXISTENCIA" ? true : false;
+            txt_bodega_desc3.Visible = reporte == "EXISTENCIA" ? true : false;
+            label_bodega4.Visible = reporte == "EXISTENCIA" ? true : false;
+            txt_bodega4.Visible = reporte == "EXISTENCIA" ? true : false;
+            txt_bodega_desc4.Visible = reporte == "EXISTENCIA" ? true : false;
+            m_lastreporte = reporte;
         }
 
         private void txt_rango1_KeyDown(object sender, KeyEventArgs e)
@@ -475,35 +475,35 @@ namespace sam3_api
             {
                 cmd_imprimir.Enabled = false;
                 loadcircle.Start();
-                var l = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
-                string s = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
-                var by = "rango=" + l;
+                var rango = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
+                string reporte = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
+                var parametros = "rango=" + rango;
                 // The descriptions are URL-encoded, the rest joined as is. For example LINEA 5 to
                 // 12 with branch 0 gives "rango=LINEA&linea1=5&linea2=12&desc1=&desc2=&suc=0".
-                var c = by + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
-                var values = c + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
-                var str1 = values + "&suc=" + txt_sucursal.Value.ToString();
-                if (s == "EXISTENCIA")
+                parametros = parametros + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
+                parametros = parametros + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
+                parametros = parametros + "&suc=" + txt_sucursal.Value.ToString();
+                if (reporte == "EXISTENCIA")
                 {
-                    var str2 = str1 + "&bod1=" + txt_bodega1.Value.ToString();
-                    str1 = str2 + "&bod2=" + txt_bodega2.Value.ToString();
-                    var str3 = str1 + "&bod3=" + txt_bodega3.Value.ToString();
-                    str1 = str3 + "&bod4=" + txt_bodega4.Value.ToString();
+                    parametros = parametros + "&bod1=" + txt_bodega1.Value.ToString();
+                    parametros = parametros + "&bod2=" + txt_bodega2.Value.ToString();
+                    parametros = parametros + "&bod3=" + txt_bodega3.Value.ToString();
+                    parametros = parametros + "&bod4=" + txt_bodega4.Value.ToString();
                     // Only this report path stores the chosen warehouses for the next time the
                     // form opens.
                     sam3_core.SaveSettingUsrInt(Name, "bod1", txt_bodega1.Value.toint());
                     sam3_core.SaveSettingUsrInt(Name, "bod2", txt_bodega2.Value.toint());
                     sam3_core.SaveSettingUsrInt(Name, "bod3", txt_bodega3.Value.toint());
                     sam3_core.SaveSettingUsrInt(Name, "bod4", txt_bodega4.Value.toint());
-                    clscom.Report_Init("srv_fact", "fact_rep_listpreciosexist", str1, "fact_precios");
+                    clscom.Report_Init("srv_fact", "fact_rep_listpreciosexist", parametros, "fact_precios");
                 }
                 else
                 {
-                    var str2 = str1 + "&bod=" + txt_bodega1.Value.ToString();
-                    clscom.Report_Init("srv_fact", "fact_rep_listpreciosgen", str2, "fact_precios");
+                    parametros = parametros + "&bod=" + txt_bodega1.Value.ToString();
+                    clscom.Report_Init("srv_fact", "fact_rep_listpreciosgen", parametros, "fact_precios");
                 }
-                clscom.Report_Addparam("rango", l);
-                if (l == "LINEA")
+                clscom.Report_Addparam("rango", rango);
+                if (rango == "LINEA")
                 {
                     // Line numbers are zero-padded to four digits, so 7 gives "0007 " plus its
                     // name. A value of 0 uses the third section of the format and shows as a
@@ -513,13 +513,13 @@ namespace sam3_api
                 }
                 else
                 {
-                    if (l == "DESCRIPCION")
+                    if (rango == "DESCRIPCION")
                     {
                         clscom.Report_Addparam("desde", txt_rango1_desc.Text);
                         clscom.Report_Addparam("hasta", txt_rango2_desc.Text);
                     }
                 }
-                if (s == "EXISTENCIA")
+                if (reporte == "EXISTENCIA")
                 {
                     // The header carries an abbreviation only for warehouse slots in use. The
                     // abbreviation comes from the description box Tag set during lookup.

@@ -185,21 +185,21 @@ namespace sam3_api
 				// Column 1 of each combo row holds the code sent to the server, and column 0 holds
 				// the caption. AddItem splits "LINEA;LINEA" at the semicolon into those two
 				// columns.
-				string text = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
+				string rango = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
 				// The price list number, 1 to 4, comes from the hidden column; the visible caption
 				// goes to the report header further down.
-				string text2 = combo_precio.Columns[1].CellValue(combo_precio.SelectedIndex).ToString();
-				string param = "rango=" + text;
+				string precio = combo_precio.Columns[1].CellValue(combo_precio.SelectedIndex).ToString();
+				string param = "rango=" + rango;
 				// The numeric and the text limits are both always sent; the server is told which
 				// pair applies through "rango".
 				param = param + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
 				param = param + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 				param = param + "&bod=" + txt_bodega.Value.ToString();
-				param = param + "&precio=" + text2;
+				param = param + "&precio=" + precio;
 				param = param + "&suc=" + txt_sucursal.Value.ToString();
 				clscom.Report_Init("srv_fact", "fact_rep_valorizacion", param, "fact_valorizacion", "", "", "");
-				clscom.Report_Addparam("rango", text);
-				if (text == "LINEA")
+				clscom.Report_Addparam("rango", rango);
+				if (rango == "LINEA")
 				{
 					// The format has three sections. Line 7 prints "0007", -7 prints "-0007", and
 					// 0 prints a single space, so an empty line number leaves only the
@@ -207,7 +207,7 @@ namespace sam3_api
 					clscom.Report_Addparam("desde", Mycls.toint(txt_rango1.Value).ToString("0000;-0000; ") + " " + txt_rango1_desc.Text);
 					clscom.Report_Addparam("hasta", Mycls.toint(txt_rango2.Value).ToString("0000;-0000; ") + " " + txt_rango2_desc.Text);
 				}
-				else if (text == "DESCRIPCION")
+				else if (rango == "DESCRIPCION")
 				{
 					clscom.Report_Addparam("desde", txt_rango1_desc.Text);
 					clscom.Report_Addparam("hasta", txt_rango2_desc.Text);

@@ -58,12 +58,12 @@ namespace sam3_api
             var x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true);
             if (x.valido == true)
             {
-                JObject dt1 = JsonConvert.DeserializeObject<JObject>(x.content);
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(dt1["mant_sucursales"].ToString());
-                dt_grupos = JsonConvert.DeserializeObject<DataTable>(dt1["fact_grupos"].ToString());
+                JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                dt_grupos = JsonConvert.DeserializeObject<DataTable>(data["fact_grupos"].ToString());
 
                 // Rango de fechas
-                txt_fecha2.Value = Mycls.dateendofmonth(Mycls.todate(dt1["config"].First["FECHAACTUAL"]).AddMonths(-1));
+                txt_fecha2.Value = Mycls.dateendofmonth(Mycls.todate(data["config"].First["FECHAACTUAL"]).AddMonths(-1));
                 // Tag keeps the last start date applied, so txt_fecha1_Validated recomputes the
                 // other dates only when the user actually changes this one.
                 txt_fecha1.Tag = Mycls.datebeginofmonth(txt_fecha2.Value);

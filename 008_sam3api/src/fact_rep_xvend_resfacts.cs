@@ -139,29 +139,29 @@ namespace sam3_api
 			{
 				enablecontrols(value: false);
 				loadcircle.Start();
-				DateTime dateTime = Mycls.todate(txt_fecha1.Value);
-				DateTime dateTime2 = Mycls.todate(txt_fecha2.Value);
-				string arg = combo_documento.Columns[1].CellValue(combo_documento.SelectedIndex).ToString();
-				int num = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
-				int num2 = Mycls.toint(combo_grupo.Columns[1].CellValue(combo_grupo.SelectedIndex));
-				string id = "suc=" + num + "&grupo=" + num2 + "&tdoc=" + arg;
-				id = id + "&fecha1=" + dateTime.ToString("yyyy-MM-dd") + "&fecha2=" + dateTime2.ToString("yyyy-MM-dd");
-				clscom.Report_Init("srv_fact", "fact_rep_xvend_resfacts", id, "fact_fact_head");
+				DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
+				DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
+				string tdoc = combo_documento.Columns[1].CellValue(combo_documento.SelectedIndex).ToString();
+				int sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
+				int grupo = Mycls.toint(combo_grupo.Columns[1].CellValue(combo_grupo.SelectedIndex));
+				string parametros = "suc=" + sucursal + "&grupo=" + grupo + "&tdoc=" + tdoc;
+				parametros = parametros + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
+				clscom.Report_Init("srv_fact", "fact_rep_xvend_resfacts", parametros, "fact_fact_head");
 				// An empty type code, or a branch or group of 0, means no filter, so no caption
 				// parameter is added for it.
-				if (arg != "")
+				if (tdoc != "")
 				{
 					clscom.Report_Addparam("tipodoc", combo_documento.Text);
 				}
-				if (num > 0)
+				if (sucursal > 0)
 				{
 					clscom.Report_Addparam("sucursal", combo_sucursal.Text);
 				}
-				if (num2 > 0)
+				if (grupo > 0)
 				{
 					clscom.Report_Addparam("grupo", combo_grupo.Text);
 				}
-				clscom.Report_Addparam("periodo", dateTime.ToString("dd/MM/yyyy") + " AL " + dateTime2.ToString("dd/MM/yyyy"));
+				clscom.Report_Addparam("periodo", fecha1.ToString("dd/MM/yyyy") + " AL " + fecha2.ToString("dd/MM/yyyy"));
 				// Column 0 holds the printer name shown to the user, not the hidden "V"/"G" code.
 				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "");
 			}

@@ -593,11 +593,11 @@ namespace sam3_api
             {
                 if (grid_lista.Row > 0)
                 {
-                    string x = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
-                    int num = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
-                    long num2 = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
+                    string tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
+                    int sucursal = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
                     loadcircle.Start();
-                    string parametros = "tipo=" + x + "&suc=" + num + "&num=" + num2;
+                    string parametros = "tipo=" + tipo + "&suc=" + sucursal + "&num=" + numero;
                     await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", parametros, true, e_servidor.local);
                 }
                 else

@@ -123,64 +123,64 @@ namespace sam3_api
                 loadcircle.Start();
                 // Fetches the counted sales for the default warehouse. A failed call leaves the
                 // grid and the button untouched.
-                var r1 = await clscom.Api_Get("srv_food", "pos_proc_revisionprod_getvta", "bod=" + m_default_bodega.ToString(), true, e_servidor.local);
-                if (r1.valido)
+                var resp = await clscom.Api_Get("srv_food", "pos_proc_revisionprod_getvta", "bod=" + m_default_bodega.ToString(), true, e_servidor.local);
+                if (resp.valido)
                 {
                     // The button is disabled once a count has loaded so the same count cannot be
                     // added to the invoice twice.
                     cmd_cargarconteo.Enabled = false;
-                    var data1 = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(r1.content);
-                    DataTable dt = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data1["inv_conteo"].ToString());
+                    var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
+                    DataTable dt = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["inv_conteo"].ToString());
                     // Keeps only the header row, so any lines already entered are replaced by the
                     // counted lines.
                     grid_detalle.Rows.Count = 1;
-                    foreach (DataRow id in dt.Rows)
+                    foreach (DataRow conteo in dt.Rows)
                     {
-                        string art = id["art_codigo"].ToString();
-                        decimal cant = Mycls.todec(id["art_venta"]);
+                        string art = conteo["art_codigo"].ToString();
+                        decimal cant = Mycls.todec(conteo["art_venta"]);
                         // Counted items not found as type P products are skipped silently.
                         string filterString = "art_tipo='P' AND art_codigo='" + art + "'";
-                        var array1 = dt_productos.Select(filterString);
-                        if (array1.Length != 0)
+                        var productos = dt_productos.Select(filterString);
+                        if (productos.Length != 0)
                         {
                             grid_detalle.AddItem(art);
-                            int row1 = grid_detalle.Rows.Count - 1;
-                            Detalle_ResetLinea(row1);
-                            grid_detalle[row1, "descripcion"] = (array1[0]["art_descripcion"]).ToString();
+                            int row = grid_detalle.Rows.Count - 1;
+                            Detalle_ResetLinea(row);
+                            grid_detalle[row, "descripcion"] = (productos[0]["art_descripcion"]).ToString();
                             // When tax is paid ("S"), art_precio is used. Otherwise art_precioiva
                             // is used, matching the same rule in the document-type selection.
                             if (txt_iva_paga.Text == "S")
                             {
-                                grid_detalle[row1, "precio"] = Mycls.todec(array1[0]["art_precio"]);
+                                grid_detalle[row, "precio"] = Mycls.todec(productos[0]["art_precio"]);
                             }
                             else
                             {
-                                grid_detalle[row1, "precio"] = Mycls.todec(array1[0]["art_precioiva"]);
+                                grid_detalle[row, "precio"] = Mycls.todec(productos[0]["art_precioiva"]);
                             }
-                            grid_detalle[row1, "manejastock"] = Mycls.toint(array1[0]["art_manstock"]);
-                            grid_detalle[row1, "pagaiva"] = Mycls.toint(array1[0]["art_cobra_iva"]);
-                            grid_detalle[row1, "lineaid"] = 0;
-                            grid_detalle[row1, "cantidad"] = cant;
-                            grid_detalle[row1, "prcdesc"] = 0;
-                            grid_detalle[row1, "stock"] = 0;
+                            grid_detalle[row, "manejastock"] = Mycls.toint(productos[0]["art_manstock"]);
+                            grid_detalle[row, "pagaiva"] = Mycls.toint(productos[0]["art_cobra_iva"]);
+                            grid_detalle[row, "lineaid"] = 0;
+                            grid_detalle[row, "cantidad"] = cant;
+                            grid_detalle[row, "prcdesc"] = 0;
+                            grid_detalle[row, "stock"] = 0;
                             // The partial is quantity times price, rounded to the configured
                             // decimals. For example, 3 x 1.25 gives 3.75. The discount is 0 here
                             // because prcdesc starts at 0.
-                            grid_detalle[row1, "parcial"] = Mycls.round(Mycls.todec(grid_detalle[row1, "cantidad"]) * Mycls.todec(grid_detalle[row1, "precio"]), m_config_deccalculo);
-                            grid_detalle[row1, "descuento"] = Mycls.round(Mycls.todec(grid_detalle[row1, "parcial"]) * (Mycls.todec(grid_detalle[row1, "prcdesc"]) / 100), m_config_deccalculo);
+                            grid_detalle[row, "parcial"] = Mycls.round(Mycls.todec(grid_detalle[row, "cantidad"]) * Mycls.todec(grid_detalle[row, "precio"]), m_config_deccalculo);
+                            grid_detalle[row, "descuento"] = Mycls.round(Mycls.todec(grid_detalle[row, "parcial"]) * (Mycls.todec(grid_detalle[row, "prcdesc"]) / 100), m_config_deccalculo);
                             // Marks the line as coming from a count.
-                            grid_detalle[row1, "esconteo"] = 1;
-                            grid_detalle[row1, "valido"] = 1;
+                            grid_detalle[row, "esconteo"] = 1;
+                            grid_detalle[row, "valido"] = 1;
                             if (cant>1)
                             {
                                 // Multi-unit lines show a second text line with the quantity and
                                 // the price the line actually uses.
-                                grid_detalle[row1, "detalle"] = array1[0]["art_descripcion"].ToString() + "\n" + cant.ToString() + " Unidad(es) x " + Mycls.todec(grid_detalle[row1, "precio"]).ToString("#,##0.0000");
-                                grid_detalle.Rows[row1].Height = 42;
+                                grid_detalle[row, "detalle"] = productos[0]["art_descripcion"].ToString() + "\n" + cant.ToString() + " Unidad(es) x " + Mycls.todec(grid_detalle[row, "precio"]).ToString("#,##0.0000");
+                                grid_detalle.Rows[row].Height = 42;
                             }else
                             {
-                                grid_detalle[row1, "detalle"] = array1[0]["art_descripcion"].ToString();
-                                grid_detalle.Rows[row1].Height = 42;
+                                grid_detalle[row, "detalle"] = productos[0]["art_descripcion"].ToString();
+                                grid_detalle.Rows[row].Height = 42;
                             }
                         }
                     }
@@ -206,12 +206,12 @@ namespace sam3_api
                 string descripc = (grid_detalle[row, "descripcion"]).ToString();
                 decimal precio = 0;
                 string filterString = "art_tipo='P' AND art_codigo='" + articulo + "'";
-                var array1 = dt_productos.Select(filterString);
-                if (array1.Length != 0)
+                var productos = dt_productos.Select(filterString);
+                if (productos.Length != 0)
                 {
                     // The dialog is shown the art_precioiva price. If the product is not found, it
                     // gets 0.
-                    precio = Mycls.todec(array1[0]["art_precioiva"]);
+                    precio = Mycls.todec(productos[0]["art_precioiva"]);
                 }
                 decimal prcdesc = Mycls.todec(grid_detalle[row, "prcdesc"]);
                 fact_trans_pos_desc frm = new fact_trans_pos_desc(articulo, descripc, precio, prcdesc);
@@ -280,16 +280,16 @@ namespace sam3_api
                 for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
                 {
                     string filterString = "art_tipo='P' AND art_codigo='" + (grid_detalle[i, "articulo"]).ToString() + "'";
-                    var array1 = dt_productos.Select(filterString);
-                    if (array1.Length != 0)
+                    var productos = dt_productos.Select(filterString);
+                    if (productos.Length != 0)
                     {
                         if (txt_iva_paga.Text == "S")
                         {
-                            grid_detalle[i, "precio"] = Mycls.todec(array1[0]["art_precio"]);
+                            grid_detalle[i, "precio"] = Mycls.todec(productos[0]["art_precio"]);
                         }
                         else
                         {
-                            grid_detalle[i, "precio"] = Mycls.todec(array1[0]["art_precioiva"]);
+                            grid_detalle[i, "precio"] = Mycls.todec(productos[0]["art_precioiva"]);
                         }
                     }
                 }
