@@ -58,10 +58,10 @@ namespace sam3_api
                 }
                 this.loadcircle.Start();
                 this.cmd_procesar.Enabled = false;
-                int num = Mycls.toint(this.txt_sucursal.Value);
+                int sucursal = Mycls.toint(this.txt_sucursal.Value);
                 // Dates go to the server as yyyy-MM-dd regardless of the dd/MM/yyyy display. The
                 // branch goes as a whole number.
-                string ps_data = "suc=" + num.ToString() + "&caja=" + this.txt_caja.Text + "&fecha1=" + Mycls.todate(this.txt_fecha1.Value).ToString("yyyy-MM-dd");
+                string ps_data = "suc=" + sucursal.ToString() + "&caja=" + this.txt_caja.Text + "&fecha1=" + Mycls.todate(this.txt_fecha1.Value).ToString("yyyy-MM-dd");
                 ps_data = ps_data + "&fecha2=" + Mycls.todate(this.txt_fecha2.Value).ToString("yyyy-MM-dd");
                 bool valido = (await this.clscom.Api_Post(null, "srv_fact", "fact_proc_facttranscaja", ps_data, true, e_servidor.local)).valido;
                 this.txt_fecha1.Focus();
@@ -138,14 +138,14 @@ namespace sam3_api
                 mod_apiresp result = await this.clscom.Api_Get("srv_fact", "fact_procesos_init", "", true, e_servidor.local);
                 if (result.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(result.content);
+                    JObject data = JsonConvert.DeserializeObject<JObject>(result.content);
                     // Default range is the whole month before the server's FECHAACTUAL: a current
                     // date in March gives the first through the last day of February.
-                    this.txt_fecha1.Value = Mycls.datebeginofmonth(Mycls.todate(jObject["config"].First["FECHAACTUAL"]).AddMonths(-1));
+                    this.txt_fecha1.Value = Mycls.datebeginofmonth(Mycls.todate(data["config"].First["FECHAACTUAL"]).AddMonths(-1));
                     this.txt_fecha2.Value = Mycls.dateendofmonth(Mycls.todate(this.txt_fecha1.Value));
-                    this.m_config_enlaceind = Mycls.toint(jObject["config"].First["CONFIG_ENLACEINDIVIDUAL"]);
-                    this.dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
-                    this.dt_cajas = JsonConvert.DeserializeObject<DataTable>(jObject["caja_cuentas"].ToString());
+                    this.m_config_enlaceind = Mycls.toint(data["config"].First["CONFIG_ENLACEINDIVIDUAL"]);
+                    this.dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                    this.dt_cajas = JsonConvert.DeserializeObject<DataTable>(data["caja_cuentas"].ToString());
                     // Processing stays disabled, as set in InitializeComponent, unless
                     // CONFIG_ENLACEINDIVIDUAL is exactly 1. A failed init response also leaves it
                     // disabled.
@@ -166,27 +166,27 @@ namespace sam3_api
 
         private bool BuscarSucursal()
         {
-            bool flag = false;
+            bool resultado = false;
             try
             {
-                mod_mant_sucursales_mini tupleType1 = this.clscom.Search_SucursalDT(this.dt_sucursales, this.txt_sucursal.Value, true);
-                if (tupleType1.encontrado == 1)
+                mod_mant_sucursales_mini sucursal = this.clscom.Search_SucursalDT(this.dt_sucursales, this.txt_sucursal.Value, true);
+                if (sucursal.encontrado == 1)
                 {
-                    this.txt_sucursal.Tag = tupleType1.suc_numero;
-                    this.txt_sucursal.Value = tupleType1.suc_numero;
-                    this.txt_sucursal_desc.Text = tupleType1.suc_descripcion;
+                    this.txt_sucursal.Tag = sucursal.suc_numero;
+                    this.txt_sucursal.Value = sucursal.suc_numero;
+                    this.txt_sucursal_desc.Text = sucursal.suc_descripcion;
                     // Keep whatever cash account is already entered when the branch has none of
                     // its own.
-                    if (tupleType1.suc_cta_caja != "")
+                    if (sucursal.suc_cta_caja != "")
                     {
-                        this.txt_caja.Text = tupleType1.suc_cta_caja;
+                        this.txt_caja.Text = sucursal.suc_cta_caja;
                     }
                     // The cash account is resolved within the chosen branch, so changing the
                     // branch re-checks the account against that branch.
-                    mod_caja_cuentas_mini tupleType2 = this.clscom.Search_CajaDT(this.dt_cajas, this.txt_caja.Text, false, tupleType1.suc_numero);
-                    this.txt_caja.Tag = tupleType2.caja_cuenta;
-                    this.txt_caja.Text = tupleType2.caja_cuenta;
-                    this.txt_caja_desc.Text = tupleType2.caja_descripcion;
+                    mod_caja_cuentas_mini caja = this.clscom.Search_CajaDT(this.dt_cajas, this.txt_caja.Text, false, sucursal.suc_numero);
+                    this.txt_caja.Tag = caja.caja_cuenta;
+                    this.txt_caja.Text = caja.caja_cuenta;
+                    this.txt_caja_desc.Text = caja.caja_descripcion;
                 }
                 else
                 {
@@ -199,7 +199,7 @@ namespace sam3_api
             {
                 this.clscom.msgerror_ex(exception, "", "");
             }
-            return flag;
+            return resultado;
         }
 
         [DebuggerStepThrough]
@@ -458,12 +458,12 @@ namespace sam3_api
             if ((e.KeyCode == Keys.F5) && (!e.Alt && (!e.Control && !e.Shift)))
             {
                 e.Handled = true;
-                mod_caja_cuentas_mini tupleType1 = this.clscom.Lista_CajasDT(this.dt_cajas, Mycls.toint(this.txt_sucursal.Value));
-                if (tupleType1.encontrado == 1)
+                mod_caja_cuentas_mini caja = this.clscom.Lista_CajasDT(this.dt_cajas, Mycls.toint(this.txt_sucursal.Value));
+                if (caja.encontrado == 1)
                 {
-                    this.txt_caja.Tag = tupleType1.caja_cuenta;
-                    this.txt_caja.Text = tupleType1.caja_cuenta;
-                    this.txt_caja_desc.Text = tupleType1.caja_descripcion;
+                    this.txt_caja.Tag = caja.caja_cuenta;
+                    this.txt_caja.Text = caja.caja_cuenta;
+                    this.txt_caja_desc.Text = caja.caja_descripcion;
                     // Tab after a pick moves focus on and runs the next field's validation.
                     SendKeys.Send("{TAB}");
                 }
@@ -481,11 +481,11 @@ namespace sam3_api
                 this.txt_caja_desc.Text = "";
                 if (this.txt_caja.Text != "")
                 {
-                    int num = Mycls.toint(this.txt_sucursal.Value);
-                    mod_caja_cuentas_mini tupleType1 = this.clscom.Search_CajaDT(this.dt_cajas, this.txt_caja.Text, false, num);
-                    this.txt_caja.Tag = tupleType1.caja_cuenta;
-                    this.txt_caja.Text = tupleType1.caja_cuenta;
-                    this.txt_caja_desc.Text = tupleType1.caja_descripcion;
+                    int sucursal = Mycls.toint(this.txt_sucursal.Value);
+                    mod_caja_cuentas_mini caja = this.clscom.Search_CajaDT(this.dt_cajas, this.txt_caja.Text, false, sucursal);
+                    this.txt_caja.Tag = caja.caja_cuenta;
+                    this.txt_caja.Text = caja.caja_cuenta;
+                    this.txt_caja_desc.Text = caja.caja_descripcion;
                 }
                 // Store the final text, whether it came from the lookup or was left empty, so
                 // validating again without a change does nothing.
@@ -509,11 +509,11 @@ namespace sam3_api
             if ((e.KeyCode == Keys.F5) && (!e.Alt && (!e.Control && !e.Shift)))
             {
                 e.Handled = true;
-                mod_mant_sucursales_mini tupleType1 = this.clscom.Lista_SucursalesDT(this.dt_sucursales);
-                if (tupleType1.encontrado == 1)
+                mod_mant_sucursales_mini sucursal = this.clscom.Lista_SucursalesDT(this.dt_sucursales);
+                if (sucursal.encontrado == 1)
                 {
-                    this.txt_sucursal.Tag = tupleType1.suc_numero;
-                    this.txt_sucursal.Value = tupleType1.suc_numero;
+                    this.txt_sucursal.Tag = sucursal.suc_numero;
+                    this.txt_sucursal.Value = sucursal.suc_numero;
                     this.BuscarSucursal();
                     // BuscarSucursal runs after Tag already equals the picked number, so the
                     // validation triggered by the Tab finds no change and does not search again.

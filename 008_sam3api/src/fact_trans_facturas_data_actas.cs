@@ -117,14 +117,14 @@ public partial class fact_trans_facturas_data_actas : Form
 			if (listactas.Count == 0)
 			{
 				loadcircle.Start();
-				string value = "cliente=" + cliente.ToString() + "&buscar=";
-				mod_apiresp mod_apiresp2 = await clscom.Api_Get("srv_fact", "fact_list_actas", value, true, e_servidor.local);
-				if (mod_apiresp2.valido)
+				string parametros = "cliente=" + cliente.ToString() + "&buscar=";
+				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_list_actas", parametros, true, e_servidor.local);
+				if (resp.valido)
 				{
-					JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp2.content);
+					JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
 					// This replaces dtactas with the server's columns. The grid code then relies
 					// on those columns having the same names.
-					dtactas = JsonConvert.DeserializeObject<DataTable>(jObject["fact_acta_head"].ToString());
+					dtactas = JsonConvert.DeserializeObject<DataTable>(data["fact_acta_head"].ToString());
 				}
 			}
 			else
@@ -132,16 +132,16 @@ public partial class fact_trans_facturas_data_actas : Form
 				dtactas.Rows.Clear();
 				foreach (mod_fact_fact_actas face in listactas)
 				{
-					DataRow dataRow = dtactas.NewRow();
-					dataRow["acth_tipo"] = face.acth_tipo;
-					dataRow["acth_sucursal"] = face.acth_sucursal;
-					dataRow["acth_numero"] = face.acth_numero;
-					dataRow["acth_fecha"] = face.acth_fecha;
-					dataRow["acth_totalfact"] = face.acth_totalfact;
-					dataRow["acth_clientnombre"] = face.acth_clientnombre;
-					dataRow["acth_contacto"] = face.acth_contacto;
-					dataRow["seleccionado"] = face.seleccionado;
-					dtactas.Rows.Add(dataRow);
+					DataRow row = dtactas.NewRow();
+					row["acth_tipo"] = face.acth_tipo;
+					row["acth_sucursal"] = face.acth_sucursal;
+					row["acth_numero"] = face.acth_numero;
+					row["acth_fecha"] = face.acth_fecha;
+					row["acth_totalfact"] = face.acth_totalfact;
+					row["acth_clientnombre"] = face.acth_clientnombre;
+					row["acth_contacto"] = face.acth_contacto;
+					row["seleccionado"] = face.seleccionado;
+					dtactas.Rows.Add(row);
 				}
 			}
 			GridLista_Refresh();
@@ -177,19 +177,19 @@ public partial class fact_trans_facturas_data_actas : Form
 		if (!m_refreshing)
 		{
 			m_refreshing = true;
-			string text = "";
+			string condicion = "";
 			// Recorded before filtering so the timer sees this text as handled and doesn't refresh
 			// again.
 			m_lastsearch_string = txt_buscar.Text;
 			if (txt_buscar.Text != "")
 			{
 				string filtro = EscapeLikeValue(txt_buscar.Text);
-				text = " acth_clientnombre LIKE '%" + filtro + "%' OR acth_contacto LIKE '%" + filtro + "%'";
+				condicion = " acth_clientnombre LIKE '%" + filtro + "%' OR acth_contacto LIKE '%" + filtro + "%'";
 				if (Mycls.isnumeric((object)txt_buscar.Text))
 				{
 					// Only reached when the text is numeric, so it can go into the filter unquoted
 					// as a comparison against the Int64 column.
-					text = text + " OR acth_numero=" + txt_buscar.Text + " ";
+					condicion = condicion + " OR acth_numero=" + txt_buscar.Text + " ";
 				}
 			}
 			for (int i = 1; i < grid_lista.Rows.Count; i++)
@@ -201,15 +201,15 @@ public partial class fact_trans_facturas_data_actas : Form
 				}
 			}
 			grid_lista.Rows.Count = 1;
-			DataRow[] array = ((!(txt_buscar.Text != "")) ? dtactas.Rows.Cast<DataRow>().ToArray() : dtactas.Select(text));
-			foreach (DataRow dataRow in array)
+			DataRow[] filas = ((!(txt_buscar.Text != "")) ? dtactas.Rows.Cast<DataRow>().ToArray() : dtactas.Select(condicion));
+			foreach (DataRow fila in filas)
 			{
-				grid_lista.AddItem(dataRow["seleccionado"].ToString() + "\t" + dataRow["acth_tipo"].ToString() + "\t" + Mycls.toint(dataRow["acth_sucursal"]).ToString("00") + "\t" + dataRow["acth_numero"].ToString());
-				grid_lista.Rows[grid_lista.Rows.Count - 1].UserData = dataRow;
-				grid_lista[grid_lista.Rows.Count - 1, "acth_fecha"] = Mycls.todate(dataRow["acth_fecha"]);
-				grid_lista[grid_lista.Rows.Count - 1, "acth_totalfact"] = Mycls.todec(dataRow["acth_totalfact"]);
-				grid_lista[grid_lista.Rows.Count - 1, "acth_clientnombre"] = dataRow["acth_clientnombre"].ToString();
-				grid_lista[grid_lista.Rows.Count - 1, "acth_contacto"] = dataRow["acth_contacto"].ToString();
+				grid_lista.AddItem(fila["seleccionado"].ToString() + "\t" + fila["acth_tipo"].ToString() + "\t" + Mycls.toint(fila["acth_sucursal"]).ToString("00") + "\t" + fila["acth_numero"].ToString());
+				grid_lista.Rows[grid_lista.Rows.Count - 1].UserData = fila;
+				grid_lista[grid_lista.Rows.Count - 1, "acth_fecha"] = Mycls.todate(fila["acth_fecha"]);
+				grid_lista[grid_lista.Rows.Count - 1, "acth_totalfact"] = Mycls.todec(fila["acth_totalfact"]);
+				grid_lista[grid_lista.Rows.Count - 1, "acth_clientnombre"] = fila["acth_clientnombre"].ToString();
+				grid_lista[grid_lista.Rows.Count - 1, "acth_contacto"] = fila["acth_contacto"].ToString();
 			}
 			grid_lista.Cols["acth_tipo"].TextAlignFixed = TextAlignEnum.CenterCenter;
 			grid_lista.Cols["acth_tipo"].TextAlign = TextAlignEnum.CenterCenter;
@@ -291,14 +291,14 @@ public partial class fact_trans_facturas_data_actas : Form
 	/// </summary>
 	private void cmd_marcartodos_Click(object sender, EventArgs e)
 	{
-		int num = 1;
+		int i = 1;
 		int rows_to = grid_lista.Rows.Count - 1;
-		while (num <= rows_to)
+		while (i <= rows_to)
 		{
-			grid_lista[num, "seleccionado"] = 1;
+			grid_lista[i, "seleccionado"] = 1;
 			checked
 			{
-				num++;
+				i++;
 			}
 		}
 		m_edited = true;
@@ -306,14 +306,14 @@ public partial class fact_trans_facturas_data_actas : Form
 
 	private void cmd_desmarcartodos_Click(object sender, EventArgs e)
 	{
-		int num = 1;
+		int i = 1;
 		int rows_to = grid_lista.Rows.Count - 1;
-		while (num <= rows_to)
+		while (i <= rows_to)
 		{
-			grid_lista[num, "seleccionado"] = 0;
+			grid_lista[i, "seleccionado"] = 0;
 			checked
 			{
-				num++;
+				i++;
 			}
 		}
 		m_edited = true;
