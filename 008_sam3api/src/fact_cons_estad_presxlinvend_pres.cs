@@ -111,8 +111,8 @@ namespace sam3_api
                 mod_apiresp rs = await clscom.Api_Get("srv_fact", "fact_cons_estad_presuplineav_preslist", "vend=0", true);
                 if (rs.valido)
                 {
-                    JObject obj = JsonConvert.DeserializeObject<JObject>(rs.content);
-                    List<mod_fact_estad_preslinpres> lista = JsonConvert.DeserializeObject<List<mod_fact_estad_preslinpres>>(obj["fact_estad_preslinpres"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(rs.content);
+                    List<mod_fact_estad_preslinpres> lista = JsonConvert.DeserializeObject<List<mod_fact_estad_preslinpres>>(data["fact_estad_preslinpres"].ToString());
 
                     foreach (mod_fact_estad_preslinpres r in lista)
                     {

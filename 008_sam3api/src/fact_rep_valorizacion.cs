@@ -122,12 +122,12 @@ namespace sam3_api
 			mod_apiresp apiresp = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=0");
 			if (apiresp.valido)
 			{
-				JObject jObject = JsonConvert.DeserializeObject<JObject>(apiresp.content);
-				dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
-				dt_bodegas = JsonConvert.DeserializeObject<DataTable>(jObject["inv_bodegas"].ToString());
+				JObject data = JsonConvert.DeserializeObject<JObject>(apiresp.content);
+				dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+				dt_bodegas = JsonConvert.DeserializeObject<DataTable>(data["inv_bodegas"].ToString());
 				// Only the first row of the "config" array is read. A value of 1 turns on
 				// branch-specific prices and shows the branch field.
-				config_precios_x_suc = Mycls.toint(jObject["config"].First["PRECIOS_X_SUC"]);
+				config_precios_x_suc = Mycls.toint(data["config"].First["PRECIOS_X_SUC"]);
 				// A warehouse value set before the tables arrived is resolved now, so its
 				// description gets filled in. The handler reads only the form state, so it gets a
 				// null EventArgs.

@@ -64,13 +64,13 @@ namespace sam3_api
             mod_apiresp res = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true);
             if (res.valido)
             {
-                Newtonsoft.Json.Linq.JObject obj = (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(res.content);
-                dt_sucursales = (DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(obj["mant_sucursales"].ToString(), (typeof(DataTable)));
-                dt_grupos = (DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(obj["fact_grupos"].ToString(), (typeof(DataTable)));
+                Newtonsoft.Json.Linq.JObject data = (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.JsonConvert.DeserializeObject(res.content);
+                dt_sucursales = (DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(data["mant_sucursales"].ToString(), (typeof(DataTable)));
+                dt_grupos = (DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(data["fact_grupos"].ToString(), (typeof(DataTable)));
                 // The server's current date seeds both the value and the Tag, so the first leave
                 // without edits does not reset the end date.
-                txt_fecha1.Tag = Mycls.todate(obj["config"].First["FECHAACTUAL"]);
-                txt_fecha1.Value = Mycls.todate(obj["config"].First["FECHAACTUAL"]);
+                txt_fecha1.Tag = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+                txt_fecha1.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
                 txt_fecha2.Value = txt_fecha1.Value;
                 // The initial range is a single day.
                 txt_fecha2.Tag = txt_fecha1.Value;

@@ -53,10 +53,10 @@ namespace sam3_api
 			mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "lineas=0&grupos=1");
 			if (x.valido)
 			{
-				Newtonsoft.Json.Linq.JObject jObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
-				CargarSucursales((Newtonsoft.Json.Linq.JArray)jObject["mant_sucursales"]);
-				CargarGrupos((Newtonsoft.Json.Linq.JArray)jObject["fact_grupos"]);
-				txt_fecha1.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
+				Newtonsoft.Json.Linq.JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(x.content);
+				CargarSucursales((Newtonsoft.Json.Linq.JArray)data["mant_sucursales"]);
+				CargarGrupos((Newtonsoft.Json.Linq.JArray)data["fact_grupos"]);
+				txt_fecha1.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
 				// Keeps the loaded start date so the first validation without an edit does not
 				// overwrite the end date.
 				fecha1 = Mycls.todate(txt_fecha1.Value);

@@ -71,16 +71,16 @@ namespace sam3_api
             if (resultado.valido)
             {
                 //Deserializar
-                var array = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resultado.content);
+                var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resultado.content);
                 //config -------------------------------------------------------------------
-                m_config_decprecio = Mycls.toint(array["config"].First["DECIMAL_PRECIO_TRN"]);
+                m_config_decprecio = Mycls.toint(data["config"].First["DECIMAL_PRECIO_TRN"]);
                 // Builds a three-section format: positive, negative, then zero shown as a blank.
                 // With 2 decimals it is "#,##0.00;-#,##0.00; ", so 1234.5 shows as 1,234.50 and 0
                 // shows empty.
                 grid_detalle.Cols["precio"].Format = "#,##0." + new string('0', m_config_decprecio) + ";-#,##0." + new string('0', m_config_decprecio) + "; ";
 
-                SamServer.mod_fact_acta_head    enc    = array["fact_acta_head"].First == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_acta_head>(array["fact_acta_head"].First.ToString(),clscom.ApiSettingNullable());
-                List<SamServer.mod_fact_acta_det> linea = Newtonsoft.Json.JsonConvert.DeserializeObject<List<SamServer.mod_fact_acta_det>>   (array["fact_acta_det"].ToString(),clscom.ApiSettingNullable());
+                SamServer.mod_fact_acta_head    enc    = data["fact_acta_head"].First == null ? null : Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_acta_head>(data["fact_acta_head"].First.ToString(),clscom.ApiSettingNullable());
+                List<SamServer.mod_fact_acta_det> linea = Newtonsoft.Json.JsonConvert.DeserializeObject<List<SamServer.mod_fact_acta_det>>   (data["fact_acta_det"].ToString(),clscom.ApiSettingNullable());
 
                 if (enc != null)
                 {

@@ -270,29 +270,29 @@ namespace sam3_api
 				// Runs the server load only on the first Shown; m_Shown is set after the await,
 				// and the else branch does nothing. If the response is not valid, every setting
 				// keeps its field default, and Transacc_Crear still runs.
-				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_fact", "fact_trans_devpos_data_init", "");
-				if (mod_apiresp.valido)
+				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_trans_devpos_data_init", "");
+				if (resp.valido)
 				{
-					JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
+					JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
 					// Every setting comes from the first row of the "config" array. A missing key
 					// makes the indexer return null, and the ToString() calls that follow throw
 					// out of this async void handler.
-					m_sucursal = Mycls.toint(jObject["config"].First["SUCURSAL_DEFAULT"]);
-					m_sucursal_desc = jObject["config"].First["SUCURSAL_DESC"].ToString();
-					m_bodega = Mycls.toint(jObject["config"].First["BODEGA_DEFAULT"]);
-					m_bodega_desc = jObject["config"].First["BODEGA_DESC"].ToString();
-					m_caja = jObject["config"].First["CAJA_DEFAULT"].ToString();
-					m_caja_desc = jObject["config"].First["CAJA_DESC"].ToString();
-					m_ivas = JsonConvert.DeserializeObject<List<mod_fact_iva>>(jObject["fact_iva"].ToString(), clscom.ApiSettingNullable());
-					m_cxc_bancos = JsonConvert.DeserializeObject<List<mod_cxc_bancos>>(jObject["cxc_bancos"].ToString(), clscom.ApiSettingNullable());
-					m_cxc_tarjetas = JsonConvert.DeserializeObject<List<mod_cxc_tarjetas>>(jObject["cxc_tarjetas"].ToString(), clscom.ApiSettingNullable());
-					m_config_decprecio = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_TRN"]);
-					m_config_deccalculo = Mycls.toint(jObject["config"].First["DECIMAL_CALCULO"]);
-					m_config_desglocevta = Mycls.toint(jObject["config"].First["DESGLOCE_IVA"]);
-					m_config_limiteconsumidor = Mycls.todec(jObject["config"].First["LIMITE_CONSUMIDOR"]);
-					m_config_confirmgrabar = Mycls.toint(jObject["config"].First["POS_CONFIRMGRABAR"]);
-					m_tarjetas_incremento = Mycls.todec(jObject["config"].First["PAGOS_TARJINCRMNT"]);
-					m_def_fpago = Mycls.toint(jObject["config"].First["FPAGO_DEFAULT"]);
+					m_sucursal = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
+					m_sucursal_desc = data["config"].First["SUCURSAL_DESC"].ToString();
+					m_bodega = Mycls.toint(data["config"].First["BODEGA_DEFAULT"]);
+					m_bodega_desc = data["config"].First["BODEGA_DESC"].ToString();
+					m_caja = data["config"].First["CAJA_DEFAULT"].ToString();
+					m_caja_desc = data["config"].First["CAJA_DESC"].ToString();
+					m_ivas = JsonConvert.DeserializeObject<List<mod_fact_iva>>(data["fact_iva"].ToString(), clscom.ApiSettingNullable());
+					m_cxc_bancos = JsonConvert.DeserializeObject<List<mod_cxc_bancos>>(data["cxc_bancos"].ToString(), clscom.ApiSettingNullable());
+					m_cxc_tarjetas = JsonConvert.DeserializeObject<List<mod_cxc_tarjetas>>(data["cxc_tarjetas"].ToString(), clscom.ApiSettingNullable());
+					m_config_decprecio = Mycls.toint(data["config"].First["DECIMAL_PRECIO_TRN"]);
+					m_config_deccalculo = Mycls.toint(data["config"].First["DECIMAL_CALCULO"]);
+					m_config_desglocevta = Mycls.toint(data["config"].First["DESGLOCE_IVA"]);
+					m_config_limiteconsumidor = Mycls.todec(data["config"].First["LIMITE_CONSUMIDOR"]);
+					m_config_confirmgrabar = Mycls.toint(data["config"].First["POS_CONFIRMGRABAR"]);
+					m_tarjetas_incremento = Mycls.todec(data["config"].First["PAGOS_TARJINCRMNT"]);
+					m_def_fpago = Mycls.toint(data["config"].First["FPAGO_DEFAULT"]);
 					// Clamps the default payment form to 1 or 2. Zero becomes 1, anything above 2
 					// becomes 2, and negative values are left as they are.
 					if (m_def_fpago == 0)
@@ -303,25 +303,25 @@ namespace sam3_api
 					{
 						m_def_fpago = 2;
 					}
-					m_precios_conjunto = Mycls.toint(jObject["config"].First["PRECIOS_CONJUNTO"]);
+					m_precios_conjunto = Mycls.toint(data["config"].First["PRECIOS_CONJUNTO"]);
 					// These quantities are converted with toint before being stored as decimals,
 					// so fractional configured amounts lose their decimals.
-					m_art_conjcant1 = Mycls.toint(jObject["config"].First["ART_CONJCANT1"]);
-					m_art_conjcant2 = Mycls.toint(jObject["config"].First["ART_CONJCANT2"]);
-					m_art_conjcant3 = Mycls.toint(jObject["config"].First["ART_CONJCANT3"]);
-					m_permiso_cliente = jObject["config"].First["PERMISO_CLIENTES"].ToString();
-					m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear);
-					m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear);
-					m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear);
-					m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.e_perm_crear);
-					txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear);
+					m_art_conjcant1 = Mycls.toint(data["config"].First["ART_CONJCANT1"]);
+					m_art_conjcant2 = Mycls.toint(data["config"].First["ART_CONJCANT2"]);
+					m_art_conjcant3 = Mycls.toint(data["config"].First["ART_CONJCANT3"]);
+					m_permiso_cliente = data["config"].First["PERMISO_CLIENTES"].ToString();
+					m_permiso_precio = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear);
+					m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear);
+					m_permiso_descuento = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear);
+					m_permiso_modtalon = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODTALON"].ToString(), e_permiso.e_perm_crear);
+					txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear);
 					// The time field follows the date field's permission, so the two are always
 					// enabled or disabled together.
 					txt_hora.Enabled = txt_fecha.Enabled;
-					m_permiso_aprobaciones = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_APROBACION"].ToString(), e_permiso.e_perm_crear);
-					CargarGrupos((JArray)jObject["fact_grupos"]);
-					CargarAutorizaciones((JArray)jObject["fact_autorizaciones"]);
-					CargarCiudades((JArray)jObject["mant_cantones"]);
+					m_permiso_aprobaciones = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_APROBACION"].ToString(), e_permiso.e_perm_crear);
+					CargarGrupos((JArray)data["fact_grupos"]);
+					CargarAutorizaciones((JArray)data["fact_autorizaciones"]);
+					CargarCiudades((JArray)data["mant_cantones"]);
 					// Builds a three-section format: positive;negative;zero. With
 					// DECIMAL_PRECIO_TRN = 3 it gives "#,##0.000;-#,##0.000; ", so zero prices
 					// show as a blank.
@@ -337,25 +337,25 @@ namespace sam3_api
 		{
 			try
 			{
-				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_fact", "fact_trans_devpos_data_crear", "");
-				if (mod_apiresp.valido)
+				mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_trans_devpos_data_crear", "");
+				if (resp.valido)
 				{
-					JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
-					txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-					txt_fecha.Tag = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-					txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
+					JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+					txt_fecha.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+					txt_fecha.Tag = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+					txt_hora.Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
 					// Code 1 is looked up here and again after a date change. Both places assume
 					// BuscarIVA returns a non-null entry; a null result throws and is caught
 					// below.
-					mod_fact_iva mod_fact_iva = BuscarIVA(1);
-					m_iva_primario_cod = mod_fact_iva.iva_codigo;
-					m_iva_primario_prc = mod_fact_iva.iva_valor;
-					txt_iva_prc.Value = mod_fact_iva.iva_valor;
-					DateTime dateTime = Mycls.todate(jObject["config"].First["FECHAHORAACTUAL"]);
+					mod_fact_iva iva = BuscarIVA(1);
+					m_iva_primario_cod = iva.iva_codigo;
+					m_iva_primario_prc = iva.iva_valor;
+					txt_iva_prc.Value = iva.iva_valor;
+					DateTime fechahora = Mycls.todate(data["config"].First["FECHAHORAACTUAL"]);
 					// Stores the offset in seconds between the server clock and the local clock.
 					// The timer adds it to DateTime.Now, so the displayed time follows the server
 					// even when the local clock is off.
-					m_fechahoraserverdiff = Mycls.datediff("S", DateTime.Now, dateTime);
+					m_fechahoraserverdiff = Mycls.datediff("S", DateTime.Now, fechahora);
 					txt_fecha.ForeColor = Color.Gray;
 					txt_hora.ForeColor = Color.Gray;
 					txt_fecha.DisabledForeColor = Color.Gray;
@@ -533,10 +533,10 @@ namespace sam3_api
 			// when the date actually changes, and Tag is then updated to the new date.
 			if (Mycls.todate(txt_fecha.Value) != Mycls.todate(txt_fecha.Tag))
 			{
-				mod_fact_iva mod_fact_iva = BuscarIVA(1);
-				m_iva_primario_cod = mod_fact_iva.iva_codigo;
-				m_iva_primario_prc = mod_fact_iva.iva_valor;
-				txt_iva_prc.Value = mod_fact_iva.iva_valor;
+				mod_fact_iva iva = BuscarIVA(1);
+				m_iva_primario_cod = iva.iva_codigo;
+				m_iva_primario_prc = iva.iva_valor;
+				txt_iva_prc.Value = iva.iva_valor;
 				Detalle_RecalculaPrecios(true);
 			}
 			txt_fecha.Tag = Mycls.todate(txt_fecha.Value);

@@ -253,9 +253,9 @@ namespace sam3_api
         /// </summary>
         private void Grid_Lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int num = e.KeyChar;
+            int tecla = e.KeyChar;
             // Backspace removes the last character and does nothing once the text is empty.
-            if (num == 8)
+            if (tecla == 8)
             {
                 if (!this.pendiente)
                 {
@@ -271,14 +271,14 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if ((num == 13) && this.pendiente)
+            else if ((tecla == 13) && this.pendiente)
             {
                 this.GridLista_Cargar(false);
                 this.pendiente = false;
             }
-            else if ((num != 13) || this.pendiente)
+            else if ((tecla != 13) || this.pendiente)
             {
-                if (num == 0x1b)
+                if (tecla == 0x1b)
                 {
                     this.cmd_close.PerformClick();
                 }

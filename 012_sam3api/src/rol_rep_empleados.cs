@@ -108,9 +108,9 @@ namespace sam3_api
             // If the init response is not valid, both lookup tables keep their previous value.
             if (x.valido)
             {
-                JObject jObject = JsonConvert.DeserializeObject<JObject>(x.content);
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
-                dt_dptos = JsonConvert.DeserializeObject<DataTable>(jObject["rol_dptos"].ToString());
+                JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                dt_dptos = JsonConvert.DeserializeObject<DataTable>(data["rol_dptos"].ToString());
                 clscom.App_CargarImpresoras(combo_impresora);
             }
             loadcircle.Stop();

@@ -76,11 +76,11 @@ namespace sam3_api
             mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init");
             if (resp.valido == true)
             {
-                JObject jObject = JsonConvert.DeserializeObject<JObject>(resp.content);
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
-                dt_dptos = JsonConvert.DeserializeObject<DataTable>(jObject["rol_dptos"].ToString());
+                JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                dt_dptos = JsonConvert.DeserializeObject<DataTable>(data["rol_dptos"].ToString());
 
-                fechacierre = Mycls.todate(jObject["config"].First["CIERRE_ROLMENSUAL"]);
+                fechacierre = Mycls.todate(data["config"].First["CIERRE_ROLMENSUAL"]);
 
                 // Printers are loaded only when the init call succeeds; otherwise the printer list
                 // stays empty.

@@ -111,9 +111,9 @@ namespace sam3_api
                 if (id != carga_id) return;  // una carga posterior ya esta en curso o terminada
                 if (rsp.valido)
                 {
-                    JObject obj = JsonConvert.DeserializeObject<JObject>(rsp.content);
-                    label_registros.Text = obj["config"].First["registros"].ToString();
-                    GridLista.DataSource = JsonConvert.DeserializeObject<DataTable>(obj["fact_fact_head"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(rsp.content);
+                    label_registros.Text = data["config"].First["registros"].ToString();
+                    GridLista.DataSource = JsonConvert.DeserializeObject<DataTable>(data["fact_fact_head"].ToString());
                 }
 
                 GridLista.Focus();

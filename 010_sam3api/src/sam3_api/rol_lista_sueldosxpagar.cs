@@ -68,8 +68,8 @@ namespace sam3_api
                 mod_apiresp respuesta = await clscom.Api_Get("srv_rol", "rol_list_sueldosxpagar", param, true, e_servidor.local);
                 if (respuesta.valido)
                 {
-                    JObject array = JsonConvert.DeserializeObject<JObject>(respuesta.content);
-                    dt_saldos = JsonConvert.DeserializeObject<DataTable>(array["rol_mens_pagos"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(respuesta.content);
+                    dt_saldos = JsonConvert.DeserializeObject<DataTable>(data["rol_mens_pagos"].ToString());
                     int reg = 0;
                     // Row 0 is the header. Setting the count to 1 drops all data rows before
                     // refilling.
