@@ -270,9 +270,9 @@ namespace sam3_api
 		/// </summary>
 		private async void Lista_Cargar()
 		{
-			string value = ((object)combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex)).ToString();
+			string value = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
 			int num = Mycls.toint(combo_linea.Columns[1].CellValue(combo_linea.SelectedIndex));
-			string value2 = ((object)combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex)).ToString();
+			string value2 = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
 			loadcircle.Start();
 			label_registros.Text = "...";
 			string text = "id=" + value + "&linea=" + num.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&estado=" + value2;
@@ -307,7 +307,7 @@ namespace sam3_api
 					DialogResult dialogResult = MessageBox.Show("Desea bajar todos los items del reporte??" + Environment.NewLine + Environment.NewLine + "Para bajar el documento solo con los items en reposicion presion [No], en caso de desear todos los items presion [Si]", "Bajar documento Excel", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					loadcircle.Start();
 					label_registros.Text = "...";
-					string value = ((object)combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex)).ToString();
+					string value = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
 					// The Yes/No answer becomes the completo flag. Yes (1) asks for every item, No
 					// (0) asks only for items in replenishment.
 					string text = "id=" + value + "&completo=" + ((dialogResult == DialogResult.Yes) ? "1" : "0");
@@ -486,7 +486,7 @@ namespace sam3_api
 				{
 					loadcircle.Start();
 					label_registros.Text = "...";
-					string value = ((object)combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex)).ToString();
+					string value = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
 					mod_apiresp val = await clscom.Api_Post(null, "srv_comp", "comp_cons_estad_analisisrot_del", "id=" + value);
 					if (val.valido)
 					{

@@ -165,7 +165,7 @@ namespace sam3_api
                 string argumentos = "sesion=" + sesion + "&rango=" + rango;
                 // All range fields are always sent; the mode in "rango" tells the server which
                 // pair applies. The disabled pair is zero or empty after a mode change.
-                argumentos = argumentos + "&linea1=" + ((object)(txt_rango1.Value)).ToString() + "&linea2=" + ((object)(txt_rango2.Value)).ToString();
+                argumentos = argumentos + "&linea1=" + txt_rango1.Value.ToString() + "&linea2=" + txt_rango2.Value.ToString();
                 argumentos = argumentos + "&desc1=" + Mycls.apiparamsendclean(txt_rango1_desc.Text) + "&desc2=" + Mycls.apiparamsendclean(txt_rango2_desc.Text);
 
                 argumentos = argumentos + "&fecha=" + fecha.ToString("yyyy-MM-dd");
@@ -276,7 +276,7 @@ namespace sam3_api
             // the typed value differs, so tabbing through the field does not search again.
             if (Mycls.toint(txt_rango1.Tag) != Mycls.toint(txt_rango1.Value))
             {
-                SamServer.mod_inv_lineas_mini linea_obj = await clscom.Search_Linea((object)txt_rango1.Value);
+                SamServer.mod_inv_lineas_mini linea_obj = await clscom.Search_Linea(txt_rango1.Value);
                 // Both range ends are set to the found line, so picking only a start line gives a
                 // one-line range. Tags are updated with the values so the next Validated does not
                 // search again.
@@ -318,7 +318,7 @@ namespace sam3_api
             // Only the final line is resolved here; the start line is left as it is.
             if (Mycls.toint(txt_rango2.Tag) != Mycls.toint(txt_rango2.Value))
             {
-                SamServer.mod_inv_lineas_mini linea_obj = await clscom.Search_Linea((object)txt_rango2.Value);
+                SamServer.mod_inv_lineas_mini linea_obj = await clscom.Search_Linea(txt_rango2.Value);
                 txt_rango2.Tag = linea_obj.linea_num;
                 txt_rango2.Value = linea_obj.linea_num;
                 txt_rango2_desc.Text = linea_obj.linea_nombre;

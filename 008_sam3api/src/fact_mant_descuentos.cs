@@ -236,7 +236,7 @@ namespace sam3_api
 
         private void GridLista_Limpiar()
         {
-            this.grid_lista.DataSource = (object)new DataTable();
+            this.grid_lista.DataSource = new DataTable();
         }
 
         private void Grid_Lista_Click(object sender, EventArgs e)
@@ -305,7 +305,7 @@ namespace sam3_api
                 // force, or with an end date later than now, are drawn in blue (0, 0, 194). Only
                 // the visible rows TopRow..BottomRow are styled, so this must run again after
                 // every scroll and reload.
-                if (Mycls.todate((object)this.grid_lista[index, "desc_ffin"]) < DateTime.Now)
+                if (Mycls.todate(this.grid_lista[index, "desc_ffin"]) < DateTime.Now)
                 {
                     this.grid_lista.Rows[index].StyleNew.ForeColor = Color.Black;
                 }
@@ -320,7 +320,7 @@ namespace sam3_api
         {
             this.grid_lista.Focus();
             fact_mant_descuentos_data form = new fact_mant_descuentos_data();
-            form.Transacc_Crear(Mycls.tolng((object)this.txt_cliente.Value));
+            form.Transacc_Crear(Mycls.tolng(this.txt_cliente.Value));
             form.ShowDialog();
             if (form.DialogResult == DialogResult.OK)
             {
@@ -335,7 +335,7 @@ namespace sam3_api
             if (this.grid_lista.Row > 0)
             {
                 this.grid_lista.Focus();
-                long tr_numero = Mycls.tolng((object)this.grid_lista[this.grid_lista.Row, "desc_numero"]);
+                long tr_numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "desc_numero"]);
                 fact_mant_descuentos_data form = new fact_mant_descuentos_data();
                 form.Transacc_Modificar(tr_numero);
                 form.ShowDialog((IWin32Window)this);
@@ -360,11 +360,11 @@ namespace sam3_api
                 if (this.grid_lista.Row > 0)
                 {
                     // Row 0 is the header, so Row > 0 guarantees a data row is selected.
-                    long desnum = Mycls.tolng((object)this.grid_lista[this.grid_lista.Row, "desc_numero"]);
+                    long desnum = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "desc_numero"]);
                     string desdes = this.grid_lista[this.grid_lista.Row, "desc_descripcion"].ToString();
                     if (this.clscom.msgyesno("Confirme la eliminación del descuento: " + desdes + "?", ""))
                     {
-                        mod_apiresp x = await this.clscom.Api_Post((object)null, "srv_fact", "fact_mant_descuentos_delete", "id=" + desnum.ToString(), true, e_servidor.central);
+                        mod_apiresp x = await this.clscom.Api_Post(null, "srv_fact", "fact_mant_descuentos_delete", "id=" + desnum.ToString(), true, e_servidor.central);
                         // Only the local row is removed after a confirmed delete, with no reload,
                         // so the record count label keeps showing the old total until the next
                         // listing.
@@ -401,7 +401,7 @@ namespace sam3_api
                 form.ShowDialog();
                 if (form.DialogResult == DialogResult.OK)
                 {
-                    this.txt_cliente.Value = (object)form.m_return_cliente;
+                    this.txt_cliente.Value = form.m_return_cliente;
                     this.txt_cliente_nombre.Text = form.m_return_nombre;
                     // The F5 lookup marks this customer as already validated, so the Validating
                     // handler that fires on the TAB below does not search it again.
@@ -435,7 +435,7 @@ namespace sam3_api
                     this.txt_cliente.Focus();
                 }
 
-                this.txt_cliente.Value = (object)cxc_cli.cliente_num;
+                this.txt_cliente.Value = cxc_cli.cliente_num;
                 this.last_cliente = cxc_cli.cliente_num;
                 this.txt_cliente_nombre.Text = cxc_cli.cliente_nombre;
                 cxc_cli = (SamServer.mod_cxc_clientes_mini)null;
@@ -514,7 +514,7 @@ namespace sam3_api
                 if (mymod.encontrado == 1)
                 {
                     this.last_linea = mymod.linea_num;
-                    this.txt_linea.Value = (object)mymod.linea_num;
+                    this.txt_linea.Value = mymod.linea_num;
                     this.txt_linea_desc.Text = mymod.linea_nombre;
                     SendKeys.Send("{TAB}");
                 }
@@ -555,7 +555,7 @@ namespace sam3_api
                 else
                 {
                     this.last_linea = 0;
-                    this.txt_linea.Value = (object)0;
+                    this.txt_linea.Value = 0;
                     this.txt_linea_desc.Text = "";
                 }
 
@@ -639,7 +639,7 @@ namespace sam3_api
             this.label_registros.Name = "label_registros";
             this.label_registros.Size = new Size(276, 21);
             this.label_registros.TabIndex = 204;
-            this.label_registros.Tag = (object)null;
+            this.label_registros.Tag = null;
             this.label_registros.Text = "-";
             this.label_registros.TextAlign = ContentAlignment.TopRight;
             this.label_registros.TextDetached = true;
@@ -750,9 +750,9 @@ namespace sam3_api
             this.txt_cliente.NullText = "0";
             this.txt_cliente.Size = new Size(57, 20);
             this.txt_cliente.TabIndex = 1;
-            this.txt_cliente.Tag = (object)null;
+            this.txt_cliente.Tag = null;
             this.txt_cliente.TextAlign = HorizontalAlignment.Right;
-            this.txt_cliente.Value = (object)0M;
+            this.txt_cliente.Value = 0M;
             this.txt_cliente.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_cliente.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_cliente.KeyDown += new KeyEventHandler(this.txt_cliente_KeyDown);
@@ -773,7 +773,7 @@ namespace sam3_api
             this.txt_cliente_nombre.Size = new Size(251, 20);
             this.txt_cliente_nombre.TabIndex = 1;
             this.txt_cliente_nombre.TabStop = false;
-            this.txt_cliente_nombre.Tag = (object)null;
+            this.txt_cliente_nombre.Tag = null;
             this.txt_cliente_nombre.TextDetached = true;
             this.txt_cliente_nombre.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_cliente_nombre.WordWrap = false;
@@ -829,7 +829,7 @@ namespace sam3_api
             this.txt_linea_desc.NumericInput = false;
             this.txt_linea_desc.Size = new Size(182, 20);
             this.txt_linea_desc.TabIndex = 380;
-            this.txt_linea_desc.Tag = (object)null;
+            this.txt_linea_desc.Tag = null;
             this.txt_linea_desc.TextDetached = true;
             this.txt_linea_desc.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_linea_desc.WordWrap = false;
@@ -854,9 +854,9 @@ namespace sam3_api
             this.txt_linea.NullText = "0";
             this.txt_linea.Size = new Size(38, 20);
             this.txt_linea.TabIndex = 2;
-            this.txt_linea.Tag = (object)null;
+            this.txt_linea.Tag = null;
             this.txt_linea.TextAlign = HorizontalAlignment.Right;
-            this.txt_linea.Value = (object)0M;
+            this.txt_linea.Value = 0M;
             this.txt_linea.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_linea.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_linea.KeyDown += new KeyEventHandler(this.txt_linea_KeyDown);
@@ -875,7 +875,7 @@ namespace sam3_api
             this.txt_buscar.NumericInput = false;
             this.txt_buscar.Size = new Size(217, 20);
             this.txt_buscar.TabIndex = 3;
-            this.txt_buscar.Tag = (object)null;
+            this.txt_buscar.Tag = null;
             this.txt_buscar.TextDetached = true;
             this.txt_buscar.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Middle;
             this.txt_buscar.WordWrap = false;

@@ -553,7 +553,7 @@ namespace sam3_api
                         this.txt_marca.Value = marca_data.marca_num;
                         this.txt_marca.Tag = marca_data.marca_num;
                         this.txt_marca_desc.Text = marca_data.marca_desc;
-                        SamServer.mod_inv_articulos_mini articulo_data = await clscom.Search_Articulo((object)garantia.garant_articulo,0, false);
+                        SamServer.mod_inv_articulos_mini articulo_data = await clscom.Search_Articulo(garantia.garant_articulo,0, false);
                         this.txt_articulo.Text = garantia.garant_articulo;
                         this.txt_articulo.Tag = garantia.garant_articulo;
                         this.txt_articulo_desc.Text = articulo_data.art_descripcion;

@@ -115,10 +115,10 @@ namespace sam3_api
                 dt_bodegas = JsonConvert.DeserializeObject<DataTable>(j["inv_bodegas"].ToString());
                 // Warehouse numbers are saved per user only when printing the EXISTENCIA report. A
                 // value of 0 means the slot is left empty.
-                txt_bodega1.Value = (object)sam3_core.GetSettingUsrInt(Name, "bod1", 0);
-                txt_bodega2.Value = (object)sam3_core.GetSettingUsrInt(Name, "bod2", 0);
-                txt_bodega3.Value = (object)sam3_core.GetSettingUsrInt(Name, "bod3", 0);
-                txt_bodega4.Value = (object)sam3_core.GetSettingUsrInt(Name, "bod4", 0);
+                txt_bodega1.Value = sam3_core.GetSettingUsrInt(Name, "bod1", 0);
+                txt_bodega2.Value = sam3_core.GetSettingUsrInt(Name, "bod2", 0);
+                txt_bodega3.Value = sam3_core.GetSettingUsrInt(Name, "bod3", 0);
+                txt_bodega4.Value = sam3_core.GetSettingUsrInt(Name, "bod4", 0);
                 prec_conjcant1 = j["config"].First["ART_CONJCANT1"].toint();
                 prec_conjcant2 = j["config"].First["ART_CONJCANT2"].toint();
                 prec_conjcant3 = j["config"].First["ART_CONJCANT3"].toint();
@@ -141,7 +141,7 @@ namespace sam3_api
             combo_reporte.SelectedIndex = 0;
             // Branch 0 stands for general prices, not a real branch. txt_sucursal_Validated and
             // the print step both treat it that way.
-            txt_sucursal.Value = (object)0;
+            txt_sucursal.Value = 0;
             txt_sucursal_desc.Text = "PRECIOS GENERALES";
             clscom.App_CargarImpresoras(combo_impresora);
             combo_rango.Focus();
@@ -210,8 +210,8 @@ namespace sam3_api
                     txt_rango2_desc.Enabled = true;
                 }
             }
-            txt_rango1.Value = (object)0;
-            txt_rango2.Value = (object)0;
+            txt_rango1.Value = 0;
+            txt_rango2.Value = 0;
             txt_rango1_desc.Text = "";
             txt_rango2_desc.Text = "";
             m_lastrango = rango;
@@ -437,8 +437,8 @@ namespace sam3_api
                 var sucursal = clscom.Lista_SucursalesDT(dt_sucursales);
                 if (sucursal.encontrado == 1)
                 {
-                    txt_sucursal.Tag = (object)sucursal.suc_numero;
-                    txt_sucursal.Value = (object)sucursal.suc_numero;
+                    txt_sucursal.Tag = sucursal.suc_numero;
+                    txt_sucursal.Value = sucursal.suc_numero;
                     txt_sucursal_desc.Text = sucursal.suc_descripcion;
                     SendKeys.Send("{TAB}");
                 }
@@ -456,8 +456,8 @@ namespace sam3_api
             if (txt_sucursal.Tag.toint() == txt_sucursal.Value.toint())
                 return;
             var sucursal = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value);
-            txt_sucursal.Tag = (object)sucursal.suc_numero;
-            txt_sucursal.Value = (object)sucursal.suc_numero;
+            txt_sucursal.Tag = sucursal.suc_numero;
+            txt_sucursal.Value = sucursal.suc_numero;
             if (sucursal.suc_numero > 0)
                 txt_sucursal_desc.Text = sucursal.suc_descripcion;
             else

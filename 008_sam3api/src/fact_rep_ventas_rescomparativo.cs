@@ -278,7 +278,7 @@ namespace sam3_api
         {
             if (Mycls.toint(txt_rango2.Tag) != Mycls.toint(txt_rango2.Value))
             {
-                var x = await clscom.Search_Linea((object)txt_rango2.Value, false);
+                var x = await clscom.Search_Linea(txt_rango2.Value, false);
                 txt_rango2.Tag = x.linea_num;
                 txt_rango2.Value = x.linea_num;
                 txt_rango2_desc.Text = x.linea_nombre;

@@ -1067,7 +1067,7 @@ namespace sam3_api
 			this.txt_numero.TabStop = false;
 			this.txt_numero.Tag = null;
 			this.txt_numero.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txt_numero.Value = ((object)(0m));
+			this.txt_numero.Value = 0m;
 			this.txt_numero.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
 			this.txt_numero.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
 			this.txt_numero.ValueChanged += new System.EventHandler(this.EventoSimple_TextChanged);

@@ -109,7 +109,7 @@ namespace sam3_api
             this.txt_descuento.TabStop = false;
             this.txt_descuento.Tag = null;
             this.txt_descuento.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_descuento.Value = ((object)(0m));
+            this.txt_descuento.Value = 0m;
             this.txt_descuento.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_descuento.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             //
@@ -155,7 +155,7 @@ namespace sam3_api
             this.txt_subtotal.TabStop = false;
             this.txt_subtotal.Tag = null;
             this.txt_subtotal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_subtotal.Value = ((object)(0m));
+            this.txt_subtotal.Value = 0m;
             this.txt_subtotal.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_subtotal.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             //
@@ -186,7 +186,7 @@ namespace sam3_api
             this.txt_iva.TabStop = false;
             this.txt_iva.Tag = null;
             this.txt_iva.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_iva.Value = ((object)(0m));
+            this.txt_iva.Value = 0m;
             this.txt_iva.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_iva.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             //
@@ -218,7 +218,7 @@ namespace sam3_api
             this.txt_total_factura.TabStop = false;
             this.txt_total_factura.Tag = null;
             this.txt_total_factura.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_total_factura.Value = ((object)(0m));
+            this.txt_total_factura.Value = 0m;
             this.txt_total_factura.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             //
             // combo_iva_paga
@@ -521,7 +521,7 @@ namespace sam3_api
             this.txt_cliente.TabIndex = 6;
             this.txt_cliente.Tag = null;
             this.txt_cliente.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_cliente.Value = ((object)(0m));
+            this.txt_cliente.Value = 0m;
             this.txt_cliente.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_cliente.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_cliente.ValueChanged += new System.EventHandler(this.txt_cliente_ValueChanged);
@@ -553,7 +553,7 @@ namespace sam3_api
             this.txt_vendedor.TabIndex = 13;
             this.txt_vendedor.Tag = null;
             this.txt_vendedor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_vendedor.Value = ((object)(0m));
+            this.txt_vendedor.Value = 0m;
             this.txt_vendedor.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_vendedor.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_vendedor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_vendedor_KeyDown);
@@ -692,7 +692,7 @@ namespace sam3_api
             this.txt_numero.TabIndex = 1;
             this.txt_numero.Tag = null;
             this.txt_numero.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt_numero.Value = ((object)(0m));
+            this.txt_numero.Value = 0m;
             this.txt_numero.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_numero.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             //
@@ -781,7 +781,7 @@ namespace sam3_api
             this.txt_sucursal.Size = new System.Drawing.Size(39, 20);
             this.txt_sucursal.TabIndex = 4;
             this.txt_sucursal.Tag = null;
-            this.txt_sucursal.Value = ((object)(0m));
+            this.txt_sucursal.Value = 0m;
             this.txt_sucursal.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_sucursal.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_sucursal.ValueChanged += new System.EventHandler(this.txt_sucursal_ValueChanged);
@@ -837,7 +837,7 @@ namespace sam3_api
             this.txt_bodega.Size = new System.Drawing.Size(39, 20);
             this.txt_bodega.TabIndex = 6;
             this.txt_bodega.Tag = null;
-            this.txt_bodega.Value = ((object)(0m));
+            this.txt_bodega.Value = 0m;
             this.txt_bodega.VerticalAlign = C1.Win.C1Input.VerticalAlignEnum.Center;
             this.txt_bodega.VisibleButtons = C1.Win.C1Input.DropDownControlButtonFlags.None;
             this.txt_bodega.ValueChanged += new System.EventHandler(this.txt_bodega_ValueChanged);

@@ -162,7 +162,7 @@ public partial class fact_trans_facturas_data_actas : Form
 			grid_lista.Row = 1;
 			grid_lista.Col = 0;
 		}
-		((Control)(object)grid_lista).Focus();
+		grid_lista.Focus();
 		// Reset at the end so that filling the grid isn't counted as a user change.
 		m_edited = false;
 	}
@@ -185,7 +185,7 @@ public partial class fact_trans_facturas_data_actas : Form
 			{
 				string filtro = EscapeLikeValue(txt_buscar.Text);
 				condicion = " acth_clientnombre LIKE '%" + filtro + "%' OR acth_contacto LIKE '%" + filtro + "%'";
-				if (Mycls.isnumeric((object)txt_buscar.Text))
+				if (Mycls.isnumeric(txt_buscar.Text))
 				{
 					// Only reached when the text is numeric, so it can go into the filter unquoted
 					// as a comparison against the Int64 column.

@@ -247,7 +247,7 @@ namespace sam3_api
                 // pushes the existing row down.
                 if (row == 0)
                 {
-                    grid_detalle.AddItem((object)"");
+                    grid_detalle.AddItem("");
                     grid_detalle[grid_detalle.Rows.Count - 1, "articulo"] = "";
                     Detalle_ResetLinea(grid_detalle.Rows.Count - 1);
                     grid_detalle.Row = grid_detalle.Rows.Count - 1;
@@ -255,7 +255,7 @@ namespace sam3_api
                 }
                 else
                 {
-                    grid_detalle.AddItem((object)"", row);
+                    grid_detalle.AddItem("", row);
                     grid_detalle[row, "articulo"] = "";
                     Detalle_ResetLinea(row);
                     grid_detalle.Select(row, grid_detalle.Cols["articulo"].Index);
@@ -268,14 +268,14 @@ namespace sam3_api
         {
             try
             {
-                grid_detalle[row, "descripcion"] = (object)"";
-                grid_detalle[row, "precio"] = (object)(0);
-                grid_detalle[row, "cantidad"] = (object)0;
-                grid_detalle[row, "parcial"] = (object)0;
-                grid_detalle[row, "pagaiva"] = (object)0;
-                grid_detalle[row, "ivaprc"] = (object)0;
-                grid_detalle[row, "ivacod"] = (object)0;
-                grid_detalle[row, "valido"] = (object)0;
+                grid_detalle[row, "descripcion"] = "";
+                grid_detalle[row, "precio"] = 0;
+                grid_detalle[row, "cantidad"] = 0;
+                grid_detalle[row, "parcial"] = 0;
+                grid_detalle[row, "pagaiva"] = 0;
+                grid_detalle[row, "ivaprc"] = 0;
+                grid_detalle[row, "ivacod"] = 0;
+                grid_detalle[row, "valido"] = 0;
             }
             catch { }
         }
@@ -307,19 +307,19 @@ namespace sam3_api
                             // Only products with art_manstock 0 are accepted on this note.
                             if (art.art_manstock == 0)
                             {
-                                grid_detalle[row, "descripcion"] = (object)art.art_descripcion;
-                                grid_detalle[row, "cantidad"] = (object)1;
-                                grid_detalle[row, "pagaiva"] = (object)art.art_cobra_iva;
+                                grid_detalle[row, "descripcion"] = art.art_descripcion;
+                                grid_detalle[row, "cantidad"] = 1;
+                                grid_detalle[row, "pagaiva"] = art.art_cobra_iva;
                                 mod_fact_iva xiva = BuscarIVA(art.art_cobra_iva);
-                                grid_detalle[row, "ivacod"] = (object)xiva.iva_codigo;
-                                grid_detalle[row, "ivaprc"] = (object)xiva.iva_valor;
-                                grid_detalle[row, "precio"] = (object)(Mycls.round((object)art.art_precio1, m_config_decprecio));
+                                grid_detalle[row, "ivacod"] = xiva.iva_codigo;
+                                grid_detalle[row, "ivaprc"] = xiva.iva_valor;
+                                grid_detalle[row, "precio"] = Mycls.round(art.art_precio1, m_config_decprecio);
                                 // preciobase keeps the rounded catalog price;
                                 // Detalle_SumatoriaLinea rebuilds precio from it on every
                                 // recalculation.
-                                grid_detalle[row, "preciobase"] = (object)(Mycls.round((object)art.art_precio1, m_config_decprecio));
-                                grid_detalle[row, "parcial"] = (object)0;
-                                grid_detalle[row, "valido"] = (object)1;
+                                grid_detalle[row, "preciobase"] = Mycls.round(art.art_precio1, m_config_decprecio);
+                                grid_detalle[row, "parcial"] = 0;
+                                grid_detalle[row, "valido"] = 1;
                                 // With the header paying VAT ("S") and m_config_desglocevta 1, the
                                 // catalog price is treated as VAT-inclusive and the VAT is
                                 // stripped out.
@@ -327,22 +327,22 @@ namespace sam3_api
                                 {
                                     if (m_config_desglocevta == 1 && xiva.iva_valor > 0)
                                     {
-                                        grid_detalle[row, "precio"] = (object)(Detalle_EjecutaDesgloce((object)(Mycls.round((object)art.art_precio1, m_config_decprecio)), xiva.iva_valor));
+                                        grid_detalle[row, "precio"] = Detalle_EjecutaDesgloce(Mycls.round(art.art_precio1, m_config_decprecio), xiva.iva_valor);
                                     }
                                 }
                                 else if(m_config_desglocevta == 0 && xiva.iva_valor > 0)
                                 {
                                     // Here VAT is added to the catalog price instead. Example:
                                     // 100.00 at 12 gives 112.00.
-                                    grid_detalle[row, "precio"] = (object)(Mycls.round((object)(art.art_precio1 + (art.art_precio1 * (xiva.iva_valor / 100))), m_config_decprecio));
+                                    grid_detalle[row, "precio"] = Mycls.round(art.art_precio1 + (art.art_precio1 * (xiva.iva_valor / 100)), m_config_decprecio);
                                 }
-                                grid_detalle[row, "parcial"] = (object)0;
-                                grid_detalle[row, "valido"] = (object)1;
+                                grid_detalle[row, "parcial"] = 0;
+                                grid_detalle[row, "valido"] = 1;
                                 // A line id is given only once per row, and last_lineaid only
                                 // grows, so removed rows never give their id back.
                                 if (Mycls.toint(grid_detalle[row, "lineaid"]) == 0)
                                 {
-                                    grid_detalle[row, "lineaid"] = (object)((last_lineaid + 1));
+                                    grid_detalle[row, "lineaid"] = last_lineaid + 1;
                                     last_lineaid += 1;
                                 }
                                 ret = true;
@@ -350,14 +350,14 @@ namespace sam3_api
                             else
                             {
                                 clscom.msgerror("Artículo no permitido.",""); 
-                                grid_detalle[row, "articulo"] = (object)"";
+                                grid_detalle[row, "articulo"] = "";
                                 Detalle_ResetLinea(row);
                             }
                         }
                         else
                         {
                             // A failed lookup clears the row so no unvalidated article is kept.
-                            grid_detalle[row, "articulo"] = (object)"";
+                            grid_detalle[row, "articulo"] = "";
                             Detalle_ResetLinea(row);
                         }
                     }
@@ -372,7 +372,7 @@ namespace sam3_api
                         grid_detalle[row, "valido"] = 1;
                         if (Mycls.toint(grid_detalle[row, "lineaid"]) == 0)
                         {
-                            grid_detalle[row, "lineaid"] = (object)((last_lineaid + 1));
+                            grid_detalle[row, "lineaid"] = last_lineaid + 1;
                             last_lineaid += 1;
                         }
                         ret = true;
@@ -431,7 +431,7 @@ namespace sam3_api
                 decimal precio = Mycls.todec(grid_detalle[x, "preciobase"]);
                 if (pagaivahead == "S" && m_config_desglocevta == 1 && newivaprc > 0)
                 {
-                    precio = Detalle_EjecutaDesgloce((object)recalcprecio, (newivaprc));
+                    precio = Detalle_EjecutaDesgloce(recalcprecio, (newivaprc));
                 }
                 else if (pagaivahead != "S" && m_config_desglocevta == 0 && newivaprc > 0 && Mycls.todec(grid_detalle[x, "precio"]) != recalcprecio)
                 {

@@ -25,17 +25,17 @@ private async Task<bool> EncontrarArticulo(int row)
 bool ret=false;
 try
 {
-var pagaivahead=((object)combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex)).ToString();
+var pagaivahead=combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
 int suc=Mycls.toint(txt_sucursal.Value);
 int bod=Mycls.toint(txt_bodega.Value);
 
 //Buscar Datos Articulo
 
-if(((object)grid_detalle[row,"articulo"]).ToString()!="")
+if(grid_detalle[row,"articulo"].ToString()!="")
 {
-if(((object)grid_detalle[row,"articulo"]).ToString()!="-")
+if(grid_detalle[row,"articulo"].ToString()!="-")
 {
-mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+((object)grid_detalle[row,"articulo"])?.ToString()+"&suc="+suc.ToString()+"&bod="+bod.ToString(),true,e_servidor.local);
+mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+grid_detalle[row,"articulo"]?.ToString()+"&suc="+suc.ToString()+"&bod="+bod.ToString(),true,e_servidor.local);
 mod_fact_search_productstock dt=ddt.valido?JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(ddt.content):null;
 // An empty article code in the response means no article matched.
 if(dt!=null && dt.art_codigo!="")
@@ -164,16 +164,16 @@ private async Task Detalle_ObtenerPrecioProducto(int row)
 {
 try
 {
-if(((object)grid_detalle[row,"articulo"]).ToString()!=""&&((object)grid_detalle[row,"articulo"]).ToString()!="-")
+if(grid_detalle[row,"articulo"].ToString()!=""&&grid_detalle[row,"articulo"].ToString()!="-")
 {
-var pagaivahead=((object)combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex)).ToString();
+var pagaivahead=combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
 int suc=Mycls.toint(txt_sucursal.Value);
 
 //Buscar Datos Articulo
 
 mod_fact_search_productstock dt;
 // Stock is not used here, so the store is sent as 0.
-mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+((object)grid_detalle[row,"articulo"])?.ToString()+"&suc="+suc.ToString()+"&bod=0",true,e_servidor.local);
+mod_apiresp ddt=await clscom.Api_Get("srv_fact","fact_search_prodprecstock","art="+grid_detalle[row,"articulo"]?.ToString()+"&suc="+suc.ToString()+"&bod=0",true,e_servidor.local);
 if(ddt.valido)
 {
 dt=JsonConvert.DeserializeObject<SamServer.mod_fact_search_productstock>(ddt.content);
@@ -259,7 +259,7 @@ private void Detalle_SumatoriaLinea(int row,bool resetiva)
 if(row>0){
 grid_detalle[row,"parcial"]=Mycls.round(Mycls.todec(grid_detalle[row,"cantidad"])*Mycls.todec(grid_detalle[row,"precio"]),m_config_deccalculo);
 grid_detalle[row,"descuento"]=Mycls.round(Mycls.todec(grid_detalle[row,"parcial"])*(Mycls.todec(grid_detalle[row,"prcdesc"])/100),m_config_deccalculo);}
-var pagaivahead=((object)combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex)).ToString();
+var pagaivahead=combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
 
 decimal subtotal= 0;
 decimal descuento = 0;

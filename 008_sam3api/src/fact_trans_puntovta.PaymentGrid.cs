@@ -92,7 +92,7 @@ namespace sam3_api
                     e.SuppressKeyPress = true;
                     // Deposits draw from the same institution list as cheques, so DEP is passed as
                     // CHE to the lookup.
-                    SamServer.mod_cxc_bancos select = clscom.Lista_CxCInstituciones(null, m_cxc_bancos, (object)(formapago == "DEP" ? "CHE" : formapago));
+                    SamServer.mod_cxc_bancos select = clscom.Lista_CxCInstituciones(null, m_cxc_bancos, formapago == "DEP" ? "CHE" : formapago);
                     if (select.encontrado == 1)
                     {
                         m_edited = true;

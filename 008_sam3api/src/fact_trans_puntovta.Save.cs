@@ -472,7 +472,7 @@ namespace sam3_api
                     SamServer.mod_fact_trans_fbresumen resumen = new SamServer.mod_fact_trans_fbresumen();
                     // The whole invoice is sent in one request. Nothing is printed or cleared
                     // unless the server reports it valid.
-                    mod_apiresp requestResp = await clscom.Api_Post((object)m_save, "srv_fact", "fact_trans_facturapos_data_save");
+                    mod_apiresp requestResp = await clscom.Api_Post(m_save, "srv_fact", "fact_trans_facturapos_data_save");
                     //--error code                    
                     if (requestResp.valido)
                     {

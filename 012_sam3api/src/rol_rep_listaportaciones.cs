@@ -244,7 +244,7 @@ namespace sam3_api
 			// typed value changed; the Tag is then resynced even when no lookup ran.
 			if (Mycls.tolng(txt_empleado.Tag) != Mycls.tolng(txt_empleado.Value))
 			{
-				SamServer.mod_rol_empleados_mini x = await clscom.Search_Empleado((object)txt_empleado.Value, false, false, 0, true);
+				SamServer.mod_rol_empleados_mini x = await clscom.Search_Empleado(txt_empleado.Value, false, false, 0, true);
 
 				txt_empleado.Value = x.empl_numero;
 				txt_empleado_nombre.Text = x.empl_nombre_comp;

@@ -125,9 +125,9 @@ namespace sam3_api
 				JObject json = JsonConvert.DeserializeObject<JObject>(resp.content, new JsonSerializerSettings());
 				// If the server response is invalid these tables stay null, and the F5 lookups and
 				// validation for branch and department receive null.
-				dt_sucursales = JsonConvert.DeserializeObject<DataTable>(((object)json["mant_sucursales"]).ToString(), new JsonSerializerSettings());
-				dt_dptos = JsonConvert.DeserializeObject<DataTable>(((object)json["rol_dptos"]).ToString(), new JsonSerializerSettings());
-				fechacierre = Mycls.todate(json["config"].First[(object)"CIERRE_ROLMENSUAL"]);
+				dt_sucursales = JsonConvert.DeserializeObject<DataTable>(json["mant_sucursales"].ToString(), new JsonSerializerSettings());
+				dt_dptos = JsonConvert.DeserializeObject<DataTable>(json["rol_dptos"].ToString(), new JsonSerializerSettings());
+				fechacierre = Mycls.todate(json["config"].First["CIERRE_ROLMENSUAL"]);
 				clscom.App_CargarImpresoras(combo_impresora);
 			}
 			// Picks the default fortnight after the last closing: a close on the 15th moves to
@@ -194,7 +194,7 @@ namespace sam3_api
 				int dpto = Mycls.toint((txt_dpto as C1.Win.C1Input.C1TextBox).Value);
 				// Column 1 holds the hidden code (MEDIA_CARTA or ENTERA) sent as the layout, not
 				// the visible caption.
-				string formato = ((object)combo_formato.Columns[1].CellValue(combo_formato.SelectedIndex)).ToString();
+				string formato = combo_formato.Columns[1].CellValue(combo_formato.SelectedIndex).ToString();
 				// Month and fortnight are sent as index plus one, so the combo item order must
 				// stay January to December and 1 then 2.
 				string parametros = "suc=" + sucursal + "&anio=" + (txt_anio as C1.Win.C1Input.C1TextBox).Value + "&mes=" + (combo_periodo.SelectedIndex + 1);
@@ -203,7 +203,7 @@ namespace sam3_api
 				// does not split into extra parameters.
 				parametros = parametros + "&nombre1=" + Uri.EscapeDataString(txt_empleado1.Text) + "&nombre2=" + Uri.EscapeDataString(txt_empleado2.Text) + "&forma=" + formato;
 				clscom.Report_Init("srv_rol", "rol_trans_pagomensual_print", parametros, "rol_sueldo", "rol_sobre", "", "");
-				clscom.Report_PrintExt2(((object)combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex)).ToString(), "", true, true);
+				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "", true, true);
 			}
 			catch (Exception ex)
 			{

@@ -40,7 +40,7 @@ namespace sam3_api
 		public fact_lista_posautorizaciones(DataTable auths)
 		{
 			InitializeComponent();
-			((C1FlexGridBase)grid_lista).DataSource = (object)auths;
+			grid_lista.DataSource = auths;
 		}
 
 		private void fact_lista_autorizaciones_Load(object sender, EventArgs e)
@@ -88,16 +88,16 @@ namespace sam3_api
 		{
 			// Row 0 is the fixed header row, so only a data row is accepted; an empty list beeps
 			// instead.
-			if (((C1FlexGridBase)grid_lista).Row > 0)
+			if (grid_lista.Row > 0)
 			{
 				base.DialogResult = DialogResult.OK;
 				// These column names must match the columns of the DataTable bound in the
 				// constructor.
-				m_return_documento = ((C1FlexGridBase)grid_lista)[((C1FlexGridBase)grid_lista).Row, "documento"].ToString();
-				m_return_autorizacion = ((C1FlexGridBase)grid_lista)[((C1FlexGridBase)grid_lista).Row, "auth_autorizacion"].ToString();
-				m_return_doc = ((C1FlexGridBase)grid_lista)[((C1FlexGridBase)grid_lista).Row, "auth_doc"].ToString();
-				m_return_estab = Mycls.toint(((C1FlexGridBase)grid_lista)[((C1FlexGridBase)grid_lista).Row, "auth_establecimiento"]);
-				m_return_ptoemi = Mycls.toint(((C1FlexGridBase)grid_lista)[((C1FlexGridBase)grid_lista).Row, "auth_local"]);
+				m_return_documento = grid_lista[grid_lista.Row, "documento"].ToString();
+				m_return_autorizacion = grid_lista[grid_lista.Row, "auth_autorizacion"].ToString();
+				m_return_doc = grid_lista[grid_lista.Row, "auth_doc"].ToString();
+				m_return_estab = Mycls.toint(grid_lista[grid_lista.Row, "auth_establecimiento"]);
+				m_return_ptoemi = Mycls.toint(grid_lista[grid_lista.Row, "auth_local"]);
 				Close();
 			}
 			else

@@ -436,7 +436,7 @@ namespace sam3_api
                 // The await hands control back to the UI while the post runs. The save button was
                 // already disabled before this point to block a second submit of the same sale.
                 var api_resp = await clscom.Api_Post(
-                    (object) x,
+                    x,
                     "srv_food",
                     "fact_trans_factura_pos_data_save",
                     "", true,

@@ -190,11 +190,11 @@ namespace sam3_api
             // Row 0 is the fixed header row, so only a data row can be returned.
             if (this.grid_lista.Row > 0)
             {
-                this.m_return_tipo = ((object)this.grid_lista[this.grid_lista.Row, "ordenh_tipo"]).ToString();
+                this.m_return_tipo = this.grid_lista[this.grid_lista.Row, "ordenh_tipo"].ToString();
                 this.m_return_numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "ordenh_numero"]);
                 this.m_return_fecha = Mycls.todate(this.grid_lista[this.grid_lista.Row, "ordenh_fecha"]);
                 this.m_return_valor = Mycls.todec(this.grid_lista[this.grid_lista.Row, "ordenh_total_orden"]);
-                this.m_return_concepto = ((object)this.grid_lista[this.grid_lista.Row, "ordenh_concepto"]).ToString();
+                this.m_return_concepto = this.grid_lista[this.grid_lista.Row, "ordenh_concepto"].ToString();
                 base.DialogResult = DialogResult.OK;
                 base.Close();
             }

@@ -159,8 +159,8 @@ namespace sam3_api
             // Row 0 is the header, so nothing is returned until a data row is selected.
             if (this.Grid_Lista.Row > 0)
             {
-                this.m_return_id = ((object)this.Grid_Lista[this.Grid_Lista.Row, "arancel_numero"]).ToString();
-                this.m_return_desc = ((object)this.Grid_Lista[this.Grid_Lista.Row, "arancel_desc_corta"]).ToString();
+                this.m_return_id = this.Grid_Lista[this.Grid_Lista.Row, "arancel_numero"].ToString();
+                this.m_return_desc = this.Grid_Lista[this.Grid_Lista.Row, "arancel_desc_corta"].ToString();
                 base.DialogResult = DialogResult.OK;
                 base.Close();
             }
