@@ -17,6 +17,15 @@ ICO = ('AAABAAEAEBACAAEAAQCwAAAAFgAAACgAAAAQAAAAIAAAAAEAAQAAAAAAAAAAAAAAAAAAAAAA
        '////////////////////////////////////////////////////////////////////')  # 16x16, all transparent
 WAV = (b'RIFF' + struct.pack('<I', 38) + b'WAVEfmt ' + struct.pack('<IHHIIHH', 16, 1, 1, 8000, 8000, 1, 8) +
        b'data' + struct.pack('<I', 2) + b'\x80\x80')  # 2 samples of silence; streams are file references (.wav beside)
+def sources(*pattern):
+    """The files of the program (app/, less its build output and the excluded copies) and of the tormerix library."""
+    found = []
+    for project in ('app', 'tormerix'):
+        for path in glob.glob(os.path.join(ROOT, project, '**', *pattern), recursive=True):
+            rel = os.path.relpath(path, os.path.join(ROOT, project)).split(os.sep)
+            if rel[0] not in ('bin', 'obj'):
+                found.append(path)
+    return sorted(found)
 TYPES = {'Bitmap': 'System.Drawing.Bitmap, System.Drawing', 'Icon': 'System.Drawing.Icon, System.Drawing'}
 CONV = {'toint': 'Int32', 'ToInt32': 'Int32', 'int': 'Int32', 'tolng': 'Int64', 'ToInt64': 'Int64', 'long': 'Int64',
         'todec': 'Decimal', 'round': 'Decimal', 'ToDecimal': 'Decimal', 'decimal': 'Decimal', 'ToDouble': 'Double',
@@ -192,7 +201,7 @@ def mend_widths():
         cap = re.search(r'Caption:"((?:[^"\\]|\\.)*)";', e) or re.search(r'Name:"((?:[^"\\]|\\.)*)";', e)
         return e[:-1] + 'Width:%d;}' % col_width(dtype and dtype.group(1), unescape(cap.group(1)) if cap else '')
     mended = 0
-    for path in sorted(glob.glob(os.path.join(ROOT, '0*', 'src', '**', '*.resx'), recursive=True)):
+    for path in sources('*.resx'):
         text = open(path, encoding='utf-8-sig').read()
         new = re.sub(r'(\.ColumnInfo"[^>]*><value>[^<]*?Columns:)([^<]*)', lambda m: m.group(1) + re.sub(
             r'\d+\{(?:"(?:[^"\\]|\\.)*"|[^}"])*\}', entry_width, m.group(2)), text)
@@ -204,7 +213,7 @@ def mend_widths():
 
 
 def main():
-    files = sorted(glob.glob(os.path.join(ROOT, '0*', 'src', '**', '*.cs'), recursive=True))
+    files = sources('*.cs')
     decl = collections.defaultdict(list)   # (dir, class) -> [(file, body, blanked body)]
     first = {}                             # file -> first class declared in it
     uses = collections.defaultdict(list)   # (dir, class) -> [(resource name, call)]
@@ -249,7 +258,7 @@ def main():
         if first.get(os.path.join(d, base + '.cs')) != cls:
             ns = re.search(r'\bnamespace\s+([\w.]+)', open(main_cs, encoding='utf-8-sig', errors='replace').read())
             logical.append((os.path.relpath(out, ROOT), (ns.group(1) + '.' if ns else '') + cls + '.resources'))
-    for rd in sorted(glob.glob(os.path.join(ROOT, '0*', 'src', '**', 'Properties', 'Resources.Designer.cs'), recursive=True)):
+    for rd in sources('Properties', 'Resources.Designer.cs'):
         src = open(rd, encoding='utf-8-sig').read()
         body = []
         for typ, call, name in re.findall(r'static\s+([\w.:\[\]]+)\s+\w+\s*\{\s*get\s*\{[^}]*?ResourceManager\s*\.\s*'
