@@ -340,8 +340,8 @@ namespace sam3_api
 					string tipo = grid_lista[grid_lista.Row, "compd_tipo"].ToString();
 					long numero = Mycls.tolng(grid_lista[grid_lista.Row, "compd_numero"]);
 					int comprobante = Mycls.toint(grid_lista[grid_lista.Row, "comph_comprobante"]);
-					// comph_comprobante selects the viewer: 3 opens the liquidation viewer, 4
-					// opens the credit-note viewer, and any other value opens the purchase viewer.
+					// comph_comprobante selects the viewer: 4 opens the credit-note viewer, and
+					// any other value, 3 included, opens the purchase viewer.
 					// An open viewer is reused rather than duplicated.
 					if (comprobante != 3 && comprobante != 4)
 					{
