@@ -47,8 +47,8 @@ namespace sam3_api
 				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_caj", "caj_lista_ctasdisponibles", "", true, e_servidor.local);
 				if (mod_apiresp.valido)
 				{
-					JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
-					Grid_Lista.DataSource = JsonConvert.DeserializeObject<DataTable>(jObject["cont_cuentas"].ToString());
+					JObject data = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
+					Grid_Lista.DataSource = JsonConvert.DeserializeObject<DataTable>(data["cont_cuentas"].ToString());
 				}
 
 				Grid_Lista.Focus();

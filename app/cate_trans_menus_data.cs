@@ -65,13 +65,13 @@ namespace sam3_api
                 mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_getmenu", url, true, e_servidor.local);
                 if (x.valido)
                 {
-                    JObject obj = JsonConvert.DeserializeObject<JObject>(x.content);
-                    foreach (JToken h in (JArray)obj["food_horarios"] ?? new JArray())
+                    JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+                    foreach (JToken h in (JArray)data["food_horarios"] ?? new JArray())
                     {
                         if (Mycls.toint(h["hor_id"]) == horario) { txt_horario.Text = h["hor_descripcion"]?.ToString(); }
                     }
                     grid_detalle.Rows.Count = 1;
-                    foreach (mod_cate_menus_det d in JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(obj["cate_menus_det"].ToString(), clscom.ApiSettingNullable()))
+                    foreach (mod_cate_menus_det d in JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(data["cate_menus_det"].ToString(), clscom.ApiSettingNullable()))
                     {
                         grid_detalle.AddItem("");
                         int row = grid_detalle.Rows.Count - 1;

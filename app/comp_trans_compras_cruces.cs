@@ -84,9 +84,9 @@ namespace sam3_api
                     {
                         decimal saldo = Mycls.todec(n["not_valor"]) - Mycls.todec(n["not_abonos"]);
                         string tipo = Convert.ToString(n["not_tipo"]);
-                        long num = Mycls.tolng(n["not_numero"]);
-                        if (Mycls.toint(n["not_anulada"]) == 1 || saldo <= 0 || grid_abonos.FindRow(num.ToString(), 1, grid_abonos.Cols["doc_num"].Index, false) > 0) continue;
-                        Agregar(0, "N/C", tipo, num, 0, enlace_anticipo ?? "", Convert.ToString(n["not_concepto"]), saldo, 0);
+                        long numero = Mycls.tolng(n["not_numero"]);
+                        if (Mycls.toint(n["not_anulada"]) == 1 || saldo <= 0 || grid_abonos.FindRow(numero.ToString(), 1, grid_abonos.Cols["doc_num"].Index, false) > 0) continue;
+                        Agregar(0, "N/C", tipo, numero, 0, enlace_anticipo ?? "", Convert.ToString(n["not_concepto"]), saldo, 0);
                     }
                 }
             }

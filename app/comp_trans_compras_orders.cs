@@ -84,10 +84,10 @@ namespace sam3_api
                 {
                     foreach (JToken o in (JsonConvert.DeserializeObject<JObject>(resp.content)["comp_ordenhead"] as JArray) ?? new JArray())
                     {
-                        long num = Mycls.tolng(o["ordenh_numero"]);
-                        if (Mycls.toint(o["ordenh_anulado"]) == 1 || Mycls.toint(o["ordenh_entregado"]) == 1 || grid_ordenes.FindRow(num.ToString(), 1, grid_ordenes.Cols["numero"].Index, false) > 0) continue;
+                        long numero = Mycls.tolng(o["ordenh_numero"]);
+                        if (Mycls.toint(o["ordenh_anulado"]) == 1 || Mycls.toint(o["ordenh_entregado"]) == 1 || grid_ordenes.FindRow(numero.ToString(), 1, grid_ordenes.Cols["numero"].Index, false) > 0) continue;
                         // The purchase records a picked order by its kind: ORDEN (type ORD).
-                        Agregar(0, "ORDEN", Mycls.toint(o["ordenh_bodegadest"]), num, Mycls.todate(o["ordenh_fecha"]), Mycls.todec(o["ordenh_total_orden"]), Convert.ToString(o["ordenh_concepto"]));
+                        Agregar(0, "ORDEN", Mycls.toint(o["ordenh_bodegadest"]), numero, Mycls.todate(o["ordenh_fecha"]), Mycls.todec(o["ordenh_total_orden"]), Convert.ToString(o["ordenh_concepto"]));
                     }
                 }
             }

@@ -107,7 +107,7 @@ namespace sam3_api
                 {
                     string tipo = grid_ordenes[grid_ordenes.Row, "ordcomp_tipo"].ToString();
                     int bodega = Mycls.toint(grid_ordenes[grid_ordenes.Row, "ordcomp_bodega"]);
-                    long num = Mycls.tolng(grid_ordenes[grid_ordenes.Row, "ordcomp_numero"]);
+                    long numero = Mycls.tolng(grid_ordenes[grid_ordenes.Row, "ordcomp_numero"]);
                     // "FAC" rows open the purchase view; every other type opens the stock receipt
                     // view, which also needs the warehouse.
                     if (tipo == "FAC")
@@ -120,7 +120,7 @@ namespace sam3_api
                             adm = new comp_trans_compras_ver();
                             adm.MdiParent = this.MdiParent;
                         }
-                        adm.Transacc_Consultar(tipo, num);
+                        adm.Transacc_Consultar(tipo, numero);
                         adm.Show();
                         adm.Focus();
                     }
@@ -131,7 +131,7 @@ namespace sam3_api
                         {
                             // The receipt view takes its document only through the constructor, so
                             // a reused instance keeps showing what it already had.
-                            adm = new inv_trans_ingresos_ver(tipo, bodega, num, true);
+                            adm = new inv_trans_ingresos_ver(tipo, bodega, numero, true);
                             adm.MdiParent = this.MdiParent;
                         }
                         adm.Show();

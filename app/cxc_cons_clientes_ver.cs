@@ -40,13 +40,13 @@ namespace sam3_api
                 mod_apiresp ret = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_get", "id=" + numero.ToString(), true, e_servidor.local);
                 if (ret.valido)
                 {
-                    JObject obj = JsonConvert.DeserializeObject<JObject>(ret.content);
-                    SamServer.mod_cxc_clientes c = JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(obj["cxc_clientes"].First.ToString(), clscom.ApiSettingNullable());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(ret.content);
+                    SamServer.mod_cxc_clientes c = JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(data["cxc_clientes"].First.ToString(), clscom.ApiSettingNullable());
                     txt_numero.Text = c.cliente_num.ToString();
                     txt_estado.Text = c.cliente_inactivo == 1 ? "INACTIVO" : "ACTIVO";
                     txt_nombre.Text = c.cliente_nombre;
                     txt_tipocliente.Text = c.cliente_tipo.ToString("00") + "  " + (c.cxctp_desc ?? "");
-                    foreach (JToken t in (obj["cxc_tipclientes"] as JArray) ?? new JArray())
+                    foreach (JToken t in (data["cxc_tipclientes"] as JArray) ?? new JArray())
                     {
                         if (Mycls.toint(t["cxctp_num"]) == c.cliente_tipo) txt_tipocliente.Text = c.cliente_tipo.ToString("00") + "  " + t["cxctp_desc"];
                     }

@@ -72,7 +72,7 @@ namespace sam3_api
             if (resultado.valido)
             {
 
-                JObject obj = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(resultado.content);
+                JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(resultado.content);
 
                 clscom.App_CargarImpresoras(combo_impresora);
 
@@ -171,9 +171,9 @@ namespace sam3_api
 
         private void enablecontrols(bool value)
         {
-            foreach (Control item in this.Controls)
+            foreach (Control control in this.Controls)
             {
-                item.Enabled = value;
+                control.Enabled = value;
             }
         }
 

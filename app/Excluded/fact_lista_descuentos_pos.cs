@@ -75,8 +75,8 @@ namespace sam3_api
 				{
 					// The payload must hold a fact_descuentos_pos table. If it is absent, the
 					// indexer yields null and the catch below reports the exception.
-					JObject value = JsonConvert.DeserializeObject<JObject>(apiResponse.content);
-					((C1FlexGridBase)grid_lista).DataSource = JsonConvert.DeserializeObject<DataTable>(value["fact_descuentos_pos"].ToString());
+					JObject data = JsonConvert.DeserializeObject<JObject>(apiResponse.content);
+					((C1FlexGridBase)grid_lista).DataSource = JsonConvert.DeserializeObject<DataTable>(data["fact_descuentos_pos"].ToString());
 				}
 			}
 			catch (Exception e)
