@@ -246,8 +246,8 @@ namespace sam3_api
                 // The percentage is applied to the gross amount, rounded to 4 places, and the
                 // result is rounded to 2. For example, 3 × 10.3333 = 30.9999, and at 10% that
                 // gives a discount of 3.10.
-                decimal num = Mycls.round(Mycls.todec(grid_detalle[e.Row, "cantidad"]) * Mycls.todec(grid_detalle[e.Row, "precio"]), 4);
-                grid_detalle[e.Row, "descuento"] = Mycls.round(num * (Mycls.todec(grid_detalle[e.Row, "desc_prc"]) / 100m), 2);
+                decimal bruto = Mycls.round(Mycls.todec(grid_detalle[e.Row, "cantidad"]) * Mycls.todec(grid_detalle[e.Row, "precio"]), 4);
+                grid_detalle[e.Row, "descuento"] = Mycls.round(bruto * (Mycls.todec(grid_detalle[e.Row, "desc_prc"]) / 100m), 2);
                 Detalle_Sumatoria(e.Row);
             }
             else if (e.Col == grid_detalle.Cols["iva_code"].Index)

@@ -92,19 +92,19 @@ namespace sam3_api
             {
                 mod_apiresp ret = await clscom.Api_Get("srv_cxc", "cxc_mant_clientes_get", "id=" + m_numero.ToString(), true);
                 if (ret.valido == false) return;
-                JObject obj = JsonConvert.DeserializeObject<JObject>(ret.content);
-                Llenar(cmb_tipocliente, obj["cxc_tipclientes"] as JArray, "cxctp_num", "cxctp_desc", false);
-                Llenar(cmb_segmento, obj["cxc_segmentos"] as JArray, "seg_numero", "seg_descripcion", true);
-                Llenar(cmb_sector, obj["cxc_sectores"] as JArray, "sect_numero", "sect_descripcion", true);
-                Llenar(cmb_pais, obj["mant_paises"] as JArray, "pais_id", "pais_nombre", true);
-                dt_provincias = JsonConvert.DeserializeObject<DataTable>((obj["mant_provincias"] ?? new JArray()).ToString());
-                dt_cantones = JsonConvert.DeserializeObject<DataTable>((obj["mant_cantones"] ?? new JArray()).ToString());
+                JObject data = JsonConvert.DeserializeObject<JObject>(ret.content);
+                Llenar(cmb_tipocliente, data["cxc_tipclientes"] as JArray, "cxctp_num", "cxctp_desc", false);
+                Llenar(cmb_segmento, data["cxc_segmentos"] as JArray, "seg_numero", "seg_descripcion", true);
+                Llenar(cmb_sector, data["cxc_sectores"] as JArray, "sect_numero", "sect_descripcion", true);
+                Llenar(cmb_pais, data["mant_paises"] as JArray, "pais_id", "pais_nombre", true);
+                dt_provincias = JsonConvert.DeserializeObject<DataTable>((data["mant_provincias"] ?? new JArray()).ToString());
+                dt_cantones = JsonConvert.DeserializeObject<DataTable>((data["mant_cantones"] ?? new JArray()).ToString());
                 if (m_estado == e_estado.e_estado_modificar)
                 {
-                    m_cliente = JsonConvert.DeserializeObject<mod_cxc_clientes>(obj["cxc_clientes"].First.ToString(), clscom.ApiSettingNullable());
-                    if (obj["cxc_datcred"] is JArray dc && dc.Count > 0) m_datcred = dc[0].ToObject<mod_cxc_datcred>();
-                    m_establecimientos = obj["cxc_establecimientos"]?.ToObject<List<mod_cxc_establecimientos>>();
-                    m_contactos = obj["cxc_contactos"]?.ToObject<List<mod_cxc_contactos>>() ?? new List<mod_cxc_contactos>();
+                    m_cliente = JsonConvert.DeserializeObject<mod_cxc_clientes>(data["cxc_clientes"].First.ToString(), clscom.ApiSettingNullable());
+                    if (data["cxc_datcred"] is JArray dc && dc.Count > 0) m_datcred = dc[0].ToObject<mod_cxc_datcred>();
+                    m_establecimientos = data["cxc_establecimientos"]?.ToObject<List<mod_cxc_establecimientos>>();
+                    m_contactos = data["cxc_contactos"]?.ToObject<List<mod_cxc_contactos>>() ?? new List<mod_cxc_contactos>();
                 }
                 else
                 {

@@ -107,8 +107,8 @@ namespace sam3_api
             // combo can stay empty.
             if (resp.valido)
             {
-                JObject jObject = JsonConvert.DeserializeObject<JObject>((string)resp.content);
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
+                JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
                 clscom.App_CargarImpresoras(combo_impresora);
             }
             CargarListas();

@@ -103,7 +103,7 @@ namespace sam3_api
             if (grid_lista.Row > 0)
             {
                 string tipo = grid_lista[grid_lista.Row, "cxpkard_tipo"].ToString();
-                long num = Mycls.tolng(grid_lista[grid_lista.Row, "cxpkard_numero"]);
+                long numero = Mycls.tolng(grid_lista[grid_lista.Row, "cxpkard_numero"]);
                 if(tipo == "DEB")
                 {
                     // Reuse an already open viewer if there is one. Only a new instance is
@@ -114,7 +114,7 @@ namespace sam3_api
                         form = new cxp_trans_nds_ver();
                         form.MdiParent = sam3_core.m_mainform;
                     }
-                    form.Transacc_Consultar(tipo, num);
+                    form.Transacc_Consultar(tipo, numero);
                     form.Show();
                     form.Focus();
                 }
@@ -126,7 +126,7 @@ namespace sam3_api
                         form = new caj_trans_egresos_ver();
                         form.MdiParent = sam3_core.m_mainform;
                     }
-                    form.Transacc_Consultar(tipo, num);
+                    form.Transacc_Consultar(tipo, numero);
                     form.Show();
                     form.Focus();
                 }
@@ -138,7 +138,7 @@ namespace sam3_api
                         form = new ban_trans_egresos_ver();
                         form.MdiParent = sam3_core.m_mainform;
                     }
-                    form.Transacc_Consultar(tipo, num);
+                    form.Transacc_Consultar(tipo, numero);
                     form.Show();
                     form.Focus();
                 }
@@ -152,7 +152,7 @@ namespace sam3_api
                     }
                     // NDB rows open the bank debit-note viewer with type "ND", not the grid's own
                     // type code.
-                    form.Transacc_Consultar("ND", num);
+                    form.Transacc_Consultar("ND", numero);
                     form.Show();
                     form.Focus();
                 }
