@@ -140,18 +140,18 @@ namespace sam3_api
                 mod_apiresp resp = await clscom.Api_Get("srv_ban", "ban_proc_conciliacion_ver", "cuenta=" + cuenta + "&cierre=" + cierre.ToString("yyyy-MM-dd"));
                 if (resp.valido)
                 {
-                    JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
+                    JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
                     // config arrives as an array, and only its first element is read.
-                    txt_nombre.Text = obj["config"].First["nombre"].ToString();
-                    txt_fechaant.Value = Mycls.todate(obj["config"].First["fechaant"]);
-                    txt_saldoant.Value = Mycls.todec(obj["config"].First["saldoant"]);
-                    txt_saldobanco.Value = Mycls.todec(obj["config"].First["saldobanc"]);
+                    txt_nombre.Text = data["config"].First["nombre"].ToString();
+                    txt_fechaant.Value = Mycls.todate(data["config"].First["fechaant"]);
+                    txt_saldoant.Value = Mycls.todec(data["config"].First["saldoant"]);
+                    txt_saldobanco.Value = Mycls.todec(data["config"].First["saldobanc"]);
                     // This permission string is checked later by printing.
-                    m_permiso = obj["config"].First["PERMISO"].ToString();
+                    m_permiso = data["config"].First["PERMISO"].ToString();
 
                     grid_lista.Enabled = true;
 
-                    m_ban_concd = JsonConvert.DeserializeObject<DataTable>(obj["ban_conciliacionesd"].ToString()); 
+                    m_ban_concd = JsonConvert.DeserializeObject<DataTable>(data["ban_conciliacionesd"].ToString()); 
                     grid_lista.DataSource = m_ban_concd;
 
                     // Row 0 is the fixed header row, so a count of 1 means no movements were
@@ -175,7 +175,7 @@ namespace sam3_api
                     grid_lista.Focus();
                     // When finalizado is 0, the notice that the reconciliation is not yet closed
                     // is shown.
-                    if (Mycls.toint(obj["config"].First["finalizado"]) == 0)
+                    if (Mycls.toint(data["config"].First["finalizado"]) == 0)
                     {
                         label_cerrada.Visible = true;
                     }

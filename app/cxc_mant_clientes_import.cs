@@ -103,7 +103,7 @@ namespace sam3_api
                     // when indexing past the array; the catch below turns that into an error
                     // message.
                     string[] encabezados = new string[30];
-                    List<SamServer.mod_cxc_clientes_import> list = new List<SamServer.mod_cxc_clientes_import>();
+                    List<SamServer.mod_cxc_clientes_import> clientes = new List<SamServer.mod_cxc_clientes_import>();
 
                     var fila = 1;
                     // Dimension is null on a sheet with no cells, so an empty workbook fails here
@@ -239,7 +239,7 @@ namespace sam3_api
                             // blank rows, rows without a number and rows with zero or a negative
                             // number are dropped silently.
                             if (numero > 0L)
-                                list.Add(modCxcClientesImport);
+                                clientes.Add(modCxcClientesImport);
                         }
                         ++fila;
                     }
@@ -247,7 +247,7 @@ namespace sam3_api
 
                     // The server checks the rows and sends them back with cliente_estado filled in
                     // for any error, along with the resolved segment and sector ids.
-                    mod_apiresp modApiresp = await clscom.Api_Post(list, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.local);
+                    mod_apiresp modApiresp = await clscom.Api_Post(clientes, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.local);
                     if (modApiresp.valido)
                     {
                         List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);
@@ -259,8 +259,8 @@ namespace sam3_api
                                 // persona, telefono, celular, correo1, correo2, segmento, segid,
                                 // sector, secid, vendedor. Saving reads them back by these names,
                                 // so the order must follow ColumnInfo.
-                                string text = modCxcClientesImport.cliente_estado + "\t" + modCxcClientesImport.cliente_num.ToString() + "\t" + modCxcClientesImport.cliente_nombre + "\t" + modCxcClientesImport.cliente_persona.ToString() + "\t" + modCxcClientesImport.cliente_fono + "\t" + modCxcClientesImport.cliente_celular + "\t" + modCxcClientesImport.cliente_email1 + "\t" + modCxcClientesImport.cliente_email2 + "\t" + modCxcClientesImport.cliente_segmento_desc + "\t" + modCxcClientesImport.cliente_segmento.ToString() + "\t" + modCxcClientesImport.cliente_sector_desc + "\t" + modCxcClientesImport.cliente_sector.ToString() + "\t" + modCxcClientesImport.cliente_vendedor.ToString();
-                                grid_lista.AddItem(text);
+                                string linea = modCxcClientesImport.cliente_estado + "\t" + modCxcClientesImport.cliente_num.ToString() + "\t" + modCxcClientesImport.cliente_nombre + "\t" + modCxcClientesImport.cliente_persona.ToString() + "\t" + modCxcClientesImport.cliente_fono + "\t" + modCxcClientesImport.cliente_celular + "\t" + modCxcClientesImport.cliente_email1 + "\t" + modCxcClientesImport.cliente_email2 + "\t" + modCxcClientesImport.cliente_segmento_desc + "\t" + modCxcClientesImport.cliente_segmento.ToString() + "\t" + modCxcClientesImport.cliente_sector_desc + "\t" + modCxcClientesImport.cliente_sector.ToString() + "\t" + modCxcClientesImport.cliente_vendedor.ToString();
+                                grid_lista.AddItem(linea);
                                 // A non-empty estado counts as one error; a row with two problems
                                 // still counts once.
                                 if ((modCxcClientesImport.cliente_estado != ""))
@@ -325,7 +325,7 @@ namespace sam3_api
                 }
                 if (clscom.msgyesno("Confirma la importación de datos de clientes?", ""))
                 {
-                    List<SamServer.mod_cxc_clientes_import> list = new List<SamServer.mod_cxc_clientes_import>();
+                    List<SamServer.mod_cxc_clientes_import> clientes = new List<SamServer.mod_cxc_clientes_import>();
                     int fila = 1;
                     while (fila <= grid_lista.Rows.Count - 1L)
                     {
@@ -348,11 +348,11 @@ namespace sam3_api
                             modCxcClientesImport.cliente_sector_desc = grid_lista[fila, "sector"].ToString();
                             modCxcClientesImport.cliente_sector = Mycls.toint(grid_lista[fila, "secid"]);
                             modCxcClientesImport.cliente_vendedor = Mycls.tolng(grid_lista[fila, "vendedor"]);
-                            list.Add(modCxcClientesImport);
+                            clientes.Add(modCxcClientesImport);
                         }
                         ++fila;
                     }
-                    mod_apiresp modApiresp = await clscom.Api_Post(list, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.local);
+                    mod_apiresp modApiresp = await clscom.Api_Post(clientes, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.local);
                     if (modApiresp.valido)
                     {
                         List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);

@@ -307,11 +307,11 @@ namespace sam3_api
             label_estado.Text = "* Modificando comprobante *";
             string tipo = txt_tipotrans.Text;
             int suc = Mycls.toint(txt_sucursal.Value);
-            long num = Mycls.tolng(txt_numero.Value);
+            long numero = Mycls.tolng(txt_numero.Value);
             loadcircle.Start();
             try
             {
-                string param = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
+                string param = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + numero.ToString();
                 mod_apiresp apiresp = await clscom.Api_Get("srv_cxc", "cxc_trans_cobros_data_mod", param, true, e_servidor.central);
                 if (apiresp.valido)
                 {

@@ -245,21 +245,21 @@ namespace sam3_api
 
 		private void combo_reporte_RowChange(object sender, EventArgs e)
 		{
-			string text = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
+			string rango = combo_rango.Columns[1].CellValue(combo_rango.SelectedIndex).ToString();
 			// Re-selecting the same range type keeps the entered limits. Only a real change
 			// between LINEA and DESCRIPCION enables the matching fields and clears all four.
-			if (lastrango == text)
+			if (lastrango == rango)
 			{
 				return;
 			}
-			if (text == "LINEA")
+			if (rango == "LINEA")
 			{
 				txt_rango1.Enabled = true;
 				txt_rango2.Enabled = true;
 				txt_rango1_desc.Enabled = false;
 				txt_rango2_desc.Enabled = false;
 			}
-			else if (text == "DESCRIPCION")
+			else if (rango == "DESCRIPCION")
 			{
 				txt_rango1.Enabled = false;
 				txt_rango2.Enabled = false;
@@ -270,7 +270,7 @@ namespace sam3_api
 			txt_rango2.Value = 0;
 			txt_rango1_desc.Text = "";
 			txt_rango2_desc.Text = "";
-			lastrango = text;
+			lastrango = rango;
 		}
 
 		private void txt_rango1_KeyDown(object sender, KeyEventArgs e)
