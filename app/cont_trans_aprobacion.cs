@@ -57,13 +57,13 @@ namespace sam3_api
                   "", true, e_servidor.local);
                 if (resp.valido == true)
                 {
-                    JObject obj = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(resp.content);
-                    CargarClasificaciones((JArray)obj["cont_clasificaciones"]);
+                    JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(resp.content);
+                    CargarClasificaciones((JArray)data["cont_clasificaciones"]);
                     // Takes the first element of "config" and expects it to hold PERMISO_DIARIOS
                     // and FECHACIERRE_CONT. An exception here goes to the catch, and the list is
                     // still loaded below with whatever permission string was already set.
-                    m_permiso = obj["config"].First["PERMISO_DIARIOS"].ToString();
-                    fechacierre_cont = Mycls.todate(obj["config"].First["FECHACIERRE_CONT"]);
+                    m_permiso = data["config"].First["PERMISO_DIARIOS"].ToString();
+                    fechacierre_cont = Mycls.todate(data["config"].First["FECHACIERRE_CONT"]);
                 }
             }
             catch (Exception ex)

@@ -123,12 +123,12 @@ namespace sam3_api
                 mod_apiresp wb_resp = await clscom.Api_Get("srv_cxc", "cxc_mant_tipopago_lista", "buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&getfpfinan=" + getfpfinan.ToString());
                 if (wb_resp.valido == true)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(wb_resp.content);
-                    grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(jObject["cxc_tippagos"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(wb_resp.content);
+                    grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(data["cxc_tippagos"].ToString());
 
                     if (getfpfinan == 1)
                     {
-                        dt_tippagsub = JsonConvert.DeserializeObject<DataTable>(jObject["cxc_tippagsub"].ToString());
+                        dt_tippagsub = JsonConvert.DeserializeObject<DataTable>(data["cxc_tippagsub"].ToString());
                     }
                 }
 

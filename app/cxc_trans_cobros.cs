@@ -400,10 +400,10 @@ namespace sam3_api
                     }
                     string tipo = this.grid_lista[this.grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_sucursal"]);
-                    long num = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
+                    long numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
                     if (sam3_core.FormaExiste("cxc_trans_cobros_data") == false)
                     {
-                        var miForm = new cxc_trans_cobros_data(tipo, suc, num);
+                        var miForm = new cxc_trans_cobros_data(tipo, suc, numero);
                         miForm.MdiParent = this.MdiParent;
                         miForm.Show();
                         miForm.Focus();
@@ -439,7 +439,7 @@ namespace sam3_api
                 {
                     string tipo = this.grid_lista[this.grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_sucursal"]);
-                    long num = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
+                    long numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
                     // One cxc_trans_cobros_ver window is reused and reloaded with the selected
                     // receipt rather than opening a new one each time.
                     var miForm = ((cxc_trans_cobros_ver)sam3_core.FormaGetObj("cxc_trans_cobros_ver"));
@@ -448,7 +448,7 @@ namespace sam3_api
                         miForm = new cxc_trans_cobros_ver();
                         miForm.MdiParent = this.MdiParent;
                     }
-                    miForm.Transacc_Consultar(tipo, suc, num);
+                    miForm.Transacc_Consultar(tipo, suc, numero);
                     miForm.Show();
                     miForm.Focus();
                 }
@@ -480,7 +480,7 @@ namespace sam3_api
                     int xrow = this.grid_lista.Row;
                     string tipo = this.grid_lista[this.grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_sucursal"]);
-                    long num = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
+                    long numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
                     var fecha = Mycls.todate(this.grid_lista[this.grid_lista.Row, "not_fecha"]);
                     var total = Mycls.todec(this.grid_lista[this.grid_lista.Row, "not_pagos"]);
                     var cliente_nombre = this.grid_lista[this.grid_lista.Row, "not_cliente_nombre"].ToString();
@@ -491,7 +491,7 @@ namespace sam3_api
                         {
                             anulform.txt_trans_tipo.Text = tipo;
                             anulform.txt_trans_sucursal.Value = suc;
-                            anulform.txt_trans_numero.Value = num;
+                            anulform.txt_trans_numero.Value = numero;
                             anulform.txt_cliente_nombre.Text = cliente_nombre;
                             anulform.txt_fecha.Value = fecha;
                             anulform.txt_total.Value = total;
@@ -504,7 +504,7 @@ namespace sam3_api
                                 this.cmd_consultar.Enabled = false;
                                 bool procesado = false;
                                 //Procesar en el SERVER
-                                var m_parametros = "tipo=" + tipo + "&suc=" + suc + "&num=" + num.ToString();
+                                var m_parametros = "tipo=" + tipo + "&suc=" + suc + "&num=" + numero.ToString();
                                 // The reason typed in the void dialog is sent as the request body,
                                 // while type, branch and number go in the query.
                                 var rp_anul = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_cxc", "cxc_trans_cobros_data_anul", m_parametros, true, e_servidor.local);
@@ -555,8 +555,8 @@ namespace sam3_api
                 {
                     string tipo = this.grid_lista[this.grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_sucursal"]);
-                    long num = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
-                    var m_parametros = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
+                    long numero = Mycls.tolng(this.grid_lista[this.grid_lista.Row, "not_numero"]);
+                    var m_parametros = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + numero.ToString();
                     clscom.Report_Init("srv_cxc", "cxc_trans_cobros_print", m_parametros, "cxc_notas", "cxc_notas_det", "cxc_pagos", "");
                     clscom.Report_PrintExt2("", "", true, true);
                 }
@@ -587,8 +587,8 @@ namespace sam3_api
                 {
                     string tipo = this.grid_lista[this.grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_sucursal"]);
-                    long num = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_numero"]);
-                    clscom.AuditoriaVer("CL", "COBRO", suc, tipo, num);
+                    long numero = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_numero"]);
+                    clscom.AuditoriaVer("CL", "COBRO", suc, tipo, numero);
                 }
                 catch (Exception ex)
                 {
@@ -625,10 +625,10 @@ namespace sam3_api
                 {
                     String tipo = this.grid_lista[this.grid_lista.Row, "not_tipo"].ToString();
                     int suc = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_sucursal"]);
-                    long num = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_numero"]);
+                    long numero = Mycls.toint(this.grid_lista[this.grid_lista.Row, "not_numero"]);
                     this.loadcircle.Start();
                     //Ir al servidor
-                    var m_parametros = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
+                    var m_parametros = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + numero.ToString();
                     var rp = await clscom.Api_Post(null, "srv_cxc", "cxc_proc_contabilizacion_indiv", m_parametros, true, e_servidor.local);
                     if (rp.valido)
                     {
