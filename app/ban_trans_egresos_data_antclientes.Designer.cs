@@ -238,14 +238,14 @@ namespace sam3_api
 				if (Mycls.tolng(m_proveedor) > 0L)
 				{
 					dt_docs.Rows.Clear();
-					for (int num = 1; num <= grid_pagos.Rows.Count - 1; num++)
+					for (int fila = 1; fila <= grid_pagos.Rows.Count - 1; fila++)
 					{
 						dt_docs.Rows.Add(new object[]
 						{
-							grid_pagos[num, "tipo"],
-							Mycls.toint(grid_pagos[num, "suc"]),
-							grid_pagos[num, "numerosam"],
-							grid_pagos[num, "linea"]
+							grid_pagos[fila, "tipo"],
+							Mycls.toint(grid_pagos[fila, "suc"]),
+							grid_pagos[fila, "numerosam"],
+							grid_pagos[fila, "linea"]
 						});
 					}
 					m_browsing = true;
@@ -328,21 +328,21 @@ namespace sam3_api
 
 		private bool GridDetalle_SelectNextCol(int col)
 		{
-			int num = 0;
+			int destino = 0;
 			if (col < grid_pagos.Cols.Count - 1)
 			{
 				for (int i = col; i <= grid_pagos.Cols.Count - 1; i++)
 				{
 					if (GridDetalle_IsColSelectable(i))
 					{
-						num = i;
+						destino = i;
 						break;
 					}
 				}
 			}
-			if (num > 0)
+			if (destino > 0)
 			{
-				grid_pagos.Select(grid_pagos.Row, num);
+				grid_pagos.Select(grid_pagos.Row, destino);
 				return true;
 			}
 			return false;
@@ -350,24 +350,24 @@ namespace sam3_api
 
 		private void GridDetalle_SelectPrevCol(int col)
 		{
-			int num = -1;
+			int destino = -1;
 			if (col < grid_pagos.Cols.Count - 1)
 			{
 				for (int i = col; i >= 0; i--)
 				{
 					if (GridDetalle_IsColSelectable(i))
 					{
-						num = i;
+						destino = i;
 						break;
 					}
 				}
 			}
-			if (num >= 0)
+			if (destino >= 0)
 			{
 				if (grid_pagos.Row > 0)
-					grid_pagos.Select(grid_pagos.Row, num);
+					grid_pagos.Select(grid_pagos.Row, destino);
 				else
-					grid_pagos.Col = num;
+					grid_pagos.Col = destino;
 			}
 		}
 
@@ -389,20 +389,20 @@ namespace sam3_api
 
 		private bool GridDetalle_IsColModifiable(int col)
 		{
-			bool result;
+			bool modificable;
 			if (grid_pagos.Cols[col].Name == "tipodoc" && Mycls.tolng(grid_pagos[grid_pagos.Row, "numerosam"]) == 0L)
 			{
-				result = true;
+				modificable = true;
 			}
 			else if (grid_pagos.Cols[col].Visible && Mycls.todec(grid_pagos[grid_pagos.Row, "valido"]) == 1m && grid_pagos.Cols[col].Name == "apagar")
 			{
-				result = true;
+				modificable = true;
 			}
 			else
 			{
-				result = false;
+				modificable = false;
 			}
-			return result;
+			return modificable;
 		}
 
 		private void GridDetalle_AgregarLinea(int row)

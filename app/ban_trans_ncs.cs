@@ -319,12 +319,12 @@ namespace sam3_api
                     else
                     {
                         string tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
-                        long num = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
+                        long numero = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
                         if (!sam3_core.FormaExiste("ban_trans_ncs_data"))
                         {
                             ban_trans_ncs_data busform = new ban_trans_ncs_data();
                             busform.MdiParent = this.MdiParent;
-                            busform.Transacc_Modificar(tipo, num);
+                            busform.Transacc_Modificar(tipo, numero);
                             busform.Show();
                             busform.Focus();
                         }
@@ -358,7 +358,7 @@ namespace sam3_api
                 try
                 {
                     string tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
                     // An open viewer is reused and reloaded with the selected note rather than
                     // opening a new one.
                     ban_trans_ncs_ver visor = (ban_trans_ncs_ver)sam3_core.FormaGetObj("ban_trans_ncs_ver");
@@ -368,7 +368,7 @@ namespace sam3_api
                         visor.MdiParent = this.MdiParent;
                     }
                     
-                    visor.Transacc_Consultar(tipo, num);
+                    visor.Transacc_Consultar(tipo, numero);
                     visor.Show();
                     visor.Focus();
                 }
@@ -398,7 +398,7 @@ namespace sam3_api
 
                     int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     DateTime fecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
                     decimal total = Mycls.todec(grid_lista[grid_lista.Row, "banh_valor"]);
                     string cliente_nombre = grid_lista[grid_lista.Row, "banh_beneficiario"].ToString();
@@ -406,7 +406,7 @@ namespace sam3_api
                     {
                         ban_trans_anulacion anulform = new ban_trans_anulacion();
                         anulform.txt_trans_tipo.Text = tipo;
-                        anulform.txt_trans_numero.Value = num;
+                        anulform.txt_trans_numero.Value = numero;
                         anulform.txt_proveedor_nombre.Text = cliente_nombre;
                         anulform.txt_fecha.Value = fecha;
                         anulform.txt_total.Value = total;
@@ -423,7 +423,7 @@ namespace sam3_api
                             Boolean procesado = false;
                             // The note is identified by type and number only. The other fields
                             // shown in the dialog are for the user to read.
-                            string json = "tipo=" + tipo + "&num=" + num.ToString();
+                            string json = "tipo=" + tipo + "&num=" + numero.ToString();
                             mod_apiresp X = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_ncs_data_anul", json, true, e_servidor.local);
                             if (X.valido)
                             {
@@ -473,8 +473,8 @@ namespace sam3_api
                 try
                 {
                     string tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
-                    string parametros = "tipo=" + tipo + "&num=" + num.ToString();
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
+                    string parametros = "tipo=" + tipo + "&num=" + numero.ToString();
                     clscom.Report_Init("srv_ban", "ban_trans_ncs_print", parametros, "ban_banco_head", "ban_banco_det", "", "");
                     clscom.Report_PrintExt2("", "", true, true);
                 }

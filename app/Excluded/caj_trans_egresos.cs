@@ -232,7 +232,7 @@ namespace sam3_api {
             if(grid_lista.Row > 0) {
                 try {
                     var tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
                     // An already open viewer is reused and pointed at the new payout instead of
                     // opening a second one.
                     var m_form = (caj_trans_egresos_posfver)sam3_core.FormaGetObj("caj_trans_egresos_posfver");
@@ -240,7 +240,7 @@ namespace sam3_api {
                         m_form = new caj_trans_egresos_posfver();
                         m_form.MdiParent = this.MdiParent;
                     }
-                    m_form.Transacc_Consultar(tipo, num);
+                    m_form.Transacc_Consultar(tipo, numero);
                     m_form.Show();
                     m_form.Focus();
                 } catch(Exception ex) {
@@ -258,8 +258,8 @@ namespace sam3_api {
             if(grid_lista.Row > 0) {
                 try {
                     var tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
-                    string m_param = "tipo=" + tipo + "&num=" + num.ToString();
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
+                    string m_param = "tipo=" + tipo + "&num=" + numero.ToString();
                     clscom.Report_Init("srv_caj", "caj_trans_egresos_print", m_param, "ban_banco_head", "ban_banco_det", "", "");
                     clscom.Report_PrintExt2("", "", true, true);
                 } catch(Exception ex) {
@@ -280,8 +280,8 @@ namespace sam3_api {
                 //show auditoria
                 try {
                     string m_tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString().Trim();
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
-                    clscom.AuditoriaVer("CA", "EGRESO CAJA", 0, m_tipo, num);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "banh_numero"]);
+                    clscom.AuditoriaVer("CA", "EGRESO CAJA", 0, m_tipo, numero);
                 } catch(Exception ex) {
                     clscom.msgerror_ex(ex, "", "");
                 }
@@ -311,7 +311,7 @@ namespace sam3_api {
                 try {
                     int xrow = grid_lista.Row;
                     var tipo = grid_lista[grid_lista.Row, "banh_tipo"].ToString();
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "banh_numero"]);
                     var fecha = Mycls.todate(grid_lista[grid_lista.Row, "banh_fecha"]);
                     var valor = Mycls.todec(grid_lista[grid_lista.Row, "banh_valor"]);
                     var cliente = grid_lista[grid_lista.Row, "banh_beneficiario"].ToString();
@@ -323,7 +323,7 @@ namespace sam3_api {
                         cmd_consultar.Enabled = false;
                         // When the server rejects the void, the row is left as it was.
                         bool procesado = false;
-                        var param = "tipo=" + tipo + "&num=" + num.ToString();
+                        var param = "tipo=" + tipo + "&num=" + numero.ToString();
                         var resp = await clscom.Api_Post("ANULACION", "srv_caj", "caj_trans_egresos_data_anul", param, true, e_servidor.local);
                         if(resp.valido == true) {
                             procesado = true;
