@@ -162,9 +162,9 @@ namespace sam3_api
                 // because other code resets to index 0.
                 combo_chequera.AddItem(";0");
 
-                foreach (JToken item in chequeras)
+                foreach (JToken chequera in chequeras)
                 {
-                    combo_chequera.AddItem(item["cheq_descripcion"].ToString() + ";" + item["cheq_id"].ToString());
+                    combo_chequera.AddItem(chequera["cheq_descripcion"].ToString() + ";" + chequera["cheq_id"].ToString());
                 }
 
                 combo_chequera.Splits[0].DisplayColumns[1].Visible = false;
@@ -250,31 +250,31 @@ namespace sam3_api
                         CargarChequeras((JArray)jo["ban_chequeras"]);
                         // Only the first row of ban_bancoctas is read; the call is keyed by a
                         // single account.
-                        var obj = JsonConvert.DeserializeObject<mod_ban_bancoctas>(jo["ban_bancoctas"].First.ToString());
-                        m_cuenta = obj;
+                        var bancta = JsonConvert.DeserializeObject<mod_ban_bancoctas>(jo["ban_bancoctas"].First.ToString());
+                        m_cuenta = bancta;
 
-                        txt_cta_banco.Text = obj.bancta_cuenta;
-                        txt_descripcion.Text = obj.bancta_descripcion;
-                        txt_institucion.Text = obj.bancta_institucion;
+                        txt_cta_banco.Text = bancta.bancta_cuenta;
+                        txt_descripcion.Text = bancta.bancta_descripcion;
+                        txt_institucion.Text = bancta.bancta_institucion;
                         // The type is matched on the hidden code column (C, A or O);
                         // FindStringExact returns -1 when the stored code is not one of the three.
-                        combo_tipo.SelectedIndex = combo_tipo.FindStringExact(obj.bancta_tipocuenta, 0, 1);
-                        txt_numcta.Text = obj.bancta_numcta;
-                        txt_titular.Text = obj.bancta_titular;
-                        txt_fechaarranque.Value = obj.bancta_fecha_inicio;
-                        txt_ultconciliacion.Value = obj.bancta_ult_conciliacion;
-                        txt_saldoini.Value = obj.bancta_saldo_anterior;
-                        switch_activa.Checked = obj.bancta_activo == 1;
+                        combo_tipo.SelectedIndex = combo_tipo.FindStringExact(bancta.bancta_tipocuenta, 0, 1);
+                        txt_numcta.Text = bancta.bancta_numcta;
+                        txt_titular.Text = bancta.bancta_titular;
+                        txt_fechaarranque.Value = bancta.bancta_fecha_inicio;
+                        txt_ultconciliacion.Value = bancta.bancta_ult_conciliacion;
+                        txt_saldoini.Value = bancta.bancta_saldo_anterior;
+                        switch_activa.Checked = bancta.bancta_activo == 1;
 
                         // The cheque book is matched by its id in the hidden column; id 0 selects
                         // the blank entry.
-                        combo_chequera.SelectedIndex = combo_chequera.FindStringExact(obj.bancta_chequera.ToString(), 0, 1);
+                        combo_chequera.SelectedIndex = combo_chequera.FindStringExact(bancta.bancta_chequera.ToString(), 0, 1);
 
                         // The start date and opening balance stay editable only while the last
                         // reconciliation is earlier than the start date, which is how new accounts
                         // are saved; once a reconciliation has been recorded on or after the
                         // start, both are locked.
-                        if (obj.bancta_ult_conciliacion < obj.bancta_fecha_inicio)
+                        if (bancta.bancta_ult_conciliacion < bancta.bancta_fecha_inicio)
                         {
                             txt_saldoini.Enabled = true;
                             txt_fechaarranque.Enabled = true;
@@ -542,10 +542,10 @@ namespace sam3_api
                 var res = await clscom.Api_Get("srv_ban", "ban_search_ctasdisponibles", "cuenta=" + txt_cta_banco.Text, true, e_servidor.local);
                 if (res.valido)
                 {
-                    var obj = JsonConvert.DeserializeObject<mod_cont_cuentas_mini>(res.content);
+                    var cta = JsonConvert.DeserializeObject<mod_cont_cuentas_mini>(res.content);
 
                     txt_cta_banco.Tag = txt_cta_banco.Text;
-                    txt_descripcion.Text = obj.cta_nombre;
+                    txt_descripcion.Text = cta.cta_nombre;
                     txt_descripcion.SelectAll();
 
                 }

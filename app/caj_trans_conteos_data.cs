@@ -771,7 +771,7 @@ namespace sam3_api
         /// </summary>
         private bool BuscarSucursal()
         {
-            bool flag = false;
+            bool encontrado = false;
 
             try
             {
@@ -791,7 +791,7 @@ namespace sam3_api
                             txt_caja_desc.Text = res[0].suc_caja_desc;
                         }
 
-                        flag = true;
+                        encontrado = true;
                     }
                     else
                     {
@@ -811,7 +811,7 @@ namespace sam3_api
                 clscom.msgerror_ex(ex);
             }
 
-            return flag;
+            return encontrado;
         }
 
         // caja
@@ -860,12 +860,12 @@ namespace sam3_api
 
         private bool BuscarCaja()
         {
-            bool flag = false;
+            bool encontrado = false;
             mod_caja_cuentas_mini cuenta = clscom.Search_CajasCLS(m_cajas, txt_caja.Text, true, Mycls.toint(txt_sucursal.Value));
             if (cuenta.encontrado == 1)
             {
                 txt_caja_desc.Text = cuenta.caja_descripcion;
-                flag = true;
+                encontrado = true;
             }
             else
             {
@@ -878,7 +878,7 @@ namespace sam3_api
             // Tag is set even after a failed lookup, so the now-empty text is not searched again
             // on the next validation.
             txt_caja.Tag = txt_caja.Text;
-            return flag;
+            return encontrado;
         }
     }
 }

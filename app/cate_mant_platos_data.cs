@@ -124,11 +124,11 @@ namespace sam3_api
             try
             {
                 combo_horario.ClearItems();
-                foreach (var item in horarios)
+                foreach (var horario in horarios)
                 {
                     // Each item is "description;hor_id;HH:mm", split across three combo columns.
                     // Only the description stays visible, and lookups by id search column 1.
-                    combo_horario.AddItem(item["hor_descripcion"] + ";" + Mycls.toint(item["hor_id"]) + ";" + Mycls.totime_tst(item["hor_hora"]).ToString("HH:mm"));
+                    combo_horario.AddItem(horario["hor_descripcion"] + ";" + Mycls.toint(horario["hor_id"]) + ";" + Mycls.totime_tst(horario["hor_hora"]).ToString("HH:mm"));
                 }
 
                 combo_horario.Splits[0].DisplayColumns[0].Width = 105;
@@ -158,8 +158,8 @@ namespace sam3_api
                 var resp = await clscom.Api_Get("srv_food", "cate_mant_platos_get", "id=", true);
                 if (resp.valido)
                 {
-                    var obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    CargarHorarios((JArray)obj["food_horarios"]);
+                    var data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                    CargarHorarios((JArray)data["food_horarios"]);
                     grid_detalle.Enabled = true;
                 }
 
@@ -189,15 +189,15 @@ namespace sam3_api
                 var resp = await clscom.Api_Get("srv_food", "cate_mant_platos_get", "id=" + codigo, true);
                 if (resp.valido)
                 {
-                    var obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    CargarHorarios((JArray)obj["food_horarios"]);
+                    var data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                    CargarHorarios((JArray)data["food_horarios"]);
 
                     // The dish comes as the first element of a food_platos array, and its lines
                     // come as a separate array.
-                    var v = JsonConvert.DeserializeObject<mod_food_platos>(obj["food_platos"].First.ToString(), clscom.ApiSettingNullable());
-                    var e = JsonConvert.DeserializeObject<List<mod_food_platos_det>>(obj["food_platos_det"].ToString(), clscom.ApiSettingNullable());
+                    var plato = JsonConvert.DeserializeObject<mod_food_platos>(data["food_platos"].First.ToString(), clscom.ApiSettingNullable());
+                    var lineas = JsonConvert.DeserializeObject<List<mod_food_platos_det>>(data["food_platos_det"].ToString(), clscom.ApiSettingNullable());
                     grid_detalle.Enabled = true;
-                    Transacc_Cargar(v, e);
+                    Transacc_Cargar(plato, lineas);
                 }
 
                 m_editado = false;
@@ -258,16 +258,16 @@ namespace sam3_api
                 var resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_getmenu", url, true);
                 if (resp.valido)
                 {
-                    var obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    CargarHorarios((JArray)obj["food_horarios"]);
+                    var data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                    CargarHorarios((JArray)data["food_horarios"]);
                     // The horario comes from the caller's argument, so the combo reflects the menu
                     // slot that was asked for.
                     combo_horario.SelectedIndex = combo_horario.FindStringExact(horario.ToString(), 0, 1);
 
-                    var v = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(obj["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
+                    var lineas = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(data["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
                     grid_detalle.Enabled = true;
 
-                    foreach (var x in v)
+                    foreach (var x in lineas)
                     {
                         // The menu's recipe code, description and calories prefill the grid. They
                         // are not fetched again from the recipe search.
@@ -685,9 +685,9 @@ namespace sam3_api
                         var resp = await clscom.Api_Get("srv_food", "cate_search_recetas", url, true);
                         if (resp.valido)
                         {
-                            var obj = JsonConvert.DeserializeObject<mod_food_recetas>(resp.content);
-                            grid_detalle[row, "descripcion"] = obj.recet_descripcion;
-                            grid_detalle[row, "calorias"] = obj.recet_energia_kcal;
+                            var receta = JsonConvert.DeserializeObject<mod_food_recetas>(resp.content);
+                            grid_detalle[row, "descripcion"] = receta.recet_descripcion;
+                            grid_detalle[row, "calorias"] = receta.recet_energia_kcal;
 
                             Detalle_SumatoriaLinea();
                             return;
