@@ -115,11 +115,11 @@ namespace sam3_api
 			mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_trans_compras_init", "", true, e_servidor.local);
 			if (mod_apiresp.valido)
 			{
-				JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
-				m_permiso = jObject["config"].First["PERMISO_COMPRAS"].ToString();
-				m_permiso_diarios = jObject["config"].First["PERMISO_DIARIOS"].ToString();
-				txt_fecha2.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-				fechacierre_compras = Mycls.todate(jObject["config"].First["FECHACIERRE_COMPRAS"]);
+				JObject data = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
+				m_permiso = data["config"].First["PERMISO_COMPRAS"].ToString();
+				m_permiso_diarios = data["config"].First["PERMISO_DIARIOS"].ToString();
+				txt_fecha2.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+				fechacierre_compras = Mycls.todate(data["config"].First["FECHACIERRE_COMPRAS"]);
 			}
 			loadcircle.Stop();
 			label_registros.Text = "";
@@ -207,17 +207,17 @@ namespace sam3_api
 				// resets both values.
 				int lastrow = grid_lista.Row;
 				int lasttoprow = grid_lista.TopRow;
-				DateTime dateTime = Mycls.todate(txt_fecha1.Value);
-				DateTime dateTime2 = Mycls.todate(txt_fecha2.Value);
+				DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
+				DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
 				loadcircle.Start();
 				cmd_actualizar.Enabled = false;
 				label_registros.Text = "...";
 				grid_lista.DataSource = new DataTable();
 				// Column 1 holds the hidden type code for each combo item. "[TODAS]" has no code,
 				// so it sends an empty trans filter.
-				string text = combo_transacciones.Columns[1].CellValue(combo_transacciones.SelectedIndex).ToString();
-				string urlargs = "trans=" + text;
-				urlargs = urlargs + "&fecha1=" + dateTime.ToString("yyyy-MM-dd") + "&fecha2=" + dateTime2.ToString("yyyy-MM-dd");
+				string trans = combo_transacciones.Columns[1].CellValue(combo_transacciones.SelectedIndex).ToString();
+				string urlargs = "trans=" + trans;
+				urlargs = urlargs + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 				urlargs = urlargs + "&cuenta=" + txt_cuenta.Text + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
 				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_proc_revisionctas_lista", urlargs, true, e_servidor.local);
 				if (mod_apiresp.valido)
@@ -303,12 +303,12 @@ namespace sam3_api
 			}
 			if (grid_lista.Row > 0)
 			{
-				string text = grid_lista[grid_lista.Row, "compd_tipo"].ToString();
-				long num = Mycls.tolng(grid_lista[grid_lista.Row, "compd_numero"]);
+				string tipo = grid_lista[grid_lista.Row, "compd_tipo"].ToString();
+				long numero = Mycls.tolng(grid_lista[grid_lista.Row, "compd_numero"]);
 				if (!sam3_core.FormaExiste("comp_trans_compras_editctas"))
 				{
 					comp_trans_compras_editctas comp_trans_compras_editctas = new comp_trans_compras_editctas();
-					comp_trans_compras_editctas.Transacc_Modificar(text, num, "REVISION");
+					comp_trans_compras_editctas.Transacc_Modificar(tipo, numero, "REVISION");
 					comp_trans_compras_editctas.MdiParent = sam3_core.m_mainform;
 					comp_trans_compras_editctas.Show();
 					comp_trans_compras_editctas.Focus();
@@ -469,9 +469,9 @@ namespace sam3_api
 			{
 				try
 				{
-					string text = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
-					long num = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
-					clscom.AuditoriaVer("CM", "COMPRA", 0, text, num);
+					string tipo = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
+					long numero = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
+					clscom.AuditoriaVer("CM", "COMPRA", 0, tipo, numero);
 				}
 				catch (Exception ex)
 				{
@@ -499,7 +499,7 @@ namespace sam3_api
 			{
 				try
 				{
-					string text = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
+					string tipo = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
 					long transacc_comprobante = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
 					comp_trans_compras_ver_trans comp_trans_compras_ver_trans = (comp_trans_compras_ver_trans)sam3_core.FormaGetObj("comp_trans_compras_ver_trans");
 					if (comp_trans_compras_ver_trans == null)
@@ -507,7 +507,7 @@ namespace sam3_api
 						comp_trans_compras_ver_trans = new comp_trans_compras_ver_trans();
 						comp_trans_compras_ver_trans.MdiParent = base.MdiParent;
 					}
-					comp_trans_compras_ver_trans.Transacc_CargarLista(text, transacc_comprobante);
+					comp_trans_compras_ver_trans.Transacc_CargarLista(tipo, transacc_comprobante);
 					comp_trans_compras_ver_trans.Show();
 					comp_trans_compras_ver_trans.Focus();
 				}
@@ -536,10 +536,10 @@ namespace sam3_api
 			{
 				if (grid_lista.Row > 0)
 				{
-					string text = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
-					long num = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
+					string tipo = grid_lista[grid_lista.Row, "comph_tipo"].ToString();
+					long numero = Mycls.tolng(grid_lista[grid_lista.Row, "comph_numero"]);
 					loadcircle.Start();
-					string urlargs = "tipo=" + text + "&num=" + num;
+					string urlargs = "tipo=" + tipo + "&num=" + numero;
 					if ((await clscom.Api_Post(null, "srv_comp", "comp_trans_compras_contabilizar", urlargs)).valido)
 					{
 						// Reloads with recordarrow true so the user stays on the row that was just
