@@ -48,70 +48,70 @@ namespace sam3_api
                 );	//
                 if( resp.valido )
                 {
-                    JObject obj = JsonConvert.DeserializeObject< JObject >( resp.content );
+                    JObject data = JsonConvert.DeserializeObject< JObject >( resp.content );
                     dt_sucursales =
                             JsonConvert.DeserializeObject< DataTable >(
-                                    obj[ "mant_sucursales" ].ToString() );
+                                    data[ "mant_sucursales" ].ToString() );
                     dt_comprobantes =
                             JsonConvert.DeserializeObject< DataTable >(
-                                    obj[ "comp_comprobantes" ].ToString() );
+                                    data[ "comp_comprobantes" ].ToString() );
                     dt_ivas =
                             JsonConvert.DeserializeObject< DataTable >(
-                                    obj[ "comp_tipoiva" ].ToString() );
+                                    data[ "comp_tipoiva" ].ToString() );
                     dt_centros =
-                            JsonConvert.DeserializeObject< DataTable >( obj[ "cont_centcostos" ].ToString() );
+                            JsonConvert.DeserializeObject< DataTable >( data[ "cont_centcostos" ].ToString() );
                     dt_retenciones =
-                            JsonConvert.DeserializeObject< DataTable >( obj[ "comp_retenciones" ].ToString() );
+                            JsonConvert.DeserializeObject< DataTable >( data[ "comp_retenciones" ].ToString() );
                     dt_bodegas =
-                            JsonConvert.DeserializeObject< DataTable >( obj[ "inv_bodegas" ].ToString() );
+                            JsonConvert.DeserializeObject< DataTable >( data[ "inv_bodegas" ].ToString() );
                     m_paises =
-                            JsonConvert.DeserializeObject< List< mod_sri_paises > >( obj[ "sri_paises" ].ToString() );
+                            JsonConvert.DeserializeObject< List< mod_sri_paises > >( data[ "sri_paises" ].ToString() );
                     m_paraisos =
-                            JsonConvert.DeserializeObject< List< mod_sri_paraisos > >( obj[ "sri_paraisos" ].ToString() );
+                            JsonConvert.DeserializeObject< List< mod_sri_paraisos > >( data[ "sri_paraisos" ].ToString() );
 
                     // The header arrives as an array, and only its first element is used. The null
                     // check below guards the form fields when the header deserializes to null.
                     mod_comp_compra_head ch =
-                            JsonConvert.DeserializeObject< mod_comp_compra_head >( obj[ "comp_compra_head" ].First.ToString() ,
+                            JsonConvert.DeserializeObject< mod_comp_compra_head >( data[ "comp_compra_head" ].First.ToString() ,
                                                                                    clscom.ApiSettingNullable() );
                     List< mod_comp_compra_det > ld =
-                            JsonConvert.DeserializeObject< List< mod_comp_compra_det > >( obj[ "comp_compra_det" ].ToString() ,
+                            JsonConvert.DeserializeObject< List< mod_comp_compra_det > >( data[ "comp_compra_det" ].ToString() ,
                                                                                          clscom.ApiSettingNullable() );
                     List< mod_inv_trnd_series > ls =
-                            JsonConvert.DeserializeObject< List< mod_inv_trnd_series > >( obj[ "inv_trnd_series" ].ToString() ,
+                            JsonConvert.DeserializeObject< List< mod_inv_trnd_series > >( data[ "inv_trnd_series" ].ToString() ,
                                                                                          clscom.ApiSettingNullable() );
-                    m_cruces = JsonConvert.DeserializeObject< List< mem_comp_transcruces > >( obj[ "comp_compra_cruc" ].ToString() ,
+                    m_cruces = JsonConvert.DeserializeObject< List< mem_comp_transcruces > >( data[ "comp_compra_cruc" ].ToString() ,
                                                                                              clscom.ApiSettingNullable() );
                     m_ordenes =
-                            JsonConvert.DeserializeObject< List< mem_comp_compxord > >( obj[ "comp_compxord" ].ToString() ,
+                            JsonConvert.DeserializeObject< List< mem_comp_compxord > >( data[ "comp_compxord" ].ToString() ,
                                                                                        clscom.ApiSettingNullable() );
 
                     // Every config value is read from the first row of the "config" array. A
                     // missing key makes the indexer return null, and the ToString calls then throw
                     // into the catch, which closes the form.
-                    m_fechaactual = Mycls.todate( obj[ "config" ].First[ "FECHAACTUAL" ] );
-                    m_config_ubicaciones = Mycls.toint( obj[ "config" ].First[ "STOCK_UBICACIONES" ] );
-                    m_config_compgastforcesuc = Mycls.toint( obj[ "config" ].First[ "CONFIG_GASTOSFORCESUC" ] );
-                    m_permiso_proveedor = obj[ "config" ].First[ "PERMISO_PROVEEDOR" ].ToString();
+                    m_fechaactual = Mycls.todate( data[ "config" ].First[ "FECHAACTUAL" ] );
+                    m_config_ubicaciones = Mycls.toint( data[ "config" ].First[ "STOCK_UBICACIONES" ] );
+                    m_config_compgastforcesuc = Mycls.toint( data[ "config" ].First[ "CONFIG_GASTOSFORCESUC" ] );
+                    m_permiso_proveedor = data[ "config" ].First[ "PERMISO_PROVEEDOR" ].ToString();
                     m_permiso_restringido = sam3_core.PermisoLeerEspecifico(
-                            obj[ "config" ].First[ "PERMISO_RESTRINGIDOS" ].ToString() ,
+                            data[ "config" ].First[ "PERMISO_RESTRINGIDOS" ].ToString() ,
                             e_permiso.e_perm_cons ) ;
                     combo_restringido.Enabled = m_permiso_restringido ;
-                    m_enlace_cxp_anticipo = obj[ "config" ].First[ "ENLACE_CXP_ANTICIPO" ].ToString() ;
+                    m_enlace_cxp_anticipo = data[ "config" ].First[ "ENLACE_CXP_ANTICIPO" ].ToString() ;
                     // Kept local because it is only used after the detail grid is filled, to widen
                     // the article columns and show costo_liq.
-                    int config_importlegacy = Mycls.toint( obj[ "config" ].First[ "COMP_IMPORTLEGACY" ] );
+                    int config_importlegacy = Mycls.toint( data[ "config" ].First[ "COMP_IMPORTLEGACY" ] );
 
                     // The lists must be filled before the header is applied, because the
                     // FindStringExact selections below search these combos.
                     CargarSustentos(  //
-                            ( JArray ) obj[ "comp_sustentos" ]  //
+                            ( JArray ) data[ "comp_sustentos" ]  //
                     ) ;	//
                     CargarFormapagos(	//
-                            ( JArray ) obj[ "cxp_forma_pagos" ] //
+                            ( JArray ) data[ "cxp_forma_pagos" ] //
                     ) ;	//
                     CargarModComprobantes() ;
-                    CargarCodFinanciero( ( JArray ) obj[ "cxc_tippagsub" ] );
+                    CargarCodFinanciero( ( JArray ) data[ "cxc_tippagsub" ] );
 
 
                     if( ch != null )
@@ -300,7 +300,7 @@ namespace sam3_api
                     }
 
                     //'CARGAMOS DETALLE
-                    if( Mycls.toint( obj[ "config" ].First[ "CONFIG_DESCXPRC" ] ) == 1 ) //'si el descuento se expresa en porcentaje.
+                    if( Mycls.toint( data[ "config" ].First[ "CONFIG_DESCXPRC" ] ) == 1 ) //'si el descuento se expresa en porcentaje.
                     {
                         grid_detalle.Cols[ "descuento" ].Visible = false ;
                         grid_detalle.Cols[ "desc_prc" ].Visible = true ;
