@@ -196,39 +196,39 @@ namespace sam3_api
 					series.Transacc_Cargar(bodega, articulo, (DataTable)this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])]);
 					if (series.ShowDialog() == DialogResult.OK)
 					{
-						DataTable dataTable = this.CreateSeriesDT();
-						decimal num = 0m;
-						foreach (mod_inv_trnd_series mod_inv_trnd_series in series.m_return_series)
+						DataTable seriestable = this.CreateSeriesDT();
+						decimal cantidad = 0m;
+						foreach (mod_inv_trnd_series serie in series.m_return_series)
 						{
-							if (mod_inv_trnd_series.dtrnser_articulo != "")
+							if (serie.dtrnser_articulo != "")
 							{
-								DataRow dataRow = dataTable.NewRow();
-								dataRow["articulo"] = mod_inv_trnd_series.dtrnser_articulo;
-								dataRow["id"] = mod_inv_trnd_series.dtrnser_id;
-								dataRow["id2"] = mod_inv_trnd_series.dtrnser_id2;
-								if (Mycls.isdatevalid(mod_inv_trnd_series.dtrnser_fechaelab))
+								DataRow fila = seriestable.NewRow();
+								fila["articulo"] = serie.dtrnser_articulo;
+								fila["id"] = serie.dtrnser_id;
+								fila["id2"] = serie.dtrnser_id2;
+								if (Mycls.isdatevalid(serie.dtrnser_fechaelab))
 								{
-									dataRow["felaboracion"] = Mycls.todate(mod_inv_trnd_series.dtrnser_fechaelab);
+									fila["felaboracion"] = Mycls.todate(serie.dtrnser_fechaelab);
 								}
-								if (Mycls.isdatevalid(mod_inv_trnd_series.dtrnser_fechaexp))
+								if (Mycls.isdatevalid(serie.dtrnser_fechaexp))
 								{
-									dataRow["fexpiracion"] = Mycls.todate(mod_inv_trnd_series.dtrnser_fechaexp);
+									fila["fexpiracion"] = Mycls.todate(serie.dtrnser_fechaexp);
 								}
-								dataRow["cantidad"] = mod_inv_trnd_series.dtrnser_stock;
-								dataRow["peso"] = 0;
-								dataRow["valido"] = mod_inv_trnd_series.valido;
-								dataRow["nuevo"] = 0;
-								dataTable.Rows.Add(dataRow);
-								num += mod_inv_trnd_series.dtrnser_stock;
+								fila["cantidad"] = serie.dtrnser_stock;
+								fila["peso"] = 0;
+								fila["valido"] = serie.valido;
+								fila["nuevo"] = 0;
+								seriestable.Rows.Add(fila);
+								cantidad += serie.dtrnser_stock;
 							}
 						}
-						this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = dataTable;
+						this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = seriestable;
 						// The table was already stored in m_series before this call, and the
 						// stored reference is what later reads use.
-						dataTable.Dispose();
+						seriestable.Dispose();
 						// The line quantity becomes the sum of the selected serial quantities. For
 						// example, three serials of 1 each give a quantity of 3.
-						this.grid_detalle[this.grid_detalle.Row, "cantidad"] = num;
+						this.grid_detalle[this.grid_detalle.Row, "cantidad"] = cantidad;
 						this.Detalle_Sumatoria(this.grid_detalle.Row);
 					}
 					series.Dispose();
@@ -349,21 +349,21 @@ namespace sam3_api
 		/// </summary>
 		private void GridSelectNextCol(int col)
 		{
-			int num = 0;
+			int destino = 0;
 			if (col < this.grid_detalle.Cols.Count - 1)
 			{
 				for (int i = col; i <= this.grid_detalle.Cols.Count - 1; i++)
 				{
 					if (this.GridIsColSelectable(i))
 					{
-						num = i;
+						destino = i;
 						break;
 					}
 				}
 			}
-			if (num > 0)
+			if (destino > 0)
 			{
-				this.grid_detalle.Select(this.grid_detalle.Row, num, false);
+				this.grid_detalle.Select(this.grid_detalle.Row, destino, false);
 			}
 		}
 
@@ -373,26 +373,26 @@ namespace sam3_api
 		/// </summary>
 		private void GridSelectPrevCol(int col)
 		{
-			int num = -1;
+			int destino = -1;
 			if (col < this.grid_detalle.Cols.Count - 1)
 			{
 				for (int i = col; i >= 0; i--)
 				{
 					if (this.GridIsColSelectable(i))
 					{
-						num = i;
+						destino = i;
 						break;
 					}
 				}
 			}
-			if (num >= 0)
+			if (destino >= 0)
 			{
 				if (this.grid_detalle.Row > 0)
 				{
-					this.grid_detalle.Select(this.grid_detalle.Row, num, false);
+					this.grid_detalle.Select(this.grid_detalle.Row, destino, false);
 					return;
 				}
-				this.grid_detalle.Col = num;
+				this.grid_detalle.Col = destino;
 			}
 		}
 
