@@ -76,11 +76,11 @@ namespace sam3_api
 
                 if (resultado.valido)
                 {
-                    var obj = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resultado.content);
+                    var data = JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resultado.content);
 
                     // Branches come from the init response; if that call is not valid, the branch
                     // list stays empty while the dates are still filled in.
-                    clscom.App_CargarSucursales((JArray)(obj["mant_sucursales"]), combo_sucursal, true);
+                    clscom.App_CargarSucursales((JArray)(data["mant_sucursales"]), combo_sucursal, true);
                 }
 
                 // Defaults to the whole previous month, e.g. on 15/03/2024 it sets 01/02/2024 to
@@ -225,18 +225,18 @@ namespace sam3_api
 
                     if (resultxt1.valido)
                     {
-                        var obj = JsonConvert.DeserializeObject<mod_mant_procesos>(resultxt1.content);
+                        var proceso = JsonConvert.DeserializeObject<mod_mant_procesos>(resultxt1.content);
 
-                        if (obj.proc_finalizado == 0)
+                        if (proceso.proc_finalizado == 0)
                         {
-                            label_mensaje.Text = "PROCESANDO: [" + obj.proc_estado1 + "] " + obj.proc_estado2;
+                            label_mensaje.Text = "PROCESANDO: [" + proceso.proc_estado1 + "] " + proceso.proc_estado2;
 
                             // The server can report more than 100 percent, so the bar is capped at
                             // 100.
-                            if (obj.proc_porcentaje > 100)
+                            if (proceso.proc_porcentaje > 100)
                             { this.ProgressBarX1.Value = 100; }
                             else
-                            { this.ProgressBarX1.Value = obj.proc_porcentaje; }
+                            { this.ProgressBarX1.Value = proceso.proc_porcentaje; }
 
                             this.timer_percent.Enabled = true;
 
@@ -244,9 +244,9 @@ namespace sam3_api
                         }
                         else
                         {
-                            if (obj.proc_error == 1)
+                            if (proceso.proc_error == 1)
                             {
-                                ProcesaMensaje("ENDERROR", "Error procesando: " + obj.proc_observacion, 0);
+                                ProcesaMensaje("ENDERROR", "Error procesando: " + proceso.proc_observacion, 0);
 
                             }
                             else
@@ -408,18 +408,18 @@ namespace sam3_api
 
                     if (resultxt.valido)
                     {
-                        var obj = JsonConvert.DeserializeObject<mod_mant_procesos>(resultxt.content);
+                        var proceso = JsonConvert.DeserializeObject<mod_mant_procesos>(resultxt.content);
 
-                        if (obj.proc_finalizado == 0)
+                        if (proceso.proc_finalizado == 0)
                         {
 
-                            ProcesaMensaje("MSG", "PROCESANDO: [" + obj.proc_estado1 + "] " + obj.proc_estado2, obj.proc_porcentaje);
+                            ProcesaMensaje("MSG", "PROCESANDO: [" + proceso.proc_estado1 + "] " + proceso.proc_estado2, proceso.proc_porcentaje);
                         }
                         else
                         {
-                            if (obj.proc_error==1)
+                            if (proceso.proc_error==1)
                             {
-                                ProcesaMensaje("ENDERROR", obj.proc_observacion, 0);
+                                ProcesaMensaje("ENDERROR", proceso.proc_observacion, 0);
 
                             }
                             else
