@@ -25,17 +25,17 @@ namespace sam3_api
                 }
                 if (grid_pagos.Row >= 1 && grid_pagos.Row <= grid_pagos.Rows.Count - 1)
                 {
-                    string value = grid_pagos[grid_pagos.Row, "tipopago"].ToString();
-                    if (value != "")
+                    string tipopago = grid_pagos[grid_pagos.Row, "tipopago"].ToString();
+                    if (tipopago != "")
                     {
                         if (grid_pagos.Cols[col].Name == "institucion")
                         {
-                            if (value == "CHE" || value == "TCR" || value == "DEP")
+                            if (tipopago == "CHE" || tipopago == "TCR" || tipopago == "DEP")
                             {
                                 return true;
                             }
                         }
-                        if (value == "TCR")
+                        if (tipopago == "TCR")
                         {
                             if (grid_pagos.Cols[col].Name == "codfinanciero")
                             {
@@ -56,23 +56,23 @@ namespace sam3_api
                                 return true;
                             }
                         }
-                        if (grid_pagos.Cols[col].Name == "cuenta" && value == "CHE")
+                        if (grid_pagos.Cols[col].Name == "cuenta" && tipopago == "CHE")
                         {
                             return true;
                         }
                         if (grid_pagos.Cols[col].Name == "documento")
                         {
-                            if (value == "CHE" || value == "DEV" || value == "ANT" || value == "TCR" || value == "EMP")
+                            if (tipopago == "CHE" || tipopago == "DEV" || tipopago == "ANT" || tipopago == "TCR" || tipopago == "EMP")
                             {
                                 return true;
                             }
                         }
-                        if (grid_pagos.Cols[col].Name == "posfecha" && value == "CHE")
+                        if (grid_pagos.Cols[col].Name == "posfecha" && tipopago == "CHE")
                         {
                             return true;
                         }
                         // The deposit date is reachable only for a cheque marked as post-dated.
-                        if (grid_pagos.Cols[col].Name == "fdeposito" && value == "CHE" && Mycls.toint(grid_pagos[grid_pagos.Row, "posfecha"]) == 1)
+                        if (grid_pagos.Cols[col].Name == "fdeposito" && tipopago == "CHE" && Mycls.toint(grid_pagos[grid_pagos.Row, "posfecha"]) == 1)
                         {
                             return true;
                         }
@@ -94,7 +94,7 @@ namespace sam3_api
         {
             if (grid_pagos.Cols[col].Visible && grid_pagos[grid_pagos.Row, "tipopago"] != null)
             {
-                string value = grid_pagos[grid_pagos.Row, "tipopago"].ToString();
+                string tipopago = grid_pagos[grid_pagos.Row, "tipopago"].ToString();
                 // The payment type can be changed only while the line has no document number and
                 // no withholding base. Once either is set, the type is locked, so a line carrying
                 // a document or withholding cannot be retyped.
@@ -102,16 +102,16 @@ namespace sam3_api
                 {
                     return true;
                 }
-                if (value != "")
+                if (tipopago != "")
                 {
                     if (grid_pagos.Cols[col].Name == "institucion")
                     {
-                        if (value == "CHE" || value == "TCR" || value == "DEP")
+                        if (tipopago == "CHE" || tipopago == "TCR" || tipopago == "DEP")
                         {
                             return true;
                         }
                     }
-                    if (value == "TCR")
+                    if (tipopago == "TCR")
                     {
                         if (grid_pagos.Cols[col].Name == "codfinanciero")
                         {
@@ -130,28 +130,28 @@ namespace sam3_api
                             return true;
                         }
                     }
-                    if (grid_pagos.Cols[col].Name == "cuenta" && value == "CHE")
+                    if (grid_pagos.Cols[col].Name == "cuenta" && tipopago == "CHE")
                     {
                         return true;
                     }
                     if (grid_pagos.Cols[col].Name == "documento")
                     {
-                        if (value == "CHE" || value == "TCR")
+                        if (tipopago == "CHE" || tipopago == "TCR")
                         {
                             return true;
                         }
                     }
-                    if (grid_pagos.Cols[col].Name == "posfecha" && value == "CHE")
+                    if (grid_pagos.Cols[col].Name == "posfecha" && tipopago == "CHE")
                     {
                         return true;
                     }
-                    if (grid_pagos.Cols[col].Name == "fdeposito" && value == "CHE" && Mycls.toint(grid_pagos[grid_pagos.Row, "posfecha"]) == 1)
+                    if (grid_pagos.Cols[col].Name == "fdeposito" && tipopago == "CHE" && Mycls.toint(grid_pagos[grid_pagos.Row, "posfecha"]) == 1)
                     {
                         return true;
                     }
                     if (grid_pagos.Cols[col].Name == "valor")
                     {
-                        if (value == "EMP" || value == "ANT" || value == "DEV")
+                        if (tipopago == "EMP" || tipopago == "ANT" || tipopago == "DEV")
                         {
                             // For these three types the amount can be edited only after a document
                             // number is filled in. The suggested amount may depend on that
@@ -260,7 +260,7 @@ namespace sam3_api
 
         private bool GridPagos_BuscarTipoPago(int row)
         {
-            bool result = false;
+            bool encontrado = false;
             try
             {
                 // These types are rejected on a collection entry. Clearing the type and resetting
@@ -275,8 +275,8 @@ namespace sam3_api
                 {
                     // Single quotes are doubled so the typed abbreviation cannot break the
                     // DataTable filter expression.
-                    DataRow[] array = dt_tippagos.Select("cxctp_abrv='" + grid_pagos[row, "tipopago"].ToString().Replace("'", "''") + "'");
-                    if (array.Length != 0)
+                    DataRow[] tipos = dt_tippagos.Select("cxctp_abrv='" + grid_pagos[row, "tipopago"].ToString().Replace("'", "''") + "'");
+                    if (tipos.Length != 0)
                     {
                         // The line is reset before filling, so values from a previous type never
                         // carry over when the type is changed.
@@ -285,7 +285,7 @@ namespace sam3_api
                         // For card payments the financial code starts at zero, and the user picks
                         // it in the codfinanciero column. Other types take the code from the
                         // payment type table.
-                        grid_pagos[row, "codfinanciero"] = (grid_pagos[row, "tipopago"].ToString() == "TCR") ? 0 : Mycls.toint(array[0]["cxctp_codfinan"]);
+                        grid_pagos[row, "codfinanciero"] = (grid_pagos[row, "tipopago"].ToString() == "TCR") ? 0 : Mycls.toint(tipos[0]["cxctp_codfinan"]);
                         if (grid_pagos[row, "tipopago"].ToString() == "EFE")
                         {
                             // The suggested amount is whatever remains unpaid, never negative.
@@ -303,29 +303,29 @@ namespace sam3_api
                             grid_pagos[row, "fdeposito"] = DateTime.Now.ToString("dd/MM/yyyy");
                             grid_pagos[row, "valor"] = ((Mycls.todec(txt_totaldocumentos.Value) - Mycls.todec(txt_totalabonos.Value) > 0m) ? (Mycls.todec(txt_totaldocumentos.Value) - Mycls.todec(txt_totalabonos.Value)) : 0m);
                         }
-                        else if (array[0]["cxctp_tiporet"].ToString() == "R")
+                        else if (tipos[0]["cxctp_tiporet"].ToString() == "R")
                         {
                             grid_pagos[row, "tipodoc"] = "RNT";
-                            grid_pagos[row, "prc"] = Mycls.todec(array[0]["cxctp_valor"]);
+                            grid_pagos[row, "prc"] = Mycls.todec(tipos[0]["cxctp_valor"]);
                             grid_pagos[row, "baseret"] = Mycls.todec(txt_fact_subtotal.Value);
                             // Income withholding uses the invoice subtotal as its base. Example:
                             // subtotal 200.00 at 1% gives 2.00, rounded to 2 decimals. The rate
                             // and base are stored in prc and baseret.
-                            grid_pagos[row, "valor"] = Mycls.round(Mycls.todec(txt_fact_subtotal.Value) * (Mycls.todec(array[0]["cxctp_valor"]) / 100m), 2);
+                            grid_pagos[row, "valor"] = Mycls.round(Mycls.todec(txt_fact_subtotal.Value) * (Mycls.todec(tipos[0]["cxctp_valor"]) / 100m), 2);
                         }
-                        else if (array[0]["cxctp_tiporet"].ToString() == "I")
+                        else if (tipos[0]["cxctp_tiporet"].ToString() == "I")
                         {
                             grid_pagos[row, "tipodoc"] = "IVA";
-                            grid_pagos[row, "prc"] = Mycls.todec(array[0]["cxctp_valor"]);
+                            grid_pagos[row, "prc"] = Mycls.todec(tipos[0]["cxctp_valor"]);
                             grid_pagos[row, "baseret"] = Mycls.todec(txt_fact_iva.Value);
                             // VAT withholding uses the invoice VAT as its base. Example: VAT 24.00
                             // at 30% gives 7.20.
-                            grid_pagos[row, "valor"] = Mycls.round(Mycls.todec(txt_fact_iva.Value) * (Mycls.todec(array[0]["cxctp_valor"]) / 100m), 2);
+                            grid_pagos[row, "valor"] = Mycls.round(Mycls.todec(txt_fact_iva.Value) * (Mycls.todec(tipos[0]["cxctp_valor"]) / 100m), 2);
                         }
                         // Totals are recomputed after every accepted type, because the suggested
                         // amount changes the paid total.
                         GridPagos_Sumatoria();
-                        result = true;
+                        encontrado = true;
                     }
                     else
                     {
@@ -344,12 +344,12 @@ namespace sam3_api
             {
                 clscom.msgerror_ex(ex, "", "");
             }
-            return result;
+            return encontrado;
         }
 
         private bool GridPagos_BuscarCodFinanciero(int row)
         {
-            bool result = false;
+            bool encontrado = false;
             try
             {
                 if (dt_tippagsub.Select("cxcsubt_num=" + grid_pagos[row, "codfinanciero"].ToString()).Length != 0)
@@ -367,7 +367,7 @@ namespace sam3_api
                         // Credit type is cleared so the user must pick ROT or DIF explicitly.
                         grid_pagos[row, "tipocredito"] = "";
                     }
-                    result = true;
+                    encontrado = true;
                 }
                 else
                 {
@@ -384,26 +384,26 @@ namespace sam3_api
                 grid_pagos[row, "codfinanciero"] = 0;
                 clscom.msgerror_ex(ex, "", "");
             }
-            return result;
+            return encontrado;
         }
 
         private bool GridPagos_BuscarInstitucion(int row)
         {
-            bool result = false;
+            bool encontrado = false;
             try
             {
                 if (Mycls.toint(grid_pagos[row, "institucion"]) > 0)
                 {
                     // A bank is looked up together with the line's payment type, so the same
                     // number can mean different institutions for different types.
-                    DataRow[] array = dt_bancos.Select("ban_tipo='" + grid_pagos[row, "tipopago"].ToString().Replace("'", "''") + "' AND ban_numero=" + grid_pagos[row, "institucion"].ToString());
-                    if (array.Length != 0)
+                    DataRow[] bancos = dt_bancos.Select("ban_tipo='" + grid_pagos[row, "tipopago"].ToString().Replace("'", "''") + "' AND ban_numero=" + grid_pagos[row, "institucion"].ToString());
+                    if (bancos.Length != 0)
                     {
                         // The value is rewritten from the table so the cell holds the stored
                         // number in a normalized form.
-                        grid_pagos[row, "institucion"] = Mycls.toint(array[0]["ban_numero"]);
-                        grid_pagos[row, "instdesc"] = array[0]["ban_descripcion"].ToString();
-                        result = true;
+                        grid_pagos[row, "institucion"] = Mycls.toint(bancos[0]["ban_numero"]);
+                        grid_pagos[row, "instdesc"] = bancos[0]["ban_descripcion"].ToString();
+                        encontrado = true;
                     }
                     else
                     {
@@ -423,22 +423,22 @@ namespace sam3_api
                 GridPagos_ResetInstitucion(row);
                 clscom.msgerror_ex(ex, "", "");
             }
-            return result;
+            return encontrado;
         }
 
         private bool GridPagos_BuscarTarjeta(int row)
         {
-            bool result = false;
+            bool encontrado = false;
             try
             {
                 if (Mycls.toint(grid_pagos[row, "tarjeta"]) > 0)
                 {
-                    DataRow[] array = dt_tarjetas.Select("tcr_numero=" + grid_pagos[row, "tarjeta"].ToString());
-                    if (array.Length != 0)
+                    DataRow[] tarjetas = dt_tarjetas.Select("tcr_numero=" + grid_pagos[row, "tarjeta"].ToString());
+                    if (tarjetas.Length != 0)
                     {
-                        grid_pagos[row, "tarjeta"] = Mycls.toint(array[0]["tcr_numero"]);
-                        grid_pagos[row, "tarjdesc"] = array[0]["tcr_descripcion"].ToString();
-                        result = true;
+                        grid_pagos[row, "tarjeta"] = Mycls.toint(tarjetas[0]["tcr_numero"]);
+                        grid_pagos[row, "tarjdesc"] = tarjetas[0]["tcr_descripcion"].ToString();
+                        encontrado = true;
                     }
                     else
                     {
@@ -456,7 +456,7 @@ namespace sam3_api
                 GridPagos_ResetTarjeta(row);
                 clscom.msgerror_ex(ex, "", "");
             }
-            return result;
+            return encontrado;
         }
 
         /// <summary>
