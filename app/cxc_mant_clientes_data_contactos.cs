@@ -348,14 +348,14 @@ namespace sam3_api
         /// </summary>
         private bool GridDetalle_SelectNextCol(int col)
         {
-            bool result;
+            bool encontrado;
             int col_prox = 0;
             if (col < this.grid_lista.Cols.Count - 1)
             {
-                int num = this.grid_lista.Cols.Count - 1;
+                int ultima = this.grid_lista.Cols.Count - 1;
                 // The scan starts at col itself, which BeforeSelChange has already rejected, so in
                 // practice it starts one column later.
-                for (int i = col; i <= num; i++)
+                for (int i = col; i <= ultima; i++)
                 {
                     if (this.GridDetalle_IsColSelectable(i))
                     {
@@ -367,13 +367,13 @@ namespace sam3_api
             if (col_prox > 0)
             {
                 this.grid_lista.Select(this.grid_lista.Row, col_prox);
-                result = true;
+                encontrado = true;
             }
             else
             {
-                result = false;
+                encontrado = false;
             }
-            return result;
+            return encontrado;
         }
 
         /// <summary>
@@ -385,8 +385,8 @@ namespace sam3_api
             int col_prox = -1;
             if (col < this.grid_lista.Cols.Count - 1)
             {
-                int num = 0;
-                for (int i = col; i >= num; i--)
+                int primera = 0;
+                for (int i = col; i >= primera; i--)
                 {
                     if (this.GridDetalle_IsColSelectable(i))
                     {
@@ -414,25 +414,21 @@ namespace sam3_api
         /// </summary>
         private bool GridDetalle_IsColSelectable(int col)
         {
-            bool result;
             if (this.grid_lista.Cols[col].Visible)
             {
                 if (this.grid_lista.Cols[col].Name == "nombre")
                 {
-                    result = true;
-                    return result;
+                    return true;
                 }
                 if (this.grid_lista.Row > 0 && this.grid_lista.Row <= this.grid_lista.Rows.Count - 1)
                 {
                     if (this.grid_lista[this.grid_lista.Row, "nombre"].ToString().Trim() != "" || this.m_readonly)
                     {
-                        result = true;
-                        return result;
+                        return true;
                     }
                 }
             }
-            result = false;
-            return result;
+            return false;
         }
 
         /// <summary>
@@ -441,22 +437,18 @@ namespace sam3_api
         /// </summary>
         private bool GridDetalle_IsColModifiable(int col)
         {
-            bool result;
             if (this.grid_lista.Cols[col].Visible)
             {
                 if (this.grid_lista.Cols[col].Name == "nombre")
                 {
-                    result = true;
-                    return result;
+                    return true;
                 }
                 if (this.grid_lista[this.grid_lista.Row, "nombre"].ToString().Trim() != "")
                 {
-                    result = true;
-                    return result;
+                    return true;
                 }
             }
-            result = false;
-            return result;
+            return false;
         }
 
 
