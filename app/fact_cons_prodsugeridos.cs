@@ -176,14 +176,14 @@ namespace sam3_api
 			combo_periodo.ClearItems();
 			loadcircle.Start();
 			label_registros.Text = "...";
-			string text = "limit=24";
-			mod_apiresp resp0 = await clscom.Api_Get("srv_fact", "fact_cons_prodsugeridos_getids", text);
+			string param = "limit=24";
+			mod_apiresp resp0 = await clscom.Api_Get("srv_fact", "fact_cons_prodsugeridos_getids", param);
 			if (resp0.valido)
 			{
-				List<mod_fact_prodsugeridos_conf> list = JsonConvert.DeserializeObject<List<mod_fact_prodsugeridos_conf>>(resp0.content);
-				foreach (mod_fact_prodsugeridos_conf item in list)
+				List<mod_fact_prodsugeridos_conf> periodos = JsonConvert.DeserializeObject<List<mod_fact_prodsugeridos_conf>>(resp0.content);
+				foreach (mod_fact_prodsugeridos_conf periodo in periodos)
 				{
-					combo_periodo.AddItem(item.prdsug_id + ";" + item.prdsug_id);
+					combo_periodo.AddItem(periodo.prdsug_id + ";" + periodo.prdsug_id);
 				}
 				label_registros.Text = "OK";
 			}
@@ -214,8 +214,8 @@ namespace sam3_api
 			{
 				loadcircle.Start();
 				label_registros.Text = "...";
-				string text = "id=" + combo_periodo.Text + "&solomarc=1";
-				mod_apiresp val = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_listlineas", text);
+				string param = "id=" + combo_periodo.Text + "&solomarc=1";
+				mod_apiresp val = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_listlineas", param);
 				if (val.valido)
 				{
 					DataSet dataSet = JsonConvert.DeserializeObject<DataSet>(val.content);
@@ -270,13 +270,13 @@ namespace sam3_api
 		/// </summary>
 		private async void Lista_Cargar()
 		{
-			string value = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
-			int num = Mycls.toint(combo_linea.Columns[1].CellValue(combo_linea.SelectedIndex));
-			string value2 = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
+			string periodo = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
+			int linea = Mycls.toint(combo_linea.Columns[1].CellValue(combo_linea.SelectedIndex));
+			string estado = combo_estado.Columns[1].CellValue(combo_estado.SelectedIndex).ToString();
 			loadcircle.Start();
 			label_registros.Text = "...";
-			string text = "id=" + value + "&linea=" + num.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&estado=" + value2;
-			mod_apiresp val = await clscom.Api_Get("srv_fact", "fact_cons_prodsugeridos_lista", text);
+			string param = "id=" + periodo + "&linea=" + linea.ToString() + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text) + "&estado=" + estado;
+			mod_apiresp val = await clscom.Api_Get("srv_fact", "fact_cons_prodsugeridos_lista", param);
 			if (val.valido)
 			{
 				DataSet dataSet = JsonConvert.DeserializeObject<DataSet>(val.content);
@@ -307,30 +307,30 @@ namespace sam3_api
 					DialogResult dialogResult = MessageBox.Show("Desea bajar todos los items del reporte??" + Environment.NewLine + Environment.NewLine + "Para bajar el documento solo con los items en reposicion presion [No], en caso de desear todos los items presion [Si]", "Bajar documento Excel", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 					loadcircle.Start();
 					label_registros.Text = "...";
-					string value = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
+					string periodo = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
 					// The Yes/No answer becomes the completo flag. Yes (1) asks for every item, No
 					// (0) asks only for items in replenishment.
-					string text = "id=" + value + "&completo=" + ((dialogResult == DialogResult.Yes) ? "1" : "0");
-					mod_apiresp val = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_bajarxls", text);
+					string param = "id=" + periodo + "&completo=" + ((dialogResult == DialogResult.Yes) ? "1" : "0");
+					mod_apiresp val = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_bajarxls", param);
 					if (val.valido)
 					{
-						mod_imagen mod_imagen2 = JsonConvert.DeserializeObject<mod_imagen>(val.content);
-						if (mod_imagen2.valido == 1)
+						mod_imagen archivo = JsonConvert.DeserializeObject<mod_imagen>(val.content);
+						if (archivo.valido == 1)
 						{
 							label_registros.Text = "OK";
 							SaveFileDialog saveFileDialog = new SaveFileDialog();
 							saveFileDialog.RestoreDirectory = true;
 							saveFileDialog.Filter = "XLSX|*.xlsx";
 							saveFileDialog.Title = "Exportar Excel";
-							saveFileDialog.FileName = mod_imagen2.id;
+							saveFileDialog.FileName = archivo.id;
 							if (saveFileDialog.ShowDialog() == DialogResult.OK && saveFileDialog.FileName != "")
 							{
 								FileStream fileStream = new FileStream(saveFileDialog.FileName, FileMode.Create);
 								// The server returns the workbook as a base64 string in
 								// mod_imagen.imagen. It is decoded and written as-is, replacing
 								// any existing file of the same name.
-								byte[] array = Convert.FromBase64String(mod_imagen2.imagen);
-								fileStream.Write(array, 0, array.Length);
+								byte[] bytes = Convert.FromBase64String(archivo.imagen);
+								fileStream.Write(bytes, 0, bytes.Length);
 								fileStream.Close();
 								clscom.msginfo("Archivo Excel ha sido exportado...");
 							}
@@ -486,8 +486,8 @@ namespace sam3_api
 				{
 					loadcircle.Start();
 					label_registros.Text = "...";
-					string value = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
-					mod_apiresp val = await clscom.Api_Post(null, "srv_comp", "comp_cons_estad_analisisrot_del", "id=" + value);
+					string periodo = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
+					mod_apiresp val = await clscom.Api_Post(null, "srv_comp", "comp_cons_estad_analisisrot_del", "id=" + periodo);
 					if (val.valido)
 					{
 						label_registros.Text = "OK";
