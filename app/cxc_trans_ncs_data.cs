@@ -200,18 +200,18 @@ namespace sam3_api
                 mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_init", "", true, (e_servidor)1);
                 if (apiresp1.valido) 
                 {
-                    var obj = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
+                    var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
 
-                    txt_fecha.Value = Mycls.todate(obj["config"].First["FECHAACTUAL"]);
-                    txt_hora.Value = Mycls.todate(obj["config"].First["HORAACTUAL"]);
-                    m_def_sucursal = Mycls.toint(obj["config"].First["DEFAULT_SUCURSAL"]);
-                    m_permiso_clientes = obj["config"].First["PERMISO_CLIENTES"].ToString();
-                    m_permiso_modsucursal = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_cons);
-                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
+                    txt_fecha.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+                    txt_hora.Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
+                    m_def_sucursal = Mycls.toint(data["config"].First["DEFAULT_SUCURSAL"]);
+                    m_permiso_clientes = data["config"].First["PERMISO_CLIENTES"].ToString();
+                    m_permiso_modsucursal = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_cons);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
 
-                    dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["mant_sucursales"].ToString());
-                    dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["cxc_tiponotas"].ToString());
-                    dt_centros = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["cont_centcostos"].ToString());
+                    dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                    dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cxc_tiponotas"].ToString());
+                    dt_centros = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cont_centcostos"].ToString());
 
                     cmd_grabar.Enabled = true;
                     grid_detalle.Enabled = true;
@@ -297,18 +297,18 @@ namespace sam3_api
             mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_mod", urldata, true, (e_servidor)1);
             if (apiresp1.valido)
             {
-                var obj = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
+                var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
 
-                SamServer.mod_cxc_notas cxc_nota = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_notas>(obj["cxc_notas"].First.ToString(), clscom.ApiSettingNullable());
+                SamServer.mod_cxc_notas cxc_nota = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_notas>(data["cxc_notas"].First.ToString(), clscom.ApiSettingNullable());
 
-                System.Collections.Generic.List<SamServer.mod_cxc_notas_det> cxc_notadet = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_notas_det>>(obj["cxc_notas_det"].ToString(), clscom.ApiSettingNullable());
-                System.Collections.Generic.List<SamServer.mod_cxc_pagos> cxc_pago = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_pagos>>(obj["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
+                System.Collections.Generic.List<SamServer.mod_cxc_notas_det> cxc_notadet = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_notas_det>>(data["cxc_notas_det"].ToString(), clscom.ApiSettingNullable());
+                System.Collections.Generic.List<SamServer.mod_cxc_pagos> cxc_pago = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_pagos>>(data["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
 
-                m_permiso_clientes = obj["config"].First["PERMISO_CLIENTES"].ToString();
-                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(obj["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
-                dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["mant_sucursales"].ToString());
-                dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["cxc_tiponotas"].ToString());
-                dt_centros = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(obj["cont_centcostos"].ToString());
+                m_permiso_clientes = data["config"].First["PERMISO_CLIENTES"].ToString();
+                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
+                dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cxc_tiponotas"].ToString());
+                dt_centros = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cont_centcostos"].ToString());
 
                 txt_sucursal.Value = suc;
                 await BuscarSucursal();
