@@ -197,7 +197,7 @@ namespace sam3_api
             {
                 // If init fails, save and both grids stay disabled, but the rest of the setup
                 // still runs with default values.
-                mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_init", "", true, (e_servidor)1);
+                mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_init", "", true, e_servidor.local);
                 if (apiresp1.valido) 
                 {
                     var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
@@ -294,7 +294,7 @@ namespace sam3_api
             txt_numero.Value = num;
 
             string urldata = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
-            mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_mod", urldata, true, (e_servidor)1);
+            mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_mod", urldata, true, e_servidor.local);
             if (apiresp1.valido)
             {
                 var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
@@ -489,7 +489,7 @@ namespace sam3_api
         {
             bool found = false;
 
-            mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", "id=" + txt_cliente.Value.ToString() + "&bydoc=0", true, (e_servidor)1);
+            mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", "id=" + txt_cliente.Value.ToString() + "&bydoc=0", true, e_servidor.local);
             if (apiresp1.valido)
             {
                 SamServer.mod_cxc_clientes cxc_cliente1 = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(apiresp1.content);
@@ -525,7 +525,7 @@ namespace sam3_api
                 {
                     if (m_estado == e_estado.e_estado_modificar)
                     {
-                        mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true, (e_servidor)1);
+                        mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString() + "&num=" + txt_numero.Value.ToString(), true, e_servidor.local);
                     }
 
                     cxc_trans_ncs fx = (cxc_trans_ncs)sam3_core.FormaGetObj("cxc_trans_ncs");
@@ -776,7 +776,7 @@ namespace sam3_api
 
                 // esnuevo tells the server whether to insert a new note or replace the one being
                 // modified.
-                mod_apiresp ret1 = await clscom.Api_Post(param, "srv_cxc", "cxc_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, (e_servidor)1);
+                mod_apiresp ret1 = await clscom.Api_Post(param, "srv_cxc", "cxc_trans_ncs_data_save", "esnuevo=" + (m_estado == e_estado.e_estado_crear ? "1" : "0"), true, e_servidor.local);
                 if (ret1.valido)
                 {
                     res = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_trans_fbresumen>(ret1.content);
