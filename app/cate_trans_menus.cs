@@ -600,8 +600,8 @@ namespace sam3_api
             mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_init", "", true, e_servidor.local);
             if (resp.valido)
             {
-                JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                fecha1 = Mycls.todate(obj["config"].First["FECHAACTUAL"]);
+                JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                fecha1 = Mycls.todate(data["config"].First["FECHAACTUAL"]);
             }
             // Moves the date to a Monday because column 1 of the grid is always fecha1. Sunday
             // moves forward one day to the following Monday. Any other day moves back to the
@@ -710,23 +710,23 @@ namespace sam3_api
                 mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_lista", parametros, true, e_servidor.local);
                 if (resp.valido)
                 {
-                    JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
+                    JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
                     // Each token becomes one tab-separated row. The field order must match the
                     // column order in GridLista.ColumnInfo: horario, seccion, categoria, catdesc,
                     // opcion, indice, then dia/kcal/color for days 01 to 07.
-                    foreach (JToken token in obj["tmp_cate_menus"])
+                    foreach (JToken token in data["tmp_cate_menus"])
                     {
                         string tab = sam3_core.vbTab;
-                        string str = token["tmpmenu_horario"].ToString() + tab + token["tmpmenu_seccion"].ToString() + tab + token["tmpmenu_categoria"].ToString() + tab;
-                        str += token["tmpmenu_catdesc"].ToString() + tab + token["tmpmenu_opcion"].ToString() + tab + token["tmpmenu_indice"].ToString() + tab;
-                        str += token["tmpmenu_dia_01"].ToString() + tab + token["tmpmenu_kcal_01"].ToString() + tab + token["tmpmenu_color_01"].ToString() + tab;
-                        str += token["tmpmenu_dia_02"].ToString() + tab + token["tmpmenu_kcal_02"].ToString() + tab + token["tmpmenu_color_02"].ToString() + tab;
-                        str += token["tmpmenu_dia_03"].ToString() + tab + token["tmpmenu_kcal_03"].ToString() + tab + token["tmpmenu_color_03"].ToString() + tab;
-                        str += token["tmpmenu_dia_04"].ToString() + tab + token["tmpmenu_kcal_04"].ToString() + tab + token["tmpmenu_color_04"].ToString() + tab;
-                        str += token["tmpmenu_dia_05"].ToString() + tab + token["tmpmenu_kcal_05"].ToString() + tab + token["tmpmenu_color_05"].ToString() + tab;
-                        str += token["tmpmenu_dia_06"].ToString() + tab + token["tmpmenu_kcal_06"].ToString() + tab + token["tmpmenu_color_06"].ToString() + tab;
-                        str += token["tmpmenu_dia_07"].ToString() + tab + token["tmpmenu_kcal_07"].ToString() + tab + token["tmpmenu_color_07"].ToString();
-                        GridLista.AddItem(str);
+                        string fila = token["tmpmenu_horario"].ToString() + tab + token["tmpmenu_seccion"].ToString() + tab + token["tmpmenu_categoria"].ToString() + tab;
+                        fila += token["tmpmenu_catdesc"].ToString() + tab + token["tmpmenu_opcion"].ToString() + tab + token["tmpmenu_indice"].ToString() + tab;
+                        fila += token["tmpmenu_dia_01"].ToString() + tab + token["tmpmenu_kcal_01"].ToString() + tab + token["tmpmenu_color_01"].ToString() + tab;
+                        fila += token["tmpmenu_dia_02"].ToString() + tab + token["tmpmenu_kcal_02"].ToString() + tab + token["tmpmenu_color_02"].ToString() + tab;
+                        fila += token["tmpmenu_dia_03"].ToString() + tab + token["tmpmenu_kcal_03"].ToString() + tab + token["tmpmenu_color_03"].ToString() + tab;
+                        fila += token["tmpmenu_dia_04"].ToString() + tab + token["tmpmenu_kcal_04"].ToString() + tab + token["tmpmenu_color_04"].ToString() + tab;
+                        fila += token["tmpmenu_dia_05"].ToString() + tab + token["tmpmenu_kcal_05"].ToString() + tab + token["tmpmenu_color_05"].ToString() + tab;
+                        fila += token["tmpmenu_dia_06"].ToString() + tab + token["tmpmenu_kcal_06"].ToString() + tab + token["tmpmenu_color_06"].ToString() + tab;
+                        fila += token["tmpmenu_dia_07"].ToString() + tab + token["tmpmenu_kcal_07"].ToString() + tab + token["tmpmenu_color_07"].ToString();
+                        GridLista.AddItem(fila);
                     }
                     // Only the header row is left, so the server returned no rows. GridLista_Init
                     // still runs so the columns get their widths and dates.
@@ -1050,9 +1050,9 @@ namespace sam3_api
                     mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_searchclient", "id=" + txt_cliente.Value.ToString(), true, e_servidor.local);
                     if (resp.valido)
                     {
-                        JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                        txt_cliente_nombre.Text = obj["config"].First["cliente_nombre"].ToString();
-                        foreach (JToken jt in obj["cate_contratos"])
+                        JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                        txt_cliente_nombre.Text = data["config"].First["cliente_nombre"].ToString();
+                        foreach (JToken jt in data["cate_contratos"])
                         {
                             // In AddItem mode ';' splits the item into two combo columns. Column 0
                             // shows the zero-padded site number and its description, for example
@@ -1226,15 +1226,15 @@ namespace sam3_api
                         mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_cargardia", parametros, true, e_servidor.local);
                         if (resp.valido)
                         {
-                            JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                            if (obj["cate_menus_det"] != null)
+                            JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                            if (data["cate_menus_det"] != null)
                             {
                                 List<mod_cate_menus_det> arreglo;
-                                arreglo = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(obj["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
+                                arreglo = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(data["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
                                 long total = 0;
-                                foreach (mod_cate_menus_det item in arreglo)
+                                foreach (mod_cate_menus_det det in arreglo)
                                 {
-                                    total = total + Mycls.tolng(item.rece_total_cal);
+                                    total = total + Mycls.tolng(det.rece_total_cal);
                                     bool encontrado = false;
                                     int rowfind = 0;
                                     // Dishes are matched on category plus index only within the
@@ -1242,16 +1242,16 @@ namespace sam3_api
                                     // overwritten.
                                     for (int row = minrow; row <= maxrow; row++)
                                     {
-                                        if (Mycls.toint(GridLista[row, "tmpmenu_categoria"]) == item.mnud_categoria && Mycls.toint(GridLista[row, "tmpmenu_indice"]) == item.mnud_indice)
+                                        if (Mycls.toint(GridLista[row, "tmpmenu_categoria"]) == det.mnud_categoria && Mycls.toint(GridLista[row, "tmpmenu_indice"]) == det.mnud_indice)
                                         {
                                             encontrado = true;
                                             rowfind = row;
-                                            GridLista[row, "tmpmenu_dia_" + int_dia.ToString("00")] = item.rece_descripcion;
+                                            GridLista[row, "tmpmenu_dia_" + int_dia.ToString("00")] = det.rece_descripcion;
                                             // Kcal is written only when a recipe is present, so
                                             // empty dish cells do not show 0.
-                                            if (item.rece_descripcion != "")
+                                            if (det.rece_descripcion != "")
                                             {
-                                                GridLista[row, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(item.rece_total_cal).ToString();
+                                                GridLista[row, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(det.rece_total_cal).ToString();
                                             }
                                         }
                                     }
@@ -1264,27 +1264,27 @@ namespace sam3_api
                                         maxrow += 1;
                                         totalrow += 1;
                                         rowfind = maxrow;
-                                        GridLista.AddItem(int_horario.ToString() + sam3_core.vbTab + "D" + sam3_core.vbTab + item.mnud_categoria.ToString() + sam3_core.vbTab + item.rcat_descripcion + sam3_core.vbTab + item.mnud_opcion.ToString() + sam3_core.vbTab + item.mnud_indice.ToString(), maxrow);
-                                        GridLista[maxrow, "tmpmenu_dia_" + int_dia.ToString("00")] = item.rece_descripcion;
-                                        if (item.rece_descripcion != "")
+                                        GridLista.AddItem(int_horario.ToString() + sam3_core.vbTab + "D" + sam3_core.vbTab + det.mnud_categoria.ToString() + sam3_core.vbTab + det.rcat_descripcion + sam3_core.vbTab + det.mnud_opcion.ToString() + sam3_core.vbTab + det.mnud_indice.ToString(), maxrow);
+                                        GridLista[maxrow, "tmpmenu_dia_" + int_dia.ToString("00")] = det.rece_descripcion;
+                                        if (det.rece_descripcion != "")
                                         {
-                                            GridLista[maxrow, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(item.rece_total_cal).ToString();
+                                            GridLista[maxrow, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(det.rece_total_cal).ToString();
                                         }
                                         GridLista.Rows[maxrow].Height = 30;
                                     }
-                                    if (!Mycls.isstrnullempty(item.prot_color))
+                                    if (!Mycls.isstrnullempty(det.prot_color))
                                     {
                                         CellStyle styleX;
                                         // Reuses a style created by GridLista_Init or by an
                                         // earlier edit for the same colour.
-                                        if (GridLista.Styles.Contains("Style" + item.prot_color))
+                                        if (GridLista.Styles.Contains("Style" + det.prot_color))
                                         {
-                                            styleX = GridLista.Styles["Style" + item.prot_color];
+                                            styleX = GridLista.Styles["Style" + det.prot_color];
                                         }
                                         else
                                         {
-                                            styleX = GridLista.Styles.Add("Style" + item.prot_color);
-                                            styleX.BackColor = System.Drawing.ColorTranslator.FromHtml(item.prot_color);
+                                            styleX = GridLista.Styles.Add("Style" + det.prot_color);
+                                            styleX.BackColor = System.Drawing.ColorTranslator.FromHtml(det.prot_color);
                                         }
                                         GridLista.SetCellStyle(rowfind, "tmpmenu_dia_" + int_dia.ToString("00"), styleX);
                                         GridLista.SetCellStyle(rowfind, "tmpmenu_kcal_" + int_dia.ToString("00"), styleX);
@@ -1344,8 +1344,8 @@ namespace sam3_api
                     mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savecomddia", parametros, true, e_servidor.local);
                     if (resp.valido)
                     {
-                        JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                        if (obj["cate_menus_det"] != null)
+                        JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                        if (data["cate_menus_det"] != null)
                         {
                             int minrow = 999;
                             int maxrow = 0;
@@ -1384,23 +1384,23 @@ namespace sam3_api
                                 }
                             }
                             List<mod_cate_menus_det> arreglo;
-                            arreglo = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(obj["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
+                            arreglo = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(data["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
                             long total = 0;
-                            foreach (mod_cate_menus_det item in arreglo)
+                            foreach (mod_cate_menus_det det in arreglo)
                             {
-                                total = total + Mycls.tolng(item.rece_total_cal);
+                                total = total + Mycls.tolng(det.rece_total_cal);
                                 bool encontrado = false;
                                 int rowfind = 0;
                                 for (int row = minrow; row <= maxrow; row++)
                                 {
-                                    if (Mycls.toint(GridLista[row, "tmpmenu_categoria"]) == item.mnud_categoria && Mycls.toint(GridLista[row, "tmpmenu_indice"]) == item.mnud_indice)
+                                    if (Mycls.toint(GridLista[row, "tmpmenu_categoria"]) == det.mnud_categoria && Mycls.toint(GridLista[row, "tmpmenu_indice"]) == det.mnud_indice)
                                     {
                                         encontrado = true;
                                         rowfind = row;
-                                        GridLista[row, "tmpmenu_dia_" + int_dia.ToString("00")] = item.rece_descripcion;
-                                        if (item.rece_descripcion != "")
+                                        GridLista[row, "tmpmenu_dia_" + int_dia.ToString("00")] = det.rece_descripcion;
+                                        if (det.rece_descripcion != "")
                                         {
-                                            GridLista[row, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(item.rece_total_cal).ToString();
+                                            GridLista[row, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(det.rece_total_cal).ToString();
                                         }
                                     }
                                 }
@@ -1409,25 +1409,25 @@ namespace sam3_api
                                     maxrow += 1;
                                     totalrow += 1;
                                     rowfind = maxrow;
-                                    GridLista.AddItem(int_horario.ToString() + sam3_core.vbTab + "D" + sam3_core.vbTab + item.mnud_categoria.ToString() + sam3_core.vbTab + item.rcat_descripcion + sam3_core.vbTab + item.mnud_opcion.ToString() + sam3_core.vbTab + item.mnud_indice.ToString(), maxrow);
-                                    GridLista[maxrow, "tmpmenu_dia_" + int_dia.ToString("00")] = item.rece_descripcion;
-                                    if (item.rece_descripcion != "")
+                                    GridLista.AddItem(int_horario.ToString() + sam3_core.vbTab + "D" + sam3_core.vbTab + det.mnud_categoria.ToString() + sam3_core.vbTab + det.rcat_descripcion + sam3_core.vbTab + det.mnud_opcion.ToString() + sam3_core.vbTab + det.mnud_indice.ToString(), maxrow);
+                                    GridLista[maxrow, "tmpmenu_dia_" + int_dia.ToString("00")] = det.rece_descripcion;
+                                    if (det.rece_descripcion != "")
                                     {
-                                        GridLista[maxrow, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(item.rece_total_cal).ToString();
+                                        GridLista[maxrow, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(det.rece_total_cal).ToString();
                                     }
                                     GridLista.Rows[maxrow].Height = 30;
                                 }
-                                if (!Mycls.isstrnullempty(item.prot_color))
+                                if (!Mycls.isstrnullempty(det.prot_color))
                                 {
                                     CellStyle styleX;
-                                    if (GridLista.Styles.Contains("Style" + item.prot_color))
+                                    if (GridLista.Styles.Contains("Style" + det.prot_color))
                                     {
-                                        styleX = GridLista.Styles["Style" + item.prot_color];
+                                        styleX = GridLista.Styles["Style" + det.prot_color];
                                     }
                                     else
                                     {
-                                        styleX = GridLista.Styles.Add("Style" + item.prot_color);
-                                        styleX.BackColor = System.Drawing.ColorTranslator.FromHtml(item.prot_color);
+                                        styleX = GridLista.Styles.Add("Style" + det.prot_color);
+                                        styleX.BackColor = System.Drawing.ColorTranslator.FromHtml(det.prot_color);
                                     }
                                     GridLista.SetCellStyle(rowfind, "tmpmenu_dia_" + int_dia.ToString("00"), styleX);
                                     GridLista.SetCellStyle(rowfind, "tmpmenu_kcal_" + int_dia.ToString("00"), styleX);
@@ -1620,8 +1620,8 @@ namespace sam3_api
                         mod_apiresp resp = await clscom.Api_Get("srv_food", "cate_trans_menuclientes_savemenudiario", parametros, true, e_servidor.local);
                         if (resp.valido)
                         {
-                            JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-                            if (obj["cate_menus_det"] != null)
+                            JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                            if (data["cate_menus_det"] != null)
                             {
                                 int minrow = 999;
                                 int maxrow = 0;
@@ -1633,13 +1633,13 @@ namespace sam3_api
                                 int int_horario = 0;
                                 long total = 0;
                                 List<mod_cate_menus_det> arreglo;
-                                arreglo = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(obj["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
-                                foreach (mod_cate_menus_det item in arreglo)
+                                arreglo = JsonConvert.DeserializeObject<List<mod_cate_menus_det>>(data["cate_menus_det"].ToString(), clscom.ApiSettingNullable());
+                                foreach (mod_cate_menus_det det in arreglo)
                                 {
                                     // A new slot starts. The previous slot's total and placeholder
                                     // removal are written first, then the new slot's rows are
                                     // located and its day cells cleared.
-                                    if (int_horario != item.mnud_horario || int_opcion != item.mnud_opcion)
+                                    if (int_horario != det.mnud_horario || int_opcion != det.mnud_opcion)
                                     {
                                         if (int_horario > 0 && int_opcion > 0)
                                         {
@@ -1658,7 +1658,7 @@ namespace sam3_api
                                         // later rows, and a rescan picks up their new positions.
                                         for (int row = 1; row <= GridLista.Rows.Count - 1; row++)
                                         {
-                                            if (Mycls.toint(GridLista[row, "tmpmenu_horario"]) == item.mnud_horario && Mycls.toint(GridLista[row, "tmpmenu_opcion"]) == item.mnud_opcion)
+                                            if (Mycls.toint(GridLista[row, "tmpmenu_horario"]) == det.mnud_horario && Mycls.toint(GridLista[row, "tmpmenu_opcion"]) == det.mnud_opcion)
                                             {
                                                 if (GridLista[row, "tmpmenu_seccion"].ToString() == "D")
                                                 {
@@ -1691,19 +1691,19 @@ namespace sam3_api
                                         }
                                         total = 0;
                                     }
-                                    total = total + Mycls.tolng(item.rece_total_cal);
+                                    total = total + Mycls.tolng(det.rece_total_cal);
                                     bool encontrado = false;
                                     int rowfind = 0;
                                     for (int row = minrow; row <= maxrow; row++)
                                     {
-                                        if (Mycls.toint(GridLista[row, "tmpmenu_categoria"]) == item.mnud_categoria && Mycls.toint(GridLista[row, "tmpmenu_indice"]) == item.mnud_indice)
+                                        if (Mycls.toint(GridLista[row, "tmpmenu_categoria"]) == det.mnud_categoria && Mycls.toint(GridLista[row, "tmpmenu_indice"]) == det.mnud_indice)
                                         {
                                             encontrado = true;
                                             rowfind = row;
-                                            GridLista[row, "tmpmenu_dia_" + int_dia.ToString("00")] = item.rece_descripcion;
-                                            if (item.rece_descripcion != "")
+                                            GridLista[row, "tmpmenu_dia_" + int_dia.ToString("00")] = det.rece_descripcion;
+                                            if (det.rece_descripcion != "")
                                             {
-                                                GridLista[row, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(item.rece_total_cal).ToString();
+                                                GridLista[row, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(det.rece_total_cal).ToString();
                                             }
                                         }
                                     }
@@ -1712,33 +1712,33 @@ namespace sam3_api
                                         maxrow += 1;
                                         totalrow += 1;
                                         rowfind = maxrow;
-                                        GridLista.AddItem(item.mnud_horario.ToString() + sam3_core.vbTab + "D" + sam3_core.vbTab + item.mnud_categoria.ToString() + sam3_core.vbTab + item.rcat_descripcion + sam3_core.vbTab + item.mnud_opcion.ToString() + sam3_core.vbTab + item.mnud_indice.ToString(), maxrow);
-                                        GridLista[maxrow, "tmpmenu_dia_" + int_dia.ToString("00")] = item.rece_descripcion;
-                                        if (item.rece_descripcion != "")
+                                        GridLista.AddItem(det.mnud_horario.ToString() + sam3_core.vbTab + "D" + sam3_core.vbTab + det.mnud_categoria.ToString() + sam3_core.vbTab + det.rcat_descripcion + sam3_core.vbTab + det.mnud_opcion.ToString() + sam3_core.vbTab + det.mnud_indice.ToString(), maxrow);
+                                        GridLista[maxrow, "tmpmenu_dia_" + int_dia.ToString("00")] = det.rece_descripcion;
+                                        if (det.rece_descripcion != "")
                                         {
-                                            GridLista[maxrow, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(item.rece_total_cal).ToString();
+                                            GridLista[maxrow, "tmpmenu_kcal_" + int_dia.ToString("00")] = Mycls.tolng(det.rece_total_cal).ToString();
                                         }
                                         GridLista.Rows[maxrow].Height = 30;
                                     }
-                                    if (!Mycls.isstrnullempty(item.prot_color))
+                                    if (!Mycls.isstrnullempty(det.prot_color))
                                     {
                                         CellStyle styleX;
-                                        if (GridLista.Styles.Contains("Style" + item.prot_color))
+                                        if (GridLista.Styles.Contains("Style" + det.prot_color))
                                         {
-                                            styleX = GridLista.Styles["Style" + item.prot_color];
+                                            styleX = GridLista.Styles["Style" + det.prot_color];
                                         }
                                         else
                                         {
-                                            styleX = GridLista.Styles.Add("Style" + item.prot_color);
-                                            styleX.BackColor = System.Drawing.ColorTranslator.FromHtml(item.prot_color);
+                                            styleX = GridLista.Styles.Add("Style" + det.prot_color);
+                                            styleX.BackColor = System.Drawing.ColorTranslator.FromHtml(det.prot_color);
                                         }
                                         GridLista.SetCellStyle(rowfind, "tmpmenu_dia_" + int_dia.ToString("00"), styleX);
                                         GridLista.SetCellStyle(rowfind, "tmpmenu_kcal_" + int_dia.ToString("00"), styleX);
                                     }
                                     // Remembers the current group so the next item can tell when
                                     // the slot changes.
-                                    int_horario = item.mnud_horario;
-                                    int_opcion = item.mnud_opcion;
+                                    int_horario = det.mnud_horario;
+                                    int_opcion = det.mnud_opcion;
                                 }
                                 // Writes the last group, which no later item triggered. It is
                                 // skipped when the response was empty, because int_horario is
