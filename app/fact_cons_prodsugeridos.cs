@@ -572,24 +572,24 @@ namespace sam3_api
 					mod_apiresp resp0 = await clscom.Api_Get("srv_inv", "inv_procesos_estado", "pid=" + label_pid.Text);
 					if (resp0.valido)
 					{
-						mod_mant_procesos mod_mant_procesos2 = JsonConvert.DeserializeObject<mod_mant_procesos>(resp0.content);
+						mod_mant_procesos proceso = JsonConvert.DeserializeObject<mod_mant_procesos>(resp0.content);
 						// proc_finalizado 0 means still running, so only the message and
 						// percentage are updated. Any other value ends polling: either an error,
 						// or a normal finish or cancel depending on proc_xcancelar.
-						if (mod_mant_procesos2.proc_finalizado == 0)
+						if (proceso.proc_finalizado == 0)
 						{
-							ProcesaMensaje("MSG", "PROCESANDO: [" + mod_mant_procesos2.proc_estado1 + "] " + mod_mant_procesos2.proc_estado2, mod_mant_procesos2.proc_porcentaje);
+							ProcesaMensaje("MSG", "PROCESANDO: [" + proceso.proc_estado1 + "] " + proceso.proc_estado2, proceso.proc_porcentaje);
 						}
 						else
 						{
-							if (mod_mant_procesos2.proc_error == 1)
+							if (proceso.proc_error == 1)
 							{
-								ProcesaMensaje("ENDERROR", "Error procesando: " + mod_mant_procesos2.proc_observacion);
+								ProcesaMensaje("ENDERROR", "Error procesando: " + proceso.proc_observacion);
 							}
 							else
 							{
-								ProcesaMensaje("MSG", ">>>  CALCULO " + ((mod_mant_procesos2.proc_xcancelar != 0) ? "CANCELADO" : "FINALIZADO") + " <<<<", 100);
-								ProcesaMensaje("END", (mod_mant_procesos2.proc_xcancelar == 0) ? "Cálculo finalizado correctamente..." : "Cálculo cancelado por usuario...");
+								ProcesaMensaje("MSG", ">>>  CALCULO " + ((proceso.proc_xcancelar != 0) ? "CANCELADO" : "FINALIZADO") + " <<<<", 100);
+								ProcesaMensaje("END", (proceso.proc_xcancelar == 0) ? "Cálculo finalizado correctamente..." : "Cálculo cancelado por usuario...");
 							}
 							timer_percent.Enabled = false;
 						}
