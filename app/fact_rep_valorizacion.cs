@@ -279,19 +279,19 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_inv_lineas_mini mod_inv_lineas_mini = clscom.Lista_Lineas();
-				if (mod_inv_lineas_mini.encontrado == 1)
+				mod_inv_lineas_mini linea = clscom.Lista_Lineas();
+				if (linea.encontrado == 1)
 				{
-					txt_rango1.Value = mod_inv_lineas_mini.linea_num;
-					txt_rango1_desc.Text = mod_inv_lineas_mini.linea_nombre;
+					txt_rango1.Value = linea.linea_num;
+					txt_rango1_desc.Text = linea.linea_nombre;
 					// Setting both last values to the picked line before the TAB fires Validating,
 					// so Validating sees no change and skips a second server lookup.
-					lastrango1 = mod_inv_lineas_mini.linea_num;
-					lastrango2 = mod_inv_lineas_mini.linea_num;
+					lastrango1 = linea.linea_num;
+					lastrango2 = linea.linea_num;
 					// Picking a start line also sets the end line to the same value, so by default
 					// the range covers just one line.
-					txt_rango2.Value = mod_inv_lineas_mini.linea_num;
-					txt_rango2_desc.Text = mod_inv_lineas_mini.linea_nombre;
+					txt_rango2.Value = linea.linea_num;
+					txt_rango2_desc.Text = linea.linea_nombre;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -307,15 +307,15 @@ namespace sam3_api
 			// even a normalized or empty one, becomes the new baseline.
 			if (lastrango1 != Mycls.toint(txt_rango1.Value))
 			{
-				mod_inv_lineas_mini mod_inv_lineas_mini = await clscom.Search_Linea(txt_rango1.Value);
-				txt_rango1.Value = mod_inv_lineas_mini.linea_num;
-				txt_rango1_desc.Text = mod_inv_lineas_mini.linea_nombre;
-				lastrango1 = mod_inv_lineas_mini.linea_num;
+				mod_inv_lineas_mini linea = await clscom.Search_Linea(txt_rango1.Value);
+				txt_rango1.Value = linea.linea_num;
+				txt_rango1_desc.Text = linea.linea_nombre;
+				lastrango1 = linea.linea_num;
 				// Resolving the start line also resets the end line to the same value, which
 				// overwrites any end line entered earlier.
-				lastrango2 = mod_inv_lineas_mini.linea_num;
-				txt_rango2.Value = mod_inv_lineas_mini.linea_num;
-				txt_rango2_desc.Text = mod_inv_lineas_mini.linea_nombre;
+				lastrango2 = linea.linea_num;
+				txt_rango2.Value = linea.linea_num;
+				txt_rango2_desc.Text = linea.linea_nombre;
 				txt_rango2.Focus();
 				txt_rango2.SelectAll();
 			}
@@ -327,12 +327,12 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_inv_lineas_mini mod_inv_lineas_mini = clscom.Lista_Lineas();
-				if (mod_inv_lineas_mini.encontrado == 1)
+				mod_inv_lineas_mini linea = clscom.Lista_Lineas();
+				if (linea.encontrado == 1)
 				{
-					txt_rango2.Value = mod_inv_lineas_mini.linea_num;
-					txt_rango2_desc.Text = mod_inv_lineas_mini.linea_nombre;
-					lastrango2 = mod_inv_lineas_mini.linea_num;
+					txt_rango2.Value = linea.linea_num;
+					txt_rango2_desc.Text = linea.linea_nombre;
+					lastrango2 = linea.linea_num;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -346,10 +346,10 @@ namespace sam3_api
 		{
 			if (lastrango2 != Mycls.toint(txt_rango2.Value))
 			{
-				mod_inv_lineas_mini mod_inv_lineas_mini = await clscom.Search_Linea(txt_rango2.Value);
-				txt_rango2.Value = mod_inv_lineas_mini.linea_num;
-				txt_rango2_desc.Text = mod_inv_lineas_mini.linea_nombre;
-				lastrango2 = mod_inv_lineas_mini.linea_num;
+				mod_inv_lineas_mini linea = await clscom.Search_Linea(txt_rango2.Value);
+				txt_rango2.Value = linea.linea_num;
+				txt_rango2_desc.Text = linea.linea_nombre;
+				lastrango2 = linea.linea_num;
 			}
 		}
 
@@ -361,10 +361,10 @@ namespace sam3_api
 				e.Handled = true;
 				// Article search fills only the description. The range then compares text limits,
 				// not codes.
-				mod_inv_articulos_mini mod_inv_articulos_mini = clscom.Lista_ArticulosStock(0, "");
-				if (mod_inv_articulos_mini.encontrado == 1)
+				mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(0, "");
+				if (articulo.encontrado == 1)
 				{
-					txt_rango1_desc.Text = mod_inv_articulos_mini.art_descripcion;
+					txt_rango1_desc.Text = articulo.art_descripcion;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -380,10 +380,10 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_inv_articulos_mini mod_inv_articulos_mini = clscom.Lista_ArticulosStock(0, "");
-				if (mod_inv_articulos_mini.encontrado == 1)
+				mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(0, "");
+				if (articulo.encontrado == 1)
 				{
-					txt_rango2_desc.Text = mod_inv_articulos_mini.art_descripcion;
+					txt_rango2_desc.Text = articulo.art_descripcion;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -399,12 +399,12 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_inv_bodegas mod_inv_bodegas = clscom.Lista_BodegasDT(dt_bodegas);
-				if (mod_inv_bodegas.encontrado == 1)
+				mod_inv_bodegas bodega = clscom.Lista_BodegasDT(dt_bodegas);
+				if (bodega.encontrado == 1)
 				{
-					txt_bodega.Tag = mod_inv_bodegas.bod_numero;
-					txt_bodega.Value = mod_inv_bodegas.bod_numero;
-					txt_bodega_desc.Text = mod_inv_bodegas.bod_nombre;
+					txt_bodega.Tag = bodega.bod_numero;
+					txt_bodega.Value = bodega.bod_numero;
+					txt_bodega_desc.Text = bodega.bod_nombre;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -421,10 +421,10 @@ namespace sam3_api
 			// assignments below do not count as a new change.
 			if (Mycls.toint(txt_bodega.Tag) != Mycls.toint(txt_bodega.Value))
 			{
-				mod_inv_bodegas mod_inv_bodegas = clscom.Search_BodegaDT(dt_bodegas, txt_bodega.Value);
-				txt_bodega.Tag = mod_inv_bodegas.bod_numero;
-				txt_bodega.Value = mod_inv_bodegas.bod_numero;
-				txt_bodega_desc.Text = mod_inv_bodegas.bod_nombre;
+				mod_inv_bodegas bodega = clscom.Search_BodegaDT(dt_bodegas, txt_bodega.Value);
+				txt_bodega.Tag = bodega.bod_numero;
+				txt_bodega.Value = bodega.bod_numero;
+				txt_bodega_desc.Text = bodega.bod_nombre;
 			}
 		}
 
@@ -434,12 +434,12 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Lista_SucursalesDT(dt_sucursales);
-				if (mod_mant_sucursales_mini.encontrado == 1)
+				mod_mant_sucursales_mini sucursal = clscom.Lista_SucursalesDT(dt_sucursales);
+				if (sucursal.encontrado == 1)
 				{
-					txt_sucursal.Tag = mod_mant_sucursales_mini.suc_numero;
-					txt_sucursal.Value = mod_mant_sucursales_mini.suc_numero;
-					txt_sucursal_desc.Text = mod_mant_sucursales_mini.suc_descripcion;
+					txt_sucursal.Tag = sucursal.suc_numero;
+					txt_sucursal.Value = sucursal.suc_numero;
+					txt_sucursal_desc.Text = sucursal.suc_descripcion;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -455,10 +455,10 @@ namespace sam3_api
 			// only a change of value triggers a search in the branches table.
 			if (Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value))
 			{
-				mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value);
-				txt_sucursal.Tag = mod_mant_sucursales_mini.suc_numero;
-				txt_sucursal.Value = mod_mant_sucursales_mini.suc_numero;
-				txt_sucursal_desc.Text = mod_mant_sucursales_mini.suc_descripcion;
+				mod_mant_sucursales_mini sucursal = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value);
+				txt_sucursal.Tag = sucursal.suc_numero;
+				txt_sucursal.Value = sucursal.suc_numero;
+				txt_sucursal_desc.Text = sucursal.suc_descripcion;
 			}
 		}
 
