@@ -44,10 +44,10 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_caj", "caj_lista_ctasdisponibles", "", true, e_servidor.local);
-				if (mod_apiresp.valido)
+				mod_apiresp resp = await clscom.Api_Get("srv_caj", "caj_lista_ctasdisponibles", "", true, e_servidor.local);
+				if (resp.valido)
 				{
-					JObject data = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
+					JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
 					Grid_Lista.DataSource = JsonConvert.DeserializeObject<DataTable>(data["cont_cuentas"].ToString());
 				}
 

@@ -112,10 +112,10 @@ namespace sam3_api
 			// Loads permissions, the current date and the purchase closing date. These must be set
 			// before the first Lista_Cargar call, because the row coloring depends on the closing
 			// date.
-			mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_trans_compras_init", "", true, e_servidor.local);
-			if (mod_apiresp.valido)
+			mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_trans_compras_init", "", true, e_servidor.local);
+			if (resp.valido)
 			{
-				JObject data = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
+				JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
 				m_permiso = data["config"].First["PERMISO_COMPRAS"].ToString();
 				m_permiso_diarios = data["config"].First["PERMISO_DIARIOS"].ToString();
 				txt_fecha2.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
@@ -219,12 +219,12 @@ namespace sam3_api
 				string urlargs = "trans=" + trans;
 				urlargs = urlargs + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 				urlargs = urlargs + "&cuenta=" + txt_cuenta.Text + "&buscar=" + Uri.EscapeDataString(txt_buscar.Text);
-				mod_apiresp mod_apiresp = await clscom.Api_Get("srv_comp", "comp_proc_revisionctas_lista", urlargs, true, e_servidor.local);
-				if (mod_apiresp.valido)
+				mod_apiresp resp = await clscom.Api_Get("srv_comp", "comp_proc_revisionctas_lista", urlargs, true, e_servidor.local);
+				if (resp.valido)
 				{
-					DataSet dataSet = JsonConvert.DeserializeObject<DataSet>(mod_apiresp.content);
-					grid_lista.DataSource = dataSet.Tables["comp_compra_det"];
-					label_registros.Text = dataSet.Tables["config"].Rows[0]["registros"].ToString();
+					DataSet data = JsonConvert.DeserializeObject<DataSet>(resp.content);
+					grid_lista.DataSource = data.Tables["comp_compra_det"];
+					label_registros.Text = data.Tables["config"].Rows[0]["registros"].ToString();
 					if (recordarrow)
 					{
 						// Row 0 is the header. The restore only happens when the old position
@@ -572,12 +572,12 @@ namespace sam3_api
 				e.SuppressKeyPress = true;
 				// F5 opens the account picker. Tab is sent afterwards so focus moves on and
 				// Validated runs with the code that was picked.
-				mod_cont_cuentas_mini mod_cont_cuentas_mini = clscom.Lista_Cuentas(txt_cuenta.Text);
-				if (mod_cont_cuentas_mini.encontrado == 1)
+				mod_cont_cuentas_mini cuenta = clscom.Lista_Cuentas(txt_cuenta.Text);
+				if (cuenta.encontrado == 1)
 				{
-					txt_cuenta.Text = mod_cont_cuentas_mini.cta_codigo;
-					txt_cuenta.Tag = mod_cont_cuentas_mini.cta_codigo;
-					txt_cuenta_desc.Text = mod_cont_cuentas_mini.cta_nombre;
+					txt_cuenta.Text = cuenta.cta_codigo;
+					txt_cuenta.Tag = cuenta.cta_codigo;
+					txt_cuenta_desc.Text = cuenta.cta_nombre;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -595,8 +595,8 @@ namespace sam3_api
 			{
 				if (txt_cuenta.Text != "")
 				{
-					mod_cont_cuentas_mini mod_cont_cuentas_mini = await clscom.Search_Cuenta(txt_cuenta.Text);
-					txt_cuenta_desc.Text = mod_cont_cuentas_mini.cta_nombre;
+					mod_cont_cuentas_mini cuenta = await clscom.Search_Cuenta(txt_cuenta.Text);
+					txt_cuenta_desc.Text = cuenta.cta_nombre;
 				}
 				else
 				{
