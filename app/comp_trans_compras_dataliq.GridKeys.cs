@@ -108,10 +108,10 @@ namespace sam3_api
 				if (this.grid_detalle[this.grid_detalle.Row, "tipoart"].ToString() == "SERV" && Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
 				{
 					this.m_browsingprod = true;
-					mod_mant_sucursales_mini mod_mant_sucursales_mini = this.clscom.Lista_SucursalesDT(this.dt_sucursales);
-					if (mod_mant_sucursales_mini.encontrado == 1)
+					mod_mant_sucursales_mini sucursal = this.clscom.Lista_SucursalesDT(this.dt_sucursales);
+					if (sucursal.encontrado == 1)
 					{
-						this.grid_detalle[this.grid_detalle.Row, "sucursal"] = mod_mant_sucursales_mini.suc_numero;
+						this.grid_detalle[this.grid_detalle.Row, "sucursal"] = sucursal.suc_numero;
 						this.grid_detalle.Col = this.grid_detalle.Cols["anexo"].Index;
 					}
 					this.m_browsingprod = false;
@@ -124,10 +124,10 @@ namespace sam3_api
 				if (this.grid_detalle[this.grid_detalle.Row, "tipoart"].ToString() == "SERV" && Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "articulo"].ToString().Substring(0, 1)) >= 4)
 				{
 					this.m_browsingprod = true;
-					mod_cont_centcostos mod_cont_centcostos = this.clscom.Lista_ContCentrosDT(this.dt_centros);
-					if (mod_cont_centcostos.encontrado == 1)
+					mod_cont_centcostos centro = this.clscom.Lista_ContCentrosDT(this.dt_centros);
+					if (centro.encontrado == 1)
 					{
-						this.grid_detalle[this.grid_detalle.Row, "anexo"] = mod_cont_centcostos.cent_num;
+						this.grid_detalle[this.grid_detalle.Row, "anexo"] = centro.cent_num;
 						this.grid_detalle.Col = this.grid_detalle.Cols["cantidad"].Index;
 					}
 					this.m_browsingprod = false;

@@ -94,14 +94,14 @@ namespace sam3_api
                                 // m_browsingprod marks the period while the stock picker is open.
                                 // It is cleared afterwards whether or not a product was picked.
                                 m_browsingprod = true;
-                                SamServer.mod_inv_articulos_mini mod_inv_articulos_mini = clscom.Lista_ArticulosStock(Mycls.toint(txt_bodega.Value), grid_detalle[e.Row, "articulo"].ToString());
-                                if (mod_inv_articulos_mini.encontrado == 1)
+                                SamServer.mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(Mycls.toint(txt_bodega.Value), grid_detalle[e.Row, "articulo"].ToString());
+                                if (articulo.encontrado == 1)
                                 {
                                     encontrado = true;
                                     // The picked code is written to the cursor row,
                                     // grid_detalle.Row, not e.Row, so the two are assumed to be
                                     // the same row here.
-                                    grid_detalle[grid_detalle.Row, "articulo"] = mod_inv_articulos_mini.art_codigo;
+                                    grid_detalle[grid_detalle.Row, "articulo"] = articulo.art_codigo;
                                     await Detalle_EncontrarArticulo(grid_detalle.Row, true);
                                 }
                                 m_browsingprod = false;
