@@ -124,15 +124,15 @@ namespace sam3_api
                             // The text fields start as empty strings so a sheet without one of
                             // these columns still yields "" rather than null; persona is not set
                             // here and can stay unset when its column is absent.
-                            SamServer.mod_cxc_clientes_import modCxcClientesImport = new SamServer.mod_cxc_clientes_import();
-                            modCxcClientesImport.cliente_estado = "";
-                            modCxcClientesImport.cliente_nombre = "";
-                            modCxcClientesImport.cliente_sector_desc = "";
-                            modCxcClientesImport.cliente_segmento_desc = "";
-                            modCxcClientesImport.cliente_fono = "";
-                            modCxcClientesImport.cliente_celular = "";
-                            modCxcClientesImport.cliente_email1 = "";
-                            modCxcClientesImport.cliente_email2 = "";
+                            SamServer.mod_cxc_clientes_import cliente = new SamServer.mod_cxc_clientes_import();
+                            cliente.cliente_estado = "";
+                            cliente.cliente_nombre = "";
+                            cliente.cliente_sector_desc = "";
+                            cliente.cliente_segmento_desc = "";
+                            cliente.cliente_fono = "";
+                            cliente.cliente_celular = "";
+                            cliente.cliente_email1 = "";
+                            cliente.cliente_email2 = "";
                             long numero = 0;
                             foreach (var excelCell in excelRangeBase)
                             {
@@ -152,14 +152,14 @@ namespace sam3_api
                                                 case '1':
                                                     if (encabezado == "email1")
                                                     {
-                                                        modCxcClientesImport.cliente_email1 = excelCell.Text;
+                                                        cliente.cliente_email1 = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
                                                 case '2':
                                                     if (encabezado == "email2")
                                                     {
-                                                        modCxcClientesImport.cliente_email2 = excelCell.Text;
+                                                        cliente.cliente_email2 = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
@@ -167,14 +167,14 @@ namespace sam3_api
                                                     if (encabezado == "numero")
                                                     {
                                                         numero = Mycls.tolng(excelCell.Text);
-                                                        modCxcClientesImport.cliente_num = Mycls.tolng(excelCell.Text);
+                                                        cliente.cliente_num = Mycls.tolng(excelCell.Text);
                                                         continue;
                                                     }
                                                     continue;
                                                 case 'r':
                                                     if (encabezado == "sector")
                                                     {
-                                                        modCxcClientesImport.cliente_sector_desc = excelCell.Text;
+                                                        cliente.cliente_sector_desc = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
@@ -187,14 +187,14 @@ namespace sam3_api
                                                 case 'c':
                                                     if (encabezado == "celular")
                                                     {
-                                                        modCxcClientesImport.cliente_celular = excelCell.Text;
+                                                        cliente.cliente_celular = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
                                                 case 'p':
                                                     if (encabezado == "persona")
                                                     {
-                                                        modCxcClientesImport.cliente_persona = excelCell.Text;
+                                                        cliente.cliente_persona = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
@@ -207,14 +207,14 @@ namespace sam3_api
                                                 case 's':
                                                     if (encabezado == "segmento")
                                                     {
-                                                        modCxcClientesImport.cliente_segmento_desc = excelCell.Text;
+                                                        cliente.cliente_segmento_desc = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
                                                 case 't':
                                                     if (encabezado == "telefono")
                                                     {
-                                                        modCxcClientesImport.cliente_fono = excelCell.Text;
+                                                        cliente.cliente_fono = excelCell.Text;
                                                         continue;
                                                     }
                                                     continue;
@@ -228,7 +228,7 @@ namespace sam3_api
                                                 default:
                                                     continue;
                                             }
-                                            modCxcClientesImport.cliente_vendedor = Mycls.tolng(excelCell.Text);
+                                            cliente.cliente_vendedor = Mycls.tolng(excelCell.Text);
                                             continue;
                                        default:
                                             continue;
@@ -239,7 +239,7 @@ namespace sam3_api
                             // blank rows, rows without a number and rows with zero or a negative
                             // number are dropped silently.
                             if (numero > 0L)
-                                clientes.Add(modCxcClientesImport);
+                                clientes.Add(cliente);
                         }
                         ++fila;
                     }
@@ -247,23 +247,23 @@ namespace sam3_api
 
                     // The server checks the rows and sends them back with cliente_estado filled in
                     // for any error, along with the resolved segment and sector ids.
-                    mod_apiresp modApiresp = await clscom.Api_Post(clientes, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.local);
-                    if (modApiresp.valido)
+                    mod_apiresp resp = await clscom.Api_Post(clientes, "srv_cxc", "cxc_mant_clientes_importverif", "", true, e_servidor.local);
+                    if (resp.valido)
                     {
-                        List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);
-                        if (source != null)
+                        List<SamServer.mod_cxc_clientes_import> devueltos = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(resp.content);
+                        if (devueltos != null)
                         {
-                            foreach (SamServer.mod_cxc_clientes_import modCxcClientesImport in source)
+                            foreach (SamServer.mod_cxc_clientes_import cliente in devueltos)
                             {
                                 // Columns are tab-separated in grid order: estado, id, nombre,
                                 // persona, telefono, celular, correo1, correo2, segmento, segid,
                                 // sector, secid, vendedor. Saving reads them back by these names,
                                 // so the order must follow ColumnInfo.
-                                string linea = modCxcClientesImport.cliente_estado + "\t" + modCxcClientesImport.cliente_num.ToString() + "\t" + modCxcClientesImport.cliente_nombre + "\t" + modCxcClientesImport.cliente_persona.ToString() + "\t" + modCxcClientesImport.cliente_fono + "\t" + modCxcClientesImport.cliente_celular + "\t" + modCxcClientesImport.cliente_email1 + "\t" + modCxcClientesImport.cliente_email2 + "\t" + modCxcClientesImport.cliente_segmento_desc + "\t" + modCxcClientesImport.cliente_segmento.ToString() + "\t" + modCxcClientesImport.cliente_sector_desc + "\t" + modCxcClientesImport.cliente_sector.ToString() + "\t" + modCxcClientesImport.cliente_vendedor.ToString();
+                                string linea = cliente.cliente_estado + "\t" + cliente.cliente_num.ToString() + "\t" + cliente.cliente_nombre + "\t" + cliente.cliente_persona.ToString() + "\t" + cliente.cliente_fono + "\t" + cliente.cliente_celular + "\t" + cliente.cliente_email1 + "\t" + cliente.cliente_email2 + "\t" + cliente.cliente_segmento_desc + "\t" + cliente.cliente_segmento.ToString() + "\t" + cliente.cliente_sector_desc + "\t" + cliente.cliente_sector.ToString() + "\t" + cliente.cliente_vendedor.ToString();
                                 grid_lista.AddItem(linea);
                                 // A non-empty estado counts as one error; a row with two problems
                                 // still counts once.
-                                if ((modCxcClientesImport.cliente_estado != ""))
+                                if ((cliente.cliente_estado != ""))
                                     ++conteoerrores;
                             }
                         }
@@ -331,37 +331,37 @@ namespace sam3_api
                     {
                         if (Mycls.tolng(grid_lista[fila, "id"]) > 0L)
                         {
-                            SamServer.mod_cxc_clientes_import modCxcClientesImport = new SamServer.mod_cxc_clientes_import();
+                            SamServer.mod_cxc_clientes_import cliente = new SamServer.mod_cxc_clientes_import();
                             // The grid row number goes to the server as cliente_indice so each
                             // result can be written back to the row it came from.
-                            modCxcClientesImport.cliente_indice = fila;
-                            modCxcClientesImport.cliente_estado = "";
-                            modCxcClientesImport.cliente_num = Mycls.tolng(grid_lista[fila, "id"]);
-                            modCxcClientesImport.cliente_nombre = grid_lista[fila, "nombre"].ToString();
-                            modCxcClientesImport.cliente_persona = grid_lista[fila, "persona"].ToString();
-                            modCxcClientesImport.cliente_fono = grid_lista[fila, "telefono"].ToString();
-                            modCxcClientesImport.cliente_celular = grid_lista[fila, "celular"].ToString();
-                            modCxcClientesImport.cliente_email1 = grid_lista[fila, "correo1"].ToString();
-                            modCxcClientesImport.cliente_email2 = grid_lista[fila, "correo2"].ToString();
-                            modCxcClientesImport.cliente_segmento_desc = grid_lista[fila, "segmento"].ToString();
-                            modCxcClientesImport.cliente_segmento = Mycls.toint(grid_lista[fila, "segid"]);
-                            modCxcClientesImport.cliente_sector_desc = grid_lista[fila, "sector"].ToString();
-                            modCxcClientesImport.cliente_sector = Mycls.toint(grid_lista[fila, "secid"]);
-                            modCxcClientesImport.cliente_vendedor = Mycls.tolng(grid_lista[fila, "vendedor"]);
-                            clientes.Add(modCxcClientesImport);
+                            cliente.cliente_indice = fila;
+                            cliente.cliente_estado = "";
+                            cliente.cliente_num = Mycls.tolng(grid_lista[fila, "id"]);
+                            cliente.cliente_nombre = grid_lista[fila, "nombre"].ToString();
+                            cliente.cliente_persona = grid_lista[fila, "persona"].ToString();
+                            cliente.cliente_fono = grid_lista[fila, "telefono"].ToString();
+                            cliente.cliente_celular = grid_lista[fila, "celular"].ToString();
+                            cliente.cliente_email1 = grid_lista[fila, "correo1"].ToString();
+                            cliente.cliente_email2 = grid_lista[fila, "correo2"].ToString();
+                            cliente.cliente_segmento_desc = grid_lista[fila, "segmento"].ToString();
+                            cliente.cliente_segmento = Mycls.toint(grid_lista[fila, "segid"]);
+                            cliente.cliente_sector_desc = grid_lista[fila, "sector"].ToString();
+                            cliente.cliente_sector = Mycls.toint(grid_lista[fila, "secid"]);
+                            cliente.cliente_vendedor = Mycls.tolng(grid_lista[fila, "vendedor"]);
+                            clientes.Add(cliente);
                         }
                         ++fila;
                     }
-                    mod_apiresp modApiresp = await clscom.Api_Post(clientes, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.local);
-                    if (modApiresp.valido)
+                    mod_apiresp resp = await clscom.Api_Post(clientes, "srv_cxc", "cxc_mant_clientes_importsave", "", true, e_servidor.local);
+                    if (resp.valido)
                     {
-                        List<SamServer.mod_cxc_clientes_import> source = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(modApiresp.content);
-                        if (source != null)
+                        List<SamServer.mod_cxc_clientes_import> devueltos = JsonConvert.DeserializeObject<List<SamServer.mod_cxc_clientes_import>>(resp.content);
+                        if (devueltos != null)
                         {
                             // Each result is placed by the index the server returns; an index
                             // outside the grid would throw and skip the rows after it.
-                            foreach (SamServer.mod_cxc_clientes_import modCxcClientesImport in source)
-                                grid_lista[modCxcClientesImport.cliente_indice, "estado"] = modCxcClientesImport.cliente_estado;
+                            foreach (SamServer.mod_cxc_clientes_import cliente in devueltos)
+                                grid_lista[cliente.cliente_indice, "estado"] = cliente.cliente_estado;
                         }
                     }
                     // This message shows whenever the post returns, valid or not; per-row results
