@@ -85,7 +85,7 @@ namespace sam3_api
 
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((int)e.KeyChar == 13)
+            if ((int)e.KeyChar == (int)Keys.Enter)
             {
                 cmd_aceptar.PerformClick();
             }

@@ -61,11 +61,11 @@ namespace sam3_api
 		private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int ikey = (int)e.KeyChar;
-			if (ikey == 13)
+			if (ikey == (int)Keys.Enter)
 			{
 				cmd_ok.PerformClick();
 			}
-			else if (ikey == 27)
+			else if (ikey == (int)Keys.Escape)
 			{
 				cmd_cancelar.PerformClick();
 			}

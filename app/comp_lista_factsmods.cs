@@ -95,7 +95,7 @@ namespace sam3_api
             // Backspace trims the search text by one character; an empty text stays empty. The
             // first edit clears the grid so stale rows are not picked while a new search is
             // pending.
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 if (pendiente == false) grid_lista.DataSource = new DataTable();
 
@@ -110,16 +110,16 @@ namespace sam3_api
                 }
 
             }
-            else if (key == 13 && pendiente == true)
+            else if (key == (int)Keys.Enter && pendiente == true)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (key == 13 && pendiente == false)
+            else if (key == (int)Keys.Enter && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

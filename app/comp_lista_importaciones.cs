@@ -134,7 +134,7 @@ namespace sam3_api
             // The search box is disabled, so every key reaches the grid and is turned into search
             // text here.
             int numero = e.KeyChar;
-            if (numero == 8) // Borrar
+            if (numero == (int)Keys.Back) // Borrar
             {
                 e.Handled = true;
                 // After the user moves to a row, the next key starts a new search instead of
@@ -156,12 +156,12 @@ namespace sam3_api
                 }
                 m_lastseach_time = System.DateTime.Now;
             }
-            else if (numero == 13) // Enter
+            else if (numero == (int)Keys.Enter) // Enter
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (numero == 27) // ESC
+            else if (numero == (int)Keys.Escape) // ESC
             {
                 // Stops the timer first so no reload starts while the form is closing.
                 m_timer_search.Enabled = false;
@@ -171,7 +171,7 @@ namespace sam3_api
             else
             {
                 // Always true in this branch, because Enter was already handled above.
-                if (numero != 13)
+                if (numero != (int)Keys.Enter)
                 {
                     e.Handled = true;
                     if (m_resetsearch)

@@ -99,7 +99,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int key = e.KeyChar;
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 // The first key of a new search empties the grid, so Enter cannot accept a row
                 // from the previous result.
@@ -111,16 +111,16 @@ namespace sam3_api
                 }
                 else if (txt_buscar.Text.Length == 1) { txt_buscar.Text = ""; }
             }
-            else if (key == 13 && pendiente == true)
+            else if (key == (int)Keys.Enter && pendiente == true)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (key == 13 && pendiente == false)
+            else if (key == (int)Keys.Enter && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

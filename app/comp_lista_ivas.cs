@@ -57,11 +57,11 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int key = e.KeyChar;
-            if (key == 13)
+            if (key == (int)Keys.Enter)
             {
                 cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -128,7 +128,7 @@ namespace sam3_api
         {
             // Character codes 8, 13 and 27 are Backspace, Enter and Escape.
             int key = e.KeyChar;
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 if (!this.pendiente)
                 {
@@ -148,18 +148,18 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (key == 13 && this.pendiente)
+            else if (key == (int)Keys.Enter && this.pendiente)
             {
                 this.GridLista_Cargar();
                 // The load is async void and returns at its first await, so the flag is cleared
                 // before the new rows arrive.
                 this.pendiente = false;
             }
-            else if (key == 13 && !this.pendiente)
+            else if (key == (int)Keys.Enter && !this.pendiente)
             {
                 this.cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 this.cmd_cancelar.PerformClick();
             }

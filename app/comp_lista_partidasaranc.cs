@@ -103,7 +103,7 @@ namespace sam3_api
             int key = e.KeyChar;
             // Backspace, Enter and Escape arrive as 8, 13 and 27. Enter accepts the row only when
             // no search is pending.
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 if (!this.pendiente)
                 {
@@ -121,16 +121,16 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (key == 13 && this.pendiente)
+            else if (key == (int)Keys.Enter && this.pendiente)
             {
                 this.GridLista_Cargar();
                 this.pendiente = false;
             }
-            else if (key == 13 && !this.pendiente)
+            else if (key == (int)Keys.Enter && !this.pendiente)
             {
                 this.cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 this.cmd_cancelar.PerformClick();
             }

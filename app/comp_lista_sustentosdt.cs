@@ -115,7 +115,7 @@ namespace sam3_api
         {
             int key = e.KeyChar;
 
-            if (key == 8)
+            if (key == (int)Keys.Back)
             { //BACKSPACE
                 // Only the first edit of a pending run clears the grid.
                 if (!(pendiente))
@@ -142,7 +142,7 @@ namespace sam3_api
 
                 // The first Enter applies the typed filter. A second Enter accepts the selected
                 // row.
-                if (key == 13 & pendiente == true)
+                if (key == (int)Keys.Enter & pendiente == true)
                 {
                     //ENTER CON PENDIENTE
                     GridLista_Refresh();
@@ -151,13 +151,13 @@ namespace sam3_api
                 else
                 {
 
-                    if (key == 13 & pendiente == false)
+                    if (key == (int)Keys.Enter & pendiente == false)
                     { //ENTER SIN PENDIENTE
                         cmd_ok.PerformClick();
                     }
                     else
                     {
-                        if (key == 27)
+                        if (key == (int)Keys.Escape)
                         { //ESC
                             cmd_cancelar.PerformClick();
                         }

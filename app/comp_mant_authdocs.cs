@@ -498,7 +498,7 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int keyAscii = e.KeyChar;
-            if (keyAscii == 8)
+            if (keyAscii == (int)Keys.Back)
             {
                 // Backspace also starts a pending search; on an empty search text it only clears
                 // the grid.
@@ -513,13 +513,13 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (keyAscii == 13 && pendiente)
+            else if (keyAscii == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (keyAscii == 13 && !pendiente) { return; }
-            else if (keyAscii == 27)
+            else if (keyAscii == (int)Keys.Enter && !pendiente) { return; }
+            else if (keyAscii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }
@@ -617,7 +617,7 @@ namespace sam3_api
             {
                 // Backspace is let through so digits can still be erased; every other non-digit is
                 // discarded.
-                if (e.KeyChar == 8) return;
+                if (e.KeyChar == (char)Keys.Back) return;
                 e.Handled = true;
             }
         }

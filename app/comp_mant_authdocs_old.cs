@@ -740,7 +740,7 @@ namespace sam3_api
             // Only digit characters 0-9 and backspace (code 8) reach the text box.
             if (e.KeyChar < 48 || e.KeyChar > 57)
             {
-                if (e.KeyChar != 8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }

@@ -242,7 +242,7 @@ namespace sam3_api
         {
             // Only the digits 0 to 9 (codes 48 to 57) and backspace (8) are accepted. Pasted text
             // does not go through this check.
-            if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != 8)
+            if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }
@@ -319,7 +319,7 @@ namespace sam3_api
 
         private void txt_mod_auth_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != 8)
+            if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }

@@ -422,7 +422,7 @@ namespace sam3_api
             // Accepts only digits 0-9 and backspace (8); pasted text is not filtered here.
             if (key < 48 || key > 57)
             {
-                if (key != 8)
+                if (key != (int)Keys.Back)
                 {
                     e.Handled = true;
                 }
@@ -436,7 +436,7 @@ namespace sam3_api
 
             if (key < 48 || key > 57)
             {
-                if (key != 8)
+                if (key != (int)Keys.Back)
                 {
                     e.Handled = true;
                 }

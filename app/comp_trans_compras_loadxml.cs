@@ -479,7 +479,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int KeyAscii = Convert.ToInt32(e.KeyChar);
-            if (KeyAscii == 8)
+            if (KeyAscii == (int)Keys.Back)
             {
                 if (!this.pendiente)
                 {
@@ -500,14 +500,14 @@ namespace sam3_api
             }
             else
             {
-                if (KeyAscii == 13 && this.pendiente)
+                if (KeyAscii == (int)Keys.Enter && this.pendiente)
                 {
                     this.GridLista_Cargar();
                     this.pendiente = false;
                 }
                 else
                 {
-                    if (KeyAscii == 13 && !this.pendiente)
+                    if (KeyAscii == (int)Keys.Enter && !this.pendiente)
                     {
                         this.cmd_seleccionar.PerformClick();
                     }

@@ -465,7 +465,7 @@ namespace sam3_api
         private void txt_autorizacion_KeyPress(object sender, KeyPressEventArgs e)
         {
             /* SOLO NUMEROS */
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
         private void txt_autorizacion_KeyDown(object sender, KeyEventArgs e)
@@ -540,7 +540,7 @@ namespace sam3_api
         private void txt_mod_auth_KeyPress(object sender, KeyPressEventArgs e)
         {
             /* SOLO NUMEROS */
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
     }

@@ -191,7 +191,7 @@ namespace sam3_api
         {
             int keyaccion = (int)e.KeyChar;
 
-            if (keyaccion == 8)
+            if (keyaccion == (int)Keys.Back)
             { //BACKSSPACE (BORRAR) 
                 e.Handled = true;
                 // The first key after the user moves to a row starts a new search: it clears the
@@ -219,7 +219,7 @@ namespace sam3_api
                 // Each edit restarts the debounce interval measured in the timer tick.
                 m_lastseach_time = DateTime.Now;
             }
-            else if (keyaccion == 27)
+            else if (keyaccion == (int)Keys.Escape)
             {//ESCAPE 
                 // The timer stops before closing so no tick can start a load on a closing form.
                 m_timer_search.Enabled = false;
@@ -227,7 +227,7 @@ namespace sam3_api
                 cmd_close.PerformClick();
                 return;
             }
-            else if (keyaccion != 13)
+            else if (keyaccion != (int)Keys.Enter)
             { //ANY CAHR
                 e.Handled = true;
                 if (m_resetsearch == true)

@@ -219,7 +219,7 @@ namespace sam3_api
         {
             int KeyAscii = (int)e.KeyChar;
 
-            if (KeyAscii == 8)
+            if (KeyAscii == (int)Keys.Back)
             {
                 if (pendiente == false)
                 {
@@ -238,18 +238,18 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (KeyAscii == 13 && pendiente == true)
+            else if (KeyAscii == (int)Keys.Enter && pendiente == true)
             {
                 // Applies the accumulated filter, then resets the flag so the next Enter picks a
                 // row.
                 GridLista_Refresh();
                 pendiente = false;
             }
-            else if (KeyAscii == 13 && pendiente == false)
+            else if (KeyAscii == (int)Keys.Enter && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (KeyAscii == 27)
+            else if (KeyAscii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -179,7 +179,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int tecla = (int)e.KeyChar;
-            if (tecla == 8)
+            if (tecla == (int)Keys.Back)
             {
                 if (pendiente == false)
                 {
@@ -197,16 +197,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (tecla == 13 && pendiente == true)
+            else if (tecla == (int)Keys.Enter && pendiente == true)
             {
                 GridLista_Refresh();
                 pendiente = false;
             }
-            else if (tecla == 13 && pendiente == false)
+            else if (tecla == (int)Keys.Enter && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (tecla == 27)
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

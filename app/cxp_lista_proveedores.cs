@@ -174,7 +174,7 @@ namespace sam3_api
 
 			// The grid has focus, and txt_buscar is disabled, so the grid receives the typing. 8
 			// is backspace, 13 is Enter and 27 is Escape.
-			if (ch == 8)
+			if (ch == (char)Keys.Back)
 			{
 				e.Handled = true;
 
@@ -203,13 +203,13 @@ namespace sam3_api
 			}
 			else
 			{
-				if (ch == 13)
+				if (ch == (char)Keys.Enter)
 				{
 					e.Handled = true;
 					cmd_ok.PerformClick();
 
 				}
-				else if (ch == 27)
+				else if (ch == (char)Keys.Escape)
 				{
 					// Stops the timer first so that no reload fires while the form is closing.
 					m_timer_search.Enabled = false;
@@ -217,7 +217,7 @@ namespace sam3_api
 					cmd_cancelar.PerformClick();
 
 				}
-				else if (ch != 13)
+				else if (ch != (char)Keys.Enter)
 				{
 					e.Handled = true;
 

@@ -127,7 +127,7 @@ namespace sam3_api
         /// </summary>
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 8)
+            if (e.KeyChar == (char)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)
@@ -148,20 +148,20 @@ namespace sam3_api
                 // Feeds the debounce check in the timer tick.
                 m_lastseach_time = DateTime.Now;
             }
-            else if (e.KeyChar == 13)
+            else if (e.KeyChar == (char)Keys.Enter)
             {
                 // Enter
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (e.KeyChar == 27)
+            else if (e.KeyChar == (char)Keys.Escape)
             {
                 // Esc
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_cancelar.PerformClick();
             }
-            else if (e.KeyChar != 13)
+            else if (e.KeyChar != (char)Keys.Enter)
             {
                 //Letras
                 e.Handled = true;

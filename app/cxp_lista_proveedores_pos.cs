@@ -146,7 +146,7 @@ namespace sam3_api
 		{
 			switch (e.KeyChar)
 			{
-				case (char)8: // Backspace
+				case (char)Keys.Back: // Backspace
 					{
 						e.Handled = true;
 
@@ -171,14 +171,14 @@ namespace sam3_api
 						break;
 					}
 
-				case (char)13: // Enter
+				case (char)Keys.Enter: // Enter
 					{
 						e.Handled = true;
 						cmd_ok.PerformClick();
 						break;
 					}
 
-				case (char)27: // Escape
+				case (char)Keys.Escape: // Escape
 					{
 						// The timer is stopped first so no tick starts a load while the form is
 						// closing.
@@ -270,7 +270,7 @@ namespace sam3_api
 		{
 			switch (e.KeyChar)
 			{
-				case (char)8: // Backspace
+				case (char)Keys.Back: // Backspace
 					{
 						// Handled manually so the caret can be placed at the end and m_resetsearch
 						// applies to the box as well.
@@ -297,14 +297,14 @@ namespace sam3_api
 						break;
 					}
 
-				case (char)13: // Enter
+				case (char)Keys.Enter: // Enter
 					{
 						e.Handled = true;
 						cmd_ok.PerformClick();
 						break;
 					}
 
-				case (char)27: // Escape
+				case (char)Keys.Escape: // Escape
 					{
 						m_timer_search.Enabled = false;
 						e.Handled = true;

@@ -45,10 +45,10 @@ namespace sam3_api
 		private void GridLista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// 13 is Enter and accepts, 27 is Escape and cancels.
-			if (e.KeyChar==13) {
+			if (e.KeyChar==(char)Keys.Enter) {
 				e.Handled=true;
 				this.cmd_ok.PerformClick();
-			} else if(e.KeyChar==27) {
+			} else if(e.KeyChar==(char)Keys.Escape) {
 				e.Handled=true;
 				this.cmd_cancelar.PerformClick();
 			}

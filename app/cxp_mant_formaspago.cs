@@ -388,7 +388,7 @@ namespace sam3_api
         void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             var x = e.KeyChar;
-            if (x == 8)
+            if (x == (char)Keys.Back)
             {
                 // BACKSPACE
                 if (pendiente == false)
@@ -412,17 +412,17 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (x == 13 && pendiente == true)
+            else if (x == (char)Keys.Enter && pendiente == true)
             {
                 // ENTER
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (x == 13 && pendiente == false)
+            else if (x == (char)Keys.Enter && pendiente == false)
             {
                 // Nada
             }
-            else if (x == 27)
+            else if (x == (char)Keys.Escape)
             {
                 // ESCAPE
                 cmd_cancelar.PerformClick();
@@ -482,7 +482,7 @@ namespace sam3_api
 
         private void txt_autorizacion_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }

@@ -400,7 +400,7 @@ namespace sam3_api
             int lascaracter = e.KeyChar;
 
             // borrar busqueda actual
-            if (lascaracter == 8)
+            if (lascaracter == (int)Keys.Back)
             {
                 // The grid is emptied only on the first keystroke of a new search, so the rows on
                 // screen never belong to an older term while the user keeps typing.
@@ -417,14 +417,14 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (lascaracter == 13 && pendiente) // buscar
+            else if (lascaracter == (int)Keys.Enter && pendiente) // buscar
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (lascaracter == 13 && !pendiente) // editar
+            else if (lascaracter == (int)Keys.Enter && !pendiente) // editar
             { }
-            else if (lascaracter == 27) // salir
+            else if (lascaracter == (int)Keys.Escape) // salir
             {
                 this.cmd_cancelar.PerformClick();
             }

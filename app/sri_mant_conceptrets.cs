@@ -163,7 +163,7 @@ namespace sam3_api
             // The grid keeps focus and acts as the search box: typed keys build the txt_buscar
             // text (which is disabled), and nothing reaches the server until Enter.
             int keyChar = e.KeyChar;
-            if (keyChar == 8)
+            if (keyChar == (int)Keys.Back)
             {
                 // The first key of a new search empties the grid at once, so the rows no longer on
                 // screen cannot be taken as results of the half-typed filter; pendiente then marks
@@ -183,15 +183,15 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (keyChar == 13 && this.pendiente == true)
+            else if (keyChar == (int)Keys.Enter && this.pendiente == true)
             {
                 GridLista_Cargar(false);
                 this.pendiente = false;
             }
-            else if (keyChar == 13 && this.pendiente == false)
+            else if (keyChar == (int)Keys.Enter && this.pendiente == false)
             {
             }
-            else if (keyChar == 27)
+            else if (keyChar == (int)Keys.Escape)
             {
                 this.cmd_cancelar.PerformClick();
             }

@@ -321,7 +321,7 @@ namespace sam3_api
             // txt_buscar is disabled, so the search text is typed through the grid. Characters
             // build the text, and Enter runs the search.
             int ka = e.KeyChar;
-            if (ka == 8) //BORRAR
+            if (ka == (int)Keys.Back) //BORRAR
             {
                 if (!this.pendiente)
                     this.grid_lista.DataSource = new DataTable();
@@ -332,16 +332,16 @@ namespace sam3_api
                 else if (this.txt_buscar.Text.Length == 1)
                     this.txt_buscar.Text = "";
             }
-            else if (ka == 13 && this.pendiente) //ENTER
+            else if (ka == (int)Keys.Enter && this.pendiente) //ENTER
             {
                 // Enter reloads only if the text changed since the last load.
                 this.GridLista_Cargar(false);
                 this.pendiente = false;
             }
-            else if (ka == 13 && !this.pendiente) //ENTER
+            else if (ka == (int)Keys.Enter && !this.pendiente) //ENTER
             {
             }
-            else if (ka == 27) //ESCAPE
+            else if (ka == (int)Keys.Escape) //ESCAPE
                 this.cmd_cancelar.PerformClick();
             else
             {

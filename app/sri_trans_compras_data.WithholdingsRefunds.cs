@@ -492,7 +492,7 @@ namespace sam3_api
             }
             else
             {
-                if (e.KeyChar != (char)8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
@@ -506,7 +506,7 @@ namespace sam3_api
             }
             else
             {
-                if (e.KeyChar != (char)8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
@@ -520,7 +520,7 @@ namespace sam3_api
             }
             else
             {
-                if (e.KeyChar != (char)8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
