@@ -151,7 +151,7 @@ namespace sam3_api
 
             // KeyChar 8 is Backspace: it trims one character from the search text instead of
             // editing a cell, so the grid works as the search box while txt_buscar stays disabled.
-            if (app == 8)
+            if (app == (char)Keys.Back)
             {
                 // The grid is cleared only on the first key of a new search, so stale rows never
                 // show beside a half-typed filter; pendiente stays true until Enter reloads.
@@ -173,18 +173,18 @@ namespace sam3_api
 
                 e.Handled = true;
             }
-            else if (app == 13 && pendiente == true)
+            else if (app == (char)Keys.Enter && pendiente == true)
             {
                 GridLista_Cargar(); //lista
                 pendiente = false;
                 e.Handled = true;
             }
-            else if (app == 27)
+            else if (app == (char)Keys.Escape)
             {
                 cmd_close.PerformClick();
                 e.Handled = true;
             }
-            else if (app != 13)
+            else if (app != (char)Keys.Enter)
             {
                 if (pendiente == false)
                 {

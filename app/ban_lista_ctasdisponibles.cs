@@ -75,11 +75,11 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int keyAscii = e.KeyChar;
-            if (keyAscii == 13) //enter
+            if (keyAscii == (int)Keys.Enter) //enter
             {
                 cmd_ok.PerformClick();
             }
-            else if (keyAscii == 27) // esc
+            else if (keyAscii == (int)Keys.Escape) // esc
             {
                 cmd_cancelar.PerformClick();
             }

@@ -74,11 +74,11 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int keyval = (int)(char)e.KeyChar;
-            if (keyval == 13)//enter key
+            if (keyval == (int)Keys.Enter)//enter key
             {
                 cmd_ok.PerformClick();
             }
-            else if (keyval == 27)
+            else if (keyval == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

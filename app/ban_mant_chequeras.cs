@@ -541,7 +541,7 @@ namespace sam3_api
 		private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int key = e.KeyChar;
-			if ((key == 8))
+			if ((key == (int)Keys.Back))
 			{
 				// The first key of a new search empties the grid, so stale rows don't sit beside a
 				// half-typed filter. pendiente stays true until Enter reloads the list.
@@ -561,15 +561,15 @@ namespace sam3_api
 					txt_buscar.Text = "";
 				}
 			}
-			else if (key == 13 && pendiente)
+			else if (key == (int)Keys.Enter && pendiente)
 			{
 				GridLista_Cargar(false);
 				pendiente = false;
 			}
-			else if (key == 13 && pendiente == false)
+			else if (key == (int)Keys.Enter && pendiente == false)
 			{
 			}
-			else if (key == 27)
+			else if (key == (int)Keys.Escape)
 			{
 				cmd_cancelar.PerformClick();
 			}

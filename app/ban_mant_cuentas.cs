@@ -337,7 +337,7 @@ namespace sam3_api
         {
             int key = e.KeyChar;
 
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 // The first edit after a load empties the grid so stale rows are not shown against
                 // a filter that no longer matches them.
@@ -350,17 +350,17 @@ namespace sam3_api
                 if (txt_buscar.Text.Length > 1) { txt_buscar.Text = txt_buscar.Text.Substring(0, txt_buscar.Text.Length - 1); }
                 else if (txt_buscar.Text.Length == 1) { txt_buscar.Text = ""; }
             }
-            else if (key == 13 && pendiente == true)
+            else if (key == (int)Keys.Enter && pendiente == true)
             {
                 // Enter reloads only when the filter changed since the last load; a second Enter
                 // does nothing.
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (key == 13 && pendiente == false)
+            else if (key == (int)Keys.Enter && pendiente == false)
             {
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 cmd_close.PerformClick();
             }

@@ -127,7 +127,7 @@ namespace sam3_api {
 
             x = e.KeyChar;
 
-            if (x == 8) { // backspace
+            if (x == (int)Keys.Back) { // backspace
                 if (!pendiente) {
                     grid_lista.DataSource = new DataTable();
                 }
@@ -143,12 +143,12 @@ namespace sam3_api {
 
                 e.Handled = true;
                 return;
-            } else if (x == 13 & pendiente) {
+            } else if (x == (int)Keys.Enter & pendiente) {
                 GridLista_Cargar();
                 pendiente = false;
                 e.Handled = true;
                 return;
-            } else if (x == 27) {
+            } else if (x == (int)Keys.Escape) {
                 cmd_close.PerformClick();
                 e.Handled = true;
                 return;
@@ -156,7 +156,7 @@ namespace sam3_api {
 
             // Enter with nothing pending falls through unhandled, so the grid keeps its own
             // MoveAcross action.
-            if (x != 13) {
+            if (x != (int)Keys.Enter) {
                 if (!pendiente) {
                     grid_lista.DataSource = new DataTable();
                 }

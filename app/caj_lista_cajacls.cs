@@ -127,7 +127,7 @@ namespace sam3_api
         {
             switch ((int)e.KeyChar)
             {
-                case 13:
+                case (int)Keys.Enter:
                     e.Handled = true;
                     // Enter and Escape are always swallowed, but they act only when no cell editor
                     // is open.
@@ -136,7 +136,7 @@ namespace sam3_api
                         cmd_ok.PerformClick();
                     }
                     break;
-                case 27:
+                case (int)Keys.Escape:
                     e.Handled = true;
                     if (this.grid_lista.Editor == null)
                     {

@@ -70,13 +70,13 @@ namespace sam3_api
 		private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int keyChar = e.KeyChar;
-			if (keyChar == 13)
+			if (keyChar == (int)Keys.Enter)
 			{
 				cmd_ok.PerformClick();
 			}
 			else
 			{
-				if (keyChar == 27)
+				if (keyChar == (int)Keys.Escape)
 				{
 					cmd_cancelar.PerformClick();
 				}

@@ -310,7 +310,7 @@ namespace sam3_api
         private void Grid_Lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int key = (int)(e.KeyChar);
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 // The first change after a search clears the grid so stale results aren't shown
                 // against an edited filter.
@@ -324,16 +324,16 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1)
                     txt_buscar.Text = "";
             }
-            else if (key == 13 && pendiente)
+            else if (key == (int)Keys.Enter && pendiente)
             {
                 this.GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (key == 13 && !pendiente)
+            else if (key == (int)Keys.Enter && !pendiente)
             {
                 ;
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 this.cmd_close.PerformClick();
             }

@@ -77,11 +77,11 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int ascii = e.KeyChar;
-            if (ascii == 13)
+            if (ascii == (int)Keys.Enter)
             {
                 cmd_ok.PerformClick();
             }
-            else if (ascii == 27)
+            else if (ascii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }
@@ -381,7 +381,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int ascii = e.KeyChar;
-            if(ascii==8)
+            if(ascii==(int)Keys.Back)
             {
                 e.Handled = true;
                 // After arrow navigation, the first key starts a new search instead of editing the
@@ -403,19 +403,19 @@ namespace sam3_api
                 }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (ascii == 13)
+            else if (ascii == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (ascii == 27)
+            else if (ascii == (int)Keys.Escape)
             {
                 // The timer is stopped first so no reload runs while the form closes.
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_cancelar.PerformClick();
             }
-            else if (ascii != 13)
+            else if (ascii != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch)

@@ -183,7 +183,7 @@ namespace sam3_api {
         /// </summary>
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e) {
             int keyCode = e.KeyChar;
-            if (keyCode == 8) {
+            if (keyCode == (int)Keys.Back) {
                 e.Handled = true;
                 // After a row change greys the box, m_resetsearch is true. The next key then
                 // starts a fresh search instead of extending the old one, and restores the normal
@@ -200,13 +200,13 @@ namespace sam3_api {
                     txt_buscar.Text = "";
                 }
                 m_lastseach_time = DateTime.Now;
-            } else if (keyCode == 27) {
+            } else if (keyCode == (int)Keys.Escape) {
                 // Stops the timer first, so a pending search cannot fire while the form is
                 // closing.
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_cerrar.PerformClick();
-            } else if (keyCode != 13) {
+            } else if (keyCode != (int)Keys.Enter) {
                 e.Handled = true;
                 if (m_resetsearch) {
                     txt_buscar.Text = "";

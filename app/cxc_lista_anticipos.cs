@@ -188,7 +188,7 @@ namespace sam3_api
             // The grid has the focus and builds the search text itself, because the textbox is
             // disabled. pendiente means the text has changed and the list has not been refiltered
             // yet.
-            if (keychar == 8) // backspace
+            if (keychar == (int)Keys.Back) // backspace
             {
                 // Clear the stale rows on the first edit, so they cannot be picked until Enter
                 // runs the refilter.
@@ -199,16 +199,16 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1)
                     txt_buscar.Text = "";
             }
-            else if (keychar == 13 && pendiente)
+            else if (keychar == (int)Keys.Enter && pendiente)
             {
                 GridLista_Refresh();
                 pendiente = false;
             }
-            else if (keychar == 13 && !pendiente)
+            else if (keychar == (int)Keys.Enter && !pendiente)
             {
                 cmd_ok.PerformClick();
             }
-            else if (keychar == 27)  // escape
+            else if (keychar == (int)Keys.Escape)  // escape
             {
                 cmd_cancelar.PerformClick();
             }

@@ -76,12 +76,12 @@ namespace sam3_api
         {
             // 13 is Enter and 27 is Escape, routed to the same buttons as the mouse.
             int k = Convert.ToInt16(e.KeyChar);
-            if (k == 13)
+            if (k == (int)Keys.Enter)
             {
                 this.cmd_ok.PerformClick();
                 return;
             }
-            if (k == 27)
+            if (k == (int)Keys.Escape)
             {
                 this.cmd_cancelar.PerformClick();
             }

@@ -144,7 +144,7 @@ namespace sam3_api {
             // as a display. 8 is Backspace, 13 Enter, 27 Escape; any other character is appended
             // in upper case.
             int ctrl = e.KeyChar;
-            if (ctrl == 8) {
+            if (ctrl == (int)Keys.Back) {
                 { e.Handled = true; }
                 // After the user moves to another row, m_resetsearch is true, so the next key
                 // starts a new search instead of extending the old one.
@@ -161,15 +161,15 @@ namespace sam3_api {
                 }
                 // Each edit restarts the debounce window used by the timer tick.
                 m_lastseach_time = System.DateTime.Now;
-            } else if (ctrl == 13) {
+            } else if (ctrl == (int)Keys.Enter) {
                 { e.Handled = true; }
                 cmd_ok.PerformClick();
-            } else if (ctrl == 27) {
+            } else if (ctrl == (int)Keys.Escape) {
                 // Stop the timer before closing so no tick starts a load on a closing form.
                 m_timer_search.Enabled = false;
                 { e.Handled = true; }
                 cmd_cancelar.PerformClick();
-            } else if (ctrl != 13) {
+            } else if (ctrl != (int)Keys.Enter) {
                 e.Handled = true;
                 if (m_resetsearch == true) {
                     txt_buscar.Text = "";

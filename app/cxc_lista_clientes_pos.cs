@@ -138,7 +138,7 @@ namespace sam3_api
 		private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int key = e.KeyChar;
-			if (key == 8)
+			if (key == (int)Keys.Back)
 			{
 				e.Handled = true;
 				// With a reset armed, backspace clears the whole search rather than removing one
@@ -159,18 +159,18 @@ namespace sam3_api
 				// Every edit restarts the debounce window measured by the timer.
 				m_lastseach_time = DateTime.Now;
 			}
-			else if (key == 13)
+			else if (key == (int)Keys.Enter)
 			{
 				e.Handled = true;
 				cmd_ok.PerformClick();
 			}
-			else if (key == 27)
+			else if (key == (int)Keys.Escape)
 			{
 				m_timer_search.Enabled = false;
 				e.Handled = true;
 				cmd_cancelar.PerformClick();
 			}
-			else if (key != 13)
+			else if (key != (int)Keys.Enter)
 			{
 				e.Handled = true;
 				if (m_resetsearch == true)
@@ -241,7 +241,7 @@ namespace sam3_api
 		private void txt_buscar_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int key = e.KeyChar;
-			if (key == 8)
+			if (key == (int)Keys.Back)
 			{
 				e.Handled = true;
 				if (m_resetsearch == true)
@@ -260,18 +260,18 @@ namespace sam3_api
 				txt_buscar.SelectionStart = txt_buscar.Text.Length;
 				m_lastseach_time = DateTime.Now;
 			}
-			else if (key == 13)
+			else if (key == (int)Keys.Enter)
 			{
 				e.Handled = true;
 				cmd_ok.PerformClick();
 			}
-			else if (key == 27)
+			else if (key == (int)Keys.Escape)
 			{
 				m_timer_search.Enabled = false;
 				e.Handled = true;
 				cmd_cancelar.PerformClick();
 			}
-			else if (key != 13)
+			else if (key != (int)Keys.Enter)
 			{
 				e.Handled = true;
 				if (m_resetsearch == true)

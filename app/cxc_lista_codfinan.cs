@@ -69,12 +69,12 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Marked handled so the grid does not also process the key.
-            if (e.KeyChar == 13) //{ENTER}
+            if (e.KeyChar == (char)Keys.Enter) //{ENTER}
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (e.KeyChar == 27) //{ESC}
+            else if (e.KeyChar == (char)Keys.Escape) //{ESC}
             {
                 e.Handled = true;
                 cmd_cancelar.PerformClick();

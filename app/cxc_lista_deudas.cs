@@ -316,7 +316,7 @@ namespace sam3_api
             // itself disabled.
             int nascii = e.KeyChar;
 
-            if (nascii == 8)
+            if (nascii == (int)Keys.Back)
             {
                 e.Handled = true;
 
@@ -347,14 +347,14 @@ namespace sam3_api
                 return;
             }
 
-            if (nascii == 13)
+            if (nascii == (int)Keys.Enter)
             {
                 e.Handled = true;
 
                 cmd_ok.PerformClick();
                 return;
             }
-            if (nascii == 27)
+            if (nascii == (int)Keys.Escape)
             {
                 // Stops the timer so no refresh fires while the dialog closes.
                 m_timer_search.Enabled = false;
@@ -368,8 +368,8 @@ namespace sam3_api
             switch (nascii)
             {
                 // Space is left to the grid so it can toggle the check cell.
-                case 32:
-                case 13:
+                case (int)Keys.Space:
+                case (int)Keys.Enter:
                     {
                         break;
                     }

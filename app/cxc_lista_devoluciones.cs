@@ -183,7 +183,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int KeyAscii = (int)e.KeyChar;
-            if (KeyAscii == 8)
+            if (KeyAscii == (int)Keys.Back)
             {
                 // The grid is emptied on the first edit, so a stale row can't be accepted before
                 // the new filter runs.
@@ -203,17 +203,17 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (KeyAscii == 13 && pendiente)
+            else if (KeyAscii == (int)Keys.Enter && pendiente)
             {
                 GridLista_Refresh();
                 pendiente = false;
             }
-            else if (KeyAscii == 13 && !pendiente)
+            else if (KeyAscii == (int)Keys.Enter && !pendiente)
             {
 
                 cmd_ok.PerformClick();
             }
-            else if (KeyAscii == 27)
+            else if (KeyAscii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();           
             }

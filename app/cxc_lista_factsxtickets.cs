@@ -175,7 +175,7 @@ namespace sam3_api
             int keyasciicode = System.Convert.ToInt32(e.KeyChar);
             // Backspace: the first one after a row change clears the whole search; later ones
             // remove one character.
-            if (keyasciicode == 8)
+            if (keyasciicode == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch)
@@ -197,13 +197,13 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
                 return;
             }
-            if (keyasciicode == 13)
+            if (keyasciicode == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
                 return;
             }
-            if (keyasciicode == 27)
+            if (keyasciicode == (int)Keys.Escape)
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;
@@ -214,7 +214,7 @@ namespace sam3_api
             
             // 
             // ACUMULA DATOS
-            if (keyasciicode == 13) return;
+            if (keyasciicode == (int)Keys.Enter) return;
             // Typed characters are routed into txt_buscar so the cashier can keep typing while the
             // grid has focus.
             e.Handled = true;
@@ -282,7 +282,7 @@ namespace sam3_api
         private void txt_buscar_KeyPress(object sender, KeyPressEventArgs e)
         {
             int keyasciicode = System.Convert.ToInt32(e.KeyChar);
-            if (keyasciicode == 8)
+            if (keyasciicode == (int)Keys.Back)
             {
                 e.Handled = true;
 
@@ -308,13 +308,13 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
                 return;
             }
-            if (keyasciicode == 13)
+            if (keyasciicode == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
                 return;
             }
-            if (keyasciicode == 27)
+            if (keyasciicode == (int)Keys.Escape)
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;
@@ -324,7 +324,7 @@ namespace sam3_api
 
             // 
             // ACUMULA DATOS 
-            if (keyasciicode == 13) return;
+            if (keyasciicode == (int)Keys.Enter) return;
             e.Handled = true;
             if (m_resetsearch)
             {

@@ -70,12 +70,12 @@ namespace sam3_api
 
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13) //{ENTER}
+            if (e.KeyChar == (char)Keys.Enter) //{ENTER}
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (e.KeyChar == 27) //{ESC}
+            else if (e.KeyChar == (char)Keys.Escape) //{ESC}
             {
                 e.Handled = true;
                 cmd_cancelar.PerformClick();

@@ -55,12 +55,12 @@ namespace sam3_api
         {
             // Enter and Esc act as OK and Cancel; handling them stops Enter from also moving
             // across the grid.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 cmd_cancelar.PerformClick();

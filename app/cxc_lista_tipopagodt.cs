@@ -72,12 +72,12 @@ namespace sam3_api
 
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 cmd_cancelar.PerformClick();

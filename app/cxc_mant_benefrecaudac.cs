@@ -343,7 +343,7 @@ namespace sam3_api
             //valida
             int keychar;
             keychar = e.KeyChar;
-            if (keychar == 8)//borrar texto
+            if (keychar == (int)Keys.Back)//borrar texto
             {
                 if (!pendiente)
                     grid_lista.DataSource = new DataTable();
@@ -353,15 +353,15 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1)
                     txt_buscar.Text = "";
             }
-            else if (keychar == 13 && pendiente)//lanzar busqueda
+            else if (keychar == (int)Keys.Enter && pendiente)//lanzar busqueda
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (keychar == 13 && !pendiente)
+            else if (keychar == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (keychar == 27)
+            else if (keychar == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

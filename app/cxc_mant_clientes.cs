@@ -786,7 +786,7 @@ namespace sam3_api
             // 8 is Backspace, 27 Escape, 13 Enter. Enter is left unhandled so the grid's
             // MoveAcross action still works.
             int KeyAscii = e.KeyChar;
-            if (KeyAscii == 8)
+            if (KeyAscii == (int)Keys.Back)
             {
                 e.Handled = true;
                 // After a finished search, Backspace clears the whole text instead of one
@@ -803,7 +803,7 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
             }
 
-            else if (KeyAscii == 27)
+            else if (KeyAscii == (int)Keys.Escape)
             {
                 // The timer stops first so no tick reloads the list while the form closes.
                 m_timer_search.Enabled = false;
@@ -811,7 +811,7 @@ namespace sam3_api
                 // salir
                 cmd_salir.PerformClick();
             }
-            else if (KeyAscii != 13)
+            else if (KeyAscii != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

@@ -421,7 +421,7 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             int ik = e.KeyChar;
-            if (ik == 8)
+            if (ik == (int)Keys.Back)
             {
                 if (pendiente == false)
                 {
@@ -437,15 +437,15 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (ik == 13 && pendiente)
+            else if (ik == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (ik == 13 && !pendiente)
+            else if (ik == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (ik == 27)
+            else if (ik == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }
@@ -490,7 +490,7 @@ namespace sam3_api
         {
             if ((e.KeyChar < 48 || e.KeyChar > 57))
             {
-                if (e.KeyChar != 8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }

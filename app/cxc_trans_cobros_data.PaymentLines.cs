@@ -525,7 +525,7 @@ namespace sam3_api
             // Only the digits 0-9 and backspace (8) are accepted. Everything else is swallowed.
             if (keyChar < 48 || keyChar > 57)
             {
-                if (keyChar != 8)
+                if (keyChar != (int)Keys.Back)
                 {
                     e.Handled = true;
                 }

@@ -113,7 +113,7 @@ namespace sam3_api
         {
             int keyascii = (int)e.KeyChar;
 
-            if (keyascii == 8)
+            if (keyascii == (int)Keys.Back)
             {
                 // The first keystroke after a load clears the grid so stale rows are not shown for
                 // a filter that has not been applied yet; later keystrokes leave it empty.
@@ -131,16 +131,16 @@ namespace sam3_api
 
               
             }
-            else if (keyascii == 13 && pendiente)
+            else if (keyascii == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (keyascii == 13 && pendiente == false)
+            else if (keyascii == (int)Keys.Enter && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (keyascii == 27)
+            else if (keyascii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }
