@@ -281,7 +281,7 @@ namespace sam3_api
             {
                 return;
             }
-            else if (k == 8)    //Tecla BACKSPACE (Borrar caracter)
+            else if (k == (int)Keys.Back)    //Tecla BACKSPACE (Borrar caracter)
             {
                 // Marked handled so the grid does not process the key itself as well.
                 e.Handled = true;                        //Si esto no hacen es devuelta procesado por column.AllowFillter (AutoCompletar)
@@ -308,7 +308,7 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
                 return;
             }
-            else if (k == 27)    //Tecla ESCAPE (regresar)
+            else if (k == (int)Keys.Escape)    //Tecla ESCAPE (regresar)
             {
                 // The timer is stopped before closing so that no tick starts a load on a closing
                 // form.
@@ -317,7 +317,7 @@ namespace sam3_api
                 cmd_cerrar.PerformClick();
                 return;
             }
-            else if (k != 13)   //Cualquier tecla que no sea ENTER,BACKSPACE,ESCAPE,CONTROLC
+            else if (k != (int)Keys.Enter)   //Cualquier tecla que no sea ENTER,BACKSPACE,ESCAPE,CONTROLC
             {
                 e.Handled = true;
                 IncrementarBusqueda(e.KeyChar.ToString());

@@ -106,7 +106,7 @@ namespace sam3_api
             int asciiNumber = (int)e.KeyChar;
             // Backspace edits the search text. If the user has moved rows since the last
             // keystroke, the old text is cleared first, so the key acts on a fresh search.
-            if (asciiNumber == 8)
+            if (asciiNumber == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)
@@ -128,14 +128,14 @@ namespace sam3_api
                 return;
             }
 
-            if (asciiNumber == 13)
+            if (asciiNumber == (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.cmd_ok.PerformClick();
                 return;
             }
 
-            if (asciiNumber == 27)
+            if (asciiNumber == (int)Keys.Escape)
             {
                 // Stop the timer before closing so a pending tick cannot start a load on a closing
                 // form.
@@ -145,7 +145,7 @@ namespace sam3_api
                 return;
             }
 
-            if (asciiNumber != 13)
+            if (asciiNumber != (int)Keys.Enter)
             {
                 // Any other key becomes part of the search text, uppercased, because the grid
                 // holds focus and txt_buscar is disabled. The first key after row navigation

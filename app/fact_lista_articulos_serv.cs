@@ -59,7 +59,7 @@ namespace sam3_api
             // arrives through the grid. The first edit after a load clears the grid so stale rows
             // are never shown against a changed term; pendiente marks that the term no longer
             // matches the rows.
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 if (!pendiente) { grid_lista.DataSource = new System.Data.DataTable(); }
                 pendiente = true;
@@ -72,16 +72,16 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (key == 13 && pendiente)
+            else if (key == (int)Keys.Enter && pendiente)
             {
                 this.GridLista_Cargar();
                 pendiente = false;
             }
-            else if (key == 13 && !pendiente)
+            else if (key == (int)Keys.Enter && !pendiente)
             {
                 cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -80,11 +80,11 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             var ascii = (int)e.KeyChar;
-            if (ascii == 13)
+            if (ascii == (int)Keys.Enter)
             {
                 cmd_ok.PerformClick();
             }
-            else if (ascii == 27)
+            else if (ascii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

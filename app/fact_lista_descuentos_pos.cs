@@ -68,11 +68,11 @@ namespace sam3_api
 
             int charcode = e.KeyChar;
             // No type-ahead here. Only Enter and Escape act, and every other key is swallowed.
-            if (charcode == 13)
+            if (charcode == (int)Keys.Enter)
             {
                 cmd_ok.PerformClick();
             }
-            else if (charcode == 27)
+            else if (charcode == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -77,7 +77,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             var ascii = (int)e.KeyChar;
-            if (ascii == 8)
+            if (ascii == (int)Keys.Back)
             {
                 if (!pendiente)
                 {
@@ -96,16 +96,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (ascii == 13 && pendiente)
+            else if (ascii == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (ascii == 13 && !pendiente)
+            else if (ascii == (int)Keys.Enter && !pendiente)
             {
                 cmd_ok.PerformClick();
             }
-            else if (ascii == 27)
+            else if (ascii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -141,7 +141,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int k = Convert.ToInt32(e.KeyChar);
-            if (k == 8)
+            if (k == (int)Keys.Back)
             { // BS
                 // The first keystroke of a new search clears the grid, so stale rows are not shown
                 // while the text differs from the applied filter.
@@ -156,16 +156,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (k == 13 && pendiente == true)
+            else if (k == (int)Keys.Enter && pendiente == true)
             { // ENTER
                 GridLista_Refresh();
                 pendiente = false;
             }
-            else if (k == 13 && pendiente == false)
+            else if (k == (int)Keys.Enter && pendiente == false)
             { // ENTER
                 cmd_ok.PerformClick();
             }
-            else if (k == 27)
+            else if (k == (int)Keys.Escape)
             { // ESC
                 cmd_cancelar.PerformClick();
             }

@@ -79,7 +79,7 @@ namespace sam3_api
             // Key codes: 8 is Backspace, 13 Enter, 27 Escape, and 48–122 are the characters
             // accepted into the search.
             int tecla = e.KeyChar;
-            if (tecla == 8)
+            if (tecla == (int)Keys.Back)
             {
                 if ((!this.pendiente))
                 {
@@ -97,16 +97,16 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (tecla == 13 && this.pendiente == true)
+            else if (tecla == (int)Keys.Enter && this.pendiente == true)
             {
                 this.GridLista_Refresh();
                 this.pendiente = false;
             }
-            else if (tecla == 13 && this.pendiente == false)
+            else if (tecla == (int)Keys.Enter && this.pendiente == false)
             {
                 this.cmd_ok.PerformClick();
             }
-            else if (tecla == 27)
+            else if (tecla == (int)Keys.Escape)
             {
                 this.cmd_cancelar.PerformClick();
             }

@@ -34,9 +34,9 @@ namespace sam3_api
 		private void grid_lista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			int key_press = (int)e.KeyChar;
-			if (key_press==13) {
+			if (key_press==(int)Keys.Enter) {
 				cmd_ok.PerformClick();
-			} else if (key_press==27) {
+			} else if (key_press==(int)Keys.Escape) {
 				cmd_cancelar.PerformClick();
 			}
 			// Every key is marked handled, not only Enter and Escape, so typed characters never

@@ -132,7 +132,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int keyAscii = (int)e.KeyChar;
-            if (keyAscii == 8) // backspace
+            if (keyAscii == (int)Keys.Back) // backspace
             {
                 e.Handled = true;
                 // The first key after a row change clears the old filter instead of editing it.
@@ -156,13 +156,13 @@ namespace sam3_api
                 }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (keyAscii == 13) // enter
+            else if (keyAscii == (int)Keys.Enter) // enter
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
                 return;
             }
-            else if (keyAscii == 27) // escape
+            else if (keyAscii == (int)Keys.Escape) // escape
             {
                 // The timer is stopped before closing, so no reload starts while the form is
                 // shutting down.
@@ -171,7 +171,7 @@ namespace sam3_api
                 cmd_cancelar.PerformClick();
                 return;
             }
-            else if (keyAscii != 13)
+            else if (keyAscii != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

@@ -132,7 +132,7 @@ namespace sam3_api
         {
             int keyi = Convert.ToInt32(e.KeyChar);
 
-            if (keyi == 8)
+            if (keyi == (int)Keys.Back)
             {
                 if (this.pendiente == false)
                 {
@@ -150,7 +150,7 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (keyi == 13)
+            else if (keyi == (int)Keys.Enter)
             {
                 // With a pending filter Enter reloads rather than accepting; a second Enter after
                 // the list arrives presses OK.
@@ -164,7 +164,7 @@ namespace sam3_api
                     cmd_ok.PerformClick();
                 }
             }
-            else if (keyi == 27)
+            else if (keyi == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -370,7 +370,7 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

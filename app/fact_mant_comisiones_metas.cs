@@ -376,7 +376,7 @@ namespace sam3_api {
         /// </summary>
         private void grid_Lista_KeyPress(object sender, KeyPressEventArgs e) {
             int keycode = e.KeyChar;
-            if (keycode == 8) {
+            if (keycode == (int)Keys.Back) {
                 if (!this.pendiente) {
                     this.grid_lista.DataSource = new DataTable();
                 }
@@ -386,10 +386,10 @@ namespace sam3_api {
                 } else if (this.txt_buscar.Text.Length == 1) {
                     this.txt_buscar.Text = "";
                 }
-            } else if (keycode == 13 && this.pendiente) {
+            } else if (keycode == (int)Keys.Enter && this.pendiente) {
                 this.Lista_Cargar(false);
                 this.pendiente = false;
-            } else if (keycode != 13 || this.pendiente) {
+            } else if (keycode != (int)Keys.Enter || this.pendiente) {
                 if (keycode >= 48 && keycode <= 122) {
                     if (!this.pendiente) {
                         this.grid_lista.DataSource = new DataTable();

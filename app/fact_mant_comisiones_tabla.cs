@@ -434,7 +434,7 @@ namespace sam3_api
         {
             int keyascci = (int)e.KeyChar;
             // Character 27 is Escape.
-            if (keyascci == 27)
+            if (keyascci == (int)Keys.Escape)
             {
                 // Esc
                 cmd_cancelar.PerformClick();

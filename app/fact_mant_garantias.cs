@@ -334,7 +334,7 @@ namespace sam3_api
             }
 
             // BACKSPACE=8, ESCAPE=27, ENTER=13
-            if (ikeychar == 8)
+            if (ikeychar == (int)Keys.Back)
             {
                 e.Handled = true;
                 // Backspace right after a reset clears the whole search instead of removing one
@@ -355,7 +355,7 @@ namespace sam3_api
                 }
                 this.m_lastseach_time = DateTime.Now;
             }
-            else if (ikeychar == 27)
+            else if (ikeychar == (int)Keys.Escape)
             {              
                 // The timer is stopped before closing or cancelling so no tick fires a reload
                 // during teardown.
@@ -370,7 +370,7 @@ namespace sam3_api
                     this.cmd_cancelar.PerformClick(); 
                 }
             }
-            else if (ikeychar != 13)
+            else if (ikeychar != (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.IncrementarBusqueda(e.KeyChar.ToString());

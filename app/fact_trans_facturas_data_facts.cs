@@ -266,7 +266,7 @@ namespace sam3_api
         {
             int number = e.KeyChar;
 
-            if (number == 8) //BackSpace
+            if (number == (int)Keys.Back) //BackSpace
             {
                 e.Handled = true;
 
@@ -294,13 +294,13 @@ namespace sam3_api
 
                 return;
             }
-            else if (number == 13)
+            else if (number == (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.cmd_ok.PerformClick();
                 return;
             }
-            else if (number == 27)
+            else if (number == (int)Keys.Escape)
             {
                 // The timer is stopped first so no reload starts while the dialog is closing.
                 m_timer_search.Enabled = false;
@@ -311,7 +311,7 @@ namespace sam3_api
                 return;
             }
 
-            if (number != 13)
+            if (number != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

@@ -1358,7 +1358,7 @@ namespace sam3_api
         {
             // Allows only the digits 0-9 and Backspace (8). Every other key is discarded.
             int asc = e.KeyChar;
-            if ((asc < 48 || asc > 57) && asc != 8)
+            if ((asc < 48 || asc > 57) && asc != (int)Keys.Back)
             {
                 e.Handled = true;
             }

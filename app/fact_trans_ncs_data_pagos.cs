@@ -746,7 +746,7 @@ namespace sam3_api
         private void txt_ret_auth_KeyPress(object sender, KeyPressEventArgs e)
         {
             var c = (int)e.KeyChar;
-            if ((c < 48 || c > 57) && c != 8)
+            if ((c < 48 || c > 57) && c != (int)Keys.Back)
             {
                 e.Handled = true;
             }

@@ -125,7 +125,7 @@ namespace sam3_api
             int c = (int)e.KeyChar;
 
             // Verificar tecla de control
-            if (c == 8) {
+            if (c == (int)Keys.Back) {
                 // Borrar datos pendientes
                 if (!pendiente)
                     grid_lista.DataSource = new DataTable();
@@ -140,14 +140,14 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1)
                     txt_buscar.Text = "";
             }
-            else if (c == 13 && pendiente) {
+            else if (c == (int)Keys.Enter && pendiente) {
                 // Cargar datos
                 Lista_Cargar();
                 pendiente = false;
-            } else if (c == 13 && !pendiente) {
+            } else if (c == (int)Keys.Enter && !pendiente) {
                 // Verificar tecla enter
                 cmd_ok.PerformClick();
-            } else if (c == 27) {
+            } else if (c == (int)Keys.Escape) {
                 // Verificar tecla escape
                 cmd_cancelar.PerformClick();
             } else {

@@ -87,7 +87,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int charcode = e.KeyChar;
-            if (charcode == 8)
+            if (charcode == (int)Keys.Back)
             {
                 // Backspace
                 if (!pendiente)
@@ -106,16 +106,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (charcode == 13 && pendiente)
+            else if (charcode == (int)Keys.Enter && pendiente)
             {
                 Lista_Cargar();
                 pendiente = false;
             }
-            else if (charcode == 13 && !pendiente)
+            else if (charcode == (int)Keys.Enter && !pendiente)
             {
                 cmd_ok.PerformClick();
             }
-            else if (charcode == 27)
+            else if (charcode == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }
