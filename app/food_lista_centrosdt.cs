@@ -146,7 +146,7 @@ namespace sam3_api
             // here.
             int key_keyascii = e.KeyChar;
             //borrar letra de la busqueda usando el boton retroceso del control
-            if (key_keyascii == 8)
+            if (key_keyascii == (int)Keys.Back)
             {
                 e.Handled = true;
                 // The first key after opening clears the box once and resets its colours.
@@ -170,14 +170,14 @@ namespace sam3_api
                 return;
             }
             //si seleciona el registro en la grilla
-            if (key_keyascii == 13)
+            if (key_keyascii == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
                 return;
             }
             //si presiona la tecla escape sale del form
-            if (key_keyascii == 27)
+            if (key_keyascii == (int)Keys.Escape)
             {
                 // Stops the timer so no reload runs while the form closes.
                 m_timer_search.Enabled = false;
@@ -185,7 +185,7 @@ namespace sam3_api
                 cmd_cancelar.PerformClick();
                 return;
             }
-            if (key_keyascii != 13)
+            if (key_keyascii != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch)

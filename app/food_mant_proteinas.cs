@@ -306,7 +306,7 @@ namespace sam3_api
             {
                 // Si es control - c
             }
-            else if (keycode == 8)
+            else if (keycode == (int)Keys.Back)
             {
                 // Borrar
                 e.Handled = true;
@@ -335,14 +335,14 @@ namespace sam3_api
                 // reloads only after typing pauses.
                 m_lastseach_time = DateTime.Now;
             }
-            else if (keycode == 27)
+            else if (keycode == (int)Keys.Escape)
             {
                 // Esc
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_close.PerformClick();
             }
-            else if (keycode == 13)
+            else if (keycode == (int)Keys.Enter)
             {
                 // Enter
             }

@@ -298,7 +298,7 @@ namespace sam3_api
 
             // 8 is Backspace. The first Backspace after a reset clears the old search and then
             // trims one more character. A search with one character is cleared to empty.
-            if (keyRepresentation == 8)
+            if (keyRepresentation == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)
@@ -316,7 +316,7 @@ namespace sam3_api
                 // to pause before it reloads.
                 m_lastseach_time = DateTime.Now;
             }
-            else if (keyRepresentation == 27)
+            else if (keyRepresentation == (int)Keys.Escape)
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;
@@ -326,7 +326,7 @@ namespace sam3_api
             {
                 // 13 is Enter. It is left to the grid; every other printable key is added to the
                 // search instead of moving through the grid.
-                if (keyRepresentation != 13 && keyRepresentation != 13)
+                if (keyRepresentation != (int)Keys.Enter && keyRepresentation != (int)Keys.Enter)
                 {
                     e.Handled = true;
                     IncrementarBusqueda(e.KeyChar.ToString());

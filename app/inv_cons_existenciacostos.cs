@@ -377,7 +377,7 @@ namespace sam3_api
 			int keyChar = e.KeyChar;
 			switch (keyChar)
 			{
-			case 8:
+			case (int)Keys.Back:
 			{
 				e.Handled = true;
 				if (m_resetsearch)
@@ -398,12 +398,12 @@ namespace sam3_api
 				m_lastseach_time = DateTime.Now;
 				break;
 			}
-			case 27:
+			case (int)Keys.Escape:
 				e.Handled = true;
 				cmd_cerrar.PerformClick();
 				break;
 			// Enter is left unhandled so the grid's own Enter action still runs.
-			case 13:
+			case (int)Keys.Enter:
 				break;
 			default:
 				e.Handled = true;

@@ -129,7 +129,7 @@ namespace sam3_api
 
             // Backspace drops one trailing character. On an empty filter it still marks the filter
             // as pending, so the next Enter queries again.
-            if (keyccode == 8)                       // [BackSpace]
+            if (keyccode == (int)Keys.Back)                       // [BackSpace]
             {
                 if (pendiente == false)
                 {
@@ -148,15 +148,15 @@ namespace sam3_api
                     }
                 }
             }
-            else if (keyccode == 13 && pendiente)
+            else if (keyccode == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (keyccode == 13 && !pendiente)
+            else if (keyccode == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (keyccode == 27)
+            else if (keyccode == (int)Keys.Escape)
             {
                 cmd_cerrar.PerformClick();
             }

@@ -276,7 +276,7 @@ namespace sam3_api
             int keyAscii = (int)e.KeyChar;
             // Backspace: on a fresh search it clears the box; otherwise it removes the last
             // character, and an empty box stays empty.
-            if (keyAscii == 8)
+            if (keyAscii == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)
@@ -302,7 +302,7 @@ namespace sam3_api
                 return;
             }
             // Esc stops the timer first so no reload fires while the form is closing.
-            if (keyAscii == 27)
+            if (keyAscii == (int)Keys.Escape)
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;
@@ -311,7 +311,7 @@ namespace sam3_api
             }
             // Enter is left to the grid (KeyActionEnter moves across); any other character is
             // appended uppercased.
-            if (keyAscii != 13)
+            if (keyAscii != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

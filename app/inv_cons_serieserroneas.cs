@@ -295,7 +295,7 @@ namespace sam3_api
 		private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int k = e.KeyChar;
-			if (k == 8)
+			if (k == (int)Keys.Back)
 			{
 				e.Handled = true;
 				if (m_resetsearch)
@@ -315,13 +315,13 @@ namespace sam3_api
 				}
 				m_lastseach_time = DateTime.Now;
 			}
-			else if (k == 27)
+			else if (k == (int)Keys.Escape)
 			{
 				m_timer_search.Enabled = false;
 				e.Handled = true;
 				cmd_salir.PerformClick();
 			}
-			else if (k != 13)
+			else if (k != (int)Keys.Enter)
 			{
 				e.Handled = true;
 

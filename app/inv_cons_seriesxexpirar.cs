@@ -161,7 +161,7 @@ namespace sam3_api {
             // itself, since txt_buscar is created disabled. Characters are appended upper-cased,
             // Backspace trims one, and Enter reloads only when the filter changed.
             int xKey = (int)(e.KeyChar);
-            if (xKey == 8)
+            if (xKey == (int)Keys.Back)
             {
                 // The list is cleared on the first edit only, so rows that no longer match the new
                 // text are not shown while the user keeps typing. pendiente stays true until Enter
@@ -183,17 +183,17 @@ namespace sam3_api {
                     txt_buscar.Text = "";
                 }
             }
-            else if (xKey == 13 && pendiente)
+            else if (xKey == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 // The flag is reset as soon as the reload starts, so a second Enter without new
                 // typing does nothing.
                 pendiente = false;
             }
-            else if (xKey == 13 && !pendiente)
+            else if (xKey == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (xKey == 27)
+            else if (xKey == (int)Keys.Escape)
             {
                 cmd_salir.PerformClick();
             }

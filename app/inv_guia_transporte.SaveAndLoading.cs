@@ -503,7 +503,7 @@ namespace sam3_api
 			// Only digits and backspace (8) are accepted; every other character is swallowed.
 			if (e.KeyChar < '0' || e.KeyChar > '9')
 			{
-				if (e.KeyChar != 8)
+				if (e.KeyChar != (char)Keys.Back)
 				{
 					e.Handled = true;
 				}

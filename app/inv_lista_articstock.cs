@@ -136,7 +136,7 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int kkey = e.KeyChar;
-            if (kkey == 8)
+            if (kkey == (int)Keys.Back)
             {
                 e.Handled = true;
                 // After the user moves through the rows, the next key starts a new search instead
@@ -158,19 +158,19 @@ namespace sam3_api
                 }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (kkey == 13)
+            else if (kkey == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (kkey == 27)
+            else if (kkey == (int)Keys.Escape)
             {
                 // Stops the timer first so no load starts while the dialog is closing.
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_cancelar.PerformClick();
             }
-            else if (kkey != 13)
+            else if (kkey != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

@@ -207,7 +207,7 @@ namespace sam3_api
             Int32 keyValue = e.KeyChar;
 
             //BACKSPACE, reducir el filtro de busqueda
-            if (keyValue == 8)
+            if (keyValue == (int)Keys.Back)
             {
                 //si el primer valor es el permanente vacio la cadena de texto
                 if (m_resetsearch)
@@ -266,18 +266,18 @@ namespace sam3_api
                 }
             }
             //buscar y se pulsa entrar (estado pendiente)
-            else if (keyValue == 13 && pendiente)
+            else if (keyValue == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
             //se pulsa enter estando limpio tiene funcionalidad aceptar
-            else if (keyValue == 13 && pendiente == false)
+            else if (keyValue == (int)Keys.Enter && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
             //se pulsa escape 
-            else if (keyValue == 27)
+            else if (keyValue == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -100,11 +100,11 @@ namespace sam3_api
             int vkey = e.KeyChar;
 
             // Si es intro
-            if (vkey == 13)
+            if (vkey == (int)Keys.Enter)
             {
                 cmd_ok.PerformClick();
             }
-            else if (vkey == 27) //  esc
+            else if (vkey == (int)Keys.Escape) //  esc
             {
                 cmd_cancelar.PerformClick();
             }

@@ -76,7 +76,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int kc = e.KeyChar;
-            if (kc == 8) // backspace
+            if (kc == (int)Keys.Back) // backspace
             {
                 // The first edit clears the grid so rows from the old filter cannot be confirmed.
                 if (pendiente == false)
@@ -94,16 +94,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (kc == 13 && pendiente == true) // enter
+            else if (kc == (int)Keys.Enter && pendiente == true) // enter
             {
                 Lista_Cargar();
                 pendiente = false;
             }
-            else if (kc == 13 && pendiente == false) // enter
+            else if (kc == (int)Keys.Enter && pendiente == false) // enter
             {
                 cmd_ok.PerformClick();
             }
-            else if (kc == 27) // esc
+            else if (kc == (int)Keys.Escape) // esc
             {
                 cmd_cancelar.PerformClick();
             }

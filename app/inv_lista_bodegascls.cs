@@ -129,7 +129,7 @@ namespace sam3_api
             // and only displays the search text.
             int _keyascci = e.KeyChar;
             //Backspace
-            if (_keyascci == 8)
+            if (_keyascci == (int)Keys.Back)
             {
                 //Lo marca como controlda
                 e.Handled = true;
@@ -159,7 +159,7 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
             }
             //13 enter
-            else if (_keyascci == 13)
+            else if (_keyascci == (int)Keys.Enter)
             {
                 e.Handled = true;
                 // Enter and Escape act only when no cell editor is open.
@@ -169,7 +169,7 @@ namespace sam3_api
                 }
             }
             //Escape
-            else if (_keyascci == 27)
+            else if (_keyascci == (int)Keys.Escape)
             {
                 e.Handled = true;
                 if (grid_lista.Editor == null)
@@ -180,7 +180,7 @@ namespace sam3_api
                     cmd_cancelar.PerformClick();
                 }
             }
-            else if (_keyascci != 13)
+            else if (_keyascci != (int)Keys.Enter)
             {//Cualquier otra tecla
                 //Lo marca como controlda
                 e.Handled = true;

@@ -143,7 +143,7 @@ namespace sam3_api
         {
             int ikey = e.KeyChar;
             //--------------------
-            if (ikey == 8)
+            if (ikey == (int)Keys.Back)
             {//BACKSPACE+
                 e.Handled = true;
                 // The first key after the grid gains a row selection starts a new search: the box
@@ -164,14 +164,14 @@ namespace sam3_api
                 return;
             }
             //-----------
-            if (ikey == 13)
+            if (ikey == (int)Keys.Enter)
             {//Enter
                 e.Handled = true;
                 cmd_ok.PerformClick();
                 return;
             }
             //--------
-            if (ikey == 27)
+            if (ikey == (int)Keys.Escape)
             {//Escape
                 // Stops the timer first so no load starts while the form is closing.
                 m_timer_search.Enabled = false;
@@ -180,7 +180,7 @@ namespace sam3_api
                 return;
             }
             //--------
-            if (ikey != 13)
+            if (ikey != (int)Keys.Enter)
             {
                 e.Handled = true;
                 //----------------------

@@ -68,7 +68,7 @@ namespace sam3_api
 
             // For backspace, a stale grid is cleared only on the first edit. An empty search stays
             // empty.
-            if (vkey == 8)
+            if (vkey == (int)Keys.Back)
             {
                 if (pendiente == false)
                 {
@@ -87,16 +87,16 @@ namespace sam3_api
                 }
 
             }
-            else if (vkey == 13 && pendiente == true) // Se presiona intro y esta pendiente 
+            else if (vkey == (int)Keys.Enter && pendiente == true) // Se presiona intro y esta pendiente 
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (vkey == 13 && pendiente == false) // Se presiona intro y no esta pendiente 
+            else if (vkey == (int)Keys.Enter && pendiente == false) // Se presiona intro y no esta pendiente 
             {
                 cmd_ok.PerformClick();
             }
-            else if (vkey == 27) //  esc
+            else if (vkey == (int)Keys.Escape) //  esc
             {
                 cmd_cancelar.PerformClick();
             }

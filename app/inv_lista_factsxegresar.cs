@@ -51,7 +51,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int key = e.KeyChar;
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 // Clear the grid only on the first edit after a load, so a stale list never shows
                 // beside a changed filter.
@@ -70,16 +70,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (key == 13 && pendiente == true)
+            else if (key == (int)Keys.Enter && pendiente == true)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (key == 13 && pendiente == false)
+            else if (key == (int)Keys.Enter && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

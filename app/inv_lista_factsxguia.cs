@@ -51,7 +51,7 @@ namespace sam3_api
             // The search box is disabled, so the grid captures all typing. Backspace trims the
             // filter, Enter reloads or accepts, and Esc cancels. Every key is marked handled, so
             // the grid never acts on it itself.
-            if (kc == 8)
+            if (kc == (int)Keys.Back)
             {
                 // The first edit after a load empties the grid. This keeps rows that no longer
                 // match the filter text from being picked.
@@ -69,16 +69,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if ((kc == 13) && (pendiente == true))
+            else if ((kc == (int)Keys.Enter) && (pendiente == true))
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if ((kc == 13) && (pendiente == false))
+            else if ((kc == (int)Keys.Enter) && (pendiente == false))
             {
                 cmd_ok.PerformClick();
             }
-            else if (kc == 27)
+            else if (kc == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -140,7 +140,7 @@ namespace sam3_api
 
             // The search box is disabled, so the grid builds its text from keystrokes: 8 is
             // backspace, 13 accepts and 27 cancels.
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 e.Handled = true;
 
@@ -169,13 +169,13 @@ namespace sam3_api
                 
                 return;
             }
-            else if (key == 13)
+            else if (key == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
                 return;
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 // Stops the timer so no reload starts while the dialog closes.
                 m_timer_search.Enabled = false;

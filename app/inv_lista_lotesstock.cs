@@ -185,7 +185,7 @@ namespace sam3_api
             int keycode = e.KeyChar;
 
             //QUITAR FRAGMENTO DE TEXTO
-            if (keycode == 8)
+            if (keycode == (int)Keys.Back)
             {
                 e.Handled = true;
                 //QUITAR FRAGMENTO DE TEXTO
@@ -211,7 +211,7 @@ namespace sam3_api
             }
 
             //ACEPTAR
-            if (keycode == 13)
+            if (keycode == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_aceptar.PerformClick();
@@ -221,7 +221,7 @@ namespace sam3_api
 
 
             //ESCAPE
-            if (keycode == 27)
+            if (keycode == (int)Keys.Escape)
             {
                 // Timer stopped before closing so no tick can start a reload on a closing form.
                 m_timer_search.Enabled = false;
@@ -234,7 +234,7 @@ namespace sam3_api
             // Every other key (13 and 27 have already returned) is swallowed by the grid and
             // appended upper-cased to the search box; the box itself stays disabled and only
             // displays the typed text.
-            if (keycode != 13)
+            if (keycode != (int)Keys.Enter)
             {
                 e.Handled = true;
                 // m_resetsearch means the box shows a stale search: the first key typed after

@@ -132,7 +132,7 @@ namespace sam3_api
         {
 
             // borra todo
-            if ((int)e.KeyChar == 8)
+            if ((int)e.KeyChar == (int)Keys.Back)
             {
                 // Only the first key of a pending edit clears the grid, so the stale list is never
                 // shown against a changed filter.
@@ -154,7 +154,7 @@ namespace sam3_api
                 }
 
             }
-            else if ((int)e.KeyChar == 13 && this.pendiente)
+            else if ((int)e.KeyChar == (int)Keys.Enter && this.pendiente)
             {
 
                 // Lista_Cargar is async void, so pendiente is cleared once it reaches its first
@@ -163,12 +163,12 @@ namespace sam3_api
                 this.pendiente = false;
 
             }
-            else if ((int)e.KeyChar == 13 && !this.pendiente)
+            else if ((int)e.KeyChar == (int)Keys.Enter && !this.pendiente)
             {
                 // With no pending filter change, Enter confirms the current row.
                 cmd_ok.PerformClick();
             }
-            else if ((int)e.KeyChar == 27)
+            else if ((int)e.KeyChar == (int)Keys.Escape)
             {
 
                 cmd_cancelar.PerformClick();

@@ -122,7 +122,7 @@ namespace sam3_api
         {
             int key = e.KeyChar;
 
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 e.Handled = true;
 
@@ -147,7 +147,7 @@ namespace sam3_api
 
                 m_lastseach_time = DateTime.Now;
             }
-            else if (key == 13)
+            else if (key == (int)Keys.Enter)
             {
                 e.Handled = true;
 
@@ -158,7 +158,7 @@ namespace sam3_api
                     cmd_ok.PerformClick();
                 }
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 e.Handled = true;
 
@@ -169,7 +169,7 @@ namespace sam3_api
                     cmd_cancelar.PerformClick();
                 }
             }
-            else if (key != 13)
+            else if (key != (int)Keys.Enter)
             {
                 e.Handled = true;
 

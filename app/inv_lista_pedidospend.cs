@@ -133,7 +133,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int asciiCode = e.KeyChar;
-            if (asciiCode == 8)
+            if (asciiCode == (int)Keys.Back)
             {
                 e.Handled = true;
                 // The first key typed after the dialog opens clears the box and sets its colors;
@@ -158,19 +158,19 @@ namespace sam3_api
                 // Each keystroke pushes the reload back until typing pauses.
                 this.m_lastseach_time = DateTime.Now;
             }
-            else if (asciiCode == 13)
+            else if (asciiCode == (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.cmd_ok.PerformClick();
             }
-            else if (asciiCode == 0x1b)
+            else if (asciiCode == (int)Keys.Escape)
             {
                 // Stops the timer so no reload starts while the dialog closes.
                 this.m_timer_search.Enabled = false;
                 e.Handled = true;
                 this.cmd_cancelar.PerformClick();
             }
-            else if (asciiCode != 13)
+            else if (asciiCode != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (this.m_resetsearch)

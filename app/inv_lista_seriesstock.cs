@@ -68,7 +68,7 @@ public class inv_lista_seriesstock : Form {
 
         // Backspace (8) trims one character from the filter and empties the grid once, so the
         // stale list is not shown while the new filter is typed; the grid reloads only on Enter.
-        if (tbx_card == 8)
+        if (tbx_card == (int)Keys.Back)
         {
             if (!pendiente)
             {
@@ -84,16 +84,16 @@ public class inv_lista_seriesstock : Form {
                 txt_buscar.Text = "";
             }
         }
-        else if (tbx_card == 13 && pendiente)
+        else if (tbx_card == (int)Keys.Enter && pendiente)
         {
             GridLista_Cargar();
             pendiente = false;
         }
-        else if (tbx_card == 13 && !pendiente)
+        else if (tbx_card == (int)Keys.Enter && !pendiente)
         {
             cmd_aceptar.PerformClick();
         }
-        else if (tbx_card == 27 && grid_lista.Editor is null)
+        else if (tbx_card == (int)Keys.Escape && grid_lista.Editor is null)
         {
             cmd_cancelar.PerformClick();
         }

@@ -87,7 +87,7 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int n = (int)(char)e.KeyChar;
-            if (n == 8)//backspace
+            if (n == (int)Keys.Back)//backspace
             {
                 if(!pendiente)
                 {
@@ -103,16 +103,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (n == 13 && pendiente == true)//enter
+            else if (n == (int)Keys.Enter && pendiente == true)//enter
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if(n==13 && pendiente==false)
+            else if(n==(int)Keys.Enter && pendiente==false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (n == 27)
+            else if (n == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -550,7 +550,7 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int keyChar = e.KeyChar;
-            if (keyChar == 8)
+            if (keyChar == (int)Keys.Back)
             {
                 if (!pendiente)
                 {
@@ -568,14 +568,14 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (keyChar == 13 && pendiente)
+            else if (keyChar == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (keyChar != 13)
+            else if (keyChar != (int)Keys.Enter)
             {
-                if (keyChar == 27)
+                if (keyChar == (int)Keys.Escape)
                 {
                     cmd_cancelar.PerformClick();
                 }
@@ -669,7 +669,7 @@ namespace sam3_api
         {
             if (e.KeyChar < '0' || e.KeyChar > '9')
             {
-                if (e.KeyChar != 8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }

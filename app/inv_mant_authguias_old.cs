@@ -471,7 +471,7 @@ namespace sam3_api
 			
 			int presionado = e.KeyChar;
 			
-			if (presionado == 8) {
+			if (presionado == (int)Keys.Back) {
 				
 				// The first edit of a search blanks the grid so stale rows are not shown against a
 				// filter that has not been sent yet; later edits keep it blank.
@@ -484,13 +484,13 @@ namespace sam3_api
 					txt_buscar.Text = "";
 				}
 				
-			} else if ((presionado == 13) & pendiente) {
+			} else if ((presionado == (int)Keys.Enter) & pendiente) {
 				
 				GridLista_Cargar(false);
 				pendiente = false;
 				
-			} else if ((presionado == 13) & !pendiente) {
-			} else if (presionado == 27) {
+			} else if ((presionado == (int)Keys.Enter) & !pendiente) {
+			} else if (presionado == (int)Keys.Escape) {
 				cmd_cancelar.PerformClick();
 			} else {
 				if (pendiente == false) { grid_lista.DataSource = new DataTable(); }
@@ -564,7 +564,7 @@ namespace sam3_api
 			
 			if (e.KeyChar < '0' || e.KeyChar > '9')
 			{
-				if (e.KeyChar != 8)
+				if (e.KeyChar != (char)Keys.Back)
 				{
 					e.Handled = true;
 				}

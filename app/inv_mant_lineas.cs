@@ -390,7 +390,7 @@ namespace sam3_api
 
             // Backspace right after a finished search clears the whole text instead of one
             // character, matching how a new key starts a fresh search.
-            if (keycode == 8)
+            if (keycode == (int)Keys.Back)
             {
                 // Si en el TextBox había Nombre busqueda, ponemos todo en blanco y reseteamos
                 e.Handled = true;
@@ -411,7 +411,7 @@ namespace sam3_api
                 // Backspace counts as typing, so the debounce timer waits again before reloading.
                 m_lastseach_time = DateTime.Now;
             }
-            else if (keycode == 27)
+            else if (keycode == (int)Keys.Escape)
             {
                 // Si se pulsa ESC
                 m_timer_search.Enabled = false;
@@ -430,7 +430,7 @@ namespace sam3_api
             {
                 // Enter is left to the grid; every other printable key is added to the search text
                 // instead of reaching the grid.
-                if (keycode != 13)
+                if (keycode != (int)Keys.Enter)
                 {
                     //Si la tecla no es Enter, hacemos el manejo de busqueda 
                     e.Handled = true;

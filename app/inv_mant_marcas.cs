@@ -319,7 +319,7 @@ namespace sam3_api
 		private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			int tecla = e.KeyChar;
-			if (tecla == 8)
+			if (tecla == (int)Keys.Back)
 			{
 				if (!pendiente)
 				{
@@ -335,7 +335,7 @@ namespace sam3_api
 					txt_buscar.Text = "";
 				}
 			}
-			else if (tecla == 13)
+			else if (tecla == (int)Keys.Enter)
 			{
 				if (pendiente)
 				{
@@ -343,7 +343,7 @@ namespace sam3_api
 					pendiente = false;
 				}
 			}
-			else if (tecla == 27)
+			else if (tecla == (int)Keys.Escape)
 			{
 				cmd_cancelar.PerformClick();
 			}

@@ -430,7 +430,7 @@ namespace sam3_api
             int ascii = e.KeyChar;
 
             // Backspace removes the last character. An empty search stays empty.
-            if (ascii == 8) // Retroceso
+            if (ascii == (int)Keys.Back) // Retroceso
             {
                 if (!pendiente)
                     GridLista.DataSource = new System.Data.DataTable();
@@ -441,14 +441,14 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1)
                     txt_buscar.Text = "";
             }
-            else if (ascii == 13 && pendiente) // Enter - cargar
+            else if (ascii == (int)Keys.Enter && pendiente) // Enter - cargar
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (ascii != 13 || pendiente) // Caracter valido
+            else if (ascii != (int)Keys.Enter || pendiente) // Caracter valido
             {
-                if (ascii == 27)
+                if (ascii == (int)Keys.Escape)
                     cmd_cancelar.PerformClick();
                 else
                 {
