@@ -271,7 +271,7 @@ namespace sam3_api
         private void GridLista_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //F5
-            if ((e.KeyValue == 116 && (!e.Control) && (!e.Alt) && (!e.Shift)))
+            if ((e.KeyValue == (int)Keys.F5 && (!e.Control) && (!e.Alt) && (!e.Shift)))
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;

@@ -42,11 +42,11 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int key = e.KeyChar;
-            if (key == 13)
+            if (key == (int)Keys.Enter)
             {
                 this.cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 this.cmd_cancelar.PerformClick();
             }

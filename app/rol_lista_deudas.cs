@@ -178,7 +178,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int KeyAscii = (int)e.KeyChar;
-            if (KeyAscii == 8)
+            if (KeyAscii == (int)Keys.Back)
             {
                 // On the first edit, only the header row is kept, so the old list is not shown
                 // against the new text.
@@ -196,16 +196,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (KeyAscii == 13 && pendiente)
+            else if (KeyAscii == (int)Keys.Enter && pendiente)
             {
                 GridLista_Refresh();
                 pendiente = false;
             }
-            else if (KeyAscii == 13 && !pendiente)
+            else if (KeyAscii == (int)Keys.Enter && !pendiente)
             {
                 cmd_ok.PerformClick();
             }
-            else if (KeyAscii == 27)
+            else if (KeyAscii == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

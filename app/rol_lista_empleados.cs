@@ -132,7 +132,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int key = e.KeyChar;
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 e.Handled = true;
                 // After the user moves to a row, the next key starts a new search instead of
@@ -157,19 +157,19 @@ namespace sam3_api
                 }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (key == 13)
+            else if (key == (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 // The timer is stopped first so no search starts while the form closes.
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 this.cmd_cancelar.PerformClick();
             }
-            else if (key != 13)
+            else if (key != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

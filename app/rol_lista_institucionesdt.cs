@@ -173,7 +173,7 @@ namespace sam3_api
     {
       switch (e.KeyChar)
       {
-        case (char)8:
+        case (char)Keys.Back:
           e.Handled = true;
           if (this.m_resetsearch)
           {
@@ -197,19 +197,19 @@ namespace sam3_api
           this.m_lastseach_time = System.DateTime.Now;
           break;
 
-        case (char)13:
+        case (char)Keys.Enter:
           e.Handled = true;
           cmd_ok.PerformClick();
           break;
 
-        case (char)27:
+        case (char)Keys.Escape:
           this.m_timer_search.Enabled = false;
           e.Handled = true;
           cmd_cancelar.PerformClick();
           break;
 
         default:
-          if (e.KeyChar != 13)
+          if (e.KeyChar != (char)Keys.Enter)
           {
             e.Handled = true;
             if (this.m_resetsearch)

@@ -129,7 +129,7 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int key = (int)e.KeyChar;
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 //BORRA
                 if (!pendiente)
@@ -148,16 +148,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (key == 13 && pendiente)
+            else if (key == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (key == 13 && !pendiente)
+            else if (key == (int)Keys.Enter && !pendiente)
             {
                 cmd_ok.PerformClick();
             }
-            else if (key == 27)
+            else if (key == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

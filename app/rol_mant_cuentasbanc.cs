@@ -255,7 +255,7 @@ namespace sam3_api
         {
             int tecla = e.KeyChar;
             // Backspace removes the last character and does nothing once the text is empty.
-            if (tecla == 8)
+            if (tecla == (int)Keys.Back)
             {
                 if (!this.pendiente)
                 {
@@ -271,14 +271,14 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if ((tecla == 13) && this.pendiente)
+            else if ((tecla == (int)Keys.Enter) && this.pendiente)
             {
                 this.GridLista_Cargar(false);
                 this.pendiente = false;
             }
-            else if ((tecla != 13) || this.pendiente)
+            else if ((tecla != (int)Keys.Enter) || this.pendiente)
             {
-                if (tecla == 0x1b)
+                if (tecla == (int)Keys.Escape)
                 {
                     this.cmd_close.PerformClick();
                 }

@@ -276,22 +276,22 @@ namespace sam3_api {
             int key = e.KeyChar;
             // Backspace trims one character from the search text; the first edit clears the grid
             // so stale rows are not shown while the filter is pending.
-            if (key == 8)
+            if (key == (int)Keys.Back)
             {
                 if (!pendiente) grid_lista.DataSource = new DataTable();
                 pendiente = true;
                 if (txt_buscar.Text.Length > 1) txt_buscar.Text = txt_buscar.Text.Substring(0, txt_buscar.Text.Length - 1);
                 else if (txt_buscar.Text.Length == 1) txt_buscar.Text = "";
             }
-            else if (key == 13 && pendiente)
+            else if (key == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar(false, 0);
                 pendiente = false;
             }
-            else if (key == 13 && !pendiente)
+            else if (key == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (key == 27) cmd_cancelar.PerformClick();
+            else if (key == (int)Keys.Escape) cmd_cancelar.PerformClick();
             else
             {
                 if (!pendiente) grid_lista.DataSource = new DataTable();

@@ -334,7 +334,7 @@ namespace sam3_api
         private void Grid_Lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int tecla = e.KeyChar;
-            if (tecla == 8)
+            if (tecla == (int)Keys.Back)
             {
                 e.Handled = true;
                 // The first key pressed after the user has moved in the grid starts a new search
@@ -358,7 +358,7 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
                 return;
             }
-            if (tecla == 27)
+            if (tecla == (int)Keys.Escape)
             {
                 // The timer is stopped before closing so that no tick can start a load on a form
                 // that is being disposed.
@@ -367,7 +367,7 @@ namespace sam3_api
                 cmd_close.PerformClick();
                 return;
             }
-            if (tecla != 13)
+            if (tecla != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch)

@@ -280,7 +280,7 @@ namespace sam3_api
             // AutoSearch never sees it.
             int ascii = e.KeyChar;
             // backspace
-            if (ascii == 8)
+            if (ascii == (int)Keys.Back)
             {
                 e.Handled = true;
                 // After the user has moved to another row, the next key starts a fresh search
@@ -329,22 +329,22 @@ namespace sam3_api
                     pendiente = true;
                 }
             }
-            else if (ascii == 13 && pendiente && m_config_searchonfly == 0)
+            else if (ascii == (int)Keys.Enter && pendiente && m_config_searchonfly == 0)
             {
                 e.Handled = true;
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (ascii == 13 && !pendiente)
+            else if (ascii == (int)Keys.Enter && !pendiente)
             {
                 e.Handled = true;
             }
-            else if (ascii == 27)
+            else if (ascii == (int)Keys.Escape)
             {
                 e.Handled = true;
                 cmd_close.PerformClick();
             }
-            else if (ascii != 13)
+            else if (ascii != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch)

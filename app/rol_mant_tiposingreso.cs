@@ -438,7 +438,7 @@ namespace sam3_api
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int nKey = e.KeyChar;
-            if (nKey == 8)
+            if (nKey == (int)Keys.Back)
             {
                 // Empties the grid only on the first edit of a filter. Further keys only change
                 // the text.
@@ -459,15 +459,15 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if ((nKey == 13) && (pendiente == true))
+            else if ((nKey == (int)Keys.Enter) && (pendiente == true))
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if ((nKey == 13) && (pendiente != true))
+            else if ((nKey == (int)Keys.Enter) && (pendiente != true))
             {
             }
-            else if (nKey == 27)
+            else if (nKey == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -272,7 +272,7 @@ namespace sam3_api
 
             // Backspace on a fresh search clears the text. Otherwise it removes the last
             // character, and an empty text stays empty.
-            if (rAscii == 8)
+            if (rAscii == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch)
@@ -297,13 +297,13 @@ namespace sam3_api
                 return;
             }
             // Enter is swallowed so the grid does not move across a column.
-            if (rAscii == 13)
+            if (rAscii == (int)Keys.Enter)
             {
                 e.Handled = true;
                 return;
             }
             // Space is left to the grid and is not added to the search.
-            if (rAscii == 13 || rAscii == 32)
+            if (rAscii == (int)Keys.Enter || rAscii == (int)Keys.Space)
             {
                 return;
             }

@@ -288,7 +288,7 @@ namespace sam3_api
             // queried only when Enter is pressed.
             int KeyAscii = (int)e.KeyChar;
             //
-            if (KeyAscii == 8)
+            if (KeyAscii == (int)Keys.Back)
             {
                 // The list is cleared on the first edit only, so that stale rows are not shown
                 // against a search text that has changed.
@@ -309,17 +309,17 @@ namespace sam3_api
                 }
             }
             //
-            else if (KeyAscii == 13 && pendiente)
+            else if (KeyAscii == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (KeyAscii == 13 && pendiente == false)
+            else if (KeyAscii == (int)Keys.Enter && pendiente == false)
             {
                 KeyAscii = 0;
             }
             //
-            else if (KeyAscii != 27) //Si NO se ha pulsado ESC
+            else if (KeyAscii != (int)Keys.Escape) //Si NO se ha pulsado ESC
             {
                 txt_buscar.Text = txt_buscar.Text + e.KeyChar.ToString().ToUpper();
                 //

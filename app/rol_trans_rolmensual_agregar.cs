@@ -90,7 +90,7 @@ namespace sam3_api
         {
             int key = (int)e.KeyChar;
             // para eliminar una letra en la opción de busqueda
-            if (key == 8 /* BackSpace */)
+            if (key == (int)Keys.Back /* BackSpace */)
             {
                 if (pendiente == false)
                 {
@@ -109,18 +109,18 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (key == 13 /* Enter */ && pendiente == true)
+            else if (key == (int)Keys.Enter /* Enter */ && pendiente == true)
             {
                 GridLista_Cargar();
                 // GridLista_Cargar returns at its first await, so this runs before the list
                 // arrives.
                 pendiente = false;
             }
-            else if (key == 13 /* Enter */ && pendiente == false)
+            else if (key == (int)Keys.Enter /* Enter */ && pendiente == false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (key == 27 /* Escape */)
+            else if (key == (int)Keys.Escape /* Escape */)
             {
                 cmd_cancelar.PerformClick();
             }
