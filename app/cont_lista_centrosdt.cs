@@ -73,13 +73,13 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             int key = e.KeyChar;
-            if (key == 13)
+            if (key == (int)Keys.Enter)
             {
                 cmd_ok.PerformClick();
             }
             else
             {
-                if (key == 27)
+                if (key == (int)Keys.Escape)
                 {
                     cmd_cancelar.PerformClick();
                 }

@@ -224,7 +224,7 @@ namespace sam3_api {
 
             // Backspace on a greyed search clears it entirely instead of deleting one character.
             // The Length checks keep Substring from running on an empty string.
-            if (k == 8) { // backspace
+            if (k == (int)Keys.Back) { // backspace
                 e.Handled = true;
                 if (m_resetsearch) {
                     txt_buscar.Text = "";
@@ -237,13 +237,13 @@ namespace sam3_api {
                     txt_buscar.Text = "";
                 }
                 m_lastseach_time = DateTime.Now;
-            } else if (k == 27) { // esc
+            } else if (k == (int)Keys.Escape) { // esc
                 // The timer is stopped before closing so a pending tick cannot start a load on a
                 // closing form.
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_cerrar.PerformClick();
-            } else if (k != 13) { // enter
+            } else if (k != (int)Keys.Enter) { // enter
                 e.Handled = true;
                 IncrementarBusqueda(e.KeyChar.ToString());
             }

@@ -132,7 +132,7 @@ namespace sam3_api
         {
 
             int key = e.KeyChar;
-            if (key == 8) //// back
+            if (key == (int)Keys.Back) //// back
             {
 
                 e.Handled = true;
@@ -151,11 +151,11 @@ namespace sam3_api
                 m_lastseach_time = System.DateTime.Now;
                 return;
             }
-            else if (key == 13) //// intro
+            else if (key == (int)Keys.Enter) //// intro
             {
                 e.Handled = true; cmd_ok.PerformClick(); return;
             }
-            else if (key == 27)  ////esc
+            else if (key == (int)Keys.Escape)  ////esc
             {
                 // The timer stops first so no reload runs while the form closes.
                 m_timer_search.Enabled = false;

@@ -103,7 +103,7 @@ namespace sam3_api
         {
             int keyChar = (int)e.KeyChar;
 
-            if (keyChar == 8)
+            if (keyChar == (int)Keys.Back)
             {
                 e.Handled = true;
                 // In reset state, Backspace clears the whole search and restores the normal
@@ -113,21 +113,21 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1) { txt_buscar.Text = ""; }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (keyChar == 13)
+            else if (keyChar == (int)Keys.Enter)
             {
                 // Marked handled so the grid's own Enter action does not move the cursor before
                 // accepting.
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (keyChar == 27)
+            else if (keyChar == (int)Keys.Escape)
             {
                 // Stop the timer first so no tick reloads the grid while the form is closing.
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_cancelar.PerformClick();
             }
-            else if (keyChar != 13)
+            else if (keyChar != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch) { txt_buscar.Text = ""; txt_buscar.BackColor = Color.FromArgb(255, 255, 254); txt_buscar.DisabledForeColor = Color.FromArgb(0, 0, 0); m_resetsearch = false; }

@@ -53,12 +53,12 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (e.KeyChar == 27)
+            else if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 cmd_cancelar.PerformClick();

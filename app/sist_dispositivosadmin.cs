@@ -329,7 +329,7 @@ namespace sam3_api
 		{
 			switch ((int)e.KeyChar)
 			{
-				case 8:
+				case (int)Keys.Back:
 					{
 						e.Handled = true;
 						// m_resetsearch is set by a row change, so the next backspace starts a
@@ -354,7 +354,7 @@ namespace sam3_api
 						m_lastseach_time = DateTime.Now;
 						break;
 					}
-				case 27:
+				case (int)Keys.Escape:
 					{
 						m_timer_search.Enabled = false;
 						e.Handled = true;
@@ -362,7 +362,7 @@ namespace sam3_api
 						break;
 					}
 				// Enter is left unhandled so the grid's MoveAcross action still applies.
-				case 13:
+				case (int)Keys.Enter:
 					break;
 				default:
 					e.Handled = true;

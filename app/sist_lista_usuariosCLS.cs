@@ -153,7 +153,7 @@ namespace sam3_api
             int chrkey = (int)e.KeyChar;
 
             // 8 is backspace, 13 is Enter and 27 is Escape.
-            if (chrkey == 8)
+            if (chrkey == (int)Keys.Back)
             {
                 e.Handled = true;
                 // After the user moves to another row, the next key starts a new search instead of
@@ -179,7 +179,7 @@ namespace sam3_api
                 // Restarts the pause so the tick waits before searching.
                 m_lastseach_time = DateTime.Now;
             }
-            else if (chrkey == 13)
+            else if (chrkey == (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (grid_lista.Editor == null)
@@ -187,7 +187,7 @@ namespace sam3_api
                     cmd_ok.PerformClick();
                 }
             }
-            else if (chrkey == 27)
+            else if (chrkey == (int)Keys.Escape)
             {
                 e.Handled = true;
                 if (grid_lista.Editor == null)
@@ -197,7 +197,7 @@ namespace sam3_api
                     cmd_cancelar.PerformClick();
                 }
             }
-            else if (chrkey != 13)
+            else if (chrkey != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch) // antes de hacer nada miro si hay que switchear de búsqueda

@@ -416,7 +416,7 @@ namespace sam3_api
         private void Grid_Lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             int caracter = e.KeyChar;
-            if (caracter == 8)
+            if (caracter == (int)Keys.Back)
             {
                 // On the first edit after a load, the grid is emptied so stale rows are not shown
                 // against a search text they no longer match.
@@ -434,14 +434,14 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (caracter == 13 && pendiente)
+            else if (caracter == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (caracter != 13)
+            else if (caracter != (int)Keys.Enter)
             {
-                if (caracter == 27)
+                if (caracter == (int)Keys.Escape)
                 {
                     cmd_cerrar.PerformClick();
                 }

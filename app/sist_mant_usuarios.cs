@@ -412,7 +412,7 @@ namespace sam3_api
         private void Grid_Lista_KeyPress(object sender, KeyPressEventArgs e)
         {            
             int keyAscii = e.KeyChar;
-            if (keyAscii == 8) //BACKSPACE
+            if (keyAscii == (int)Keys.Back) //BACKSPACE
             {                
                 e.Handled = true;
                 if (m_resetsearch == true)
@@ -437,7 +437,7 @@ namespace sam3_api
                 }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (keyAscii == 27) //ESC
+            else if (keyAscii == (int)Keys.Escape) //ESC
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;

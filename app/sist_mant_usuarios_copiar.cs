@@ -246,7 +246,7 @@ namespace sam3_api
 
             switch (keyc)
             {
-                case 8:
+                case (int)Keys.Back:
 
                     if (pendiente == false)
                     {
@@ -269,7 +269,7 @@ namespace sam3_api
                     break;
 
 
-                case 13:
+                case (int)Keys.Enter:
 
 
 
@@ -286,7 +286,7 @@ namespace sam3_api
 
                     break;
 
-                case 27:
+                case (int)Keys.Escape:
                     cmd_cancelar.PerformClick();
                     break;
 
