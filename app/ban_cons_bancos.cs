@@ -147,11 +147,11 @@ namespace sam3_api
 
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            var app = e.KeyChar;
+            var tecla = e.KeyChar;
 
             // KeyChar 8 is Backspace: it trims one character from the search text instead of
             // editing a cell, so the grid works as the search box while txt_buscar stays disabled.
-            if (app == (char)Keys.Back)
+            if (tecla == (char)Keys.Back)
             {
                 // The grid is cleared only on the first key of a new search, so stale rows never
                 // show beside a half-typed filter; pendiente stays true until Enter reloads.
@@ -173,18 +173,18 @@ namespace sam3_api
 
                 e.Handled = true;
             }
-            else if (app == (char)Keys.Enter && pendiente == true)
+            else if (tecla == (char)Keys.Enter && pendiente == true)
             {
                 GridLista_Cargar(); //lista
                 pendiente = false;
                 e.Handled = true;
             }
-            else if (app == (char)Keys.Escape)
+            else if (tecla == (char)Keys.Escape)
             {
                 cmd_close.PerformClick();
                 e.Handled = true;
             }
-            else if (app != (char)Keys.Enter)
+            else if (tecla != (char)Keys.Enter)
             {
                 if (pendiente == false)
                 {

@@ -123,11 +123,11 @@ namespace sam3_api {
         /// cleared only on the first edit and Enter reloads once.
         /// </summary>
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e) {
-            Int32 x;
+            Int32 tecla;
 
-            x = e.KeyChar;
+            tecla = e.KeyChar;
 
-            if (x == (int)Keys.Back) { // backspace
+            if (tecla == (int)Keys.Back) { // backspace
                 if (!pendiente) {
                     grid_lista.DataSource = new DataTable();
                 }
@@ -143,12 +143,12 @@ namespace sam3_api {
 
                 e.Handled = true;
                 return;
-            } else if (x == (int)Keys.Enter & pendiente) {
+            } else if (tecla == (int)Keys.Enter & pendiente) {
                 GridLista_Cargar();
                 pendiente = false;
                 e.Handled = true;
                 return;
-            } else if (x == (int)Keys.Escape) {
+            } else if (tecla == (int)Keys.Escape) {
                 cmd_close.PerformClick();
                 e.Handled = true;
                 return;
@@ -156,7 +156,7 @@ namespace sam3_api {
 
             // Enter with nothing pending falls through unhandled, so the grid keeps its own
             // MoveAcross action.
-            if (x != (int)Keys.Enter) {
+            if (tecla != (int)Keys.Enter) {
                 if (!pendiente) {
                     grid_lista.DataSource = new DataTable();
                 }

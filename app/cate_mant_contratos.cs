@@ -430,9 +430,9 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            Int64 _char = (Int64)e.KeyChar;
+            Int64 tecla = (Int64)e.KeyChar;
             // Backspace removes the last search character and marks a search as pending.
-            if (_char == (int)Keys.Back)
+            if (tecla == (int)Keys.Back)
             {
                 if (!pendiente)
                 {
@@ -442,14 +442,14 @@ namespace sam3_api
                 if (txt_buscar.Text.Length > 1) { txt_buscar.Text = txt_buscar.Text.Substring(0, txt_buscar.Text.Length - 1); }
                 else if (txt_buscar.Text.Length == 1) { txt_buscar.Text = ""; }
             }
-            else if (_char == (int)Keys.Enter && this.pendiente)
+            else if (tecla == (int)Keys.Enter && this.pendiente)
             {
                 // Enter reloads only when the filter has changed since the last load. Otherwise
                 // Enter does nothing.
                 GridLista_Cargar(); this.pendiente = false;
             }
-            else if (_char == (int)Keys.Enter) { ; }
-            else if (_char == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Enter) { ; }
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -133,8 +133,8 @@ namespace sam3_api
         {
             // The search box is disabled, so every key reaches the grid and is turned into search
             // text here.
-            int numero = e.KeyChar;
-            if (numero == (int)Keys.Back) // Borrar
+            int tecla = e.KeyChar;
+            if (tecla == (int)Keys.Back) // Borrar
             {
                 e.Handled = true;
                 // After the user moves to a row, the next key starts a new search instead of
@@ -156,12 +156,12 @@ namespace sam3_api
                 }
                 m_lastseach_time = System.DateTime.Now;
             }
-            else if (numero == (int)Keys.Enter) // Enter
+            else if (tecla == (int)Keys.Enter) // Enter
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (numero == (int)Keys.Escape) // ESC
+            else if (tecla == (int)Keys.Escape) // ESC
             {
                 // Stops the timer first so no reload starts while the form is closing.
                 m_timer_search.Enabled = false;
@@ -171,7 +171,7 @@ namespace sam3_api
             else
             {
                 // Always true in this branch, because Enter was already handled above.
-                if (numero != (int)Keys.Enter)
+                if (tecla != (int)Keys.Enter)
                 {
                     e.Handled = true;
                     if (m_resetsearch)

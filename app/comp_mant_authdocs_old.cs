@@ -622,11 +622,11 @@ namespace sam3_api
 
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int x = e.KeyChar;
+            int tecla = e.KeyChar;
             // The grid itself captures typing for the search box, because txt_buscar is disabled.
             // The first edit empties the grid so a stale list is not shown before Enter reloads
             // it.
-            if (x == (int)Keys.Back)
+            if (tecla == (int)Keys.Back)
             {
                 if (!pendiente)
                 {
@@ -646,15 +646,15 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (x == (int)Keys.Enter && pendiente)
+            else if (tecla == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (x == (int)Keys.Enter && !pendiente)
+            else if (tecla == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (x == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

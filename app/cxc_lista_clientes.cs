@@ -143,8 +143,8 @@ namespace sam3_api {
             // The grid, not the text box, receives the typing; the text box is disabled and acts
             // as a display. 8 is Backspace, 13 Enter, 27 Escape; any other character is appended
             // in upper case.
-            int ctrl = e.KeyChar;
-            if (ctrl == (int)Keys.Back) {
+            int tecla = e.KeyChar;
+            if (tecla == (int)Keys.Back) {
                 { e.Handled = true; }
                 // After the user moves to another row, m_resetsearch is true, so the next key
                 // starts a new search instead of extending the old one.
@@ -161,15 +161,15 @@ namespace sam3_api {
                 }
                 // Each edit restarts the debounce window used by the timer tick.
                 m_lastseach_time = System.DateTime.Now;
-            } else if (ctrl == (int)Keys.Enter) {
+            } else if (tecla == (int)Keys.Enter) {
                 { e.Handled = true; }
                 cmd_ok.PerformClick();
-            } else if (ctrl == (int)Keys.Escape) {
+            } else if (tecla == (int)Keys.Escape) {
                 // Stop the timer before closing so no tick starts a load on a closing form.
                 m_timer_search.Enabled = false;
                 { e.Handled = true; }
                 cmd_cancelar.PerformClick();
-            } else if (ctrl != (int)Keys.Enter) {
+            } else if (tecla != (int)Keys.Enter) {
                 e.Handled = true;
                 if (m_resetsearch == true) {
                     txt_buscar.Text = "";

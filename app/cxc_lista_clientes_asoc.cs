@@ -149,8 +149,8 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            short key2 = (short)(e.KeyChar);
-            if (key2 == (int)Keys.Back)
+            short tecla = (short)(e.KeyChar);
+            if (tecla == (int)Keys.Back)
             {
                 e.Handled = true;
 
@@ -174,18 +174,18 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
 
             }
-            else if (key2 == (int)Keys.Enter)
+            else if (tecla == (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.cmd_ok.PerformClick();
             }
-            else if (key2 == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 this.cmd_cancelar.PerformClick();
             }
-            else if (key2 != (int)Keys.Enter)
+            else if (tecla != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch)
@@ -289,8 +289,8 @@ namespace sam3_api
 
         private void txt_buscar_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            short key2 = (short)(e.KeyChar);
-            if (key2 == (int)Keys.Back)
+            short tecla = (short)(e.KeyChar);
+            if (tecla == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch)
@@ -311,18 +311,18 @@ namespace sam3_api
                 txt_buscar.SelectionStart = txt_buscar.Text.Length;
                 m_lastseach_time = DateTime.Now;
             }
-            else if (key2 == (int)Keys.Enter)
+            else if (tecla == (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.cmd_ok.PerformClick();
             }
-            else if (key2 == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 this.cmd_cancelar.PerformClick();
             }
-            else if (key2 != (int)Keys.Enter)
+            else if (tecla != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch)

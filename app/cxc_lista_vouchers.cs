@@ -181,8 +181,8 @@ namespace sam3_api
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
             //------------------------------------------------
-            int c = (int)e.KeyChar;
-            if (c == (int)Keys.Back)
+            int tecla = (int)e.KeyChar;
+            if (tecla == (int)Keys.Back)
             {
                 // The first key of a new search empties the grid so stale rows are not picked
                 // while the text is still being typed; the list is rebuilt only on Enter.
@@ -194,7 +194,7 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1) { txt_buscar.Text = ""; }
             }
             //------------------------------------------------
-            else if (c == (int)Keys.Enter) //enter
+            else if (tecla == (int)Keys.Enter) //enter
             {
                 // Enter first applies a pending search; only a second Enter, with nothing pending,
                 // accepts the highlighted row.
@@ -209,7 +209,7 @@ namespace sam3_api
                 }
             }
             //------------------------------------------------
-            else if (c == (int)Keys.Escape)// escape
+            else if (tecla == (int)Keys.Escape)// escape
             {
                 cmd_cancelar.PerformClick();
             }

@@ -420,8 +420,8 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            int ik = e.KeyChar;
-            if (ik == (int)Keys.Back)
+            int tecla = e.KeyChar;
+            if (tecla == (int)Keys.Back)
             {
                 if (pendiente == false)
                 {
@@ -437,15 +437,15 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (ik == (int)Keys.Enter && pendiente)
+            else if (tecla == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (ik == (int)Keys.Enter && !pendiente)
+            else if (tecla == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (ik == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -374,8 +374,8 @@ namespace sam3_api
             // The grid takes the typing. The first key of a new search clears the grid, letters
             // are uppercased into txt_buscar, Backspace trims one character, and Enter sends the
             // search. Enter with nothing pending does nothing.
-            int x = e.KeyChar;
-            if (x == (int)Keys.Back)
+            int tecla = e.KeyChar;
+            if (tecla == (int)Keys.Back)
             {
                 if (pendiente == false)
                     grid_lista.DataSource = new DataTable();
@@ -385,14 +385,14 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1)
                     txt_buscar.Text = "";
             }
-            else if (x == (int)Keys.Enter && pendiente == true)
+            else if (tecla == (int)Keys.Enter && pendiente == true)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (x == (int)Keys.Enter && pendiente == false)
+            else if (tecla == (int)Keys.Enter && pendiente == false)
             { }
-            else if (x == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -387,8 +387,8 @@ namespace sam3_api
 
         void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            var x = e.KeyChar;
-            if (x == (char)Keys.Back)
+            var tecla = e.KeyChar;
+            if (tecla == (char)Keys.Back)
             {
                 // BACKSPACE
                 if (pendiente == false)
@@ -412,17 +412,17 @@ namespace sam3_api
                     this.txt_buscar.Text = "";
                 }
             }
-            else if (x == (char)Keys.Enter && pendiente == true)
+            else if (tecla == (char)Keys.Enter && pendiente == true)
             {
                 // ENTER
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (x == (char)Keys.Enter && pendiente == false)
+            else if (tecla == (char)Keys.Enter && pendiente == false)
             {
                 // Nada
             }
-            else if (x == (char)Keys.Escape)
+            else if (tecla == (char)Keys.Escape)
             {
                 // ESCAPE
                 cmd_cancelar.PerformClick();

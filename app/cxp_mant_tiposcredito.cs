@@ -397,10 +397,10 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int lascaracter = e.KeyChar;
+            int tecla = e.KeyChar;
 
             // borrar busqueda actual
-            if (lascaracter == (int)Keys.Back)
+            if (tecla == (int)Keys.Back)
             {
                 // The grid is emptied only on the first keystroke of a new search, so the rows on
                 // screen never belong to an older term while the user keeps typing.
@@ -417,14 +417,14 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (lascaracter == (int)Keys.Enter && pendiente) // buscar
+            else if (tecla == (int)Keys.Enter && pendiente) // buscar
             {
                 GridLista_Cargar(false);
                 pendiente = false;
             }
-            else if (lascaracter == (int)Keys.Enter && !pendiente) // editar
+            else if (tecla == (int)Keys.Enter && !pendiente) // editar
             { }
-            else if (lascaracter == (int)Keys.Escape) // salir
+            else if (tecla == (int)Keys.Escape) // salir
             {
                 this.cmd_cancelar.PerformClick();
             }

@@ -397,10 +397,10 @@ namespace sam3_api
         //***** Eventos varios del form
         private void GridLista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			int keyascci = (int)e.KeyChar;
+			int tecla = (int)e.KeyChar;
 			// 8 is Backspace, 13 Enter and 27 Escape. Backspace also clears the grid on the first
 			// key and marks the search as pending.
-			if (keyascci == (int)Keys.Back)
+			if (tecla == (int)Keys.Back)
 			{
 				if (pendiente == false) { grid_lista.DataSource = new DataTable(); }
 				pendiente = true;
@@ -408,16 +408,16 @@ namespace sam3_api
 				if (txt_buscar.Text.Length > 1) { txt_buscar.Text = txt_buscar.Text.Substring(0, txt_buscar.Text.Length - 1); }
 				else if (txt_buscar.Text.Length == 1) { txt_buscar.Text = ""; }
 			}
-			else if (keyascci == (int)Keys.Enter && pendiente == true)
+			else if (tecla == (int)Keys.Enter && pendiente == true)
 			{
 				GridLista_Cargar(false);
 				pendiente = false;
 			}
-			else if (keyascci == (int)Keys.Enter && pendiente == false)
+			else if (tecla == (int)Keys.Enter && pendiente == false)
 			{
 				// Do Nothing
 			}
-			else if (keyascci == (int)Keys.Escape)
+			else if (tecla == (int)Keys.Escape)
 			{
 				cmd_cancelar.PerformClick();
 			}

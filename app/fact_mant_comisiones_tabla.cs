@@ -432,9 +432,9 @@ namespace sam3_api
 
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int keyascci = (int)e.KeyChar;
+            int tecla = (int)e.KeyChar;
             // Character 27 is Escape.
-            if (keyascci == (int)Keys.Escape)
+            if (tecla == (int)Keys.Escape)
             {
                 // Esc
                 cmd_cancelar.PerformClick();

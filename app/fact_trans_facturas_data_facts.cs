@@ -264,9 +264,9 @@ namespace sam3_api
         /// </summary>
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int number = e.KeyChar;
+            int tecla = e.KeyChar;
 
-            if (number == (int)Keys.Back) //BackSpace
+            if (tecla == (int)Keys.Back) //BackSpace
             {
                 e.Handled = true;
 
@@ -294,13 +294,13 @@ namespace sam3_api
 
                 return;
             }
-            else if (number == (int)Keys.Enter)
+            else if (tecla == (int)Keys.Enter)
             {
                 e.Handled = true;
                 this.cmd_ok.PerformClick();
                 return;
             }
-            else if (number == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 // The timer is stopped first so no reload starts while the dialog is closing.
                 m_timer_search.Enabled = false;
@@ -311,7 +311,7 @@ namespace sam3_api
                 return;
             }
 
-            if (number != (int)Keys.Enter)
+            if (tecla != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

@@ -1357,8 +1357,8 @@ namespace sam3_api
         private void txt_ret_auth_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Allows only the digits 0-9 and Backspace (8). Every other key is discarded.
-            int asc = e.KeyChar;
-            if ((asc < 48 || asc > 57) && asc != (int)Keys.Back)
+            int tecla = e.KeyChar;
+            if ((tecla < 48 || tecla > 57) && tecla != (int)Keys.Back)
             {
                 e.Handled = true;
             }

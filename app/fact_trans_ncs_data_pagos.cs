@@ -745,8 +745,8 @@ namespace sam3_api
 
         private void txt_ret_auth_KeyPress(object sender, KeyPressEventArgs e)
         {
-            var c = (int)e.KeyChar;
-            if ((c < 48 || c > 57) && c != (int)Keys.Back)
+            var tecla = (int)e.KeyChar;
+            if ((tecla < 48 || tecla > 57) && tecla != (int)Keys.Back)
             {
                 e.Handled = true;
             }

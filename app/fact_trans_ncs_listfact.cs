@@ -122,10 +122,10 @@ namespace sam3_api
         {
             // Keys typed on the grid build the search text in txt_buscar, which is disabled and
             // only displays it; e.Handled keeps the grid from acting on them.
-            int c = (int)e.KeyChar;
+            int tecla = (int)e.KeyChar;
 
             // Verificar tecla de control
-            if (c == (int)Keys.Back) {
+            if (tecla == (int)Keys.Back) {
                 // Borrar datos pendientes
                 if (!pendiente)
                     grid_lista.DataSource = new DataTable();
@@ -140,14 +140,14 @@ namespace sam3_api
                 else if (txt_buscar.Text.Length == 1)
                     txt_buscar.Text = "";
             }
-            else if (c == (int)Keys.Enter && pendiente) {
+            else if (tecla == (int)Keys.Enter && pendiente) {
                 // Cargar datos
                 Lista_Cargar();
                 pendiente = false;
-            } else if (c == (int)Keys.Enter && !pendiente) {
+            } else if (tecla == (int)Keys.Enter && !pendiente) {
                 // Verificar tecla enter
                 cmd_ok.PerformClick();
-            } else if (c == (int)Keys.Escape) {
+            } else if (tecla == (int)Keys.Escape) {
                 // Verificar tecla escape
                 cmd_cancelar.PerformClick();
             } else {

@@ -159,13 +159,13 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            int r;
-            r = e.KeyChar;
+            int tecla;
+            tecla = e.KeyChar;
 
 
             // Backspace (8). When a new search is due it clears the box; otherwise it removes the
             // last character, and on a one-character box it leaves it empty.
-            if (r == (int)System.Windows.Forms.Keys.Back)
+            if (tecla == (int)System.Windows.Forms.Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch)
@@ -194,7 +194,7 @@ namespace sam3_api
 
 
             // Enter (13) accepts the current row.
-            if (r == (int)System.Windows.Forms.Keys.Enter)
+            if (tecla == (int)System.Windows.Forms.Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
@@ -202,7 +202,7 @@ namespace sam3_api
             }
 
             // Escape (27) stops the timer first so no reload starts while the dialog cancels.
-            if (r == (int)System.Windows.Forms.Keys.Escape)
+            if (tecla == (int)System.Windows.Forms.Keys.Escape)
             {
                 m_timer_search.Enabled = false;
                 e.Handled = true;
@@ -211,7 +211,7 @@ namespace sam3_api
             }
 
 
-            if (r != (int)System.Windows.Forms.Keys.Enter)
+            if (tecla != (int)System.Windows.Forms.Keys.Enter)
             {
                 e.Handled = true;
 

@@ -125,11 +125,11 @@ namespace sam3_api
         {
 
 
-            int keyccode = e.KeyChar;
+            int tecla = e.KeyChar;
 
             // Backspace drops one trailing character. On an empty filter it still marks the filter
             // as pending, so the next Enter queries again.
-            if (keyccode == (int)Keys.Back)                       // [BackSpace]
+            if (tecla == (int)Keys.Back)                       // [BackSpace]
             {
                 if (pendiente == false)
                 {
@@ -148,15 +148,15 @@ namespace sam3_api
                     }
                 }
             }
-            else if (keyccode == (int)Keys.Enter && pendiente)
+            else if (tecla == (int)Keys.Enter && pendiente)
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if (keyccode == (int)Keys.Enter && !pendiente)
+            else if (tecla == (int)Keys.Enter && !pendiente)
             {
             }
-            else if (keyccode == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cerrar.PerformClick();
             }

@@ -398,9 +398,9 @@ namespace sam3_api
         /// </summary>
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int n = e.KeyChar;
+            int tecla = e.KeyChar;
             
-            if (n == (int)Keys.Back)
+            if (tecla == (int)Keys.Back)
             {
                 e.Handled = true;
                 // m_resetsearch means the next key starts a new search. On Backspace, it clears
@@ -427,7 +427,7 @@ namespace sam3_api
                 }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (n == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 // The timer is stopped before closing so it cannot reload the list during
                 // teardown.
@@ -435,7 +435,7 @@ namespace sam3_api
                 e.Handled = true;
                 cmd_close.PerformClick();
             }
-            else if (n == (int)Keys.Enter)
+            else if (tecla == (int)Keys.Enter)
             {
             }
             else

@@ -135,8 +135,8 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int kkey = e.KeyChar;
-            if (kkey == (int)Keys.Back)
+            int tecla = e.KeyChar;
+            if (tecla == (int)Keys.Back)
             {
                 e.Handled = true;
                 // After the user moves through the rows, the next key starts a new search instead
@@ -158,19 +158,19 @@ namespace sam3_api
                 }
                 m_lastseach_time = DateTime.Now;
             }
-            else if (kkey == (int)Keys.Enter)
+            else if (tecla == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
             }
-            else if (kkey == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 // Stops the timer first so no load starts while the dialog is closing.
                 m_timer_search.Enabled = false;
                 e.Handled = true;
                 cmd_cancelar.PerformClick();
             }
-            else if (kkey != (int)Keys.Enter)
+            else if (tecla != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

@@ -75,8 +75,8 @@ namespace sam3_api
         /// </summary>
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int kc = e.KeyChar;
-            if (kc == (int)Keys.Back) // backspace
+            int tecla = e.KeyChar;
+            if (tecla == (int)Keys.Back) // backspace
             {
                 // The first edit clears the grid so rows from the old filter cannot be confirmed.
                 if (pendiente == false)
@@ -94,20 +94,20 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (kc == (int)Keys.Enter && pendiente == true) // enter
+            else if (tecla == (int)Keys.Enter && pendiente == true) // enter
             {
                 Lista_Cargar();
                 pendiente = false;
             }
-            else if (kc == (int)Keys.Enter && pendiente == false) // enter
+            else if (tecla == (int)Keys.Enter && pendiente == false) // enter
             {
                 cmd_ok.PerformClick();
             }
-            else if (kc == (int)Keys.Escape) // esc
+            else if (tecla == (int)Keys.Escape) // esc
             {
                 cmd_cancelar.PerformClick();
             }
-            else if (kc >= 48 && kc <= 122)
+            else if (tecla >= 48 && tecla <= 122)
             {
                 if (pendiente == false)
                 {

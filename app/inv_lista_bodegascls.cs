@@ -127,9 +127,9 @@ namespace sam3_api
         {
             // The grid keeps focus and every key is handled here, because txt_buscar is disabled
             // and only displays the search text.
-            int _keyascci = e.KeyChar;
+            int tecla = e.KeyChar;
             //Backspace
-            if (_keyascci == (int)Keys.Back)
+            if (tecla == (int)Keys.Back)
             {
                 //Lo marca como controlda
                 e.Handled = true;
@@ -159,7 +159,7 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
             }
             //13 enter
-            else if (_keyascci == (int)Keys.Enter)
+            else if (tecla == (int)Keys.Enter)
             {
                 e.Handled = true;
                 // Enter and Escape act only when no cell editor is open.
@@ -169,7 +169,7 @@ namespace sam3_api
                 }
             }
             //Escape
-            else if (_keyascci == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 e.Handled = true;
                 if (grid_lista.Editor == null)
@@ -180,7 +180,7 @@ namespace sam3_api
                     cmd_cancelar.PerformClick();
                 }
             }
-            else if (_keyascci != (int)Keys.Enter)
+            else if (tecla != (int)Keys.Enter)
             {//Cualquier otra tecla
                 //Lo marca como controlda
                 e.Handled = true;

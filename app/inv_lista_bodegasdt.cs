@@ -167,8 +167,8 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int etecla = (int)e.KeyChar;
-            if (etecla == (int)Keys.Back)
+            int tecla = (int)e.KeyChar;
+            if (tecla == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)
@@ -190,13 +190,13 @@ namespace sam3_api
                 m_lastseach_time = DateTime.Now;
                 return;
             }
-            if (etecla == (int)Keys.Enter)
+            if (tecla == (int)Keys.Enter)
             {
                 e.Handled = true;
                 cmd_ok.PerformClick();
                 return;
             }
-            if (etecla == (int)Keys.Escape)
+            if (tecla == (int)Keys.Escape)
             {
                 // Stops the timer first so no reload fires while the dialog is closing.
                 m_timer_search.Enabled = false;
@@ -204,7 +204,7 @@ namespace sam3_api
                 cmd_cancelar.PerformClick();
                 return;
             }
-            if (etecla != (int)Keys.Enter)
+            if (tecla != (int)Keys.Enter)
             {
                 e.Handled = true;
                 if (m_resetsearch == true)

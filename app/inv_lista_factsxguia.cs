@@ -46,12 +46,12 @@ namespace sam3_api
 
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int kc = (int)(e.KeyChar);
+            int tecla = (int)(e.KeyChar);
 
             // The search box is disabled, so the grid captures all typing. Backspace trims the
             // filter, Enter reloads or accepts, and Esc cancels. Every key is marked handled, so
             // the grid never acts on it itself.
-            if (kc == (int)Keys.Back)
+            if (tecla == (int)Keys.Back)
             {
                 // The first edit after a load empties the grid. This keeps rows that no longer
                 // match the filter text from being picked.
@@ -69,16 +69,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if ((kc == (int)Keys.Enter) && (pendiente == true))
+            else if ((tecla == (int)Keys.Enter) && (pendiente == true))
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if ((kc == (int)Keys.Enter) && (pendiente == false))
+            else if ((tecla == (int)Keys.Enter) && (pendiente == false))
             {
                 cmd_ok.PerformClick();
             }
-            else if (kc == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

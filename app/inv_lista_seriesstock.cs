@@ -64,11 +64,11 @@ public class inv_lista_seriesstock : Form {
     //=== Cuando presiona una tecla
     private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
     {
-        int tbx_card = e.KeyChar;
+        int tecla = e.KeyChar;
 
         // Backspace (8) trims one character from the filter and empties the grid once, so the
         // stale list is not shown while the new filter is typed; the grid reloads only on Enter.
-        if (tbx_card == (int)Keys.Back)
+        if (tecla == (int)Keys.Back)
         {
             if (!pendiente)
             {
@@ -84,16 +84,16 @@ public class inv_lista_seriesstock : Form {
                 txt_buscar.Text = "";
             }
         }
-        else if (tbx_card == (int)Keys.Enter && pendiente)
+        else if (tecla == (int)Keys.Enter && pendiente)
         {
             GridLista_Cargar();
             pendiente = false;
         }
-        else if (tbx_card == (int)Keys.Enter && !pendiente)
+        else if (tecla == (int)Keys.Enter && !pendiente)
         {
             cmd_aceptar.PerformClick();
         }
-        else if (tbx_card == (int)Keys.Escape && grid_lista.Editor is null)
+        else if (tecla == (int)Keys.Escape && grid_lista.Editor is null)
         {
             cmd_cancelar.PerformClick();
         }

@@ -86,8 +86,8 @@ namespace sam3_api
         /// </summary>
         private void GridLista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int n = (int)(char)e.KeyChar;
-            if (n == (int)Keys.Back)//backspace
+            int tecla = (int)(char)e.KeyChar;
+            if (tecla == (int)Keys.Back)//backspace
             {
                 if(!pendiente)
                 {
@@ -103,16 +103,16 @@ namespace sam3_api
                     txt_buscar.Text = "";
                 }
             }
-            else if (n == (int)Keys.Enter && pendiente == true)//enter
+            else if (tecla == (int)Keys.Enter && pendiente == true)//enter
             {
                 GridLista_Cargar();
                 pendiente = false;
             }
-            else if(n==(int)Keys.Enter && pendiente==false)
+            else if(tecla==(int)Keys.Enter && pendiente==false)
             {
                 cmd_ok.PerformClick();
             }
-            else if (n == (int)Keys.Escape)
+            else if (tecla == (int)Keys.Escape)
             {
                 cmd_cancelar.PerformClick();
             }

@@ -268,11 +268,11 @@ namespace sam3_api
         /// </summary>
         private void grid_lista_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int rAscii = e.KeyChar;
+            int tecla = e.KeyChar;
 
             // Backspace on a fresh search clears the text. Otherwise it removes the last
             // character, and an empty text stays empty.
-            if (rAscii == (int)Keys.Back)
+            if (tecla == (int)Keys.Back)
             {
                 e.Handled = true;
                 if (m_resetsearch)
@@ -297,13 +297,13 @@ namespace sam3_api
                 return;
             }
             // Enter is swallowed so the grid does not move across a column.
-            if (rAscii == (int)Keys.Enter)
+            if (tecla == (int)Keys.Enter)
             {
                 e.Handled = true;
                 return;
             }
             // Space is left to the grid and is not added to the search.
-            if (rAscii == (int)Keys.Enter || rAscii == (int)Keys.Space)
+            if (tecla == (int)Keys.Enter || tecla == (int)Keys.Space)
             {
                 return;
             }

@@ -320,8 +320,8 @@ namespace sam3_api
         {
             // txt_buscar is disabled, so the search text is typed through the grid. Characters
             // build the text, and Enter runs the search.
-            int ka = e.KeyChar;
-            if (ka == (int)Keys.Back) //BORRAR
+            int tecla = e.KeyChar;
+            if (tecla == (int)Keys.Back) //BORRAR
             {
                 if (!this.pendiente)
                     this.grid_lista.DataSource = new DataTable();
@@ -332,16 +332,16 @@ namespace sam3_api
                 else if (this.txt_buscar.Text.Length == 1)
                     this.txt_buscar.Text = "";
             }
-            else if (ka == (int)Keys.Enter && this.pendiente) //ENTER
+            else if (tecla == (int)Keys.Enter && this.pendiente) //ENTER
             {
                 // Enter reloads only if the text changed since the last load.
                 this.GridLista_Cargar(false);
                 this.pendiente = false;
             }
-            else if (ka == (int)Keys.Enter && !this.pendiente) //ENTER
+            else if (tecla == (int)Keys.Enter && !this.pendiente) //ENTER
             {
             }
-            else if (ka == (int)Keys.Escape) //ESCAPE
+            else if (tecla == (int)Keys.Escape) //ESCAPE
                 this.cmd_cancelar.PerformClick();
             else
             {
