@@ -159,8 +159,8 @@ namespace sam3_api
 			loadcircle.Start();
 			try
 			{
-				DateTime x = Mycls.todate(txt_fecha1.Value);
-				DateTime y = Mycls.todate(txt_fecha2.Value);
+				DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
+				DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
 				// Column 1 holds the hidden code that AddItem set after the ";". SelectedIndex is
 				// always set to 0 in CargarListas, so a row is selected unless the user clears it.
 				string tdoc = combo_documento.Columns[1].CellValue(combo_documento.SelectedIndex).ToString();
@@ -168,10 +168,10 @@ namespace sam3_api
 				int sucursal = Mycls.toint(txt_sucursal.Value);
 				int grupo = Mycls.toint(txt_grupo.Value);
 				long cliente = Mycls.tolng(txt_cliente.Value);
-				string text = "tdoc=" + tdoc + "&client=" + cliente + "&suc=" + sucursal + "&grupo=" + grupo;
-				text = text + "&fecha1=" + x.ToString("yyyy-MM-dd") + "&fecha2=" + y.ToString("yyyy-MM-dd") + "&estado=" + estado;
-				clscom.Report_Init("srv_fact", "fact_rep_xclient_facturacion", text, "fact_fact_head", "", "", "");
-				clscom.Report_Addparam("periodo", x.ToString("dd/MM/yyyy") + " AL " + y.ToString("dd/MM/yyyy"));
+				string param = "tdoc=" + tdoc + "&client=" + cliente + "&suc=" + sucursal + "&grupo=" + grupo;
+				param = param + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&estado=" + estado;
+				clscom.Report_Init("srv_fact", "fact_rep_xclient_facturacion", param, "fact_fact_head", "", "", "");
+				clscom.Report_Addparam("periodo", fecha1.ToString("dd/MM/yyyy") + " AL " + fecha2.ToString("dd/MM/yyyy"));
 				// Branch, group and client show up as report headings only when they narrow the
 				// result. A value of 0 means all.
 				if (sucursal > 0)
