@@ -218,41 +218,41 @@ namespace sam3_api
             mod_apiresp x = await clscom.Api_Get("srv_food", "fact_trans_actas_data_init");
             if (x.valido)
             {
-                JObject jObject = JsonConvert.DeserializeObject<JObject>(x.content);
-                m_ivas = JsonConvert.DeserializeObject<List<mod_fact_iva>>(jObject["fact_iva"].ToString(), clscom.ApiSettingNullable());
-                CargarBodegas((JArray)jObject["inv_bodegas"]);
-                CargarSucursales((JArray)jObject["mant_sucursales"]);
+                JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+                m_ivas = JsonConvert.DeserializeObject<List<mod_fact_iva>>(data["fact_iva"].ToString(), clscom.ApiSettingNullable());
+                CargarBodegas((JArray)data["inv_bodegas"]);
+                CargarSucursales((JArray)data["mant_sucursales"]);
                 // The branch is matched by number in the hidden column 1 of the combo.
-                combo_sucursal.SelectedIndex = combo_sucursal.FindStringExact(Mycls.toint(jObject["config"].First["SUCURSAL_DEFAULT"]).ToString(), 0, 1);
-                int num = Mycls.toint(jObject["config"].First["BODEGA_DEFAULT"]);
+                combo_sucursal.SelectedIndex = combo_sucursal.FindStringExact(Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]).ToString(), 0, 1);
+                int bodega = Mycls.toint(data["config"].First["BODEGA_DEFAULT"]);
                 // A default warehouse of 0 means the warehouse is taken from the selected branch.
-                if (num > 0)
+                if (bodega > 0)
                 {
-                    combo_bodega.SelectedIndex = combo_bodega.FindStringExact(num.ToString("0"), 0, 1);
+                    combo_bodega.SelectedIndex = combo_bodega.FindStringExact(bodega.ToString("0"), 0, 1);
                 }
                 else
                 {
-                    int value = Mycls.toint(combo_sucursal.Columns[2].CellValue(combo_sucursal.SelectedIndex));
-                    combo_bodega.SelectedIndex = combo_bodega.FindStringExact(value.ToString("0"), 0, 1);
+                    int bodegaSucursal = Mycls.toint(combo_sucursal.Columns[2].CellValue(combo_sucursal.SelectedIndex));
+                    combo_bodega.SelectedIndex = combo_bodega.FindStringExact(bodegaSucursal.ToString("0"), 0, 1);
                 }
-                m_config_decprecio = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_TRN"]);
-                m_config_deccalculo = Mycls.toint(jObject["config"].First["DECIMAL_CALCULO"]);
-                m_config_desglocevta = Mycls.toint(jObject["config"].First["DESGLOCE_IVA"]);
-                combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
-                combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
-                combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
-                txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                m_config_decprecio = Mycls.toint(data["config"].First["DECIMAL_PRECIO_TRN"]);
+                m_config_deccalculo = Mycls.toint(data["config"].First["DECIMAL_CALCULO"]);
+                m_config_desglocevta = Mycls.toint(data["config"].First["DESGLOCE_IVA"]);
+                combo_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODSUCURSAL"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                combo_bodega.Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                combo_iva_paga.Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODIVA"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                txt_fecha.Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
                 txt_hora.Enabled = txt_fecha.Enabled;
-                m_permiso_clientes = jObject["config"].First["PERMISO_CLIENTES"].ToString();
-                m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
-                m_permiso_precio = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
-                m_permiso_descuento = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
-                txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-                txt_fecha.Tag = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-                txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
-                mod_fact_iva mod_fact_iva = BuscarIVA(1);
-                m_iva_primario_cod = mod_fact_iva.iva_codigo;
-                m_iva_primario_prc = mod_fact_iva.iva_valor;
+                m_permiso_clientes = data["config"].First["PERMISO_CLIENTES"].ToString();
+                m_permiso_tipoprecio = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODTPRECIO"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                m_permiso_precio = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODPRECIO"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                m_permiso_descuento = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODDESC"].ToString(), e_permiso.e_perm_crear, mostrarmsg: false);
+                txt_fecha.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+                txt_fecha.Tag = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+                txt_hora.Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
+                mod_fact_iva iva = BuscarIVA(1);
+                m_iva_primario_cod = iva.iva_codigo;
+                m_iva_primario_prc = iva.iva_valor;
                 // The three-part format shows negatives with a sign and shows zero as blank.
                 grid_detalle.Cols["precio"].Format = "#,##0." + new string('0', m_config_decprecio) + ";-#,##0." + new string('0', m_config_decprecio) + "; ";
                 // Saving and the grid are enabled only when initial data arrived; otherwise they
@@ -888,56 +888,56 @@ namespace sam3_api
                         mod_apiresp pxd = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"]?.ToString() + "&suc=" + sucursal + "&bod=" + bodega);
                         if (pxd.valido)
                         {
-                            mod_fact_search_productstock mod_fact_search_productstock = JsonConvert.DeserializeObject<mod_fact_search_productstock>(pxd.content);
-                            if (mod_fact_search_productstock.art_codigo != "")
+                            mod_fact_search_productstock producto = JsonConvert.DeserializeObject<mod_fact_search_productstock>(pxd.content);
+                            if (producto.art_codigo != "")
                             {
-                            grid_detalle[row, "descripcion"] = mod_fact_search_productstock.art_descripcion;
+                            grid_detalle[row, "descripcion"] = producto.art_descripcion;
                             // Every lookup restarts at price level 1, so the branches below for
                             // levels 2 to 4 never run here. Only Detalle_ObtenerPrecioProducto
                             // honours a chosen level.
                             grid_detalle[row, "tipoprecio"] = "1";
                             grid_detalle[row, "cantidad"] = 0;
                             grid_detalle[row, "prcdesc"] = 0;
-                            grid_detalle[row, "manejastock"] = mod_fact_search_productstock.art_manstock;
-                            grid_detalle[row, "pagaiva"] = mod_fact_search_productstock.art_cobra_iva;
-                            mod_fact_iva mod_fact_iva = BuscarIVA(mod_fact_search_productstock.art_cobra_iva);
-                            grid_detalle[row, "ivacod"] = mod_fact_iva.iva_codigo;
-                            grid_detalle[row, "ivaprc"] = mod_fact_iva.iva_valor;
-                            grid_detalle[row, "series"] = mod_fact_search_productstock.art_series;
-                            grid_detalle[row, "tiposeries"] = mod_fact_search_productstock.art_tiposerie;
+                            grid_detalle[row, "manejastock"] = producto.art_manstock;
+                            grid_detalle[row, "pagaiva"] = producto.art_cobra_iva;
+                            mod_fact_iva iva = BuscarIVA(producto.art_cobra_iva);
+                            grid_detalle[row, "ivacod"] = iva.iva_codigo;
+                            grid_detalle[row, "ivaprc"] = iva.iva_valor;
+                            grid_detalle[row, "series"] = producto.art_series;
+                            grid_detalle[row, "tiposeries"] = producto.art_tiposerie;
                             if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 0 || Mycls.toint(grid_detalle[row, "tipoprecio"]) == 1)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio1, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio1, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio1, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio1, m_config_decprecio);
                             }
                             else if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 2)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio2, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio2, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio2, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio2, m_config_decprecio);
                             }
                             else if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 3)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio3, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio3, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio3, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio3, m_config_decprecio);
                             }
                             else if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 4)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio4, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio4, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio4, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio4, m_config_decprecio);
                             }
                             // The header VAT flag and DESGLOCE_IVA together decide whether the
                             // stored price is split or grossed up. This mirrors the rule in
                             // Detalle_SumatoriaLinea.
                             if (pagaivahead == "S")
                             {
-                                if (m_config_desglocevta == 1 && mod_fact_iva.iva_valor > 0m)
+                                if (m_config_desglocevta == 1 && iva.iva_valor > 0m)
                                 {
-                                    grid_detalle[row, "precio"] = Detalle_EjecutaDesgloce(grid_detalle[row, "precio"], mod_fact_iva.iva_valor);
+                                    grid_detalle[row, "precio"] = Detalle_EjecutaDesgloce(grid_detalle[row, "precio"], iva.iva_valor);
                                 }
                             }
-                            else if (m_config_desglocevta == 0 && mod_fact_iva.iva_valor > 0m)
+                            else if (m_config_desglocevta == 0 && iva.iva_valor > 0m)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + Mycls.todec(grid_detalle[row, "precio"]) * (mod_fact_iva.iva_valor / 100m), m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + Mycls.todec(grid_detalle[row, "precio"]) * (iva.iva_valor / 100m), m_config_decprecio);
                             }
                             grid_detalle[row, "parcial"] = 0;
                             grid_detalle[row, "descuento"] = 0;
@@ -1016,46 +1016,46 @@ namespace sam3_api
                     int sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
                     // The warehouse is sent as 0, unlike EncontrarArticulo, so only the price
                     // matters here.
-                    mod_apiresp mod_apiresp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"]?.ToString() + "&suc=" + sucursal + "&bod=0");
-                    if (mod_apiresp.valido)
+                    mod_apiresp resp = await clscom.Api_Get("srv_fact", "fact_search_prodprecstock", "art=" + grid_detalle[row, "articulo"]?.ToString() + "&suc=" + sucursal + "&bod=0");
+                    if (resp.valido)
                     {
-                        mod_fact_search_productstock mod_fact_search_productstock = JsonConvert.DeserializeObject<mod_fact_search_productstock>(mod_apiresp.content);
-                        if (mod_fact_search_productstock.art_codigo != "")
+                        mod_fact_search_productstock producto = JsonConvert.DeserializeObject<mod_fact_search_productstock>(resp.content);
+                        if (producto.art_codigo != "")
                         {
-                            grid_detalle[row, "pagaiva"] = mod_fact_search_productstock.art_cobra_iva;
-                            mod_fact_iva mod_fact_iva = BuscarIVA(mod_fact_search_productstock.art_cobra_iva);
-                            grid_detalle[row, "ivacod"] = mod_fact_iva.iva_codigo;
-                            grid_detalle[row, "ivaprc"] = mod_fact_iva.iva_valor;
+                            grid_detalle[row, "pagaiva"] = producto.art_cobra_iva;
+                            mod_fact_iva iva = BuscarIVA(producto.art_cobra_iva);
+                            grid_detalle[row, "ivacod"] = iva.iva_codigo;
+                            grid_detalle[row, "ivaprc"] = iva.iva_valor;
                             if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 0 || Mycls.toint(grid_detalle[row, "tipoprecio"]) == 1)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio1, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio1, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio1, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio1, m_config_decprecio);
                             }
                             else if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 2)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio2, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio2, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio2, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio2, m_config_decprecio);
                             }
                             else if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 3)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio3, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio3, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio3, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio3, m_config_decprecio);
                             }
                             else if (Mycls.toint(grid_detalle[row, "tipoprecio"]) == 4)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(mod_fact_search_productstock.art_precio4, m_config_decprecio);
-                                grid_detalle[row, "preciobase"] = Mycls.round(mod_fact_search_productstock.art_precio4, m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(producto.art_precio4, m_config_decprecio);
+                                grid_detalle[row, "preciobase"] = Mycls.round(producto.art_precio4, m_config_decprecio);
                             }
                             if (pagaivahead == "S")
                             {
-                                if (m_config_desglocevta == 1 && mod_fact_iva.iva_valor > 0m)
+                                if (m_config_desglocevta == 1 && iva.iva_valor > 0m)
                                 {
-                                    grid_detalle[row, "precio"] = Detalle_EjecutaDesgloce(grid_detalle[row, "precio"], mod_fact_iva.iva_valor);
+                                    grid_detalle[row, "precio"] = Detalle_EjecutaDesgloce(grid_detalle[row, "precio"], iva.iva_valor);
                                 }
                             }
-                            else if (m_config_desglocevta == 0 && mod_fact_iva.iva_valor > 0m)
+                            else if (m_config_desglocevta == 0 && iva.iva_valor > 0m)
                             {
-                                grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + Mycls.todec(grid_detalle[row, "precio"]) * (mod_fact_iva.iva_valor / 100m), m_config_decprecio);
+                                grid_detalle[row, "precio"] = Mycls.round(Mycls.todec(grid_detalle[row, "precio"]) + Mycls.todec(grid_detalle[row, "precio"]) * (iva.iva_valor / 100m), m_config_decprecio);
                             }
                             grid_detalle[row, "parcial"] = Mycls.round(Mycls.todec(grid_detalle[row, "cantidad"]) * Mycls.todec(grid_detalle[row, "precio"]), m_config_deccalculo);
                             grid_detalle[row, "descuento"] = Mycls.round(Mycls.todec(grid_detalle[row, "parcial"]) * (Mycls.todec(grid_detalle[row, "prcdesc"]) / 100m), m_config_deccalculo);
@@ -1220,17 +1220,17 @@ namespace sam3_api
         {
             if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && !txt_cliente.ReadOnly)
             {
-                cxc_lista_clientes cxc_lista_clientes = new cxc_lista_clientes();
-                cxc_lista_clientes.m_param_permiso = m_permiso_clientes;
-                cxc_lista_clientes.ShowDialog();
-                if (cxc_lista_clientes.DialogResult == DialogResult.OK)
+                cxc_lista_clientes lista = new cxc_lista_clientes();
+                lista.m_param_permiso = m_permiso_clientes;
+                lista.ShowDialog();
+                if (lista.DialogResult == DialogResult.OK)
                 {
-                    txt_cliente.Value = cxc_lista_clientes.m_return_cliente;
+                    txt_cliente.Value = lista.m_return_cliente;
                     EncontrarCliente();
                     last_cliente = Mycls.tolng(txt_cliente.Value);
                     SendKeys.Send("{TAB}");
                 }
-                cxc_lista_clientes.Dispose();
+                lista.Dispose();
                 e.SuppressKeyPress = true;
                 e.Handled = true;
             }
@@ -1251,19 +1251,19 @@ namespace sam3_api
             mod_apiresp pxd = await clscom.Api_Get("srv_cxc", "cxc_search_clientes", urlparam);
             if (pxd.valido)
             {
-                mod_cxc_clientes mod_cxc_clientes = JsonConvert.DeserializeObject<mod_cxc_clientes>(pxd.content);
-                if (mod_cxc_clientes.cliente_inactivo == 0)
+                mod_cxc_clientes cliente = JsonConvert.DeserializeObject<mod_cxc_clientes>(pxd.content);
+                if (cliente.cliente_inactivo == 0)
                 {
-                    txt_cliente_nombre.Text = mod_cxc_clientes.cliente_nombre;
-                    txt_cliente_tdoc.Text = mod_cxc_clientes.cliente_tdoc;
-                    txt_cliente_doc.Text = mod_cxc_clientes.cliente_doc;
+                    txt_cliente_nombre.Text = cliente.cliente_nombre;
+                    txt_cliente_tdoc.Text = cliente.cliente_tdoc;
+                    txt_cliente_doc.Text = cliente.cliente_doc;
                     last_cliente = Mycls.tolng(txt_cliente.Value);
                     // A client with an assigned salesperson replaces the current one. Otherwise
                     // the office salesperson 1 is restored.
-                    if (mod_cxc_clientes.cliente_vendedor > 0)
+                    if (cliente.cliente_vendedor > 0)
                     {
-                        txt_vendedor.Value = mod_cxc_clientes.cliente_vendedor;
-                        txt_vendedor_nombre.Text = mod_cxc_clientes.empl_nombre_comp;
+                        txt_vendedor.Value = cliente.cliente_vendedor;
+                        txt_vendedor_nombre.Text = cliente.empl_nombre_comp;
                         last_vendedor = Mycls.tolng(txt_vendedor.Value);
                     }
                     else
@@ -1293,12 +1293,12 @@ namespace sam3_api
         {
             if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && !txt_vendedor.ReadOnly)
             {
-                mod_rol_empleados_mini mod_rol_empleados_mini = clscom.Lista_Empleados(true, false);
-                if (mod_rol_empleados_mini.encontrado == 1)
+                mod_rol_empleados_mini empleado = clscom.Lista_Empleados(true, false);
+                if (empleado.encontrado == 1)
                 {
-                    txt_vendedor.Value = mod_rol_empleados_mini.empl_numero;
-                    last_vendedor = mod_rol_empleados_mini.empl_numero;
-                    txt_vendedor_nombre.Text = mod_rol_empleados_mini.empl_nombre_comp;
+                    txt_vendedor.Value = empleado.empl_numero;
+                    last_vendedor = empleado.empl_numero;
+                    txt_vendedor_nombre.Text = empleado.empl_nombre_comp;
                     SendKeys.Send("{TAB}");
                 }
                 e.Handled = true;
@@ -1332,8 +1332,8 @@ namespace sam3_api
             mod_apiresp pxd = await clscom.Api_Get("srv_fact", "fact_search_empleados", "id=" + txt_vendedor.Value?.ToString() + "&esvend=1", showerror: false);
             if (pxd.valido)
             {
-                JObject jObject = JsonConvert.DeserializeObject<JObject>(pxd.content);
-                txt_vendedor_nombre.Text = jObject["empl_nombre_comp"].ToString();
+                JObject data = JsonConvert.DeserializeObject<JObject>(pxd.content);
+                txt_vendedor_nombre.Text = data["empl_nombre_comp"].ToString();
             }
             else
             {
@@ -1362,20 +1362,20 @@ namespace sam3_api
             }
             if (txt_cliente_tdoc.Text != "F")
             {
-                bool flag = false;
+                bool valido = false;
                 if (txt_cliente_tdoc.Text == "P")
                 {
-                    flag = clscom.Valida_Pasaporte(txt_cliente_doc.Text);
+                    valido = clscom.Valida_Pasaporte(txt_cliente_doc.Text);
                 }
                 if (txt_cliente_tdoc.Text == "C")
                 {
-                    flag = clscom.Valida_Cedula(txt_cliente_doc.Text);
+                    valido = clscom.Valida_Cedula(txt_cliente_doc.Text);
                 }
                 if (txt_cliente_tdoc.Text == "R")
                 {
-                    flag = clscom.Valida_RUC_Final(txt_cliente_doc.Text);
+                    valido = clscom.Valida_RUC_Final(txt_cliente_doc.Text);
                 }
-                if (!flag)
+                if (!valido)
                 {
                     clscom.msgerror("Error en el documento del cliente...");
                     txt_cliente.Focus();
@@ -1403,12 +1403,12 @@ namespace sam3_api
             bool grabadocorrectamente = false;
             try
             {
-                grp_fact_actas grp_fact_actas = new grp_fact_actas();
-                grp_fact_actas.fact_acta_head = new mod_fact_acta_head();
-                grp_fact_actas.fact_acta_det = new List<mod_fact_acta_det>();
+                grp_fact_actas acta = new grp_fact_actas();
+                acta.fact_acta_head = new mod_fact_acta_head();
+                acta.fact_acta_det = new List<mod_fact_acta_det>();
                 int sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
                 int bodega = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
-                decimal num = 0m;
+                decimal totalcant = 0m;
                 loadcircle.Start();
                 cmd_grabar.Enabled = false;
                 // The total quantity counts only stock-managed articles; "-" lines and items
@@ -1417,117 +1417,117 @@ namespace sam3_api
                 {
                     if (grid_detalle[i, "articulo"].ToString() != "" && grid_detalle[i, "articulo"].ToString() != "-" && Mycls.toint(grid_detalle[i, "manejastock"]) == 1)
                     {
-                        num += Mycls.todec(grid_detalle[i, "cantidad"]);
+                        totalcant += Mycls.todec(grid_detalle[i, "cantidad"]);
                     }
                 }
-                grp_fact_actas.fact_acta_head.acth_sucursal = sucursal;
-                grp_fact_actas.fact_acta_head.acth_tipo = txt_tipo.Text;
-                grp_fact_actas.fact_acta_head.acth_numero = 0L;
-                grp_fact_actas.fact_acta_head.acth_proforma_tipo = "";
-                grp_fact_actas.fact_acta_head.acth_proforma_num = 0L;
-                grp_fact_actas.fact_acta_head.acth_bodega = bodega;
-                grp_fact_actas.fact_acta_head.acth_no_ingreso = 0L;
-                grp_fact_actas.fact_acta_head.acth_no_egreso = 0L;
-                grp_fact_actas.fact_acta_head.acth_fecha = Mycls.todate(txt_fecha.Value);
-                grp_fact_actas.fact_acta_head.acth_hora = Mycls.totime_dat(txt_hora.Value);
-                grp_fact_actas.fact_acta_head.acth_digitado = DateTime.Now;
-                grp_fact_actas.fact_acta_head.acth_usuario = sam3_core.m_usersession.usuario;
-                grp_fact_actas.fact_acta_head.acth_vendedor = Mycls.tolng(txt_vendedor.Value);
-                grp_fact_actas.fact_acta_head.acth_cliente = Mycls.tolng(txt_cliente.Value);
-                grp_fact_actas.fact_acta_head.acth_clientnombre = txt_cliente_nombre.Text;
-                grp_fact_actas.fact_acta_head.acth_contacto = txt_contacto.Text;
-                grp_fact_actas.fact_acta_head.acth_transporte = 0L;
-                grp_fact_actas.fact_acta_head.acth_total_cant = num;
-                grp_fact_actas.fact_acta_head.acth_sub_0 = m_txt_subtotal_0;
-                grp_fact_actas.fact_acta_head.acth_sub_10 = m_txt_subtotal_iva;
-                grp_fact_actas.fact_acta_head.acth_subtotal = Mycls.todec(txt_subtotal.Value);
-                grp_fact_actas.fact_acta_head.acth_descuento = Mycls.todec(txt_descuento.Value);
-                grp_fact_actas.fact_acta_head.acth_iva_paga = combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
-                grp_fact_actas.fact_acta_head.acth_iva_cod = m_iva_primario_cod;
-                grp_fact_actas.fact_acta_head.acth_iva_prc = m_iva_primario_prc;
-                grp_fact_actas.fact_acta_head.acth_iva = Mycls.todec(txt_iva.Value);
-                grp_fact_actas.fact_acta_head.acth_totalfact = Mycls.todec(txt_total_factura.Value);
-                grp_fact_actas.fact_acta_head.acth_transfer = 0L;
+                acta.fact_acta_head.acth_sucursal = sucursal;
+                acta.fact_acta_head.acth_tipo = txt_tipo.Text;
+                acta.fact_acta_head.acth_numero = 0L;
+                acta.fact_acta_head.acth_proforma_tipo = "";
+                acta.fact_acta_head.acth_proforma_num = 0L;
+                acta.fact_acta_head.acth_bodega = bodega;
+                acta.fact_acta_head.acth_no_ingreso = 0L;
+                acta.fact_acta_head.acth_no_egreso = 0L;
+                acta.fact_acta_head.acth_fecha = Mycls.todate(txt_fecha.Value);
+                acta.fact_acta_head.acth_hora = Mycls.totime_dat(txt_hora.Value);
+                acta.fact_acta_head.acth_digitado = DateTime.Now;
+                acta.fact_acta_head.acth_usuario = sam3_core.m_usersession.usuario;
+                acta.fact_acta_head.acth_vendedor = Mycls.tolng(txt_vendedor.Value);
+                acta.fact_acta_head.acth_cliente = Mycls.tolng(txt_cliente.Value);
+                acta.fact_acta_head.acth_clientnombre = txt_cliente_nombre.Text;
+                acta.fact_acta_head.acth_contacto = txt_contacto.Text;
+                acta.fact_acta_head.acth_transporte = 0L;
+                acta.fact_acta_head.acth_total_cant = totalcant;
+                acta.fact_acta_head.acth_sub_0 = m_txt_subtotal_0;
+                acta.fact_acta_head.acth_sub_10 = m_txt_subtotal_iva;
+                acta.fact_acta_head.acth_subtotal = Mycls.todec(txt_subtotal.Value);
+                acta.fact_acta_head.acth_descuento = Mycls.todec(txt_descuento.Value);
+                acta.fact_acta_head.acth_iva_paga = combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString();
+                acta.fact_acta_head.acth_iva_cod = m_iva_primario_cod;
+                acta.fact_acta_head.acth_iva_prc = m_iva_primario_prc;
+                acta.fact_acta_head.acth_iva = Mycls.todec(txt_iva.Value);
+                acta.fact_acta_head.acth_totalfact = Mycls.todec(txt_total_factura.Value);
+                acta.fact_acta_head.acth_transfer = 0L;
                 // Blank rows are skipped, but actd_linea keeps the grid row index, so line numbers
                 // can have gaps.
                 for (int j = 1; j <= grid_detalle.Rows.Count - 1; j++)
                 {
                     if (Convert.ToString(grid_detalle[j, "articulo"]).Trim() != "")
                     {
-                        mod_fact_acta_det mod_fact_acta_det = new mod_fact_acta_det();
-                        mod_fact_acta_det.actd_tipo = txt_tipo.Text;
-                        mod_fact_acta_det.actd_sucursal = sucursal;
-                        mod_fact_acta_det.actd_numero = 0L;
-                        mod_fact_acta_det.actd_linea = j;
-                        mod_fact_acta_det.actd_proforma = 0L;
-                        mod_fact_acta_det.actd_bodega = bodega;
-                        mod_fact_acta_det.actd_grupo = 0;
-                        mod_fact_acta_det.actd_articulo = grid_detalle[j, "articulo"].ToString().Trim();
-                        mod_fact_acta_det.actd_cobra_iva = ((Mycls.toint(grid_detalle[j, "pagaiva"]) > 0) ? "S" : "N");
-                        mod_fact_acta_det.actd_iva_cod = Mycls.toint(grid_detalle[j, "ivacod"]);
-                        mod_fact_acta_det.actd_iva_prc = Mycls.todec(grid_detalle[j, "ivaprc"]);
-                        mod_fact_acta_det.actd_descripcion = grid_detalle[j, "descripcion"].ToString().Trim();
-                        mod_fact_acta_det.actd_fecha = Mycls.todate(txt_fecha.Value);
-                        mod_fact_acta_det.actd_hora = Mycls.totime_dat(txt_hora.Value);
-                        mod_fact_acta_det.actd_cantidad = Mycls.todec(grid_detalle[j, "cantidad"]);
-                        mod_fact_acta_det.actd_peso = 0m;
-                        mod_fact_acta_det.actd_guia_ent = 0m;
-                        mod_fact_acta_det.actd_tipo_precio = Mycls.toint(grid_detalle[j, "tipoprecio"]);
-                        mod_fact_acta_det.actd_tipo_desc = 0;
-                        mod_fact_acta_det.actd_preciobase = Mycls.todec(grid_detalle[j, "preciobase"]);
-                        mod_fact_acta_det.actd_precio = Mycls.todec(grid_detalle[j, "precio"]);
-                        mod_fact_acta_det.actd_prc_descuento = Mycls.todec(grid_detalle[j, "prcdesc"]);
-                        mod_fact_acta_det.actd_descuento = Mycls.todec(grid_detalle[j, "descuento"]);
-                        mod_fact_acta_det.actd_parcial = Mycls.todec(grid_detalle[j, "parcial"]);
-                        decimal xdecsubtotal = mod_fact_acta_det.actd_parcial - mod_fact_acta_det.actd_descuento;
+                        mod_fact_acta_det detalle = new mod_fact_acta_det();
+                        detalle.actd_tipo = txt_tipo.Text;
+                        detalle.actd_sucursal = sucursal;
+                        detalle.actd_numero = 0L;
+                        detalle.actd_linea = j;
+                        detalle.actd_proforma = 0L;
+                        detalle.actd_bodega = bodega;
+                        detalle.actd_grupo = 0;
+                        detalle.actd_articulo = grid_detalle[j, "articulo"].ToString().Trim();
+                        detalle.actd_cobra_iva = ((Mycls.toint(grid_detalle[j, "pagaiva"]) > 0) ? "S" : "N");
+                        detalle.actd_iva_cod = Mycls.toint(grid_detalle[j, "ivacod"]);
+                        detalle.actd_iva_prc = Mycls.todec(grid_detalle[j, "ivaprc"]);
+                        detalle.actd_descripcion = grid_detalle[j, "descripcion"].ToString().Trim();
+                        detalle.actd_fecha = Mycls.todate(txt_fecha.Value);
+                        detalle.actd_hora = Mycls.totime_dat(txt_hora.Value);
+                        detalle.actd_cantidad = Mycls.todec(grid_detalle[j, "cantidad"]);
+                        detalle.actd_peso = 0m;
+                        detalle.actd_guia_ent = 0m;
+                        detalle.actd_tipo_precio = Mycls.toint(grid_detalle[j, "tipoprecio"]);
+                        detalle.actd_tipo_desc = 0;
+                        detalle.actd_preciobase = Mycls.todec(grid_detalle[j, "preciobase"]);
+                        detalle.actd_precio = Mycls.todec(grid_detalle[j, "precio"]);
+                        detalle.actd_prc_descuento = Mycls.todec(grid_detalle[j, "prcdesc"]);
+                        detalle.actd_descuento = Mycls.todec(grid_detalle[j, "descuento"]);
+                        detalle.actd_parcial = Mycls.todec(grid_detalle[j, "parcial"]);
+                        decimal xdecsubtotal = detalle.actd_parcial - detalle.actd_descuento;
                         // Per-line VAT is computed only when both the header and the article
                         // charge VAT. Otherwise the net goes to the zero-rate subtotal.
                         if (combo_iva_paga.Columns[1].CellValue(combo_iva_paga.SelectedIndex).ToString() == "S" && Mycls.toint(grid_detalle[j, "pagaiva"]) > 0)
                         {
-                            mod_fact_acta_det.actd_sub_12 = xdecsubtotal;
-                            mod_fact_acta_det.actd_sub_0 = 0m;
-                            mod_fact_acta_det.actd_parcial_iva = Mycls.round(xdecsubtotal * (mod_fact_acta_det.actd_iva_prc / 100m), m_config_deccalculo);
+                            detalle.actd_sub_12 = xdecsubtotal;
+                            detalle.actd_sub_0 = 0m;
+                            detalle.actd_parcial_iva = Mycls.round(xdecsubtotal * (detalle.actd_iva_prc / 100m), m_config_deccalculo);
                         }
                         else
                         {
-                            mod_fact_acta_det.actd_sub_12 = 0m;
-                            mod_fact_acta_det.actd_sub_0 = xdecsubtotal;
-                            mod_fact_acta_det.actd_parcial_iva = 0m;
+                            detalle.actd_sub_12 = 0m;
+                            detalle.actd_sub_0 = xdecsubtotal;
+                            detalle.actd_parcial_iva = 0m;
                         }
-                        mod_fact_acta_det.actd_parcial_ice = 0m;
+                        detalle.actd_parcial_ice = 0m;
                         // Serial rows are taken from m_series by lineaid, and the table is
                         // disposed once copied. A missing table sends an empty list.
                         if (grid_detalle[j, "articulo"].ToString().Trim() != "-" && Mycls.toint(grid_detalle[j, "manejastock"]) == 1 && Mycls.toint(grid_detalle[j, "series"]) == 1)
                         {
-                            mod_fact_acta_det.inv_trnd_series = new List<mod_inv_trnd_series>();
+                            detalle.inv_trnd_series = new List<mod_inv_trnd_series>();
                             DataTable dataTable = (DataTable)m_series[Mycls.toint(grid_detalle[j, "lineaid"])];
                             if (dataTable != null)
                             {
                                 foreach (DataRow row in dataTable.Rows)
                                 {
-                                    mod_inv_trnd_series mod_inv_trnd_series = new mod_inv_trnd_series();
-                                    mod_inv_trnd_series.dtrnser_ie = "E";
-                                    mod_inv_trnd_series.dtrnser_bodega = bodega;
-                                    mod_inv_trnd_series.dtrnser_numero = 0L;
-                                    mod_inv_trnd_series.dtrnser_linea = j;
-                                    mod_inv_trnd_series.dtrnser_articulo = grid_detalle[j, "articulo"].ToString().Trim();
-                                    mod_inv_trnd_series.dtrnser_id = row["id"].ToString();
-                                    mod_inv_trnd_series.dtrnser_id2 = row["id2"].ToString();
-                                    mod_inv_trnd_series.dtrnser_stock = Mycls.todec(row["cantidad"]);
-                                    mod_inv_trnd_series.dtrnser_fechatrn = Mycls.todate(txt_fecha.Value);
-                                    mod_inv_trnd_series.dtrnser_hora = Mycls.totime_dat(txt_hora.Value);
-                                    mod_inv_trnd_series.dtrnser_fechaelab = Mycls.todate(row["felaboracion"]);
-                                    mod_inv_trnd_series.dtrnser_fechaexp = Mycls.todate(row["fexpiracion"]);
-                                    mod_fact_acta_det.inv_trnd_series.Add(mod_inv_trnd_series);
+                                    mod_inv_trnd_series serie = new mod_inv_trnd_series();
+                                    serie.dtrnser_ie = "E";
+                                    serie.dtrnser_bodega = bodega;
+                                    serie.dtrnser_numero = 0L;
+                                    serie.dtrnser_linea = j;
+                                    serie.dtrnser_articulo = grid_detalle[j, "articulo"].ToString().Trim();
+                                    serie.dtrnser_id = row["id"].ToString();
+                                    serie.dtrnser_id2 = row["id2"].ToString();
+                                    serie.dtrnser_stock = Mycls.todec(row["cantidad"]);
+                                    serie.dtrnser_fechatrn = Mycls.todate(txt_fecha.Value);
+                                    serie.dtrnser_hora = Mycls.totime_dat(txt_hora.Value);
+                                    serie.dtrnser_fechaelab = Mycls.todate(row["felaboracion"]);
+                                    serie.dtrnser_fechaexp = Mycls.todate(row["fexpiracion"]);
+                                    detalle.inv_trnd_series.Add(serie);
                                 }
                                 dataTable.Dispose();
                             }
                         }
-                        grp_fact_actas.fact_acta_det.Add(mod_fact_acta_det);
+                        acta.fact_acta_det.Add(detalle);
                     }
                 }
                 mod_fact_trans_fbresumen resumen = new mod_fact_trans_fbresumen();
-                mod_apiresp pxd = await clscom.Api_Post(grp_fact_actas, "srv_food", "fact_trans_actasdev_data_save");
+                mod_apiresp pxd = await clscom.Api_Post(acta, "srv_food", "fact_trans_actasdev_data_save");
                 if (pxd.valido)
                 {
                     resumen = JsonConvert.DeserializeObject<mod_fact_trans_fbresumen>(pxd.content);
@@ -1585,9 +1585,9 @@ namespace sam3_api
         {
             if (Mycls.todate(txt_fecha.Value) != Mycls.todate(txt_fecha.Tag))
             {
-                mod_fact_iva mod_fact_iva = BuscarIVA(1);
-                m_iva_primario_cod = mod_fact_iva.iva_codigo;
-                m_iva_primario_prc = mod_fact_iva.iva_valor;
+                mod_fact_iva iva = BuscarIVA(1);
+                m_iva_primario_cod = iva.iva_codigo;
+                m_iva_primario_prc = iva.iva_valor;
                 Detalle_SumatoriaLinea(0, resetiva: true);
             }
             // The Tag holds the last validated date, so the recalculation runs only on a real
@@ -1601,10 +1601,10 @@ namespace sam3_api
         /// </summary>
         private void combo_sucursal_RowChange(object sender, EventArgs e)
         {
-            int value = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
-            int value2 = Mycls.toint(combo_sucursal.Columns[2].CellValue(combo_sucursal.SelectedIndex));
-            combo_bodega.SelectedIndex = combo_bodega.FindStringExact(value2.ToString(), 0, 1);
-            txt_sucursal.Value = value;
+            int sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
+            int bodega = Mycls.toint(combo_sucursal.Columns[2].CellValue(combo_sucursal.SelectedIndex));
+            combo_bodega.SelectedIndex = combo_bodega.FindStringExact(bodega.ToString(), 0, 1);
+            txt_sucursal.Value = sucursal;
         }
 
         private DataTable CreateSeriesDT()
@@ -1644,7 +1644,7 @@ namespace sam3_api
         /// </summary>
         private mod_fact_iva BuscarIVA(int pagaiva)
         {
-            DateTime dateTime;
+            DateTime fecha;
             mod_fact_iva result = new mod_fact_iva
             {
                 iva_codigo = 0,
@@ -1655,17 +1655,17 @@ namespace sam3_api
             {
                 if (m_ivas != null && pagaiva > 0)
                 {
-                    dateTime = Mycls.todate(txt_fecha.Value);
+                    fecha = Mycls.todate(txt_fecha.Value);
                     List<mod_fact_iva> list = new List<mod_fact_iva>();
                     if (pagaiva > 1)
                     {
                         // Only rates valid on the date qualify: iva_fvalidez on or before it, and
                         // iva_fhasta on or after it or unset.
-                        list = m_ivas.FindAll((mod_fact_iva x) => x.iva_fvalidez <= dateTime && (x.iva_fhasta >= dateTime || x.iva_fhasta == DateTime.MinValue) && x.iva_codigo == pagaiva);
+                        list = m_ivas.FindAll((mod_fact_iva x) => x.iva_fvalidez <= fecha && (x.iva_fhasta >= fecha || x.iva_fhasta == DateTime.MinValue) && x.iva_codigo == pagaiva);
                     }
                     if (pagaiva == 1 || list.Count == 0)
                     {
-                        list = m_ivas.FindAll((mod_fact_iva x) => x.iva_fvalidez <= dateTime && (x.iva_fhasta >= dateTime || x.iva_fhasta == DateTime.MinValue) && x.iva_activo == 1);
+                        list = m_ivas.FindAll((mod_fact_iva x) => x.iva_fvalidez <= fecha && (x.iva_fhasta >= fecha || x.iva_fhasta == DateTime.MinValue) && x.iva_activo == 1);
                     }
                     if (list.Count > 0)
                     {
