@@ -361,7 +361,7 @@ namespace sam3_api
                 try
                 {
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "liq_sucursal"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
 
                     // An existing viewer window is reused and reloaded with the new settlement
                     // instead of opening another one.
@@ -373,7 +373,7 @@ namespace sam3_api
                         ventana.MdiParent = this.MdiParent;
                     }
 
-                    ventana.Transacc_Consultar(suc, num);
+                    ventana.Transacc_Consultar(suc, numero);
                     ventana.Show();
                     ventana.Focus();
 
@@ -401,7 +401,7 @@ namespace sam3_api
                 {
                     int xrow = grid_lista.Row;
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "liq_sucursal"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
 
                     // Controls are disabled only after the user confirms. The shared tail that
                     // re-enables them runs on every path, including a refusal or a failed request.
@@ -413,7 +413,7 @@ namespace sam3_api
                         cmd_anular.Enabled = false;
 
                         string postdata = "suc=" + suc.ToString() +
-                        "&num=" + num.ToString();
+                        "&num=" + numero.ToString();
 
                         mod_apiresp x = await clscom.Api_Post("", "srv_fact", "fact_trans_comisiones_data_anul",
                                     postdata, true, e_servidor.central);
@@ -469,9 +469,9 @@ namespace sam3_api
                 try
                 {
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "liq_sucursal"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
 
-                    fact_trans_comisiones_print m = new fact_trans_comisiones_print(suc, num);
+                    fact_trans_comisiones_print m = new fact_trans_comisiones_print(suc, numero);
                     m.ShowDialog();
                     // Print runs as a modal dialog and is disposed right after it closes.
                     m.Dispose();
@@ -500,8 +500,8 @@ namespace sam3_api
                 try
                 {
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "liq_sucursal"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
-                    clscom.AuditoriaVer("FA", "LIQ.COMISION", suc, "", num);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "liq_numero"]);
+                    clscom.AuditoriaVer("FA", "LIQ.COMISION", suc, "", numero);
                 }
                 catch (Exception ex)
                 {
@@ -544,11 +544,11 @@ namespace sam3_api
                     // ToString throws and the catch block shows the error.
                     string tipo = grid_lista[grid_lista.Row, "facth_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "facth_sucursal"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "facth_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "facth_numero"]);
 
                     string postdata = "tipo=" + tipo +
                     "&suc=" + suc.ToString() +
-                    "&num=" + num.ToString();
+                    "&num=" + numero.ToString();
 
                     // The response is not inspected, so the user sees no result beyond what
                     // Api_Post itself shows.
