@@ -11,7 +11,7 @@ namespace sam3_api
             {
                 var tipo = grid_detalle[grid_detalle.Row, "liqdet_fac_tipo"].ToString();
                 var suc = Mycls.toint(grid_detalle[grid_detalle.Row, "liqdet_fac_suc"]);
-                var num = Mycls.tolng(grid_detalle[grid_detalle.Row, "liqdet_fac_num"]);
+                var numero = Mycls.tolng(grid_detalle[grid_detalle.Row, "liqdet_fac_num"]);
                 if (tipo == "FAC")
                 {
                     var frm = (fact_trans_facturas_ver)sam3_core.FormaGetObj("fact_trans_facturas_ver");
@@ -21,7 +21,7 @@ namespace sam3_api
                         frm.MdiParent = sam3_core.m_mainform;
                     }
                     frm.Show();
-                    frm.Transacc_Consultar(tipo, suc, num);
+                    frm.Transacc_Consultar(tipo, suc, numero);
                     frm.Focus();
                 }
                 if (tipo == "DEV")
@@ -32,7 +32,7 @@ namespace sam3_api
                         frm = new fact_trans_ncs_ver();
                         frm.MdiParent = sam3_core.m_mainform;
                     }
-                    frm.Transacc_Consultar(tipo, suc, num);
+                    frm.Transacc_Consultar(tipo, suc, numero);
                     frm.Show();
                     frm.Focus();
                 }
@@ -46,7 +46,7 @@ namespace sam3_api
                         frm.MdiParent = sam3_core.m_mainform;
                     }
 
-                    frm.Transacc_Consultar(tipo, suc, num);
+                    frm.Transacc_Consultar(tipo, suc, numero);
                     frm.Show();
                     frm.Focus();
                 }
@@ -63,7 +63,7 @@ namespace sam3_api
             {
                 var tipo = grid_detalle[grid_detalle.Row, "liqdet_fac_tipo"].ToString();
                 var suc = Mycls.toint(grid_detalle[grid_detalle.Row, "liqdet_fac_suc"]);
-                var num = Mycls.tolng(grid_detalle[grid_detalle.Row, "liqdet_fac_num"]);
+                var numero = Mycls.tolng(grid_detalle[grid_detalle.Row, "liqdet_fac_num"]);
                 var frm = (fact_trans_facturas_ver_abonos)sam3_core.FormaGetObj("fact_trans_facturas_ver_abonos");
                 if (frm == null)
                 {
@@ -71,7 +71,7 @@ namespace sam3_api
                     frm.MdiParent = MdiParent;
                 }
                 
-                frm.Transacc_CargarLista(tipo,suc ,num );
+                frm.Transacc_CargarLista(tipo,suc ,numero );
                 frm.Show();
                 frm.Focus();
             }

@@ -307,7 +307,7 @@ namespace sam3_api
         private bool GridPagos_BuscarInstitucion(int row)
         {
             string tipo;
-            bool flag = false;
+            bool encontrado = false;
             try
             {
                 if (Mycls.toint(grid_pagos[row, "institucion"]) > 0)
@@ -323,7 +323,7 @@ namespace sam3_api
                         // The first match is used if several banks share the number.
                         grid_pagos[row, "institucion"] = lista[0].ban_numero;
                         grid_pagos[row, "instdesc"] = lista[0].ban_descripcion;
-                        flag = true;
+                        encontrado = true;
                     }
                     else
                     {
@@ -344,7 +344,7 @@ namespace sam3_api
                 clscom.msgerror_ex(ex, "", "");
             }
 
-            return flag;
+            return encontrado;
         }
 
         /// <summary>
@@ -353,7 +353,7 @@ namespace sam3_api
         /// </summary>
         private bool GridPagos_BuscarTarjeta(int row)
         {
-            bool flag = false;
+            bool encontrado = false;
             try
             {
                 if (Mycls.toint(grid_pagos[row, "tarjeta"]) > 0)
@@ -363,7 +363,7 @@ namespace sam3_api
                     {
                         grid_pagos[row, "tarjeta"] = list[0].tcr_numero;
                         grid_pagos[row, "tarjdesc"] = list[0].tcr_descripcion;
-                        flag = true;
+                        encontrado = true;
 
                     }
                     else
@@ -382,7 +382,7 @@ namespace sam3_api
                 GridPagos_ResetTarjeta(row);
                 clscom.msgerror_ex(ex, "", "");
             }
-            return flag;
+            return encontrado;
         }
 
         /// <summary>

@@ -572,25 +572,25 @@ namespace sam3_api
 				// combo empty.
 				foreach (JToken current in autorizaciones)
 				{
-					string text = "";
+					string opcion = "";
 					if (current["auth_autorizacion"].ToString() == "9999999999")
 					{
 						// Column 0 text holds the establishment and point-of-sale numbers padded
 						// to three digits. For example, 1 and 2 give "[001-002]".
-						text = "ORDEN PEDIDO N/C [" + Mycls.toint(current["auth_establecimiento"]).ToString("000") + "-" + Mycls.toint(current["auth_local"]).ToString("000") + "];";
+						opcion = "ORDEN PEDIDO N/C [" + Mycls.toint(current["auth_establecimiento"]).ToString("000") + "-" + Mycls.toint(current["auth_local"]).ToString("000") + "];";
 					}
 					else
 					{
-						text = "N/C ELECTRONICA [" + Mycls.toint(current["auth_establecimiento"]).ToString("000") + "-" + Mycls.toint(current["auth_local"]).ToString("000") + "];";
+						opcion = "N/C ELECTRONICA [" + Mycls.toint(current["auth_establecimiento"]).ToString("000") + "-" + Mycls.toint(current["auth_local"]).ToString("000") + "];";
 					}
 					// Columns 1 to 4 hold the authorization, the document, and the raw
 					// establishment and local numbers. They are hidden below but read by index
 					// elsewhere.
-					text = text + current["auth_autorizacion"].ToString() + ";";
-					text = text + current["auth_doc"].ToString() + ";";
-					text = text + Mycls.toint(current["auth_establecimiento"]).ToString() + ";";
-					text += Mycls.toint(current["auth_local"]).ToString();
-					combo_autorizacion.AddItem(text);
+					opcion = opcion + current["auth_autorizacion"].ToString() + ";";
+					opcion = opcion + current["auth_doc"].ToString() + ";";
+					opcion = opcion + Mycls.toint(current["auth_establecimiento"]).ToString() + ";";
+					opcion += Mycls.toint(current["auth_local"]).ToString();
+					combo_autorizacion.AddItem(opcion);
 				}
 				// The column setup runs even when the list is empty. If the columns do not exist
 				// yet, this throws into the empty catch.
@@ -612,8 +612,7 @@ namespace sam3_api
 				combo_grupo.ClearItems();
 				foreach (JToken current in grupos)
 				{
-					string text = current["grupo_descripcion"].ToString() + ";" + current["grupo_numero"].ToString();
-					combo_grupo.AddItem(text);
+					combo_grupo.AddItem(current["grupo_descripcion"].ToString() + ";" + current["grupo_numero"].ToString());
 				}
 				if (combo_grupo.ListCount > 0)
 				{

@@ -426,7 +426,7 @@ namespace sam3_api
                             txt_cliente_num.Value = 0;
                             if (combo_grupo.ListCount > 0) combo_grupo.SelectedIndex = 0;
                             // ********** averiguar si es cedula o ruc y setear el tipo de cliente
-                            bool flag = false;
+                            bool probarPasaporte = false;
                             // A length of 10 is checked as a cédula and 13 as a RUC. Any other
                             // length, or a failed check, is tried as a passport; if that fails too
                             // the text is cleared.
@@ -437,7 +437,7 @@ namespace sam3_api
                                     combo_cliente_tipodoc.SelectedIndex = 1;
                                 } else
                                 {
-                                    flag = true;
+                                    probarPasaporte = true;
                                 }
                             } else if (txt_cliente_doc.Text.Length == 13)
                             {
@@ -446,10 +446,10 @@ namespace sam3_api
                                     combo_cliente_tipodoc.SelectedIndex = 2;
                                 } else
                                 {
-                                    flag = true;
+                                    probarPasaporte = true;
                                 }
                             }
-                            if (flag == true)
+                            if (probarPasaporte == true)
                             {
                                 if (clscom.Valida_Pasaporte(txt_cliente_doc.Text))
                                 {
