@@ -82,18 +82,18 @@ namespace sam3_api
             mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_ordenprod_init", "", true, e_servidor.local);
             if (dt.valido)
             {
-                JObject jObject = JsonConvert.DeserializeObject<JObject>(dt.content);
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
+                JObject data = JsonConvert.DeserializeObject<JObject>(dt.content);
+                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
                 // The value is set before BuscarSucursal so that the lookup validates it and
                 // records it in Tag as the last valid branch.
-                txt_sucursal.Value = Mycls.toint(jObject["config"].First["SUCURSAL_DEFAULT"]);
+                txt_sucursal.Value = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
                 BuscarSucursal();
 
-                m_permiso = jObject["config"].First["PERMISO"].ToString();
+                m_permiso = data["config"].First["PERMISO"].ToString();
 
-                txt_fecha2.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
+                txt_fecha2.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
                 // Orders dated after this value are shown in blue by AfterScroll.
-                fechacierre_inv = Mycls.todate(jObject["config"].First["FECHACIERRE_INV"]);
+                fechacierre_inv = Mycls.todate(data["config"].First["FECHACIERRE_INV"]);
 
             }
             loadcircle.Stop();
@@ -214,9 +214,9 @@ namespace sam3_api
                 mod_apiresp dt = await clscom.Api_Get("srv_food", "food_trans_ordenprod_lista", mydata, true, e_servidor.local);
                 if (dt.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(dt.content);
-                    grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(jObject["food_ordprod_head"].ToString());
-                    label_registros.Text = jObject["config"].First["registros"].ToString();
+                    JObject data = JsonConvert.DeserializeObject<JObject>(dt.content);
+                    grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(data["food_ordprod_head"].ToString());
+                    label_registros.Text = data["config"].First["registros"].ToString();
                     if (recordarrow == true)
                     {
                         if (lasttoprow > 1 && lasttoprow < grid_lista.Rows.Count) { grid_lista.TopRow = lasttoprow; }

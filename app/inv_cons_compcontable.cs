@@ -58,9 +58,9 @@ namespace sam3_api
 			mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_general_init", "", true);
 			if (x.valido)
 			{
-				JObject obj = JsonConvert.DeserializeObject<JObject>(x.content);
-				clscom.App_CargarBodegas((JArray)obj["inv_bodegas"], combo_bodega);
-				txt_fecha2.Value = Mycls.todate(obj["config"].First["FECHAACTUAL"]);
+				JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+				clscom.App_CargarBodegas((JArray)data["inv_bodegas"], combo_bodega);
+				txt_fecha2.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
 			}
 			txt_fecha1.Value = new DateTime(Mycls.todate(txt_fecha2.Value).Year, Mycls.todate(txt_fecha2.Value).Month, 1);
 		}
@@ -86,8 +86,8 @@ namespace sam3_api
 				mod_apiresp x = await clscom.Api_Get("srv_inv", m_tarea, param, true);
 				if (x.valido)
 				{
-					JObject obj = JsonConvert.DeserializeObject<JObject>(x.content);
-					grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(obj[m_tabla].ToString());
+					JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+					grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(data[m_tabla].ToString());
 				}
 				label_registros.Text = (grid_lista.Rows.Count - 1).ToString() + " registros";
 			}

@@ -117,11 +117,11 @@ namespace sam3_api
             }
             if (e.KeyCode == Keys.Escape && !e.Control && !e.Alt && !e.Shift && grid_lista.Editor == null)
             {
-                bool flag;
+                bool enLista;
                 if (!combo_bodegas.DroppedDown)
                 {
-                    flag = grid_lista.Focused;
-                    if (flag)
+                    enLista = grid_lista.Focused;
+                    if (enLista)
                     {
                         combo_bodegas.Focus();
                     }

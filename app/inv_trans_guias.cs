@@ -44,9 +44,9 @@ namespace sam3_api
 			mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_trans_guias_init", "", true);
 			if (x.valido)
 			{
-				JObject obj = JsonConvert.DeserializeObject<JObject>(x.content);
-				m_permiso = obj["config"].First["PERMISO"].ToString();
-				txt_fecha2.Value = Mycls.todate(obj["config"].First["FECHAACTUAL"]);
+				JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+				m_permiso = data["config"].First["PERMISO"].ToString();
+				txt_fecha2.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
 			}
 			txt_fecha1.Value = Mycls.todate(txt_fecha2.Value).AddDays(-30);
 			Lista_Cargar(false);
@@ -90,9 +90,9 @@ namespace sam3_api
 				mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_trans_guias_lista", param, true);
 				if (x.valido)
 				{
-					JObject obj = JsonConvert.DeserializeObject<JObject>(x.content);
-					grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(obj["inv_guiashead"].ToString());
-					label_registros.Text = obj["config"].First["registros"].ToString();
+					JObject data = JsonConvert.DeserializeObject<JObject>(x.content);
+					grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(data["inv_guiashead"].ToString());
+					label_registros.Text = data["config"].First["registros"].ToString();
 					if (recordarrow && lastrow > 1 && lastrow < grid_lista.Rows.Count) { grid_lista.Row = lastrow; }
 				}
 				for (int i = 1; i < grid_lista.Rows.Count; i++)

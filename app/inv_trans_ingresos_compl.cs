@@ -38,10 +38,10 @@ namespace sam3_api
 				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_compl_get", "tipo=" + tipo + "&num=" + numero.ToString(), true);
 				if (resp.valido)
 				{
-					JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
+					JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
 					m_trn = new grp_inv_transacciones();
-					m_trn.inv_trnhead = JsonConvert.DeserializeObject<mod_inv_trnhead>(obj["inv_trnhead"].First.ToString(), clscom.ApiSettingNullable());
-					m_trn.inv_trndet = JsonConvert.DeserializeObject<List<mod_inv_trndet>>(obj["inv_trndet"].ToString(), clscom.ApiSettingNullable());
+					m_trn.inv_trnhead = JsonConvert.DeserializeObject<mod_inv_trnhead>(data["inv_trnhead"].First.ToString(), clscom.ApiSettingNullable());
+					m_trn.inv_trndet = JsonConvert.DeserializeObject<List<mod_inv_trndet>>(data["inv_trndet"].ToString(), clscom.ApiSettingNullable());
 					label_titulo.Text = label_titulo.Text + "  -  Ingreso " + m_trn.inv_trnhead.htrn_ie + " " + m_trn.inv_trnhead.htrn_bodega.ToString("00") + "-" + m_trn.inv_trnhead.htrn_num.ToString();
 					for (int i = 0; i < m_trn.inv_trndet.Count; i++)
 					{

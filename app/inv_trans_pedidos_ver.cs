@@ -40,9 +40,9 @@ namespace sam3_api
 				mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_pedidos_ver", "bod=" + bod.ToString() + "&num=" + num.ToString(), true);
 				if (resp.valido)
 				{
-					JObject obj = JsonConvert.DeserializeObject<JObject>(resp.content);
-					mod_inv_pedidoshead head = JsonConvert.DeserializeObject<mod_inv_pedidoshead>(obj["inv_pedidoshead"].First.ToString(), clscom.ApiSettingNullable());
-					List<mod_inv_pedidosdet> det = JsonConvert.DeserializeObject<List<mod_inv_pedidosdet>>(obj["inv_pedidosdet"].ToString(), clscom.ApiSettingNullable());
+					JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+					mod_inv_pedidoshead head = JsonConvert.DeserializeObject<mod_inv_pedidoshead>(data["inv_pedidoshead"].First.ToString(), clscom.ApiSettingNullable());
+					List<mod_inv_pedidosdet> det = JsonConvert.DeserializeObject<List<mod_inv_pedidosdet>>(data["inv_pedidosdet"].ToString(), clscom.ApiSettingNullable());
 					txt_fecha.Text = head.pedh_fecha.ToString("dd/MM/yyyy") + "   Entrega: " + head.pedh_fechaent.ToString("dd/MM/yyyy");
 					txt_cliente.Text = head.pedh_cli_prov.ToString() + " - " + head.pedh_clprv_nombre + "   " + head.pedh_contacto;
 					txt_destino.Text = head.pedh_bod_dest.ToString("00");
