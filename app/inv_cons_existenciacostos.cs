@@ -173,20 +173,20 @@ namespace sam3_api
 				mod_apiresp m_apiResp = await clscom.Api_Get("srv_inv", "inv_cons_existenciascostos_init", "", true, e_servidor.local);
 				if (m_apiResp.valido)
 				{
-					JObject jObject = JsonConvert.DeserializeObject<JObject>(m_apiResp.content);
-					m_ivas = JsonConvert.DeserializeObject<List<mod_fact_iva>>(jObject["fact_iva"].ToString(), clscom.ApiSettingNullable());
-					int bodega2 = Mycls.toint(jObject["config"].First["BODEGA2"]);
-					int bodega3 = Mycls.toint(jObject["config"].First["BODEGA3"]);
-					int bodega4 = Mycls.toint(jObject["config"].First["BODEGA4"]);
-					int bodega5 = Mycls.toint(jObject["config"].First["BODEGA5"]);
-					string nombre1 = jObject["config"].First["NOMBRE1"].ToString();
-					string nombre2 = jObject["config"].First["NOMBRE2"].ToString();
-					string nombre3 = jObject["config"].First["NOMBRE3"].ToString();
-					string nombre4 = jObject["config"].First["NOMBRE4"].ToString();
-					string nombre5 = jObject["config"].First["NOMBRE5"].ToString();
-					m_ivaprim = Mycls.todec(jObject["config"].First["VALOR_IVA"]);
-					m_config_decprecio_mlist = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_MLIST"]);
-					m_config_decprecio_mant = Mycls.toint(jObject["config"].First["DECIMAL_PRECIO_MANT"]);
+					JObject data = JsonConvert.DeserializeObject<JObject>(m_apiResp.content);
+					m_ivas = JsonConvert.DeserializeObject<List<mod_fact_iva>>(data["fact_iva"].ToString(), clscom.ApiSettingNullable());
+					int bodega2 = Mycls.toint(data["config"].First["BODEGA2"]);
+					int bodega3 = Mycls.toint(data["config"].First["BODEGA3"]);
+					int bodega4 = Mycls.toint(data["config"].First["BODEGA4"]);
+					int bodega5 = Mycls.toint(data["config"].First["BODEGA5"]);
+					string nombre1 = data["config"].First["NOMBRE1"].ToString();
+					string nombre2 = data["config"].First["NOMBRE2"].ToString();
+					string nombre3 = data["config"].First["NOMBRE3"].ToString();
+					string nombre4 = data["config"].First["NOMBRE4"].ToString();
+					string nombre5 = data["config"].First["NOMBRE5"].ToString();
+					m_ivaprim = Mycls.todec(data["config"].First["VALOR_IVA"]);
+					m_config_decprecio_mlist = Mycls.toint(data["config"].First["DECIMAL_PRECIO_MLIST"]);
+					m_config_decprecio_mant = Mycls.toint(data["config"].First["DECIMAL_PRECIO_MANT"]);
 					grid_lista.Cols["stock_cantidad1"].Caption = nombre1;
 					grid_lista.Cols["stock_cantidad2"].Caption = nombre2;
 					grid_lista.Cols["stock_cantidad3"].Caption = nombre3;
@@ -435,11 +435,11 @@ namespace sam3_api
 			if (grid_lista.Row >= 1)
 			{
 				string tCodigo = grid_lista[grid_lista.Row, 1].ToString();
-				fact_cons_preciosexist_ver fact_cons_preciosexist_ver = new fact_cons_preciosexist_ver();
-				fact_cons_preciosexist_ver.MdiParent = base.MdiParent;
-				fact_cons_preciosexist_ver.CargarData(tCodigo, "");
-				fact_cons_preciosexist_ver.Show();
-				fact_cons_preciosexist_ver.Focus();
+				fact_cons_preciosexist_ver frm = new fact_cons_preciosexist_ver();
+				frm.MdiParent = base.MdiParent;
+				frm.CargarData(tCodigo, "");
+				frm.Show();
+				frm.Focus();
 			}
 			else
 			{
@@ -491,15 +491,15 @@ namespace sam3_api
 			{
 				try
 				{
-					fact_cons_preciosexist_ordenes fact_cons_preciosexist_ordenes = (fact_cons_preciosexist_ordenes)sam3_core.FormaGetObj("fact_cons_preciosexist_ordenes");
-					if (fact_cons_preciosexist_ordenes == null)
+					fact_cons_preciosexist_ordenes frm = (fact_cons_preciosexist_ordenes)sam3_core.FormaGetObj("fact_cons_preciosexist_ordenes");
+					if (frm == null)
 					{
-						fact_cons_preciosexist_ordenes = new fact_cons_preciosexist_ordenes();
-						fact_cons_preciosexist_ordenes.MdiParent = base.MdiParent;
+						frm = new fact_cons_preciosexist_ordenes();
+						frm.MdiParent = base.MdiParent;
 					}
-					fact_cons_preciosexist_ordenes.Transacc_Consultar(grid_lista[grid_lista.Row, "art_codigo"].ToString(), grid_lista[grid_lista.Row, "art_descripcion"].ToString());
-					fact_cons_preciosexist_ordenes.Show();
-					fact_cons_preciosexist_ordenes.Focus();
+					frm.Transacc_Consultar(grid_lista[grid_lista.Row, "art_codigo"].ToString(), grid_lista[grid_lista.Row, "art_descripcion"].ToString());
+					frm.Show();
+					frm.Focus();
 				}
 				catch (Exception ex2)
 				{
@@ -622,10 +622,10 @@ namespace sam3_api
 			if (grid_lista.Row > 0)
 			{
 				string m_codigo = grid_lista[grid_lista.Row, "art_codigo"].ToString();
-				fact_mant_precios_hist fact_mant_precios_hist = new fact_mant_precios_hist();
-				fact_mant_precios_hist.CargarLista(m_codigo, m_config_decprecio_mlist);
-				fact_mant_precios_hist.ShowDialog();
-				fact_mant_precios_hist.Dispose();
+				fact_mant_precios_hist frm = new fact_mant_precios_hist();
+				frm.CargarLista(m_codigo, m_config_decprecio_mlist);
+				frm.ShowDialog();
+				frm.Dispose();
 			}
 			else
 			{
@@ -646,15 +646,15 @@ namespace sam3_api
 			{
 				try
 				{
-					inv_cons_existenciacostos_comp inv_cons_existenciacostos_comp = (inv_cons_existenciacostos_comp)sam3_core.FormaGetObj("inv_cons_existenciacostos_comp");
-					if (inv_cons_existenciacostos_comp == null)
+					inv_cons_existenciacostos_comp frm = (inv_cons_existenciacostos_comp)sam3_core.FormaGetObj("inv_cons_existenciacostos_comp");
+					if (frm == null)
 					{
-						inv_cons_existenciacostos_comp = new inv_cons_existenciacostos_comp();
-						inv_cons_existenciacostos_comp.MdiParent = base.MdiParent;
+						frm = new inv_cons_existenciacostos_comp();
+						frm.MdiParent = base.MdiParent;
 					}
-					inv_cons_existenciacostos_comp.Transacc_Consultar(grid_lista[grid_lista.Row, "art_codigo"].ToString(), grid_lista[grid_lista.Row, "art_descripcion"].ToString());
-					inv_cons_existenciacostos_comp.Show();
-					inv_cons_existenciacostos_comp.Focus();
+					frm.Transacc_Consultar(grid_lista[grid_lista.Row, "art_codigo"].ToString(), grid_lista[grid_lista.Row, "art_descripcion"].ToString());
+					frm.Show();
+					frm.Focus();
 				}
 				catch (Exception ex2)
 				{
@@ -685,17 +685,17 @@ namespace sam3_api
 		/// </summary>
 		private void SeleccionarPrecio()
 		{
-			inv_cons_existenciacostos_precio inv_cons_existenciacostos_precio = new inv_cons_existenciacostos_precio(m_tipoprecio);
-			if (inv_cons_existenciacostos_precio.ShowDialog() == DialogResult.OK)
+			inv_cons_existenciacostos_precio frm = new inv_cons_existenciacostos_precio(m_tipoprecio);
+			if (frm.ShowDialog() == DialogResult.OK)
 			{
-				m_tipoprecio = inv_cons_existenciacostos_precio.m_precio;
+				m_tipoprecio = frm.m_precio;
 				label_precio.Text = "Precio #" + m_tipoprecio + ":";
 				if (grid_lista.Row > 0)
 				{
 					SetValores(grid_lista.Row);
 				}
 			}
-			inv_cons_existenciacostos_precio.Dispose();
+			frm.Dispose();
 		}
 
 		/// <summary>

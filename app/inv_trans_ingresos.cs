@@ -219,13 +219,13 @@ namespace sam3_api
 
                 // Dates are sent as yyyy-MM-dd, independent of the dd/MM/yyyy display mask. Search
                 // text is trimmed. Example: bod=3&fecha1=2000-01-01&fecha2=2000-01-31&buscar=ABC.
-                var json = "bod=" + bod.ToString() + "&fecha1=" + fechaini.ToString("yyyy-MM-dd") + "&fecha2=" + fechafin.ToString("yyyy-MM-dd");
-                json = json + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
+                var param = "bod=" + bod.ToString() + "&fecha1=" + fechaini.ToString("yyyy-MM-dd") + "&fecha2=" + fechafin.ToString("yyyy-MM-dd");
+                param = param + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 // Type 0 comes from the blank first combo entry and means every type, so no tipoie
                 // parameter is sent.
-                if (tipo > 0) { json = json + "&tipoie=" + tipo.ToString(); }
+                if (tipo > 0) { param = param + "&tipoie=" + tipo.ToString(); }
                 
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_lista", json, true);
+                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_lista", param, true);
                 if (x.valido)
                 {
                     var jsonObj = Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(x.content);
@@ -359,8 +359,8 @@ namespace sam3_api
                 {
                     var tipoie = grid_lista[grid_lista.Row, "htrn_ie"].ToString();
                     var bod = grid_lista[grid_lista.Row, "htrn_bodega"].toint();
-                    var num = grid_lista[grid_lista.Row, "htrn_num"].tolng();
-                    clscom.AuditoriaVer("IN", "INGRESO", bod, tipoie, num);
+                    var numero = grid_lista[grid_lista.Row, "htrn_num"].tolng();
+                    clscom.AuditoriaVer("IN", "INGRESO", bod, tipoie, numero);
                 }
                 catch (Exception ex)
                 {
@@ -391,7 +391,7 @@ namespace sam3_api
                 {
                     var tipoie = grid_lista[grid_lista.Row, "htrn_ie"].ToString();
                     var bod = grid_lista[grid_lista.Row, "htrn_bodega"].toint();
-                    var num = grid_lista[grid_lista.Row, "htrn_num"].tolng();
+                    var numero = grid_lista[grid_lista.Row, "htrn_num"].tolng();
                     var tipoiecfg = grid_lista[grid_lista.Row, "htrn_tipo_ie"].toint();
 
                     bool print_documento = false;
@@ -404,7 +404,7 @@ namespace sam3_api
                     if (tipoiecfg != 99)
                     {
                         var formprint = new inv_trans_print();
-                        formprint.Cargar(tipoie, bod, num, m_permiso_costos_prn);
+                        formprint.Cargar(tipoie, bod, numero, m_permiso_costos_prn);
                         if (formprint.ShowDialog() == DialogResult.OK)
                         {
                             print_documento = true;
@@ -424,8 +424,8 @@ namespace sam3_api
                     if (print_documento)
                     {
                         //DOCUMENTO CONTABLE
-                        var json = "ie=" + tipoie + "&bod=" + bod.ToString() + "&num=" + num.ToString() + "&cost=" + print_costo.ToString();
-                        clscom.Report_Init("srv_inv", "inv_trans_ingresos_print", json, "inv_trnhead");
+                        var param = "ie=" + tipoie + "&bod=" + bod.ToString() + "&num=" + numero.ToString() + "&cost=" + print_costo.ToString();
+                        clscom.Report_Init("srv_inv", "inv_trans_ingresos_print", param, "inv_trnhead");
                         clscom.Report_PrintExt2();
                     }
                 }
@@ -510,7 +510,7 @@ namespace sam3_api
             {
                 var tipoie = grid_lista[grid_lista.Row, "htrn_ie"].ToString();
                 var bod = grid_lista[grid_lista.Row, "htrn_bodega"].toint();
-                var num = grid_lista[grid_lista.Row, "htrn_num"].tolng();
+                var numero = grid_lista[grid_lista.Row, "htrn_num"].tolng();
                 var tipoiecfg = grid_lista[grid_lista.Row, "htrn_tipo_ie"].toint();
 
                 // Type 90 receipts are blocked from modification and from reference linking.
@@ -529,7 +529,7 @@ namespace sam3_api
                     if (tipoiecfg == 99)
                     {
                         var frm = new inv_trans_ingresosajust_data();
-                        frm.Transacc_Modificar(tipoie, bod, num);
+                        frm.Transacc_Modificar(tipoie, bod, numero);
                         frm.MdiParent = sam3_core.m_mainform;
                         frm.Show();
                         frm.Focus();
@@ -538,7 +538,7 @@ namespace sam3_api
                     else
                     {
                         var frm = new inv_trans_ingresos_data();
-                        frm.Transacc_Modificar(tipoie, bod, num);
+                        frm.Transacc_Modificar(tipoie, bod, numero);
                         frm.MdiParent = sam3_core.m_mainform;
                         frm.Show();
                         frm.Focus();
@@ -570,7 +570,7 @@ namespace sam3_api
             {
                 var tipoie = grid_lista[grid_lista.Row, "htrn_ie"].ToString();
                 var bod = grid_lista[grid_lista.Row, "htrn_bodega"].toint();
-                var num = grid_lista[grid_lista.Row, "htrn_num"].tolng();
+                var numero = grid_lista[grid_lista.Row, "htrn_num"].tolng();
 
                 var tipoiecfg = grid_lista[grid_lista.Row, "htrn_tipo_ie"].toint();
                 if (tipoiecfg == 90)
@@ -582,7 +582,7 @@ namespace sam3_api
                 if (!sam3_core.FormaExiste("inv_trans_ingresos_refs"))
                 {
                     var frm = new inv_trans_ingresos_refs();
-                    frm.Transacc_Modificar(tipoie, bod, num);
+                    frm.Transacc_Modificar(tipoie, bod, numero);
                     frm.MdiParent = sam3_core.m_mainform;
                     frm.Show();
                     frm.Focus();
@@ -611,12 +611,12 @@ namespace sam3_api
             {
                 var tipoie = grid_lista[grid_lista.Row, "htrn_ie"].ToString();
                 var bod = grid_lista[grid_lista.Row, "htrn_bodega"].toint();
-                var num = grid_lista[grid_lista.Row, "htrn_num"].tolng();
+                var numero = grid_lista[grid_lista.Row, "htrn_num"].tolng();
                 //VER SOLAMENTE
                 var frm = (inv_trans_ingresos_ver)sam3_core.FormaGetObj("inv_trans_ingresosvarios_ver");
                 if (frm == null)
                 {
-                    frm = new inv_trans_ingresos_ver(tipoie, bod, num, true);
+                    frm = new inv_trans_ingresos_ver(tipoie, bod, numero, true);
                     frm.MdiParent = this.MdiParent;
                 }
                 frm.Show();
@@ -643,7 +643,7 @@ namespace sam3_api
                     bool okcarga = false;
                     var tipoie = grid_lista[grid_lista.Row, "htrn_ie"].ToString();
                     int bod = grid_lista[grid_lista.Row, "htrn_bodega"].toint();
-                    long num = grid_lista[grid_lista.Row, "htrn_num"].tolng();
+                    long numero = grid_lista[grid_lista.Row, "htrn_num"].tolng();
 
                     int tipoiecfg = grid_lista[grid_lista.Row, "htrn_tipo_ie"].toint();
 
@@ -658,7 +658,7 @@ namespace sam3_api
                     if (!okcarga)
                     {
                         var vnd = new inv_trans_ingresos_anul();
-                        vnd.CargarForm(tipoie, bod, num, tipoiecfg);
+                        vnd.CargarForm(tipoie, bod, numero, tipoiecfg);
                         // The dialog's result is read after it closes, and the list reloads only
                         // when the void was confirmed.
                         vnd.ShowDialog(this);

@@ -243,23 +243,23 @@ public partial class inv_trans_ingresos_data : Form
 					{
 						if (lote.dtrnser_articulo != "")
 						{
-							DataRow dataRow = tempseries2.NewRow();
-							dataRow["articulo"] = lote.dtrnser_articulo;
-							dataRow["id"] = lote.dtrnser_id;
-							dataRow["id2"] = lote.dtrnser_id2;
+							DataRow fila = tempseries2.NewRow();
+							fila["articulo"] = lote.dtrnser_articulo;
+							fila["id"] = lote.dtrnser_id;
+							fila["id2"] = lote.dtrnser_id2;
 							if (Mycls.isdatevalid(lote.dtrnser_fechaelab))
 							{
-								dataRow["felaboracion"] = Mycls.todate(lote.dtrnser_fechaelab);
+								fila["felaboracion"] = Mycls.todate(lote.dtrnser_fechaelab);
 							}
 							if (Mycls.isdatevalid(lote.dtrnser_fechaexp))
 							{
-								dataRow["fexpiracion"] = Mycls.todate(lote.dtrnser_fechaexp);
+								fila["fexpiracion"] = Mycls.todate(lote.dtrnser_fechaexp);
 							}
-							dataRow["stock"] = lote.stock;
-							dataRow["cantidad"] = lote.dtrnser_stock;
-							dataRow["nuevo"] = lote.nuevo;
-							dataRow["valido"] = lote.valido;
-							tempseries2.Rows.Add(dataRow);
+							fila["stock"] = lote.stock;
+							fila["cantidad"] = lote.dtrnser_stock;
+							fila["nuevo"] = lote.nuevo;
+							fila["valido"] = lote.valido;
+							tempseries2.Rows.Add(fila);
 							cantidad2 += lote.dtrnser_stock;
 						}
 					}

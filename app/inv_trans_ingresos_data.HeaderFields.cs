@@ -62,8 +62,8 @@ namespace sam3_api
                 }
 
                 txt_total_unidades.Value = 0;
-                decimal num;
-                num = 0m;
+                decimal total;
+                total = 0m;
                 // Row 0 is the header, so data rows run from 1 to Count - 1. With only the header
                 // present, both totals end at 0.
                 for (int x = 1; x <= grid_detalle.Rows.Count - 1; x++)
@@ -71,10 +71,10 @@ namespace sam3_api
                     txt_total_unidades.Value = Mycls.todec(txt_total_unidades.Value) + Mycls.todec(grid_detalle.Rows[x]["cantidad"]);
                     // The cost total adds the stored, already rounded line amounts rather than
                     // recomputing quantity × cost, so it matches the sum of what the grid shows.
-                    num += Mycls.todec(grid_detalle.Rows[x]["parcial"]);
+                    total += Mycls.todec(grid_detalle.Rows[x]["parcial"]);
                 }
 
-                txt_total_costo.Value = Mycls.round(num, 2);
+                txt_total_costo.Value = Mycls.round(total, 2);
                 return true;
             }
             catch
@@ -90,12 +90,12 @@ namespace sam3_api
             // modifier key falls through to the normal Enter handling.
             if (e.KeyCode == Keys.F5 && e.Alt == false && e.Control == false && e.Shift == false && txt_proveedor.ReadOnly == false)
             {
-                cxp_lista_proveedores_mini cxp_lista_proveedores_mini = new cxp_lista_proveedores_mini();
-                cxp_lista_proveedores_mini.ShowDialog();
-                if (cxp_lista_proveedores_mini.DialogResult == DialogResult.OK)
+                cxp_lista_proveedores_mini lista = new cxp_lista_proveedores_mini();
+                lista.ShowDialog();
+                if (lista.DialogResult == DialogResult.OK)
                 {
-                    txt_proveedor.Value = cxp_lista_proveedores_mini.m_return.prov_num;
-                    txt_proveedor_nombre.Text = cxp_lista_proveedores_mini.m_return.prov_nombre;
+                    txt_proveedor.Value = lista.m_return.prov_num;
+                    txt_proveedor_nombre.Text = lista.m_return.prov_nombre;
                     // Recording the picked number here keeps Validating from seeing a change and
                     // querying the server a second time.
                     last_proveedor = Mycls.tolng(txt_proveedor.Value);
@@ -103,7 +103,7 @@ namespace sam3_api
                     SendKeys.Send("{TAB}");
                 }
 
-                cxp_lista_proveedores_mini.Dispose();
+                lista.Dispose();
                 e.Handled = true;
             }
             else
@@ -150,11 +150,11 @@ namespace sam3_api
             try
             {
                 string body = "id=" + txt_proveedor.Value.ToString() + "&doc=";
-                mod_apiresp mod_apiresp = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", body, true, e_servidor.local);
-                if (mod_apiresp.valido)
+                mod_apiresp resp = await clscom.Api_Get("srv_cxp", "cxp_search_proveedor", body, true, e_servidor.local);
+                if (resp.valido)
                 {
-                    mod_cxp_proveedores mod_cxp_proveedores = JsonConvert.DeserializeObject<mod_cxp_proveedores>(mod_apiresp.content);
-                    txt_proveedor_nombre.Text = mod_cxp_proveedores.prov_nombre;
+                    mod_cxp_proveedores proveedor = JsonConvert.DeserializeObject<mod_cxp_proveedores>(resp.content);
+                    txt_proveedor_nombre.Text = proveedor.prov_nombre;
                     last_proveedor = Mycls.tolng(txt_proveedor.Value);
                 }
                 else
@@ -179,10 +179,10 @@ namespace sam3_api
                 // text box.
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                mod_cont_cuentas_mini mod_cont_cuentas_mini = clscom.Lista_Cuentas(c1TextBox.Text, "", true);
-                if (mod_cont_cuentas_mini.encontrado == 1)
+                mod_cont_cuentas_mini cuenta = clscom.Lista_Cuentas(c1TextBox.Text, "", true);
+                if (cuenta.encontrado == 1)
                 {
-                    c1TextBox.Text = mod_cont_cuentas_mini.cta_codigo;
+                    c1TextBox.Text = cuenta.cta_codigo;
                     SendKeys.Send("{TAB}");
                 }
             }
@@ -213,14 +213,14 @@ namespace sam3_api
                 if (txt_cuenta.Text != "")
                 {
                     string body = "cta=" + txt_cuenta.Text;
-                    mod_apiresp mod_apiresp = await clscom.Api_Get("srv_cont", "cont_search_cuenta", body, false, e_servidor.local);
-                    if (mod_apiresp.valido)
+                    mod_apiresp resp = await clscom.Api_Get("srv_cont", "cont_search_cuenta", body, false, e_servidor.local);
+                    if (resp.valido)
                     {
-                        mod_cont_cuentas mod_cont_cuentas = JsonConvert.DeserializeObject<mod_cont_cuentas>(mod_apiresp.content);
+                        mod_cont_cuentas cuenta = JsonConvert.DeserializeObject<mod_cont_cuentas>(resp.content);
                         // Only accounts flagged "A" in cta_auxiliar are accepted. Any other
                         // account, or one that is not found, is cleared and focus returns to the
                         // field.
-                        if (mod_cont_cuentas.cta_auxiliar != "A")
+                        if (cuenta.cta_auxiliar != "A")
                         {
                             clscom.msgexcl("Cuenta no es de tipo auxiliar", "");
                             txt_cuenta.Text = "";
@@ -252,16 +252,16 @@ namespace sam3_api
             {
                 txt_cuenta.Text = combo_tipoingreso.Columns[2].CellValue(combo_tipoingreso.SelectedIndex).ToString();
                 lastcuenta = txt_cuenta.Text;
-                int num = Mycls.toint(combo_tipoingreso.Columns[1].CellValue(combo_tipoingreso.SelectedIndex));
+                int tipoingreso = Mycls.toint(combo_tipoingreso.Columns[1].CellValue(combo_tipoingreso.SelectedIndex));
                 // Reference fields are only reshaped while adding. When editing, the stored
                 // reference stays as loaded.
                 if (m_estado == e_estado.e_estado_crear)
                 {
-                    cmd_orden.Visible = (num == 2);
-                    cmd_cargarimport.Visible = (num == 91);
+                    cmd_orden.Visible = (tipoingreso == 2);
+                    cmd_cargarimport.Visible = (tipoingreso == 91);
                     // The configured import type is checked before 91 and 2. If it equals one of
                     // those codes, this branch wins and the import button is forced visible.
-                    if (num == m_config_importtipoie)
+                    if (tipoingreso == m_config_importtipoie)
                     {
                         label_ref_suc.Text = "Bod/Suc:";
                         txt_ref_tipo.Text = "";
@@ -272,7 +272,7 @@ namespace sam3_api
                         txt_ref_num.Enabled = false;
                         cmd_cargarimport.Visible = true;
                     }
-                    else if (num == 91)
+                    else if (tipoingreso == 91)
                     {
                         label_ref_suc.Text = "Bod. Origen:";
                         txt_ref_tipo.Text = "E";
@@ -282,7 +282,7 @@ namespace sam3_api
                         txt_ref_suc.Enabled = true;
                         txt_ref_num.Enabled = true;
                     }
-                    else if (num == 2)
+                    else if (tipoingreso == 2)
                     {
                         label_ref_suc.Text = "Bod/Suc:";
                         txt_ref_tipo.Text = "";
@@ -311,14 +311,14 @@ namespace sam3_api
             // Reads the selected warehouse before the dialog opens. If nothing is selected,
             // SelectedIndex is -1.
             int bodegaid = Mycls.toint(combo_bodega.Columns[1].CellValue(combo_bodega.SelectedIndex));
-            fact_lista_exportaciones fact_lista_exportaciones = new fact_lista_exportaciones();
-            if (fact_lista_exportaciones.ShowDialog() == DialogResult.OK)
+            fact_lista_exportaciones lista = new fact_lista_exportaciones();
+            if (lista.ShowDialog() == DialogResult.OK)
             {
                 txt_ref_tipo.Text = "EXP";
-                txt_ref_num.Value = fact_lista_exportaciones.m_return_numero;
+                txt_ref_num.Value = lista.m_return_numero;
             }
 
-            fact_lista_exportaciones.Dispose();
+            lista.Dispose();
             // Lines reload whenever a reference number is set, even if the dialog was cancelled
             // and the number came from an earlier entry.
             if (Mycls.tolng(txt_ref_num.Value) > 0L)
@@ -329,24 +329,24 @@ namespace sam3_api
                 grid_detalle.Rows.Count = 1;
                 last_lineaid = 0;
                 string body = "num=" + txt_ref_num.Value.ToString() + "&bod=" + bodegaid.ToString();
-                mod_apiresp mod_apiresp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", body, true, e_servidor.local);
-                if (mod_apiresp.valido)
+                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", body, true, e_servidor.local);
+                if (resp.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
+                    JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
                     // The head section is an array, and only its first element is used.
-                    mod_fact_export_head mod_fact_export_head = JsonConvert.DeserializeObject<mod_fact_export_head>(jObject["fact_export_head"].First.ToString(), clscom.ApiSettingNullable());
-                    List<mod_fact_export_det> list = JsonConvert.DeserializeObject<List<mod_fact_export_det>>(jObject["fact_export_det"].ToString(), clscom.ApiSettingNullable());
+                    mod_fact_export_head exportacion = JsonConvert.DeserializeObject<mod_fact_export_head>(data["fact_export_head"].First.ToString(), clscom.ApiSettingNullable());
+                    List<mod_fact_export_det> list = JsonConvert.DeserializeObject<List<mod_fact_export_det>>(data["fact_export_det"].ToString(), clscom.ApiSettingNullable());
                     // The export's client fills the supplier only when none was entered. The name
                     // lookup then runs in the background.
                     if (Mycls.tolng(txt_proveedor.Value) == 0L)
                     {
-                        txt_proveedor.Value = mod_fact_export_head.exph_cliente;
+                        txt_proveedor.Value = exportacion.exph_cliente;
                         EncontrarProveedor();
                     }
 
                     if (txt_observacion.Text.Trim() == "")
                     {
-                        txt_observacion.Text = "PRODUCCION EXPORTACION #" + txt_ref_num.Value.ToString() + " " + mod_fact_export_head.exph_observacion;
+                        txt_observacion.Text = "PRODUCCION EXPORTACION #" + txt_ref_num.Value.ToString() + " " + exportacion.exph_observacion;
                     }
 
                     foreach (mod_fact_export_det current in list)
@@ -394,10 +394,10 @@ namespace sam3_api
                         await clscom.Api_Get("srv_inv", "inv_trans_ingresos_data_cancel", "ie=" + txt_trans_ie.Text + "&bod=" + txt_trans_bod.Value.ToString() + "&num=" + txt_trans_num.Value.ToString(), true, e_servidor.local);
                     }
 
-                    inv_trans_ingresos inv_trans_ingresos = (inv_trans_ingresos)sam3_core.FormaGetObj("inv_trans_ingresos");
-                    if (inv_trans_ingresos != null)
+                    inv_trans_ingresos frm = (inv_trans_ingresos)sam3_core.FormaGetObj("inv_trans_ingresos");
+                    if (frm != null)
                     {
-                        inv_trans_ingresos.Lista_Cargar(true);
+                        frm.Lista_Cargar(true);
                     }
 
                     // Set before Close so the closing logic treats this as an intended close.
@@ -417,17 +417,17 @@ namespace sam3_api
         /// </summary>
         private bool verificaprodrepetidos()
         {
-            DataTable dataTable = new DataTable("articulos");
-            dataTable.Columns.Add("articulo");
-            dataTable.Columns.Add("row", Type.GetType("System.Int16"));
-            for (int num = 1; num <= grid_detalle.Rows.Count - 1; num++)
+            DataTable articulos = new DataTable("articulos");
+            articulos.Columns.Add("articulo");
+            articulos.Columns.Add("row", Type.GetType("System.Int16"));
+            for (int i = 1; i <= grid_detalle.Rows.Count - 1; i++)
             {
-                if (!Mycls.isstrnullempty(grid_detalle.Rows[num]["articulo"]) && Mycls.todec(grid_detalle.Rows[num]["valido"]) == 1m)
+                if (!Mycls.isstrnullempty(grid_detalle.Rows[i]["articulo"]) && Mycls.todec(grid_detalle.Rows[i]["valido"]) == 1m)
                 {
-                    dataTable.Rows.Add(new object[]
+                    articulos.Rows.Add(new object[]
                     {
-                    grid_detalle.Rows[num]["articulo"].ToString().Trim(),
-                    num
+                    grid_detalle.Rows[i]["articulo"].ToString().Trim(),
+                    i
                     });
                 }
             }
@@ -435,9 +435,9 @@ namespace sam3_api
             // After sorting by code, any duplicates sit next to each other, so comparing each
             // entry with the one before it finds them in one pass. The row selected is the later
             // of the pair in sort order.
-            dataTable.DefaultView.Sort = "articulo ASC";
+            articulos.DefaultView.Sort = "articulo ASC";
             string anterior = "";
-            foreach (DataRowView rowView in dataTable.DefaultView)
+            foreach (DataRowView rowView in articulos.DefaultView)
             {
                 if (anterior == rowView["articulo"].ToString())
                 {

@@ -303,9 +303,9 @@ namespace sam3_api
                 try
                 {
                     int bodega = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
 
-                    dts.AuditoriaVer("IN", "PEDIDO", bodega, "", num);
+                    dts.AuditoriaVer("IN", "PEDIDO", bodega, "", numero);
                 }
                 catch (Exception ex) { dts.msgerror_ex(ex); }
             }
@@ -343,12 +343,12 @@ namespace sam3_api
             else if (grid_lista.Row > 0)
             {
                 int bodega = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
-                long num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
+                long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
 
                 if (!sam3_core.FormaExiste("inv_trans_pedidos_data"))
                 {
                     inv_trans_pedidos_data frm = new inv_trans_pedidos_data();
-                    frm.Transacc_Modificar(bodega, num);
+                    frm.Transacc_Modificar(bodega, numero);
                     frm.MdiParent = sam3_core.m_mainform;
                     frm.Show(); frm.Focus(); frm.WindowState = FormWindowState.Normal;
                 }
@@ -369,12 +369,12 @@ namespace sam3_api
             else if (grid_lista.Row > 0)
             {
                 int bodega = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
-                long num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
+                long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
                 // The viewer form is reused if already open, and its content is replaced with the
                 // selected order.
                 inv_trans_pedidos_ver frm = (inv_trans_pedidos_ver)sam3_core.FormaGetObj("inv_trans_pedidos_ver");
                 if (frm == null) { frm = new inv_trans_pedidos_ver(); frm.MdiParent = this.MdiParent; }
-                frm.Transacc_Consultar(bodega, num);
+                frm.Transacc_Consultar(bodega, numero);
                 frm.Show(); frm.Focus();
             }
             else sam3_styles.Beep();
@@ -392,7 +392,7 @@ namespace sam3_api
                     string msgerr = "";
                     int xrow = grid_lista.Row;
                     int bodega = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
                     // These checks use the values cached in the grid, not fresh server data. A row
                     // already voided, delivered or with pedh_bajada = 1 is refused here before any
                     // confirmation prompt.
@@ -405,10 +405,10 @@ namespace sam3_api
                     {
                         // The prompt pads the warehouse code to two digits, so warehouse 3, order
                         // 125 reads "03-125".
-                        if (dts.msgyesno("Confirma la anulacion del pedido: " + bodega.ToString("00") + "-" + num.ToString() + "?"))
+                        if (dts.msgyesno("Confirma la anulacion del pedido: " + bodega.ToString("00") + "-" + numero.ToString() + "?"))
                         {
                             loadcircle.Start();
-                            mod_apiresp resp = await dts.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", "bod=" + bodega.ToString() + "&num=" + num.ToString());
+                            mod_apiresp resp = await dts.Api_Post("", "srv_inv", "inv_trans_pedidos_data_anul", "bod=" + bodega.ToString() + "&num=" + numero.ToString());
                             if (resp.valido)
                             {
                                 // After a successful void the row is updated in place instead of
@@ -450,8 +450,8 @@ namespace sam3_api
                 try
                 {
                     int bodega = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
-                    string getdata = "bod=" + bodega.ToString() + "&num=" + num.ToString();
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
+                    string getdata = "bod=" + bodega.ToString() + "&num=" + numero.ToString();
                     dts.Report_Init("srv_inv", "inv_trans_pedidos_print", getdata, "inv_pedidosdet");
                     dts.Report_PrintExt2();
                 }
@@ -532,10 +532,10 @@ namespace sam3_api
             else if (grid_lista.Row > 0)
             {
                 int bodega = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
-                long num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
+                long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
                 inv_trans_pedidos_ver_trans frm = (inv_trans_pedidos_ver_trans)sam3_core.FormaGetObj("inv_trans_pedidos_ver_trans");
                 if (frm == null) { frm = new inv_trans_pedidos_ver_trans(); frm.MdiParent = this.MdiParent; }
-                frm.Transacc_CargarLista(bodega, num);
+                frm.Transacc_CargarLista(bodega, numero);
                 frm.Show(); frm.Focus();
             }
             else sam3_styles.Beep();
