@@ -241,14 +241,14 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				SamServer.mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Lista_SucursalesDT(dt_sucursales);
-				if (mod_mant_sucursales_mini.encontrado == 1)
+				SamServer.mod_mant_sucursales_mini sucursal = clscom.Lista_SucursalesDT(dt_sucursales);
+				if (sucursal.encontrado == 1)
 				{
 					// Tag is set before Value so the Validated handler fired by the TAB sees no
 					// change and does not search again.
-					txt_sucursal.Tag = mod_mant_sucursales_mini.suc_numero;
-					txt_sucursal.Value = mod_mant_sucursales_mini.suc_numero;
-					txt_sucursal_desc.Text = mod_mant_sucursales_mini.suc_descripcion;
+					txt_sucursal.Tag = sucursal.suc_numero;
+					txt_sucursal.Value = sucursal.suc_numero;
+					txt_sucursal_desc.Text = sucursal.suc_descripcion;
 					// The TAB moves focus on to the next field after a pick from the list.
 					SendKeys.Send("{TAB}");
 				}
@@ -266,10 +266,10 @@ namespace sam3_api
 			// as whatever the search returns.
 			if (Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value))
 			{
-				SamServer.mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value, false);
-				txt_sucursal.Tag = mod_mant_sucursales_mini.suc_numero;
-				txt_sucursal.Value = mod_mant_sucursales_mini.suc_numero;
-				txt_sucursal_desc.Text = mod_mant_sucursales_mini.suc_descripcion;
+				SamServer.mod_mant_sucursales_mini sucursal = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value, false);
+				txt_sucursal.Tag = sucursal.suc_numero;
+				txt_sucursal.Value = sucursal.suc_numero;
+				txt_sucursal_desc.Text = sucursal.suc_descripcion;
 			}
 		}
 
@@ -279,12 +279,12 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				SamServer.mod_fact_grupos_mini mod_fact_grupos_mini = clscom.Lista_GruposDT(dt_grupos);
-				if (mod_fact_grupos_mini.encontrado == 1)
+				SamServer.mod_fact_grupos_mini grupo = clscom.Lista_GruposDT(dt_grupos);
+				if (grupo.encontrado == 1)
 				{
-					txt_grupo.Tag = mod_fact_grupos_mini.grupo_numero;
-					txt_grupo.Value = mod_fact_grupos_mini.grupo_numero;
-					txt_grupo_desc.Text = mod_fact_grupos_mini.grupo_descripcion;
+					txt_grupo.Tag = grupo.grupo_numero;
+					txt_grupo.Value = grupo.grupo_numero;
+					txt_grupo_desc.Text = grupo.grupo_descripcion;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -298,10 +298,10 @@ namespace sam3_api
 		{
 			if (Mycls.toint(txt_grupo.Tag) != Mycls.toint(txt_grupo.Value))
 			{
-				SamServer.mod_fact_grupos_mini mod_fact_grupos_mini = clscom.Search_GruposDT(dt_grupos, txt_grupo.Value, false);
-				txt_grupo.Tag = mod_fact_grupos_mini.grupo_numero;
-				txt_grupo.Value = mod_fact_grupos_mini.grupo_numero;
-				txt_grupo_desc.Text = mod_fact_grupos_mini.grupo_descripcion;
+				SamServer.mod_fact_grupos_mini grupo = clscom.Search_GruposDT(dt_grupos, txt_grupo.Value, false);
+				txt_grupo.Tag = grupo.grupo_numero;
+				txt_grupo.Value = grupo.grupo_numero;
+				txt_grupo_desc.Text = grupo.grupo_descripcion;
 			}
 		}
 
@@ -311,12 +311,12 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				SamServer.mod_cxc_clientes_mini mod_cxc_clientes_mini = clscom.Lista_Clientes();
-				if (mod_cxc_clientes_mini.encontrado == 1)
+				SamServer.mod_cxc_clientes_mini cliente = clscom.Lista_Clientes();
+				if (cliente.encontrado == 1)
 				{
-					txt_cliente.Tag = mod_cxc_clientes_mini.cliente_num;
-					txt_cliente.Value = mod_cxc_clientes_mini.cliente_num;
-					txt_cliente_nombre.Text = mod_cxc_clientes_mini.cliente_nombre;
+					txt_cliente.Tag = cliente.cliente_num;
+					txt_cliente.Value = cliente.cliente_num;
+					txt_cliente_nombre.Text = cliente.cliente_nombre;
 					SendKeys.Send("{TAB}");
 				}
 			}
