@@ -31,105 +31,105 @@ namespace sam3_api
 			};
 			m_estado = e_estado.e_estado_modificar;
 			// Stays 0 when the load fails, so the period is then treated as monthly.
-			int num = 0;
+			int semestral = 0;
 			// Lists must exist before the FindStringExact lookups below select rows in them.
 			CargarListas();
 			loadcircle.Start();
-			string str = "anio=" + anio + "&mes=" + mes + "&id=" + id;
-			mod_apiresp mod_apiresp = await clscom.Api_Get("srv_sri", "sri_trans_compras_get", str);
-			if (mod_apiresp.valido)
+			string param = "anio=" + anio + "&mes=" + mes + "&id=" + id;
+			mod_apiresp resp = await clscom.Api_Get("srv_sri", "sri_trans_compras_get", param);
+			if (resp.valido)
 			{
-				JObject jObject = JsonConvert.DeserializeObject<JObject>(mod_apiresp.content);
-				m_paises = JsonConvert.DeserializeObject<List<mod_sri_paises>>(jObject["sri_paises"].ToString());
-				m_paraisos = JsonConvert.DeserializeObject<List<mod_sri_paraisos>>(jObject["sri_paraisos"].ToString());
-				m_comprobantes = (JArray)jObject["sri_comprobantes"];
-				m_retenciones = (JArray)jObject["sri_conceptrets"];
+				JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+				m_paises = JsonConvert.DeserializeObject<List<mod_sri_paises>>(data["sri_paises"].ToString());
+				m_paraisos = JsonConvert.DeserializeObject<List<mod_sri_paraisos>>(data["sri_paraisos"].ToString());
+				m_comprobantes = (JArray)data["sri_comprobantes"];
+				m_retenciones = (JArray)data["sri_conceptrets"];
 				// Only the first config row is read; VALOR_IVA is a percentage, used later as
 				// m_iva / 100.
-				m_iva = Mycls.todec(jObject["config"].First["VALOR_IVA"]);
-				num = Mycls.toint(jObject["config"].First["SEMESTRAL"]);
-				CargarFPagos((JArray)jObject["sri_formaspago"]);
+				m_iva = Mycls.todec(data["config"].First["VALOR_IVA"]);
+				semestral = Mycls.toint(data["config"].First["SEMESTRAL"]);
+				CargarFPagos((JArray)data["sri_formaspago"]);
 				CargarPaises();
 				CargarParaisos();
-				CargarSustentos((JArray)jObject["sri_sustentos"]);
+				CargarSustentos((JArray)data["sri_sustentos"]);
 				// Combos filled here must be loaded before comp_docmodificado is looked up further
 				// down.
 				CargarComprobantesMod();
-				mod_sri_compras mod_sri_compras = JsonConvert.DeserializeObject<mod_sri_compras>(jObject["sri_compras"].First.ToString(), clscom.ApiSettingNullable());
-				List<mod_sri_compras_air> retenciones = JsonConvert.DeserializeObject<List<mod_sri_compras_air>>(jObject["sri_compras_air"].ToString(), clscom.ApiSettingNullable());
-				List<mod_sri_compras_reemb> reembolsos = JsonConvert.DeserializeObject<List<mod_sri_compras_reemb>>(jObject["sri_compras_reemb"].ToString(), clscom.ApiSettingNullable());
-				txt_id.Value = mod_sri_compras.comp_id;
+				mod_sri_compras compra = JsonConvert.DeserializeObject<mod_sri_compras>(data["sri_compras"].First.ToString(), clscom.ApiSettingNullable());
+				List<mod_sri_compras_air> retenciones = JsonConvert.DeserializeObject<List<mod_sri_compras_air>>(data["sri_compras_air"].ToString(), clscom.ApiSettingNullable());
+				List<mod_sri_compras_reemb> reembolsos = JsonConvert.DeserializeObject<List<mod_sri_compras_reemb>>(data["sri_compras_reemb"].ToString(), clscom.ApiSettingNullable());
+				txt_id.Value = compra.comp_id;
 				// FindStringExact searches column 1, which holds the code; a code not in the list
 				// gives -1 and leaves the combo unselected.
-				combo_sustento.SelectedIndex = combo_sustento.FindStringExact(mod_sri_compras.comp_codsustento.ToString(), 0, 1);
-				int comp_tpidprov = mod_sri_compras.comp_tpidprov;
-				combo_tipoidprov.SelectedIndex = combo_tipoidprov.FindStringExact(mod_sri_compras.comp_tpidprov.ToString(), 0, 1);
+				combo_sustento.SelectedIndex = combo_sustento.FindStringExact(compra.comp_codsustento.ToString(), 0, 1);
+				int comp_tpidprov = compra.comp_tpidprov;
+				combo_tipoidprov.SelectedIndex = combo_tipoidprov.FindStringExact(compra.comp_tpidprov.ToString(), 0, 1);
 				// Code 3 is the only identification type that shows combo_tipoprov; comp_tipoprov
 				// is stored 1-based, hence the - 1.
 				if (comp_tpidprov == 3)
 				{
-					combo_tipoprov.SelectedIndex = mod_sri_compras.comp_tipoprov - 1;
+					combo_tipoprov.SelectedIndex = compra.comp_tipoprov - 1;
 				}
-				txt_proveedor.Text = mod_sri_compras.comp_denoprov;
+				txt_proveedor.Text = compra.comp_denoprov;
 				// comp_parterel is used directly as an index, so it must be 0 or 1 to match the
 				// two rows set by the supplier lookups.
-				combo_parterel.SelectedIndex = mod_sri_compras.comp_parterel;
+				combo_parterel.SelectedIndex = compra.comp_parterel;
 				// Set before the text so the Validating handler sees no change and does not
 				// overwrite the stored supplier data with a fresh lookup.
-				last_proveedor = mod_sri_compras.comp_idprov;
-				txt_identificacion.Text = mod_sri_compras.comp_idprov;
+				last_proveedor = compra.comp_idprov;
+				txt_identificacion.Text = compra.comp_idprov;
 				// The voucher list depends on the identification type chosen above, so it is
 				// reloaded before comp_tipocomprobante is selected.
 				CargarComprobantes();
-				combo_comprobante.SelectedIndex = combo_comprobante.FindStringExact(mod_sri_compras.comp_tipocomprobante.ToString(), 0, 1);
-				txt_doc_establecimiento.Value = mod_sri_compras.comp_establecimiento;
-				txt_doc_local.Value = mod_sri_compras.comp_puntoemision;
-				txt_doc_secuencial.Value = mod_sri_compras.comp_secuencial;
-				txt_doc_autorizacion.Text = mod_sri_compras.comp_autorizacion;
-				txt_fecharegistro.Value = mod_sri_compras.comp_fecharegistro;
-				txt_fechaemision.Value = mod_sri_compras.comp_fechaemision;
-				txt_baseimp.Value = Mycls.round(mod_sri_compras.comp_baseimponible, 2);
-				txt_baseimpgrav.Value = Mycls.round(mod_sri_compras.comp_baseimpgrav, 2);
-				txt_baseimpnograv.Value = Mycls.round(mod_sri_compras.comp_basenograiva, 2);
-				txt_montoiva.Value = Mycls.round(mod_sri_compras.comp_montoiva, 2);
-				txt_montoice.Value = Mycls.round(mod_sri_compras.comp_montoice, 2);
-				txt_retiva10.Value = Mycls.round(mod_sri_compras.comp_valretiva10, 2);
-				txt_retiva20.Value = Mycls.round(mod_sri_compras.comp_valretiva20, 2);
-				txt_retiva30.Value = Mycls.round(mod_sri_compras.comp_valretiva30, 2);
-				txt_retiva50.Value = Mycls.round(mod_sri_compras.comp_valretiva50, 2);
-				txt_retiva70.Value = Mycls.round(mod_sri_compras.comp_valretiva70, 2);
-				txt_retiva100.Value = Mycls.round(mod_sri_compras.comp_valretiva100, 2);
-				txt_ret1_estab.Value = mod_sri_compras.comp_estabretencion1;
-				txt_ret1_local.Value = mod_sri_compras.comp_ptoemiretencion1;
-				txt_ret1_secuencial.Value = mod_sri_compras.comp_secretencion1;
-				txt_ret1_autorizacion.Text = mod_sri_compras.comp_autretencion1;
+				combo_comprobante.SelectedIndex = combo_comprobante.FindStringExact(compra.comp_tipocomprobante.ToString(), 0, 1);
+				txt_doc_establecimiento.Value = compra.comp_establecimiento;
+				txt_doc_local.Value = compra.comp_puntoemision;
+				txt_doc_secuencial.Value = compra.comp_secuencial;
+				txt_doc_autorizacion.Text = compra.comp_autorizacion;
+				txt_fecharegistro.Value = compra.comp_fecharegistro;
+				txt_fechaemision.Value = compra.comp_fechaemision;
+				txt_baseimp.Value = Mycls.round(compra.comp_baseimponible, 2);
+				txt_baseimpgrav.Value = Mycls.round(compra.comp_baseimpgrav, 2);
+				txt_baseimpnograv.Value = Mycls.round(compra.comp_basenograiva, 2);
+				txt_montoiva.Value = Mycls.round(compra.comp_montoiva, 2);
+				txt_montoice.Value = Mycls.round(compra.comp_montoice, 2);
+				txt_retiva10.Value = Mycls.round(compra.comp_valretiva10, 2);
+				txt_retiva20.Value = Mycls.round(compra.comp_valretiva20, 2);
+				txt_retiva30.Value = Mycls.round(compra.comp_valretiva30, 2);
+				txt_retiva50.Value = Mycls.round(compra.comp_valretiva50, 2);
+				txt_retiva70.Value = Mycls.round(compra.comp_valretiva70, 2);
+				txt_retiva100.Value = Mycls.round(compra.comp_valretiva100, 2);
+				txt_ret1_estab.Value = compra.comp_estabretencion1;
+				txt_ret1_local.Value = compra.comp_ptoemiretencion1;
+				txt_ret1_secuencial.Value = compra.comp_secretencion1;
+				txt_ret1_autorizacion.Text = compra.comp_autretencion1;
 				// Invalid or empty dates are skipped so the date control keeps its default instead
 				// of receiving them.
-				if (Mycls.isdatevalid(mod_sri_compras.comp_fechaemiret1))
+				if (Mycls.isdatevalid(compra.comp_fechaemiret1))
 				{
-					txt_ret1_fecha.Value = mod_sri_compras.comp_fechaemiret1;
+					txt_ret1_fecha.Value = compra.comp_fechaemiret1;
 				}
 				// A value of 0 means no payment method; the combo is left as it is.
-				if (mod_sri_compras.comp_fpago1 > 0)
+				if (compra.comp_fpago1 > 0)
 				{
-					combo_fpago1.SelectedIndex = combo_fpago1.FindStringExact(mod_sri_compras.comp_fpago1.ToString(), 0, 1);
+					combo_fpago1.SelectedIndex = combo_fpago1.FindStringExact(compra.comp_fpago1.ToString(), 0, 1);
 				}
-				if (mod_sri_compras.comp_fpago2 > 0)
+				if (compra.comp_fpago2 > 0)
 				{
-					combo_fpago2.SelectedIndex = combo_fpago2.FindStringExact(mod_sri_compras.comp_fpago2.ToString(), 0, 1);
+					combo_fpago2.SelectedIndex = combo_fpago2.FindStringExact(compra.comp_fpago2.ToString(), 0, 1);
 				}
-				combo_pago_locext.SelectedIndex = combo_pago_locext.FindStringExact(mod_sri_compras.comp_pago_locext.ToString(), 0, 1);
+				combo_pago_locext.SelectedIndex = combo_pago_locext.FindStringExact(compra.comp_pago_locext.ToString(), 0, 1);
 				// Code 2 is the only value whose foreign-payment details are loaded; for any other
 				// value the combos are reset to their first row and the flags cleared, the same
 				// state combo_pago_locext_RowChange sets.
-				if (mod_sri_compras.comp_pago_locext == 2)
+				if (compra.comp_pago_locext == 2)
 				{
-					combo_pago_tipregfisext.SelectedIndex = combo_pago_tipregfisext.FindStringExact(mod_sri_compras.comp_pago_tipregfisext.ToString(), 0, 1);
-					combo_pago_paisefecreggen.SelectedIndex = combo_pago_paisefecreggen.FindStringExact(mod_sri_compras.comp_pago_paisefecreggen.ToString(), 0, 1);
-					combo_pago_paisefecparfis.SelectedIndex = combo_pago_paisefecparfis.FindStringExact(mod_sri_compras.comp_pago_paisefecparfis.ToString(), 0, 1);
-					txt_pago_denomregfisc.Text = mod_sri_compras.comp_pago_denomregfisc;
-					switch_pago_aplicconvdobtrib.Checked = ((mod_sri_compras.comp_pago_aplicconvdobtrib == 1) ? true : false);
-					switch_pago_extsujretnorleg.Checked = ((mod_sri_compras.comp_pago_extsujretnorleg == 1) ? true : false);
+					combo_pago_tipregfisext.SelectedIndex = combo_pago_tipregfisext.FindStringExact(compra.comp_pago_tipregfisext.ToString(), 0, 1);
+					combo_pago_paisefecreggen.SelectedIndex = combo_pago_paisefecreggen.FindStringExact(compra.comp_pago_paisefecreggen.ToString(), 0, 1);
+					combo_pago_paisefecparfis.SelectedIndex = combo_pago_paisefecparfis.FindStringExact(compra.comp_pago_paisefecparfis.ToString(), 0, 1);
+					txt_pago_denomregfisc.Text = compra.comp_pago_denomregfisc;
+					switch_pago_aplicconvdobtrib.Checked = ((compra.comp_pago_aplicconvdobtrib == 1) ? true : false);
+					switch_pago_extsujretnorleg.Checked = ((compra.comp_pago_extsujretnorleg == 1) ? true : false);
 				}
 				else
 				{
@@ -142,13 +142,13 @@ namespace sam3_api
 				}
 				// Only these voucher types carry a modified-document reference; the same set
 				// enables those fields in combo_comprobante_RowChange.
-				if (mod_sri_compras.comp_tipocomprobante == 4 || mod_sri_compras.comp_tipocomprobante == 5 || mod_sri_compras.comp_tipocomprobante == 47 || mod_sri_compras.comp_tipocomprobante == 48)
+				if (compra.comp_tipocomprobante == 4 || compra.comp_tipocomprobante == 5 || compra.comp_tipocomprobante == 47 || compra.comp_tipocomprobante == 48)
 				{
-					combo_doc_mod_comp.SelectedIndex = combo_doc_mod_comp.FindStringExact(mod_sri_compras.comp_docmodificado.ToString(), 0, 1);
-					txt_doc_mod_estab.Value = mod_sri_compras.comp_estabmodificado;
-					txt_doc_mod_ptoemi.Value = mod_sri_compras.comp_ptoemimodificado;
-					txt_doc_mod_sec.Value = mod_sri_compras.comp_secmodificado;
-					txt_doc_mod_auth.Text = mod_sri_compras.comp_autmodificado;
+					combo_doc_mod_comp.SelectedIndex = combo_doc_mod_comp.FindStringExact(compra.comp_docmodificado.ToString(), 0, 1);
+					txt_doc_mod_estab.Value = compra.comp_estabmodificado;
+					txt_doc_mod_ptoemi.Value = compra.comp_ptoemimodificado;
+					txt_doc_mod_sec.Value = compra.comp_secmodificado;
+					txt_doc_mod_auth.Text = compra.comp_autmodificado;
 				}
 				// Row 0 is the header row; keeping only it clears the data rows.
 				grid_retenciones.Rows.Count = 1;
@@ -196,11 +196,11 @@ namespace sam3_api
 			}
 			loadcircle.Stop();
 			// Example: anio 2024, mes 6, semestral -> "2024-JUNIO SEMESTRAL".
-			txt_periodo.Text = anio + "-" + meses[mes - 1] + ((num == 1) ? " SEMESTRAL" : "");
+			txt_periodo.Text = anio + "-" + meses[mes - 1] + ((semestral == 1) ? " SEMESTRAL" : "");
 			m_fecha_fin = Mycls.dateendofmonth(new DateTime(anio, mes, 1));
 			// The range starts five months before the month end in semestral mode, so mes 6 gives
 			// January 1 to June 30; otherwise it covers only the one month.
-			m_fecha_ini = new DateTime(m_fecha_fin.AddMonths((num == 1) ? (-5) : 0).Year, m_fecha_fin.AddMonths((num == 1) ? (-5) : 0).Month, 1);
+			m_fecha_ini = new DateTime(m_fecha_fin.AddMonths((semestral == 1) ? (-5) : 0).Year, m_fecha_fin.AddMonths((semestral == 1) ? (-5) : 0).Month, 1);
 			Text = "Modificando Compra Local";
 			txt_identificacion.Focus();
 			txt_identificacion.SelectAll();
@@ -301,10 +301,10 @@ namespace sam3_api
 		{
 			// Regime 1 or 3 uses the general-regime country, 2 the tax-haven country, and only 3
 			// the regime name; disabled fields are reset so stale values are not kept.
-			int num = Mycls.toint(combo_pago_tipregfisext.Columns[1].CellValue(combo_pago_tipregfisext.SelectedIndex));
-			combo_pago_paisefecreggen.Enabled = ((num == 1 || num == 3) ? true : false);
-			combo_pago_paisefecparfis.Enabled = ((num == 2) ? true : false);
-			txt_pago_denomregfisc.Enabled = ((num == 3) ? true : false);
+			int regimen = Mycls.toint(combo_pago_tipregfisext.Columns[1].CellValue(combo_pago_tipregfisext.SelectedIndex));
+			combo_pago_paisefecreggen.Enabled = ((regimen == 1 || regimen == 3) ? true : false);
+			combo_pago_paisefecparfis.Enabled = ((regimen == 2) ? true : false);
+			txt_pago_denomregfisc.Enabled = ((regimen == 3) ? true : false);
 			if (!combo_pago_paisefecreggen.Enabled && combo_pago_paisefecreggen.ListCount > 0)
 			{
 				combo_pago_paisefecreggen.SelectedIndex = 0;
@@ -350,8 +350,8 @@ namespace sam3_api
 		private void combo_comprobante_RowChange(object sender, EventArgs e)
 		{
 			combo_comprobante.EditorBackColor = Color.White;
-			int num = Mycls.toint(combo_comprobante.Columns[1].CellValue(combo_comprobante.SelectedIndex));
-			if (num == 4 || num == 5 || num == 47 || num == 48)
+			int tipocomprobante = Mycls.toint(combo_comprobante.Columns[1].CellValue(combo_comprobante.SelectedIndex));
+			if (tipocomprobante == 4 || tipocomprobante == 5 || tipocomprobante == 47 || tipocomprobante == 48)
 			{
 				combo_doc_mod_comp.Enabled = true;
 				txt_doc_mod_estab.Enabled = true;
@@ -379,17 +379,17 @@ namespace sam3_api
 			// Only a bare F5 opens the picker; any other key goes to the shared Enter handler.
 			if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_identificacion.Enabled)
 			{
-				cxp_lista_proveedores_mini cxp_lista_proveedores_mini = new cxp_lista_proveedores_mini();
-				if (cxp_lista_proveedores_mini.ShowDialog() == DialogResult.OK)
+				cxp_lista_proveedores_mini lista = new cxp_lista_proveedores_mini();
+				if (lista.ShowDialog() == DialogResult.OK)
 				{
 					txt_identificacion.BackColor = Color.White;
 					txt_proveedor.BackColor = Color.White;
-					txt_identificacion.Text = cxp_lista_proveedores_mini.m_return.prov_ruc;
-					txt_proveedor.Text = cxp_lista_proveedores_mini.m_return.prov_nombre;
+					txt_identificacion.Text = lista.m_return.prov_ruc;
+					txt_proveedor.Text = lista.m_return.prov_nombre;
 					// The picker returns the type as text, matched against column 2 rather than
 					// the code column.
-					combo_tipoidprov.SelectedIndex = combo_tipoidprov.FindStringExact(cxp_lista_proveedores_mini.m_return.prov_tdoc, 0, 2);
-					if (cxp_lista_proveedores_mini.m_return.prov_parterel == "S")
+					combo_tipoidprov.SelectedIndex = combo_tipoidprov.FindStringExact(lista.m_return.prov_tdoc, 0, 2);
+					if (lista.m_return.prov_parterel == "S")
 					{
 						combo_parterel.SelectedIndex = 1;
 					}
@@ -402,7 +402,7 @@ namespace sam3_api
 					last_proveedor = txt_identificacion.Text;
 					SendKeys.Send("{TAB}");
 				}
-				cxp_lista_proveedores_mini.Dispose();
+				lista.Dispose();
 				e.Handled = true;
 				// Marks the key as handled so F5 goes no further than the picker.
 				e.SuppressKeyPress = true;
@@ -431,12 +431,12 @@ namespace sam3_api
 				}
 				else
 				{
-					mod_cxp_proveedores_mini mod_cxp_proveedores_mini = await clscom.Search_Proveedor(0, txt_identificacion.Text, true);
-					if (mod_cxp_proveedores_mini.encontrado == 1)
+					mod_cxp_proveedores_mini proveedor = await clscom.Search_Proveedor(0, txt_identificacion.Text, true);
+					if (proveedor.encontrado == 1)
 					{
-						txt_proveedor.Text = mod_cxp_proveedores_mini.prov_nombre;
-						combo_tipoidprov.SelectedIndex = combo_tipoidprov.FindStringExact(mod_cxp_proveedores_mini.prov_tdoc, 0, 2);
-						if (mod_cxp_proveedores_mini.prov_parterel == "S")
+						txt_proveedor.Text = proveedor.prov_nombre;
+						combo_tipoidprov.SelectedIndex = combo_tipoidprov.FindStringExact(proveedor.prov_tdoc, 0, 2);
+						if (proveedor.prov_parterel == "S")
 						{
 							combo_parterel.SelectedIndex = 1;
 						}
