@@ -345,7 +345,7 @@ namespace sam3_api
             if (grid_lista.Row >= 1)
             {
                 var suc = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_sucursal"]);
-                var num = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_numero"]);
+                var numero = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_numero"]);
 
                 // Reuses an open detail form if one exists, so repeated opens refresh a single
                 // window rather than stacking new ones.
@@ -355,7 +355,7 @@ namespace sam3_api
                     f = new rol_trans_rolmensual_ver();
                     f.MdiParent = this.MdiParent;
                 }
-                f.Transacc_Cargar(suc, num);
+                f.Transacc_Cargar(suc, numero);
                 f.Show();
                 f.Focus();
             }
@@ -392,9 +392,9 @@ namespace sam3_api
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_sucursal"]);
                     // Reads the number with toint and widens it to long, while the print path
                     // reads it with tolng.
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_numero"]);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_numero"]);
 
-                    clscom.AuditoriaVer("RO", "ROL", suc, tipo, num);
+                    clscom.AuditoriaVer("RO", "ROL", suc, tipo, numero);
                 }
                 catch (Exception ex)
                 {
@@ -429,12 +429,12 @@ namespace sam3_api
                     int quin = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_quincena"]);
 
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "mesrol_sucursal"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "mesrol_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "mesrol_numero"]);
 
                     var d_param = "suc=" + suc.ToString()
                         + "&anio=" + anio.ToString() + "&mes=" + mes.ToString() + "&quin=" + quin.ToString();
                     // The department is fixed at 0 and both name filters are sent empty.
-                    d_param = d_param + "&dpto=0&num=" + num.ToString() + "&nombre1=&nombre2=";
+                    d_param = d_param + "&dpto=0&num=" + numero.ToString() + "&nombre1=&nombre2=";
 
                     clscom.Report_Init("srv_rol", "rol_trans_pagomensual_print", d_param, "rol_sueldo", "rol_sobre");
                     clscom.Report_PrintExt2();

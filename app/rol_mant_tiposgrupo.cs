@@ -110,15 +110,15 @@ namespace sam3_api
                 clscom.msgexcl("Debe ingresar " + grid_lista.Cols[grid_lista.Cols.Fixed].Caption + ".");
                 return;
             }
-            JObject obj = new JObject();
+            JObject registro = new JObject();
             for (int c = grid_lista.Cols.Fixed; c < grid_lista.Cols.Count; c++)
             {
                 object v = grid_lista[row, c];
-                obj[grid_lista.Cols[c].Name] = v is string s ? (JToken)s.Trim().ToUpper() : (v == null ? JValue.CreateNull() : JToken.FromObject(v));
+                registro[grid_lista.Cols[c].Name] = v is string s ? (JToken)s.Trim().ToUpper() : (v == null ? JValue.CreateNull() : JToken.FromObject(v));
             }
             bool nuevo = Convert.ToString(grid_lista.Rows[row].UserData) == "NUEVO";
             loadcircle.Start();
-            mod_apiresp x = await clscom.Api_Post(obj, "srv_rol", m_tarea + "_save", "esnuevo=" + (nuevo ? "1" : "0"), true, e_servidor.local);
+            mod_apiresp x = await clscom.Api_Post(registro, "srv_rol", m_tarea + "_save", "esnuevo=" + (nuevo ? "1" : "0"), true, e_servidor.local);
             loadcircle.Stop();
             if (x.valido) { GridLista_Cargar(); }
         }

@@ -232,13 +232,13 @@ namespace sam3_api
         {
             // Switching to the birthday list hides the exit-date range and locks the salesperson
             // filter.
-            bool flag = combo_reporte.Columns[0].CellValue(combo_reporte.SelectedIndex).ToString() == "LISTADO DE CUMPLEAÑEROS";
-            label_fechasal1.Visible = !flag;
-            label_fechasal2.Visible = !flag;
-            txt_fechasal1.Visible = !flag;
-            txt_fechasal2.Visible = !flag;
-            combo_vendedor.Enabled = !flag;
-            if (flag)
+            bool cumpleaneros = combo_reporte.Columns[0].CellValue(combo_reporte.SelectedIndex).ToString() == "LISTADO DE CUMPLEAÑEROS";
+            label_fechasal1.Visible = !cumpleaneros;
+            label_fechasal2.Visible = !cumpleaneros;
+            txt_fechasal1.Visible = !cumpleaneros;
+            txt_fechasal2.Visible = !cumpleaneros;
+            combo_vendedor.Enabled = !cumpleaneros;
+            if (cumpleaneros)
             {
                 label_fecha1.Text = "Fecha inicial";
                 label_fecha2.Text = "Fecha final";

@@ -275,12 +275,12 @@ namespace sam3_api
 			{
 					e.Handled = true;
 					e.SuppressKeyPress = true;
-					var item = clscom.Lista_Empleados( false, true, 0);
-					if (item.encontrado==1 )
+					var empleado = clscom.Lista_Empleados( false, true, 0);
+					if (empleado.encontrado==1 )
 					{
-						txt_empleado.Value = item.empl_numero ;
-						txt_empleado.Tag = item.empl_numero ;
-						txt_empleado_nombre.Text = item.empl_nombre_comp;
+						txt_empleado.Value = empleado.empl_numero ;
+						txt_empleado.Tag = empleado.empl_numero ;
+						txt_empleado_nombre.Text = empleado.empl_nombre_comp;
 
 						SendKeys.Send("{TAB}");
 						
@@ -297,11 +297,11 @@ namespace sam3_api
 			 
 			if (Mycls.tolng(txt_empleado.Tag) != Mycls.tolng(txt_empleado.Value))
 			{
-				mod_rol_empleados_mini item = await clscom.Search_Empleado(txt_empleado.Value,false,true,0,true);
+				mod_rol_empleados_mini empleado = await clscom.Search_Empleado(txt_empleado.Value,false,true,0,true);
 				 
 				 
-					txt_empleado.Value = item.empl_numero;
-					txt_empleado_nombre.Text = item.empl_nombre_comp;
+					txt_empleado.Value = empleado.empl_numero;
+					txt_empleado_nombre.Text = empleado.empl_nombre_comp;
 				
 				 
 			}
@@ -316,17 +316,17 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				var item = clscom.Lista_DepartamentosDT(dt_dptos);
+				var departamento = clscom.Lista_DepartamentosDT(dt_dptos);
 
-				if (item.encontrado == 1)
+				if (departamento.encontrado == 1)
 				{
 					 
 
 					   
 					// Tag is set before Value for the same reason as in the branch lookup.
-					txt_dpto.Tag = item.dpto_numero;
-					    txt_dpto.Value = item.dpto_numero;
-					   txt_dpto_desc.Text = item.dpto_nombre;  
+					txt_dpto.Tag = departamento.dpto_numero;
+					    txt_dpto.Value = departamento.dpto_numero;
+					   txt_dpto_desc.Text = departamento.dpto_nombre;  
 
 					SendKeys.Send("{TAB}");
 				}
@@ -346,13 +346,13 @@ namespace sam3_api
 				// instead of searched.
 				if(Mycls.toint( txt_dpto.Value) >0)
 				{
-					var item = clscom.Search_DepartamentosDT(dt_dptos, txt_dpto.Value,false );
-					if (item.encontrado == 1)
+					var departamento = clscom.Search_DepartamentosDT(dt_dptos, txt_dpto.Value,false );
+					if (departamento.encontrado == 1)
 					{
 						 
-						txt_dpto.Tag = item.dpto_numero;
-					    txt_dpto.Value = item.dpto_numero;
-					    txt_dpto_desc.Text = item.dpto_nombre;
+						txt_dpto.Tag = departamento.dpto_numero;
+					    txt_dpto.Value = departamento.dpto_numero;
+					    txt_dpto_desc.Text = departamento.dpto_nombre;
 					     
 					}
 					else

@@ -200,9 +200,9 @@ namespace sam3_api
                 // resets Row and TopRow.
                 int lastrow = grid_lista.Row;
                 int lasttoprow = grid_lista.TopRow;
-                DateTime date = Mycls.todate(txt_fecha1.Value);
-                DateTime date2 = Mycls.todate(txt_fecha2.Value);
-                int num = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
+                DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
+                DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
+                int sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
                 // A cleared numeric box gives null. It is reset to 0 so the query always sends a
                 // number, and 0 is also the field's NullText.
                 if (txt_empleado.Value == null)
@@ -214,7 +214,7 @@ namespace sam3_api
                 label_registros.Text = "...";
                 // Dates are sent as yyyy-MM-dd so the query does not depend on the regional format
                 // of the display mask (dd/MM/yyyy).
-                string parametros = "suc=" + num + "&fecha1=" + date.ToString("yyyy-MM-dd") + "&fecha2=" + date2.ToString("yyyy-MM-dd");
+                string parametros = "suc=" + sucursal + "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
                 // The search text is appended after Trim, URL-encoded.
                 parametros = parametros + "&cliente=" + txt_empleado.Value.ToString() + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
                 mod_apiresp x = await clscom.Api_Get("srv_rol", "rol_trans_ingresos_lista", parametros, true, e_servidor.local);
@@ -363,14 +363,14 @@ namespace sam3_api
                     }
                     string tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
                     if (!sam3_core.FormaExiste("rol_trans_ingresos_data"))
                     {
                         rol_trans_ingresos_data frm = new rol_trans_ingresos_data
                         {
                             MdiParent = MdiParent
                         };
-                        frm.Transacc_Modificar(tipo, suc, num);
+                        frm.Transacc_Modificar(tipo, suc, numero);
                         frm.Show();
                         frm.Focus();
                     }
@@ -404,7 +404,7 @@ namespace sam3_api
                 {
                     string tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
                     // The view window is reused if it is already open and only reloaded with the
                     // selected entry.
                     rol_trans_ingresos_ver frm = (rol_trans_ingresos_ver)sam3_core.FormaGetObj("rol_trans_ingresos_ver");
@@ -413,7 +413,7 @@ namespace sam3_api
                         frm = new rol_trans_ingresos_ver();
                         frm.MdiParent = MdiParent;
                     }
-                    frm.Transacc_Consultar(tipo, suc, num);
+                    frm.Transacc_Consultar(tipo, suc, numero);
                     frm.Show();
                     frm.Focus();
                 }
@@ -443,7 +443,7 @@ namespace sam3_api
                     int xrow = grid_lista.Row;
                     string tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
-                    long num = Mycls.tolng(grid_lista[grid_lista.Row, "rnot_numero"]);
+                    long numero = Mycls.tolng(grid_lista[grid_lista.Row, "rnot_numero"]);
                     DateTime fecha = Mycls.todate(grid_lista[grid_lista.Row, "rnot_fecha"]);
                     decimal valor = Mycls.todec(grid_lista[grid_lista.Row, "rnot_valor"]);
                     string sujeto = "";
@@ -453,7 +453,7 @@ namespace sam3_api
                         cxc_trans_anulacion anulform = new cxc_trans_anulacion();
                         anulform.txt_trans_tipo.Text = tipo;
                         anulform.txt_trans_sucursal.Value = suc;
-                        anulform.txt_trans_numero.Value = num;
+                        anulform.txt_trans_numero.Value = numero;
                         anulform.txt_cliente_nombre.Text = sujeto;
                         anulform.txt_fecha.Value = fecha;
                         anulform.txt_total.Value = valor;
@@ -466,7 +466,7 @@ namespace sam3_api
                             cmd_nuevo.Enabled = false;
                             cmd_consultar.Enabled = false;
                             bool procesado = false;
-                            string parametros = "tipo=" + tipo + "&suc=" + suc + "&num=" + num;
+                            string parametros = "tipo=" + tipo + "&suc=" + suc + "&num=" + numero;
                             // Buttons stay disabled while the request is pending, which keeps a
                             // second void or create from being started in the middle of it.
                             mod_apiresp x = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_rol", "rol_trans_ingresos_data_anul", parametros, true, e_servidor.local);
@@ -520,8 +520,8 @@ namespace sam3_api
                 {
                     string tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
-                    string queryurl = "tipo=" + tipo + "&suc=" + suc + "&num=" + num;
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
+                    string queryurl = "tipo=" + tipo + "&suc=" + suc + "&num=" + numero;
                     clscom.Report_Init("srv_rol", "rol_trans_ingresos_print", queryurl, "rol_notas", "rol_pagos", "", "");
                     clscom.Report_PrintExt2("");
                 }
@@ -552,8 +552,8 @@ namespace sam3_api
                 {
                     string tipo = grid_lista[grid_lista.Row, "rnot_tipo"].ToString();
                     int suc = Mycls.toint(grid_lista[grid_lista.Row, "rnot_sucursal"]);
-                    long num = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
-                    clscom.AuditoriaVer("RO", "INGRESO", suc, tipo, num);
+                    long numero = Mycls.toint(grid_lista[grid_lista.Row, "rnot_numero"]);
+                    clscom.AuditoriaVer("RO", "INGRESO", suc, tipo, numero);
                 }
                 catch (Exception ex)
                 {
