@@ -268,10 +268,10 @@ namespace sam3_api
             // With SEMESTRAL = 1 the range covers six months ending in mes. For mes = 6 it runs
             // from 1 Jan to 30 Jun; otherwise both dates fall in the same month.
             this.m_fecha_fin = Mycls.dateendofmonth(new DateTime(anio, mes, 1));
-            DateTime dateTime = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
-            int year = dateTime.Year;
-            dateTime = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
-            int month = dateTime.Month;
+            DateTime inicio = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
+            int year = inicio.Year;
+            inicio = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
+            int month = inicio.Month;
             this.m_fecha_ini = new DateTime(year, month, 1);
             this.loadcircle.Stop();
         }
@@ -379,10 +379,10 @@ namespace sam3_api
             this.combo_comprobante.Enabled = false;
             this.txt_periodo.Text = anio.ToString() + "-" + meses[mes - 1] + (semestral == 1 ? " SEMESTRAL" : "");
             this.m_fecha_fin = Mycls.dateendofmonth(new DateTime(anio, mes, 1));
-            DateTime dateTime = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
-            int year = dateTime.Year;
-            dateTime = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
-            int month = dateTime.Month;
+            DateTime inicio = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
+            int year = inicio.Year;
+            inicio = this.m_fecha_fin.AddMonths(semestral == 1 ? -5 : 0);
+            int month = inicio.Month;
             this.m_fecha_ini = new DateTime(year, month, 1);
             this.Text = "Modificando Venta Local";
         }
@@ -618,8 +618,8 @@ namespace sam3_api
         /// </summary>
         private void CambiaTipoID()
         {
-            string str = this.combo_tipoid.Columns[2].CellValue(this.combo_tipoid.SelectedIndex).ToString();
-            if (str == "F")
+            string tipoid = this.combo_tipoid.Columns[2].CellValue(this.combo_tipoid.SelectedIndex).ToString();
+            if (tipoid == "F")
             {
                 this.txt_identificacion.Text = "9999999999999";
                 this.txt_cliente_nombre.Text = "CONSUMIDOR FINAL";
@@ -628,7 +628,7 @@ namespace sam3_api
                 this.combo_tipocliente.Visible = false;
                 this.label_tipocliente.Visible = false;
             }
-            else if (str == "P")
+            else if (tipoid == "P")
             {
                 if (this.txt_identificacion.Text == "9999999999999")
                 {
