@@ -167,36 +167,36 @@ namespace sam3_api
                 mod_apiresp e = await clscom.Api_Get("srv_food", "food_trans_transformxcons_data_init", "", true);
                 if (e.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(e.content);
+                    JObject data = JsonConvert.DeserializeObject<JObject>(e.content);
 
                     // Cost columns and totals are shown only with the cost permission. The values
                     // are still calculated and saved without it.
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, mostrarmsg: false);
-                    dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
-                    dt_bodegas = JsonConvert.DeserializeObject<DataTable>(jObject["inv_bodegas"].ToString());
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, mostrarmsg: false);
+                    dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                    dt_bodegas = JsonConvert.DeserializeObject<DataTable>(data["inv_bodegas"].ToString());
 
-                    ((Control)txt_sucursal).Tag = Mycls.toint(jObject["config"].First["SUCURSAL_DEFAULT"]);
-                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = Mycls.toint(jObject["config"].First["SUCURSAL_DEFAULT"]);
+                    ((Control)txt_sucursal).Tag = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
+                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
                     // omitirbodega keeps the configured default warehouse instead of the branch's
                     // own warehouse, which is set just below.
                     BuscarSucursal(true);
 
-                    int num = Mycls.toint(jObject["config"].First["BODEGA_DEFAULT"]);
-                    ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = num;
-                    ((Control)txt_bodega).Tag = num;
+                    int bodega = Mycls.toint(data["config"].First["BODEGA_DEFAULT"]);
+                    ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = bodega;
+                    ((Control)txt_bodega).Tag = bodega;
                     BuscarBodega(txt_bodega, txt_bodega_desc);
 
-                    ((Control)txt_sucursal).Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
-                    ((Control)txt_bodega).Enabled = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
+                    ((Control)txt_sucursal).Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
+                    ((Control)txt_bodega).Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
 
-                    m_config_convertlbrtokil = Mycls.todec(jObject["config"].First["CONV_LBR_KIL"]);
+                    m_config_convertlbrtokil = Mycls.todec(data["config"].First["CONV_LBR_KIL"]);
                     // The decimal count is read from the server, so the field default of 2 only
                     // applies if this line is never reached.
-                    m_config_decimalkilos = Mycls.toint(jObject["config"].First["PROD_DECIMKILO"]);
+                    m_config_decimalkilos = Mycls.toint(data["config"].First["PROD_DECIMKILO"]);
 
-                    bool editarfecha = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
-                    ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-                    ((C1.Win.C1Input.C1TextBox)txt_hora).Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
+                    bool editarfecha = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
+                    ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+                    ((C1.Win.C1Input.C1TextBox)txt_hora).Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
                     ((Control)txt_fecha).Enabled = editarfecha;
                     ((Control)txt_hora).Enabled = editarfecha;
 
@@ -284,30 +284,30 @@ namespace sam3_api
                 mod_apiresp e = await clscom.Api_Get("srv_inv", "inv_trans_pedidos_data_mod", "bod=" + bod + "&num=" + num, true);
                 if (e.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(e.content);
+                    JObject data = JsonConvert.DeserializeObject<JObject>(e.content);
 
-                    mod_inv_pedidoshead mod_inv_pedidoshead = JsonConvert.DeserializeObject<mod_inv_pedidoshead>(jObject["inv_pedidoshead"].First.ToString(), clscom.ApiSettingNullable());
-                    List<mod_inv_pedidosdet> list = JsonConvert.DeserializeObject<List<mod_inv_pedidosdet>>(jObject["inv_pedidosdet"].ToString(), clscom.ApiSettingNullable());
+                    mod_inv_pedidoshead pedido = JsonConvert.DeserializeObject<mod_inv_pedidoshead>(data["inv_pedidoshead"].First.ToString(), clscom.ApiSettingNullable());
+                    List<mod_inv_pedidosdet> list = JsonConvert.DeserializeObject<List<mod_inv_pedidosdet>>(data["inv_pedidosdet"].ToString(), clscom.ApiSettingNullable());
 
-                    dt_sucursales = JsonConvert.DeserializeObject<DataTable>(jObject["mant_sucursales"].ToString());
-                    dt_bodegas = JsonConvert.DeserializeObject<DataTable>(jObject["inv_bodegas"].ToString());
+                    dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                    dt_bodegas = JsonConvert.DeserializeObject<DataTable>(data["inv_bodegas"].ToString());
 
-                    bool editarfecha = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
+                    bool editarfecha = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
 
-                    if (mod_inv_pedidoshead != null)
+                    if (pedido != null)
                     {
-                        ((Control)txt_sucursal).Tag = mod_inv_pedidoshead.pedh_bod_dest;
-                        ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = mod_inv_pedidoshead.pedh_bod_dest;
+                        ((Control)txt_sucursal).Tag = pedido.pedh_bod_dest;
+                        ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = pedido.pedh_bod_dest;
                         BuscarSucursal(true);
 
-                        ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = mod_inv_pedidoshead.pedh_bod_dest;
-                        ((Control)txt_bodega).Tag = mod_inv_pedidoshead.pedh_bod_dest;
+                        ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = pedido.pedh_bod_dest;
+                        ((Control)txt_bodega).Tag = pedido.pedh_bod_dest;
                         BuscarBodega(txt_bodega, txt_bodega_desc);
 
-                        ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = mod_inv_pedidoshead.pedh_fecha;
-                        ((C1.Win.C1Input.C1TextBox)txt_hora).Value = mod_inv_pedidoshead.pedh_hora;
+                        ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = pedido.pedh_fecha;
+                        ((C1.Win.C1Input.C1TextBox)txt_hora).Value = pedido.pedh_hora;
 
-                        ((Control)txt_observacion).Text = mod_inv_pedidoshead.pedh_concepto;
+                        ((Control)txt_observacion).Text = pedido.pedh_concepto;
 
                         // Only article, description and quantity are restored here. The other
                         // cells of these rows get their reset values and the row is marked valid.
@@ -377,11 +377,11 @@ namespace sam3_api
             if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift)
             {
                 e.Handled = true;
-                mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Lista_SucursalesDT(dt_sucursales);
-                if (mod_mant_sucursales_mini.encontrado == 1)
+                mod_mant_sucursales_mini sucursal = clscom.Lista_SucursalesDT(dt_sucursales);
+                if (sucursal.encontrado == 1)
                 {
-                    ((Control)txt_sucursal).Tag = mod_mant_sucursales_mini.suc_numero;
-                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = mod_mant_sucursales_mini.suc_numero;
+                    ((Control)txt_sucursal).Tag = sucursal.suc_numero;
+                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = sucursal.suc_numero;
                     if (BuscarSucursal())
                         SendKeys.Send("{TAB}");
                 }
@@ -416,17 +416,17 @@ namespace sam3_api
             try
             {
                 // The value is put straight into the filter expression, so it must be a number.
-                DataRow[] array = dt_sucursales.Select("suc_numero=" + ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value);
-                if (array.Length != 0)
+                DataRow[] filas = dt_sucursales.Select("suc_numero=" + ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value);
+                if (filas.Length != 0)
                 {
                     ((Control)txt_sucursal).Tag = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Value);
-                    ((Control)txt_sucursal_desc).Text = array[0]["suc_descripcion"].ToString();
+                    ((Control)txt_sucursal_desc).Text = filas[0]["suc_descripcion"].ToString();
 
                     // Choosing a branch also moves the warehouse to that branch's own warehouse,
                     // unless the caller asked to skip this.
                     if (!omitirbodega)
                     {
-                        ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = Mycls.toint(array[0]["suc_bodega"]);
+                        ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = Mycls.toint(filas[0]["suc_bodega"]);
                         BuscarBodega(txt_bodega, txt_bodega_desc);
                     }
 
@@ -453,15 +453,15 @@ namespace sam3_api
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
-                mod_inv_bodegas mod_inv_bodegas = clscom.Lista_BodegasDT(dt_bodegas);
-                if (mod_inv_bodegas.encontrado == 1)
+                mod_inv_bodegas bodega = clscom.Lista_BodegasDT(dt_bodegas);
+                if (bodega.encontrado == 1)
                 {
                     // sender is the warehouse field that raised the event. Tag and Value are both
                     // set, so the Validated handler sees no change and does not look it up again.
-                    C1.Win.C1Input.C1TextBox obj = (C1.Win.C1Input.C1TextBox)(C1.Win.C1Input.C1NumericEdit)sender;
-                    obj.Tag = mod_inv_bodegas.bod_numero;
-                    obj.Value = mod_inv_bodegas.bod_numero;
-                    ((Control)txt_bodega_desc).Text = mod_inv_bodegas.bod_nombre;
+                    C1.Win.C1Input.C1TextBox campo = (C1.Win.C1Input.C1TextBox)(C1.Win.C1Input.C1NumericEdit)sender;
+                    campo.Tag = bodega.bod_numero;
+                    campo.Value = bodega.bod_numero;
+                    ((Control)txt_bodega_desc).Text = bodega.bod_nombre;
                     SendKeys.Send("{TAB}");
                 }
             }
@@ -473,11 +473,11 @@ namespace sam3_api
 
         private void txt_bodega_Validated(object sender, EventArgs e)
         {
-            C1.Win.C1Input.C1NumericEdit obj = (C1.Win.C1Input.C1NumericEdit)sender;
+            C1.Win.C1Input.C1NumericEdit campo = (C1.Win.C1Input.C1NumericEdit)sender;
             // Looks up again only when the value differs from the last accepted one.
-            if (Mycls.toint(((C1.Win.C1Input.C1TextBox)obj).Tag) != Mycls.toint(((C1.Win.C1Input.C1TextBox)obj).Value))
+            if (Mycls.toint(((C1.Win.C1Input.C1TextBox)campo).Tag) != Mycls.toint(((C1.Win.C1Input.C1TextBox)campo).Value))
             {
-                BuscarBodega(obj, txt_bodega_desc);
+                BuscarBodega(campo, txt_bodega_desc);
             }
         }
 
@@ -489,11 +489,11 @@ namespace sam3_api
         {
             if (Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value) > 0)
             {
-                mod_inv_bodegas mod_inv_bodegas = clscom.Search_BodegaDT(dt_bodegas, Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value), true);
-                if (mod_inv_bodegas.encontrado == 1)
+                mod_inv_bodegas encontrada = clscom.Search_BodegaDT(dt_bodegas, Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value), true);
+                if (encontrada.encontrado == 1)
                 {
-                    ((C1.Win.C1Input.C1TextBox)bodega).Tag = mod_inv_bodegas.bod_numero;
-                    ((Control)bodegadesc).Text = mod_inv_bodegas.bod_nombre;
+                    ((C1.Win.C1Input.C1TextBox)bodega).Tag = encontrada.bod_numero;
+                    ((Control)bodegadesc).Text = encontrada.bod_nombre;
                 }
                 else
                 {
@@ -658,12 +658,12 @@ namespace sam3_api
                     // A return of 0 means the edited cell was the last editable one. On the last
                     // row a new line is added; otherwise the cursor moves to the start of the next
                     // row.
-                    int num = sam3_core.GridGetNextAvailableCol(grid_consumos, e.Col);
-                    if (num == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
+                    int nextcol = sam3_core.GridGetNextAvailableCol(grid_consumos, e.Col);
+                    if (nextcol == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
                     {
                         GridConsumos_AgregarLinea(0);
                     }
-                    else if (num == 0)
+                    else if (nextcol == 0)
                     {
                         ((C1FlexGridBase)grid_consumos).Select(e.Row + 1, 0);
                     }
@@ -673,12 +673,12 @@ namespace sam3_api
                 {
                     GridConsumos_SumatoriaLinea(e.Row);
 
-                    int num = sam3_core.GridGetNextAvailableCol(grid_consumos, e.Col);
-                    if (num == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
+                    int nextcol = sam3_core.GridGetNextAvailableCol(grid_consumos, e.Col);
+                    if (nextcol == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
                     {
                         GridConsumos_AgregarLinea(0);
                     }
-                    else if (num == 0)
+                    else if (nextcol == 0)
                     {
                         ((C1FlexGridBase)grid_consumos).Select(e.Row + 1, 0);
                     }
@@ -759,20 +759,20 @@ namespace sam3_api
                             // Rows with a blank id are skipped. The line quantity becomes the sum
                             // of the lot quantities. Example: lots of 5 and 7.5 set cantidad to
                             // 12.5.
-                            for (int num = 1; num <= ((RowColCollection)((C1FlexGridBase)formres.grid_detalle).Rows).Count - 1; num++)
+                            for (int j = 1; j <= ((RowColCollection)((C1FlexGridBase)formres.grid_detalle).Rows).Count - 1; j++)
                             {
-                                if (((C1FlexGridBase) formres.grid_detalle)[num, "id"].ToString().Trim() != "")
+                                if (((C1FlexGridBase) formres.grid_detalle)[j, "id"].ToString().Trim() != "")
                                 {
                                     var newrow = seriestable.NewRow();
                                     newrow["articulo"] = ((C1FlexGridBase) grid_consumos)[((C1FlexGridBase) grid_consumos).Row, "articulo"].ToString().Trim();
-                                    newrow["id"] = ((C1FlexGridBase)formres.grid_detalle)[num, "id"].ToString().Trim();
-                                    newrow["id2"] = ((C1FlexGridBase)formres.grid_detalle)[num, "id2"].ToString().Trim();
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[num, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[num, "felaboracion"]); }
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[num, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[num, "fexpiracion"]); }
-                                    newrow["cantidad"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[num, "cantidad"]);
-                                    newrow["peso"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[num, "peso"]);
+                                    newrow["id"] = ((C1FlexGridBase)formres.grid_detalle)[j, "id"].ToString().Trim();
+                                    newrow["id2"] = ((C1FlexGridBase)formres.grid_detalle)[j, "id2"].ToString().Trim();
+                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[j, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[j, "felaboracion"]); }
+                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[j, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[j, "fexpiracion"]); }
+                                    newrow["cantidad"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[j, "cantidad"]);
+                                    newrow["peso"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[j, "peso"]);
                                     seriestable.Rows.Add(newrow);
-                                    total += Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[num, "cantidad"]);
+                                    total += Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[j, "cantidad"]);
                                 }
                             }
                             // The new table replaces the previous lot selection for this line as a
@@ -860,7 +860,7 @@ namespace sam3_api
 
         private bool GridConsumosSelectNextCol(int row, int col)
         {
-            int num = 0;
+            int destino = 0;
             // Searches forward from col, including col itself. The result 0 doubles as "not
             // found", so column 0 is never chosen by this helper. The false return tells the
             // Right-arrow handler to move to the next row instead.
@@ -870,15 +870,15 @@ namespace sam3_api
                 {
                     if (GridConsumosIsColSelectable(row, i))
                     {
-                        num = i;
+                        destino = i;
                         break;
                     }
                 }
             }
 
-            if (num > 0)
+            if (destino > 0)
             {
-                ((C1FlexGridBase)grid_consumos).Select(row, num);
+                ((C1FlexGridBase)grid_consumos).Select(row, destino);
                 return true;
             }
             return false;
@@ -887,7 +887,7 @@ namespace sam3_api
         private void GridConsumosSelectPrevCol(int row, int col)
         {
             // -1 means nothing was found. Column 0 is a valid result going backwards.
-            int num = -1;
+            int destino = -1;
 
             if (col < ((RowColCollection)((C1FlexGridBase)grid_consumos).Cols).Count - 1)
             {
@@ -895,15 +895,15 @@ namespace sam3_api
                 {
                     if (GridConsumosIsColSelectable(row, i))
                     {
-                        num = i;
+                        destino = i;
                         break;
                     }
                 }
             }
 
-            if (num >= 0 && row > 0 && row <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
+            if (destino >= 0 && row > 0 && row <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
             {
-                ((C1FlexGridBase)grid_consumos).Select(row, num);
+                ((C1FlexGridBase)grid_consumos).Select(row, destino);
             }
         }
 
@@ -962,26 +962,26 @@ namespace sam3_api
         private async Task<bool> GridConsumos_EncontrarArticulo(int row, bool showerror = true)
         {
             bool ret = false;
-            int num = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+            int bodega = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
 
             try
             {
                 if (((C1FlexGridBase)grid_consumos)[row, "articulo"].ToString() != "")
                 {
-                    string querystr = "art=" + ((C1FlexGridBase)grid_consumos)[row, "articulo"] + "&bod=" + num;
+                    string querystr = "art=" + ((C1FlexGridBase)grid_consumos)[row, "articulo"] + "&bod=" + bodega;
 
-                    mod_apiresp mod_apiresp = await clscom.Api_Get("srv_inv", "inv_search_articulos", querystr, showerror);
-                    if (mod_apiresp.valido)
+                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_search_articulos", querystr, showerror);
+                    if (resp.valido)
                     {
-                        mod_inv_articulos_mini mod_inv_articulos_mini = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(mod_apiresp.content);
-                        ((C1FlexGridBase)grid_consumos)[row, "descripcion"] = mod_inv_articulos_mini.art_descripcion;
-                        ((C1FlexGridBase)grid_consumos)[row, "unidad"] = mod_inv_articulos_mini.art_unidad;
-                        ((C1FlexGridBase)grid_consumos)[row, "art_artxunid"] = mod_inv_articulos_mini.art_artxunid;
+                        mod_inv_articulos_mini articulo = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(resp.content);
+                        ((C1FlexGridBase)grid_consumos)[row, "descripcion"] = articulo.art_descripcion;
+                        ((C1FlexGridBase)grid_consumos)[row, "unidad"] = articulo.art_unidad;
+                        ((C1FlexGridBase)grid_consumos)[row, "art_artxunid"] = articulo.art_artxunid;
                         ((C1FlexGridBase)grid_consumos)[row, "cantidad"] = 0;
                         ((C1FlexGridBase)grid_consumos)[row, "kilos"] = 0;
-                        ((C1FlexGridBase)grid_consumos)[row, "series"] = mod_inv_articulos_mini.art_series;
-                        ((C1FlexGridBase)grid_consumos)[row, "tiposeries"] = mod_inv_articulos_mini.art_tiposerie;
-                        ((C1FlexGridBase)grid_consumos)[row, "costo"] = mod_inv_articulos_mini.art_costo;
+                        ((C1FlexGridBase)grid_consumos)[row, "series"] = articulo.art_series;
+                        ((C1FlexGridBase)grid_consumos)[row, "tiposeries"] = articulo.art_tiposerie;
+                        ((C1FlexGridBase)grid_consumos)[row, "costo"] = articulo.art_costo;
                         ((C1FlexGridBase)grid_consumos)[row, "parcial"] = 0;
                         ((C1FlexGridBase)grid_consumos)[row, "valido"] = 1;
 
@@ -1222,12 +1222,12 @@ namespace sam3_api
                 {
                     GridProduccion_SumatoriaLinea();
 
-                    int num = sam3_core.GridGetNextAvailableCol(grid_produccion, e.Col);
-                    if (num == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1)
+                    int nextcol = sam3_core.GridGetNextAvailableCol(grid_produccion, e.Col);
+                    if (nextcol == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1)
                     {
                         GridProduccion_AgregarLinea(0);
                     }
-                    else if (num == 0)
+                    else if (nextcol == 0)
                     {
                         ((C1FlexGridBase)grid_produccion).Select(e.Row + 1, 0);
                     }
@@ -1387,25 +1387,25 @@ namespace sam3_api
         private async Task<bool> GridProduccion_EncontrarArticulo(int row, bool showerror = true)
         {
             bool ret = false;
-            int num = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+            int bodega = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
 
             try
             {
                 string querystr;
                 if (((C1FlexGridBase)grid_produccion)[row, "articulo"].ToString() != "")
                 {
-                    querystr = "art=" + ((C1FlexGridBase)grid_produccion)[row, "articulo"] + "&bod=" + num + "";
-                    mod_apiresp mod_apiresp = await clscom.Api_Get("srv_inv", "inv_search_articulos", querystr, showerror);
-                    if (mod_apiresp.valido)
+                    querystr = "art=" + ((C1FlexGridBase)grid_produccion)[row, "articulo"] + "&bod=" + bodega + "";
+                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_search_articulos", querystr, showerror);
+                    if (resp.valido)
                     {
-                        mod_inv_articulos_mini mod_inv_articulos_mini = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(mod_apiresp.content);
-                        ((C1FlexGridBase)grid_produccion)[row, "descripcion"] = mod_inv_articulos_mini.art_descripcion;
-                        ((C1FlexGridBase)grid_produccion)[row, "unidad"] = mod_inv_articulos_mini.art_unidad;
+                        mod_inv_articulos_mini articulo = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(resp.content);
+                        ((C1FlexGridBase)grid_produccion)[row, "descripcion"] = articulo.art_descripcion;
+                        ((C1FlexGridBase)grid_produccion)[row, "unidad"] = articulo.art_unidad;
                         ((C1FlexGridBase)grid_produccion)[row, "factor"] = 1;
                         ((C1FlexGridBase)grid_produccion)[row, "cantidad"] = 0;
-                        ((C1FlexGridBase)grid_produccion)[row, "costo"] = mod_inv_articulos_mini.art_costo;
-                        ((C1FlexGridBase)grid_produccion)[row, "series"] = mod_inv_articulos_mini.art_series;
-                        ((C1FlexGridBase)grid_produccion)[row, "tiposeries"] = mod_inv_articulos_mini.art_tiposerie;
+                        ((C1FlexGridBase)grid_produccion)[row, "costo"] = articulo.art_costo;
+                        ((C1FlexGridBase)grid_produccion)[row, "series"] = articulo.art_series;
+                        ((C1FlexGridBase)grid_produccion)[row, "tiposeries"] = articulo.art_tiposerie;
                         ((C1FlexGridBase)grid_produccion)[row, "parcial"] = 0;
                         ((C1FlexGridBase)grid_produccion)[row, "valido"] = 1;
 
@@ -1430,22 +1430,22 @@ namespace sam3_api
 
         private bool GridProduccion_SelectNextCol(int row, int col)
         {
-            int num = 0;
+            int destino = 0;
             if (col < ((RowColCollection)((C1FlexGridBase)grid_produccion).Cols).Count - 1)
             {
                 for (int i = col; i <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Cols).Count - 1; i++)
                 {
                     if (GridProduccion_IsColSelectable(row, i))
                     {
-                        num = i;
+                        destino = i;
                         break;
                     }
                 }
             }
 
-            if (num > 0)
+            if (destino > 0)
             {
-                ((C1FlexGridBase)grid_produccion).Select(row, num);
+                ((C1FlexGridBase)grid_produccion).Select(row, destino);
                 return true;
             }
             return false;
@@ -1453,22 +1453,22 @@ namespace sam3_api
 
         private void GridProduccion_SelectPrevCol(int row, int col)
         {
-            int num = -1;
+            int destino = -1;
             if (col < ((RowColCollection)((C1FlexGridBase)grid_produccion).Cols).Count - 1)
             {
                 for (int i = col; i >= 0; i--)
                 {
                     if (GridProduccion_IsColSelectable(row, i))
                     {
-                        num = i;
+                        destino = i;
                         break;
                     }
                 }
             }
 
-            if (num >= 0 && row > 0 && row <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1)
+            if (destino >= 0 && row > 0 && row <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1)
             {
-                ((C1FlexGridBase)grid_produccion).Select(row, num);
+                ((C1FlexGridBase)grid_produccion).Select(row, destino);
             }
         }
 
@@ -1681,18 +1681,18 @@ namespace sam3_api
             {
                 if (clscom.msgyesno("Cancelar la transacción actual?"))
                 {
-                    inv_trans_pedidos inv_trans_pedidos = (inv_trans_pedidos)sam3_core.FormaGetObj("inv_trans_pedidos");
+                    inv_trans_pedidos frm = (inv_trans_pedidos)sam3_core.FormaGetObj("inv_trans_pedidos");
                     if (m_estado == e_estado.e_estado_modificar)
                     {
                         // In edit mode the server is told the edit was abandoned, and the caller's
                         // list is refreshed.
                         _ = (await clscom.Api_Get("srv_inv", "inv_trans_pedidos_data_cancel", "bod=" + ((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value + "&num=" + ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value));
-                        if (inv_trans_pedidos != null)
-                            inv_trans_pedidos.Lista_Cargar(true);
+                        if (frm != null)
+                            frm.Lista_Cargar(true);
                     }
 
-                    if (inv_trans_pedidos != null)
-                        ((Control)inv_trans_pedidos).Focus();
+                    if (frm != null)
+                        ((Control)frm).Focus();
 
                     m_mustclose = true;
                     Close();
@@ -1710,30 +1710,30 @@ namespace sam3_api
         /// </summary>
         private bool verificaprodrepetidos()
         {
-            DataTable dataTable = new DataTable("articulos");
-            dataTable.Columns.Add("articulo");
-            dataTable.Columns.Add("row", Type.GetType("System.Int16"));
+            DataTable articulos = new DataTable("articulos");
+            articulos.Columns.Add("articulo");
+            articulos.Columns.Add("row", Type.GetType("System.Int16"));
 
             for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1; i++)
             {
                 if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_consumos)[i, "producto"]))
                 {
-                    dataTable.Rows.Add(((C1FlexGridBase)grid_consumos)[i, "producto"].ToString().Trim(), i);
+                    articulos.Rows.Add(((C1FlexGridBase)grid_consumos)[i, "producto"].ToString().Trim(), i);
                 }
             }
 
-            dataTable.DefaultView.Sort = "articulo ASC";
-            string text = "";
-            foreach (DataRowView item in dataTable.DefaultView)
+            articulos.DefaultView.Sort = "articulo ASC";
+            string anterior = "";
+            foreach (DataRowView rowView in articulos.DefaultView)
             {
-                if (text == item["articulo"].ToString())
+                if (anterior == rowView["articulo"].ToString())
                 {
-                    clscom.msgexcl("El producto " + item["articulo"].ToString() + " se encuentra duplicado en la transacción.");
+                    clscom.msgexcl("El producto " + rowView["articulo"].ToString() + " se encuentra duplicado en la transacción.");
 
-                    ((C1FlexGridBase)grid_consumos).Row = Mycls.toint(item["row"]);
+                    ((C1FlexGridBase)grid_consumos).Row = Mycls.toint(rowView["row"]);
                     return true;
                 }
-                text = item["articulo"].ToString();
+                anterior = rowView["articulo"].ToString();
             }
             return false;
         }
@@ -1755,10 +1755,10 @@ namespace sam3_api
                         return;
                     }
                     
-                    grp_food_ordprod grp_food_ordprod = new grp_food_ordprod();
-                    grp_food_ordprod.food_ordprod_head = new mod_food_ordprod_head();
-                    grp_food_ordprod.food_ordprod_prod = new List<mod_food_ordprod_prod>();
-                    grp_food_ordprod.food_ordprod_cons = new List<mod_food_ordprod_cons>();
+                    grp_food_ordprod orden = new grp_food_ordprod();
+                    orden.food_ordprod_head = new mod_food_ordprod_head();
+                    orden.food_ordprod_prod = new List<mod_food_ordprod_prod>();
+                    orden.food_ordprod_cons = new List<mod_food_ordprod_cons>();
 
                     // A new transaction is numbered under the branch entered; the number itself
                     // comes back from the server.
@@ -1771,105 +1771,105 @@ namespace sam3_api
 
                     ((Control)cmd_grabar).Enabled = false;
 
-                    grp_food_ordprod.food_ordprod_head.ordh_tipo = "TRA";
-                    grp_food_ordprod.food_ordprod_head.ordh_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
+                    orden.food_ordprod_head.ordh_tipo = "TRA";
+                    orden.food_ordprod_head.ordh_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
                     // 0 on create. The server assigns the number and returns it in fbres_num.
-                    grp_food_ordprod.food_ordprod_head.ordh_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_centro = 1;
-                    grp_food_ordprod.food_ordprod_head.ordh_ing_tipo = "I";
-                    grp_food_ordprod.food_ordprod_head.ordh_ing_bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_ing_num = 0;
-                    grp_food_ordprod.food_ordprod_head.ordh_egr_tipo = "I";
-                    grp_food_ordprod.food_ordprod_head.ordh_egr_bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_egr_num = 0;
-                    grp_food_ordprod.food_ordprod_head.ordh_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_cliente = 0;
-                    grp_food_ordprod.food_ordprod_head.ordh_cliente_nombre = "";
-                    grp_food_ordprod.food_ordprod_head.ordh_responsable = 0;
-                    grp_food_ordprod.food_ordprod_head.ordh_supervisor = 0;
-                    grp_food_ordprod.food_ordprod_head.ordh_usuario = "";
-                    grp_food_ordprod.food_ordprod_head.ordh_observacion = ((Control)txt_observacion).Text;
-                    grp_food_ordprod.food_ordprod_head.ordh_total_cons = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_total_prod = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_total_merma = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_merma).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_total_mpd = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_total_costo = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_totalcosto).Value);
-                    grp_food_ordprod.food_ordprod_head.ordh_procesado = 0;
-                    grp_food_ordprod.food_ordprod_head.ordh_consproc = 0;
+                    orden.food_ordprod_head.ordh_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
+                    orden.food_ordprod_head.ordh_centro = 1;
+                    orden.food_ordprod_head.ordh_ing_tipo = "I";
+                    orden.food_ordprod_head.ordh_ing_bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+                    orden.food_ordprod_head.ordh_ing_num = 0;
+                    orden.food_ordprod_head.ordh_egr_tipo = "I";
+                    orden.food_ordprod_head.ordh_egr_bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+                    orden.food_ordprod_head.ordh_egr_num = 0;
+                    orden.food_ordprod_head.ordh_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
+                    orden.food_ordprod_head.ordh_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
+                    orden.food_ordprod_head.ordh_cliente = 0;
+                    orden.food_ordprod_head.ordh_cliente_nombre = "";
+                    orden.food_ordprod_head.ordh_responsable = 0;
+                    orden.food_ordprod_head.ordh_supervisor = 0;
+                    orden.food_ordprod_head.ordh_usuario = "";
+                    orden.food_ordprod_head.ordh_observacion = ((Control)txt_observacion).Text;
+                    orden.food_ordprod_head.ordh_total_cons = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value);
+                    orden.food_ordprod_head.ordh_total_prod = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value);
+                    orden.food_ordprod_head.ordh_total_merma = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_merma).Value);
+                    orden.food_ordprod_head.ordh_total_mpd = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value);
+                    orden.food_ordprod_head.ordh_total_costo = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_totalcosto).Value);
+                    orden.food_ordprod_head.ordh_procesado = 0;
+                    orden.food_ordprod_head.ordh_consproc = 0;
 
                     // Lines with no article are skipped. The line number is the grid row, so it
                     // follows the on-screen order.
-                    for (int num = 1; num <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1; num++)
+                    for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1; i++)
                     {
-                        if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_consumos)[num, "articulo"]))
+                        if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_consumos)[i, "articulo"]))
                         {
-                            mod_food_ordprod_cons mod_food_ordprod_cons = new mod_food_ordprod_cons();
-                            mod_food_ordprod_cons.ordc_tipo = "TRA";
-                            mod_food_ordprod_cons.ordc_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
-                            mod_food_ordprod_cons.ordc_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
-                            mod_food_ordprod_cons.ordc_linea = num;
-                            mod_food_ordprod_cons.ordc_articulo = ((C1FlexGridBase)grid_consumos)[num, "articulo"].ToString().Trim();
-                            mod_food_ordprod_cons.ordc_unidad = ((C1FlexGridBase)grid_consumos)[num, "unidad"].ToString().Trim();
-                            mod_food_ordprod_cons.ordc_cantidad = Mycls.todec(((C1FlexGridBase)grid_consumos)[num, "cantidad"]);
-                            mod_food_ordprod_cons.ordc_costo_unit = Mycls.todec(((C1FlexGridBase)grid_consumos)[num, "costo"]);
-                            mod_food_ordprod_cons.ordc_costo_total = Mycls.todec(((C1FlexGridBase)grid_consumos)[num, "parcial"]);
+                            mod_food_ordprod_cons consumo = new mod_food_ordprod_cons();
+                            consumo.ordc_tipo = "TRA";
+                            consumo.ordc_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
+                            consumo.ordc_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
+                            consumo.ordc_linea = i;
+                            consumo.ordc_articulo = ((C1FlexGridBase)grid_consumos)[i, "articulo"].ToString().Trim();
+                            consumo.ordc_unidad = ((C1FlexGridBase)grid_consumos)[i, "unidad"].ToString().Trim();
+                            consumo.ordc_cantidad = Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "cantidad"]);
+                            consumo.ordc_costo_unit = Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "costo"]);
+                            consumo.ordc_costo_total = Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "parcial"]);
 
-                            mod_food_ordprod_cons.ordc_cliente = 0;
-                            mod_food_ordprod_cons.ordc_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
-                            mod_food_ordprod_cons.ordc_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
-                            mod_food_ordprod_cons.ordc_responsable = 0;
-                            mod_food_ordprod_cons.ordc_supervisa = 0;
-                            mod_food_ordprod_cons.ordc_usuario = sam3_core.m_usersession.usuario;
+                            consumo.ordc_cliente = 0;
+                            consumo.ordc_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
+                            consumo.ordc_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
+                            consumo.ordc_responsable = 0;
+                            consumo.ordc_supervisa = 0;
+                            consumo.ordc_usuario = sam3_core.m_usersession.usuario;
 
-                            grp_food_ordprod.food_ordprod_cons.Add(mod_food_ordprod_cons);
+                            orden.food_ordprod_cons.Add(consumo);
                         }
                     }
 
-                    for (int num = 1; num <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; num++)
+                    for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; i++)
                     {
-                        if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_produccion)[num, "articulo"]))
+                        if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_produccion)[i, "articulo"]))
                         {
-                            mod_food_ordprod_prod mod_food_ordprod_prod = new mod_food_ordprod_prod();
-                            mod_food_ordprod_prod.ordp_tipo = "TRA";
-                            mod_food_ordprod_prod.ordp_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
-                            mod_food_ordprod_prod.ordp_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
-                            mod_food_ordprod_prod.ordp_linea = num;
-                            mod_food_ordprod_prod.ordp_articulo = ((C1FlexGridBase)grid_produccion)[num, "articulo"].ToString().Trim();
-                            mod_food_ordprod_prod.ordp_receta = "";
-                            mod_food_ordprod_prod.ordp_centro = 1;
-                            mod_food_ordprod_prod.ordp_unidad = ((C1FlexGridBase)grid_produccion)[num, "unidad"].ToString().Trim();
-                            mod_food_ordprod_prod.ordp_relacionpeso = 0;
-                            mod_food_ordprod_prod.ordp_factorcosto = Mycls.todec(((C1FlexGridBase)grid_produccion)[num, "factor"]);
-                            mod_food_ordprod_prod.ordp_cantidad = Mycls.todec(((C1FlexGridBase)grid_produccion)[num, "cantidad"]);
+                            mod_food_ordprod_prod producto = new mod_food_ordprod_prod();
+                            producto.ordp_tipo = "TRA";
+                            producto.ordp_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
+                            producto.ordp_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
+                            producto.ordp_linea = i;
+                            producto.ordp_articulo = ((C1FlexGridBase)grid_produccion)[i, "articulo"].ToString().Trim();
+                            producto.ordp_receta = "";
+                            producto.ordp_centro = 1;
+                            producto.ordp_unidad = ((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString().Trim();
+                            producto.ordp_relacionpeso = 0;
+                            producto.ordp_factorcosto = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "factor"]);
+                            producto.ordp_cantidad = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "cantidad"]);
                             // Both the direct-material cost and the total cost are set to the
                             // allocated share from GridProduccion_SumatoriaLinea.
-                            mod_food_ordprod_prod.ordp_costo_mpd = Mycls.todec(((C1FlexGridBase)grid_produccion)[num, "parcial"]);
-                            mod_food_ordprod_prod.ordp_costo_total = Mycls.todec(((C1FlexGridBase)grid_produccion)[num, "parcial"]);
-                            mod_food_ordprod_prod.ordp_costo_unit = Mycls.todec(((C1FlexGridBase)grid_produccion)[num, "costo"]);
+                            producto.ordp_costo_mpd = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "parcial"]);
+                            producto.ordp_costo_total = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "parcial"]);
+                            producto.ordp_costo_unit = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "costo"]);
 
-                            mod_food_ordprod_prod.ordp_cliente = 0;
-                            mod_food_ordprod_prod.ordp_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
-                            mod_food_ordprod_prod.ordp_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
-                            mod_food_ordprod_prod.ordp_responsable = 0;
-                            mod_food_ordprod_prod.ordp_supervisa = 0;
-                            mod_food_ordprod_prod.ordp_usuario = sam3_core.m_usersession.usuario;
+                            producto.ordp_cliente = 0;
+                            producto.ordp_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
+                            producto.ordp_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
+                            producto.ordp_responsable = 0;
+                            producto.ordp_supervisa = 0;
+                            producto.ordp_usuario = sam3_core.m_usersession.usuario;
 
-                            grp_food_ordprod.food_ordprod_prod.Add(mod_food_ordprod_prod);
+                            orden.food_ordprod_prod.Add(producto);
                         }
                     }
 
-                    mod_inv_trans_fbresumen mod_inv_trans_fbresumen = new mod_inv_trans_fbresumen();
+                    mod_inv_trans_fbresumen resumen = new mod_inv_trans_fbresumen();
                     // esnuevo tells the server whether to insert (1) or update (0).
-                    mod_apiresp mod_apiresp = await clscom.Api_Post(grp_food_ordprod, "srv_food", "inv_trans_pedidos_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
-                    if (mod_apiresp.valido)
+                    mod_apiresp resp = await clscom.Api_Post(orden, "srv_food", "inv_trans_pedidos_data_save", "esnuevo=" + ((m_estado == e_estado.e_estado_crear) ? "1" : "0"));
+                    if (resp.valido)
                     {
                         grabadocorrectamente = true;
 
                         if (m_estado == e_estado.e_estado_crear)
                         {
-                            mod_inv_trans_fbresumen = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(mod_apiresp.content);
-                            ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value = mod_inv_trans_fbresumen.fbres_num;
+                            resumen = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(resp.content);
+                            ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value = resumen.fbres_num;
                         }
                     }
 
