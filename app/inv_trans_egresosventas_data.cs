@@ -231,22 +231,22 @@ namespace sam3_api
 				base.Text = "Creando nuevo egreso";
 				this.label_titulo.Text = "Creando: Egreso de mercadería";
 				this.txt_trans_ie.Text = "E";
-				mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_init", "ie=E&tipoie=0");
-				if (mod_apiresp.valido)
+				mod_apiresp resp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_init", "ie=E&tipoie=0");
+				if (resp.valido)
 				{
-					Newtonsoft.Json.Linq.JObject jObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(mod_apiresp.content);
+					Newtonsoft.Json.Linq.JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
 					// These settings arrive as the first row of the "config" array.
-					this.m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
-					this.m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
-					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
+					this.m_ubicaciones = Mycls.toint(data["config"].First["STOCK_UBICACIONES"]);
+					this.m_trnnorepetir = Mycls.toint(data["config"].First["STOCK_TRNNOREPETIR"]);
+					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
 					// Date and time stay read-only unless the user has modify permission on dates.
-					bool flag = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod);
-					this.txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-					this.txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
-					this.CargarTipoIE((Newtonsoft.Json.Linq.JArray)jObject["inv_tipo_ie"]);
-					this.clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)jObject["inv_bodegas"], this.combo_bodega);
-					this.txt_fecha.Enabled = flag;
-					this.txt_hora.Enabled = flag;
+					bool modfechas = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod);
+					this.txt_fecha.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+					this.txt_hora.Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
+					this.CargarTipoIE((Newtonsoft.Json.Linq.JArray)data["inv_tipo_ie"]);
+					this.clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)data["inv_bodegas"], this.combo_bodega);
+					this.txt_fecha.Enabled = modfechas;
+					this.txt_hora.Enabled = modfechas;
 					this.grid_detalle.Enabled = true;
 					this.txt_cliente.Enabled = true;
 					this.txt_cliente_nombre.Enabled = true;
@@ -296,31 +296,31 @@ namespace sam3_api
 				this.txt_trans_ie.Text = ie;
 				this.txt_trans_bod.Value = bod;
 				this.txt_trans_num.Value = num;
-				mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_mod", "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString());
-				if (mod_apiresp.valido)
+				mod_apiresp resp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_mod", "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString());
+				if (resp.valido)
 				{
-					Newtonsoft.Json.Linq.JObject jObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(mod_apiresp.content);
-					SamServer.mod_inv_trnhead mod_inv_trnhead = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_trnhead>(jObject["inv_trnhead"].First.ToString(), this.clscom.ApiSettingNullable());
-					var detalle = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trndet>>(jObject["inv_trndet"].ToString(), this.clscom.ApiSettingNullable());
-					var series = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trnd_series>>(jObject["inv_trnd_series"].ToString(), this.clscom.ApiSettingNullable());
-					this.m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
-					this.m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
-					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
-					this.CargarTipoIE((Newtonsoft.Json.Linq.JArray)jObject["inv_tipo_ie"]);
-					this.clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)jObject["inv_bodegas"], this.combo_bodega);
-					if (mod_inv_trnhead != null)
+					Newtonsoft.Json.Linq.JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
+					SamServer.mod_inv_trnhead cabecera = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_trnhead>(data["inv_trnhead"].First.ToString(), this.clscom.ApiSettingNullable());
+					var detalle = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trndet>>(data["inv_trndet"].ToString(), this.clscom.ApiSettingNullable());
+					var series = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_inv_trnd_series>>(data["inv_trnd_series"].ToString(), this.clscom.ApiSettingNullable());
+					this.m_ubicaciones = Mycls.toint(data["config"].First["STOCK_UBICACIONES"]);
+					this.m_trnnorepetir = Mycls.toint(data["config"].First["STOCK_TRNNOREPETIR"]);
+					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
+					this.CargarTipoIE((Newtonsoft.Json.Linq.JArray)data["inv_tipo_ie"]);
+					this.clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)data["inv_bodegas"], this.combo_bodega);
+					if (cabecera != null)
 					{
-						this.combo_bodega.SelectedIndex = this.combo_bodega.FindStringExact(mod_inv_trnhead.htrn_bodega.ToString(), 0, 1);
-						this.combo_tipoegreso.SelectedIndex = this.combo_tipoegreso.FindStringExact(mod_inv_trnhead.htrn_tipo_ie.ToString(), 0, 1);
-						this.txt_cuenta.Text = mod_inv_trnhead.htrn_ref;
-						this.txt_fecha.Value = mod_inv_trnhead.htrn_fecha;
-						this.txt_hora.Value = mod_inv_trnhead.htrn_hora;
-						this.txt_fact_tipo.Text = mod_inv_trnhead.htrn_ref_tipo;
-						this.txt_fact_suc.Value = mod_inv_trnhead.htrn_ref_suc;
-						this.txt_fact_num.Value = mod_inv_trnhead.htrn_ref_num;
-						this.txt_cliente.Value = mod_inv_trnhead.htrn_cli_prov;
-						this.txt_cliente_nombre.Text = mod_inv_trnhead.htrn_clprv_nombre;
-						this.txt_observacion.Text = mod_inv_trnhead.htrn_concepto;
+						this.combo_bodega.SelectedIndex = this.combo_bodega.FindStringExact(cabecera.htrn_bodega.ToString(), 0, 1);
+						this.combo_tipoegreso.SelectedIndex = this.combo_tipoegreso.FindStringExact(cabecera.htrn_tipo_ie.ToString(), 0, 1);
+						this.txt_cuenta.Text = cabecera.htrn_ref;
+						this.txt_fecha.Value = cabecera.htrn_fecha;
+						this.txt_hora.Value = cabecera.htrn_hora;
+						this.txt_fact_tipo.Text = cabecera.htrn_ref_tipo;
+						this.txt_fact_suc.Value = cabecera.htrn_ref_suc;
+						this.txt_fact_num.Value = cabecera.htrn_ref_num;
+						this.txt_cliente.Value = cabecera.htrn_cli_prov;
+						this.txt_cliente_nombre.Text = cabecera.htrn_clprv_nombre;
+						this.txt_observacion.Text = cabecera.htrn_concepto;
 						foreach (SamServer.mod_inv_trndet item in detalle)
 						{
 							this.grid_detalle.AddItem(item.dtrn_articulo);
@@ -347,7 +347,7 @@ namespace sam3_api
 						// The loop assumes series rows arrive grouped by line id.
 						int lineaid = 0;
 						int filas = 0;
-						global::System.Data.DataTable dataTable = this.CreateSeriesDT();
+						global::System.Data.DataTable tablaseries = this.CreateSeriesDT();
 						foreach (SamServer.mod_inv_trnd_series serie in series)
 						{
 							// A new line id closes the previous group. It is stored as a copy
@@ -356,39 +356,39 @@ namespace sam3_api
 							{
 								if (lineaid > 0)
 								{
-									this.m_series.Add(lineaid, dataTable.Copy());
+									this.m_series.Add(lineaid, tablaseries.Copy());
 								}
 								lineaid = serie.dtrnser_linea;
 								filas = 0;
-								dataTable.Clear();
+								tablaseries.Clear();
 							}
-							DataRow dataRow = dataTable.NewRow();
-							dataRow["articulo"] = serie.dtrnser_articulo;
-							dataRow["id"] = serie.dtrnser_id;
-							dataRow["id2"] = serie.dtrnser_id2;
+							DataRow fila = tablaseries.NewRow();
+							fila["articulo"] = serie.dtrnser_articulo;
+							fila["id"] = serie.dtrnser_id;
+							fila["id2"] = serie.dtrnser_id2;
 							if (Mycls.isdatevalid(serie.dtrnser_fechaelab))
 							{
-								dataRow["felaboracion"] = serie.dtrnser_fechaelab;
+								fila["felaboracion"] = serie.dtrnser_fechaelab;
 							}
 							if (Mycls.isdatevalid(serie.dtrnser_fechaexp))
 							{
-								dataRow["fexpiracion"] = serie.dtrnser_fechaexp;
+								fila["fexpiracion"] = serie.dtrnser_fechaexp;
 							}
 							// Saved series are loaded with stock 0 and a quantity equal to the
 							// amount that was taken out.
-							dataRow["stock"] = 0;
-							dataRow["cantidad"] = serie.dtrnser_stock;
-							dataRow["valido"] = 1;
-							dataTable.Rows.Add(dataRow);
+							fila["stock"] = 0;
+							fila["cantidad"] = serie.dtrnser_stock;
+							fila["valido"] = 1;
+							tablaseries.Rows.Add(fila);
 							filas++;
 						}
 						// Store the last group, which no later line id change closes. Nothing is
 						// stored when there were no series rows.
 						if (filas > 0 && lineaid > 0)
 						{
-							this.m_series.Add(lineaid, dataTable.Copy());
+							this.m_series.Add(lineaid, tablaseries.Copy());
 						}
-						dataTable.Dispose();
+						tablaseries.Dispose();
 					}
 					this.txt_fecha.Enabled = true;
 					this.txt_hora.Enabled = true;
@@ -489,10 +489,10 @@ namespace sam3_api
 							e.Cancel = true;
 							if (e.OldRange.c1 < e.NewRange.c1)
 							{
-								int num = sam3_core.GridGetNextAvailableCol(this.grid_detalle, e.NewRange.c1);
-								if (num > 0)
+								int nextcol = sam3_core.GridGetNextAvailableCol(this.grid_detalle, e.NewRange.c1);
+								if (nextcol > 0)
 								{
-									this.grid_detalle.Select(e.NewRange.r1, num);
+									this.grid_detalle.Select(e.NewRange.r1, nextcol);
 								}
 								else if (Mycls.toint(this.txt_fact_num.Value) == 0)
 								{
@@ -628,18 +628,18 @@ namespace sam3_api
 						this.grid_detalle.SetCellStyle(e.Row, "cantidad", this.StyleWhite);
 					}
 					this.Detalle_SumatoriaLinea(e.Row);
-					int num = sam3_core.GridGetNextAvailableCol(this.grid_detalle, e.Col);
+					int nextcol = sam3_core.GridGetNextAvailableCol(this.grid_detalle, e.Col);
 					// A return value of 0 means no further editable column, so the cursor goes to
 					// the next row, or a new row is added on the last row when no invoice is
 					// loaded.
-					if (num == 0 && e.Row == this.grid_detalle.Rows.Count - 1)
+					if (nextcol == 0 && e.Row == this.grid_detalle.Rows.Count - 1)
 					{
 						if (Mycls.tolng(this.txt_fact_num.Value) == 0)
 						{
 							this.Detalle_AgregarLinea(0);
 						}
 					}
-					else if (num == 0)
+					else if (nextcol == 0)
 					{
 						this.grid_detalle.Select(e.Row + 1, 0);
 					}
@@ -700,20 +700,20 @@ namespace sam3_api
 					if (Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "cantidad"]) == 0 && Mycls.tolng(this.txt_fact_num.Value) == 0)
 					{
 						this.m_browsingprod = true;
-						inv_lista_articstock inv_lista_articstock = new inv_lista_articstock();
+						inv_lista_articstock lista = new inv_lista_articstock();
 						// Column 1 of the warehouse combo holds the warehouse number.
-						inv_lista_articstock.m_param_bodega = Mycls.toint(this.combo_bodega.Columns[1].CellValue(this.combo_bodega.SelectedIndex));
-						inv_lista_articstock.ShowDialog();
-						if (inv_lista_articstock.DialogResult == DialogResult.OK)
+						lista.m_param_bodega = Mycls.toint(this.combo_bodega.Columns[1].CellValue(this.combo_bodega.SelectedIndex));
+						lista.ShowDialog();
+						if (lista.DialogResult == DialogResult.OK)
 						{
 							this.combo_bodega.Enabled = false;
 							this.cmd_factura.Enabled = false;
 							// Column 0 is the article column.
-							this.grid_detalle[this.grid_detalle.Row, 0] = inv_lista_articstock.m_return.art_codigo;
+							this.grid_detalle[this.grid_detalle.Row, 0] = lista.m_return.art_codigo;
 							this.EncontrarArticulo(this.grid_detalle.Row);
 							this.grid_detalle.Select(this.grid_detalle.Row, (this.m_ubicaciones == 1) ? this.grid_detalle.Cols["ubicacion"].Index : this.grid_detalle.Cols["cantidad"].Index);
 						}
-						inv_lista_articstock.Dispose();
+						lista.Dispose();
 						this.m_browsingprod = false;
 					}
 				}
@@ -723,8 +723,8 @@ namespace sam3_api
 					e.SuppressKeyPress = true;
 					int bodega = Mycls.toint(this.combo_bodega.Columns[1].CellValue(this.combo_bodega.SelectedIndex));
 					string articulo = this.grid_detalle[this.grid_detalle.Row, "articulo"].ToString();
-					string text = this.grid_detalle[this.grid_detalle.Row, "descripcion"].ToString();
-					int num = Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "linea_seriecol2"]);
+					string descripcion = this.grid_detalle[this.grid_detalle.Row, "descripcion"].ToString();
+					int seriecol2 = Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "linea_seriecol2"]);
 					// Make sure the line has an m_series entry so the dialog always gets a table,
 					// even an empty one.
 					if (this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] == null)
@@ -733,85 +733,85 @@ namespace sam3_api
 					}
 					if (this.grid_detalle[this.grid_detalle.Row, "tiposeries"].ToString() != "A")
 					{
-						inv_trans_egresos_series inv_trans_egresos_series = new inv_trans_egresos_series();
-						inv_trans_egresos_series.Transacc_Cargar(bodega, articulo, text, (global::System.Data.DataTable)this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])]);
-						if (inv_trans_egresos_series.ShowDialog() == DialogResult.OK)
+						inv_trans_egresos_series frmseries = new inv_trans_egresos_series();
+						frmseries.Transacc_Cargar(bodega, articulo, descripcion, (global::System.Data.DataTable)this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])]);
+						if (frmseries.ShowDialog() == DialogResult.OK)
 						{
-							global::System.Data.DataTable dataTable = this.CreateSeriesDT();
-							decimal d;
-							d = default(decimal);
+							global::System.Data.DataTable tablaseries = this.CreateSeriesDT();
+							decimal totalseries;
+							totalseries = default(decimal);
 							// Rows with an empty article code are skipped. The sum d becomes the
 							// line quantity, so three serials of 1 give a quantity of 3.
-							foreach (SamServer.mod_inv_trnd_series item in inv_trans_egresos_series.m_return_series)
+							foreach (SamServer.mod_inv_trnd_series serie in frmseries.m_return_series)
 							{
-								if (item.dtrnser_articulo != "")
+								if (serie.dtrnser_articulo != "")
 								{
-									DataRow dataRow = dataTable.NewRow();
-									dataRow["articulo"] = item.dtrnser_articulo;
-									dataRow["id"] = item.dtrnser_id;
-									dataRow["id2"] = item.dtrnser_id2;
-									if (Mycls.isdatevalid(item.dtrnser_fechaelab))
+									DataRow filaserie = tablaseries.NewRow();
+									filaserie["articulo"] = serie.dtrnser_articulo;
+									filaserie["id"] = serie.dtrnser_id;
+									filaserie["id2"] = serie.dtrnser_id2;
+									if (Mycls.isdatevalid(serie.dtrnser_fechaelab))
 									{
-										dataRow["felaboracion"] = Mycls.todate(item.dtrnser_fechaelab);
+										filaserie["felaboracion"] = Mycls.todate(serie.dtrnser_fechaelab);
 									}
-									if (Mycls.isdatevalid(item.dtrnser_fechaexp))
+									if (Mycls.isdatevalid(serie.dtrnser_fechaexp))
 									{
-										dataRow["fexpiracion"] = Mycls.todate(item.dtrnser_fechaexp);
+										filaserie["fexpiracion"] = Mycls.todate(serie.dtrnser_fechaexp);
 									}
-									dataRow["stock"] = 0;
-									dataRow["cantidad"] = item.dtrnser_stock;
-									dataRow["valido"] = item.valido;
-									dataTable.Rows.Add(dataRow);
-									d += item.dtrnser_stock;
+									filaserie["stock"] = 0;
+									filaserie["cantidad"] = serie.dtrnser_stock;
+									filaserie["valido"] = serie.valido;
+									tablaseries.Rows.Add(filaserie);
+									totalseries += serie.dtrnser_stock;
 								}
 							}
-							this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = dataTable;
-							dataTable.Dispose();
-							this.grid_detalle[this.grid_detalle.Row, "cantidad"] = d;
+							this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = tablaseries;
+							tablaseries.Dispose();
+							this.grid_detalle[this.grid_detalle.Row, "cantidad"] = totalseries;
 							this.Detalle_SumatoriaLinea(this.grid_detalle.Row);
 						}
-						inv_trans_egresos_series.Dispose();
+						frmseries.Dispose();
 					}
 					else if (this.grid_detalle[this.grid_detalle.Row, "tiposeries"].ToString() == "A")
 					{
-						inv_trans_egresos_lotes inv_trans_egresos_lotes = new inv_trans_egresos_lotes();
-						inv_trans_egresos_lotes.Transacc_Cargar(bodega, articulo, text, num, (global::System.Data.DataTable)this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])]);
-						if (inv_trans_egresos_lotes.ShowDialog() == DialogResult.OK)
+						inv_trans_egresos_lotes frmlotes = new inv_trans_egresos_lotes();
+						frmlotes.Transacc_Cargar(bodega, articulo, descripcion, seriecol2, (global::System.Data.DataTable)this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])]);
+						if (frmlotes.ShowDialog() == DialogResult.OK)
 						{
-							global::System.Data.DataTable dataTable2 = this.CreateSeriesDT();
-							decimal d2;
-							d2 = default(decimal);
-							foreach (SamServer.mod_inv_trnd_series item2 in inv_trans_egresos_lotes.m_return_series)
+							global::System.Data.DataTable tablalotes = this.CreateSeriesDT();
+							decimal totallotes;
+							totallotes = default(decimal);
+							foreach (SamServer.mod_inv_trnd_series lote in frmlotes.m_return_series)
 							{
-								if (item2.dtrnser_articulo != "")
+								if (lote.dtrnser_articulo != "")
 								{
-									DataRow dataRow2 = dataTable2.NewRow();
-									dataRow2["articulo"] = item2.dtrnser_articulo;
-									dataRow2["id"] = item2.dtrnser_id;
-									dataRow2["id2"] = item2.dtrnser_id2;
-									if (Mycls.isdatevalid(item2.dtrnser_fechaelab))
+									DataRow filalote = tablalotes.NewRow();
+									filalote["articulo"] = lote.dtrnser_articulo;
+									filalote["id"] = lote.dtrnser_id;
+									filalote["id2"] = lote.dtrnser_id2;
+									if (Mycls.isdatevalid(lote.dtrnser_fechaelab))
 									{
-										dataRow2["felaboracion"] = Mycls.todate(item2.dtrnser_fechaelab);
+										filalote["felaboracion"] = Mycls.todate(lote.dtrnser_fechaelab);
 									}
-									if (Mycls.isdatevalid(item2.dtrnser_fechaexp))
+									if (Mycls.isdatevalid(lote.dtrnser_fechaexp))
 									{
-										dataRow2["fexpiracion"] = Mycls.todate(item2.dtrnser_fechaexp);
+										filalote["fexpiracion"] = Mycls.todate(lote.dtrnser_fechaexp);
 									}
 									// Unlike serials, lot rows keep the stock the dialog reported
 									// for each lot.
-									dataRow2["stock"] = item2.stock;
-									dataRow2["cantidad"] = item2.dtrnser_stock;
-									dataRow2["valido"] = item2.valido;
-									dataTable2.Rows.Add(dataRow2);
-									d2 += item2.dtrnser_stock;
+									filalote["stock"] = lote.stock;
+									filalote["cantidad"] = lote.dtrnser_stock;
+									filalote["valido"] = lote.valido;
+									tablalotes.Rows.Add(filalote);
+									totallotes += lote.dtrnser_stock;
 								}
 							}
-							this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = dataTable2;
-							dataTable2.Dispose();
-							this.grid_detalle[this.grid_detalle.Row, "cantidad"] = d2;
+							this.m_series[Mycls.toint(this.grid_detalle[this.grid_detalle.Row, "lineaid"])] = tablalotes;
+							tablalotes.Dispose();
+							this.grid_detalle[this.grid_detalle.Row, "cantidad"] = totallotes;
 							this.Detalle_SumatoriaLinea(this.grid_detalle.Row);
 						}
-						inv_trans_egresos_lotes.Dispose();
+						frmlotes.Dispose();
 					}
 				}
 				else if (e.KeyCode == Keys.F3 && !e.Control && !e.Alt && !e.Shift)
@@ -920,17 +920,17 @@ namespace sam3_api
 		{
 			if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && !this.txt_cliente.ReadOnly)
 			{
-				cxc_lista_clientes cxc_lista_clientes = new cxc_lista_clientes();
-				cxc_lista_clientes.m_param_permiso = "";
-				cxc_lista_clientes.ShowDialog();
-				if (cxc_lista_clientes.DialogResult == DialogResult.OK)
+				cxc_lista_clientes lista = new cxc_lista_clientes();
+				lista.m_param_permiso = "";
+				lista.ShowDialog();
+				if (lista.DialogResult == DialogResult.OK)
 				{
 					// Client 1 is refused, with the message "Consumidor final". Only numbers above
 					// 1 are accepted.
-					if (cxc_lista_clientes.m_return_cliente > 1L)
+					if (lista.m_return_cliente > 1L)
 					{
-						this.txt_cliente.Value = cxc_lista_clientes.m_return_cliente;
-						this.txt_cliente_nombre.Text = cxc_lista_clientes.m_return_nombre;
+						this.txt_cliente.Value = lista.m_return_cliente;
+						this.txt_cliente_nombre.Text = lista.m_return_nombre;
 						this.last_cliente = Mycls.tolng(this.txt_cliente.Value);
 						this.txt_cliente_nombre.Enabled = false;
 						SendKeys.Send("{TAB}");
@@ -940,7 +940,7 @@ namespace sam3_api
 						clscom.msgexcl("Consumidor final no es permitido en esta transacción.");
 					}
 				}
-				cxc_lista_clientes.Dispose();
+				lista.Dispose();
 				e.Handled = true;
 			}
 			else
@@ -991,14 +991,14 @@ namespace sam3_api
 		{
 			try
 			{
-				string app = "id=" + this.txt_cliente.Value.ToString() + "&bydoc=0";
-				mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_cxc", "cxc_search_clientes", app);
-				if (mod_apiresp.valido)
+				string param = "id=" + this.txt_cliente.Value.ToString() + "&bydoc=0";
+				mod_apiresp resp = await this.clscom.Api_Get("srv_cxc", "cxc_search_clientes", param);
+				if (resp.valido)
 				{
-					SamServer.mod_cxc_clientes mod_cxc_clientes = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(mod_apiresp.content);
-					if (mod_cxc_clientes.cliente_inactivo == 0)
+					SamServer.mod_cxc_clientes cliente = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_clientes>(resp.content);
+					if (cliente.cliente_inactivo == 0)
 					{
-						this.txt_cliente_nombre.Text = mod_cxc_clientes.cliente_nombre;
+						this.txt_cliente_nombre.Text = cliente.cliente_nombre;
 						this.last_cliente = Mycls.tolng(this.txt_cliente.Value);
 					}
 					else
@@ -1029,10 +1029,10 @@ namespace sam3_api
 			{
 				e.Handled = true;
 				e.SuppressKeyPress = true;
-				SamServer.mod_cont_cuentas_mini mod_cont_cuentas_mini = this.clscom.Lista_Cuentas(c1TextBox.Text);
-				if (mod_cont_cuentas_mini.encontrado == 1)
+				SamServer.mod_cont_cuentas_mini cuenta = this.clscom.Lista_Cuentas(c1TextBox.Text);
+				if (cuenta.encontrado == 1)
 				{
-					c1TextBox.Text = mod_cont_cuentas_mini.cta_codigo;
+					c1TextBox.Text = cuenta.cta_codigo;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -1065,10 +1065,10 @@ namespace sam3_api
 				this.txt_cuenta.Text = this.txt_cuenta.Text.Trim();
 				if (this.txt_cuenta.Text != "")
 				{
-					mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + this.txt_cuenta.Text, false);
-					if (mod_apiresp.valido)
+					mod_apiresp resp = await this.clscom.Api_Get("srv_cont", "cont_search_cuenta", "cta=" + this.txt_cuenta.Text, false);
+					if (resp.valido)
 					{
-						if (Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cont_cuentas>(mod_apiresp.content).cta_auxiliar != "A")
+						if (Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cont_cuentas>(resp.content).cta_auxiliar != "A")
 						{
 							clscom.msgexcl("Cuenta no es de tipo auxiliar");
 							this.txt_cuenta.Text = "";
@@ -1115,23 +1115,23 @@ namespace sam3_api
 				// Keep only the header row. Line ids then come from the invoice.
 				this.grid_detalle.Rows.Count = 1;
 				this.last_lineaid = 0;
-				string app = "tipo=FAC&suc=" + this.txt_fact_suc.Value.ToString() + "&num=" + this.txt_fact_num.Value.ToString() + "&bod=" + bod.ToString();
-				mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_factget", app);
-				if (mod_apiresp.valido)
+				string param = "tipo=FAC&suc=" + this.txt_fact_suc.Value.ToString() + "&num=" + this.txt_fact_num.Value.ToString() + "&bod=" + bod.ToString();
+				mod_apiresp resp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_factget", param);
+				if (resp.valido)
 				{
-					Newtonsoft.Json.Linq.JObject jObject = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(mod_apiresp.content);
-					SamServer.mod_fact_fact_head mod_fact_fact_head = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_fact_head>(jObject["fact_fact_head"].First.ToString(), this.clscom.ApiSettingNullable());
-					var list = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_fact_fact_det>>(jObject["fact_fact_det"].ToString(), this.clscom.ApiSettingNullable());
+					Newtonsoft.Json.Linq.JObject data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(resp.content);
+					SamServer.mod_fact_fact_head factura = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_fact_fact_head>(data["fact_fact_head"].First.ToString(), this.clscom.ApiSettingNullable());
+					var list = Newtonsoft.Json.JsonConvert.DeserializeObject<global::System.Collections.Generic.List<SamServer.mod_fact_fact_det>>(data["fact_fact_det"].ToString(), this.clscom.ApiSettingNullable());
 					// The invoice's client is used only when none is entered. An existing client
 					// is kept.
 					if (Mycls.tolng(this.txt_cliente.Value) == 0L)
 					{
-						this.txt_cliente.Value = mod_fact_fact_head.facth_cliente;
+						this.txt_cliente.Value = factura.facth_cliente;
 						this.EncontrarCliente();
 					}
 					if (this.txt_observacion.Text.Trim() == "")
 					{
-						this.txt_observacion.Text = mod_fact_fact_head.facth_tal_doc + "#" + mod_fact_fact_head.facth_tal_estab.ToString("000") + "-" + mod_fact_fact_head.facth_tal_local.ToString("000") + "-" + mod_fact_fact_head.facth_talonario.ToString("0") + " " + mod_fact_fact_head.facth_contacto;
+						this.txt_observacion.Text = factura.facth_tal_doc + "#" + factura.facth_tal_estab.ToString("000") + "-" + factura.facth_tal_local.ToString("000") + "-" + factura.facth_talonario.ToString("0") + " " + factura.facth_contacto;
 					}
 					foreach (SamServer.mod_fact_fact_det item in list)
 					{
@@ -1171,19 +1171,19 @@ namespace sam3_api
 			{
 				if (this.grid_detalle[row, "articulo"].ToString() != "")
 				{
-					mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_inv", "inv_search_articulos", "art=" + this.grid_detalle[row, "articulo"].ToString() + "&bod=" + bodega.ToString());
-					if (mod_apiresp.valido)
+					mod_apiresp resp = await this.clscom.Api_Get("srv_inv", "inv_search_articulos", "art=" + this.grid_detalle[row, "articulo"].ToString() + "&bod=" + bodega.ToString());
+					if (resp.valido)
 					{
-						SamServer.mod_inv_articulos_mini mod_inv_articulos_mini = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_articulos_mini>(mod_apiresp.content);
-						this.grid_detalle[row, "descripcion"] = mod_inv_articulos_mini.art_descripcion;
+						SamServer.mod_inv_articulos_mini articulo = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_articulos_mini>(resp.content);
+						this.grid_detalle[row, "descripcion"] = articulo.art_descripcion;
 						this.grid_detalle[row, "cantidad"] = 0;
-						this.grid_detalle[row, "costo"] = mod_inv_articulos_mini.art_costo;
-						this.grid_detalle[row, "series"] = mod_inv_articulos_mini.art_series;
-						this.grid_detalle[row, "tiposeries"] = mod_inv_articulos_mini.art_tiposerie;
-						this.grid_detalle[row, "linea_seriecol2"] = mod_inv_articulos_mini.linea_seriecol2;
-						this.grid_detalle[row, "linea_seriefelab"] = mod_inv_articulos_mini.linea_seriefelab;
-						this.grid_detalle[row, "linea_seriefexpir"] = mod_inv_articulos_mini.linea_seriefexpir;
-						this.grid_detalle[row, "stock"] = mod_inv_articulos_mini.stock_cantidad;
+						this.grid_detalle[row, "costo"] = articulo.art_costo;
+						this.grid_detalle[row, "series"] = articulo.art_series;
+						this.grid_detalle[row, "tiposeries"] = articulo.art_tiposerie;
+						this.grid_detalle[row, "linea_seriecol2"] = articulo.linea_seriecol2;
+						this.grid_detalle[row, "linea_seriefelab"] = articulo.linea_seriefelab;
+						this.grid_detalle[row, "linea_seriefexpir"] = articulo.linea_seriefexpir;
+						this.grid_detalle[row, "stock"] = articulo.stock_cantidad;
 						this.grid_detalle[row, "parcial"] = 0;
 					}
 					else
@@ -1218,14 +1218,14 @@ namespace sam3_api
 					this.grid_detalle[row, "parcial"] = Mycls.round(Mycls.todec(this.grid_detalle[row, "cantidad"]) * Mycls.todec(this.grid_detalle[row, "costo"]), 4);
 				}
 				this.txt_total_unidades.Value = 0;
-				decimal d;
-				d = default(decimal);
+				decimal totalcosto;
+				totalcosto = default(decimal);
 				for (int i = 1; i <= this.grid_detalle.Rows.Count - 1; i++)
 				{
 					this.txt_total_unidades.Value = Mycls.todec(this.txt_total_unidades.Value) + Mycls.todec(this.grid_detalle[i, "cantidad"]);
-					d += Mycls.todec(this.grid_detalle[i, "parcial"]);
+					totalcosto += Mycls.todec(this.grid_detalle[i, "parcial"]);
 				}
-				this.txt_total_costo.Value = Mycls.round(d, 2);
+				this.txt_total_costo.Value = Mycls.round(totalcosto, 2);
 				return true;
 			}
 			catch
@@ -1249,13 +1249,13 @@ namespace sam3_api
                     // have nothing to release.
                     if (this.m_estado == e_estado.e_estado_modificar)
                     {
-                        mod_apiresp mod_apiresp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_cancel", "ie=" + this.txt_trans_ie.Text + "&bod=" + this.txt_trans_bod.Value.ToString() + "&num=" + this.txt_trans_num.Value.ToString());
+                        mod_apiresp resp = await this.clscom.Api_Get("srv_inv", "inv_trans_egresos_data_cancel", "ie=" + this.txt_trans_ie.Text + "&bod=" + this.txt_trans_bod.Value.ToString() + "&num=" + this.txt_trans_num.Value.ToString());
                     }
                     // Refreshes the list form when it is open, without reselecting.
-                    inv_trans_egresos inv_trans_egresos = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresos");
-                    if (inv_trans_egresos != null)
+                    inv_trans_egresos frm = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresos");
+                    if (frm != null)
                     {
-                        inv_trans_egresos.Lista_Cargar(false);
+                        frm.Lista_Cargar(false);
                     }
                     this.m_mustclose = true;
                     base.Close();
@@ -1274,27 +1274,27 @@ namespace sam3_api
 		/// </summary>
 		private bool verificaprodrepetidos()
 		{
-			global::System.Data.DataTable dataTable = new global::System.Data.DataTable("articulos");
-			dataTable.Columns.Add("articulo");
-			dataTable.Columns.Add("row", typeof(short));
+			global::System.Data.DataTable articulos = new global::System.Data.DataTable("articulos");
+			articulos.Columns.Add("articulo");
+			articulos.Columns.Add("row", typeof(short));
 			for (int i = 1; i <= this.grid_detalle.Rows.Count - 1; i++)
 			{
 				if (!Mycls.isstrnullempty(this.grid_detalle[i, "articulo"]))
 				{
-					dataTable.Rows.Add(this.grid_detalle[i, "articulo"].ToString().Trim(), i);
+					articulos.Rows.Add(this.grid_detalle[i, "articulo"].ToString().Trim(), i);
 				}
 			}
-			dataTable.DefaultView.Sort = "articulo ASC";
-			string text = "";
-			foreach (DataRowView defaultView in dataTable.DefaultView)
+			articulos.DefaultView.Sort = "articulo ASC";
+			string anterior = "";
+			foreach (DataRowView defaultView in articulos.DefaultView)
 			{
-				if (text == defaultView["articulo"].ToString())
+				if (anterior == defaultView["articulo"].ToString())
 				{
 					clscom.msgexcl("El producto " + defaultView["articulo"].ToString() + " se encuentra duplicado en la transacción.");
 					this.grid_detalle.Row = Mycls.toint(defaultView["row"]);
 					return true;
 				}
-				text = defaultView["articulo"].ToString();
+				anterior = defaultView["articulo"].ToString();
 			}
 			return false;
 		}
@@ -1327,113 +1327,113 @@ namespace sam3_api
 					}
 					else
 					{
-						SamServer.grp_inv_transacciones grp_inv_transacciones = new SamServer.grp_inv_transacciones();
-						grp_inv_transacciones.inv_trnhead = new SamServer.mod_inv_trnhead();
-						grp_inv_transacciones.inv_trndet = new global::System.Collections.Generic.List<SamServer.mod_inv_trndet>();
+						SamServer.grp_inv_transacciones transaccion = new SamServer.grp_inv_transacciones();
+						transaccion.inv_trnhead = new SamServer.mod_inv_trnhead();
+						transaccion.inv_trndet = new global::System.Collections.Generic.List<SamServer.mod_inv_trndet>();
 						if (this.m_estado == e_estado.e_estado_crear)
 						{
 							// The warehouse is read from the combo only when creating. When
 							// editing it comes from the loaded key.
 							this.txt_trans_bod.Value = Mycls.toint(this.combo_bodega.Columns[1].CellValue(this.combo_bodega.SelectedIndex));
 						}
-						int num = Mycls.toint(this.combo_tipoegreso.Columns[1].CellValue(this.combo_tipoegreso.SelectedIndex));
+						int tipoegreso = Mycls.toint(this.combo_tipoegreso.Columns[1].CellValue(this.combo_tipoegreso.SelectedIndex));
 						this.loadcircle.Start();
 						this.cmd_grabar.Enabled = false;
-						grp_inv_transacciones.inv_trnhead.htrn_ie = this.txt_trans_ie.Text;
-						grp_inv_transacciones.inv_trnhead.htrn_bodega = Mycls.toint(this.txt_trans_bod.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_num = Mycls.tolng(this.txt_trans_num.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_tipo_ie = num;
-						grp_inv_transacciones.inv_trnhead.htrn_fecha = Mycls.todate(this.txt_fecha.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_hora = Mycls.totime_dat(this.txt_hora.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_cli_prov = Mycls.tolng(this.txt_cliente.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_clprv_nombre = this.txt_cliente_nombre.Text;
-						grp_inv_transacciones.inv_trnhead.htrn_ref = this.txt_cuenta.Text.Trim();
-						grp_inv_transacciones.inv_trnhead.htrn_ref_tipo = this.txt_fact_tipo.Text;
-						grp_inv_transacciones.inv_trnhead.htrn_ref_suc = Mycls.toint(this.txt_fact_suc.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_ref_num = Mycls.tolng(this.txt_fact_num.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_bod_dest = 0;
-						grp_inv_transacciones.inv_trnhead.htrn_fdigitacion = DateTime.Now.Date;
-						grp_inv_transacciones.inv_trnhead.htrn_usuario = sam3_core.m_usersession.usuario;
-						grp_inv_transacciones.inv_trnhead.htrn_concepto = this.txt_observacion.Text;
-						grp_inv_transacciones.inv_trnhead.htrn_tcantidad = Mycls.todec(this.txt_total_unidades.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_tcosto = Mycls.todec(this.txt_total_costo.Value);
-						grp_inv_transacciones.inv_trnhead.htrn_transfer = 0L;
-						grp_inv_transacciones.inv_trnhead.htrn_enlazada = 0;
+						transaccion.inv_trnhead.htrn_ie = this.txt_trans_ie.Text;
+						transaccion.inv_trnhead.htrn_bodega = Mycls.toint(this.txt_trans_bod.Value);
+						transaccion.inv_trnhead.htrn_num = Mycls.tolng(this.txt_trans_num.Value);
+						transaccion.inv_trnhead.htrn_tipo_ie = tipoegreso;
+						transaccion.inv_trnhead.htrn_fecha = Mycls.todate(this.txt_fecha.Value);
+						transaccion.inv_trnhead.htrn_hora = Mycls.totime_dat(this.txt_hora.Value);
+						transaccion.inv_trnhead.htrn_cli_prov = Mycls.tolng(this.txt_cliente.Value);
+						transaccion.inv_trnhead.htrn_clprv_nombre = this.txt_cliente_nombre.Text;
+						transaccion.inv_trnhead.htrn_ref = this.txt_cuenta.Text.Trim();
+						transaccion.inv_trnhead.htrn_ref_tipo = this.txt_fact_tipo.Text;
+						transaccion.inv_trnhead.htrn_ref_suc = Mycls.toint(this.txt_fact_suc.Value);
+						transaccion.inv_trnhead.htrn_ref_num = Mycls.tolng(this.txt_fact_num.Value);
+						transaccion.inv_trnhead.htrn_bod_dest = 0;
+						transaccion.inv_trnhead.htrn_fdigitacion = DateTime.Now.Date;
+						transaccion.inv_trnhead.htrn_usuario = sam3_core.m_usersession.usuario;
+						transaccion.inv_trnhead.htrn_concepto = this.txt_observacion.Text;
+						transaccion.inv_trnhead.htrn_tcantidad = Mycls.todec(this.txt_total_unidades.Value);
+						transaccion.inv_trnhead.htrn_tcosto = Mycls.todec(this.txt_total_costo.Value);
+						transaccion.inv_trnhead.htrn_transfer = 0L;
+						transaccion.inv_trnhead.htrn_enlazada = 0;
 						for (int i = 1; i <= this.grid_detalle.Rows.Count - 1; i++)
 						{
 							if (Convert.ToString(this.grid_detalle[i, "articulo"]).Trim() != "")
 							{
-								SamServer.mod_inv_trndet mod_inv_trndet = new SamServer.mod_inv_trndet();
-								mod_inv_trndet.dtrn_ie = this.txt_trans_ie.Text;
-								mod_inv_trndet.dtrn_bodega = Mycls.toint(this.txt_trans_bod.Value);
-								mod_inv_trndet.dtrn_num = Mycls.tolng(this.txt_trans_num.Value);
+								SamServer.mod_inv_trndet detalle = new SamServer.mod_inv_trndet();
+								detalle.dtrn_ie = this.txt_trans_ie.Text;
+								detalle.dtrn_bodega = Mycls.toint(this.txt_trans_bod.Value);
+								detalle.dtrn_num = Mycls.tolng(this.txt_trans_num.Value);
 								// Free entry numbers lines by grid row. Invoice movements keep the
 								// invoice line id so each line stays tied to its invoice line.
-								mod_inv_trndet.dtrn_linea = ((Mycls.tolng(this.txt_fact_num.Value) == 0) ? i : Mycls.toint(this.grid_detalle[i, "lineaid"]));
-								mod_inv_trndet.dtrn_articulo = this.grid_detalle[i, "articulo"].ToString().Trim();
-								mod_inv_trndet.dtrn_tipo_ie = num;
-								mod_inv_trndet.dtrn_fecha = Mycls.todate(this.txt_fecha.Value);
-								mod_inv_trndet.dtrn_hora = Mycls.totime_dat(this.txt_hora.Value);
-								mod_inv_trndet.dtrn_ubicacion = ((this.m_ubicaciones == 1) ? this.grid_detalle[i, "ubicacion"].ToString() : "");
-								mod_inv_trndet.dtrn_cantidad = Mycls.todec(this.grid_detalle[i, "cantidad"]);
-								mod_inv_trndet.dtrn_costo = Mycls.todec(this.grid_detalle[i, "costo"]);
-								mod_inv_trndet.dtrn_tcosto = Mycls.todec(this.grid_detalle[i, "parcial"]);
-								mod_inv_trndet.inv_trnd_series = new global::System.Collections.Generic.List<SamServer.mod_inv_trnd_series>();
+								detalle.dtrn_linea = ((Mycls.tolng(this.txt_fact_num.Value) == 0) ? i : Mycls.toint(this.grid_detalle[i, "lineaid"]));
+								detalle.dtrn_articulo = this.grid_detalle[i, "articulo"].ToString().Trim();
+								detalle.dtrn_tipo_ie = tipoegreso;
+								detalle.dtrn_fecha = Mycls.todate(this.txt_fecha.Value);
+								detalle.dtrn_hora = Mycls.totime_dat(this.txt_hora.Value);
+								detalle.dtrn_ubicacion = ((this.m_ubicaciones == 1) ? this.grid_detalle[i, "ubicacion"].ToString() : "");
+								detalle.dtrn_cantidad = Mycls.todec(this.grid_detalle[i, "cantidad"]);
+								detalle.dtrn_costo = Mycls.todec(this.grid_detalle[i, "costo"]);
+								detalle.dtrn_tcosto = Mycls.todec(this.grid_detalle[i, "parcial"]);
+								detalle.inv_trnd_series = new global::System.Collections.Generic.List<SamServer.mod_inv_trnd_series>();
 								// Only tracked articles carry series rows. An untracked line is
 								// sent with an empty list.
 								if (Mycls.toint(this.grid_detalle[i, "series"]) == 1)
 								{
-									global::System.Data.DataTable dataTable = (global::System.Data.DataTable)this.m_series[Mycls.toint(this.grid_detalle[i, "lineaid"])];
-									if (dataTable != null)
+									global::System.Data.DataTable tablaseries = (global::System.Data.DataTable)this.m_series[Mycls.toint(this.grid_detalle[i, "lineaid"])];
+									if (tablaseries != null)
 									{
-										foreach (DataRow row in dataTable.Rows)
+										foreach (DataRow row in tablaseries.Rows)
 										{
-											SamServer.mod_inv_trnd_series mod_inv_trnd_series = new SamServer.mod_inv_trnd_series();
-											mod_inv_trnd_series.dtrnser_ie = this.txt_trans_ie.Text;
-											mod_inv_trnd_series.dtrnser_bodega = Mycls.toint(this.txt_trans_bod.Value);
-											mod_inv_trnd_series.dtrnser_numero = Mycls.tolng(this.txt_trans_num.Value);
+											SamServer.mod_inv_trnd_series serie = new SamServer.mod_inv_trnd_series();
+											serie.dtrnser_ie = this.txt_trans_ie.Text;
+											serie.dtrnser_bodega = Mycls.toint(this.txt_trans_bod.Value);
+											serie.dtrnser_numero = Mycls.tolng(this.txt_trans_num.Value);
 											// Must match dtrn_linea above so the series attach to
 											// their line.
-											mod_inv_trnd_series.dtrnser_linea = ((Mycls.toint(this.txt_fact_num.Value) == 0) ? i : Mycls.toint(this.grid_detalle[i, "lineaid"]));
-											mod_inv_trnd_series.dtrnser_articulo = this.grid_detalle[i, "articulo"].ToString().Trim();
-											mod_inv_trnd_series.dtrnser_id = row["id"].ToString();
-											mod_inv_trnd_series.dtrnser_id2 = row["id2"].ToString();
-											mod_inv_trnd_series.dtrnser_fechaelab = Mycls.todate(row["felaboracion"]);
-											mod_inv_trnd_series.dtrnser_fechaexp = Mycls.todate(row["fexpiracion"]);
-											mod_inv_trnd_series.dtrnser_stock = Mycls.todec(row["cantidad"]);
-											mod_inv_trnd_series.dtrnser_peso = 0m;
-											mod_inv_trnd_series.dtrnser_fechatrn = Mycls.todate(this.txt_fecha.Value);
-											mod_inv_trnd_series.dtrnser_hora = Mycls.totime_dat(this.txt_hora.Value);
-											mod_inv_trndet.inv_trnd_series.Add(mod_inv_trnd_series);
+											serie.dtrnser_linea = ((Mycls.toint(this.txt_fact_num.Value) == 0) ? i : Mycls.toint(this.grid_detalle[i, "lineaid"]));
+											serie.dtrnser_articulo = this.grid_detalle[i, "articulo"].ToString().Trim();
+											serie.dtrnser_id = row["id"].ToString();
+											serie.dtrnser_id2 = row["id2"].ToString();
+											serie.dtrnser_fechaelab = Mycls.todate(row["felaboracion"]);
+											serie.dtrnser_fechaexp = Mycls.todate(row["fexpiracion"]);
+											serie.dtrnser_stock = Mycls.todec(row["cantidad"]);
+											serie.dtrnser_peso = 0m;
+											serie.dtrnser_fechatrn = Mycls.todate(this.txt_fecha.Value);
+											serie.dtrnser_hora = Mycls.totime_dat(this.txt_hora.Value);
+											detalle.inv_trnd_series.Add(serie);
 										}
-										dataTable.Dispose();
+										tablaseries.Dispose();
 									}
 								}
-								grp_inv_transacciones.inv_trndet.Add(mod_inv_trndet);
+								transaccion.inv_trndet.Add(detalle);
 							}
 						}
 						bool procesado = false;
-						SamServer.mod_inv_trans_fbresumen mod_inv_trans_fbresumen = new SamServer.mod_inv_trans_fbresumen();
+						SamServer.mod_inv_trans_fbresumen resumen = new SamServer.mod_inv_trans_fbresumen();
 						// esnuevo tells the server whether to insert or update.
-						mod_apiresp mod_apiresp = await this.clscom.Api_Post(grp_inv_transacciones, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + ((this.m_estado == e_estado.e_estado_crear) ? "1" : "0"));
-						if (mod_apiresp.valido)
+						mod_apiresp resp = await this.clscom.Api_Post(transaccion, "srv_inv", "inv_trans_egresos_data_save", "esnuevo=" + ((this.m_estado == e_estado.e_estado_crear) ? "1" : "0"));
+						if (resp.valido)
 						{
 							if (this.m_estado == e_estado.e_estado_crear)
 							{
-								mod_inv_trans_fbresumen = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_trans_fbresumen>(mod_apiresp.content);
+								resumen = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_inv_trans_fbresumen>(resp.content);
 								// New movements get their number from the server reply. The number
 								// is used in the print prompt.
-								this.txt_trans_num.Value = mod_inv_trans_fbresumen.fbres_num;
+								this.txt_trans_num.Value = resumen.fbres_num;
 							}
 							procesado = true;
 						}
 						this.loadcircle.Stop();
 						if (procesado)
 						{
-							inv_trans_egresos inv_trans_egresos = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresos");
-							if (inv_trans_egresos != null)
+							inv_trans_egresos frm = (inv_trans_egresos)sam3_core.FormaGetObj("inv_trans_egresos");
+							if (frm != null)
 							{
-								inv_trans_egresos.Lista_Cargar(true);
+								frm.Lista_Cargar(true);
 							}
 							if (this.m_estado == e_estado.e_estado_crear && this.clscom.msgyesno("Imprimir comprobante de egreso " + this.txt_trans_ie.Text + "-" + this.txt_trans_bod.Value.ToString() + "-" + this.txt_trans_num.Value.ToString() + "?"))
 							{
