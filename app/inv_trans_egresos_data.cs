@@ -164,18 +164,18 @@ namespace sam3_api
                 mod_apiresp api = await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_init", "ie=E&tipoie=0");
                 if (api.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(api.content);
-                    m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
-                    m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
-                    bool permFechaEditar = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
-                    txt_fecha.Value = Mycls.todate(jObject["config"].First["FECHAACTUAL"]);
-                    txt_hora.Value = Mycls.todate(jObject["config"].First["HORAACTUAL"]);
-                    CargarTipoIE((JArray)jObject["inv_tipo_ie"]);
-                    clscom.App_CargarBodegas((JArray)jObject["inv_bodegas"], combo_bodega,false);
-                    CargarDestinos((JArray)jObject["inv_bodegas_todas"]);
-                    dt_bodegas_todas = JsonConvert.DeserializeObject<DataTable>(jObject["inv_bodegas_todas"].ToString());
-                    m_sucursales = JsonConvert.DeserializeObject<List<mod_mant_sucursales_mini>>(jObject["mant_sucursales"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(api.content);
+                    m_ubicaciones = Mycls.toint(data["config"].First["STOCK_UBICACIONES"]);
+                    m_trnnorepetir = Mycls.toint(data["config"].First["STOCK_TRNNOREPETIR"]);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
+                    bool permFechaEditar = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
+                    txt_fecha.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+                    txt_hora.Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
+                    CargarTipoIE((JArray)data["inv_tipo_ie"]);
+                    clscom.App_CargarBodegas((JArray)data["inv_bodegas"], combo_bodega,false);
+                    CargarDestinos((JArray)data["inv_bodegas_todas"]);
+                    dt_bodegas_todas = JsonConvert.DeserializeObject<DataTable>(data["inv_bodegas_todas"].ToString());
+                    m_sucursales = JsonConvert.DeserializeObject<List<mod_mant_sucursales_mini>>(data["mant_sucursales"].ToString());
 
                     // Date and time are editable only with the date permission. When modifying,
                     // they are always enabled.
@@ -243,19 +243,19 @@ namespace sam3_api
                 mod_apiresp api = await clscom.Api_Get("srv_inv", "inv_trans_egresos_data_mod", "ie=" + ie + "&bod=" + bod.ToString() + "&num=" + num.ToString() + "&tipoie=");
                 if (api.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(api.content);
-                    mod_inv_trnhead head = JsonConvert.DeserializeObject<mod_inv_trnhead>(jObject["inv_trnhead"].First.ToString(), clscom.ApiSettingNullable());
-                    List<mod_inv_trndet> detalle = JsonConvert.DeserializeObject<List<mod_inv_trndet>>(jObject["inv_trndet"].ToString(), clscom.ApiSettingNullable());
-                    List<mod_inv_trnd_series> series = JsonConvert.DeserializeObject<List<mod_inv_trnd_series>>(jObject["inv_trnd_series"].ToString(), clscom.ApiSettingNullable());
-                    m_ubicaciones = Mycls.toint(jObject["config"].First["STOCK_UBICACIONES"]);
-                    m_trnnorepetir = Mycls.toint(jObject["config"].First["STOCK_TRNNOREPETIR"]);
-                    int modtipo = Mycls.toint(jObject["config"].First["TRANS_MODTIPO"]);
-                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(jObject["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
-                    CargarTipoIE((JArray)jObject["inv_tipo_ie"]);
-                    clscom.App_CargarBodegas((JArray)jObject["inv_bodegas"], combo_bodega, false);
-                    CargarDestinos((JArray)jObject["inv_bodegas_todas"]);
-                    dt_bodegas_todas = JsonConvert.DeserializeObject<DataTable>(jObject["inv_bodegas_todas"].ToString());
-                    m_sucursales = JsonConvert.DeserializeObject<List<mod_mant_sucursales_mini>>(jObject["mant_sucursales"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(api.content);
+                    mod_inv_trnhead head = JsonConvert.DeserializeObject<mod_inv_trnhead>(data["inv_trnhead"].First.ToString(), clscom.ApiSettingNullable());
+                    List<mod_inv_trndet> detalle = JsonConvert.DeserializeObject<List<mod_inv_trndet>>(data["inv_trndet"].ToString(), clscom.ApiSettingNullable());
+                    List<mod_inv_trnd_series> series = JsonConvert.DeserializeObject<List<mod_inv_trnd_series>>(data["inv_trnd_series"].ToString(), clscom.ApiSettingNullable());
+                    m_ubicaciones = Mycls.toint(data["config"].First["STOCK_UBICACIONES"]);
+                    m_trnnorepetir = Mycls.toint(data["config"].First["STOCK_TRNNOREPETIR"]);
+                    int modtipo = Mycls.toint(data["config"].First["TRANS_MODTIPO"]);
+                    m_permiso_costos = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
+                    CargarTipoIE((JArray)data["inv_tipo_ie"]);
+                    clscom.App_CargarBodegas((JArray)data["inv_bodegas"], combo_bodega, false);
+                    CargarDestinos((JArray)data["inv_bodegas_todas"]);
+                    dt_bodegas_todas = JsonConvert.DeserializeObject<DataTable>(data["inv_bodegas_todas"].ToString());
+                    m_sucursales = JsonConvert.DeserializeObject<List<mod_mant_sucursales_mini>>(data["mant_sucursales"].ToString());
 
                     if (head != null)
                     {
@@ -1758,8 +1758,8 @@ namespace sam3_api
                 mod_apiresp api = await clscom.Api_Get("srv_inv", "inv_trans_egresos_conteo",param);
                 if (api.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(api.content);
-                    DataTable conteo = JsonConvert.DeserializeObject<DataTable>(jObject["inv_conteo"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(api.content);
+                    DataTable conteo = JsonConvert.DeserializeObject<DataTable>(data["inv_conteo"].ToString());
                     // Setting the count to 1 keeps only the header. last_lineaid and m_series are
                     // reset with it, so ids start again from 1 without meeting old series.
                     grid_detalle.Rows.Count = 1;
@@ -1828,9 +1828,9 @@ namespace sam3_api
                 mod_apiresp api = await clscom.Api_Get("srv_inv", "inv_trans_egresos_getstock", param);
                 if (api.valido)
                 {
-                    JObject jObject = JsonConvert.DeserializeObject<JObject>(api.content);
-                    DataTable stock = JsonConvert.DeserializeObject<DataTable>(jObject["inv_stock"].ToString());
-                    DataTable stockseries = JsonConvert.DeserializeObject<DataTable>(jObject["inv_stock_series"].ToString());
+                    JObject data = JsonConvert.DeserializeObject<JObject>(api.content);
+                    DataTable stock = JsonConvert.DeserializeObject<DataTable>(data["inv_stock"].ToString());
+                    DataTable stockseries = JsonConvert.DeserializeObject<DataTable>(data["inv_stock_series"].ToString());
                     grid_detalle.Rows.Count = 1;
                     last_lineaid = 0;
                     m_series.Clear();
