@@ -303,12 +303,12 @@ namespace sam3_api
 				// F5 opens the branch picker on the cached table. A pick fills Tag first, so the
 				// Validated handler that fires after the TAB sees no change and does not search
 				// again.
-				mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Lista_SucursalesDT(dt_sucursales);
-				if (mod_mant_sucursales_mini.encontrado == 1)
+				mod_mant_sucursales_mini sucursal = clscom.Lista_SucursalesDT(dt_sucursales);
+				if (sucursal.encontrado == 1)
 				{
-					txt_sucursal.Tag = mod_mant_sucursales_mini.suc_numero;
-					txt_sucursal.Value = mod_mant_sucursales_mini.suc_numero;
-					txt_sucursal_desc.Text = mod_mant_sucursales_mini.suc_descripcion;
+					txt_sucursal.Tag = sucursal.suc_numero;
+					txt_sucursal.Value = sucursal.suc_numero;
+					txt_sucursal_desc.Text = sucursal.suc_descripcion;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -325,10 +325,10 @@ namespace sam3_api
 			// The bodega, grupo and caja validators follow the same pattern.
 			if (Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value))
 			{
-				mod_mant_sucursales_mini mod_mant_sucursales_mini = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value);
-				txt_sucursal.Tag = mod_mant_sucursales_mini.suc_numero;
-				txt_sucursal.Value = mod_mant_sucursales_mini.suc_numero;
-				txt_sucursal_desc.Text = mod_mant_sucursales_mini.suc_descripcion;
+				mod_mant_sucursales_mini sucursal = clscom.Search_SucursalDT(dt_sucursales, txt_sucursal.Value);
+				txt_sucursal.Tag = sucursal.suc_numero;
+				txt_sucursal.Value = sucursal.suc_numero;
+				txt_sucursal_desc.Text = sucursal.suc_descripcion;
 			}
 		}
 
@@ -338,12 +338,12 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_fact_grupos_mini mod_fact_grupos_mini = clscom.Lista_GruposDT(dt_grupos);
-				if (mod_fact_grupos_mini.encontrado == 1)
+				mod_fact_grupos_mini grupo = clscom.Lista_GruposDT(dt_grupos);
+				if (grupo.encontrado == 1)
 				{
-					txt_grupo.Tag = mod_fact_grupos_mini.grupo_numero;
-					txt_grupo.Value = mod_fact_grupos_mini.grupo_numero;
-					txt_grupo_desc.Text = mod_fact_grupos_mini.grupo_descripcion;
+					txt_grupo.Tag = grupo.grupo_numero;
+					txt_grupo.Value = grupo.grupo_numero;
+					txt_grupo_desc.Text = grupo.grupo_descripcion;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -357,10 +357,10 @@ namespace sam3_api
 		{
 			if (Mycls.toint(txt_grupo.Tag) != Mycls.toint(txt_grupo.Value))
 			{
-				mod_fact_grupos_mini mod_fact_grupos_mini = clscom.Search_GruposDT(dt_grupos, txt_grupo.Value);
-				txt_grupo.Tag = mod_fact_grupos_mini.grupo_numero;
-				txt_grupo.Value = mod_fact_grupos_mini.grupo_numero;
-				txt_grupo_desc.Text = mod_fact_grupos_mini.grupo_descripcion;
+				mod_fact_grupos_mini grupo = clscom.Search_GruposDT(dt_grupos, txt_grupo.Value);
+				txt_grupo.Tag = grupo.grupo_numero;
+				txt_grupo.Value = grupo.grupo_numero;
+				txt_grupo_desc.Text = grupo.grupo_descripcion;
 			}
 		}
 		private void txt_bodega_KeyDown(object sender, KeyEventArgs e)
@@ -369,12 +369,12 @@ namespace sam3_api
 			{
 				e.SuppressKeyPress = true;
 				e.Handled = true;
-				mod_inv_bodegas mod_inv_bodegas = clscom.Lista_BodegasDT(dt_bodegas);
-				if (mod_inv_bodegas.encontrado == 1)
+				mod_inv_bodegas bodega = clscom.Lista_BodegasDT(dt_bodegas);
+				if (bodega.encontrado == 1)
 				{
-					txt_bodega.Tag = mod_inv_bodegas.bod_numero;
-					txt_bodega.Value = mod_inv_bodegas.bod_numero;
-					txt_bodega_desc.Text = mod_inv_bodegas.bod_nombre;
+					txt_bodega.Tag = bodega.bod_numero;
+					txt_bodega.Value = bodega.bod_numero;
+					txt_bodega_desc.Text = bodega.bod_nombre;
 					SendKeys.Send("{TAB}");
 				}
 			}
@@ -388,10 +388,10 @@ namespace sam3_api
 		{
 			if (Mycls.toint(txt_bodega.Tag) != Mycls.toint(txt_bodega.Value))
 			{
-				mod_inv_bodegas mod_inv_bodegas = clscom.Search_BodegaDT(dt_bodegas, txt_bodega.Value);
-				txt_bodega.Tag = mod_inv_bodegas.bod_numero;
-				txt_bodega.Value = mod_inv_bodegas.bod_numero;
-				txt_bodega_desc.Text = mod_inv_bodegas.bod_nombre;
+				mod_inv_bodegas bodega = clscom.Search_BodegaDT(dt_bodegas, txt_bodega.Value);
+				txt_bodega.Tag = bodega.bod_numero;
+				txt_bodega.Value = bodega.bod_numero;
+				txt_bodega_desc.Text = bodega.bod_nombre;
 			}
 		}
 
@@ -401,13 +401,13 @@ namespace sam3_api
 			{
 				e.Handled = true;
 				// The caja picker is a dialog created on each F5 and disposed after it closes.
-				using (caja_lista_cajasdt caja_lista_cajasdt = new caja_lista_cajasdt(dt_cajas, null))
+				using (caja_lista_cajasdt lista = new caja_lista_cajasdt(dt_cajas, null))
 				{
-					if (caja_lista_cajasdt.ShowDialog() == DialogResult.OK)
+					if (lista.ShowDialog() == DialogResult.OK)
 					{
-						txt_caja.Tag = caja_lista_cajasdt.m_return.caja_cuenta;
-						txt_caja.Text = caja_lista_cajasdt.m_return.caja_cuenta;
-						txt_caja_desc.Text = caja_lista_cajasdt.m_return.caja_descripcion;
+						txt_caja.Tag = lista.m_return.caja_cuenta;
+						txt_caja.Text = lista.m_return.caja_cuenta;
+						txt_caja_desc.Text = lista.m_return.caja_descripcion;
 						SendKeys.Send("{TAB}");
 					}
 				}
@@ -423,10 +423,10 @@ namespace sam3_api
 			// A null Tag counts as "", so a field that was never set does not trigger a search.
 			if ((Mycls.isstrnullempty(txt_caja.Tag) ? "" : txt_caja.Tag.ToString()) != txt_caja.Text)
 			{
-				mod_caja_cuentas_mini mod_caja_cuentas_mini = clscom.Search_CajaDT(dt_cajas, txt_caja.Text);
-				txt_caja.Tag = mod_caja_cuentas_mini.caja_cuenta;
-				txt_caja.Text = mod_caja_cuentas_mini.caja_cuenta;
-				txt_caja_desc.Text = mod_caja_cuentas_mini.caja_descripcion;
+				mod_caja_cuentas_mini caja = clscom.Search_CajaDT(dt_cajas, txt_caja.Text);
+				txt_caja.Tag = caja.caja_cuenta;
+				txt_caja.Text = caja.caja_cuenta;
+				txt_caja_desc.Text = caja.caja_descripcion;
 			}
 		}
 
