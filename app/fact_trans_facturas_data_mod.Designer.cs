@@ -460,23 +460,23 @@ namespace sam3_api
         {
             if (e.KeyCode == Keys.F5 && e.Alt == false && e.Control == false && e.Shift == false)
             {
-                fact_lista_autorizaciones fact_lista_autorizaciones = new fact_lista_autorizaciones();
-                fact_lista_autorizaciones.m_param_fecha = Mycls.todate(txt_fechaemision.Value);
-                fact_lista_autorizaciones.m_param_suc = Mycls.toint(txt_sucursal.Value);
-                fact_lista_autorizaciones.m_param_doc = "F";
-                if (fact_lista_autorizaciones.ShowDialog() == DialogResult.OK)
+                fact_lista_autorizaciones lista = new fact_lista_autorizaciones();
+                lista.m_param_fecha = Mycls.todate(txt_fechaemision.Value);
+                lista.m_param_suc = Mycls.toint(txt_sucursal.Value);
+                lista.m_param_doc = "F";
+                if (lista.ShowDialog() == DialogResult.OK)
                 {
-                    txt_autorizacion.Text = fact_lista_autorizaciones.m_return_autorizacion;
-                    txt_doc_tipo.Text = fact_lista_autorizaciones.m_return_doc.Substring(0, 1);
-                    txt_doc_estab.Value = fact_lista_autorizaciones.m_return_estab;
-                    txt_doc_local.Value = fact_lista_autorizaciones.m_return_ptoemi;
-                    if (fact_lista_autorizaciones.m_return_autorizacion == "0000000000")
+                    txt_autorizacion.Text = lista.m_return_autorizacion;
+                    txt_doc_tipo.Text = lista.m_return_doc.Substring(0, 1);
+                    txt_doc_estab.Value = lista.m_return_estab;
+                    txt_doc_local.Value = lista.m_return_ptoemi;
+                    if (lista.m_return_autorizacion == "0000000000")
                     {
                         txt_doc_secuencial.Enabled = false;
                     }
                     SendKeys.Send("{TAB}");
                 }
-                fact_lista_autorizaciones.Dispose();
+                lista.Dispose();
                 e.SuppressKeyPress = true;
                 e.Handled = true;
                 return;

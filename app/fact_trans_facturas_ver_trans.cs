@@ -139,16 +139,16 @@ namespace sam3_api
                     {
                         // Reuses an open instance if one exists, so a second query replaces the
                         // document it shows instead of opening another window.
-                        inv_trans_egresos_ver inv_trans_egresos_ver = (inv_trans_egresos_ver)sam3_core.FormaGetObj("inv_trans_egresos_ver");
-                        if (inv_trans_egresos_ver == null)
+                        inv_trans_egresos_ver frm = (inv_trans_egresos_ver)sam3_core.FormaGetObj("inv_trans_egresos_ver");
+                        if (frm == null)
                         {
-                            inv_trans_egresos_ver = new inv_trans_egresos_ver();
-                            inv_trans_egresos_ver.MdiParent = this.MdiParent;
+                            frm = new inv_trans_egresos_ver();
+                            frm.MdiParent = this.MdiParent;
                         }
                         // The grid type "EGR" is passed on as "E".
-                        inv_trans_egresos_ver.Transacc_Consultar("E", trn_bodega, trn_numero, true);
-                        inv_trans_egresos_ver.Show();
-                        inv_trans_egresos_ver.Focus();
+                        frm.Transacc_Consultar("E", trn_bodega, trn_numero, true);
+                        frm.Show();
+                        frm.Focus();
                     }
 
                 }
