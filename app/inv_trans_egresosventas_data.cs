@@ -740,7 +740,7 @@ namespace sam3_api
 							global::System.Data.DataTable tablaseries = this.CreateSeriesDT();
 							decimal totalseries;
 							totalseries = default(decimal);
-							// Rows with an empty article code are skipped. The sum d becomes the
+							// Rows with an empty article code are skipped. The sum totalseries becomes the
 							// line quantity, so three serials of 1 give a quantity of 3.
 							foreach (SamServer.mod_inv_trnd_series serie in frmseries.m_return_series)
 							{
