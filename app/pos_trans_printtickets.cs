@@ -256,20 +256,20 @@ namespace sam3_api
             int sucursal = Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex));
             String tipo = "";
             int suc = 0;
-            long num = 0;
+            long numero = 0;
             txt_fact_num.Focus();
             cxc_lista_factsxtickets form_buscar = new cxc_lista_factsxtickets(sucursal);
             if (form_buscar.ShowDialog() == DialogResult.OK)
             {
                 tipo = form_buscar.return_tipo;
                 suc = form_buscar.return_suc;
-                num = form_buscar.return_num;
+                numero = form_buscar.return_num;
             }
             form_buscar.Dispose();
 
-            // num stays 0 unless the search dialog returned OK, so a cancelled search changes
+            // numero stays 0 unless the search dialog returned OK, so a cancelled search changes
             // nothing.
-            if (num > 0)
+            if (numero > 0)
             {
                 // The previous invoice is cleared before the request. A failed or invalid lookup
                 // then leaves empty fields rather than stale data from the last invoice.
@@ -284,7 +284,7 @@ namespace sam3_api
                 try
                 {
                     //SEND REQUEST
-                    string querys = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString() ;
+                    string querys = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + numero.ToString() ;
                     var x = await clscom.Api_Get("srv_food", "food_pos_prnttickets_getfact", querys, true);
                     if (x.valido)
                     {
