@@ -46,7 +46,7 @@ namespace sam3_api
 			try {
 				// The permission string from this call controls every action button. If the call
 				// fails, m_permiso stays empty and the date fields keep their previous values.
-				mod_apiresp d_result = await clscom.Api_Get("srv_ban", "ban_trans_nds_init", "", true, (e_servidor)1);
+				mod_apiresp d_result = await clscom.Api_Get("srv_ban", "ban_trans_nds_init", "", true, e_servidor.local);
 				if (d_result.valido) {
 					Newtonsoft.Json.Linq.JObject dbResult = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(d_result.content);
 					m_permiso = dbResult["config"].First["PERMISO"].ToString();
@@ -135,7 +135,7 @@ namespace sam3_api
 				// sent as yyyy-MM-dd whatever the display format, for example 2024-03-05 for a
 				// field shown as 05/03/2024.
 				string xdata = "banco=" + txt_banco.Text + "&fecha1=" + dtfrom.ToString("yyyy-MM-dd") + "&fecha2=" + dtto.ToString("yyyy-MM-dd") + "&buscar=" + Mycls.apiparamsendclean(txt_buscar.Text);
-				mod_apiresp d_result = await clscom.Api_Get("srv_ban", "ban_trans_nds_lista", xdata, true, (e_servidor)1);
+				mod_apiresp d_result = await clscom.Api_Get("srv_ban", "ban_trans_nds_lista", xdata, true, e_servidor.local);
 				if (d_result.valido) {
 					DataSet api_ds = Newtonsoft.Json.JsonConvert.DeserializeObject<DataSet>(d_result.content);
 					grid_lista.DataSource = api_ds.Tables["ban_banco_head"];
@@ -344,7 +344,7 @@ namespace sam3_api
 							string urlqry = "tipo=" + arow_tipo + "&num=" + arow_numero.ToString();
 							// The reason typed in the void dialog goes in the POST body, and the
 							// note type and number go in the query string.
-							mod_apiresp r_result = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_nds_data_anul", urlqry, true, (e_servidor)1);
+							mod_apiresp r_result = await clscom.Api_Post(anulform.txt_motivo.Text, "srv_ban", "ban_trans_nds_data_anul", urlqry, true, e_servidor.local);
 							if (r_result.valido) {
 								procesado = true;
 							}

@@ -233,7 +233,7 @@ namespace sam3_api
             this.cmd_ok.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
-            this.cmd_ok.ImageIcon = (SamIcon)36;
+            this.cmd_ok.ImageIcon = SamIcon.ok;
             this.cmd_ok.ImageIconSize = (SamIconSize)32;
             this.cmd_ok.Location = new System.Drawing.Point(155, 342);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
@@ -246,7 +246,7 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
-            this.cmd_cancelar.ImageIcon = (SamIcon)10;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.ImageIconSize = (SamIconSize)32;
             this.cmd_cancelar.Location = new System.Drawing.Point(393, 342);
             this.cmd_cancelar.Name = "cmd_cancelar";

@@ -244,7 +244,7 @@ namespace sam3_api
             this.cmd_ok.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.cmd_ok.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_ok.Image = null;
-            this.cmd_ok.ImageIcon = (SamIcon)36;
+            this.cmd_ok.ImageIcon = SamIcon.ok;
             this.cmd_ok.Location = new System.Drawing.Point(86, 394);
             this.cmd_ok.Name = "cmd_ok";
             this.cmd_ok.Size = new System.Drawing.Size(92, 27);
@@ -257,7 +257,7 @@ namespace sam3_api
             this.cmd_cancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.cmd_cancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.cmd_cancelar.Image = null;
-            this.cmd_cancelar.ImageIcon = (SamIcon)10;
+            this.cmd_cancelar.ImageIcon = SamIcon.cancel;
             this.cmd_cancelar.Location = new System.Drawing.Point(237, 394);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 27);

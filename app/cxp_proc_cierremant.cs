@@ -328,7 +328,7 @@ namespace sam3_api
             // cmd_procesar
             cmd_procesar.AccessibleRole = AccessibleRole.PushButton;
             cmd_procesar.Enabled = false;
-            cmd_procesar.ImageIcon = (SamIcon)46;
+            cmd_procesar.ImageIcon = SamIcon.procesar;
             cmd_procesar.Text = "Procesar";
             cmd_procesar.ShortCut = "ENTER";
             cmd_procesar.Location = new Point(136, 146);
@@ -340,7 +340,7 @@ namespace sam3_api
             // cmd_cerrar
             cmd_cerrar.AccessibleRole = AccessibleRole.PushButton;
             cmd_cerrar.DialogResult = DialogResult.Cancel;
-            cmd_cerrar.ImageIcon = (SamIcon)13;
+            cmd_cerrar.ImageIcon = SamIcon.cerrar;
             cmd_cerrar.Text = "Cerrar";
             cmd_cerrar.ShortCut = "Esc";
             cmd_cerrar.Location = new Point(329, 146);

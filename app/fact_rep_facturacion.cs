@@ -127,7 +127,7 @@ namespace sam3_api
 		/// </summary>
 		private async void fact_rep_xvend_resfacts_Shown(object sender, EventArgs e)
 		{
-			mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, (e_servidor)1);
+			mod_apiresp x = await clscom.Api_Get("srv_fact", "fact_rep_general_init", "grupos=1&cajas=1", true, e_servidor.local);
 			if (x.valido)
 			{
 				JObject jobject = JsonConvert.DeserializeObject<JObject>(x.content);

@@ -245,7 +245,7 @@ namespace sam3_api
         {
             try
             {
-                mod_apiresp xmlImport = await clscom.Api_Post(efact_importxml, "srv_efact", "efact_emitidos_xmlfactimport", "", false, (e_servidor)1);
+                mod_apiresp xmlImport = await clscom.Api_Post(efact_importxml, "srv_efact", "efact_emitidos_xmlfactimport", "", false, e_servidor.local);
                 if (xmlImport.valido)
                 {
                     _docimport = JsonConvert.DeserializeObject<grp_efact_docfactstd>(xmlImport.content);

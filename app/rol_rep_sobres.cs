@@ -119,7 +119,7 @@ namespace sam3_api
 			CargarListas();
 			DateTime x = DateTime.MinValue;
 			DateTime fechacierre = DateTime.MinValue;
-			mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, (e_servidor)1);
+			mod_apiresp resp = await clscom.Api_Get("srv_rol", "rol_rep_general_init", "", true, e_servidor.local);
 			if (resp.valido)
 			{
 				JObject json = JsonConvert.DeserializeObject<JObject>(resp.content, new JsonSerializerSettings());
