@@ -234,7 +234,7 @@ namespace sam3_api
             this.cmd_ok.Text = "Aceptar";
             this.cmd_ok.ShortCut = "ENTER";
             this.cmd_ok.ImageIcon = SamIcon.ok;
-            this.cmd_ok.ImageIconSize = (SamIconSize)32;
+            this.cmd_ok.ImageIconSize = SamIconSize.Icon32;
             this.cmd_ok.Location = new System.Drawing.Point(155, 342);
             this.cmd_ok.Margin = new System.Windows.Forms.Padding(2);
             this.cmd_ok.Name = "cmd_ok";
@@ -247,7 +247,7 @@ namespace sam3_api
             this.cmd_cancelar.Text = "Cancelar";
             this.cmd_cancelar.ShortCut = "ESC";
             this.cmd_cancelar.ImageIcon = SamIcon.cancel;
-            this.cmd_cancelar.ImageIconSize = (SamIconSize)32;
+            this.cmd_cancelar.ImageIconSize = SamIconSize.Icon32;
             this.cmd_cancelar.Location = new System.Drawing.Point(393, 342);
             this.cmd_cancelar.Name = "cmd_cancelar";
             this.cmd_cancelar.Size = new System.Drawing.Size(92, 32);
