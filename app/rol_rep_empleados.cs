@@ -76,7 +76,7 @@ namespace sam3_api
 
         private void cxc_rep_clientes_KeyDown(object sender, KeyEventArgs e)
         {
-            if (unchecked(e.KeyCode == Keys.Escape) && !e.Alt && !e.Shift && !e.Control)
+            if (e.KeyCode == Keys.Escape && !e.Alt && !e.Shift && !e.Control)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
@@ -87,7 +87,7 @@ namespace sam3_api
                     cmd_cancelar.PerformClick();
                 }
             }
-            else if (unchecked(e.KeyCode == Keys.F10) && !e.Alt && !e.Shift && !e.Control)
+            else if (e.KeyCode == Keys.F10 && !e.Alt && !e.Shift && !e.Control)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
@@ -255,7 +255,7 @@ namespace sam3_api
 
         private void txt_sucursal_KeyDown(object sender, KeyEventArgs e)
         {
-            if (unchecked(e.KeyCode == Keys.F5) && !e.Alt && !e.Control && !e.Shift)
+            if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
@@ -282,7 +282,7 @@ namespace sam3_api
         {
             // Tag holds the last accepted branch number, so the lookup runs only when the typed
             // value differs from it.
-            if (unchecked(Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value)))
+            if (Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value))
             {
                 // Whatever the lookup returns overwrites the number, the Tag and the description,
                 // so an unknown number is replaced by the returned one.
@@ -295,7 +295,7 @@ namespace sam3_api
 
         private void txt_dpto_KeyDown(object sender, KeyEventArgs e)
         {
-            if (unchecked(e.KeyCode == Keys.F5) && !e.Alt && !e.Control && !e.Shift)
+            if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift)
             {
                 e.SuppressKeyPress = true;
                 e.Handled = true;
