@@ -51,8 +51,8 @@ namespace sam3_api
         /// </summary>
         private void fact_rep_xvend_resfacts_Load(object sender, EventArgs e)
         {
-            Left = sam3_core.GetSettingUsrInt((string)Name, "left", Left);
-            Top = sam3_core.GetSettingUsrInt((string)Name, "top", Top);
+            Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
+            Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
             loadcircle.Stop();
         }
 
@@ -61,8 +61,8 @@ namespace sam3_api
         /// </summary>
         private void fact_rep_xvend_resfacts_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
-            sam3_core.SaveSettingUsrInt((string)Name, "left", Left);
-            sam3_core.SaveSettingUsrInt((string)Name, "top", Top);
+            sam3_core.SaveSettingUsrInt(Name, "left", Left);
+            sam3_core.SaveSettingUsrInt(Name, "top", Top);
         }
 
         private void fact_rep_xvend_resfacts_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
