@@ -90,13 +90,13 @@ namespace sam3_api
 
         private void inv_trans_egresosventas_data_Load(object sender, EventArgs e)
         {
-            ((C1.Win.C1Input.C1TextBox)txt_trans_suc).BackColor = sam3_styles.ColorBackInventarios1;
-            ((C1.Win.C1Input.C1TextBox)txt_trans_num).BackColor = sam3_styles.ColorBackInventarios1;
+            txt_trans_suc.BackColor = sam3_styles.ColorBackInventarios1;
+            txt_trans_num.BackColor = sam3_styles.ColorBackInventarios1;
 
             base.Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
             base.Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
 
-            sam3_core.GridSeteaColumnas(((RowCol)((C1FlexGridBase)grid_consumos).Cols["descripcion"]).Index, grid_consumos);
+            sam3_core.GridSeteaColumnas(grid_consumos.Cols["descripcion"].Index, grid_consumos);
         }
 
         private void inv_trans_egresosventas_data_FormClosed(object sender, FormClosedEventArgs e)
@@ -114,25 +114,25 @@ namespace sam3_api
             {
                 // Escape does nothing while a grid cell is being edited, so the editor can handle
                 // it. From the grid it moves focus out; elsewhere it asks to cancel.
-                if (((C1FlexGridBase)grid_consumos).Editor == null)
+                if (grid_consumos.Editor == null)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    if (((Control)grid_consumos).Focused)
-                        ((Control)txt_observacion).Focus();
+                    if (grid_consumos.Focused)
+                        txt_observacion.Focus();
                     else
-                        ((Button)cmd_cancelar).PerformClick();
+                        cmd_cancelar.PerformClick();
                 }
             }
             else if (e.KeyCode == Keys.G && e.Control && !e.Shift && !e.Alt)
             {
                 // Ctrl+G saves only while the save button is enabled, which also blocks a second
                 // save while one is running.
-                if (((Control)cmd_grabar).Enabled)
+                if (cmd_grabar.Enabled)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    ((Button)cmd_grabar).PerformClick();
+                    cmd_grabar.PerformClick();
                 }
             }
         }
@@ -145,7 +145,7 @@ namespace sam3_api
             if (e.CloseReason != CloseReason.WindowsShutDown && e.CloseReason != CloseReason.TaskManagerClosing && e.CloseReason != CloseReason.WindowsShutDown && !m_mustclose)
             {
                 e.Cancel = true;
-                ((Button)cmd_cancelar).PerformClick();
+                cmd_cancelar.PerformClick();
             }
         }
 
@@ -157,9 +157,9 @@ namespace sam3_api
 
                 m_estado = e_estado.e_estado_crear;
 
-                ((Control)txt_trans_tipo).Text = "TRC";
+                txt_trans_tipo.Text = "TRC";
                 base.Text = "Creando Transformación x consumo";
-                ((Control)label_titulo).Text = "Creando: Transformación x consumo";
+                label_titulo.Text = "Creando: Transformación x consumo";
 
                 // Loads config, branches and warehouses in one call. The config row fixes
                 // defaults, permissions, the pound-to-kilo factor and the decimal places used
@@ -175,19 +175,19 @@ namespace sam3_api
                     dt_sucursales = JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
                     dt_bodegas = JsonConvert.DeserializeObject<DataTable>(data["inv_bodegas"].ToString());
 
-                    ((Control)txt_sucursal).Tag = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
-                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
+                    txt_sucursal.Tag = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
+                    txt_sucursal.Value = Mycls.toint(data["config"].First["SUCURSAL_DEFAULT"]);
                     // omitirbodega keeps the configured default warehouse instead of the branch's
                     // own warehouse, which is set just below.
                     BuscarSucursal(true);
 
                     int bodega = Mycls.toint(data["config"].First["BODEGA_DEFAULT"]);
-                    ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = bodega;
-                    ((Control)txt_bodega).Tag = bodega;
+                    txt_bodega.Value = bodega;
+                    txt_bodega.Tag = bodega;
                     BuscarBodega(txt_bodega, txt_bodega_desc);
 
-                    ((Control)txt_sucursal).Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
-                    ((Control)txt_bodega).Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
+                    txt_sucursal.Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODSUC"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
+                    txt_bodega.Enabled = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODBOD"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
 
                     m_config_convertlbrtokil = Mycls.todec(data["config"].First["CONV_LBR_KIL"]);
                     // The decimal count is read from the server, so the field default of 2 only
@@ -195,28 +195,28 @@ namespace sam3_api
                     m_config_decimalkilos = Mycls.toint(data["config"].First["PROD_DECIMKILO"]);
 
                     bool editarfecha = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, mostrarmsg: false);
-                    ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
-                    ((C1.Win.C1Input.C1TextBox)txt_hora).Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
-                    ((Control)txt_fecha).Enabled = editarfecha;
-                    ((Control)txt_hora).Enabled = editarfecha;
+                    txt_fecha.Value = Mycls.todate(data["config"].First["FECHAACTUAL"]);
+                    txt_hora.Value = Mycls.todate(data["config"].First["HORAACTUAL"]);
+                    txt_fecha.Enabled = editarfecha;
+                    txt_hora.Enabled = editarfecha;
 
-                    ((Control)grid_consumos).Enabled = true;
-                    ((RowCol)((C1FlexGridBase)grid_consumos).Cols["kilos"]).Format = "#,##0." + new string('0', m_config_decimalkilos) + ";-#,##0." + new string('0', m_config_decimalkilos) + "; ";
-                    ((RowCol)((C1FlexGridBase)grid_consumos).Cols["costo"]).Visible = m_permiso_costos;
-                    ((RowCol)((C1FlexGridBase)grid_consumos).Cols["parcial"]).Visible = m_permiso_costos;
-                    sam3_core.GridSeteaColumnas(((RowCol)((C1FlexGridBase)grid_consumos).Cols["descripcion"]).Index, grid_consumos);
+                    grid_consumos.Enabled = true;
+                    grid_consumos.Cols["kilos"].Format = "#,##0." + new string('0', m_config_decimalkilos) + ";-#,##0." + new string('0', m_config_decimalkilos) + "; ";
+                    grid_consumos.Cols["costo"].Visible = m_permiso_costos;
+                    grid_consumos.Cols["parcial"].Visible = m_permiso_costos;
+                    sam3_core.GridSeteaColumnas(grid_consumos.Cols["descripcion"].Index, grid_consumos);
 
-                    ((Control)grid_produccion).Enabled = true;
-                    ((RowCol)((C1FlexGridBase)grid_produccion).Cols["costo"]).Visible = m_permiso_costos;
-                    ((RowCol)((C1FlexGridBase)grid_produccion).Cols["parcial"]).Visible = m_permiso_costos;
-                    sam3_core.GridSeteaColumnas(((RowCol)((C1FlexGridBase)grid_produccion).Cols["descripcion"]).Index, grid_produccion);
+                    grid_produccion.Enabled = true;
+                    grid_produccion.Cols["costo"].Visible = m_permiso_costos;
+                    grid_produccion.Cols["parcial"].Visible = m_permiso_costos;
+                    sam3_core.GridSeteaColumnas(grid_produccion.Cols["descripcion"].Index, grid_produccion);
 
-                    ((Control)label_consumo_totalcosto).Visible = m_permiso_costos;
-                    ((Control)label_produccion_totalcosto).Visible = m_permiso_costos;
-                    ((Control)txt_consumo_totalcosto).Visible = m_permiso_costos;
-                    ((Control)txt_produccion_totalcosto).Visible = m_permiso_costos;
+                    label_consumo_totalcosto.Visible = m_permiso_costos;
+                    label_produccion_totalcosto.Visible = m_permiso_costos;
+                    txt_consumo_totalcosto.Visible = m_permiso_costos;
+                    txt_produccion_totalcosto.Visible = m_permiso_costos;
 
-                    ((Control)cmd_grabar).Enabled = true;
+                    cmd_grabar.Enabled = true;
                 }
                 else
                 {
@@ -225,9 +225,9 @@ namespace sam3_api
 
                 // Each grid starts with one blank line ready for input.
                 GridConsumos_AgregarLinea(0);
-                ((C1FlexGridBase)grid_consumos).Col = 0;
+                grid_consumos.Col = 0;
                 GridProduccion_AgregarLinea(0);
-                ((C1FlexGridBase)grid_produccion).Col = 0;
+                grid_produccion.Col = 0;
             }
             catch (Exception ex)
             {
@@ -238,28 +238,28 @@ namespace sam3_api
 
             // Focus goes to the first enabled field in header order, because the permissions
             // decide which of them can be edited.
-            if (((Control)txt_sucursal).Enabled)
+            if (txt_sucursal.Enabled)
             {
-                ((Control)txt_sucursal).Focus();
-                ((TextBoxBase)txt_sucursal).SelectAll();
+                txt_sucursal.Focus();
+                txt_sucursal.SelectAll();
             }
-            else if (((Control)txt_bodega).Enabled)
+            else if (txt_bodega.Enabled)
             {
-                ((Control)txt_bodega).Focus();
-                ((TextBoxBase)txt_bodega).SelectAll();
+                txt_bodega.Focus();
+                txt_bodega.SelectAll();
             }
-            else if (((Control)txt_fecha).Enabled)
+            else if (txt_fecha.Enabled)
             {
-                ((Control)txt_fecha).Focus();
-                ((TextBoxBase)txt_fecha).SelectAll();
+                txt_fecha.Focus();
+                txt_fecha.SelectAll();
             } 
             else
             {
-                ((Control)txt_observacion).Focus();
-                ((TextBoxBase)txt_observacion).SelectAll();
+                txt_observacion.Focus();
+                txt_observacion.SelectAll();
             }
 
-            ((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).DisplayFormat.CustomFormat = "##,###,##0." + new string('0', m_config_decimalkilos) + ";-##,###,##0."
+            txt_consumo_kilos.DisplayFormat.CustomFormat = "##,###,##0." + new string('0', m_config_decimalkilos) + ";-##,###,##0."
                     + new string('0', m_config_decimalkilos) + ";";
 
             loadcircle.Stop();
@@ -274,10 +274,10 @@ namespace sam3_api
                 m_estado = e_estado.e_estado_modificar;
 
                 base.Text = "Modificando Transformación x consumo";
-                ((Control)label_titulo).Text = "Modificando: Transformación x consumo";
+                label_titulo.Text = "Modificando: Transformación x consumo";
 
-                ((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value = bod;
-                ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value = num;
+                txt_trans_suc.Value = bod;
+                txt_trans_num.Value = num;
 
                 // Edit mode reloads the saved header and consumption lines. Branch and warehouse
                 // are both taken from pedh_bod_dest, and are locked afterwards.
@@ -296,41 +296,41 @@ namespace sam3_api
 
                     if (pedido != null)
                     {
-                        ((Control)txt_sucursal).Tag = pedido.pedh_bod_dest;
-                        ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = pedido.pedh_bod_dest;
+                        txt_sucursal.Tag = pedido.pedh_bod_dest;
+                        txt_sucursal.Value = pedido.pedh_bod_dest;
                         BuscarSucursal(true);
 
-                        ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = pedido.pedh_bod_dest;
-                        ((Control)txt_bodega).Tag = pedido.pedh_bod_dest;
+                        txt_bodega.Value = pedido.pedh_bod_dest;
+                        txt_bodega.Tag = pedido.pedh_bod_dest;
                         BuscarBodega(txt_bodega, txt_bodega_desc);
 
-                        ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = pedido.pedh_fecha;
-                        ((C1.Win.C1Input.C1TextBox)txt_hora).Value = pedido.pedh_hora;
+                        txt_fecha.Value = pedido.pedh_fecha;
+                        txt_hora.Value = pedido.pedh_hora;
 
-                        ((Control)txt_observacion).Text = pedido.pedh_concepto;
+                        txt_observacion.Text = pedido.pedh_concepto;
 
                         // Only article, description and quantity are restored here. The other
                         // cells of these rows get their reset values and the row is marked valid.
                         foreach (mod_inv_pedidosdet item in list)
                         {
-                            ((C1FlexGridBase)grid_consumos).AddItem(item.pedd_articulo);
-                            GridConsumos_ResetLinea(((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1);
-                            ((C1FlexGridBase)grid_consumos)[((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1, "descripcion"] = item.art_descripcion;
-                            ((C1FlexGridBase)grid_consumos)[((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1, "cantidad"] = item.pedd_cantidad;
-                            ((C1FlexGridBase)grid_consumos)[((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1, "valido"] = 1;
+                            grid_consumos.AddItem(item.pedd_articulo);
+                            GridConsumos_ResetLinea(grid_consumos.Rows.Count - 1);
+                            grid_consumos[grid_consumos.Rows.Count - 1, "descripcion"] = item.art_descripcion;
+                            grid_consumos[grid_consumos.Rows.Count - 1, "cantidad"] = item.pedd_cantidad;
+                            grid_consumos[grid_consumos.Rows.Count - 1, "valido"] = 1;
                         }
 
                         CreateSeriesDT();
                     }
 
-                    ((Control)txt_fecha).Enabled = editarfecha;
-                    ((Control)txt_hora).Enabled = editarfecha;
+                    txt_fecha.Enabled = editarfecha;
+                    txt_hora.Enabled = editarfecha;
 
-                    ((Control)grid_consumos).Enabled = true;
-                    ((Control)txt_sucursal).Enabled = false;
-                    ((Control)txt_bodega).Enabled = false;
+                    grid_consumos.Enabled = true;
+                    txt_sucursal.Enabled = false;
+                    txt_bodega.Enabled = false;
 
-                    ((Control)cmd_grabar).Enabled = true;
+                    cmd_grabar.Enabled = true;
                 }
                 else
                 {
@@ -339,17 +339,17 @@ namespace sam3_api
                     return;
                 }
 
-                sam3_core.GridSeteaColumnas(((RowCol)((C1FlexGridBase)grid_consumos).Cols["descripcion"]).Index, grid_consumos);
+                sam3_core.GridSeteaColumnas(grid_consumos.Cols["descripcion"].Index, grid_consumos);
 
                 // Only the header row means no saved lines, so one blank line is added.
-                if (((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count == 1)
+                if (grid_consumos.Rows.Count == 1)
                 {
                     GridConsumos_AgregarLinea(0);
                 }
 
                 GridConsumos_SumatoriaLinea(0);
 
-                ((C1FlexGridBase)grid_consumos).Col = 0;
+                grid_consumos.Col = 0;
             }
             catch (Exception ex)
             {
@@ -360,15 +360,15 @@ namespace sam3_api
             
             loadcircle.Stop();
 
-            if (((Control)txt_fecha).Enabled)
+            if (txt_fecha.Enabled)
             {
-                ((Control)txt_fecha).Focus();
-                ((TextBoxBase)txt_fecha).SelectAll();
+                txt_fecha.Focus();
+                txt_fecha.SelectAll();
             }
             else
             {
-                ((Control)txt_observacion).Focus();
-                ((TextBoxBase)txt_observacion).SelectAll();
+                txt_observacion.Focus();
+                txt_observacion.SelectAll();
             }
         }
 
@@ -380,8 +380,8 @@ namespace sam3_api
                 mod_mant_sucursales_mini sucursal = clscom.Lista_SucursalesDT(dt_sucursales);
                 if (sucursal.encontrado == 1)
                 {
-                    ((Control)txt_sucursal).Tag = sucursal.suc_numero;
-                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = sucursal.suc_numero;
+                    txt_sucursal.Tag = sucursal.suc_numero;
+                    txt_sucursal.Value = sucursal.suc_numero;
                     if (BuscarSucursal())
                         SendKeys.Send("{TAB}");
                 }
@@ -396,15 +396,15 @@ namespace sam3_api
         {
             // Reacts only when the number changed since the last accepted value. Zero or a
             // negative number restores the previous branch with no message.
-            if (Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Tag) != Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Value))
+            if (Mycls.toint(txt_sucursal.Tag) != Mycls.toint(txt_sucursal.Value))
             {
-                if (Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Value) > 0)
+                if (Mycls.toint(txt_sucursal.Value) > 0)
                 {
                     BuscarSucursal();
                 }
                 else
                 {
-                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Tag);
+                    txt_sucursal.Value = Mycls.toint(txt_sucursal.Tag);
                 }
             }
         }
@@ -416,17 +416,17 @@ namespace sam3_api
             try
             {
                 // The value is put straight into the filter expression, so it must be a number.
-                DataRow[] filas = dt_sucursales.Select("suc_numero=" + ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value);
+                DataRow[] filas = dt_sucursales.Select("suc_numero=" + txt_sucursal.Value);
                 if (filas.Length != 0)
                 {
-                    ((Control)txt_sucursal).Tag = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Value);
-                    ((Control)txt_sucursal_desc).Text = filas[0]["suc_descripcion"].ToString();
+                    txt_sucursal.Tag = Mycls.toint(txt_sucursal.Value);
+                    txt_sucursal_desc.Text = filas[0]["suc_descripcion"].ToString();
 
                     // Choosing a branch also moves the warehouse to that branch's own warehouse,
                     // unless the caller asked to skip this.
                     if (!omitirbodega)
                     {
-                        ((C1.Win.C1Input.C1TextBox)txt_bodega).Value = Mycls.toint(filas[0]["suc_bodega"]);
+                        txt_bodega.Value = Mycls.toint(filas[0]["suc_bodega"]);
                         BuscarBodega(txt_bodega, txt_bodega_desc);
                     }
 
@@ -435,12 +435,12 @@ namespace sam3_api
                 else
                 {
                     clscom.msgerror("Sucursal no válida");
-                    ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Tag);
+                    txt_sucursal.Value = Mycls.toint(txt_sucursal.Tag);
                 }
             }
             catch (Exception ex)
             {
-                ((C1.Win.C1Input.C1TextBox)txt_sucursal).Value = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Tag);
+                txt_sucursal.Value = Mycls.toint(txt_sucursal.Tag);
                 clscom.msgerror_ex(ex);
             }
 
@@ -461,7 +461,7 @@ namespace sam3_api
                     C1.Win.C1Input.C1TextBox campo = (C1.Win.C1Input.C1TextBox)(C1.Win.C1Input.C1NumericEdit)sender;
                     campo.Tag = bodega.bod_numero;
                     campo.Value = bodega.bod_numero;
-                    ((Control)txt_bodega_desc).Text = bodega.bod_nombre;
+                    txt_bodega_desc.Text = bodega.bod_nombre;
                     SendKeys.Send("{TAB}");
                 }
             }
@@ -475,7 +475,7 @@ namespace sam3_api
         {
             C1.Win.C1Input.C1NumericEdit campo = (C1.Win.C1Input.C1NumericEdit)sender;
             // Looks up again only when the value differs from the last accepted one.
-            if (Mycls.toint(((C1.Win.C1Input.C1TextBox)campo).Tag) != Mycls.toint(((C1.Win.C1Input.C1TextBox)campo).Value))
+            if (Mycls.toint(campo.Tag) != Mycls.toint(campo.Value))
             {
                 BuscarBodega(campo, txt_bodega_desc);
             }
@@ -487,24 +487,24 @@ namespace sam3_api
         /// </summary>
         private void BuscarBodega(C1.Win.C1Input.C1NumericEdit bodega, C1.Win.C1Input.C1TextBox bodegadesc)
         {
-            if (Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value) > 0)
+            if (Mycls.toint(bodega.Value) > 0)
             {
-                mod_inv_bodegas encontrada = clscom.Search_BodegaDT(dt_bodegas, Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Value), true);
+                mod_inv_bodegas encontrada = clscom.Search_BodegaDT(dt_bodegas, Mycls.toint(bodega.Value), true);
                 if (encontrada.encontrado == 1)
                 {
-                    ((C1.Win.C1Input.C1TextBox)bodega).Tag = encontrada.bod_numero;
-                    ((Control)bodegadesc).Text = encontrada.bod_nombre;
+                    bodega.Tag = encontrada.bod_numero;
+                    bodegadesc.Text = encontrada.bod_nombre;
                 }
                 else
                 {
                     clscom.msgerror("Bodega no válida");
-                    ((C1.Win.C1Input.C1TextBox)bodega).Value = Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Tag);
+                    bodega.Value = Mycls.toint(bodega.Tag);
                 }
             }
             else
             {
                 clscom.msgerror("Bodega no válida");
-                ((C1.Win.C1Input.C1TextBox)bodega).Value = Mycls.toint(((C1.Win.C1Input.C1TextBox)bodega).Tag);
+                bodega.Value = Mycls.toint(bodega.Tag);
             }
         }
 
@@ -515,9 +515,9 @@ namespace sam3_api
 
         private void grid_consumos_SetupEditor(object sender, RowColEventArgs e)
         {
-            if (e.Col == ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index)
+            if (e.Col == grid_consumos.Cols["articulo"].Index)
             {
-                (((C1FlexGridBase)grid_consumos).Editor as TextBox).CharacterCasing = CharacterCasing.Upper;
+                (grid_consumos.Editor as TextBox).CharacterCasing = CharacterCasing.Upper;
             }
         }
 
@@ -553,9 +553,9 @@ namespace sam3_api
                 // Leaving a row whose article was never confirmed (valido ≠ 1) deletes it, so
                 // half-typed lines do not pile up. The null check skips rows without an article
                 // cell value. The totals are recomputed because a row is gone.
-                if (e.OldRange.r1 != e.NewRange.r1 && e.OldRange.r1 >= 0 && e.OldRange.r1 <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1 && ((C1FlexGridBase)grid_consumos)[e.OldRange.r1, "articulo"] != null && Mycls.toint(((C1FlexGridBase)grid_consumos)[e.OldRange.r1, "valido"]) != 1)
+                if (e.OldRange.r1 != e.NewRange.r1 && e.OldRange.r1 >= 0 && e.OldRange.r1 <= grid_consumos.Rows.Count - 1 && grid_consumos[e.OldRange.r1, "articulo"] != null && Mycls.toint(grid_consumos[e.OldRange.r1, "valido"]) != 1)
                 {
-                    ((C1FlexGridBase)grid_consumos).RemoveItem(e.OldRange.r1);
+                    grid_consumos.RemoveItem(e.OldRange.r1);
                     GridConsumos_SumatoriaLinea(0);
                 }
             }
@@ -571,9 +571,9 @@ namespace sam3_api
             {
                 if (GridConsumosIsColModifiable(e.Row, e.Col))
                 {
-                    if (e.Col == ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index)
+                    if (e.Col == grid_consumos.Cols["articulo"].Index)
                     {
-                        last_consumo_articulo = ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString();
+                        last_consumo_articulo = grid_consumos[e.Row, "articulo"].ToString();
                     }
                 }
                 else
@@ -591,20 +591,20 @@ namespace sam3_api
         {
             try
             {
-                if (e.Col == ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index)
+                if (e.Col == grid_consumos.Cols["articulo"].Index)
                 {
-                    ((Control)txt_sucursal).Enabled = false;
-                    ((Control)txt_bodega).Enabled = false;
+                    txt_sucursal.Enabled = false;
+                    txt_bodega.Enabled = false;
 
-                    ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"] = ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString().Trim().ToUpper();
-                    ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"] = ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString().Replace(Mycls.Char(13), "");
-                    ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"] = ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString().Replace(Mycls.Char(10), "");
+                    grid_consumos[e.Row, "articulo"] = grid_consumos[e.Row, "articulo"].ToString().Trim().ToUpper();
+                    grid_consumos[e.Row, "articulo"] = grid_consumos[e.Row, "articulo"].ToString().Replace(Mycls.Char(13), "");
+                    grid_consumos[e.Row, "articulo"] = grid_consumos[e.Row, "articulo"].ToString().Replace(Mycls.Char(10), "");
                     // The lookup runs only when the cleaned code differs from the value saved in
                     // StartEdit, so re-confirming the same article does not reset its quantity and
                     // cost.
-                    if (((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString() != last_consumo_articulo)
+                    if (grid_consumos[e.Row, "articulo"].ToString() != last_consumo_articulo)
                     {
-                        if (((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString() != "")
+                        if (grid_consumos[e.Row, "articulo"].ToString() != "")
                         {
 
                             // The typed code is tried first as an exact article, without an error
@@ -616,24 +616,24 @@ namespace sam3_api
                                 // The flag covers the whole time the article list dialog is open,
                                 // so the Leave handler does not delete the row being filled.
                                 m_browsingprod = true;
-                                mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value), ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString());
+                                mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(Mycls.toint(txt_bodega.Value), grid_consumos[e.Row, "articulo"].ToString());
                                 if (articulo.encontrado == 1)
                                 {
                                     encontrado = true;
-                                    ((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "articulo"] = articulo.art_codigo;
-                                    await GridConsumos_EncontrarArticulo(((C1FlexGridBase)grid_consumos).Row);
+                                    grid_consumos[grid_consumos.Row, "articulo"] = articulo.art_codigo;
+                                    await GridConsumos_EncontrarArticulo(grid_consumos.Row);
                                 }
                                 m_browsingprod = false;
                             }
 
                             if (encontrado)
                             {
-                                ((C1FlexGridBase)grid_consumos).Select(((C1FlexGridBase)grid_consumos).Row, ((RowCol)((C1FlexGridBase)grid_consumos).Cols["cantidad"]).Index);
+                                grid_consumos.Select(grid_consumos.Row, grid_consumos.Cols["cantidad"].Index);
                             }
                             else
                             {
-                                ((C1FlexGridBase)grid_consumos).Col = ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index;
-                                ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"] = "";
+                                grid_consumos.Col = grid_consumos.Cols["articulo"].Index;
+                                grid_consumos[e.Row, "articulo"] = "";
                                 GridConsumos_ResetLinea(e.Row);
                             }
                         }
@@ -641,17 +641,17 @@ namespace sam3_api
                         {
                             GridConsumos_ResetLinea(e.Row);
                         }
-                        last_consumo_articulo = ((C1FlexGridBase)grid_consumos)[e.Row, "articulo"].ToString();
+                        last_consumo_articulo = grid_consumos[e.Row, "articulo"].ToString();
                     }
                 }
-                else if (e.Col == ((RowCol)((C1FlexGridBase)grid_consumos).Cols["cantidad"]).Index)
+                else if (e.Col == grid_consumos.Cols["cantidad"].Index)
                 {
-                    Decimal cantidad = Mycls.todec(((C1FlexGridBase)grid_consumos)[e.Row, "cantidad"]);
+                    Decimal cantidad = Mycls.todec(grid_consumos[e.Row, "cantidad"]);
                     // The unit decides whether kilos are derived; LBR is the only unit converted
                     // here.
-                    if (((C1FlexGridBase)grid_consumos)[e.Row, "unidad"].ToString() == "LBR")
+                    if (grid_consumos[e.Row, "unidad"].ToString() == "LBR")
                     {
-                        ((C1FlexGridBase)grid_consumos)[e.Row, "kilos"] = Mycls.round(cantidad * m_config_convertlbrtokil, m_config_decimalkilos);
+                        grid_consumos[e.Row, "kilos"] = Mycls.round(cantidad * m_config_convertlbrtokil, m_config_decimalkilos);
                     }
                     GridConsumos_SumatoriaLinea(e.Row);
 
@@ -659,28 +659,28 @@ namespace sam3_api
                     // row a new line is added; otherwise the cursor moves to the start of the next
                     // row.
                     int nextcol = sam3_core.GridGetNextAvailableCol(grid_consumos, e.Col);
-                    if (nextcol == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
+                    if (nextcol == 0 && e.Row == grid_consumos.Rows.Count - 1)
                     {
                         GridConsumos_AgregarLinea(0);
                     }
                     else if (nextcol == 0)
                     {
-                        ((C1FlexGridBase)grid_consumos).Select(e.Row + 1, 0);
+                        grid_consumos.Select(e.Row + 1, 0);
                     }
 
                 }
-                else if (e.Col == ((RowCol)((C1FlexGridBase)grid_consumos).Cols["costo"]).Index)
+                else if (e.Col == grid_consumos.Cols["costo"].Index)
                 {
                     GridConsumos_SumatoriaLinea(e.Row);
 
                     int nextcol = sam3_core.GridGetNextAvailableCol(grid_consumos, e.Col);
-                    if (nextcol == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
+                    if (nextcol == 0 && e.Row == grid_consumos.Rows.Count - 1)
                     {
                         GridConsumos_AgregarLinea(0);
                     }
                     else if (nextcol == 0)
                     {
-                        ((C1FlexGridBase)grid_consumos).Select(e.Row + 1, 0);
+                        grid_consumos.Select(e.Row + 1, 0);
                     }
 
                 }
@@ -700,57 +700,57 @@ namespace sam3_api
                     e.Handled = true;
                     e.SuppressKeyPress = true;
                 }
-                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && ((C1FlexGridBase)grid_consumos).Col == ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index)
+                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && grid_consumos.Col == grid_consumos.Cols["articulo"].Index)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
                     // The F5 article list opens only while the line's quantity is zero, matching
                     // the rule that the article is locked once a quantity exists.
-                    if (Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "cantidad"]) == 0)
+                    if (Mycls.toint(grid_consumos[grid_consumos.Row, "cantidad"]) == 0)
                     {
                         m_browsingprod = true;
 
-                        mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value), "");
+                        mod_inv_articulos_mini articulo = clscom.Lista_ArticulosStock(Mycls.toint(txt_bodega.Value), "");
                         if (articulo.encontrado == 1)
                         {
-                            ((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "articulo"] = articulo.art_codigo;
+                            grid_consumos[grid_consumos.Row, "articulo"] = articulo.art_codigo;
                             // last_consumo_articulo is set before the lookup, so a later AfterEdit
                             // with the same code does not look it up again.
                             last_consumo_articulo = articulo.art_codigo;
 
-                            await GridConsumos_EncontrarArticulo(((C1FlexGridBase)grid_consumos).Row);
-                            ((Control)txt_sucursal).Enabled = false;
-                            ((Control)txt_bodega).Enabled = false;
-                            ((C1FlexGridBase)grid_consumos).Select(((C1FlexGridBase)grid_consumos).Row, ((RowCol)((C1FlexGridBase)grid_consumos).Cols["cantidad"]).Index);
+                            await GridConsumos_EncontrarArticulo(grid_consumos.Row);
+                            txt_sucursal.Enabled = false;
+                            txt_bodega.Enabled = false;
+                            grid_consumos.Select(grid_consumos.Row, grid_consumos.Cols["cantidad"].Index);
                         }
 
                         m_browsingprod = false;
                     }
                 }
-                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && ((C1FlexGridBase)grid_consumos).Col == ((RowCol)((C1FlexGridBase)grid_consumos).Cols["cantidad"]).Index && Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "series"]) == 1)
+                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && grid_consumos.Col == grid_consumos.Cols["cantidad"].Index && Mycls.toint(grid_consumos[grid_consumos.Row, "series"]) == 1)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    int bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
-                    string art = ((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "articulo"].ToString();
-                    string artdesc = ((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "descripcion"].ToString();
+                    int bod = Mycls.toint(txt_bodega.Value);
+                    string art = grid_consumos[grid_consumos.Row, "articulo"].ToString();
+                    string artdesc = grid_consumos[grid_consumos.Row, "descripcion"].ToString();
                     
                     // The lot dialog always receives a table. If no table exists yet, an empty one
                     // is created under this line's id.
-                    if (m_consumo_series[Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "lineaid"])] == null)
+                    if (m_consumo_series[Mycls.toint(grid_consumos[grid_consumos.Row, "lineaid"])] == null)
                     {
-                        m_consumo_series.Add(Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "lineaid"]), new DataTable());
+                        m_consumo_series.Add(Mycls.toint(grid_consumos[grid_consumos.Row, "lineaid"]), new DataTable());
                     } 
                     
                     // Lot types other than "A" are refused with a message.
-                    if (((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "tiposeries"].ToString() != "A")
+                    if (grid_consumos[grid_consumos.Row, "tiposeries"].ToString() != "A")
                     {
                         clscom.msgerror("Series no permitidas en esta aplicación.");
                     }
-                    else if (((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "tiposeries"].ToString() == "A")
+                    else if (grid_consumos[grid_consumos.Row, "tiposeries"].ToString() == "A")
                     {
                         var formres = new food_trans_egresos_lotes();
-                        formres.Transacc_Cargar(bod, art, artdesc, (DataTable)m_consumo_series[(int)Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "lineaid"])]);
+                        formres.Transacc_Cargar(bod, art, artdesc, (DataTable)m_consumo_series[(int)Mycls.toint(grid_consumos[grid_consumos.Row, "lineaid"])]);
 
                         if (formres.ShowDialog() == DialogResult.OK)
                         {
@@ -759,28 +759,28 @@ namespace sam3_api
                             // Rows with a blank id are skipped. The line quantity becomes the sum
                             // of the lot quantities. Example: lots of 5 and 7.5 set cantidad to
                             // 12.5.
-                            for (int j = 1; j <= ((RowColCollection)((C1FlexGridBase)formres.grid_detalle).Rows).Count - 1; j++)
+                            for (int j = 1; j <= formres.grid_detalle.Rows.Count - 1; j++)
                             {
-                                if (((C1FlexGridBase) formres.grid_detalle)[j, "id"].ToString().Trim() != "")
+                                if (formres.grid_detalle[j, "id"].ToString().Trim() != "")
                                 {
                                     var newrow = seriestable.NewRow();
-                                    newrow["articulo"] = ((C1FlexGridBase) grid_consumos)[((C1FlexGridBase) grid_consumos).Row, "articulo"].ToString().Trim();
-                                    newrow["id"] = ((C1FlexGridBase)formres.grid_detalle)[j, "id"].ToString().Trim();
-                                    newrow["id2"] = ((C1FlexGridBase)formres.grid_detalle)[j, "id2"].ToString().Trim();
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[j, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[j, "felaboracion"]); }
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[j, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[j, "fexpiracion"]); }
-                                    newrow["cantidad"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[j, "cantidad"]);
-                                    newrow["peso"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[j, "peso"]);
+                                    newrow["articulo"] = grid_consumos[grid_consumos.Row, "articulo"].ToString().Trim();
+                                    newrow["id"] = formres.grid_detalle[j, "id"].ToString().Trim();
+                                    newrow["id2"] = formres.grid_detalle[j, "id2"].ToString().Trim();
+                                    if (Mycls.isdatevalid(formres.grid_detalle[j, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(formres.grid_detalle[j, "felaboracion"]); }
+                                    if (Mycls.isdatevalid(formres.grid_detalle[j, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(formres.grid_detalle[j, "fexpiracion"]); }
+                                    newrow["cantidad"] = Mycls.todec(formres.grid_detalle[j, "cantidad"]);
+                                    newrow["peso"] = Mycls.todec(formres.grid_detalle[j, "peso"]);
                                     seriestable.Rows.Add(newrow);
-                                    total += Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[j, "cantidad"]);
+                                    total += Mycls.todec(formres.grid_detalle[j, "cantidad"]);
                                 }
                             }
                             // The new table replaces the previous lot selection for this line as a
                             // whole, so lots dropped in the dialog are not kept.
-                            m_consumo_series[Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "lineaid"])] = seriestable;
+                            m_consumo_series[Mycls.toint(grid_consumos[grid_consumos.Row, "lineaid"])] = seriestable;
                             seriestable.Dispose();
-                            ((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "cantidad"] = total;
-                            GridConsumos_SumatoriaLinea(((C1FlexGridBase)grid_consumos).Row);
+                            grid_consumos[grid_consumos.Row, "cantidad"] = total;
+                            GridConsumos_SumatoriaLinea(grid_consumos.Row);
                         }
                         formres.Dispose();
                     }
@@ -789,18 +789,18 @@ namespace sam3_api
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    if (clscom.msgyesno("Eliminar artículo de la transaccion?") && ((C1FlexGridBase)grid_consumos).Row > 0 && ((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index].ToString().Trim() != "")
+                    if (clscom.msgyesno("Eliminar artículo de la transaccion?") && grid_consumos.Row > 0 && grid_consumos[grid_consumos.Row, grid_consumos.Cols["articulo"].Index].ToString().Trim() != "")
                     {
                         // Drops the line's lot table before the row is removed, while the row's
                         // lineaid can still be read.
-                        m_consumo_series.Remove(Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "lineaid"]));
-                        ((C1FlexGridBase)grid_consumos).RemoveItem(((C1FlexGridBase)grid_consumos).Row);
+                        m_consumo_series.Remove(Mycls.toint(grid_consumos[grid_consumos.Row, "lineaid"]));
+                        grid_consumos.RemoveItem(grid_consumos.Row);
                         // Only the header row is left, so a blank data row is put back. The grid
                         // then always has at least one line to type into.
-                        if (((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count == 1)
+                        if (grid_consumos.Rows.Count == 1)
                         {
                             GridConsumos_AgregarLinea(1);
-                            ((C1FlexGridBase)grid_consumos).Select(1, ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index);
+                            grid_consumos.Select(1, grid_consumos.Cols["articulo"].Index);
                         }
                         GridConsumos_SumatoriaLinea(0);
                     }
@@ -809,7 +809,7 @@ namespace sam3_api
                 {
                     // Down arrow on the last row adds a line only when that row has an article, so
                     // blank rows never stack at the bottom.
-                    if (((C1FlexGridBase)grid_consumos).Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1 && !Mycls.isstrnullempty(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index]))
+                    if (grid_consumos.Row == grid_consumos.Rows.Count - 1 && !Mycls.isstrnullempty(grid_consumos[grid_consumos.Row, grid_consumos.Cols["articulo"].Index]))
                     {
                         GridConsumos_AgregarLinea(0);
                         e.Handled = true;
@@ -820,17 +820,17 @@ namespace sam3_api
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    if (!GridConsumosSelectNextCol(((C1FlexGridBase)grid_consumos).Row, ((C1FlexGridBase)grid_consumos).Col + 1))
+                    if (!GridConsumosSelectNextCol(grid_consumos.Row, grid_consumos.Col + 1))
                     {
                         // At the end of the row, a new line is added only if the current one is
                         // confirmed. Otherwise the cursor moves to the next existing row.
-                        if (((C1FlexGridBase)grid_consumos).Row == ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1 && Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "valido"]) == 1)
+                        if (grid_consumos.Row == grid_consumos.Rows.Count - 1 && Mycls.toint(grid_consumos[grid_consumos.Row, "valido"]) == 1)
                         {
                             GridConsumos_AgregarLinea(0);
                         }
-                        else if (((C1FlexGridBase)grid_consumos).Row < ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
+                        else if (grid_consumos.Row < grid_consumos.Rows.Count - 1)
                         {
-                            ((C1FlexGridBase)grid_consumos).Select(((C1FlexGridBase)grid_consumos).Row + 1, ((RowCol)((C1FlexGridBase)grid_consumos).Cols["articulo"]).Index);
+                            grid_consumos.Select(grid_consumos.Row + 1, grid_consumos.Cols["articulo"].Index);
                         }
                     }
                 }
@@ -848,9 +848,9 @@ namespace sam3_api
                 // On leaving the grid, an unconfirmed current row is removed, but never row 1, so
                 // one data row always stays. m_browsingprod keeps the row while a search dialog
                 // has taken the focus, because the row is about to be filled from that dialog.
-                if (((C1FlexGridBase)grid_consumos).Row > 1 && !m_browsingprod && Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "valido"]) == 0)
+                if (grid_consumos.Row > 1 && !m_browsingprod && Mycls.toint(grid_consumos[grid_consumos.Row, "valido"]) == 0)
                 {
-                    ((C1FlexGridBase)grid_consumos).RemoveItem(((C1FlexGridBase)grid_consumos).Row);
+                    grid_consumos.RemoveItem(grid_consumos.Row);
                 }
             }
             catch
@@ -864,9 +864,9 @@ namespace sam3_api
             // Searches forward from col, including col itself. The result 0 doubles as "not
             // found", so column 0 is never chosen by this helper. The false return tells the
             // Right-arrow handler to move to the next row instead.
-            if (col < ((RowColCollection)((C1FlexGridBase)grid_consumos).Cols).Count - 1)
+            if (col < grid_consumos.Cols.Count - 1)
             {
-                for (int i = col; i <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Cols).Count - 1; i++)
+                for (int i = col; i <= grid_consumos.Cols.Count - 1; i++)
                 {
                     if (GridConsumosIsColSelectable(row, i))
                     {
@@ -878,7 +878,7 @@ namespace sam3_api
 
             if (destino > 0)
             {
-                ((C1FlexGridBase)grid_consumos).Select(row, destino);
+                grid_consumos.Select(row, destino);
                 return true;
             }
             return false;
@@ -889,7 +889,7 @@ namespace sam3_api
             // -1 means nothing was found. Column 0 is a valid result going backwards.
             int destino = -1;
 
-            if (col < ((RowColCollection)((C1FlexGridBase)grid_consumos).Cols).Count - 1)
+            if (col < grid_consumos.Cols.Count - 1)
             {
                 for (int i = col; i >= 0; i--)
                 {
@@ -901,9 +901,9 @@ namespace sam3_api
                 }
             }
 
-            if (destino >= 0 && row > 0 && row <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1)
+            if (destino >= 0 && row > 0 && row <= grid_consumos.Rows.Count - 1)
             {
-                ((C1FlexGridBase)grid_consumos).Select(row, destino);
+                grid_consumos.Select(row, destino);
             }
         }
 
@@ -914,14 +914,14 @@ namespace sam3_api
         /// </summary>
         private bool GridConsumosIsColSelectable(int row, int col)
         {
-            if (((RowCol)((C1FlexGridBase)grid_consumos).Cols[col]).Visible)
+            if (grid_consumos.Cols[col].Visible)
             {
-                if (((C1FlexGridBase)grid_consumos).Cols[col].Name == "articulo")
+                if (grid_consumos.Cols[col].Name == "articulo")
                 {
                     return true;
                 }
 
-                if (row >= 1 && Mycls.toint(((C1FlexGridBase)grid_consumos)[row, "valido"]) == 1 && ((C1FlexGridBase)grid_consumos)[row, "articulo"].ToString() != "-" && ((C1FlexGridBase)grid_consumos).Cols[col].Name == "cantidad")
+                if (row >= 1 && Mycls.toint(grid_consumos[row, "valido"]) == 1 && grid_consumos[row, "articulo"].ToString() != "-" && grid_consumos.Cols[col].Name == "cantidad")
                 {
                     return true;
                 }
@@ -937,15 +937,15 @@ namespace sam3_api
         /// </summary>
         private bool GridConsumosIsColModifiable(int row, int col)
         {
-            if (((RowCol)((C1FlexGridBase)grid_consumos).Cols[col]).Visible)
+            if (grid_consumos.Cols[col].Visible)
             {
-                if (((C1FlexGridBase)grid_consumos).Cols[col].Name == "articulo"
-                    && Mycls.todec(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "cantidad"]) == decimal.Zero)
+                if (grid_consumos.Cols[col].Name == "articulo"
+                    && Mycls.todec(grid_consumos[grid_consumos.Row, "cantidad"]) == decimal.Zero)
                 {
                     return true;
                 }
 
-                if (Mycls.todec(((C1FlexGridBase)grid_consumos)[row, "valido"]) == decimal.One && ((C1FlexGridBase)grid_consumos)[row, "articulo"].ToString() != "-" && ((C1FlexGridBase)grid_consumos).Cols[col].Name == "cantidad" && Mycls.toint(((C1FlexGridBase)grid_consumos)[((C1FlexGridBase)grid_consumos).Row, "series"]) == 0)
+                if (Mycls.todec(grid_consumos[row, "valido"]) == decimal.One && grid_consumos[row, "articulo"].ToString() != "-" && grid_consumos.Cols[col].Name == "cantidad" && Mycls.toint(grid_consumos[grid_consumos.Row, "series"]) == 0)
                 {
                     return true;
                 }
@@ -962,37 +962,37 @@ namespace sam3_api
         private async Task<bool> GridConsumos_EncontrarArticulo(int row, bool showerror = true)
         {
             bool ret = false;
-            int bodega = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+            int bodega = Mycls.toint(txt_bodega.Value);
 
             try
             {
-                if (((C1FlexGridBase)grid_consumos)[row, "articulo"].ToString() != "")
+                if (grid_consumos[row, "articulo"].ToString() != "")
                 {
-                    string querystr = "art=" + ((C1FlexGridBase)grid_consumos)[row, "articulo"] + "&bod=" + bodega;
+                    string querystr = "art=" + grid_consumos[row, "articulo"] + "&bod=" + bodega;
 
                     mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_search_articulos", querystr, showerror);
                     if (resp.valido)
                     {
                         mod_inv_articulos_mini articulo = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(resp.content);
-                        ((C1FlexGridBase)grid_consumos)[row, "descripcion"] = articulo.art_descripcion;
-                        ((C1FlexGridBase)grid_consumos)[row, "unidad"] = articulo.art_unidad;
-                        ((C1FlexGridBase)grid_consumos)[row, "art_artxunid"] = articulo.art_artxunid;
-                        ((C1FlexGridBase)grid_consumos)[row, "cantidad"] = 0;
-                        ((C1FlexGridBase)grid_consumos)[row, "kilos"] = 0;
-                        ((C1FlexGridBase)grid_consumos)[row, "series"] = articulo.art_series;
-                        ((C1FlexGridBase)grid_consumos)[row, "tiposeries"] = articulo.art_tiposerie;
-                        ((C1FlexGridBase)grid_consumos)[row, "costo"] = articulo.art_costo;
-                        ((C1FlexGridBase)grid_consumos)[row, "parcial"] = 0;
-                        ((C1FlexGridBase)grid_consumos)[row, "valido"] = 1;
+                        grid_consumos[row, "descripcion"] = articulo.art_descripcion;
+                        grid_consumos[row, "unidad"] = articulo.art_unidad;
+                        grid_consumos[row, "art_artxunid"] = articulo.art_artxunid;
+                        grid_consumos[row, "cantidad"] = 0;
+                        grid_consumos[row, "kilos"] = 0;
+                        grid_consumos[row, "series"] = articulo.art_series;
+                        grid_consumos[row, "tiposeries"] = articulo.art_tiposerie;
+                        grid_consumos[row, "costo"] = articulo.art_costo;
+                        grid_consumos[row, "parcial"] = 0;
+                        grid_consumos[row, "valido"] = 1;
 
 
                         // A lineaid is assigned only once per row. Changing a row's article keeps
                         // its old id, and therefore keeps any lot table already stored under that
                         // id.
-                        if (Mycls.toint(((C1FlexGridBase)grid_consumos)[row, "lineaid"]) == 0)
+                        if (Mycls.toint(grid_consumos[row, "lineaid"]) == 0)
                         {
                             last_consumo_lineaid = last_consumo_lineaid + 1;
-                            ((C1FlexGridBase)grid_consumos)[row, "lineaid"] = last_consumo_lineaid;
+                            grid_consumos[row, "lineaid"] = last_consumo_lineaid;
                         }
 
                         ret = true;
@@ -1019,20 +1019,20 @@ namespace sam3_api
             {
                 if (row > 0)
                 {
-                    ((C1FlexGridBase)grid_consumos)[row, "parcial"] = Mycls.round(Mycls.todec(((C1FlexGridBase)grid_consumos)[row, "cantidad"]) * Mycls.todec(((C1FlexGridBase)grid_consumos)[row, "costo"]), 2);
+                    grid_consumos[row, "parcial"] = Mycls.round(Mycls.todec(grid_consumos[row, "cantidad"]) * Mycls.todec(grid_consumos[row, "costo"]), 2);
                 }
 
                 Decimal totalcosto = 0m;
                 Decimal kilos = 0m;
                 // Row 0 is the fixed header row, so every grid loop in this form starts at 1.
-                for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1; i++)
+                for (int i = 1; i <= grid_consumos.Rows.Count - 1; i++)
                 {
-                    kilos += Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "kilos"]);
-                    totalcosto += Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "parcial"]);
+                    kilos += Mycls.todec(grid_consumos[i, "kilos"]);
+                    totalcosto += Mycls.todec(grid_consumos[i, "parcial"]);
                 }
-                ((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value = Mycls.round(kilos, m_config_decimalkilos);
-                ((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value = Mycls.round(totalcosto, 2);
-                ((C1.Win.C1Input.C1TextBox)txt_merma).Value = kilos - Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value), 2);
+                txt_consumo_kilos.Value = Mycls.round(kilos, m_config_decimalkilos);
+                txt_consumo_totalcosto.Value = Mycls.round(totalcosto, 2);
+                txt_merma.Value = kilos - Mycls.round(Mycls.todec(txt_produccion_kilos.Value), 2);
                 GridProduccion_SumatoriaLinea();
 
                 return true;
@@ -1053,15 +1053,15 @@ namespace sam3_api
             {
                 if (row == 0)
                 {
-                    ((C1FlexGridBase)grid_consumos).AddItem("");
-                    GridConsumos_ResetLinea(((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1);
-                    ((C1FlexGridBase)grid_consumos).Row = ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1;
+                    grid_consumos.AddItem("");
+                    GridConsumos_ResetLinea(grid_consumos.Rows.Count - 1);
+                    grid_consumos.Row = grid_consumos.Rows.Count - 1;
                 }
                 else
                 {
-                    ((C1FlexGridBase)grid_consumos).AddItem("", row);
+                    grid_consumos.AddItem("", row);
                     GridConsumos_ResetLinea(row);
-                    ((C1FlexGridBase)grid_consumos).Row = row;
+                    grid_consumos.Row = row;
                 }
             }
             catch
@@ -1077,16 +1077,16 @@ namespace sam3_api
         {
             try
             {
-                ((C1FlexGridBase)grid_consumos)[row, "descripcion"] = "";
-                ((C1FlexGridBase)grid_consumos)[row, "unidad"] = "";
-                ((C1FlexGridBase)grid_consumos)[row, "art_artxunid"] = 1;
-                ((C1FlexGridBase)grid_consumos)[row, "costo"] = 0;
-                ((C1FlexGridBase)grid_consumos)[row, "cantidad"] = 0;
-                ((C1FlexGridBase)grid_consumos)[row, "kilos"] = 0;
-                ((C1FlexGridBase)grid_consumos)[row, "parcial"] = 0;
-                ((C1FlexGridBase)grid_consumos)[row, "series"] = 0;
-                ((C1FlexGridBase)grid_consumos)[row, "tiposeries"] = "";
-                ((C1FlexGridBase)grid_consumos)[row, "lineaid"] = 0;
+                grid_consumos[row, "descripcion"] = "";
+                grid_consumos[row, "unidad"] = "";
+                grid_consumos[row, "art_artxunid"] = 1;
+                grid_consumos[row, "costo"] = 0;
+                grid_consumos[row, "cantidad"] = 0;
+                grid_consumos[row, "kilos"] = 0;
+                grid_consumos[row, "parcial"] = 0;
+                grid_consumos[row, "series"] = 0;
+                grid_consumos[row, "tiposeries"] = "";
+                grid_consumos[row, "lineaid"] = 0;
             }
             catch
             {
@@ -1099,9 +1099,9 @@ namespace sam3_api
 
         private void grid_produccion_SetupEditor(object sender, RowColEventArgs e)
         {
-            if (e.Col == ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index)
+            if (e.Col == grid_produccion.Cols["articulo"].Index)
             {
-                (((C1FlexGridBase)grid_produccion).Editor as TextBox).CharacterCasing = CharacterCasing.Upper;
+                (grid_produccion.Editor as TextBox).CharacterCasing = CharacterCasing.Upper;
             }
         }
 
@@ -1133,9 +1133,9 @@ namespace sam3_api
             try
             {
                 // Same cleanup for production rows.
-                if (e.OldRange.r1 != e.NewRange.r1 && e.OldRange.r1 >= 0 && e.OldRange.r1 <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1 && ((C1FlexGridBase)grid_produccion)[e.OldRange.r1, "articulo"] != null && Mycls.toint(((C1FlexGridBase)grid_produccion)[e.OldRange.r1, "valido"]) != 1)
+                if (e.OldRange.r1 != e.NewRange.r1 && e.OldRange.r1 >= 0 && e.OldRange.r1 <= grid_produccion.Rows.Count - 1 && grid_produccion[e.OldRange.r1, "articulo"] != null && Mycls.toint(grid_produccion[e.OldRange.r1, "valido"]) != 1)
                 {
-                    ((C1FlexGridBase)grid_produccion).RemoveItem(e.OldRange.r1);
+                    grid_produccion.RemoveItem(e.OldRange.r1);
                     GridProduccion_SumatoriaLinea();
                 }
             }
@@ -1151,9 +1151,9 @@ namespace sam3_api
             {
                 if (GridProduccion_IsColModifiable(e.Row, e.Col))
                 {
-                    if (e.Col == ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index)
+                    if (e.Col == grid_produccion.Cols["articulo"].Index)
                     {
-                        last_produccion_articulo = ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString();
+                        last_produccion_articulo = grid_produccion[e.Row, "articulo"].ToString();
                     }
                 }
                 else
@@ -1171,42 +1171,42 @@ namespace sam3_api
         {
             try
             {
-                if (e.Col == ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index)
+                if (e.Col == grid_produccion.Cols["articulo"].Index)
                 {
-                    ((Control)txt_bodega).Enabled = false;
-                    ((Control)txt_sucursal).Enabled = false;
-                    ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"] = ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString().Trim().ToUpper();
-                    ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"] = ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString().Replace(Mycls.Char(13), "");
-                    ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"] = ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString().Replace(Mycls.Char(10), "");
-                    if (((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString() != last_produccion_articulo)
+                    txt_bodega.Enabled = false;
+                    txt_sucursal.Enabled = false;
+                    grid_produccion[e.Row, "articulo"] = grid_produccion[e.Row, "articulo"].ToString().Trim().ToUpper();
+                    grid_produccion[e.Row, "articulo"] = grid_produccion[e.Row, "articulo"].ToString().Replace(Mycls.Char(13), "");
+                    grid_produccion[e.Row, "articulo"] = grid_produccion[e.Row, "articulo"].ToString().Replace(Mycls.Char(10), "");
+                    if (grid_produccion[e.Row, "articulo"].ToString() != last_produccion_articulo)
                     {
-                        if (((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString() != "")
+                        if (grid_produccion[e.Row, "articulo"].ToString() != "")
                         {
                             bool encontrado = await GridProduccion_EncontrarArticulo(e.Row, showerror: false);
                             if (!encontrado)
                             {
                                 m_browsingprod = true;
                                 inv_lista_articstock_ext artfrm = new inv_lista_articstock_ext();
-                                artfrm.m_param_bodega = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
-                                artfrm.m_param_buscar = ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString();
+                                artfrm.m_param_bodega = Mycls.toint(txt_bodega.Value);
+                                artfrm.m_param_buscar = grid_produccion[e.Row, "articulo"].ToString();
                                 if (artfrm.ShowDialog() == DialogResult.OK)
                                 {
                                     encontrado = true;
-                                    ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "articulo"] = artfrm.m_return_id;
-                                    await GridProduccion_EncontrarArticulo(((C1FlexGridBase)grid_produccion).Row);
+                                    grid_produccion[grid_produccion.Row, "articulo"] = artfrm.m_return_id;
+                                    await GridProduccion_EncontrarArticulo(grid_produccion.Row);
                                 }
                                 artfrm.Dispose();
                                 m_browsingprod = false;
                             }
                             if (encontrado)
                             {
-                                ((C1FlexGridBase)grid_produccion).Select(((C1FlexGridBase)grid_produccion).Row, ((RowCol)((C1FlexGridBase)grid_produccion).Cols["cantidad"]).Index);
+                                grid_produccion.Select(grid_produccion.Row, grid_produccion.Cols["cantidad"].Index);
 
                             }
                             else
                             {
-                                ((C1FlexGridBase)grid_produccion).Col = ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index;
-                                ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"] = "";
+                                grid_produccion.Col = grid_produccion.Cols["articulo"].Index;
+                                grid_produccion[e.Row, "articulo"] = "";
                                 GridProduccion_ResetLinea(e.Row);
                             }
                         }
@@ -1214,22 +1214,22 @@ namespace sam3_api
                         {
                             GridProduccion_ResetLinea(e.Row);
                         }
-                        last_produccion_articulo = ((C1FlexGridBase)grid_produccion)[e.Row, "articulo"].ToString();
+                        last_produccion_articulo = grid_produccion[e.Row, "articulo"].ToString();
                     }
                 }
-                else if (e.Col == ((RowCol)((C1FlexGridBase)grid_produccion).Cols["cantidad"]).Index
-                    || e.Col == ((RowCol)((C1FlexGridBase)grid_produccion).Cols["factor"]).Index)
+                else if (e.Col == grid_produccion.Cols["cantidad"].Index
+                    || e.Col == grid_produccion.Cols["factor"].Index)
                 {
                     GridProduccion_SumatoriaLinea();
 
                     int nextcol = sam3_core.GridGetNextAvailableCol(grid_produccion, e.Col);
-                    if (nextcol == 0 && e.Row == ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1)
+                    if (nextcol == 0 && e.Row == grid_produccion.Rows.Count - 1)
                     {
                         GridProduccion_AgregarLinea(0);
                     }
                     else if (nextcol == 0)
                     {
-                        ((C1FlexGridBase)grid_produccion).Select(e.Row + 1, 0);
+                        grid_produccion.Select(e.Row + 1, 0);
                     }
                 }
             }
@@ -1254,78 +1254,78 @@ namespace sam3_api
                     e.SuppressKeyPress = true;
                     // F4 inserts a blank line at the current row, pushing the current line down.
                     // It is refused on a blank row.
-                    if (((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "articulo"].ToString().Trim() != "")
+                    if (grid_produccion[grid_produccion.Row, "articulo"].ToString().Trim() != "")
                     {
-                        GridProduccion_AgregarLinea(((C1FlexGridBase)grid_produccion).Row);
-                        ((C1FlexGridBase)grid_produccion).Col = ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index;
+                        GridProduccion_AgregarLinea(grid_produccion.Row);
+                        grid_produccion.Col = grid_produccion.Cols["articulo"].Index;
                     }
                 }
-                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && ((C1FlexGridBase)grid_produccion).Col == ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index)
+                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && grid_produccion.Col == grid_produccion.Cols["articulo"].Index)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    if (Mycls.todec(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "cantidad"]) == decimal.Zero)
+                    if (Mycls.todec(grid_produccion[grid_produccion.Row, "cantidad"]) == decimal.Zero)
                     {
                         m_browsingprod = true;
                         inv_lista_articstock_ext artfrm = new inv_lista_articstock_ext();
-                        artfrm.m_param_bodega = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+                        artfrm.m_param_bodega = Mycls.toint(txt_bodega.Value);
                         artfrm.m_param_buscar = "";
                         if (artfrm.ShowDialog() == DialogResult.OK)
                         {
-                            ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "articulo"] = artfrm.m_return_id;
+                            grid_produccion[grid_produccion.Row, "articulo"] = artfrm.m_return_id;
                             last_produccion_articulo = artfrm.m_return_id;
-                            await GridProduccion_EncontrarArticulo(((C1FlexGridBase)grid_produccion).Row);
-                            ((Control)txt_sucursal).Enabled = false;
-                            ((Control)txt_bodega).Enabled = false;
-                            ((C1FlexGridBase)grid_produccion).Select(((C1FlexGridBase)grid_produccion).Row, ((RowCol)((C1FlexGridBase)grid_produccion).Cols["cantidad"]).Index);
+                            await GridProduccion_EncontrarArticulo(grid_produccion.Row);
+                            txt_sucursal.Enabled = false;
+                            txt_bodega.Enabled = false;
+                            grid_produccion.Select(grid_produccion.Row, grid_produccion.Cols["cantidad"].Index);
                         }
                         artfrm.Dispose();
                         m_browsingprod = false;
                     }
                 }
-                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && ((C1FlexGridBase)grid_produccion).Col == ((RowCol)((C1FlexGridBase)grid_produccion).Cols["cantidad"]).Index && Mycls.toint(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "series"]) == 1)
+                else if (e.KeyCode == Keys.F5 && !e.Control && !e.Alt && !e.Shift && grid_produccion.Col == grid_produccion.Cols["cantidad"].Index && Mycls.toint(grid_produccion[grid_produccion.Row, "series"]) == 1)
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    int bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
-                    string art = ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "articulo"].ToString();
-                    string tiposeries = ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "tiposeries"].ToString();
+                    int bod = Mycls.toint(txt_bodega.Value);
+                    string art = grid_produccion[grid_produccion.Row, "articulo"].ToString();
+                    string tiposeries = grid_produccion[grid_produccion.Row, "tiposeries"].ToString();
 
-                    if (m_produccion_series[Mycls.toint(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "lineaid"])] == null)
+                    if (m_produccion_series[Mycls.toint(grid_produccion[grid_produccion.Row, "lineaid"])] == null)
                     {
-                        m_produccion_series.Add(Mycls.toint(((C1FlexGridBase) grid_produccion)[((C1FlexGridBase) grid_produccion).Row, "lineaid"]), new DataTable());
+                        m_produccion_series.Add(Mycls.toint(grid_produccion[grid_produccion.Row, "lineaid"]), new DataTable());
                     }
 
                     // Only lot type "A" opens the lot dialog; other types do nothing here.
                     if (tiposeries == "A")
                     {
                         food_trans_ingresos_lotes formres = new food_trans_ingresos_lotes();
-                        formres.Transacc_Cargar(bod, art, (DataTable)m_produccion_series[(int)Mycls.toint(((C1FlexGridBase) grid_produccion)[((C1FlexGridBase) grid_produccion).Row, "lineaid"])]);
+                        formres.Transacc_Cargar(bod, art, (DataTable)m_produccion_series[(int)Mycls.toint(grid_produccion[grid_produccion.Row, "lineaid"])]);
                         if (formres.ShowDialog() == DialogResult.OK)
                         {
                             DataTable seriestable = CreateSeriesDT();
                             Decimal cantidad = 0m;
-                            for (int fila = 1; fila <= ((RowColCollection)((C1FlexGridBase)formres.grid_detalle).Rows).Count - 1; fila++)
+                            for (int fila = 1; fila <= formres.grid_detalle.Rows.Count - 1; fila++)
                             {
                                 // Production lots must also be flagged valido = 1 in the dialog
                                 // grid to be counted, on top of having an id.
-                                if (((C1FlexGridBase)formres.grid_detalle)[fila, "id"].ToString().Trim() != "" && Mycls.toint(((C1FlexGridBase)formres.grid_detalle)[fila, "valido"]) == 1)
+                                if (formres.grid_detalle[fila, "id"].ToString().Trim() != "" && Mycls.toint(formres.grid_detalle[fila, "valido"]) == 1)
                                 {
                                     var newrow = seriestable.NewRow();
-                                    newrow["articulo"] = ((C1FlexGridBase) grid_produccion)[((C1FlexGridBase) grid_produccion).Row, "articulo"].ToString().Trim();
-                                    newrow["id"] = ((C1FlexGridBase)formres.grid_detalle)[fila, "id"].ToString().Trim();
-                                    newrow["id2"] = ((C1FlexGridBase)formres.grid_detalle)[fila, "id2"].ToString().Trim();
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[fila, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[fila, "felaboracion"]); }
-                                    if (Mycls.isdatevalid(((C1FlexGridBase)formres.grid_detalle)[fila, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(((C1FlexGridBase)formres.grid_detalle)[fila, "fexpiracion"]); }
-                                    newrow["cantidad"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[fila, "cantidad"]);
-                                    newrow["peso"] = Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[fila, "peso"]);
+                                    newrow["articulo"] = grid_produccion[grid_produccion.Row, "articulo"].ToString().Trim();
+                                    newrow["id"] = formres.grid_detalle[fila, "id"].ToString().Trim();
+                                    newrow["id2"] = formres.grid_detalle[fila, "id2"].ToString().Trim();
+                                    if (Mycls.isdatevalid(formres.grid_detalle[fila, "felaboracion"])) { newrow["felaboracion"] = Mycls.todate(formres.grid_detalle[fila, "felaboracion"]); }
+                                    if (Mycls.isdatevalid(formres.grid_detalle[fila, "fexpiracion"])) { newrow["fexpiracion"] = Mycls.todate(formres.grid_detalle[fila, "fexpiracion"]); }
+                                    newrow["cantidad"] = Mycls.todec(formres.grid_detalle[fila, "cantidad"]);
+                                    newrow["peso"] = Mycls.todec(formres.grid_detalle[fila, "peso"]);
                                     seriestable.Rows.Add(newrow);
-                                    cantidad += Mycls.todec(((C1FlexGridBase)formres.grid_detalle)[fila, "cantidad"]);
+                                    cantidad += Mycls.todec(formres.grid_detalle[fila, "cantidad"]);
                                 }
                             }
-                            m_produccion_series[(int)Mycls.toint(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "lineaid"])] = seriestable;
+                            m_produccion_series[(int)Mycls.toint(grid_produccion[grid_produccion.Row, "lineaid"])] = seriestable;
                             seriestable.Dispose();
-                            ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "cantidad"] = cantidad;
+                            grid_produccion[grid_produccion.Row, "cantidad"] = cantidad;
                             GridProduccion_SumatoriaLinea();
                         }
                         formres.Dispose();
@@ -1335,23 +1335,23 @@ namespace sam3_api
                 {
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    if (clscom.msgyesno("Eliminar artículo de la transaccion?") && ((C1FlexGridBase)grid_produccion).Row > 0 && ((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index].ToString().Trim() != "")
+                    if (clscom.msgyesno("Eliminar artículo de la transaccion?") && grid_produccion.Row > 0 && grid_produccion[grid_produccion.Row, grid_produccion.Cols["articulo"].Index].ToString().Trim() != "")
                     {
-                        m_produccion_series.Remove(Mycls.toint(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "lineaid"]));
-                        ((C1FlexGridBase)grid_produccion).RemoveItem(((C1FlexGridBase)grid_produccion).Row);
+                        m_produccion_series.Remove(Mycls.toint(grid_produccion[grid_produccion.Row, "lineaid"]));
+                        grid_produccion.RemoveItem(grid_produccion.Row);
                         // Same rule as in the consumption grid: the grid never ends up with no
                         // data rows.
-                        if (((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count == 1)
+                        if (grid_produccion.Rows.Count == 1)
                         {
                             GridProduccion_AgregarLinea(1);
-                            ((C1FlexGridBase)grid_produccion).Select(1, ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index);
+                            grid_produccion.Select(1, grid_produccion.Cols["articulo"].Index);
                         }
                         GridProduccion_SumatoriaLinea();
                     }
                 }
                 else if (e.KeyCode == Keys.Down && !e.Control && !e.Alt && !e.Shift)
                 {
-                    if (((C1FlexGridBase)grid_produccion).Row == ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1 && !Mycls.isstrnullempty(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, ((RowCol)((C1FlexGridBase)grid_produccion).Cols["articulo"]).Index]))
+                    if (grid_produccion.Row == grid_produccion.Rows.Count - 1 && !Mycls.isstrnullempty(grid_produccion[grid_produccion.Row, grid_produccion.Cols["articulo"].Index]))
                     {
                         GridProduccion_AgregarLinea(0);
                         e.Handled = true;
@@ -1370,9 +1370,9 @@ namespace sam3_api
             try
             {
                 // Same rule as on the consumption side.
-                if (((C1FlexGridBase)grid_produccion).Row > 1 && !m_browsingprod && Mycls.toint(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "valido"]) == 0)
+                if (grid_produccion.Row > 1 && !m_browsingprod && Mycls.toint(grid_produccion[grid_produccion.Row, "valido"]) == 0)
                 {
-                    ((C1FlexGridBase)grid_produccion).RemoveItem(((C1FlexGridBase)grid_produccion).Row);
+                    grid_produccion.RemoveItem(grid_produccion.Row);
                 }
             }
             catch
@@ -1387,34 +1387,34 @@ namespace sam3_api
         private async Task<bool> GridProduccion_EncontrarArticulo(int row, bool showerror = true)
         {
             bool ret = false;
-            int bodega = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+            int bodega = Mycls.toint(txt_bodega.Value);
 
             try
             {
                 string querystr;
-                if (((C1FlexGridBase)grid_produccion)[row, "articulo"].ToString() != "")
+                if (grid_produccion[row, "articulo"].ToString() != "")
                 {
-                    querystr = "art=" + ((C1FlexGridBase)grid_produccion)[row, "articulo"] + "&bod=" + bodega + "";
+                    querystr = "art=" + grid_produccion[row, "articulo"] + "&bod=" + bodega + "";
                     mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_search_articulos", querystr, showerror);
                     if (resp.valido)
                     {
                         mod_inv_articulos_mini articulo = JsonConvert.DeserializeObject<mod_inv_articulos_mini>(resp.content);
-                        ((C1FlexGridBase)grid_produccion)[row, "descripcion"] = articulo.art_descripcion;
-                        ((C1FlexGridBase)grid_produccion)[row, "unidad"] = articulo.art_unidad;
-                        ((C1FlexGridBase)grid_produccion)[row, "factor"] = 1;
-                        ((C1FlexGridBase)grid_produccion)[row, "cantidad"] = 0;
-                        ((C1FlexGridBase)grid_produccion)[row, "costo"] = articulo.art_costo;
-                        ((C1FlexGridBase)grid_produccion)[row, "series"] = articulo.art_series;
-                        ((C1FlexGridBase)grid_produccion)[row, "tiposeries"] = articulo.art_tiposerie;
-                        ((C1FlexGridBase)grid_produccion)[row, "parcial"] = 0;
-                        ((C1FlexGridBase)grid_produccion)[row, "valido"] = 1;
+                        grid_produccion[row, "descripcion"] = articulo.art_descripcion;
+                        grid_produccion[row, "unidad"] = articulo.art_unidad;
+                        grid_produccion[row, "factor"] = 1;
+                        grid_produccion[row, "cantidad"] = 0;
+                        grid_produccion[row, "costo"] = articulo.art_costo;
+                        grid_produccion[row, "series"] = articulo.art_series;
+                        grid_produccion[row, "tiposeries"] = articulo.art_tiposerie;
+                        grid_produccion[row, "parcial"] = 0;
+                        grid_produccion[row, "valido"] = 1;
 
                         // Same rule as on the consumption side: a row keeps its lineaid after an
                         // article change.
-                        if (Mycls.toint(((C1FlexGridBase)grid_produccion)[row, "lineaid"]) == 0)
+                        if (Mycls.toint(grid_produccion[row, "lineaid"]) == 0)
                         {
                             last_produccion_lineaid = last_produccion_lineaid + 1;
-                            ((C1FlexGridBase)grid_produccion)[row, "lineaid"] = last_produccion_lineaid;
+                            grid_produccion[row, "lineaid"] = last_produccion_lineaid;
                         }
                         ret = true;
                     }
@@ -1431,9 +1431,9 @@ namespace sam3_api
         private bool GridProduccion_SelectNextCol(int row, int col)
         {
             int destino = 0;
-            if (col < ((RowColCollection)((C1FlexGridBase)grid_produccion).Cols).Count - 1)
+            if (col < grid_produccion.Cols.Count - 1)
             {
-                for (int i = col; i <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Cols).Count - 1; i++)
+                for (int i = col; i <= grid_produccion.Cols.Count - 1; i++)
                 {
                     if (GridProduccion_IsColSelectable(row, i))
                     {
@@ -1445,7 +1445,7 @@ namespace sam3_api
 
             if (destino > 0)
             {
-                ((C1FlexGridBase)grid_produccion).Select(row, destino);
+                grid_produccion.Select(row, destino);
                 return true;
             }
             return false;
@@ -1454,7 +1454,7 @@ namespace sam3_api
         private void GridProduccion_SelectPrevCol(int row, int col)
         {
             int destino = -1;
-            if (col < ((RowColCollection)((C1FlexGridBase)grid_produccion).Cols).Count - 1)
+            if (col < grid_produccion.Cols.Count - 1)
             {
                 for (int i = col; i >= 0; i--)
                 {
@@ -1466,9 +1466,9 @@ namespace sam3_api
                 }
             }
 
-            if (destino >= 0 && row > 0 && row <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1)
+            if (destino >= 0 && row > 0 && row <= grid_produccion.Rows.Count - 1)
             {
-                ((C1FlexGridBase)grid_produccion).Select(row, destino);
+                grid_produccion.Select(row, destino);
             }
         }
 
@@ -1477,21 +1477,21 @@ namespace sam3_api
         /// </summary>
         private bool GridProduccion_IsColSelectable(int row, int col)
         {
-            if (((RowCol)((C1FlexGridBase)grid_produccion).Cols[col]).Visible)
+            if (grid_produccion.Cols[col].Visible)
             {
-                if (((C1FlexGridBase)grid_produccion).Cols[col].Name == "articulo")
+                if (grid_produccion.Cols[col].Name == "articulo")
                 {
                     return true;
                 }
 
-                if (row >= 1 && Mycls.toint(((C1FlexGridBase)grid_produccion)[row, "valido"]) == 1 && ((C1FlexGridBase)grid_produccion)[row, "articulo"].ToString() != "-")
+                if (row >= 1 && Mycls.toint(grid_produccion[row, "valido"]) == 1 && grid_produccion[row, "articulo"].ToString() != "-")
                 {
-                    if (((C1FlexGridBase)grid_produccion).Cols[col].Name == "factor")
+                    if (grid_produccion.Cols[col].Name == "factor")
                     {
                         return true;
                     }
 
-                    if (((C1FlexGridBase)grid_produccion).Cols[col].Name == "cantidad")
+                    if (grid_produccion.Cols[col].Name == "cantidad")
                     {
                         return true;
                     }
@@ -1506,23 +1506,23 @@ namespace sam3_api
         /// </summary>
         private bool GridProduccion_IsColModifiable(int row, int col)
         {
-            if (((RowCol)((C1FlexGridBase)grid_produccion).Cols[col]).Visible)
+            if (grid_produccion.Cols[col].Visible)
             {
-                if (((C1FlexGridBase)grid_produccion).Cols[col].Name == "articulo"
-                    && Mycls.isstrnullempty(((C1FlexGridBase)grid_produccion)[row, "ordentip"])
-                    && Mycls.todec(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "cantidad"]) == decimal.Zero)
+                if (grid_produccion.Cols[col].Name == "articulo"
+                    && Mycls.isstrnullempty(grid_produccion[row, "ordentip"])
+                    && Mycls.todec(grid_produccion[grid_produccion.Row, "cantidad"]) == decimal.Zero)
                 {
                     return true;
                 }
 
-                if (Mycls.todec(((C1FlexGridBase)grid_produccion)[row, "valido"]) == decimal.One && ((C1FlexGridBase)grid_produccion)[row, "articulo"].ToString() != "-")
+                if (Mycls.todec(grid_produccion[row, "valido"]) == decimal.One && grid_produccion[row, "articulo"].ToString() != "-")
                 {
-                    if (((C1FlexGridBase)grid_produccion).Cols[col].Name == "factor")
+                    if (grid_produccion.Cols[col].Name == "factor")
                     {
                         return true;
                     }
 
-                    if (((C1FlexGridBase)grid_produccion).Cols[col].Name == "cantidad" && Mycls.toint(((C1FlexGridBase)grid_produccion)[((C1FlexGridBase)grid_produccion).Row, "series"]) == 0)
+                    if (grid_produccion.Cols[col].Name == "cantidad" && Mycls.toint(grid_produccion[grid_produccion.Row, "series"]) == 0)
                     {
                         return true;
                     }
@@ -1537,15 +1537,15 @@ namespace sam3_api
             {
                 if (row == 0)
                 {
-                    ((C1FlexGridBase)grid_produccion).AddItem("");
-                    GridProduccion_ResetLinea(((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1);
-                    ((C1FlexGridBase)grid_produccion).Row = ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1;
+                    grid_produccion.AddItem("");
+                    GridProduccion_ResetLinea(grid_produccion.Rows.Count - 1);
+                    grid_produccion.Row = grid_produccion.Rows.Count - 1;
                 }
                 else
                 {
-                    ((C1FlexGridBase)grid_produccion).AddItem("", row);
+                    grid_produccion.AddItem("", row);
                     GridProduccion_ResetLinea(row);
-                    ((C1FlexGridBase)grid_produccion).Row = row;
+                    grid_produccion.Row = row;
                 }
             }
             catch
@@ -1561,16 +1561,16 @@ namespace sam3_api
         {
             try
             {
-                ((C1FlexGridBase)grid_produccion)[row, "descripcion"] = "";
-                ((C1FlexGridBase)grid_produccion)[row, "unidad"] = "";
-                ((C1FlexGridBase)grid_produccion)[row, "factor"] = 0;
-                ((C1FlexGridBase)grid_produccion)[row, "cantidad"] = 0;
-                ((C1FlexGridBase)grid_produccion)[row, "costo"] = 0;
-                ((C1FlexGridBase)grid_produccion)[row, "parcial"] = 0;
-                ((C1FlexGridBase)grid_produccion)[row, "series"] = 0;
-                ((C1FlexGridBase)grid_produccion)[row, "tiposeries"] = "";
-                ((C1FlexGridBase)grid_produccion)[row, "lineaid"] = 0;
-                ((C1FlexGridBase)grid_produccion)[row, "valido"] = 0;
+                grid_produccion[row, "descripcion"] = "";
+                grid_produccion[row, "unidad"] = "";
+                grid_produccion[row, "factor"] = 0;
+                grid_produccion[row, "cantidad"] = 0;
+                grid_produccion[row, "costo"] = 0;
+                grid_produccion[row, "parcial"] = 0;
+                grid_produccion[row, "series"] = 0;
+                grid_produccion[row, "tiposeries"] = "";
+                grid_produccion[row, "lineaid"] = 0;
+                grid_produccion[row, "valido"] = 0;
             }
             catch
             {
@@ -1591,24 +1591,24 @@ namespace sam3_api
             try
             {
                 Decimal totallibras = 0m, totalponderado = 0m;
-                for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; i++)
+                for (int i = 1; i <= grid_produccion.Rows.Count - 1; i++)
                 {
                     // This first pass builds two totals. totallibras is the summed pound weight, which
                     // is turned into kilos for txt_produccion_kilos. totalponderado is the sum of the weight × factor
                     // products, rounded per line, which is the denominator for the cost shares.
-                    if (((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "LBR" || ((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "KIL")
+                    if (grid_produccion[i, "unidad"].ToString() == "LBR" || grid_produccion[i, "unidad"].ToString() == "KIL")
                     {
                         Decimal xlb = 0m;
-                        Decimal factorlinea = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "factor"]);
-                        if (((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "LBR")
+                        Decimal factorlinea = Mycls.todec(grid_produccion[i, "factor"]);
+                        if (grid_produccion[i, "unidad"].ToString() == "LBR")
                         {
-                            xlb = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "cantidad"]);
+                            xlb = Mycls.todec(grid_produccion[i, "cantidad"]);
                         }
-                        if (((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString() == "KIL")
+                        if (grid_produccion[i, "unidad"].ToString() == "KIL")
                         {
                             // The constant turns kilos into pounds. For example, 50 KIL becomes
                             // 110.231.
-                            xlb = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "cantidad"]) * 2.20462M;
+                            xlb = Mycls.todec(grid_produccion[i, "cantidad"]) * 2.20462M;
                         }
                         totallibras += xlb;
                         totalponderado += Mycls.round(xlb * factorlinea, 2);
@@ -1618,22 +1618,22 @@ namespace sam3_api
                 // The consumed cost is read from the text box, not from the grid.
                 // GridConsumos_SumatoriaLinea must therefore have run before this for the
                 // allocation to use current consumption totals.
-                Decimal costoconsumido = Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value), 2);
+                Decimal costoconsumido = Mycls.round(Mycls.todec(txt_consumo_totalcosto.Value), 2);
                 Decimal costoasignado = 0m;
-                for (int j = 1; j <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; j++)
+                for (int j = 1; j <= grid_produccion.Rows.Count - 1; j++)
                 {
                     Decimal libras = 0m;
-                    Decimal cantidadlinea = Mycls.todec(((C1FlexGridBase)grid_produccion)[j, "cantidad"]);
-                    Decimal factorlinea = Mycls.todec(((C1FlexGridBase)grid_produccion)[j, "factor"]);
+                    Decimal cantidadlinea = Mycls.todec(grid_produccion[j, "cantidad"]);
+                    Decimal factorlinea = Mycls.todec(grid_produccion[j, "factor"]);
                     // libras is recomputed here instead of reusing xlb from the first loop. Here the
                     // KIL conversion is rounded to 2 decimals before the factor is applied, the
                     // same way it fed totalponderado in the first loop. Units other than LBR and KIL leave
                     // libras at 0, so they get no share.
-                    if (((C1FlexGridBase)grid_produccion)[j, "unidad"].ToString() == "LBR")
+                    if (grid_produccion[j, "unidad"].ToString() == "LBR")
                     {
                         libras = cantidadlinea;
                     }
-                    if (((C1FlexGridBase)grid_produccion)[j, "unidad"].ToString() == "KIL")
+                    if (grid_produccion[j, "unidad"].ToString() == "KIL")
                     {
                         libras = Mycls.round(cantidadlinea * 2.20462M, 2);
                     }
@@ -1648,20 +1648,20 @@ namespace sam3_api
                     // for a cost of 100.00 leave the last row with 33.34. The row that takes the
                     // remainder is the last row in the grid, even if its unit is neither LBR nor
                     // KIL.
-                    if (j == ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1 && costoconsumido != costoasignado + porcion)
+                    if (j == grid_produccion.Rows.Count - 1 && costoconsumido != costoasignado + porcion)
                     {
                         porcion += costoconsumido - (costoasignado + porcion);
                     }
-                    ((C1FlexGridBase)grid_produccion)[j, "parcial"] = porcion;
+                    grid_produccion[j, "parcial"] = porcion;
 
-                    ((C1FlexGridBase)grid_produccion)[j, "costo"] = cantidadlinea != 0m ? Mycls.round(porcion / cantidadlinea, 5) : 0m;
+                    grid_produccion[j, "costo"] = cantidadlinea != 0m ? Mycls.round(porcion / cantidadlinea, 5) : 0m;
                     costoasignado += porcion;
                 }
 
-                ((C1.Win.C1Input.C1TextBox)txt_produccion_totalcosto).Value = Mycls.round(costoasignado, 2);
+                txt_produccion_totalcosto.Value = Mycls.round(costoasignado, 2);
                 Decimal kilosprod = Mycls.round(totallibras / 2.20462M, 2);
-                ((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value = kilosprod;
-                ((C1.Win.C1Input.C1TextBox)txt_merma).Value = Mycls.round(Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value), 2) - kilosprod;
+                txt_produccion_kilos.Value = kilosprod;
+                txt_merma.Value = Mycls.round(Mycls.todec(txt_consumo_kilos.Value), 2) - kilosprod;
                 return true;
             }
             catch
@@ -1686,13 +1686,13 @@ namespace sam3_api
                     {
                         // In edit mode the server is told the edit was abandoned, and the caller's
                         // list is refreshed.
-                        _ = (await clscom.Api_Get("srv_inv", "inv_trans_pedidos_data_cancel", "bod=" + ((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value + "&num=" + ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value));
+                        _ = (await clscom.Api_Get("srv_inv", "inv_trans_pedidos_data_cancel", "bod=" + txt_trans_suc.Value + "&num=" + txt_trans_num.Value));
                         if (frm != null)
                             frm.Lista_Cargar(true);
                     }
 
                     if (frm != null)
-                        ((Control)frm).Focus();
+                        frm.Focus();
 
                     m_mustclose = true;
                     Close();
@@ -1714,11 +1714,11 @@ namespace sam3_api
             articulos.Columns.Add("articulo");
             articulos.Columns.Add("row", Type.GetType("System.Int16"));
 
-            for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1; i++)
+            for (int i = 1; i <= grid_consumos.Rows.Count - 1; i++)
             {
-                if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_consumos)[i, "producto"]))
+                if (!Mycls.isstrnullempty(grid_consumos[i, "producto"]))
                 {
-                    articulos.Rows.Add(((C1FlexGridBase)grid_consumos)[i, "producto"].ToString().Trim(), i);
+                    articulos.Rows.Add(grid_consumos[i, "producto"].ToString().Trim(), i);
                 }
             }
 
@@ -1730,7 +1730,7 @@ namespace sam3_api
                 {
                     clscom.msgexcl("El producto " + rowView["articulo"].ToString() + " se encuentra duplicado en la transacción.");
 
-                    ((C1FlexGridBase)grid_consumos).Row = Mycls.toint(rowView["row"]);
+                    grid_consumos.Row = Mycls.toint(rowView["row"]);
                     return true;
                 }
                 anterior = rowView["articulo"].ToString();
@@ -1748,10 +1748,10 @@ namespace sam3_api
                 {
 
                     // A warehouse must be chosen before anything is built or sent.
-                    if (Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value) <= 0)
+                    if (Mycls.toint(txt_bodega.Value) <= 0)
                     {
                         clscom.msgexcl("Debe seleccionar una bodega.");
-                        ((Control)txt_bodega).Focus();
+                        txt_bodega.Focus();
                         return;
                     }
                     
@@ -1764,60 +1764,60 @@ namespace sam3_api
                     // comes back from the server.
                     if (m_estado == e_estado.e_estado_crear)
                     {
-                        ((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_sucursal).Value);
+                        txt_trans_suc.Value = Mycls.toint(txt_sucursal.Value);
                     }
 
                     loadcircle.Start();
 
-                    ((Control)cmd_grabar).Enabled = false;
+                    cmd_grabar.Enabled = false;
 
                     orden.food_ordprod_head.ordh_tipo = "TRA";
-                    orden.food_ordprod_head.ordh_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
+                    orden.food_ordprod_head.ordh_sucursal = Mycls.toint(txt_trans_suc.Value);
                     // 0 on create. The server assigns the number and returns it in fbres_num.
-                    orden.food_ordprod_head.ordh_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
+                    orden.food_ordprod_head.ordh_numero = Mycls.tolng(txt_trans_num.Value);
                     orden.food_ordprod_head.ordh_centro = 1;
                     orden.food_ordprod_head.ordh_ing_tipo = "I";
-                    orden.food_ordprod_head.ordh_ing_bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+                    orden.food_ordprod_head.ordh_ing_bod = Mycls.toint(txt_bodega.Value);
                     orden.food_ordprod_head.ordh_ing_num = 0;
                     orden.food_ordprod_head.ordh_egr_tipo = "I";
-                    orden.food_ordprod_head.ordh_egr_bod = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_bodega).Value);
+                    orden.food_ordprod_head.ordh_egr_bod = Mycls.toint(txt_bodega.Value);
                     orden.food_ordprod_head.ordh_egr_num = 0;
-                    orden.food_ordprod_head.ordh_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
-                    orden.food_ordprod_head.ordh_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
+                    orden.food_ordprod_head.ordh_fecha = Mycls.todate(txt_fecha.Value);
+                    orden.food_ordprod_head.ordh_hora = Mycls.totime_dat(txt_hora.Value);
                     orden.food_ordprod_head.ordh_cliente = 0;
                     orden.food_ordprod_head.ordh_cliente_nombre = "";
                     orden.food_ordprod_head.ordh_responsable = 0;
                     orden.food_ordprod_head.ordh_supervisor = 0;
                     orden.food_ordprod_head.ordh_usuario = "";
-                    orden.food_ordprod_head.ordh_observacion = ((Control)txt_observacion).Text;
-                    orden.food_ordprod_head.ordh_total_cons = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_kilos).Value);
-                    orden.food_ordprod_head.ordh_total_prod = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_kilos).Value);
-                    orden.food_ordprod_head.ordh_total_merma = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_merma).Value);
-                    orden.food_ordprod_head.ordh_total_mpd = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_consumo_totalcosto).Value);
-                    orden.food_ordprod_head.ordh_total_costo = Mycls.todec(((C1.Win.C1Input.C1TextBox)txt_produccion_totalcosto).Value);
+                    orden.food_ordprod_head.ordh_observacion = txt_observacion.Text;
+                    orden.food_ordprod_head.ordh_total_cons = Mycls.todec(txt_consumo_kilos.Value);
+                    orden.food_ordprod_head.ordh_total_prod = Mycls.todec(txt_produccion_kilos.Value);
+                    orden.food_ordprod_head.ordh_total_merma = Mycls.todec(txt_merma.Value);
+                    orden.food_ordprod_head.ordh_total_mpd = Mycls.todec(txt_consumo_totalcosto.Value);
+                    orden.food_ordprod_head.ordh_total_costo = Mycls.todec(txt_produccion_totalcosto.Value);
                     orden.food_ordprod_head.ordh_procesado = 0;
                     orden.food_ordprod_head.ordh_consproc = 0;
 
                     // Lines with no article are skipped. The line number is the grid row, so it
                     // follows the on-screen order.
-                    for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_consumos).Rows).Count - 1; i++)
+                    for (int i = 1; i <= grid_consumos.Rows.Count - 1; i++)
                     {
-                        if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_consumos)[i, "articulo"]))
+                        if (!Mycls.isstrnullempty(grid_consumos[i, "articulo"]))
                         {
                             mod_food_ordprod_cons consumo = new mod_food_ordprod_cons();
                             consumo.ordc_tipo = "TRA";
-                            consumo.ordc_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
-                            consumo.ordc_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
+                            consumo.ordc_sucursal = Mycls.toint(txt_trans_suc.Value);
+                            consumo.ordc_numero = Mycls.tolng(txt_trans_num.Value);
                             consumo.ordc_linea = i;
-                            consumo.ordc_articulo = ((C1FlexGridBase)grid_consumos)[i, "articulo"].ToString().Trim();
-                            consumo.ordc_unidad = ((C1FlexGridBase)grid_consumos)[i, "unidad"].ToString().Trim();
-                            consumo.ordc_cantidad = Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "cantidad"]);
-                            consumo.ordc_costo_unit = Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "costo"]);
-                            consumo.ordc_costo_total = Mycls.todec(((C1FlexGridBase)grid_consumos)[i, "parcial"]);
+                            consumo.ordc_articulo = grid_consumos[i, "articulo"].ToString().Trim();
+                            consumo.ordc_unidad = grid_consumos[i, "unidad"].ToString().Trim();
+                            consumo.ordc_cantidad = Mycls.todec(grid_consumos[i, "cantidad"]);
+                            consumo.ordc_costo_unit = Mycls.todec(grid_consumos[i, "costo"]);
+                            consumo.ordc_costo_total = Mycls.todec(grid_consumos[i, "parcial"]);
 
                             consumo.ordc_cliente = 0;
-                            consumo.ordc_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
-                            consumo.ordc_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
+                            consumo.ordc_fecha = Mycls.todate(txt_fecha.Value);
+                            consumo.ordc_hora = Mycls.totime_dat(txt_hora.Value);
                             consumo.ordc_responsable = 0;
                             consumo.ordc_supervisa = 0;
                             consumo.ordc_usuario = sam3_core.m_usersession.usuario;
@@ -1826,31 +1826,31 @@ namespace sam3_api
                         }
                     }
 
-                    for (int i = 1; i <= ((RowColCollection)((C1FlexGridBase)grid_produccion).Rows).Count - 1; i++)
+                    for (int i = 1; i <= grid_produccion.Rows.Count - 1; i++)
                     {
-                        if (!Mycls.isstrnullempty(((C1FlexGridBase)grid_produccion)[i, "articulo"]))
+                        if (!Mycls.isstrnullempty(grid_produccion[i, "articulo"]))
                         {
                             mod_food_ordprod_prod producto = new mod_food_ordprod_prod();
                             producto.ordp_tipo = "TRA";
-                            producto.ordp_sucursal = Mycls.toint(((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value);
-                            producto.ordp_numero = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_trans_num).Value);
+                            producto.ordp_sucursal = Mycls.toint(txt_trans_suc.Value);
+                            producto.ordp_numero = Mycls.tolng(txt_trans_num.Value);
                             producto.ordp_linea = i;
-                            producto.ordp_articulo = ((C1FlexGridBase)grid_produccion)[i, "articulo"].ToString().Trim();
+                            producto.ordp_articulo = grid_produccion[i, "articulo"].ToString().Trim();
                             producto.ordp_receta = "";
                             producto.ordp_centro = 1;
-                            producto.ordp_unidad = ((C1FlexGridBase)grid_produccion)[i, "unidad"].ToString().Trim();
+                            producto.ordp_unidad = grid_produccion[i, "unidad"].ToString().Trim();
                             producto.ordp_relacionpeso = 0;
-                            producto.ordp_factorcosto = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "factor"]);
-                            producto.ordp_cantidad = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "cantidad"]);
+                            producto.ordp_factorcosto = Mycls.todec(grid_produccion[i, "factor"]);
+                            producto.ordp_cantidad = Mycls.todec(grid_produccion[i, "cantidad"]);
                             // Both the direct-material cost and the total cost are set to the
                             // allocated share from GridProduccion_SumatoriaLinea.
-                            producto.ordp_costo_mpd = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "parcial"]);
-                            producto.ordp_costo_total = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "parcial"]);
-                            producto.ordp_costo_unit = Mycls.todec(((C1FlexGridBase)grid_produccion)[i, "costo"]);
+                            producto.ordp_costo_mpd = Mycls.todec(grid_produccion[i, "parcial"]);
+                            producto.ordp_costo_total = Mycls.todec(grid_produccion[i, "parcial"]);
+                            producto.ordp_costo_unit = Mycls.todec(grid_produccion[i, "costo"]);
 
                             producto.ordp_cliente = 0;
-                            producto.ordp_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
-                            producto.ordp_hora = Mycls.totime_dat(((C1.Win.C1Input.C1TextBox)txt_hora).Value);
+                            producto.ordp_fecha = Mycls.todate(txt_fecha.Value);
+                            producto.ordp_hora = Mycls.totime_dat(txt_hora.Value);
                             producto.ordp_responsable = 0;
                             producto.ordp_supervisa = 0;
                             producto.ordp_usuario = sam3_core.m_usersession.usuario;
@@ -1869,7 +1869,7 @@ namespace sam3_api
                         if (m_estado == e_estado.e_estado_crear)
                         {
                             resumen = JsonConvert.DeserializeObject<mod_inv_trans_fbresumen>(resp.content);
-                            ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value = resumen.fbres_num;
+                            txt_trans_num.Value = resumen.fbres_num;
                         }
                     }
 
@@ -1896,7 +1896,7 @@ namespace sam3_api
             else
             {
                 loadcircle.Stop();
-                ((Control)cmd_grabar).Enabled = true;
+                cmd_grabar.Enabled = true;
             }
         }
 
