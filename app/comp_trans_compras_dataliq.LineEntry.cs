@@ -240,9 +240,9 @@ namespace sam3_api
                     tot_ret = tot_ret + (Mycls.todec(reg_comp_retssubtotales.subtotal) * (Mycls.todec(reg_comp_retssubtotales.prc) / 100));
                 }
 
-                ((C1.Win.C1Input.C1TextBox)txt_subtotal).Value = totalbruto;
-                ((C1.Win.C1Input.C1TextBox)txt_descuento).Value = totaldescuento;
-                ((C1.Win.C1Input.C1TextBox)txt_iva).Value = Mycls.round(totaliva, 2);
+                txt_subtotal.Value = totalbruto;
+                txt_descuento.Value = totaldescuento;
+                txt_iva.Value = Mycls.round(totaliva, 2);
 
                 m_total_iva = Mycls.round(totaliva, 2);
                 // Goods and services VAT stay at 4 decimals for the withholding calculation. The
@@ -252,13 +252,13 @@ namespace sam3_api
                 m_total_subt_cero = Mycls.round(subsinimpuesto, 4);
                 m_total_subt_iva = Mycls.round(totalsubiva, 4);
 
-                ((C1.Win.C1Input.C1TextBox)txt_ret_iva_bien_val).Value = Mycls.round((totaliva_bien * (m_ret_iva_bien_prc / 100)), 2);
-                ((C1.Win.C1Input.C1TextBox)txt_ret_iva_serv_val).Value = Mycls.round((totaliva_serv * (m_ret_iva_serv_prc / 100)), 2);
-                ((C1.Win.C1Input.C1TextBox)txt_ret_renta_val).Value = Mycls.round(tot_ret, 2);
+                txt_ret_iva_bien_val.Value = Mycls.round((totaliva_bien * (m_ret_iva_bien_prc / 100)), 2);
+                txt_ret_iva_serv_val.Value = Mycls.round((totaliva_serv * (m_ret_iva_serv_prc / 100)), 2);
+                txt_ret_renta_val.Value = Mycls.round(tot_ret, 2);
 
-                ((C1.Win.C1Input.C1TextBox)txt_ret_total).Value = Mycls.round((totaliva_bien * (m_ret_iva_bien_prc / 100)), 2) + Mycls.round((totaliva_serv * (m_ret_iva_serv_prc / 100)), 2) + Mycls.round(tot_ret, 2);
-                ((C1.Win.C1Input.C1TextBox)txt_total_factura).Value = Mycls.round((totalbruto - totaldescuento + totaliva), 2);
-                ((C1.Win.C1Input.C1TextBox)txt_saldo).Value = (Mycls.round((totalbruto - totaldescuento + totaliva), 2)) - (Mycls.todec(txt_abonoscruces.Value) + Mycls.todec(txt_ret_total.Value));
+                txt_ret_total.Value = Mycls.round((totaliva_bien * (m_ret_iva_bien_prc / 100)), 2) + Mycls.round((totaliva_serv * (m_ret_iva_serv_prc / 100)), 2) + Mycls.round(tot_ret, 2);
+                txt_total_factura.Value = Mycls.round((totalbruto - totaldescuento + totaliva), 2);
+                txt_saldo.Value = (Mycls.round((totalbruto - totaldescuento + totaliva), 2)) - (Mycls.todec(txt_abonoscruces.Value) + Mycls.todec(txt_ret_total.Value));
 
                 // A negative balance is highlighted so the user sees that withholdings and
                 // payments exceed the invoice.
@@ -586,13 +586,13 @@ namespace sam3_api
         {
             // F5 opens the supplier list only when the field is enabled. Other keys use the
             // Enter-only key handling.
-            if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && ((C1.Win.C1Input.C1TextBox)txt_proveedor).Enabled==true)
+            if (e.KeyCode == Keys.F5 && !e.Alt && !e.Control && !e.Shift && txt_proveedor.Enabled==true)
             {
                 cxp_lista_proveedores frm = new cxp_lista_proveedores();
                 frm.m_param_permiso = m_permiso_proveedor;
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    ((C1.Win.C1Input.C1TextBox)txt_proveedor).Value = frm.m_proveedor.prov_num;
+                    txt_proveedor.Value = frm.m_proveedor.prov_num;
                     txt_proveedor_nombre.Text = frm.m_proveedor.prov_nombre;
                     m_proveedor_tdoc = frm.m_proveedor.prov_tdoc;
                     m_proveedor_doc = frm.m_proveedor.prov_ruc;
@@ -613,14 +613,14 @@ namespace sam3_api
         private async void txt_proveedor_Validating(object sender, CancelEventArgs e)
         {
             // The lookup runs only when the number has changed since the last accepted value.
-            if (last_proveedor != Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_proveedor).Value))
+            if (last_proveedor != Mycls.tolng(txt_proveedor.Value))
             {
-                if (Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_proveedor).Value) > 0)
+                if (Mycls.tolng(txt_proveedor.Value) > 0)
                 {
-                    SamServer.mod_cxp_proveedores_mini proveedor = await clscom.Search_Proveedor(((C1.Win.C1Input.C1TextBox)txt_proveedor).Value, "", true, false);
+                    SamServer.mod_cxp_proveedores_mini proveedor = await clscom.Search_Proveedor(txt_proveedor.Value, "", true, false);
                     if (proveedor.encontrado == 1)
                     {
-                        ((C1.Win.C1Input.C1TextBox)txt_proveedor).Value = proveedor.prov_num;
+                        txt_proveedor.Value = proveedor.prov_num;
                         txt_proveedor_nombre.Text = proveedor.prov_nombre;
                         m_proveedor_tdoc = proveedor.prov_tdoc;
                         m_proveedor_doc = proveedor.prov_ruc;
@@ -641,7 +641,7 @@ namespace sam3_api
                 }
                 // Records the value even when the lookup found nothing, so the same number is not
                 // searched again on the next validation.
-                last_proveedor = Mycls.tolng(((C1.Win.C1Input.C1TextBox)txt_proveedor).Value);
+                last_proveedor = Mycls.tolng(txt_proveedor.Value);
             }
         }
 
@@ -660,13 +660,13 @@ namespace sam3_api
                 int prog = Mycls.toint(combo_formapago.Columns[2].CellValue(combo_formapago.SelectedIndex));
                 int periodos = Mycls.toint(combo_formapago.Columns[3].CellValue(combo_formapago.SelectedIndex));
                 int refdias = Mycls.toint(combo_formapago.Columns[4].CellValue(combo_formapago.SelectedIndex));
-                ((C1.Win.C1Input.C1TextBox)txt_vence).Value = (Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value)).AddDays(prog + (periodos * refdias));
+                txt_vence.Value = (Mycls.todate(txt_fecha.Value)).AddDays(prog + (periodos * refdias));
             }
         }
 
         private void txt_fecha_Validating(object sender, CancelEventArgs e)
         {
-            ((C1.Win.C1Input.C1TextBox)txt_emision).Value = txt_fecha.Value;
+            txt_emision.Value = txt_fecha.Value;
         }
 
         private void combo_sustento_RowChange(object sender, EventArgs e)
@@ -683,23 +683,23 @@ namespace sam3_api
 
                 comp_lista_autorizaciones frm = new comp_lista_autorizaciones();
                 frm.m_param_doc = "L";
-                frm.m_param_fecha = Mycls.todate(((C1.Win.C1Input.C1TextBox)txt_fecha).Value);
+                frm.m_param_fecha = Mycls.todate(txt_fecha.Value);
                 frm.ShowDialog();
                 if (frm.DialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     txt_autorizacion.Text = frm.m_return_autorizacion;
-                    ((C1.Win.C1Input.C1TextBox)txt_doc_estab).Value = frm.m_return_estab;
-                    ((C1.Win.C1Input.C1TextBox)txt_doc_local).Value = frm.m_return_local;
+                    txt_doc_estab.Value = frm.m_return_estab;
+                    txt_doc_local.Value = frm.m_return_local;
                     // An all-zero authorisation turns off the sequential number and sets it to 0.
                     // Any other authorisation re-enables it.
                     if (frm.m_return_autorizacion == "0000000000")
                     {
-                        ((C1.Win.C1Input.C1TextBox)txt_doc_secuencial).Value = 0;
-                        ((C1.Win.C1Input.C1TextBox)txt_doc_secuencial).Enabled = false;
+                        txt_doc_secuencial.Value = 0;
+                        txt_doc_secuencial.Enabled = false;
                     }
                     else
                     {
-                        ((C1.Win.C1Input.C1TextBox)txt_doc_secuencial).Enabled = true;
+                        txt_doc_secuencial.Enabled = true;
                     }
                     SendKeys.Send("{TAB}");
                 }
