@@ -26,8 +26,8 @@ namespace sam3_api
         {
             this.loadcircle.Stop();
             CargarListas();
-            ((C1.Win.C1Input.C1TextBox)txt_trans_suc).BackColor = sam3_styles.ColorBackInventarios1;
-            ((C1.Win.C1Input.C1TextBox)txt_trans_num).BackColor = sam3_styles.ColorBackInventarios1;
+            txt_trans_suc.BackColor = sam3_styles.ColorBackInventarios1;
+            txt_trans_num.BackColor = sam3_styles.ColorBackInventarios1;
             // This restores the position saved per user under the form name. The current position
             // is the fallback when nothing has been saved yet.
             this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
@@ -102,8 +102,8 @@ namespace sam3_api
         {
             try
             {
-                ((C1.Win.C1Input.C1TextBox)txt_trans_suc).Value = suc;
-                ((C1.Win.C1Input.C1TextBox)txt_trans_num).Value = num;
+                txt_trans_suc.Value = suc;
+                txt_trans_num.Value = num;
                 m_sucursal = suc;
                 m_numero = num;
                 // The request identifies the guide by branch and number and sends an empty tipoie.
@@ -122,16 +122,16 @@ namespace sam3_api
                     if (head != null)
                     {
                         txt_guia_autorizacion.Text = head.guiah_autorizacion;
-                        ((C1.Win.C1Input.C1TextBox)txt_guia_estab).Value = head.guiah_estab;
-                        ((C1.Win.C1Input.C1TextBox)txt_guia_local).Value = head.guiah_local;
-                        ((C1.Win.C1Input.C1TextBox)txt_guia_secuencial).Value = head.guiah_talonario;
-                        ((C1.Win.C1Input.C1TextBox)txt_fecha).Value = head.guiah_fecha;
+                        txt_guia_estab.Value = head.guiah_estab;
+                        txt_guia_local.Value = head.guiah_local;
+                        txt_guia_secuencial.Value = head.guiah_talonario;
+                        txt_fecha.Value = head.guiah_fecha;
                         txt_motivo.Text = head.guiah_motivo_desc;
-                        ((C1.Win.C1Input.C1TextBox)txt_cliente).Value = head.guiah_cliente;
+                        txt_cliente.Value = head.guiah_cliente;
                         txt_cliente_nombre.Text = head.guiah_clientnombre;
-                        ((C1.Win.C1Input.C1TextBox)txt_fact_estab).Value = head.guiah_fact_estab;
-                        ((C1.Win.C1Input.C1TextBox)txt_fact_loc).Value = head.guiah_fact_local;
-                        ((C1.Win.C1Input.C1TextBox)txt_fact_num).Value = head.guiah_fact_sec;
+                        txt_fact_estab.Value = head.guiah_fact_estab;
+                        txt_fact_loc.Value = head.guiah_fact_local;
+                        txt_fact_num.Value = head.guiah_fact_sec;
                         // These indexes follow the order of the items added in CargarListas: 0 is
                         // "C" and 1 is "E". Any other code keeps whatever row is already selected.
                         if (head.guiah_transporttipo == "C") { this.combo_transporttipo.SelectedIndex = 0; }
