@@ -106,9 +106,9 @@ namespace sam3_api
             this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
 
-            ((C1.Win.C1Input.C1TextBox)txt_numero).BackColor = sam3_styles.ColorBackVentas1;
-            ((C1.Win.C1Input.C1TextBox)txt_sucursal).BackColor = sam3_styles.ColorBackVentas1;
-            ((C1.Win.C1Input.C1TextBox)txt_tot_recibir).BackColor = sam3_styles.ColorBackVentas1;
+            txt_numero.BackColor = sam3_styles.ColorBackVentas1;
+            txt_sucursal.BackColor = sam3_styles.ColorBackVentas1;
+            txt_tot_recibir.BackColor = sam3_styles.ColorBackVentas1;
 
             // Fixing the maximum and default size keeps every row at one height.
             grid_detalle.Rows.MaxSize = 21;
@@ -168,7 +168,7 @@ namespace sam3_api
             {
                 e.Handled = true; e.SuppressKeyPress = true;
 
-                if (((Control)this.grid_detalle).Focused)
+                if (this.grid_detalle.Focused)
                 {
                     this.txt_concepto.Focus();
                 }
