@@ -146,7 +146,7 @@ namespace sam3_api
             loadcircle.Stop();
             // inicializar forma
             this.Location = sam3_core.GetFormLocation(this);
-            ((C1.Win.C1Input.C1TextBox)this.txt_total_factura).BackColor = sam3_styles.ColorBackVentas1;
+            this.txt_total_factura.BackColor = sam3_styles.ColorBackVentas1;
 
             // Add Style Pink
             StylePink = this.grid_detalle.Styles.Add("NewStyle_pink");
