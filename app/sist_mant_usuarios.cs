@@ -37,7 +37,7 @@ namespace sam3_api
         /// </summary>
         private void sist_mant_sucursales_Load(object sender, EventArgs e)
         {
-            ((Control)this.loadcircle).Top = 0;
+            this.loadcircle.Top = 0;
             this.loadcircle.Stop();
             this.Left = sam3_core.GetSettingUsrInt(this.Name, "left", this.Left);
             this.Top = sam3_core.GetSettingUsrInt(this.Name, "top", this.Top);
@@ -45,7 +45,7 @@ namespace sam3_api
             this.panel_lista.Dock = DockStyle.Fill;
             this.panel_datos.Dock = DockStyle.Fill;
             m_estado = e_estado.e_estado_none;
-            ((Control)this.cmd_nuevo).Visible = ((sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.m_usersession.usuario_supervisor == 1) ? true : false);
+            this.cmd_nuevo.Visible = ((sam3_core.m_usersession.usuario_administrador == 1 || sam3_core.m_usersession.usuario_supervisor == 1) ? true : false);
             this.grid_lista.Rows.MaxSize = 21;
             this.grid_lista.Rows.DefaultSize = 21;
             this.grid_lista.SelectionMode = C1.Win.C1FlexGrid.SelectionModeEnum.Row;
@@ -272,7 +272,7 @@ namespace sam3_api
             label_clavetempinfo.Text = "Las contraseñas temporales tiene una duración de 48 horas, el usuario debe cambiarla apenas ingrese al sistema.";
             panel_clavetemp.Visible = false;
             m_enviarclave = false;
-            ((Control)this.cmd_clavetempenviar).Enabled = true;
+            this.cmd_clavetempenviar.Enabled = true;
         }
         /// <summary>
         /// Only administrators get past the check below; for anyone else the button does nothing.
@@ -754,7 +754,7 @@ namespace sam3_api
                 {
                     label_clavetempinfo.Text = "Contraseña temporal será enviada al correo especificado, una vez que los datos sean actualizados.";
                     m_enviarclave = true;
-                    ((Control)this.cmd_clavetempenviar).Enabled = false;
+                    this.cmd_clavetempenviar.Enabled = false;
                 }
                 else
                 {
