@@ -84,7 +84,7 @@ namespace sam3_api
 
                     // This bold style is applied to the subtotal cells and to the category name on
                     // each header row.
-                    C1.Win.C1FlexGrid.CellStyle estilo_tfoot = ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Styles.Add("NewStyle1");
+                    C1.Win.C1FlexGrid.CellStyle estilo_tfoot = grid_lista.Styles.Add("NewStyle1");
                     estilo_tfoot.Font = new System.Drawing.Font(estilo_tfoot.Font.FontFamily, estilo_tfoot.Font.Size, System.Drawing.FontStyle.Bold);
 
 
@@ -100,18 +100,18 @@ namespace sam3_api
                             if (reng_rub_tipo != "")
                             {
                                 //ultimo item del tipo
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).AddItem(sam3_core.vbTab + "");
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_valor"] = reng_gast_valor;
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_iva"] = reng_gast_iva;
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_total"] = reng_gast_total;
+                                grid_lista.AddItem(sam3_core.vbTab + "");
+                                grid_lista[grid_lista.Rows.Count - 1, "gast_valor"] = reng_gast_valor;
+                                grid_lista[grid_lista.Rows.Count - 1, "gast_iva"] = reng_gast_iva;
+                                grid_lista[grid_lista.Rows.Count - 1, "gast_total"] = reng_gast_total;
 
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_tipo"] = "";
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_suc"] = 0;
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_numero"] = 0;
+                                grid_lista[grid_lista.Rows.Count - 1, "gast_trn_tipo"] = "";
+                                grid_lista[grid_lista.Rows.Count - 1, "gast_trn_suc"] = 0;
+                                grid_lista[grid_lista.Rows.Count - 1, "gast_trn_numero"] = 0;
 
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).SetCellStyle(((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_valor", estilo_tfoot);
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).SetCellStyle(((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_iva", estilo_tfoot);
-                                ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).SetCellStyle(((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_total", estilo_tfoot);
+                                grid_lista.SetCellStyle(grid_lista.Rows.Count - 1, "gast_valor", estilo_tfoot);
+                                grid_lista.SetCellStyle(grid_lista.Rows.Count - 1, "gast_iva", estilo_tfoot);
+                                grid_lista.SetCellStyle(grid_lista.Rows.Count - 1, "gast_total", estilo_tfoot);
                             }
 
                             // The running sums restart for each new group, after the previous
@@ -121,34 +121,34 @@ namespace sam3_api
                             reng_gast_total = 0;
 
 
-                            ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).AddItem(sam3_core.vbTab + row1["rub_tipo"].ToString());
-                            ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_tipo"] = "";
-                            ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_suc"] = 0;
-                            ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_numero"] = 0;
+                            grid_lista.AddItem(sam3_core.vbTab + row1["rub_tipo"].ToString());
+                            grid_lista[grid_lista.Rows.Count - 1, "gast_trn_tipo"] = "";
+                            grid_lista[grid_lista.Rows.Count - 1, "gast_trn_suc"] = 0;
+                            grid_lista[grid_lista.Rows.Count - 1, "gast_trn_numero"] = 0;
 
-                            ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).SetCellStyle(((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "rub_nombre", estilo_tfoot);
+                            grid_lista.SetCellStyle(grid_lista.Rows.Count - 1, "rub_nombre", estilo_tfoot);
                         }
 
 
 
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).AddItem(row1["gast_rubro"].ToString() + sam3_core.vbTab + row1["rub_nombre"].ToString());
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_valor"] = Mycls.todec(row1["gast_valor"]);
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_iva"] = Mycls.todec(row1["gast_iva"]);
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_total"] = Mycls.todec(row1["gast_total"]);
+                        grid_lista.AddItem(row1["gast_rubro"].ToString() + sam3_core.vbTab + row1["rub_nombre"].ToString());
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_valor"] = Mycls.todec(row1["gast_valor"]);
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_iva"] = Mycls.todec(row1["gast_iva"]);
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_total"] = Mycls.todec(row1["gast_total"]);
                         // The date cell is left blank when comph_fechareg is not a valid date,
                         // instead of showing a converted default.
                         if (Mycls.isdatevalid(row1["comph_fechareg"]))
                         {
-                            ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "comph_fechareg"] = Mycls.todate(row1["comph_fechareg"]);
+                            grid_lista[grid_lista.Rows.Count - 1, "comph_fechareg"] = Mycls.todate(row1["comph_fechareg"]);
                         }
                         // The note cell is left empty for null or empty values.
                         if (!Mycls.isstrnullempty(row1["observacion"]))
                         {
-                            ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "observacion"] = row1["observacion"].ToString();
+                            grid_lista[grid_lista.Rows.Count - 1, "observacion"] = row1["observacion"].ToString();
                         }
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_tipo"] = row1["gast_trn_tipo"].ToString();
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_suc"] = Mycls.toint(row1["gast_trn_suc"]);
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_numero"] = Mycls.tolng(row1["gast_trn_numero"]);
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_trn_tipo"] = row1["gast_trn_tipo"].ToString();
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_trn_suc"] = Mycls.toint(row1["gast_trn_suc"]);
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_trn_numero"] = Mycls.tolng(row1["gast_trn_numero"]);
 
                         // The sums are updated after the line is written, so the subtotal row
                         // carries the group's totals. For example, lines of 100.00 and 50.00 give
@@ -164,18 +164,18 @@ namespace sam3_api
                     if (reng_rub_tipo != "")
                     {
                         //ultimo item del tipo
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).AddItem(sam3_core.vbTab + "");
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_valor"] = reng_gast_valor;
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_iva"] = reng_gast_iva;
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_total"] = reng_gast_total;
+                        grid_lista.AddItem(sam3_core.vbTab + "");
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_valor"] = reng_gast_valor;
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_iva"] = reng_gast_iva;
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_total"] = reng_gast_total;
 
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_tipo"] = "";
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_suc"] = 0;
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista)[((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_trn_numero"] = 0;
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_trn_tipo"] = "";
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_trn_suc"] = 0;
+                        grid_lista[grid_lista.Rows.Count - 1, "gast_trn_numero"] = 0;
 
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).SetCellStyle(((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_valor", estilo_tfoot);
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).SetCellStyle(((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_iva", estilo_tfoot);
-                        ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).SetCellStyle(((C1.Win.C1FlexGrid.C1FlexGridBase)grid_lista).Rows.Count - 1, "gast_total", estilo_tfoot);
+                        grid_lista.SetCellStyle(grid_lista.Rows.Count - 1, "gast_valor", estilo_tfoot);
+                        grid_lista.SetCellStyle(grid_lista.Rows.Count - 1, "gast_iva", estilo_tfoot);
+                        grid_lista.SetCellStyle(grid_lista.Rows.Count - 1, "gast_total", estilo_tfoot);
                     }
                     grid_lista.Enabled = true;
                     grid_lista.Focus();
