@@ -61,7 +61,7 @@ namespace sam3_api
                 e.Handled = true;
                 // While the printer list is dropped down, Escape only closes the list; the dialog
                 // closes on a second Escape.
-                if (((C1.Win.C1List.ComboBoxContainer)this.combo_impresora).DroppedDown == false)
+                if (this.combo_impresora.DroppedDown == false)
                 {
                     this.cmd_cancelar.PerformClick();
                 }

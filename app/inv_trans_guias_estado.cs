@@ -51,7 +51,7 @@ namespace sam3_api
                 e.SuppressKeyPress = true;
                 // While the transport list is dropped down, Escape is consumed but does not close
                 // the form.
-                if (!((C1.Win.C1List.ComboBoxContainer)combo_transporttipo).DroppedDown)
+                if (!combo_transporttipo.DroppedDown)
                 {
                     cmd_cancelar.PerformClick();
                 }
