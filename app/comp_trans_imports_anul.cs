@@ -53,7 +53,7 @@ namespace sam3_api
 				e.Handled = true;
 				e.SuppressKeyPress = true;
 
-				((Button)cmd_grabar).PerformClick();
+				cmd_grabar.PerformClick();
 			}
 		}
 

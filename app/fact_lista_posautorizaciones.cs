@@ -68,10 +68,10 @@ namespace sam3_api
 			switch (e.KeyChar)
 			{
 			case '\r':
-				((Button)cmd_ok).PerformClick();
+				cmd_ok.PerformClick();
 				break;
 			case '\u001b':
-				((Button)cmd_cancelar).PerformClick();
+				cmd_cancelar.PerformClick();
 				break;
 			}
 			// Every key is marked handled, so the grid itself never reacts to typed characters.

@@ -295,7 +295,7 @@ namespace sam3_api
                 // Focus moves to the end line with its text selected, ready to type over the
                 // copied value.
                 txt_rango2.Focus();
-                ((TextBoxBase)txt_rango2).SelectAll();
+                txt_rango2.SelectAll();
             }
         }
         private void txt_rango2_KeyDown(object sender, KeyEventArgs e)

@@ -164,7 +164,7 @@ namespace sam3_api
             // Escape is handled only while no cell editor is open, so an open editor can cancel
             // its own edit first. From the grid it moves focus out. Anywhere else it closes the
             // window.
-            if (e.KeyCode == Keys.Escape && !e.Control && !e.Shift && !e.Alt && ((C1.Win.C1FlexGrid.C1FlexGridBase)grid_detalle).Editor == null)
+            if (e.KeyCode == Keys.Escape && !e.Control && !e.Shift && !e.Alt && grid_detalle.Editor == null)
             {
                 e.Handled = true; e.SuppressKeyPress = true;
 
