@@ -43,14 +43,14 @@ namespace sam3_api
 
             //estilos de grid
             sam3_core.GridSeteaColumnas(0, grid_lista);
-            ((RowCol)grid_lista.Cols["stock"]).Style.BackColor = sam3_styles.ColorBackInventarios1;
-            ((RowCol)grid_lista.Cols["total"]).Style.BackColor = sam3_styles.ColorBackInventarios2;
+            grid_lista.Cols["stock"].Style.BackColor = sam3_styles.ColorBackInventarios1;
+            grid_lista.Cols["total"].Style.BackColor = sam3_styles.ColorBackInventarios2;
 
             //estilos de grid
-            ((RowCol)grid_movimientos.Cols["tmpkard_stocksald"]).Style.BackColor = sam3_styles.ColorBackInventarios2;
-            ((RowCol)grid_movimientos.Cols["tmpkard_costo"]).Style.BackColor = sam3_styles.ColorBackCompras1;
-            ((RowCol)grid_movimientos.Cols["tmpkard_saldo"]).Style.BackColor = sam3_styles.ColorBackCompras2;
-            ((RowCol)grid_movimientos.Cols["tmpkard_promedio"]).Style.BackColor = sam3_styles.ColorBackCompras1;
+            grid_movimientos.Cols["tmpkard_stocksald"].Style.BackColor = sam3_styles.ColorBackInventarios2;
+            grid_movimientos.Cols["tmpkard_costo"].Style.BackColor = sam3_styles.ColorBackCompras1;
+            grid_movimientos.Cols["tmpkard_saldo"].Style.BackColor = sam3_styles.ColorBackCompras2;
+            grid_movimientos.Cols["tmpkard_promedio"].Style.BackColor = sam3_styles.ColorBackCompras1;
 
             //txts
             txt_stocksaldo.BackColor = sam3_styles.ColorBackInventarios2;
@@ -566,11 +566,11 @@ namespace sam3_api
                 {
                     if (Mycls.toint(grid_movimientos[i, "tmpkard_modificando"]) == 1)
                     {
-                        ((RowCol)grid_movimientos.Rows[i]).StyleNew.BackColor = System.Drawing.Color.LightPink;
+                        grid_movimientos.Rows[i].StyleNew.BackColor = System.Drawing.Color.LightPink;
                     }
                     else
                     {
-                        ((RowCol)grid_movimientos.Rows[i]).StyleNew.BackColor = System.Drawing.Color.White;
+                        grid_movimientos.Rows[i].StyleNew.BackColor = System.Drawing.Color.White;
                     }
                 }
             }
