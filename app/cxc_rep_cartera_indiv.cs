@@ -177,7 +177,7 @@ namespace sam3_api
             // and txt_cliente_nombre, which the designer creates disabled.
             foreach (Control c in this.Controls)
             {
-                Control myctr = (Control)c;
+                Control myctr = c;
                 myctr.Enabled = (value);
             }
         }
