@@ -18,7 +18,7 @@ ICO = ('AAABAAEAEBACAAEAAQCwAAAAFgAAACgAAAAQAAAAIAAAAAEAAQAAAAAAAAAAAAAAAAAAAAAA
 WAV = (b'RIFF' + struct.pack('<I', 38) + b'WAVEfmt ' + struct.pack('<IHHIIHH', 16, 1, 1, 8000, 8000, 1, 8) +
        b'data' + struct.pack('<I', 2) + b'\x80\x80')  # 2 samples of silence; streams are file references (.wav beside)
 def sources(*pattern):
-    """The files of the program (app/, less its build output and the excluded copies) and of the tormerix library."""
+    """The files of the program (app/, with the copies in app/Excluded, less its build output) and of the tormerix library."""
     found = []
     for project in ('app', 'tormerix'):
         for path in glob.glob(os.path.join(ROOT, project, '**', *pattern), recursive=True):
