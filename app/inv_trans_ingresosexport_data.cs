@@ -1082,11 +1082,12 @@ namespace sam3_api
             {
                 loadcircle.Start();
 
-                // Loading an export replaces every detail line. The header row is kept and the
-                // line counter restarts, so existing lines and their ids are not mixed with the
-                // export's.
+                // Loading an export replaces every detail line. The header row is kept, the
+                // lines' series are dropped and the line counter restarts, so existing lines,
+                // their ids and their series are not mixed with the export's.
                 this.grid_detalle.Rows.Count = 1;
                 this.last_lineaid = 0;
+                this.m_series.Clear();
 
                 string queryargs = "num=" + txt_export_num.Value.ToString() + "&bod=" + m_bodega_id.ToString();
                 mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", queryargs, true);

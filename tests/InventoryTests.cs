@@ -449,6 +449,69 @@ namespace sam3_tests
             });
         }
 
+        /// <summary>F5 on a serialised line's quantity opens its series dialog (inv_trans_egresos_series) without blocking the test.</summary>
+        private static async Task<Form> SeriesF5(Form f, C1FlexGrid g, int row)
+        {
+            g.Select(row, g.Cols["cantidad"].Index);
+            f.BeginInvoke((Action)(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(g, new object[] { new KeyEventArgs(Keys.F5) })));
+            await Ui.Until(() => Ui.Open("inv_trans_egresos_series")?.Visible == true, "series de la línea " + row);
+            return Ui.Open("inv_trans_egresos_series");
+        }
+
+        // Articles X001 (serialised) and X002, series XS-1 and export 71 are this test's own.
+        [Fact]
+        public void ExportInflow_ExportLoaded_LinesReplacedLeaveNoSeries()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "X001", art_descripcion = "MOTOR CON SERIE", art_unidad = "UNI", art_linea = 1, art_costo = 20m, art_series = 1, art_tiposerie = "S" });
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "X002", art_descripcion = "CAJA DE CARTON", art_unidad = "UNI", art_linea = 1, art_costo = 1m });
+                var serie = Doc("I", DateTime.Today.AddDays(-1), "X001", 1m);
+                serie.inv_trndet[0].inv_trnd_series = new System.Collections.Generic.List<SamServer.mod_inv_trnd_series> { new SamServer.mod_inv_trnd_series { dtrnser_articulo = "X001", dtrnser_id = "XS-1", dtrnser_id2 = "", dtrnser_stock = 1m } };
+                await Given("inv_trans_ingresos_data_save", serie);
+                var export = new { fact_export_head = new SamServer.mod_fact_export_head { exph_numero = 71, exph_cliente = 1, exph_observacion = "CONTENEDOR 71" },
+                    fact_export_det = new[] { new SamServer.mod_fact_export_det { expd_numero = 71, expd_linea = 1, expd_articulo = "X002", art_descripcion = "CAJA DE CARTON", expd_cantidad = 2m, expd_manej_stock = 1 } } };
+                Assert.True((await new sam3_api.sam3_apiclass().Api_Post(export, "srv_export", "fact_export_save", "esnuevo=1", true)).valido);
+                var list = new sam3_api.inv_trans_ingresosexport { MdiParent = main };
+                list.Show();
+                await Ui.Settled();
+                Later(list, "cmd_nuevo");
+                await Ui.Until(() => Ui.Open("inv_trans_ingresosexport_data") != null, "ingreso nuevo");
+                var f = Ui.Open("inv_trans_ingresosexport_data");
+                await Ui.Until(() => Ui.Find<Control>(f, "cmd_exportacion").Enabled, "ingreso listo");
+                var g = Ui.Find<C1FlexGrid>(f, "grid_detalle");
+                // line 1 a box, line 2 the motor with its series taken from stock (F10 in its dialog)
+                Type(g, 1, "articulo", "X002");
+                await Ui.Until(() => Convert.ToString(g[1, "descripcion"]) == "CAJA DE CARTON", "artículo X002");
+                Type(g, 1, "cantidad", "1");
+                if (g.Rows.Count <= 2) f.GetType().GetMethod("Detalle_AgregarLinea").Invoke(f, new object[] { 0 });
+                Type(g, 2, "articulo", "X001");
+                await Ui.Until(() => Convert.ToString(g[2, "series"]) == "1", "artículo X001");
+                var s = await SeriesF5(f, g, 2);
+                Click(s, "cmd_stock");
+                await Ui.Until(() => Row(s, "grid_detalle", "id", "XS-1") > 0, "serie en existencia");
+                Click(s, "cmd_cerrar");
+                await Wait(() => s.IsDisposed || !s.Visible, "series tomadas");
+                await Ui.Until(() => Convert.ToDecimal(g[2, "cantidad"]) == 1m, "cantidad de la serie");
+                // the export replaces both lines with its own, then the motor is added again by hand
+                Later(f, "cmd_exportacion");
+                await Ui.Until(() => Ui.Open("fact_lista_exportaciones")?.Visible == true, "lista de exportaciones");
+                var pick = Ui.Open("fact_lista_exportaciones");
+                await Ui.Until(() => Row(pick, "grid_lista", "exph_numero", "71") > 0, "exportación 71");
+                Ui.Find<C1FlexGrid>(pick, "grid_lista").Row = Row(pick, "grid_lista", "exph_numero", "71");
+                Click(pick, "cmd_ok");
+                await Ui.Until(() => g.Rows.Count == 2 && Convert.ToString(g[1, "articulo"]).Trim() == "X002" && Convert.ToDecimal(g[1, "cantidad"]) == 2m, "líneas de la exportación");
+                f.GetType().GetMethod("Detalle_AgregarLinea").Invoke(f, new object[] { 0 });
+                Type(g, 2, "articulo", "X001");
+                await Ui.Until(() => Convert.ToString(g[2, "series"]) == "1", "artículo X001 de nuevo");
+                s = await SeriesF5(f, g, 2);
+                Assert.Equal(0, Row(s, "grid_detalle", "id", "XS-1"));
+                Click(s, "cmd_cerrar");
+                await Wait(() => s.IsDisposed || !s.Visible, "series cerradas");
+            });
+        }
+
         [Fact]
         public void Lines_SavedAndListed_ZeroIdRefused()
             => CodeTable("mnu_inv_mant_lineas", "inv_mant_lineas", null, null,
