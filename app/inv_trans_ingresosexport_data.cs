@@ -1078,7 +1078,7 @@ namespace sam3_api
             }
             expfrm.Dispose();
 
-            if (Mycls.tolng(txt_export_num.Value) > 0)
+            if (expfrm.DialogResult == DialogResult.OK && Mycls.tolng(txt_export_num.Value) > 0)
             {
                 loadcircle.Start();
 

@@ -460,7 +460,7 @@ namespace sam3_tests
 
         // Articles X001 (serialised) and X002, series XS-1 and export 71 are this test's own.
         [Fact]
-        public void ExportInflow_ExportLoaded_LinesReplacedLeaveNoSeries()
+        public void ExportInflow_ExportLoaded_LinesReplacedLeaveNoSeries_PickerCancelledKeepsLines()
         {
             Ui.Run(async () =>
             {
@@ -509,6 +509,12 @@ namespace sam3_tests
                 Assert.Equal(0, Row(s, "grid_detalle", "id", "XS-1"));
                 Click(s, "cmd_cerrar");
                 await Wait(() => s.IsDisposed || !s.Visible, "series cerradas");
+                // the export picker opened again and cancelled leaves the lines as they are
+                Later(f, "cmd_exportacion");
+                await Ui.Until(() => Ui.Open("fact_lista_exportaciones")?.Visible == true, "lista de exportaciones otra vez");
+                Click(Ui.Open("fact_lista_exportaciones"), "cmd_cancelar");
+                await Ui.Settled();
+                Assert.Equal("X001", Convert.ToString(g[g.Rows.Count - 1, "articulo"]).Trim());
             });
         }
 
