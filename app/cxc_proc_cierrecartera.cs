@@ -151,10 +151,6 @@ namespace sam3_api
                     {
                         clscom.msginfo("Cierre de módulo actual ha sido eliminado, se ha retrocedido al anterior.", "");
                     };
-                    // This refresh is async void and is not awaited. The re-enabling below runs as
-                    // soon as the refresh reaches its first await, while its request may still be
-                    // pending.
-                    GetCierreActual();
                 }
                 catch (Exception ex)
                 {
@@ -166,6 +162,9 @@ namespace sam3_api
                 this.cmd_cerrarper.Enabled = true;
                 this.cmd_actualizar.Enabled = true;
                 this.loadcircle.Stop();
+                // Runs last: the refresh disables the buttons again at once and gives them back
+                // only when its request ends, so they never come back over stale dates.
+                GetCierreActual();
             };
         }
         private async void cmd_cerrarper_Click(object sender, EventArgs e)
@@ -188,7 +187,6 @@ namespace sam3_api
                     {
                         clscom.msginfo("Se ha cerrado el módulo, se avanza al siguiente periodo.", "");
                     };
-                    GetCierreActual();
                 }
                 catch (Exception ex)
                 {
@@ -200,6 +198,7 @@ namespace sam3_api
                 this.cmd_cerrarper.Enabled = true;
                 this.cmd_actualizar.Enabled = true;
                 this.loadcircle.Stop();
+                GetCierreActual();
             };
         }
     }

@@ -423,5 +423,34 @@ namespace sam3_tests
                 Assert.False(d.IsDisposed);
             });
         }
+
+        /// <summary>Closing the receivables period and reopening it: the buttons come back only once the
+        /// dates the server answers after each are shown, so a second close can't post the period shown before.</summary>
+        [Fact]
+        public void Closing_AndReopening_ButtonsComeBackWithTheNewDates()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                Ui.MenuItem(main, "mnu_cxc_proc_cierre").PerformClick();
+                await Ui.Until(() => Ui.Open("cxc_proc_cierrecartera") != null, "cierre de cartera");
+                var f = Ui.Open("cxc_proc_cierrecartera");
+                var actual = Ui.Find<C1DateEdit>(f, "txt_cierreactual");
+                var cerrar = Ui.Find<Button>(f, "cmd_cerrarper");
+                await Ui.Until(() => cerrar.Enabled && Mycls.todate(actual.Value).Year > 1900, "cierre actual");
+                DateTime antes = Mycls.todate(actual.Value), cierre = Mycls.dateendofmonth(antes.AddDays(1));
+                // The closing date shown each time the close button comes back.
+                var vistas = new System.Collections.Generic.List<DateTime>();
+                cerrar.EnabledChanged += (s, e) => { if (cerrar.Enabled) vistas.Add(Mycls.todate(actual.Value)); };
+                Click(f, "cmd_cerrarper");
+                await Ui.Until(() => Ui.Messages.Contains("Se ha cerrado el módulo, se avanza al siguiente periodo.") && Mycls.todate(actual.Value) == cierre, "nuevo cierre");
+                await Ui.Settled();
+                DateTime trasCierre = vistas.Last();
+                Click(f, "cmd_reabrir");
+                await Ui.Until(() => Ui.Messages.Contains("Cierre de módulo actual ha sido eliminado, se ha retrocedido al anterior.") && Mycls.todate(actual.Value) == antes, "cierre anterior");
+                await Ui.Settled();
+                Assert.Equal((cierre, antes), (trasCierre, vistas.Last()));
+            });
+        }
     }
 }
