@@ -269,133 +269,140 @@ namespace sam3_api
 
 
             loadcircle.Start();
-            #region Trae comprobante del servidor.
-            string param = "tipo=" + tipo +
-                "&suc=" + suc.ToString() +
-                "&num=" + num.ToString();
-            mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_data_mod", param, true, e_servidor.local);
-            if (result.valido)
+            try
             {
-                JObject resp = JsonConvert.DeserializeObject<JObject>(result.content);
-                // Serialized with ApiSettingNullable so null columns from the server deserialize
-                // without failing; only the first cxc_notas row is used.
-                mod_cxc_notas fac = JsonConvert.DeserializeObject<mod_cxc_notas>(resp["cxc_notas"].First.ToString(), clscom.ApiSettingNullable());
-                List<mod_cxc_lotes> fac_det = JsonConvert.DeserializeObject<List<mod_cxc_lotes>>(resp["cxc_lotes"].ToString(), clscom.ApiSettingNullable());
-                List<mod_cxc_pagos> fac_pagos = JsonConvert.DeserializeObject<List<mod_cxc_pagos>>(resp["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
+                #region Trae comprobante del servidor.
+                string param = "tipo=" + tipo +
+                    "&suc=" + suc.ToString() +
+                    "&num=" + num.ToString();
+                mod_apiresp result = await clscom.Api_Get("srv_cxc", "cxc_trans_lotes_data_mod", param, true, e_servidor.local);
+                if (result.valido)
+                {
+                    JObject resp = JsonConvert.DeserializeObject<JObject>(result.content);
+                    // Serialized with ApiSettingNullable so null columns from the server deserialize
+                    // without failing; only the first cxc_notas row is used.
+                    mod_cxc_notas fac = JsonConvert.DeserializeObject<mod_cxc_notas>(resp["cxc_notas"].First.ToString(), clscom.ApiSettingNullable());
+                    List<mod_cxc_lotes> fac_det = JsonConvert.DeserializeObject<List<mod_cxc_lotes>>(resp["cxc_lotes"].ToString(), clscom.ApiSettingNullable());
+                    List<mod_cxc_pagos> fac_pagos = JsonConvert.DeserializeObject<List<mod_cxc_pagos>>(resp["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
 
 
-                //1ro, llenar datatables.
-                m_permiso_clientes = resp["config"].First["PERMISO_CLIENTES"].ToString();
-                m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODCAJA"].ToString(),
-                                                             e_permiso.e_perm_mod, false);
-                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODFECHA"].ToString(),
-                                                            e_permiso.e_perm_mod, false);
+                    //1ro, llenar datatables.
+                    m_permiso_clientes = resp["config"].First["PERMISO_CLIENTES"].ToString();
+                    m_permiso_modcaja = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODCAJA"].ToString(),
+                                                                 e_permiso.e_perm_mod, false);
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(resp["config"].First["PERMISO_MODFECHA"].ToString(),
+                                                                e_permiso.e_perm_mod, false);
                 
-                dt_ivas = JsonConvert.DeserializeObject<DataTable>(resp["fact_iva"].ToString());
-                dt_sucursales = JsonConvert.DeserializeObject<DataTable>(resp["mant_sucursales"].ToString());
-                dt_cajas = JsonConvert.DeserializeObject<DataTable>(resp["caja_cuentas"].ToString());
-                dt_tippagos = JsonConvert.DeserializeObject<DataTable>(resp["cxc_tippagos"].ToString());
-                dt_bancos = JsonConvert.DeserializeObject<DataTable>(resp["cxc_bancos"].ToString());
-                //2do, llenar encabezado.
-                txt_sucursal.Value = suc;
-                BuscarSucursal();
-                // The branch belongs to the key of the voucher being edited (tipo, suc, num), so
-                // it is locked. It is also sent again when the record is unlocked on cancel.
-                txt_sucursal.Enabled = false;
-                txt_caja.Text = fac.not_cta_caja;
-                BuscarCaja();
-                txt_fecha.Value = fac.not_fecha;
-                txt_hora.Value = fac.not_hora;
-                CargarIVA();
-                txt_cliente.Tag = fac.not_cliente;
-                txt_cliente.Value = fac.not_cliente;
-                txt_cliente_nombre.Text = fac.not_cliente_nombre;
-                m_clienteid = fac.cliente_doc;
-                txt_ref.Value = fac.not_numref;
-                txt_concepto.Text = fac.not_concepto;
+                    dt_ivas = JsonConvert.DeserializeObject<DataTable>(resp["fact_iva"].ToString());
+                    dt_sucursales = JsonConvert.DeserializeObject<DataTable>(resp["mant_sucursales"].ToString());
+                    dt_cajas = JsonConvert.DeserializeObject<DataTable>(resp["caja_cuentas"].ToString());
+                    dt_tippagos = JsonConvert.DeserializeObject<DataTable>(resp["cxc_tippagos"].ToString());
+                    dt_bancos = JsonConvert.DeserializeObject<DataTable>(resp["cxc_bancos"].ToString());
+                    //2do, llenar encabezado.
+                    txt_sucursal.Value = suc;
+                    BuscarSucursal();
+                    // The branch belongs to the key of the voucher being edited (tipo, suc, num), so
+                    // it is locked. It is also sent again when the record is unlocked on cancel.
+                    txt_sucursal.Enabled = false;
+                    txt_caja.Text = fac.not_cta_caja;
+                    BuscarCaja();
+                    txt_fecha.Value = fac.not_fecha;
+                    txt_hora.Value = fac.not_hora;
+                    CargarIVA();
+                    txt_cliente.Tag = fac.not_cliente;
+                    txt_cliente.Value = fac.not_cliente;
+                    txt_cliente_nombre.Text = fac.not_cliente_nombre;
+                    m_clienteid = fac.cliente_doc;
+                    txt_ref.Value = fac.not_numref;
+                    txt_concepto.Text = fac.not_concepto;
 
-                //3ro, llenar detalle.
-                foreach (var det in fac_det)
-                {
-                    // AddItem writes the document type into the first column. The other columns
-                    // are then filled on the row it just added, which is the last row.
-                    grid_lotes.AddItem(det.lote_cr_doc_tipo);
-                    int n = grid_lotes.Rows.Count - 1;
-                    grid_lotes[n, "suc"] = det.lote_cr_doc_suc;
-                    grid_lotes[n, "numerosam"] = det.lote_cr_doc_num;
-                    grid_lotes[n, "linea"] = det.lote_cr_doc_linea;
-                    grid_lotes[n, "institucion"] = det.ban_descripcion;
-                    grid_lotes[n, "cliente"] = det.cliente_nombre;
-                    grid_lotes[n, "lote"] = det.pag_num_chdev;
-                    grid_lotes[n, "voucher"] = det.lote_saldoxpagar;
-                    grid_lotes[n, "prccomision"] = det.lote_comision_prc;
-                    grid_lotes[n, "comision"] = det.lote_comision;
-                    grid_lotes[n, "parcial"] = det.lote_parcial;
-                    grid_lotes[n, "retfte"] = det.lote_ret_fte;
-                    grid_lotes[n, "retiva"] = det.lote_ret_iva;
-                    // Amount to receive equals partial minus both withholdings. For example 1000 -
-                    // 20 - 12 = 968.
-                    grid_lotes[n, "recibir"] = det.lote_parcial - det.lote_ret_fte - det.lote_ret_iva;
-                    // Loaded rows are marked valid so the grid logic treats them as documents that
-                    // were already checked.
-                    grid_lotes[n, "valido"] = 1;
+                    //3ro, llenar detalle.
+                    foreach (var det in fac_det)
+                    {
+                        // AddItem writes the document type into the first column. The other columns
+                        // are then filled on the row it just added, which is the last row.
+                        grid_lotes.AddItem(det.lote_cr_doc_tipo);
+                        int n = grid_lotes.Rows.Count - 1;
+                        grid_lotes[n, "suc"] = det.lote_cr_doc_suc;
+                        grid_lotes[n, "numerosam"] = det.lote_cr_doc_num;
+                        grid_lotes[n, "linea"] = det.lote_cr_doc_linea;
+                        grid_lotes[n, "institucion"] = det.ban_descripcion;
+                        grid_lotes[n, "cliente"] = det.cliente_nombre;
+                        grid_lotes[n, "lote"] = det.pag_num_chdev;
+                        grid_lotes[n, "voucher"] = det.lote_saldoxpagar;
+                        grid_lotes[n, "prccomision"] = det.lote_comision_prc;
+                        grid_lotes[n, "comision"] = det.lote_comision;
+                        grid_lotes[n, "parcial"] = det.lote_parcial;
+                        grid_lotes[n, "retfte"] = det.lote_ret_fte;
+                        grid_lotes[n, "retiva"] = det.lote_ret_iva;
+                        // Amount to receive equals partial minus both withholdings. For example 1000 -
+                        // 20 - 12 = 968.
+                        grid_lotes[n, "recibir"] = det.lote_parcial - det.lote_ret_fte - det.lote_ret_iva;
+                        // Loaded rows are marked valid so the grid logic treats them as documents that
+                        // were already checked.
+                        grid_lotes[n, "valido"] = 1;
+                    }
+                    //4to, llenar pagos.
+                    foreach (var det in fac_pagos)
+                    {
+                        grid_pagos.AddItem(det.pag_tippago);
+                        int n = grid_pagos.Rows.Count - 1;
+                        grid_pagos[n, "tipopago"] = det.pag_tippago;
+                        grid_pagos[n, "institucion"] = det.pag_banco;
+                        grid_pagos[n, "instdesc"] = det.ban_descripcion;
+                        grid_pagos[n, "cuenta"] = det.pag_cuenta;
+                        grid_pagos[n, "tipodoc"] = det.pag_num_tipo;
+                        grid_pagos[n, "documento"] = det.pag_num_chdev;
+                        // Invalid or empty deposit dates appear as an empty cell instead of a
+                        // formatted default date.
+                        grid_pagos[n, "fdeposito"] = (Mycls.isdatevalid(det.pag_fdeposito) ? det.pag_fdeposito.ToString("dd/MM/yyyy") : "");
+                        grid_pagos[n, "valor"] = det.pag_valor;
+                    }
+
+                    cmd_grabar.Enabled = true;
+                    grid_lotes.Enabled = true;
+                    grid_pagos.Enabled = true;
+
+                    #endregion
+
                 }
-                //4to, llenar pagos.
-                foreach (var det in fac_pagos)
+                else
                 {
-                    grid_pagos.AddItem(det.pag_tippago);
-                    int n = grid_pagos.Rows.Count - 1;
-                    grid_pagos[n, "tipopago"] = det.pag_tippago;
-                    grid_pagos[n, "institucion"] = det.pag_banco;
-                    grid_pagos[n, "instdesc"] = det.ban_descripcion;
-                    grid_pagos[n, "cuenta"] = det.pag_cuenta;
-                    grid_pagos[n, "tipodoc"] = det.pag_num_tipo;
-                    grid_pagos[n, "documento"] = det.pag_num_chdev;
-                    // Invalid or empty deposit dates appear as an empty cell instead of a
-                    // formatted default date.
-                    grid_pagos[n, "fdeposito"] = (Mycls.isdatevalid(det.pag_fdeposito) ? det.pag_fdeposito.ToString("dd/MM/yyyy") : "");
-                    grid_pagos[n, "valor"] = det.pag_valor;
+                    //no existe el comprobante. cerrar.
+                    m_mustclose = true;
+                    Close();
+                    return;
                 }
 
-                cmd_grabar.Enabled = true;
-                grid_lotes.Enabled = true;
-                grid_pagos.Enabled = true;
+                txt_caja.Enabled = m_permiso_modcaja;
+                txt_fecha.ReadOnly = !m_permiso_modfecha;
+                txt_fecha.TabStop = m_permiso_modfecha;
+                txt_hora.ReadOnly = !m_permiso_modfecha;
+                txt_hora.TabStop = m_permiso_modfecha;
+                GridDetalle_Sumatoria();
+                GridPagos_Sumatoria();
 
-                #endregion
-
+                // Row 0 is the header. If no rows were loaded, one blank line is added so the cursor
+                // has a data row to sit on.
+                if (grid_lotes.Rows.Count == 1)
+                {
+                    GridDetalle_AgregarLinea(0);
+                }
+                if (grid_pagos.Rows.Count == 1)
+                {
+                    GridPagos_AgregarLinea(0);
+                }
+                // Row 1 is always present because of the blank line added above, so these positions
+                // are in range.
+                grid_lotes.Row = 1;
+                grid_lotes.Col = grid_lotes.Cols["numerosam"].Index;
+                grid_pagos.Row = 1;
+                grid_pagos.Col = 0;
             }
-            else
+            catch (Exception ex)
             {
-                //no existe el comprobante. cerrar.
-                m_mustclose = true;
-                Close();
-                return;
+                clscom.msgerror_ex(ex);
             }
-
-            txt_caja.Enabled = m_permiso_modcaja;
-            txt_fecha.ReadOnly = !m_permiso_modfecha;
-            txt_fecha.TabStop = m_permiso_modfecha;
-            txt_hora.ReadOnly = !m_permiso_modfecha;
-            txt_hora.TabStop = m_permiso_modfecha;
-            GridDetalle_Sumatoria();
-            GridPagos_Sumatoria();
-
-            // Row 0 is the header. If no rows were loaded, one blank line is added so the cursor
-            // has a data row to sit on.
-            if (grid_lotes.Rows.Count == 1)
-            {
-                GridDetalle_AgregarLinea(0);
-            }
-            if (grid_pagos.Rows.Count == 1)
-            {
-                GridPagos_AgregarLinea(0);
-            }
-            // Row 1 is always present because of the blank line added above, so these positions
-            // are in range.
-            grid_lotes.Row = 1;
-            grid_lotes.Col = grid_lotes.Cols["numerosam"].Index;
-            grid_pagos.Row = 1;
-            grid_pagos.Col = 0;
            
 
             loadcircle.Stop();

@@ -452,5 +452,27 @@ namespace sam3_tests
                 Assert.Equal((cierre, antes), (trasCierre, vistas.Last()));
             });
         }
+
+        /// <summary>A card batch stored without its lines, opened for changes from its list: the screen says
+        /// what failed, as it does when a new batch fails to load.</summary>
+        [Fact]
+        public void CardBatches_OneStoredWithoutItsLines_OpenedForChanges_ShowsTheFailure()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var api = new sam3_apiclass();
+                Assert.True((await api.Api_Post(new SamServer.mod_caja_cuentas { caja_cuenta = "11801", caja_descripcion = "CAJA COBRANZAS", caja_suc = 1, caja_finicio = new DateTime(2026, 1, 1), caja_ultcierre = new DateTime(2025, 12, 31) }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
+                var lote = new SamServer.grp_cxc_notas { cxc_notas = new SamServer.mod_cxc_notas { not_tipo = "LOT", not_sucursal = 1, not_cta_caja = "11801", not_fecha = DateTime.Today, not_hora = DateTime.Now, not_cliente = 1, not_cliente_nombre = "CLIENTE LOTE SIN LINEAS", not_concepto = "LOTE SIN LINEAS" } };
+                Assert.True((await api.Api_Post(lote, "srv_cxc", "cxc_trans_lotes_data_save", "esnuevo=1", true)).valido);
+                var f = await Open(main, "mnu_cxc_trans_lotes", "cxc_trans_lotes");
+                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                await Ui.Until(() => Listed(g, "not_cliente_nombre", "CLIENTE LOTE SIN LINEAS"), "lote en la lista");
+                g.Row = Enumerable.Range(1, g.Rows.Count - 1).First(r => g[r, "not_cliente_nombre"]?.ToString() == "CLIENTE LOTE SIN LINEAS");
+                Click(f, "cmd_modificar");
+                Assert.StartsWith("[LOCAL] ", await Message());
+                Assert.False(Ui.Find<Button>(Ui.Open("cxc_trans_lotes_data"), "cmd_grabar").Enabled);
+            });
+        }
     }
 }
