@@ -83,5 +83,24 @@ namespace sam3_tests
                 }
             });
         }
+
+        /// <summary>The clients export, already finished on the server when the screen first asks for its state,
+        /// offers its workbook to be saved.</summary>
+        [Fact]
+        public void ClientsExport_FinishedByTheFirstPoll_OffersTheWorkbook()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                Ui.MenuItem(main, "mnu_cxc_rep_exportclient").PerformClick();
+                await Ui.Until(() => Ui.Open("cxc_exp_clientes") != null, "exportación de clientes");
+                await Ui.Settled();
+                Click(Ui.Open("cxc_exp_clientes"), "cmd_exportar");
+                Form Dialog() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") && f.Visible);
+                await Ui.Until(() => Dialog() != null, "diálogo para grabar el libro");
+                Assert.Equal(new[] { "Confirma la exportación de clientes?" }, Ui.Messages);
+                Ui.Controls(Dialog()).OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+            });
+        }
     }
 }
