@@ -293,126 +293,133 @@ namespace sam3_api
             txt_tipotrans.Text = tipo;
             txt_numero.Value = num;
 
-            string urldata = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
-            mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_mod", urldata, true, e_servidor.local);
-            if (apiresp1.valido)
+            try
             {
-                var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
-
-                SamServer.mod_cxc_notas cxc_nota = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_notas>(data["cxc_notas"].First.ToString(), clscom.ApiSettingNullable());
-
-                System.Collections.Generic.List<SamServer.mod_cxc_notas_det> cxc_notadet = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_notas_det>>(data["cxc_notas_det"].ToString(), clscom.ApiSettingNullable());
-                System.Collections.Generic.List<SamServer.mod_cxc_pagos> cxc_pago = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_pagos>>(data["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
-
-                m_permiso_clientes = data["config"].First["PERMISO_CLIENTES"].ToString();
-                m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
-                dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
-                dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cxc_tiponotas"].ToString());
-                dt_centros = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cont_centcostos"].ToString());
-
-                txt_sucursal.Value = suc;
-                await BuscarSucursal();
-                // The branch is fixed on modification because the note's key includes it.
-                txt_sucursal.Enabled = false;
-
-                txt_fecha.Value = cxc_nota.not_fecha;
-                txt_hora.Value = cxc_nota.not_hora;
-                txt_cliente.Tag = cxc_nota.not_cliente;
-                txt_cliente.Value = cxc_nota.not_cliente;
-                txt_cliente_nombre.Text = cxc_nota.not_cliente_nombre;
-                m_clienteid = cxc_nota.cliente_doc;
-                txt_cliente.Enabled = false;
-                txt_concepto.Text = cxc_nota.not_concepto;
-                txt_tiponota.Tag = cxc_nota.not_tip_crdb;
-                txt_tiponota.Text = cxc_nota.not_tip_crdb;
-                SamServer.mod_cxc_tiponotas cxc_tipo_nota = clscom.Search_CxCTipoNotaDT(dt_tiponotas, txt_tipotrans.Text, txt_tiponota.Text);
-                if (cxc_tipo_nota.encontrado == 1)
+                string urldata = "tipo=" + tipo + "&suc=" + suc.ToString() + "&num=" + num.ToString();
+                mod_apiresp apiresp1 = await clscom.Api_Get("srv_cxc", "cxc_trans_ncs_data_mod", urldata, true, e_servidor.local);
+                if (apiresp1.valido)
                 {
-                    txt_tiponota_desc.Text = cxc_tipo_nota.cxctnot_descripcion;
-                    m_cuenta = cxc_tipo_nota.cxctnot_cta.Trim();
-                    SamServer.mod_cont_cuentas_mini cont_cuenta1 = await clscom.Search_Cuenta(m_cuenta);
-                    if (cont_cuenta1.encontrado == 1)
+                    var data = Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(apiresp1.content);
+
+                    SamServer.mod_cxc_notas cxc_nota = Newtonsoft.Json.JsonConvert.DeserializeObject<SamServer.mod_cxc_notas>(data["cxc_notas"].First.ToString(), clscom.ApiSettingNullable());
+
+                    System.Collections.Generic.List<SamServer.mod_cxc_notas_det> cxc_notadet = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_notas_det>>(data["cxc_notas_det"].ToString(), clscom.ApiSettingNullable());
+                    System.Collections.Generic.List<SamServer.mod_cxc_pagos> cxc_pago = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<SamServer.mod_cxc_pagos>>(data["cxc_pagos"].ToString(), clscom.ApiSettingNullable());
+
+                    m_permiso_clientes = data["config"].First["PERMISO_CLIENTES"].ToString();
+                    m_permiso_modfecha = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_MODFECHA"].ToString(), e_permiso.e_perm_cons);
+                    dt_sucursales = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["mant_sucursales"].ToString());
+                    dt_tiponotas = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cxc_tiponotas"].ToString());
+                    dt_centros = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(data["cont_centcostos"].ToString());
+
+                    txt_sucursal.Value = suc;
+                    await BuscarSucursal();
+                    // The branch is fixed on modification because the note's key includes it.
+                    txt_sucursal.Enabled = false;
+
+                    txt_fecha.Value = cxc_nota.not_fecha;
+                    txt_hora.Value = cxc_nota.not_hora;
+                    txt_cliente.Tag = cxc_nota.not_cliente;
+                    txt_cliente.Value = cxc_nota.not_cliente;
+                    txt_cliente_nombre.Text = cxc_nota.not_cliente_nombre;
+                    m_clienteid = cxc_nota.cliente_doc;
+                    txt_cliente.Enabled = false;
+                    txt_concepto.Text = cxc_nota.not_concepto;
+                    txt_tiponota.Tag = cxc_nota.not_tip_crdb;
+                    txt_tiponota.Text = cxc_nota.not_tip_crdb;
+                    SamServer.mod_cxc_tiponotas cxc_tipo_nota = clscom.Search_CxCTipoNotaDT(dt_tiponotas, txt_tipotrans.Text, txt_tiponota.Text);
+                    if (cxc_tipo_nota.encontrado == 1)
                     {
-                        m_cta_tipo = cont_cuenta1.cta_tipo;
-                        m_cuenta_desc = cont_cuenta1.cta_nombre;
+                        txt_tiponota_desc.Text = cxc_tipo_nota.cxctnot_descripcion;
+                        m_cuenta = cxc_tipo_nota.cxctnot_cta.Trim();
+                        SamServer.mod_cont_cuentas_mini cont_cuenta1 = await clscom.Search_Cuenta(m_cuenta);
+                        if (cont_cuenta1.encontrado == 1)
+                        {
+                            m_cta_tipo = cont_cuenta1.cta_tipo;
+                            m_cuenta_desc = cont_cuenta1.cta_nombre;
+                        }
                     }
-                }
-                txt_tiponota.Enabled = false;
+                    txt_tiponota.Enabled = false;
 
-                foreach (SamServer.mod_cxc_notas_det det in cxc_notadet)
+                    foreach (SamServer.mod_cxc_notas_det det in cxc_notadet)
+                    {
+                        // Stored codes map to the combo texts: D is DOCUMENTO and C is CHEQUE. The
+                        // save takes the first letter back.
+                        grid_detalle.AddItem(det.notd_tipodoc == "D" ? "DOCUMENTO" : (det.notd_tipodoc == "C" ? "CHEQUE" : ""));
+                        int row = grid_detalle.Rows.Count - 1;
+
+                        grid_detalle[row, "suc"] = det.notd_cr_doc_suc;
+                        grid_detalle[row, "tipo"] = det.notd_cr_doc_tipo;
+                        grid_detalle[row, "numerosam"] = det.notd_cr_doc_num;
+                        grid_detalle[row, "linea"] = det.notd_cr_doc_linea;
+                        grid_detalle[row, "fechadoc"] = det.notd_doc_fecha;
+                        grid_detalle[row, "referencia"] = det.notd_doc_ref;
+                        grid_detalle[row, "valordoc"] = det.notd_doc_valor;
+                        grid_detalle[row, "saldo"] = det.notd_saldoxpagar;
+                        grid_detalle[row, "apagar"] = det.notd_cr_aplicar;
+                        grid_detalle[row, "valido"] = 1;
+                    }
+
+                    foreach (SamServer.mod_cxc_pagos pag in cxc_pago)
+                    {
+                        grid_pagos.AddItem(pag.pag_tippago);
+                        int row = grid_pagos.Rows.Count - 1;
+
+                        grid_pagos[row, "tipopago"] = pag.pag_tippago;
+                        grid_pagos[row, "tipodesc"] = pag.cxctnot_descripcion;
+                        grid_pagos[row, "cuenta"] = pag.pag_cta_caja;
+                        grid_pagos[row, "cuentadesc"] = pag.cta_nombre;
+                        grid_pagos[row, "anexo"] = pag.pag_anexo;
+                        grid_pagos[row, "sucursal"] = pag.pag_num_suc;
+                        grid_pagos[row, "tipodoc"] = pag.pag_num_tipo;
+                        grid_pagos[row, "documento"] = pag.pag_num_chdev;
+                        grid_pagos[row, "linea"] = pag.pag_num_linea;
+                        grid_pagos[row, "fdoc"] = Mycls.isdatevalid(pag.pag_fdeposito) ? pag.pag_fdeposito.ToString("dd/MM/yyyy") : "";
+                        grid_pagos[row, "saldo"] = pag.pag_ret_base;
+                        grid_pagos[row, "valor"] = pag.pag_valor;
+                    }
+
+                    cmd_grabar.Enabled = true;
+                    grid_detalle.Enabled = true;
+                    grid_pagos.Enabled = true;
+                }
+                else
                 {
-                    // Stored codes map to the combo texts: D is DOCUMENTO and C is CHEQUE. The
-                    // save takes the first letter back.
-                    grid_detalle.AddItem(det.notd_tipodoc == "D" ? "DOCUMENTO" : (det.notd_tipodoc == "C" ? "CHEQUE" : ""));
-                    int row = grid_detalle.Rows.Count - 1;
-
-                    grid_detalle[row, "suc"] = det.notd_cr_doc_suc;
-                    grid_detalle[row, "tipo"] = det.notd_cr_doc_tipo;
-                    grid_detalle[row, "numerosam"] = det.notd_cr_doc_num;
-                    grid_detalle[row, "linea"] = det.notd_cr_doc_linea;
-                    grid_detalle[row, "fechadoc"] = det.notd_doc_fecha;
-                    grid_detalle[row, "referencia"] = det.notd_doc_ref;
-                    grid_detalle[row, "valordoc"] = det.notd_doc_valor;
-                    grid_detalle[row, "saldo"] = det.notd_saldoxpagar;
-                    grid_detalle[row, "apagar"] = det.notd_cr_aplicar;
-                    grid_detalle[row, "valido"] = 1;
+                    // If the note could not be loaded, the form closes without asking. m_mustclose
+                    // bypasses the cancel prompt.
+                    m_mustclose = true;
+                    Close();
+                    return;
                 }
 
-                foreach (SamServer.mod_cxc_pagos pag in cxc_pago)
+                txt_fecha.ReadOnly = !m_permiso_modfecha;
+                txt_fecha.TabStop = m_permiso_modfecha;
+                txt_hora.ReadOnly = !m_permiso_modfecha;
+                txt_hora.TabStop = m_permiso_modfecha;
+
+                GridDetalle_Sumatoria();
+                GridPagos_Sumatoria();
+
+                // A loaded note with no rows still gets one blank entry row in each grid.
+                if (grid_detalle.Rows.Count == 1)
                 {
-                    grid_pagos.AddItem(pag.pag_tippago);
-                    int row = grid_pagos.Rows.Count - 1;
-
-                    grid_pagos[row, "tipopago"] = pag.pag_tippago;
-                    grid_pagos[row, "tipodesc"] = pag.cxctnot_descripcion;
-                    grid_pagos[row, "cuenta"] = pag.pag_cta_caja;
-                    grid_pagos[row, "cuentadesc"] = pag.cta_nombre;
-                    grid_pagos[row, "anexo"] = pag.pag_anexo;
-                    grid_pagos[row, "sucursal"] = pag.pag_num_suc;
-                    grid_pagos[row, "tipodoc"] = pag.pag_num_tipo;
-                    grid_pagos[row, "documento"] = pag.pag_num_chdev;
-                    grid_pagos[row, "linea"] = pag.pag_num_linea;
-                    grid_pagos[row, "fdoc"] = Mycls.isdatevalid(pag.pag_fdeposito) ? pag.pag_fdeposito.ToString("dd/MM/yyyy") : "";
-                    grid_pagos[row, "saldo"] = pag.pag_ret_base;
-                    grid_pagos[row, "valor"] = pag.pag_valor;
+                    GridDetalle_AgregarLinea();
                 }
 
-                cmd_grabar.Enabled = true;
-                grid_detalle.Enabled = true;
-                grid_pagos.Enabled = true;
+                if (grid_pagos.Rows.Count == 1)
+                {
+                    GridPagos_AgregarLinea();
+                }
+
+                grid_detalle.Row = 1;
+                grid_detalle.Col = grid_detalle.Cols["numerosam"].Index;
+                grid_pagos.Row = 1;
+                grid_pagos.Col = grid_pagos.Cols["cuenta"].Index;
             }
-            else
+            catch (Exception ex)
             {
-                // If the note could not be loaded, the form closes without asking. m_mustclose
-                // bypasses the cancel prompt.
-                m_mustclose = true;
-                Close();
-                return;
+                clscom.msgerror_ex(ex);
             }
-
-            txt_fecha.ReadOnly = !m_permiso_modfecha;
-            txt_fecha.TabStop = m_permiso_modfecha;
-            txt_hora.ReadOnly = !m_permiso_modfecha;
-            txt_hora.TabStop = m_permiso_modfecha;
-
-            GridDetalle_Sumatoria();
-            GridPagos_Sumatoria();
-
-            // A loaded note with no rows still gets one blank entry row in each grid.
-            if (grid_detalle.Rows.Count == 1)
-            {
-                GridDetalle_AgregarLinea();
-            }
-
-            if (grid_pagos.Rows.Count == 1)
-            {
-                GridPagos_AgregarLinea();
-            }
-
-            grid_detalle.Row = 1;
-            grid_detalle.Col = grid_detalle.Cols["numerosam"].Index;
-            grid_pagos.Row = 1;
-            grid_pagos.Col = grid_pagos.Cols["cuenta"].Index;
 
             if (txt_sucursal.Enabled)
             {

@@ -453,25 +453,30 @@ namespace sam3_tests
             });
         }
 
-        /// <summary>A card batch stored without its lines, opened for changes from its list: the screen says
-        /// what failed, as it does when a new batch fails to load.</summary>
+        /// <summary>A card batch and a credit note stored without their lines, opened for changes from their
+        /// lists: each screen says what failed, as it does when a new one fails to load.</summary>
         [Fact]
-        public void CardBatches_OneStoredWithoutItsLines_OpenedForChanges_ShowsTheFailure()
+        public void CardBatchAndCreditNote_StoredWithoutTheirLines_OpenedForChanges_ShowTheFailure()
         {
             Ui.Run(async () =>
             {
                 var main = await Ui.SignIn();
                 var api = new sam3_apiclass();
                 Assert.True((await api.Api_Post(new SamServer.mod_caja_cuentas { caja_cuenta = "11801", caja_descripcion = "CAJA COBRANZAS", caja_suc = 1, caja_finicio = new DateTime(2026, 1, 1), caja_ultcierre = new DateTime(2025, 12, 31) }, "srv_caj", "caj_mant_cuentas_data_save", "esnuevo=0", true)).valido);
-                var lote = new SamServer.grp_cxc_notas { cxc_notas = new SamServer.mod_cxc_notas { not_tipo = "LOT", not_sucursal = 1, not_cta_caja = "11801", not_fecha = DateTime.Today, not_hora = DateTime.Now, not_cliente = 1, not_cliente_nombre = "CLIENTE LOTE SIN LINEAS", not_concepto = "LOTE SIN LINEAS" } };
-                Assert.True((await api.Api_Post(lote, "srv_cxc", "cxc_trans_lotes_data_save", "esnuevo=1", true)).valido);
-                var f = await Open(main, "mnu_cxc_trans_lotes", "cxc_trans_lotes");
-                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                await Ui.Until(() => Listed(g, "not_cliente_nombre", "CLIENTE LOTE SIN LINEAS"), "lote en la lista");
-                g.Row = Enumerable.Range(1, g.Rows.Count - 1).First(r => g[r, "not_cliente_nombre"]?.ToString() == "CLIENTE LOTE SIN LINEAS");
-                Click(f, "cmd_modificar");
-                Assert.StartsWith("[LOCAL] ", await Message());
-                Assert.False(Ui.Find<Button>(Ui.Open("cxc_trans_lotes_data"), "cmd_grabar").Enabled);
+                foreach (var (tipo, item, lista) in new[] { ("LOT", "mnu_cxc_trans_lotes", "cxc_trans_lotes"), ("CRE", "mnu_cxc_trans_ncs", "cxc_trans_ncs") })
+                {
+                    string cliente = "CLIENTE " + tipo + " SIN LINEAS";
+                    var nota = new SamServer.grp_cxc_notas { cxc_notas = new SamServer.mod_cxc_notas { not_tipo = tipo, not_sucursal = 1, not_cta_caja = "11801", not_tip_crdb = "OTR", not_fecha = DateTime.Today, not_hora = DateTime.Now, not_cliente = 1, not_cliente_nombre = cliente } };
+                    Assert.True((await api.Api_Post(nota, "srv_cxc", lista + "_data_save", "esnuevo=1", true)).valido);
+                    var f = await Open(main, item, lista);
+                    var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                    await Ui.Until(() => Listed(g, "not_cliente_nombre", cliente), cliente + " en la lista");
+                    g.Row = Enumerable.Range(1, g.Rows.Count - 1).First(r => g[r, "not_cliente_nombre"]?.ToString() == cliente);
+                    Ui.Messages.Clear();
+                    Click(f, "cmd_modificar");
+                    await Ui.Until(() => Ui.Messages.Any(m => m.StartsWith("[LOCAL] ")), "falla al cargar " + cliente);
+                    Assert.False(Ui.Find<Button>(Ui.Open(lista + "_data"), "cmd_grabar").Enabled);
+                }
             });
         }
     }
