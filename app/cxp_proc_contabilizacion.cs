@@ -176,11 +176,11 @@ namespace sam3_api
             try
             {
 
-                // Dates on or before the close cannot be posted; the start may equal the close
-                // date itself, since only an earlier date is refused.
-                if (Mycls.todate(txt_fecha1.Value) < Mycls.todate(txt_cierrecont.Value))
+                // Dates on or before the close cannot be posted, so the start must come after the
+                // close date.
+                if (Mycls.todate(txt_fecha1.Value) <= Mycls.todate(txt_cierrecont.Value))
                 {
-                    clscom.msgerror("Fecha inicial no puede ser anterior al cierre contable.","");
+                    clscom.msgerror("Fecha inicial debe ser posterior al cierre contable.","");
                     return;
                 }
 

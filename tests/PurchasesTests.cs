@@ -470,5 +470,22 @@ namespace sam3_tests
                 await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text == fecha.ToString("yyyy-MM-dd") + "-ENE", "análisis tras reabrir");
             });
         }
+
+        /// <summary>The payables posting refuses a start date on the accounting close itself: that day is closed.</summary>
+        [Fact]
+        public void Contabilizacion_StartOnTheCloseDateIsRefused()
+        {
+            Ui.Run(async () =>
+            {
+                var f = await Menu("mnu_provs_procs_contabilizacion", "cxp_proc_contabilizacion");
+                await Ui.Settled();
+                Ui.Messages.Clear();
+                Ui.AnswerYes = false;
+                Set(f, "txt_fecha1", Ui.Find<C1.Win.C1Input.C1DateEdit>(f, "txt_cierrecont").Value);
+                Ui.Find<Button>(f, "cmd_procesar").PerformClick();
+                await Ui.Until(() => Ui.Messages.Count > 0, "mensaje");
+                Assert.Equal(new[] { "Fecha inicial debe ser posterior al cierre contable." }, Ui.Messages);
+            });
+        }
     }
 }
