@@ -42,6 +42,10 @@ public partial class comp_trans_compras_data : Form
 						string url = "emisor=" + emisor + "&comp=" + comprobante + "&estab=" + estab;
 						url = url + "&loc=" + ptoemi + "&sec=" + sec + "&getdet=1";
 						mod_apiresp respuesta = await clscom.Api_Get("srv_efact", "efact_docsrecibidos_get", url);
+						// A refused request unlocks them again, so the user can retry or change the
+						// supplier; a loaded document keeps them locked.
+						cmd_cargarxml.Enabled = !respuesta.valido;
+						txt_proveedor.Enabled = !respuesta.valido;
 						if (respuesta.valido)
 						{
 							grp_efact_docrecibidos docrecibido = JsonConvert.DeserializeObject<grp_efact_docrecibidos>(respuesta.content, clscom.ApiSettingNullable());

@@ -52,6 +52,10 @@ namespace sam3_api
 							dato_query = dato_query + "&loc=" + consecord_local + "&sec=" + consecord_sec + "&getdet=1";
 
                             mod_apiresp reqnubeefact = await clscom.Api_Get("srv_efact", "efact_docsrecibidos_get", dato_query, true, e_servidor.local);
+                            // A refused request unlocks them again, so the user can retry or change
+                            // the supplier; a loaded document keeps them locked.
+                            cmd_cargarxml.Enabled = !reqnubeefact.valido;
+                            txt_proveedor.Enabled = !reqnubeefact.valido;
                             if(reqnubeefact.valido)
                             {
                                 grp_efact_docrecibidos docrecibido = JsonConvert.DeserializeObject<grp_efact_docrecibidos>(reqnubeefact.content, clscom.ApiSettingNullable());

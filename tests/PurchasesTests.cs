@@ -487,5 +487,31 @@ namespace sam3_tests
                 Assert.Equal(new[] { "Fecha inicial debe ser posterior al cierre contable." }, Ui.Messages);
             });
         }
+
+        /// <summary>When the received document cannot be read after the XML dialog, the supplier and the
+        /// load button stay usable, so the user can try again or choose another supplier.</summary>
+        private static void XmlFallido(string item, string lista, string data)
+        {
+            Ui.Run(async () =>
+            {
+                var (f, c) = await Nuevo(item, lista, data);
+                Click(c, "cmd_cargarxml");
+                var x = await Dialog("comp_trans_compras_loadxml");
+                await Ui.Settled();
+                Ui.Messages.Clear();
+                // As if a document had been chosen in the dialog; the stand-in then has none to give.
+                x.DialogResult = DialogResult.OK;
+                await Ui.Until(() => Ui.Messages.Count > 0, "respuesta del servidor");
+                await Ui.Settled();
+                Assert.True(Ui.Find<Control>(c, "txt_proveedor").Enabled);
+                Assert.True(Ui.Find<Control>(c, "cmd_cargarxml").Enabled);
+            });
+        }
+
+        [Fact]
+        public void Devoluciones_FailedXmlLoadLeavesSupplierAndLoadButtonUsable() => XmlFallido("mnu_comp_trans_ncdev", "comp_trans_ncs", "comp_trans_ncs_data");
+
+        [Fact]
+        public void Compras_FailedXmlLoadLeavesSupplierAndLoadButtonUsable() => XmlFallido("mnu_comp_trans_compras", "comp_trans_compras", "comp_trans_compras_data");
     }
 }
