@@ -82,9 +82,7 @@ namespace sam3_api
             combo_tipo.AddItem("2 PROVEEDORES;2");
             combo_tipo.AddItem("3 EMPLEADO;3");
             combo_tipo.AddItem("7 IMPORTACION;7");
-            // The display number and the stored code differ in this entry; the code in column 1 is
-            // what gets saved.
-            combo_tipo.AddItem("8 LOTE;3");
+            combo_tipo.AddItem("8 LOTE;8");
             combo_tipo.AddItem("9 BODEGA;9");
             combo_tipo.AddItem("PERDIDA;P");
             combo_tipo.AddItem("GANANCIA/UTIL.;G");

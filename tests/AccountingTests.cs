@@ -155,6 +155,35 @@ namespace sam3_tests
             }, 150000);
         }
 
+        /// <summary>An account given the lot type keeps it: opened again, it shows the lot type.</summary>
+        [Fact]
+        public void Accounts_LotTypeIsSavedAndShownAgain()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Post(new mod_cont_cuentas { cta_codigo = "10150", cta_nombre = "TARJETAS POR LIQUIDAR", cta_auxiliar = "A", cta_nivel = 3, cta_ctagen = "101", cta_tipo = "" }, "srv_cont", "cont_mant_cuentas_data_save");
+                foreach (bool grabar in new[] { true, false })
+                {
+                    var f = await Listed(main, "mnu_cont_mant_cuentas", "cont_mant_cuentas", "cta_codigo", "10150");
+                    var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                    g.Select(Row(g, "cta_codigo", "10150"), 0);
+                    Click(f, "cmd_modificar");
+                    await Until(() => Ui.Open("cont_mant_cuentas_data") is Form x && Ui.Find<Control>(x, "txt_descripcion").Text == "TARJETAS POR LIQUIDAR", "cuenta abierta");
+                    var d = Ui.Open("cont_mant_cuentas_data");
+                    var tipo = Ui.Find<C1.Win.C1List.C1Combo>(d, "combo_tipo");
+                    if (!grabar) Assert.Equal("8 LOTE", tipo.Columns[0].CellValue(tipo.SelectedIndex));
+                    else
+                    {
+                        tipo.SelectedIndex = tipo.FindStringExact("8 LOTE", 0, 0);
+                        Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                        await Until(() => Ui.Open("cont_mant_cuentas_data") == null, "cuenta grabada");
+                    }
+                }
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
         [Fact]
         public void Journal_EntryWithTwoLinesIsSavedListedAndReopened()
         {
