@@ -34,7 +34,7 @@ namespace sam3_api
             Left = sam3_core.GetSettingUsrInt(Name, "left", Left);
             Top = sam3_core.GetSettingUsrInt(Name, "top", Top);
 
-            //Habilitar FA > auditoria al administrador
+            //Habilitar CA > auditoria al administrador
             cmd_auditoria.Visible = sam3_core.m_usersession.usuario_administrador == 1;
 
             //Configurar Table
@@ -255,7 +255,7 @@ namespace sam3_api
 
                 this.cmd_eliminar.PerformClick();
             }
-            //FA - Auditoria
+            //CA - Auditoria
             else if (e.KeyCode == Keys.F10 && e.Control == false && e.Alt == false && e.Shift == false && this.cmd_auditoria.Enabled)
             {
                 e.SuppressKeyPress = true; e.Handled = true;
@@ -387,10 +387,9 @@ namespace sam3_api
             {
                 try
                 {
-                    /* FA - CUPONES - AUDITORIA */
-                    string cod_cupon = grid_lista[grid_lista.Row, "prmcup_campania"].ToString();
-                    int sucursal_id = Mycls.toint(grid_lista[grid_lista.Row, "prmcup_sucursal"]);
-                    clscom.AuditoriaVer("FA", "CUPONES", sucursal_id, cod_cupon, 0);
+                    /* CA - FLUJO_EFECTIVO - AUDITORIA */
+                    int fitem_id = Mycls.toint(grid_lista[grid_lista.Row, "fitem_id"]);
+                    clscom.AuditoriaVer("CA", "FLUJO_EFECTIVO", 0, "", fitem_id);
                 }
                 catch (Exception ex)
                 {

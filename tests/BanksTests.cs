@@ -320,6 +320,27 @@ namespace sam3_tests
             });
         }
 
+        /// <summary>The administrator's audit button on the cash-flow design list opens the chosen item's audit trail.</summary>
+        [Fact]
+        public void CashFlowItem_AuditButtonOpensTheItemsAudit()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                Assert.True((await clscom.Api_Post(new mod_ban_flujoitems { fitem_descripcion = "PAGOS A PROVEEDORES", fitem_tipoie = "E" }, "srv_ban", "ban_mant_flujoefect_data_save", "esnuevo=1", true)).valido);
+                var l = await Listed(main, "mnu_ban_mant_disenioflujoefect", "ban_mant_flujodisenio", "fitem_descripcion", "PAGOS A PROVEEDORES");
+                var g = Ui.Find<C1FlexGrid>(l, "grid_lista");
+                g.Row = Row(g, "fitem_descripcion", "PAGOS A PROVEEDORES");
+                string id = Convert.ToString(g[g.Row, "fitem_id"]);
+                await Ui.Settled();
+                Ui.Messages.Clear();
+                l.BeginInvoke((Action)(() => Ui.Find<Button>(l, "cmd_auditoria").PerformClick()));
+                await Ui.Until(() => Ui.Open("ctl_auditoria") != null || Ui.Messages.Count > 0, "auditoría");
+                Assert.True(Ui.Open("ctl_auditoria") != null, string.Join(" / ", Ui.Messages));
+                Assert.Equal("CA - FLUJO_EFECTIVO 0 No. " + id, Ui.Find<Label>(Ui.Open("ctl_auditoria"), "label_documento").Text);
+            });
+        }
+
         private static async Task<decimal> Saldo(Form main, string item, string form, string col, string cuenta, string saldo)
         {
             var f = await Listed(main, item, form, col, cuenta);
