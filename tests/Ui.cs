@@ -217,6 +217,42 @@ namespace sam3_tests
             return main;
         }
 
+        /// <summary>Signs in as a user who is no administrator and holds only the given grants, each
+        /// "MODULE/OPTION/flags" with flags as the forms read them, S or N for ejecutar, consultar, modificar,
+        /// crear, imprimir, mantenimiento (e.g. "IN/CONTEO FISICO/SSNNNN"). The administrator makes the user
+        /// and stores the grants for every branch, then signs out; the password so set is temporary. What
+        /// signing out and in said (the notice of the temporary password) is not left in Messages.</summary>
+        public static async Task<ctl_mainfrm> SignInAs(string user, params string[] grants)
+        {
+            var main = await SignIn();
+            var api = new sam3_apiclass();
+            var u = new SamServer.mod_mant_usuarios { user_username = user, user_nombre = user, user_correo = "", user_clave = "CLAVE123", user_activocia = 1 };
+            if (!(await api.Api_Post(new SamServer.grp_mant_usuarios { usuario = u }, "srv_app", "sist_mant_usuarios_save", "esnuevo=1")).valido) throw new Exception("usuario " + user);
+            // The option's name may hold a slash ("PR/N/C/SSNNNN"): the module ends at the first, the flags begin after the last.
+            var rows = grants.Select(g => (g.Substring(0, g.IndexOf('/')), g.Substring(g.IndexOf('/') + 1, g.LastIndexOf('/') - g.IndexOf('/') - 1), g.Substring(g.LastIndexOf('/') + 1)))
+                .Select(g => new SamServer.mod_mant_permisos
+                {
+                    permit_user = user, permit_sucursal = 0, permit_tipo = g.Item1, permit_descripcion = g.Item2,
+                    permit_ejec = g.Item3[0] == 'S' ? 1 : 0, permit_cons = g.Item3[1] == 'S' ? 1 : 0, permit_mod = g.Item3[2] == 'S' ? 1 : 0,
+                    permit_creat = g.Item3[3] == 'S' ? 1 : 0, permit_print = g.Item3[4] == 'S' ? 1 : 0, permit_mant = g.Item3[5] == 'S' ? 1 : 0,
+                }).ToList();
+            if (!(await api.Api_Post(rows, "srv_app", "sist_mant_permisos_save")).valido) throw new Exception("permisos de " + user);
+            await Until(() => Find<ToolStrip>(main, "ToolBar").Items["tool_logout"].Visible, "botón de salida");
+            // What the administrator's sign-in loads is in before the session ends.
+            await Settled();
+            Find<ToolStrip>(main, "ToolBar").Items["tool_logout"].PerformClick();
+            await Until(() => Child<ctl_login>(main) != null, "ventana de ingreso de nuevo");
+            await Settled();
+            var login = Child<ctl_login>(main);
+            Find<Control>(login, "txt_username").Text = user;
+            Find<Control>(login, "txt_password").Text = "CLAVE123";
+            Find<Button>(login, "cmd_prelogin").PerformClick();
+            try { await Until(() => Messages.Any(m => m.Contains("credencial temporal")), "ingreso"); }
+            catch (TimeoutException) { throw new TimeoutException("Esperando el ingreso de " + user + "; mensajes: " + string.Join(" | ", Messages)); }
+            Messages.Clear();
+            return main;
+        }
+
         /// <summary>A main-menu entry by its name, at any depth.</summary>
         public static ToolStripItem MenuItem(Form main, string name) => All(Find<MenuStrip>(main, "menumain").Items).Single(i => i.Name == name);
 

@@ -315,12 +315,14 @@ namespace sam3_server
         };
 
         /// <summary>A permission string as the forms read it: one S/N per permission, in the order
-        /// of e_permiso (ejecutar, consultar, modificar, crear, imprimir, mantenimiento).</summary>
-        private string PermisoStr(Req r)
+        /// of e_permiso (ejecutar, consultar, modificar, crear, imprimir, mantenimiento). A named one
+        /// (PERMISO_FECHAS) is the user's grant of that name in the module where there is one.</summary>
+        private string PermisoStr(Req r, string nombre = "")
         {
             if (EsAdmin(r)) return new string('S', 16);
             string mod = m_modulos.GetValueOrDefault(r.Task.Split('_')[0], "");
             var g = Grants(r).Where(x => Store.Same(Store.Str(x["permit_tipo"]), mod)).ToList();
+            if (g.Any(x => Store.Same(Store.Str(x["permit_descripcion"]), nombre))) g = g.Where(x => Store.Same(Store.Str(x["permit_descripcion"]), nombre)).ToList();
             return string.Concat(m_flags.Select(f => g.Any(x => Store.Num(x[f]) == 1) ? "S" : "N")).PadRight(16, 'N');
         }
 
@@ -604,7 +606,7 @@ namespace sam3_server
             {
                 string u = k.ToUpperInvariant();
                 if (u == "FECHAACTUAL" || u == "HORAACTUAL" || u == "FECHAHORAACTUAL") return Store.Now();
-                if (u.StartsWith("PERMISO")) return perm;
+                if (u.StartsWith("PERMISO")) return u.StartsWith("PERMISO_") ? PermisoStr(r, u.Substring(8)) : perm;
                 if (u is "SUCURSAL_DEFAULT" or "DEFAULT_SUCURSAL" or "SUCURSALDEFAULT") return (int)Store.Num(JsonValue.Create(suc));
                 if (u == "SUCURSAL_DESC") return Store.Str(sucrec?["suc_descripcion"]);
                 if (u is "BODEGA_DEFAULT" or "DEFAULT_BODEGA") return (int)Store.Num(JsonValue.Create(bod));
