@@ -128,7 +128,7 @@ namespace sam3_api
 				string m_serverfunc = "";
 				string apiparams = "";
 				string m_tipo = combo_tipo.Columns[1].CellValue(combo_tipo.SelectedIndex).ToString();
-				sam3_core.PermisoLeerEspecifico(m_permiso_exportreps, e_permiso.e_perm_mod, false);
+				bool permexportreps = sam3_core.PermisoLeerEspecifico(m_permiso_exportreps, e_permiso.e_perm_mod, false);
 				
 				if (combo_reporte.Columns[0].CellValue(combo_reporte.SelectedIndex).ToString() == "LISTADO GENERAL")
 				{
@@ -145,7 +145,7 @@ namespace sam3_api
 					clscom.Report_Addparam("tipo", combo_tipo.Columns[0].CellValue(combo_tipo.SelectedIndex).ToString());
 				}
 				clscom.Report_AddConfig("resultado", "registros");
-				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "", true, true);
+				clscom.Report_PrintExt2(combo_impresora.Columns[0].CellValue(combo_impresora.SelectedIndex).ToString(), "", permexportreps, true);
 				
 				
 			} catch (Exception ex) {

@@ -513,5 +513,22 @@ namespace sam3_tests
 
         [Fact]
         public void Compras_FailedXmlLoadLeavesSupplierAndLoadButtonUsable() => XmlFallido("mnu_comp_trans_compras", "comp_trans_compras", "comp_trans_compras_data");
+
+        /// <summary>A user who may see the suppliers' report but holds no export right prints it: the report is shown without its export.</summary>
+        [Fact]
+        public void SuppliersReport_PrintedByAUserWithoutTheExportRight_NotExportable()
+        {
+            Ui.Run(async () =>
+            {
+                s_main = await Ui.SignInAs("COMPRAS1", "PR/REPORTES/SSNNSN");
+                var f = await Menu("mnu_provs_rep_proveedores", "cxp_rep_proveedores", false);
+                await Ui.Until(() => (string)f.GetType().GetField("m_permiso_exportreps", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f) != "", "permisos del reporte");
+                PrintTests.Printer(f, "BODEGA");
+                Click(f, "cmd_imprimir");
+                var clscom = (sam3_apiclass)f.GetType().GetField("clscom", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                await Ui.Until(() => clscom.m_report_req?.tarea == "cxp_rep_proveedores", "reporte pedido");
+                Assert.False(clscom.m_report_req.permexportreps);
+            });
+        }
     }
 }
