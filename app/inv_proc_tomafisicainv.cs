@@ -124,9 +124,7 @@ namespace sam3_api
                     // exception is thrown and the catch shows it.
                     m_permiso = res["config"].First["PERMISO"].ToString();
                     m_permiso_cons = sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false);
-                    // Both flags are read from e_permiso.e_perm_cons, so editing ajustar follows the same
-                    // permission as viewing stock.
-                    m_permiso_mod = sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_cons, false);
+                    m_permiso_mod = sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mod, false);
 
                     //fecha
                     txt_fecha.Value = Mycls.todate(res["config"].First["FECHAACTUAL"]);
@@ -594,8 +592,7 @@ namespace sam3_api
                 // The count can be edited only when the server returned CONTEOBLOQUEADO = 0. A
                 // failed process call sets it to 1, which locks the column.
                 if (grid_lista.Cols[col].Name == "conteo_conteo" && m_conteobloqueado == 0) { return true; };
-                // Ajustar can be edited only with m_permiso_mod. In the Shown handler that flag is
-                // read from the same permission as m_permiso_cons.
+                // Ajustar can be edited only with m_permiso_mod.
                 if (grid_lista.Cols[col].Name == "conteo_ajustar" && m_permiso_mod) { return true; };
                 // Facturar can always be edited. AfterEdit has no branch for this column, so the
                 // value stays only in the grid copy.

@@ -571,5 +571,25 @@ namespace sam3_tests
             => CodeTable("mnu_inv_mant_authguias", "inv_mant_authguias", "grid_lista", "auth_establecimiento",
                 f => { Pick(f, "combo_tipo", 0); Set(f, "txt_estab", 1m); Set(f, "txt_local", 2m); Set(f, "txt_num_ini", 100m); Set(f, "txt_num_fin", 100m); }, "Rango de número inicial y final no es válido.",
                 f => { Set(f, "txt_num_fin", 900m); Set(f, "txt_sucursal", 1m); }, "1");
+
+        // A user who may see the count but not modify it: the adjustment stays as the count leaves it.
+        [Fact]
+        public void PhysicalCount_UserWhoMayOnlySeeIt_CannotEditTheAdjustment()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignInAs("CONTADOR", "IN/CONTEO FISICO/SSNNNN");
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "C002", art_descripcion = "CINTA METRICA", art_unidad = "UNI", art_linea = 1 });
+                await Given("inv_trans_ingresos_data_save", Doc("I", DateTime.Today.AddDays(-1), "C002", 5m));
+                var f = await Screen(main, "mnu_inv_procs_tomafisicainv", "inv_proc_tomafisicainv");
+                await Ui.Until(() => Ui.Find<Control>(f, "txt_bodega_desc").Text != "", "bodega");
+                Click(f, "cmd_procesar");
+                await Wait(() => Row(f, "grid_lista", "conteo_articulo", "C002") > 0, "hoja de conteo");
+                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                int row = Row(f, "grid_lista", "conteo_articulo", "C002");
+                Assert.Equal(5m, Convert.ToDecimal(g[row, "conteo_stock_sald"]));
+                Assert.StartsWith("celda no editable", Assert.Throws<Exception>(() => Type(g, row, "conteo_ajustar", "1")).Message);
+            });
+        }
     }
 }
