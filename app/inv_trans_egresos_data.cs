@@ -177,8 +177,7 @@ namespace sam3_api
                     dt_bodegas_todas = JsonConvert.DeserializeObject<DataTable>(data["inv_bodegas_todas"].ToString());
                     m_sucursales = JsonConvert.DeserializeObject<List<mod_mant_sucursales_mini>>(data["mant_sucursales"].ToString());
 
-                    // Date and time are editable only with the date permission. When modifying,
-                    // they are always enabled.
+                    // Date and time are editable only with the date permission, also when modifying.
                     txt_fecha.Enabled = permFechaEditar;
                     txt_hora.Enabled = permFechaEditar;
                     grid_detalle.Enabled = true;
@@ -251,6 +250,7 @@ namespace sam3_api
                     m_trnnorepetir = Mycls.toint(data["config"].First["STOCK_TRNNOREPETIR"]);
                     int modtipo = Mycls.toint(data["config"].First["TRANS_MODTIPO"]);
                     m_permiso_costos = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
+                    bool permFechaEditar = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
                     CargarTipoIE((JArray)data["inv_tipo_ie"]);
                     clscom.App_CargarBodegas((JArray)data["inv_bodegas"], combo_bodega, false);
                     CargarDestinos((JArray)data["inv_bodegas_todas"]);
@@ -361,8 +361,8 @@ namespace sam3_api
 
                     }
 
-                    txt_fecha.Enabled = true;
-                    txt_hora.Enabled = true;
+                    txt_fecha.Enabled = permFechaEditar;
+                    txt_hora.Enabled = permFechaEditar;
                     grid_detalle.Enabled = true;
                     this.txt_cliente.Enabled = true;
                     this.txt_cliente_nombre.Enabled = true;

@@ -224,6 +224,8 @@ namespace sam3_api
                     m_ubicaciones = Mycls.toint(jsonobj["config"].First["STOCK_UBICACIONES"]);
                     m_trnnorepetir = Mycls.toint(jsonobj["config"].First["STOCK_TRNNOREPETIR"]);
                     m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant);
+                    // As on creation, date and time are editable only with this permission.
+                    bool permitefechas = sam3_core.PermisoLeerEspecifico(jsonobj["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod);
 
                     CargarTipoIE((Newtonsoft.Json.Linq.JArray)jsonobj["inv_tipo_ie"]);
                     clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)jsonobj["inv_bodegas"], combo_bodega);
@@ -321,8 +323,8 @@ namespace sam3_api
                         dt.Dispose();
                     }
 
-                    txt_fecha.Enabled = true;
-                    txt_hora.Enabled = true;
+                    txt_fecha.Enabled = permitefechas;
+                    txt_hora.Enabled = permitefechas;
                     grid_detalle.Enabled = true;
                     txt_cliente.Enabled = true;
                     // The name can be typed only when no client code is set. A looked-up client

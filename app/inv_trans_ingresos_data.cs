@@ -255,6 +255,7 @@ namespace sam3_api
                     m_trnnorepetir = Mycls.toint(o["config"].First["STOCK_TRNNOREPETIR"]);
                     var v_modtipo = Mycls.toint(o["config"].First["TRANS_MODTIPO"]);
                     m_permiso_costos = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_mant, false);
+                    var v_permfechas = sam3_core.PermisoLeerEspecifico(o["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
                     m_config_importtipoie = Mycls.toint(o["config"].First["IMPORT_TIPO_IE"]);
                     CargarTipoIE((JArray)o["inv_tipo_ie"]);
                     clscom.App_CargarBodegas((JArray)o["inv_bodegas"], combo_bodega, false);
@@ -380,8 +381,8 @@ namespace sam3_api
                         }
                     }
                     
-                    txt_fecha.Enabled = true;
-                    txt_hora.Enabled = true;
+                    txt_fecha.Enabled = v_permfechas;
+                    txt_hora.Enabled = v_permfechas;
                     grid_detalle.Enabled = true;
                     // This runs after the type-specific block and keeps the supplier field locked
                     // where that block disabled it.

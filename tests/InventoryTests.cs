@@ -591,5 +591,42 @@ namespace sam3_tests
                 Assert.StartsWith("celda no editable", Assert.Throws<Exception>(() => Type(g, row, "conteo_ajustar", "1")).Message);
             });
         }
+
+        // A user who may modify movements but not their dates opens a transfer, an outflow and an inflow: the date and time stay as stored.
+        [Fact]
+        public void Movements_ModifiedByAUserWithoutTheDatesRight_DateAndTimeLocked()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignInAs("BODEGUERO", "IN/EGRESOS/SSSSSN", "IN/INGRESOS/SSSSSN", "IN/FECHAS/NNNNNN");
+                await Articles();
+                await Given("inv_mant_productos_save", new SamServer.mod_inv_articulos { art_codigo = "F001", art_descripcion = "FLEXOMETRO 5M", art_unidad = "UNI", art_linea = 1 });
+                await Given("inv_mant_tipoingegr_save", new SamServer.mod_inv_tipo_ie { ie_tipo = "E", ie_num = 90, ie_desc = "TRANSFERENCIA", ie_lista = "S", ie_ctadef = "1.1.03" });
+                var (inflow, outflow, transfer) = (Doc("I", DateTime.Today.AddDays(-1), "F001", 20m), Doc("E", DateTime.Today, "F001", 2m), Doc("E", DateTime.Today, "F001", 3m));
+                (inflow.inv_trnhead.htrn_concepto, outflow.inv_trnhead.htrn_concepto, transfer.inv_trnhead.htrn_concepto) = ("FECHAS INGRESO", "FECHAS EGRESO", "FECHAS TRANSFERENCIA");
+                transfer.inv_trnhead.htrn_tipo_ie = 90;
+                transfer.inv_trnhead.htrn_bod_dest = 1;
+                await Given("inv_trans_ingresos_data_save", inflow);
+                await Given("inv_trans_egresos_data_save", outflow);
+                await Given("inv_trans_egrtransfer_data_save", transfer);
+                foreach (var (item, list, concepto, data) in new[] { ("mnu_inv_trans_egresos", "inv_trans_egresos", "FECHAS TRANSFERENCIA", "inv_trans_egresostransf_data"),
+                    ("mnu_inv_trans_egresos", "inv_trans_egresos", "FECHAS EGRESO", "inv_trans_egresos_data"), ("mnu_inv_trans_ingresos", "inv_trans_ingresos", "FECHAS INGRESO", "inv_trans_ingresos_data") })
+                {
+                    var l = await Screen(main, item, list);
+                    await Wait(() => Row(l, "grid_lista", "htrn_concepto", concepto) > 0, concepto + " en la lista");
+                    Ui.Find<C1FlexGrid>(l, "grid_lista").Row = Row(l, "grid_lista", "htrn_concepto", concepto);
+                    Later(l, "cmd_modificar");
+                    // The document is in once its lines are offered (with its date and time).
+                    await Wait(() => Ui.Open(data) is Form d && Ui.Find<Control>(d, "grid_detalle").Enabled, data);
+                    var f = Ui.Open(data);
+                    Assert.False(Ui.Find<Control>(f, "txt_fecha").Enabled, data);
+                    Assert.False(Ui.Find<Control>(f, "txt_hora").Enabled, data);
+                    f.Close();
+                    await Wait(() => Ui.Open(data) == null, "cerrar " + data);
+                    l.Close();
+                    await Wait(() => Ui.Open(list) == null, "cerrar " + list);
+                }
+            });
+        }
     }
 }
