@@ -306,6 +306,7 @@ namespace sam3_api
 					this.m_ubicaciones = Mycls.toint(data["config"].First["STOCK_UBICACIONES"]);
 					this.m_trnnorepetir = Mycls.toint(data["config"].First["STOCK_TRNNOREPETIR"]);
 					this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons);
+					bool modfechas = sam3_core.PermisoLeerEspecifico(data["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod);
 					this.CargarTipoIE((Newtonsoft.Json.Linq.JArray)data["inv_tipo_ie"]);
 					this.clscom.App_CargarBodegas((Newtonsoft.Json.Linq.JArray)data["inv_bodegas"], this.combo_bodega);
 					if (cabecera != null)
@@ -390,8 +391,8 @@ namespace sam3_api
 						}
 						tablaseries.Dispose();
 					}
-					this.txt_fecha.Enabled = true;
-					this.txt_hora.Enabled = true;
+					this.txt_fecha.Enabled = modfechas;
+					this.txt_hora.Enabled = modfechas;
 					this.grid_detalle.Enabled = true;
 					this.txt_cliente.Enabled = true;
 					this.txt_cliente_nombre.Enabled = true;
