@@ -270,6 +270,7 @@ namespace sam3_api
 					//pasar esta variable a los datos del codigo
 					m_ubicaciones = Mycls.toint(jsonen["config"].First["STOCK_UBICACIONES"]);
 					m_permiso_costos = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons, false);
+					bool permiso_fechas = sam3_core.PermisoLeerEspecifico(jsonen["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_mod, false);
 
 					//Cargar combo de comprobantes
 					CargarTipoIE((JArray)jsonen["inv_tipo_ie"]);
@@ -359,10 +360,10 @@ namespace sam3_api
 
 						ar_series.Dispose();
 					}
-					// When editing, date and time are always editable, regardless of the date
-					// permission used for new entries.
-					txt_fecha.Enabled = true;
-					txt_hora.Enabled = true;
+					// When editing, as for new entries, date and time are editable only with the date
+					// permission.
+					txt_fecha.Enabled = permiso_fechas;
+					txt_hora.Enabled = permiso_fechas;
 					grid_detalle.Enabled = true;
 					txt_cliente.Enabled = true;
 					txt_cliente_nombre.Enabled = true;

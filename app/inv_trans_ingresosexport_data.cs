@@ -198,6 +198,7 @@ namespace sam3_api
 
                     this.m_ubicaciones = Mycls.toint(j_result["config"].First["STOCK_UBICACIONES"]);
                     this.m_permiso_costos = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_COSTOS"].ToString(), e_permiso.e_perm_cons, false);
+                    bool hay_permiso_fechas = sam3_core.PermisoLeerEspecifico(j_result["config"].First["PERMISO_FECHAS"].ToString(), e_permiso.e_perm_cons, false);
 
                     CargarTipoIE(j_result["inv_tipo_ie"]);
                     clscom.App_CargarBodegas(j_result["inv_bodegas"], combo_bodega, false);
@@ -289,8 +290,8 @@ namespace sam3_api
                         currentSERIE.Dispose();
                     }
 
-                    txt_fecha.Enabled = true;
-                    txt_hora.Enabled = true;
+                    txt_fecha.Enabled = hay_permiso_fechas;
+                    txt_hora.Enabled = hay_permiso_fechas;
                     grid_detalle.Enabled = true;
                     txt_cliente.Enabled = true;
                     txt_cliente_nombre.Enabled = true;
