@@ -529,11 +529,16 @@ namespace sam3_api
 
 
         /// <summary>
-        /// Ctrl+F9 is the only way to start this, and unlike the buttons it checks no permission
-        /// here.
+        /// Ctrl+F9 is the only way to start this. Like voiding, it needs the maintenance
+        /// permission.
         /// </summary>
         private async void Contabilizar()
         {
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
+            {
+                clscom.msgexcl("Usuario No autorizado.");
+                return;
+            }
             try
             {
                 if (grid_lista.Row > 0)

@@ -230,6 +230,26 @@ namespace sam3_tests
             });
         }
 
+        // A user who may not void settlements presses Ctrl+F9 (post to accounting) on one: refused as the void is.
+        [Fact]
+        public void Comisiones_PostedByAUserWithoutTheRight_Refused()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignInAs("VENTAS1", "FA/COMISIONES/SSSSSN");
+                var liq = new SamServer.mod_fact_liq_comision { liq_sucursal = 1, liq_fecha = DateTime.Today, liq_vendedor = 1, liq_nombre = "VENDEDOR A CONTABILIZAR" };
+                var saved = await new sam3_apiclass().Api_Post(new SamServer.grp_fact_liq_comision { fact_liq_comision = liq, fact_liq_com_det = new System.Collections.Generic.List<SamServer.mod_fact_liq_com_det>() }, "srv_fact", "fact_trans_comisiones_data_save", "");
+                string num = JObject.Parse(saved.content)["fbres_numero"].ToString();
+                var l = await Open(main, "mnu_fact_trans_liqcomisiones", "fact_trans_comisiones");
+                await Listed(l, "liq_numero", num);
+                var g = Ui.Find<C1FlexGrid>(l, "grid_lista");
+                g.Row = Enumerable.Range(1, g.Rows.Count - 1).First(r => g[r, "liq_numero"]?.ToString() == num);
+                typeof(Control).GetMethod("OnKeyDown", NP).Invoke(l, new object[] { new KeyEventArgs(Keys.F9 | Keys.Control) });
+                await Ui.Until(() => Ui.Messages.Count > 0, "respuesta a Ctrl+F9");
+                Assert.Equal("Usuario No autorizado.", Ui.Messages[0]);
+            });
+        }
+
         private static async Task Said(string text)
         {
             try { await Ui.Until(() => Ui.Messages.Contains(text), text); }
