@@ -519,6 +519,8 @@ namespace sam3_api
         }
         private async void Contabilizar()
         {
+            // Posting needs the same permission as voiding.
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant) == false) { clscom.msgexcl("Usuario No autorizado.", ""); return; }
             try
             {
                 // Posting applies to the single selected note only.

@@ -509,6 +509,11 @@ namespace sam3_api
 		/// </summary>
 		private async void Contabilizar()
 		{
+			// Posting needs the same permission as voiding.
+			if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false) == false) {
+				clscom.msgexcl("Usuario No autorizado.", "");
+				return;
+			}
 			try {
 				if (grid_lista.Row > 0) {
 					string tra_id = grid_lista[grid_lista.Row, "not_tipo"].ToString();

@@ -530,5 +530,25 @@ namespace sam3_tests
                 Assert.False(clscom.m_report_req.permexportreps);
             });
         }
+
+        /// <summary>A user who may not void payables notes presses Ctrl+F9 (post to accounting) on one: refused as the void is.</summary>
+        [Fact]
+        public void NotasCredito_PostedByAUserWithoutTheRight_Refused()
+        {
+            Ui.Run(async () =>
+            {
+                s_main = await Ui.SignInAs("COMPRAS2", "PR/N/C/SSSSSN");
+                long prov = await Proveedor("PROVEEDOR A CONTABILIZAR", "0990022334001");
+                var nota = new SamServer.mod_cxp_notas { not_tipo = "CRE", not_proveedor = prov, not_prov_nombre = "PROVEEDOR A CONTABILIZAR", not_fecha = DateTime.Today, not_concepto = "AJUSTE A CONTABILIZAR", not_valor = 5m };
+                Assert.True((await new sam3_apiclass().Api_Post(new SamServer.grp_cxp_notas { cxp_notas = nota, cxp_cruces = new System.Collections.Generic.List<SamServer.mod_cxp_cruces>() }, "srv_cxp", "cxp_trans_ncs_data_save", "esnuevo=1")).valido);
+                var f = await Menu("mnu_provs_trans_ncs", "cxp_trans_ncs", false);
+                await Listo(f);
+                await Ui.Until(() => Listed(f, "not_prov_nombre", "PROVEEDOR A CONTABILIZAR"), "nota en la lista");
+                Fila(f, "not_prov_nombre", "PROVEEDOR A CONTABILIZAR");
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(Keys.F9 | Keys.Control) });
+                await Ui.Until(() => Ui.Messages.Count > 0, "respuesta a Ctrl+F9");
+                Assert.Equal("Usuario No autorizado.", Ui.Messages[0]);
+            });
+        }
     }
 }
