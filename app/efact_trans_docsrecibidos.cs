@@ -501,7 +501,7 @@ namespace sam3_api
                     {
                         vPermiso = m_permiso_cxc;
                     }
-                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.e_perm_mant, false) == false)
+                    if (sam3_core.PermisoLeerEspecifico(vPermiso, e_permiso.e_perm_print, false) == false)
                     {
                         clscom.msgexcl("Opción no autorizada.");
                         return;

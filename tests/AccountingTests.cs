@@ -569,5 +569,22 @@ namespace sam3_tests
             });
             System.IO.Directory.Delete(dir, true);
         }
+
+        // A user who may print received documents but not void them exports one's XML: it is asked of the server, as its print is.
+        [Fact]
+        public void ReceivedDocuments_XmlExportedByAUserWhoMayPrint_Requested()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignInAs("CONTABLE1", "CM/FE: DOCS RECIBIDOS/SSSSSN", "CO/CONSULTAS/SSNNSN");
+                await Post(new System.Collections.Generic.List<SamServer.mod_efact_docrecibidos> { new SamServer.mod_efact_docrecibidos { efrec_ruc_emisor = "1790012345001", efrec_razonsocial = "PROVEEDOR XML", efrec_comprobante = "F",
+                    efrec_establ = 1, efrec_local = 1, efrec_secuencial = 77, efrec_fechaemi = DateTime.Today, efrec_id_receptor = "0999999999001", efrec_valor = 11.5m } }, "srv_efact", "efact_trans_docsrecibidos_lotesave", "");
+                var f = await Listed(main, "mnu_efact_docsrecibidos", "efact_trans_docsrecibidos", "efrec_ruc_emisor", "1790012345001");
+                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                g.Row = Row(g, "efrec_ruc_emisor", "1790012345001");
+                Click(f, "cmd_exportxml");
+                Assert.Equal("Este servidor no se conecta con el SRI ni lee comprobantes electrónicos (XML, RIDE).", await Message());
+            });
+        }
     }
 }
