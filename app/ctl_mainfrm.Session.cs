@@ -86,11 +86,12 @@ namespace sam3_api
             if (!(this.m_forceclose | sam3_core.m_usersession.user_logged != 1))
             {
                 var m_apiclass = new sam3_apiclass();
+                // The close waits for the logout answer: the Close below ends it.
+                e.Cancel = true;
                 try
                 {
                     if ((await m_apiclass.Api_Post(null, "srv_app", "auth_logout", "", false, e_servidor.local)).valido)
                     {
-                        e.Cancel = true;
                         app.ToolBarLoaded = false;
                         sam3_core.ClearLoginData();
                         this.LoginEjecutar(false);
@@ -102,9 +103,10 @@ namespace sam3_api
                 }
                 catch
                 {
-                    // If the logout call throws, the flag is still set so that a later close
-                    // attempt does not try to sign out again.
+                    // If the logout call throws, the flag is still set so that the close goes on
+                    // without trying to sign out again.
                     this.m_forceclose = true;
+                    this.Close();
                 }
             }
         }

@@ -51,5 +51,21 @@ namespace sam3_tests
                 Assert.Equal("", Ui.StatusItem(main, "status_usuario").Text);
             });
         }
+
+        [Fact]
+        public void ClosingTheMainWindowSignedIn_SignsOutBeforeItCloses()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Ui.Until(() => Ui.Find<ToolStrip>(main, "ToolBar").Items["tool_logout"].Visible, "botón de salida");
+                // The program ends with its main window: what is not done when it has closed is never done.
+                int signedInWhenClosed = -1;
+                main.FormClosed += (s, e) => signedInWhenClosed = sam3_core.m_usersession.user_logged;
+                main.Close();
+                await Ui.Until(() => signedInWhenClosed != -1, "ventana principal cerrada");
+                Assert.Equal(0, signedInWhenClosed);
+            });
+        }
     }
 }
