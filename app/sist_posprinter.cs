@@ -561,6 +561,7 @@ namespace sam3_api
 			this.cmd_imprimirraw2.Size = new System.Drawing.Size(107, 32);
 			this.cmd_imprimirraw2.TabIndex = 255;
 			this.cmd_imprimirraw2.Text = "Imprimir RAW";
+			this.cmd_imprimirraw2.Click += new System.EventHandler(this.cmd_imprimirraw_Click);
 			// 
 			// cmd_cerrar2
 			// 

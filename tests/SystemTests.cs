@@ -172,6 +172,35 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void PosPrinter_RawPrintSendsTheStartCodesTextAndEndCodesToTheNetworkPrinter()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var printer = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                printer.Start();
+                try
+                {
+                    var f = await Screen(main, "mnu_posprinter", "sist_posprinter");
+                    // A network printer listed as the screen lists one ("IP:address:port"), here on this machine.
+                    var puerto = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_puerto");
+                    puerto.AddItem("IP:127.0.0.1:" + ((System.Net.IPEndPoint)printer.LocalEndpoint).Port);
+                    puerto.SelectedIndex = puerto.ListCount - 1;
+                    Ui.Find<Control>(f, "txt_inicio").Text = "<1B>@";
+                    f.Controls["txt_texto"].Text = "HOLA";   // the screen's box: each text box holds an inner one of that name
+                    Ui.Find<Control>(f, "txt_fin").Text = "<1D>V<00>";
+                    var accepted = printer.AcceptTcpClientAsync();
+                    Click(f, "cmd_imprimirraw2");
+                    Assert.True(await Task.WhenAny(accepted, Task.Delay(5000)) == accepted, "nada llegó a la impresora");
+                    var sent = new System.IO.MemoryStream();
+                    using (var client = accepted.Result) await client.GetStream().CopyToAsync(sent);
+                    Assert.Equal(new byte[] { 0x1B, (byte)'@', (byte)'H', (byte)'O', (byte)'L', (byte)'A', 0x1D, (byte)'V', 0x00 }, sent.ToArray());
+                }
+                finally { printer.Stop(); }
+            });
+        }
+
+        [Fact]
         public void Devices_AccessCodeShowsItsQrPictureAndListsTheUser()
         {
             Ui.Run(async () =>
