@@ -162,7 +162,9 @@ namespace sam3_api
                 param += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd");
 
 
-                clscom.Report_Init("srv_fact", "fact_rep_resfacturacion_contab", param, "fact_fact_head", "", "", "");
+                // CONTABLE prints the accounting values, PAGOS the payment forms.
+                string reporte = combo_reporte.Columns[1].CellValue(combo_reporte.SelectedIndex).ToString();
+                clscom.Report_Init("srv_fact", reporte == "PAGOS" ? "fact_rep_resfacturacion_pagos" : "fact_rep_resfacturacion_contab", param, "fact_fact_head", "", "", "");
                 clscom.Report_Addparam("periodo", fecha1.ToString("dd/MM/yyyy") + " AL " + fecha2.ToString("dd/MM/yyyy"));
 
                 // A zero code means no filter, so the description parameter is added only for a

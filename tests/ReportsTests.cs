@@ -135,6 +135,25 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void Sales_SummaryByPaymentForm_WhenThatReportIsChosen()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var julio = new DateTime(2031, 7, 8);
+                await Factura(julio, 9231, "RP CLIENTE CONTADO", "0990000926001", 100m, 20m);
+                await Factura(julio, 9232, "RP CLIENTE CONTADO DOS", "0990000927001", 40m, 0m);
+                var f = await Open(main, "mnu_fact_reps_resfacturacion", "fact_rep_resfacturacion");
+                Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_reporte").SelectedIndex = 1;   // FORMAS DE PAGO
+                Fechas(f, julio, julio);
+                // One row per payment form (both invoices in cash, the seeded CONTADO) with their total.
+                var contado = (await Print(f, "RP FORMAS DE PAGO", "fact_fact_head")).Single();
+                Assert.Equal("CONTADO", contado["fpago_descripcion"]);
+                Assert.Equal(181m, Num(contado, "facth_totalfact"));
+            });
+        }
+
+        [Fact]
         public void Purchases_SummaryBySupplierOfTheMonth()
         {
             Ui.Run(async () =>
