@@ -1564,9 +1564,6 @@ namespace sam3_api
             this.toolStripButton4.Click += new System.EventHandler(this.tool_help_Click);
             this.mnu_sist_login.Click += new System.EventHandler(this.tool_login_Click);
             this.mnu_sist_cerrarsesion.Click += new System.EventHandler(this.tool_logout_Click);
-            this.status_usuario.Click += new System.EventHandler(this.status_usuario_Click);
-            this.tool_login.Click += new System.EventHandler(this.tool_login_Click);
-            this.tool_logout.Click += new System.EventHandler(this.tool_logout_Click);
             this.mnu_sist_mantusuarios.Click += new System.EventHandler(this.mnu_sist_mantusuarios_Click);
             this.mnu_sist_mantsesiones.Click += new System.EventHandler(this.mnu_sist_mantsesiones_Click);
             this.mnu_sist_mant_clave.Click += new System.EventHandler(this.mnu_sist_mant_clave_Click);

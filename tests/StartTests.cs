@@ -49,6 +49,9 @@ namespace sam3_tests
                 await Ui.Until(() => Ui.Child<ctl_login>(main) != null, "ventana de ingreso de nuevo");
                 Assert.Equal(0, sam3_core.m_usersession.user_logged);
                 Assert.Equal("", Ui.StatusItem(main, "status_usuario").Text);
+                // One sign-out is posted: a second would be told that the session is no longer valid.
+                await Ui.Settled();
+                Assert.Empty(Ui.Messages);
             });
         }
 
