@@ -619,6 +619,11 @@ namespace sam3_api
         //CONTABILIZAR EN CUENTAS 
         private async void Contabilizar()
         {
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
+            {
+                clscom.msgexcl("Usuario No autorizado.");
+                return;
+            }
             try
             {
                 if (this.grid_lista.Row > 0)
