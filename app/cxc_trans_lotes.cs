@@ -686,6 +686,11 @@ namespace sam3_api
         #region CONTABILIZACION
         async private void Contabilizar()
         {
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
+            {
+                clscom.msgexcl("Usuario No autorizado.");
+                return;
+            }
             try
             {
                 if (this.grid_lista.Row > 0)
