@@ -633,11 +633,16 @@ namespace sam3_api
         }
 
         /// <summary>
-        /// Posts the selected invoice to accounting; the response is not checked, and no permission
-        /// check runs.
+        /// Posts the selected invoice to accounting; the response is not checked. Like voiding, it
+        /// needs the maintenance permission.
         /// </summary>
         private async void Contabilizar()
         {
+            if (sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant) == false)
+            {
+                clscom.msgexcl("Usuario No autorizado.");
+                return;
+            }
             try
             {
                 if (grid_lista.Row > 0)
