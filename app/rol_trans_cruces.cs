@@ -581,6 +581,11 @@ namespace sam3_api
 
         private async void Contabilizar()
         {
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant, false))
+            {
+                clscom.msgexcl("Usuario No autorizado.", "");
+                return;
+            }
             try
             {
                 if (grid_lista.Row > 0)
