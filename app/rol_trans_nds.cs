@@ -682,6 +682,11 @@ namespace sam3_api
         /// </summary>
         private async void Contabilizar()
         {
+            if (!sam3_core.PermisoLeerEspecifico(m_permiso, e_permiso.e_perm_mant))
+            {
+                clscom.msgexcl("Usuario No autorizado.");
+                return;
+            }
             try
             {
                 if (grid_lista.Row > 0)
