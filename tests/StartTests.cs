@@ -45,6 +45,8 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 await Ui.Until(() => Ui.Find<ToolStrip>(main, "ToolBar").Items["tool_logout"].Visible, "botón de salida");
+                // What the sign-in loads is in before the session ends.
+                await Ui.Settled();
                 Ui.Find<ToolStrip>(main, "ToolBar").Items["tool_logout"].PerformClick();
                 await Ui.Until(() => Ui.Child<ctl_login>(main) != null, "ventana de ingreso de nuevo");
                 Assert.Equal(0, sam3_core.m_usersession.user_logged);
