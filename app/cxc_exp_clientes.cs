@@ -166,16 +166,9 @@ namespace sam3_api
 							}
 							else
 							{
-								// The job already finished on the first poll: it ends as the timer's
-								// poll ends it, downloading the workbook unless it failed.
-								if (res.proc_error == 1)
-									ProcesaMensaje("ENDERROR", "Error procesando: " + res.proc_observacion, 0);
-								else
-								{
-									ProcesaMensaje("MSG", ">>>  EXPORTACION " + (res.proc_xcancelar == 0 ? "FINALIZADA" : "CANCELADA") + " <<<<", 100);
-									ProcesaMensaje("END", (res.proc_xcancelar == 0 ? "Exportación finalizada correctamente." : "Exportación cancelada por usuario."), 0);
-									descargar();
-								}
+								// The job already finished on the first poll: the timer's poll ends it,
+								// downloading the workbook unless it failed.
+								timer_percent_Tick(timer_percent, EventArgs.Empty);
 								timer_percent.Enabled = false;
 								procesando = false;
 							}
