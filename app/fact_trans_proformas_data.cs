@@ -382,6 +382,7 @@ namespace sam3_api
                     txt_total_proforma.Value = ihead.profh_total_prof;
 
                     // DETALLE
+                    last_lineaid = 0;
                     foreach (var item in idetail)
                     {
                         grid_detalle.AddItem(item.profd_articulo + vbTab + item.profd_descripcion);
@@ -475,7 +476,6 @@ namespace sam3_api
                     m_mustclose = true;
                     this.Close();
                 }
-                last_lineaid = 0;
             }
             catch (Exception ex)
             {

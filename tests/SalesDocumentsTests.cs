@@ -271,6 +271,33 @@ namespace sam3_tests
             });
         }
 
+        // A line added to a quotation opened for editing gets an id after its loaded lines' ids.
+        [Fact]
+        public void Proforma_LineAddedWhileEditing_GetsANewLineId()
+        {
+            Run(async main =>
+            {
+                var prof = new SamServer.grp_fact_proformas
+                {
+                    fact_prof_head = new SamServer.mod_fact_prof_head { profh_sucursal = 1, profh_bodega = 1, profh_fecha = DateTime.Today, profh_formpago = 1, profh_cliente = 1, profh_clientenombre = "CONSUMIDOR FINAL", profh_iva_paga = "S", profh_vendedor = 1 },
+                    fact_prof_det = new System.Collections.Generic.List<SamServer.mod_fact_prof_det>
+                    {
+                        new SamServer.mod_fact_prof_det { profd_sucursal = 1, profd_linea = 1, profd_bodega = 1, profd_articulo = "A1", profd_descripcion = "ARTICULO CON IVA", profd_cantidad = 1, profd_precio = 10m, profd_preciobase = 10m, profd_tipo_precio = 1, profd_parcial = 10m },
+                        new SamServer.mod_fact_prof_det { profd_sucursal = 1, profd_linea = 2, profd_bodega = 1, profd_articulo = "A2", profd_descripcion = "ARTICULO SIN IVA", profd_cantidad = 1, profd_precio = 5m, profd_preciobase = 5m, profd_tipo_precio = 1, profd_parcial = 5m },
+                    },
+                };
+                var saved = await new sam3_apiclass().Api_Post(prof, "srv_fact", "fact_trans_proforma_data_save", "esnuevo=1");
+                long num = Mycls.tolng(JObject.Parse(saved.content)["fbres_numero"]);
+                var f = new fact_trans_proformas_data { MdiParent = main };
+                f.Transacc_Modificar(1, num, "");
+                f.Show();
+                var g = Ui.Find<C1FlexGrid>(f, "grid_detalle");
+                await Ui.Until(() => Ui.Find<Control>(f, "txt_cliente_nombre").Text != "" && g.Rows.Count == 3, "proforma cargada");
+                await Lines(f, ("A1", 1));
+                Assert.Equal(new[] { 1, 2, 3 }, Enumerable.Range(1, g.Rows.Count - 1).Select(r => Mycls.toint(g[r, "lineaid"])).ToArray());
+            });
+        }
+
         // A salesperson code the server does not know is refused, and the last accepted one comes back.
         [Fact]
         public void Proforma_UnknownSalespersonIsRefused()
