@@ -387,6 +387,9 @@ namespace sam3_api
                         // BuscarFormaPago clears and disables the financing codes under immediate
                         // payment. Its return value is not checked.
                         BuscarFormaPago();
+                        // The detail is summed only further down, so until then the invoice total
+                        // is the XML's own, which the payment amounts are checked against.
+                        txt_total_factura.Value = _docimport.efact_docfactstd.inffact_imptotal;
                         int inum = 0;
                         // Only the first two payment entries of the XML are kept, and any further
                         // ones are ignored. The recalculation runs only after the first entry,

@@ -145,6 +145,53 @@ namespace sam3_tests
             });
         }
 
+        // An invoice loaded from an XML paid in two payment forms keeps each one's amount. Series 0000000049
+        // (point 4, whose invoices may be loaded from an XML) is this test's own; the user's series is set back at the end.
+        [Fact]
+        public void Factura_LoadedFromXml_KeepsTheAmountsOfItsPaymentForms()
+        {
+            Run(async main =>
+            {
+                var api = new sam3_apiclass();
+                await api.Api_Post(new SamServer.mod_fact_formapagos { fpago_numero = 2, fpago_descripcion = "CREDITO 30 DIAS", fpago_num_pagos = 1, fpago_dias = 30 }, "srv_fact", "fact_mant_formaspago_save", "", false);
+                await api.Api_Post(new SamServer.mod_fact_autorizaciones { auth_autorizacion = "0000000049", auth_doc = "F", auth_establecimiento = 1, auth_local = 4, auth_inicial = 1, auth_final = 999999, auth_fechaini = new DateTime(2000, 1, 1), auth_fechafin = new DateTime(2099, 12, 31), auth_authelectronica = 1, auth_sucursal = 1, auth_subirxml = 1 }, "srv_fact", "fact_mant_authdocs_save", "", false);
+                await api.Api_Post(null, "srv_fact", "fact_proc_asigcajaauth_saveauth", "suc=1&user=ADMIN&auth=0000000049&doc=F&estb=1&loc=4", true);
+                try
+                {
+                    Ui.MenuItem(main, "mnu_fact_trans_rapidfactura").PerformClick();
+                    var f = await Editor("fact_trans_facturas_data");
+                    await Ui.Until(() => Ui.Find<Control>(f, "cmd_cargarxml").Visible, "serie que carga XML");
+                    Click(f, "cmd_cargarxml");
+                    await Ui.Until(() => Ui.Open("fact_trans_facturas_loadxml") != null, "diálogo del XML");
+                    var x = (fact_trans_facturas_loadxml)Ui.Open("fact_trans_facturas_loadxml");
+                    // As if the dialog had read an invoice of 38 paid 30 by credit card and 8 otherwise.
+                    x.m_return_docimport = new SamServer.grp_efact_docfactstd
+                    {
+                        efact_docfactstd = new SamServer.mod_efact_docfactstd { inffact_fechaemision = DateTime.Today, facth_cliente = 2, inftrib_establ = 1, inftrib_ptoemi = 4, inftrib_secuencial = 501, inffact_imptotal = 38m },
+                        efact_docfactstd_det = new System.Collections.Generic.List<SamServer.mod_efact_docfactstd_det>
+                        {
+                            new SamServer.mod_efact_docfactstd_det { det_codigoprincipal = "A1", det_descripcion = "ARTICULO CON IVA", det_cantidad = 2, det_preciounit = 10m, det_totalsinimp = 20m, detimp_codigoprc = 1, detimp_tarifa = 15m },
+                            new SamServer.mod_efact_docfactstd_det { det_codigoprincipal = "A2", det_descripcion = "ARTICULO SIN IVA", det_cantidad = 3, det_preciounit = 5m, det_totalsinimp = 15m },
+                        },
+                        efact_docfactstd_fpag = new System.Collections.Generic.List<SamServer.mod_efact_docfactstd_fpag>
+                        {
+                            new SamServer.mod_efact_docfactstd_fpag { fpago_formapago = 19, fpago_fpagodesc = "TARJETA DE CREDITO", fpago_total = 30m },
+                            new SamServer.mod_efact_docfactstd_fpag { fpago_formapago = 20, fpago_fpagodesc = "OTROS CON UTILIZACION DEL SISTEMA FINANCIERO", fpago_total = 8m },
+                        },
+                        efact_docfactstd_info = new System.Collections.Generic.List<SamServer.mod_efact_docfactstd_info>(),
+                    };
+                    x.DialogResult = DialogResult.OK;
+                    await Ui.Until(() => Num(f, "txt_total_factura") == 38m, "factura cargada del XML");
+                    await Ui.Settled();
+                    Assert.Equal((30m, 8m), (Num(f, "txt_fpfinan1_valor"), Num(f, "txt_fpfinan2_valor")));
+                }
+                finally
+                {
+                    await api.Api_Post(null, "srv_fact", "fact_proc_asigcajaauth_saveauth", "suc=1&user=ADMIN&auth=0000000001&doc=F&estb=1&loc=1", true);
+                }
+            });
+        }
+
         [Fact]
         public void Factura_QuickEntryWithCash_IsListedAndPrinted()
         {
