@@ -137,30 +137,27 @@ namespace sam3_api
 						var dtcentral = default(DataSet);
 						dtcentral = JsonConvert.DeserializeObject<DataSet>(c.content);
 						foreach (DataRow rowc in dtcentral.Tables["stock"].Rows) {
-							// Central rows are only used when the local response has at least one
-							// stock row; with an empty local stock table the grid stays empty in
-							// branch mode.
-							if (fact_cons_existencias.Tables["stock"].Rows.Count > 0) {
-								// The local stock table decides what is shown for each central
-								// warehouse: when a local row of type 'L' exists with the same
-								// number, its quantity and name replace the central figures, and a
-								// zero there hides the warehouse even if central reports stock.
-								var d = fact_cons_existencias.Tables["stock"].Select("bod_numero=" + rowc["stock_bodega"] + " AND bod_tipo='L'");
-								if (d.Length > 0) {
-									if (Mycls.todec(d[0]["stock_cantidad"]) == 0) { continue; }
-									var dr = DTStock.NewRow();
-									dr["stock_bodega"] = Mycls.toint(d[0]["stock_bodega"]);
-									dr["bod_nombre"] = d[0]["bod_nombre"].ToString();
-									dr["stock_cantidad"] = Mycls.todec(d[0]["stock_cantidad"]);
-									DTStock.Rows.Add(dr);
-								} else {
-									if (Mycls.todec(rowc["stock_cantidad"]) == 0) { continue; }
-									var dr = DTStock.NewRow();
-									dr["stock_bodega"] = Mycls.toint(rowc["stock_bodega"]);
-									dr["bod_nombre"] = rowc["bod_nombre"].ToString();
-									dr["stock_cantidad"] = Mycls.todec(rowc["stock_cantidad"]);
-									DTStock.Rows.Add(dr);
-								}
+							// The local stock table decides what is shown for each central
+							// warehouse: when a local row of type 'L' exists with the same
+							// number, its quantity and name replace the central figures, and a
+							// zero there hides the warehouse even if central reports stock. An
+							// empty local table has no columns to select on, so then every central
+							// row keeps its own figures.
+							var d = fact_cons_existencias.Tables["stock"].Rows.Count > 0 ? fact_cons_existencias.Tables["stock"].Select("bod_numero=" + rowc["stock_bodega"] + " AND bod_tipo='L'") : new DataRow[0];
+							if (d.Length > 0) {
+								if (Mycls.todec(d[0]["stock_cantidad"]) == 0) { continue; }
+								var dr = DTStock.NewRow();
+								dr["stock_bodega"] = Mycls.toint(d[0]["stock_bodega"]);
+								dr["bod_nombre"] = d[0]["bod_nombre"].ToString();
+								dr["stock_cantidad"] = Mycls.todec(d[0]["stock_cantidad"]);
+								DTStock.Rows.Add(dr);
+							} else {
+								if (Mycls.todec(rowc["stock_cantidad"]) == 0) { continue; }
+								var dr = DTStock.NewRow();
+								dr["stock_bodega"] = Mycls.toint(rowc["stock_bodega"]);
+								dr["bod_nombre"] = rowc["bod_nombre"].ToString();
+								dr["stock_cantidad"] = Mycls.todec(rowc["stock_cantidad"]);
+								DTStock.Rows.Add(dr);
 							}
 						}
 					} else {
