@@ -311,7 +311,7 @@ namespace sam3_api
 					// The Yes/No answer becomes the completo flag. Yes (1) asks for every item, No
 					// (0) asks only for items in replenishment.
 					string param = "id=" + periodo + "&completo=" + ((dialogResult == DialogResult.Yes) ? "1" : "0");
-					mod_apiresp val = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_bajarxls", param);
+					mod_apiresp val = await clscom.Api_Get("srv_fact", "fact_cons_prodsugeridos_bajarxls", param);
 					if (val.valido)
 					{
 						mod_imagen archivo = JsonConvert.DeserializeObject<mod_imagen>(val.content);
