@@ -145,13 +145,13 @@ namespace sam3_api
                         // a blank.
                         this.grid_detalle.Cols["precio"].Format = "#,##0." + new string('0', decprecio) + ";#,##0." + new string('0', decprecio) + "; ";
 
-                        // Only profh_anulado equal to 1 sets the status banner; otherwise it keeps
-                        // whatever text it already had.
+                        // A voided quote takes precedence over one being modified; otherwise the
+                        // status banner keeps whatever text it already had.
                         if (oCxH.profh_anulado == 1)
                         {
                             label_estado.Text = "** Transacción anulada **";
                         }
-                        else if (oCxH.profh_anulado == 1)
+                        else if (oCxH.profh_modificando == 1)
                         {
                             label_estado.Text = "** Transacción en modificación por " + oCxH.profh_usermod + " **";
                         }

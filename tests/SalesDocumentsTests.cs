@@ -318,6 +318,31 @@ namespace sam3_tests
             });
         }
 
+        // A quotation another user holds open for editing is shown with who is modifying it.
+        [Fact]
+        public void Proforma_BeingModified_ShowsWhoModifiesIt()
+        {
+            Run(async main =>
+            {
+                var prof = new SamServer.grp_fact_proformas
+                {
+                    fact_prof_head = new SamServer.mod_fact_prof_head { profh_sucursal = 1, profh_bodega = 1, profh_fecha = DateTime.Today, profh_formpago = 1, profh_cliente = 1, profh_clientenombre = "CONSUMIDOR FINAL", profh_iva_paga = "S", profh_modificando = 1, profh_usermod = "VENTAS2" },
+                    fact_prof_det = new System.Collections.Generic.List<SamServer.mod_fact_prof_det>(),
+                };
+                var saved = await new sam3_apiclass().Api_Post(prof, "srv_fact", "fact_trans_proforma_data_save", "esnuevo=1");
+                string num = JObject.Parse(saved.content)["fbres_numero"].ToString();
+                var list = await Open(main, "mnu_fact_trans_proformas", "fact_trans_proformas");
+                await Listed(list, "profh_numero", num);
+                var g = Ui.Find<C1FlexGrid>(list, "grid_lista");
+                g.Row = Enumerable.Range(1, g.Rows.Count - 1).First(r => g[r, "profh_numero"]?.ToString() == num);
+                Click(list, "cmd_consultar");
+                await Ui.Until(() => Ui.Open("fact_trans_proformas_ver") != null, "proforma consultada");
+                var v = Ui.Open("fact_trans_proformas_ver");
+                await Ui.Until(() => Ui.Find<Control>(v, "txt_cliente_nombre").Text == "CONSUMIDOR FINAL", "proforma cargada");
+                Assert.Equal("** Transacción en modificación por VENTAS2 **", Ui.Find<Control>(v, "label_estado").Text);
+            });
+        }
+
         // A line added to a quotation opened for editing gets an id after its loaded lines' ids.
         [Fact]
         public void Proforma_LineAddedWhileEditing_GetsANewLineId()
