@@ -708,7 +708,9 @@ namespace sam3_api
 
         private void mnu_sist_acceso_mobil_Click(object sender, EventArgs e)
         {
-            if (this.VerificaFormaClave("sist_accesomobil"))
+            if (sam3_core.m_usersession.usuario_mobile != 1)
+                new sam3_apiclass().msgerror("No autorizado: No tiene permitido registrar dispositivo móviles.", "");
+            else if (this.VerificaFormaClave("sist_dispositivosregistro"))
                 this.CargarFormaNueva(new sist_dispositivosregistro());
         }
 

@@ -256,6 +256,26 @@ namespace sam3_tests
         }
     
         [Fact]
+        public void MobileAccess_OpensOneRegistrationWindowAndOnlyForAMobileUser()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_acceso_mobil", "sist_dispositivosregistro");
+                Ui.MenuItem(main, "mnu_sist_acceso_mobil").PerformClick();
+                await Ui.Settled();
+                Assert.Single(Application.OpenForms.Cast<Form>().Where(x => x.Name == "sist_dispositivosregistro" && !x.IsDisposed));
+                f.Close();
+                // As a user without the mobile flag (the seeded administrator has it).
+                sam3_api.sam3_core.m_usersession.usuario_mobile = 0;
+                Ui.MenuItem(main, "mnu_sist_acceso_mobil").PerformClick();
+                await Ui.Settled();
+                Assert.Null(Ui.Open("sist_dispositivosregistro"));
+                Assert.Equal(new[] { "No autorizado: No tiene permitido registrar dispositivo móviles." }, Ui.Messages);
+            });
+        }
+
+        [Fact]
         public void Toolbar_ButtonsOpenTheirScreens()
         {
             Ui.Run(async () =>
