@@ -143,7 +143,7 @@ namespace sam3_api
 		  this.cmd_cancelar.TabIndex = 4;
 		  this.cmd_cancelar.Text = "Cancelar";
 		  this.cmd_grabar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-		  this.cmd_grabar.Enabled = false;
+		  this.cmd_grabar.Enabled = true;
 		  this.cmd_grabar.FlatAppearance.BorderSize = 0;
 		  this.cmd_grabar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 		  this.cmd_grabar.Font = new System.Drawing.Font("Verdana", 8f);
@@ -157,6 +157,7 @@ namespace sam3_api
 		  this.cmd_grabar.Size = new System.Drawing.Size(94, 38);
 		  this.cmd_grabar.TabIndex = 3;
 		  this.cmd_grabar.Text = "Grabar";
+		  this.cmd_grabar.Click += new System.EventHandler(this.cmd_grabar_Click);
 		  this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 		  this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		  this.CancelButton = this.cmd_cancelar;

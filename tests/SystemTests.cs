@@ -256,6 +256,27 @@ namespace sam3_tests
         }
     
         [Fact]
+        public void PasswordChange_ShortFormSavesTheNewPasswordThatThenSignsIn()
+        {
+            Ui.Run(async () =>
+            {
+                await Ui.SignInAs("CLAVECORTA");
+                var f = new sam3_api.sist_cambiarclave();
+                f.Show();
+                Ui.Find<Control>(f, "txt_claveactual").Text = "CLAVE123";
+                Ui.Find<Control>(f, "txt_clavenueva").Text = "NUEVA456";
+                Ui.Find<Control>(f, "txt_claverepetir").Text = "NUEVA456";
+                Click(f, "cmd_grabar");
+                await Ui.Until(() => Ui.Messages.Count > 0, "respuesta");
+                Assert.Equal(new[] { "Su clave ha sido cambiada con éxito!" }, Ui.Messages);
+                Ui.Messages.Clear();
+                sam3_api.sam3_core.ClearLoginData();
+                await Ui.SignIn("CLAVECORTA", "NUEVA456");
+                Assert.Equal(1, sam3_api.sam3_core.m_usersession.user_logged);
+            });
+        }
+
+        [Fact]
         public void MobileAccess_OpensOneRegistrationWindowAndOnlyForAMobileUser()
         {
             Ui.Run(async () =>

@@ -426,10 +426,10 @@ namespace sam3_server
             return Answer.Text("1");
         }
 
-        /// <summary>The signed-in user's own password change (actual@@nueva, ciphered).</summary>
+        /// <summary>The signed-in user's own password change (actual@@nueva, ciphered; or clave_actual and clave_nueva as sist_cambiarclave posts them).</summary>
         private Answer ClaveSave(Req r)
         {
-            string[] p = (Decrypt(Store.Str(r.Body?["credtoken"])) ?? "").Split("@@");
+            string[] p = r.Body?["credtoken"] is null ? new[] { Store.Str(r.Body?["clave_actual"]), Store.Str(r.Body?["clave_nueva"]) } : (Decrypt(Store.Str(r.Body?["credtoken"])) ?? "").Split("@@");
             if (p.Length != 2) throw new Refusal(400, "Datos de contraseña no válidos.");
             if (Store.Str(r.User["user_clavehash"]) != HashClave(p[0])) throw new Refusal(400, "La contraseña actual no es correcta.");
             if (p[1].Trim() == "") throw new Refusal(400, "Ingrese la contraseña nueva.");
