@@ -172,6 +172,25 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void PrintRedirection_DownOnANewBlankLineKeepsIt()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_sist_redireccion", "sist_config_impresiones");
+                var grid = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                void Down() => typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Down) });
+                grid[grid.Rows.Count - 1, "redirec_abrv2"] = "NC";
+                grid.Select(grid.Rows.Count - 1, grid.Cols["redirec_abrv2"].Index);
+                Down();   // Down on the last line, which has its code, adds a blank one
+                int rows = grid.Rows.Count;
+                Down();   // and Down on that blank line adds no other
+                Assert.Equal(rows, grid.Rows.Count);
+                Assert.Equal("", grid[rows - 1, "redirec_abrv2"]);
+            });
+        }
+
+        [Fact]
         public void PosPrinter_RawPrintSendsTheStartCodesTextAndEndCodesToTheNetworkPrinter()
         {
             Ui.Run(async () =>
