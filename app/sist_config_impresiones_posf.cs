@@ -373,6 +373,7 @@ namespace sam3_api
             grid_lista[row, "redirec_copias"] = 0;
             grid_lista[row, "edited"] = 0;
             grid_lista[row, "redirec_abrv"] = "";
+            grid_lista[row, "redirec_abrv2"] = "";
         }
 
     }
