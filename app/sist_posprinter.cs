@@ -121,6 +121,8 @@ namespace sam3_api
 					}
 					
 				}
+				else
+					throw new NotSupportedException("Puerto no soportado: " + puerto[0]);
 
 				// These settings are saved only when the send does not throw. If the send fails,
 				// the previous values stay stored.

@@ -220,6 +220,21 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void PosPrinter_RawPrintToTheOfferedUsbPortSaysItIsNotSentAndKeepsTheSettings()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Screen(main, "mnu_posprinter", "sist_posprinter");
+                var puerto = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_puerto");
+                puerto.SelectedIndex = puerto.FindStringExact("USB:COM5", 0, 0);
+                Ui.Find<Control>(f, "txt_inicio").Text = "<1B>USB";
+                (await Dialog(f, "cmd_imprimirraw2", "MessageBoxForm")).Close();
+                Assert.NotEqual("<1B>USB", sam3_api.sam3_core.GetSettingUsrStr("sist_posprinter", "inicio", ""));
+            });
+        }
+
+        [Fact]
         public void Devices_AccessCodeShowsItsQrPictureAndListsTheUser()
         {
             Ui.Run(async () =>
