@@ -327,6 +327,7 @@ namespace sam3_api
                     txt_hora.Enabled = editarfecha;
 
                     grid_consumos.Enabled = true;
+                    grid_produccion.Enabled = true;
                     txt_sucursal.Enabled = false;
                     txt_bodega.Enabled = false;
 
@@ -340,11 +341,16 @@ namespace sam3_api
                 }
 
                 sam3_core.GridSeteaColumnas(grid_consumos.Cols["descripcion"].Index, grid_consumos);
+                sam3_core.GridSeteaColumnas(grid_produccion.Cols["descripcion"].Index, grid_produccion);
 
                 // Only the header row means no saved lines, so one blank line is added.
                 if (grid_consumos.Rows.Count == 1)
                 {
                     GridConsumos_AgregarLinea(0);
+                }
+                if (grid_produccion.Rows.Count == 1)
+                {
+                    GridProduccion_AgregarLinea(0);
                 }
 
                 GridConsumos_SumatoriaLinea(0);
