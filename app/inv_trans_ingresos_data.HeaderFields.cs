@@ -324,54 +324,60 @@ namespace sam3_api
             if (Mycls.tolng(txt_ref_num.Value) > 0L)
             {
                 loadcircle.Start();
-                // Truncating to 1 keeps only the header row, so existing lines are replaced, not
-                // appended to.
-                grid_detalle.Rows.Count = 1;
-                last_lineaid = 0;
-                string body = "num=" + txt_ref_num.Value.ToString() + "&bod=" + bodegaid.ToString();
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", body, true, e_servidor.local);
-                if (resp.valido)
+                try
                 {
-                    JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    // The head section is an array, and only its first element is used.
-                    mod_fact_export_head exportacion = JsonConvert.DeserializeObject<mod_fact_export_head>(data["fact_export_head"].First.ToString(), clscom.ApiSettingNullable());
-                    List<mod_fact_export_det> list = JsonConvert.DeserializeObject<List<mod_fact_export_det>>(data["fact_export_det"].ToString(), clscom.ApiSettingNullable());
-                    // The export's client fills the supplier only when none was entered. The name
-                    // lookup then runs in the background.
-                    if (Mycls.tolng(txt_proveedor.Value) == 0L)
+                    // Truncating to 1 keeps only the header row, so existing lines are replaced, not
+                    // appended to.
+                    grid_detalle.Rows.Count = 1;
+                    last_lineaid = 0;
+                    string body = "num=" + txt_ref_num.Value.ToString() + "&bod=" + bodegaid.ToString();
+                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", body, true, e_servidor.local);
+                    if (resp.valido)
                     {
-                        txt_proveedor.Value = exportacion.exph_cliente;
-                        EncontrarProveedor();
-                    }
-
-                    if (txt_observacion.Text.Trim() == "")
-                    {
-                        txt_observacion.Text = "PRODUCCION EXPORTACION #" + txt_ref_num.Value.ToString() + " " + exportacion.exph_observacion;
-                    }
-
-                    foreach (mod_fact_export_det current in list)
-                    {
-                        // Only items that manage stock become receipt lines. The other export
-                        // lines are skipped.
-                        if (current.expd_manej_stock == 1)
+                        JObject data = JsonConvert.DeserializeObject<JObject>(resp.content);
+                        // The head section is an array, and only its first element is used.
+                        mod_fact_export_head exportacion = JsonConvert.DeserializeObject<mod_fact_export_head>(data["fact_export_head"].First.ToString(), clscom.ApiSettingNullable());
+                        List<mod_fact_export_det> list = JsonConvert.DeserializeObject<List<mod_fact_export_det>>(data["fact_export_det"].ToString(), clscom.ApiSettingNullable());
+                        // The export's client fills the supplier only when none was entered. The name
+                        // lookup then runs in the background.
+                        if (Mycls.tolng(txt_proveedor.Value) == 0L)
                         {
-                            grid_detalle.AddItem(current.expd_articulo + sam3_core.vbTab + current.art_descripcion);
-                            grid_detalle.Rows[grid_detalle.Rows.Count - 1]["ubicacion"] = "";
-                            grid_detalle.Rows[grid_detalle.Rows.Count - 1]["cantidad"] = current.expd_cantidad;
-                            grid_detalle.Rows[grid_detalle.Rows.Count - 1]["costea"] = "COSTEA";
-                            grid_detalle.Rows[grid_detalle.Rows.Count - 1]["costo"] = current.stock_costo;
-                            grid_detalle.Rows[grid_detalle.Rows.Count - 1]["parcial"] = Mycls.round(current.expd_cantidad * current.stock_costo, 2);
-                            grid_detalle.Rows[grid_detalle.Rows.Count - 1]["lineaid"] = current.expd_linea;
-                            // last_lineaid ends as the line id of the last stock line loaded, or 0
-                            // if there is none.
-                            last_lineaid = current.expd_linea;
+                            txt_proveedor.Value = exportacion.exph_cliente;
+                            EncontrarProveedor();
                         }
-                    }
 
-                    Detalle_SumatoriaLinea(0);
+                        if (txt_observacion.Text.Trim() == "")
+                        {
+                            txt_observacion.Text = "PRODUCCION EXPORTACION #" + txt_ref_num.Value.ToString() + " " + exportacion.exph_observacion;
+                        }
+
+                        foreach (mod_fact_export_det current in list)
+                        {
+                            // Only items that manage stock become receipt lines. The other export
+                            // lines are skipped.
+                            if (current.expd_manej_stock == 1)
+                            {
+                                grid_detalle.AddItem(current.expd_articulo + sam3_core.vbTab + current.art_descripcion);
+                                grid_detalle.Rows[grid_detalle.Rows.Count - 1]["ubicacion"] = "";
+                                grid_detalle.Rows[grid_detalle.Rows.Count - 1]["cantidad"] = current.expd_cantidad;
+                                grid_detalle.Rows[grid_detalle.Rows.Count - 1]["costea"] = "COSTEA";
+                                grid_detalle.Rows[grid_detalle.Rows.Count - 1]["costo"] = current.stock_costo;
+                                grid_detalle.Rows[grid_detalle.Rows.Count - 1]["parcial"] = Mycls.round(current.expd_cantidad * current.stock_costo, 2);
+                                grid_detalle.Rows[grid_detalle.Rows.Count - 1]["lineaid"] = current.expd_linea;
+                                // last_lineaid ends as the line id of the last stock line loaded, or 0
+                                // if there is none.
+                                last_lineaid = current.expd_linea;
+                            }
+                        }
+
+                        Detalle_SumatoriaLinea(0);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    clscom.msgerror_ex(ex, "", "");
                 }
 
-                // The spinner stops here only when no exception is thrown above.
                 loadcircle.Stop();
             }
         }
