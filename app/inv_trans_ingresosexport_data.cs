@@ -1083,56 +1083,60 @@ namespace sam3_api
             {
                 loadcircle.Start();
 
-                // Loading an export replaces every detail line. The header row is kept, the
-                // lines' series are dropped and the line counter restarts, so existing lines,
-                // their ids and their series are not mixed with the export's.
-                this.grid_detalle.Rows.Count = 1;
-                this.last_lineaid = 0;
-                this.m_series.Clear();
-
-                string queryargs = "num=" + txt_export_num.Value.ToString() + "&bod=" + m_bodega_id.ToString();
-                mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", queryargs, true);
-                if (resp.valido)
+                try
                 {
-                    dynamic j_result = JsonConvert.DeserializeObject<JObject>(resp.content);
-                    mod_fact_export_head EXPSEL = JsonConvert.DeserializeObject<mod_fact_export_head>(j_result["fact_export_head"].First.ToString(), clscom.ApiSettingNullable());
-                    List<mod_fact_export_det> EXPSELDET = JsonConvert.DeserializeObject<List<mod_fact_export_det>>(j_result["fact_export_det"].ToString(), clscom.ApiSettingNullable());
+                    // Loading an export replaces every detail line. The header row is kept, the
+                    // lines' series are dropped and the line counter restarts, so existing lines,
+                    // their ids and their series are not mixed with the export's.
+                    this.grid_detalle.Rows.Count = 1;
+                    this.last_lineaid = 0;
+                    this.m_series.Clear();
 
-                    // The client and observation are filled from the export only while they are
-                    // still empty, so values the user already entered are not overwritten.
-                    if (Mycls.tolng(txt_cliente.Value) == 0)
+                    string queryargs = "num=" + txt_export_num.Value.ToString() + "&bod=" + m_bodega_id.ToString();
+                    mod_apiresp resp = await clscom.Api_Get("srv_inv", "inv_trans_ingresos_export_expget", queryargs, true);
+                    if (resp.valido)
                     {
-                        txt_cliente.Value = EXPSEL.exph_cliente;
-                        EncontrarCliente();
-                    }
+                        dynamic j_result = JsonConvert.DeserializeObject<JObject>(resp.content);
+                        mod_fact_export_head EXPSEL = JsonConvert.DeserializeObject<mod_fact_export_head>(j_result["fact_export_head"].First.ToString(), clscom.ApiSettingNullable());
+                        List<mod_fact_export_det> EXPSELDET = JsonConvert.DeserializeObject<List<mod_fact_export_det>>(j_result["fact_export_det"].ToString(), clscom.ApiSettingNullable());
 
-                    if (txt_observacion.Text.Trim() == "")
-                    {
-                        txt_observacion.Text = "PRODUCCION EXPORTACION #" + txt_export_num.Value.ToString() + " " + EXPSEL.exph_observacion;
-                    }
-
-                    foreach (mod_fact_export_det x in EXPSELDET)
-                    {
-                        // Only export lines that are marked as stock-managed become detail lines.
-                        // Each one starts as costed, with partial = quantity × stock cost rounded
-                        // to two decimals, for example 2.5 × 4.10 = 10.25.
-                        if (x.expd_manej_stock == 1)
+                        // The client and observation are filled from the export only while they are
+                        // still empty, so values the user already entered are not overwritten.
+                        if (Mycls.tolng(txt_cliente.Value) == 0)
                         {
-                            grid_detalle.AddItem(x.expd_articulo + sam3_core.vbTab + x.art_descripcion);
-                            grid_detalle[grid_detalle.Rows.Count - 1, "ubicacion"] = "";
-                            grid_detalle[grid_detalle.Rows.Count - 1, "cantidad"] = x.expd_cantidad;
-                            grid_detalle[grid_detalle.Rows.Count - 1, "costea"] = "COSTEA";
-                            grid_detalle[grid_detalle.Rows.Count - 1, "costo"] = x.stock_costo;
-                            grid_detalle[grid_detalle.Rows.Count - 1, "parcial"] = Mycls.round(x.expd_cantidad * x.stock_costo, 2);
-                            grid_detalle[grid_detalle.Rows.Count - 1, "lineaid"] = x.expd_linea;
-                            // Line ids here come from the export. The counter follows the last one
-                            // added, so lines added by hand later get ids after it.
-                            this.last_lineaid = x.expd_linea;
+                            txt_cliente.Value = EXPSEL.exph_cliente;
+                            EncontrarCliente();
                         }
-                    }
 
-                    Detalle_SumatoriaLinea(0);
+                        if (txt_observacion.Text.Trim() == "")
+                        {
+                            txt_observacion.Text = "PRODUCCION EXPORTACION #" + txt_export_num.Value.ToString() + " " + EXPSEL.exph_observacion;
+                        }
+
+                        foreach (mod_fact_export_det x in EXPSELDET)
+                        {
+                            // Only export lines that are marked as stock-managed become detail lines.
+                            // Each one starts as costed, with partial = quantity × stock cost rounded
+                            // to two decimals, for example 2.5 × 4.10 = 10.25.
+                            if (x.expd_manej_stock == 1)
+                            {
+                                grid_detalle.AddItem(x.expd_articulo + sam3_core.vbTab + x.art_descripcion);
+                                grid_detalle[grid_detalle.Rows.Count - 1, "ubicacion"] = "";
+                                grid_detalle[grid_detalle.Rows.Count - 1, "cantidad"] = x.expd_cantidad;
+                                grid_detalle[grid_detalle.Rows.Count - 1, "costea"] = "COSTEA";
+                                grid_detalle[grid_detalle.Rows.Count - 1, "costo"] = x.stock_costo;
+                                grid_detalle[grid_detalle.Rows.Count - 1, "parcial"] = Mycls.round(x.expd_cantidad * x.stock_costo, 2);
+                                grid_detalle[grid_detalle.Rows.Count - 1, "lineaid"] = x.expd_linea;
+                                // Line ids here come from the export. The counter follows the last one
+                                // added, so lines added by hand later get ids after it.
+                                this.last_lineaid = x.expd_linea;
+                            }
+                        }
+
+                        Detalle_SumatoriaLinea(0);
+                    }
                 }
+                catch (System.Exception ex) { clscom.msgerror_ex(ex, "", ""); }
                 loadcircle.Stop();
             }
         }

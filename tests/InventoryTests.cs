@@ -518,6 +518,33 @@ namespace sam3_tests
             });
         }
 
+        // Export 72 is this test's own: stored with its head and no lines.
+        [Fact]
+        public void ExportInflow_ExportWithoutLines_FailureShownInTheScreen()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var export = new { fact_export_head = new SamServer.mod_fact_export_head { exph_numero = 72, exph_cliente = 1, exph_observacion = "CONTENEDOR 72" } };
+                Assert.True((await new sam3_api.sam3_apiclass().Api_Post(export, "srv_export", "fact_export_save", "esnuevo=1", true)).valido);
+                var list = new sam3_api.inv_trans_ingresosexport { MdiParent = main };
+                list.Show();
+                await Ui.Settled();
+                Later(list, "cmd_nuevo");
+                await Ui.Until(() => Ui.Open("inv_trans_ingresosexport_data") != null, "ingreso nuevo");
+                var f = Ui.Open("inv_trans_ingresosexport_data");
+                await Ui.Until(() => Ui.Find<Control>(f, "cmd_exportacion").Enabled, "ingreso listo");
+                Later(f, "cmd_exportacion");
+                await Ui.Until(() => Ui.Open("fact_lista_exportaciones")?.Visible == true, "lista de exportaciones");
+                var pick = Ui.Open("fact_lista_exportaciones");
+                await Ui.Until(() => Row(pick, "grid_lista", "exph_numero", "72") > 0, "exportación 72");
+                Ui.Find<C1FlexGrid>(pick, "grid_lista").Row = Row(pick, "grid_lista", "exph_numero", "72");
+                Click(pick, "cmd_ok");
+                await Wait(() => Ui.Messages.Any(m => m.StartsWith("[LOCAL]")), "la falla mostrada");
+                Assert.False(f.IsDisposed);
+            });
+        }
+
         [Fact]
         public void Lines_SavedAndListed_ZeroIdRefused()
             => CodeTable("mnu_inv_mant_lineas", "inv_mant_lineas", null, null,
