@@ -440,8 +440,17 @@ namespace sam3_api
             try
             {
 
-                string sqlget = "linea=&buscar=&solostock=";
-                mod_apiresp x = await clscom.Api_Get("srv_inv", "inv_cons_existenciadet_bajarxls", sqlget, true, e_servidor.local);
+                // The same selection as the list (GridLista_Cargar), exported by its own task.
+                DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
+                DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
+                int sucursal = combo_sucursal.SelectedIndex >= 0 ? Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex)) : 0;
+                int horario = Mycls.toint(combo_horario.Columns[1].CellValue(combo_horario.SelectedIndex));
+                string sqlget = "cliente=" + txt_cliente.Value;
+                sqlget += "&sucursal=" + sucursal;
+                sqlget += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&horario=" + horario;
+                sqlget += "&grpdias=" + combo_grp_fechas.SelectedIndex;
+                sqlget += "&grpopciones=" + combo_grp_opciones.SelectedIndex;
+                mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_programacion_bajarxls", sqlget, true, e_servidor.local);
                 if (x.valido == true)
                 {
                     mod_imagen arc = JsonConvert.DeserializeObject<mod_imagen>(x.content);
