@@ -1881,7 +1881,7 @@ namespace sam3_api
 
                     if (grabadocorrectamente)
                     {
-                        food_trans_transform_cons food_trans_pedidos = (food_trans_transform_cons)sam3_core.FormaGetObj("food_trans_transformacion");
+                        food_trans_transform_cons food_trans_pedidos = (food_trans_transform_cons)sam3_core.FormaGetObj("food_trans_transform_cons");
                         if (food_trans_pedidos != null)
                             food_trans_pedidos.Lista_Cargar(true);
                     }
