@@ -384,7 +384,7 @@ namespace sam3_api
             grid_lista.Focus();
             if (grid_lista.Row > 0)
             {
-                clscom.AuditoriaVer("GE", "SUCURSALES", 0, "", Mycls.toint(grid_lista[grid_lista.Row, "suc_numero"]));
+                clscom.AuditoriaVer("CA", "CUENTA_BANCO", 0, grid_lista[grid_lista.Row, "bancta_cuenta"].ToString(), 0);
             }
             else { sam3_styles.Beep(); }
 
