@@ -355,7 +355,7 @@ namespace sam3_api
             grid_lista.Focus();
             if (grid_lista.Row > 0)
             {
-                clscom.AuditoriaVer("GE", "SUCURSALES", 0, "", Mycls.toint(grid_lista[grid_lista.Row, "suc_numero"]));
+                clscom.AuditoriaVer("CA", "CUENTA_CAJA", 0, grid_lista[grid_lista.Row, "caja_cuenta"].ToString(), 0);
             }
             else
                 sam3_styles.Beep();
