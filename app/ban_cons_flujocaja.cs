@@ -385,10 +385,10 @@ namespace sam3_api
                     // Yes sends completo=1 and No sends completo=0.
                     DialogResult result = MessageBox.Show("Desea bajar todos los items del reporte??" + Environment.NewLine + Environment.NewLine + "Para bajar el documento solo con los items en reposicion presion [No], en caso de desear todos los items presion [Si]", "Bajar documento Excel", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     this.loadcircle.Start();
-                    // The month number from the period combo is what goes in the id parameter.
+                    // The report's year, month and module, as the list asks for them.
                     string ls_id = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
-                    string ls_parms = "id=" + ls_id + "&completo=" + (result == DialogResult.Yes ? "1" : "0");
-                    var apiresp = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_bajarxls", ls_parms, true);
+                    string ls_parms = "anio=" + Mycls.toint(txt_anio.Value).ToString() + "&mes=" + ls_id + "&modulo=" + combo_modulo.Columns[1].CellValue(combo_modulo.SelectedIndex).ToString() + "&completo=" + (result == DialogResult.Yes ? "1" : "0");
+                    var apiresp = await clscom.Api_Get("srv_ban", "ban_cons_flojocaja_saldos_bajarxls", ls_parms, true);
                     if (apiresp.valido == true)
                     {
                         mod_imagen img = JsonConvert.DeserializeObject<mod_imagen>(apiresp.content);

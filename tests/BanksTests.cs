@@ -341,6 +341,34 @@ namespace sam3_tests
             });
         }
 
+        /// <summary>The cash-flow report's Excel export writes the report's own rows.</summary>
+        [Fact]
+        public void CashFlowExport_WritesTheCashFlowRows()
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "flujo_caja_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Open(main, "mnu_ban_cons_flujocaja", "ban_cons_flujocaja");
+                await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text != "", "mes del flujo");
+                f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "cmd_exportar").PerformClick()));
+                Form Open2(string type) => Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.GetType().FullName.Contains(type) && d.Visible);
+                await Ui.Until(() => Open2("MessageBoxForm") != null, "pregunta de la exportación");
+                Ui.Controls(Open2("MessageBoxForm")).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
+                await Ui.Until(() => Open2("DialogForm") != null || Ui.Messages.Count > 0, "diálogo para grabar el libro");
+                Assert.True(Open2("DialogForm") != null, string.Join(" / ", Ui.Messages));
+                Ui.Controls(Open2("DialogForm")).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Ui.Controls(Open2("DialogForm")).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                await Ui.Until(() => Ui.Messages.Contains("Archivo Excel ha sido exportado..."), "archivo exportado");
+                using (var x = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(path)))
+                {
+                    var ws = x.Workbook.Worksheets[1];
+                    Assert.Contains(Enumerable.Range(1, ws.Dimension.End.Row).SelectMany(r => Enumerable.Range(1, ws.Dimension.End.Column).Select(c => ws.Cells[r, c].Text)), t => t == "FLUJO NETO");
+                }
+            });
+            System.IO.File.Delete(path);
+        }
+
         private static async Task<decimal> Saldo(Form main, string item, string form, string col, string cuenta, string saldo)
         {
             var f = await Listed(main, item, form, col, cuenta);
