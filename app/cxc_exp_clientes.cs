@@ -167,10 +167,10 @@ namespace sam3_api
 							else
 							{
 								// The job already finished on the first poll: the timer's poll ends it,
-								// downloading the workbook unless it failed.
+								// downloading the workbook unless it failed; the timer polls again while
+								// that poll's answer is invalid.
 								timer_percent_Tick(timer_percent, EventArgs.Empty);
-								timer_percent.Enabled = false;
-								procesando = false;
+								timer_percent.Enabled = true;
 							}
 						}
 						else
