@@ -570,6 +570,7 @@ namespace sam3_api
                     newsri_compras.sri_compras.comp_valretiva10 = Mycls.todec(this.txt_retiva10.Value);
                     newsri_compras.sri_compras.comp_valretiva20 = Mycls.todec(this.txt_retiva20.Value);
                     newsri_compras.sri_compras.comp_valretiva30 = Mycls.todec(this.txt_retiva30.Value);
+                    newsri_compras.sri_compras.comp_valretiva50 = Mycls.todec(this.txt_retiva50.Value);
                     newsri_compras.sri_compras.comp_valretiva70 = Mycls.todec(this.txt_retiva70.Value);
                     newsri_compras.sri_compras.comp_valretiva100 = Mycls.todec(this.txt_retiva100.Value);
                     newsri_compras.sri_compras.comp_pago_locext = Mycls.toint(this.combo_pago_locext.Columns[1].CellValue(this.combo_pago_locext.SelectedIndex));

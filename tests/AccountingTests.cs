@@ -518,6 +518,64 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void PurchasesAnnex_IvaWithheldAtFiftyPercent_IsKept()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Periodo();
+                await Post(new mod_mant_config { config_grupo = "GENERAL", config_desc = "VALOR_IVA", config_tipo = "N", config_num = 15 }, "srv_app", "sist_compania_configsave");
+                await Post(new mod_sri_conceptrets { ret_codigo = "312", ret_descripcion = "TRANSFERENCIA DE BIENES MUEBLES", ret_valor = 1.75m, ret_fvalidez = new DateTime(2026, 1, 1) }, "srv_sri", "sri_mant_conceptorets_save");
+                var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
+                await Loaded(f);
+                await EnPeriodo(f);
+                Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
+                await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
+                var d = Ui.Open("sri_trans_compras_data");
+                C1.Win.C1List.C1Combo Combo(string n) => Ui.Find<C1.Win.C1List.C1Combo>(d, n);
+                void Num(string n, decimal v) => Ui.Find<C1NumericEdit>(d, n).Value = v;
+                Combo("combo_tipoidprov").SelectedIndex = 0;   // RUC
+                Ui.Find<Control>(d, "txt_identificacion").Text = "1790011674001";
+                Ui.Find<Control>(d, "txt_proveedor").Focus();   // not a payables supplier: the name is typed
+                Assert.Equal("Proveedor no encontrado.", await Message());
+                Ui.Find<Control>(d, "txt_proveedor").Text = "IMPORTADORA ANDINA";
+                Combo("combo_sustento").SelectedIndex = Combo("combo_sustento").FindStringExact("1", 0, 1);
+                Combo("combo_comprobante").SelectedIndex = Combo("combo_comprobante").FindStringExact("1", 0, 1);
+                Num("txt_doc_establecimiento", 1); Num("txt_doc_local", 1); Num("txt_doc_secuencial", 789);
+                Ui.Find<Control>(d, "txt_doc_autorizacion").Text = "1234567890";
+                Ui.Find<C1DateEdit>(d, "txt_fechaemision").Value = new DateTime(Anio, 10, 15);
+                Ui.Find<C1DateEdit>(d, "txt_fecharegistro").Value = new DateTime(Anio, 10, 15);
+                Num("txt_baseimpgrav", 100); Num("txt_montoiva", 15); Num("txt_retiva50", 7.50m);
+                Click(d, "cmd_ret_add");
+                await Until(() => Ui.Open("sri_trans_compras_air") != null, "retención");
+                var air = Ui.Open("sri_trans_compras_air");
+                Ui.Find<C1.Win.C1List.C1Combo>(air, "combo_retencion").SelectedIndex = 0;
+                var baseair = Ui.Find<C1NumericEdit>(air, "txt_baseimpair");
+                baseair.Focus();
+                baseair.Value = 100m;
+                Ui.Find<Control>(air, "combo_retencion").Focus();
+                await Until(() => Mycls.todec(Ui.Find<C1NumericEdit>(air, "txt_valretair").Value) != 0, "valor retenido");
+                Ui.Find<Button>(air, "cmd_ok").PerformClick();
+                await Until(() => Convert.ToString(Ui.Find<C1FlexGrid>(d, "grid_retenciones")[1, "codretair"]) == "312", "línea de retención");
+                Num("txt_ret1_estab", 1); Num("txt_ret1_local", 1); Num("txt_ret1_secuencial", 78);
+                Ui.Find<Control>(d, "txt_ret1_autorizacion").Text = "9988776655";
+                Ui.Find<C1DateEdit>(d, "txt_ret1_fecha").Value = new DateTime(Anio, 10, 16);
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                await Until(() => Ui.Open("sri_trans_compras_data") == null, "compra grabada");
+                f.Close();
+                f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
+                await Loaded(f);
+                await EnPeriodo(f);
+                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+                await Until(() => Row(g, "comp_idprov", "1790011674001") > 0, "compra listada");
+                g.Select(Row(g, "comp_idprov", "1790011674001"), 1);
+                Ui.Find<Button>(f, "cmd_modificar").PerformClick();
+                await Until(() => Ui.Open("sri_trans_compras_data") is Form m && Mycls.todec(Ui.Find<C1NumericEdit>(m, "txt_montoiva").Value) == 15m, "compra cargada");
+                Assert.Equal(7.50m, Mycls.todec(Ui.Find<C1NumericEdit>(Ui.Open("sri_trans_compras_data"), "txt_retiva50").Value));
+            });
+        }
+
+        [Fact]
         public void ReceivedDocuments_LotImportedFromItsTextFileIsListedWithItsEmitter_OnlyForTheCompanysRuc()
         {
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc_lote_" + Guid.NewGuid().ToString("N"));
