@@ -413,7 +413,7 @@ namespace sam3_api
                     // When modifying, the server is told the edit is being abandoned before the
                     // form closes.
                     if (m_estado == e_estado.e_estado_modificar) {
-                        await clscom.Api_Get("srv_cxc", "cxc_trans_nds_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString()  + "&num=" + txt_numero.Value.ToString());
+                        await clscom.Api_Get("srv_rol", "rol_trans_ncs_data_cancel", "tipo=" + txt_tipotrans.Text + "&suc=" + txt_sucursal.Value.ToString()  + "&num=" + txt_numero.Value.ToString());
                     }
                     // The list form, if it is open, is reloaded so it reflects any change.
                     rol_trans_ncs omant = (rol_trans_ncs)sam3_core.FormaGetObj("rol_trans_ncs");
