@@ -235,6 +235,19 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void TextBox_MultilineWithoutWordWrap_KeepsItsHorizontalScrollBar()
+        {
+            Ui.Run(async () =>
+            {
+                await Task.Yield();
+                using (var box = new tormerix.sam_textbox { Multiline = true, WordWrap = false, ScrollBars = ScrollBars.Both })
+                    Assert.Equal(ScrollBars.Both, ((TextBox)box.Controls["txt_texto"]).ScrollBars);
+                using (var box = new tormerix.sam_textbox { Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false })   // the designer's order
+                    Assert.Equal(ScrollBars.Both, ((TextBox)box.Controls["txt_texto"]).ScrollBars);
+            });
+        }
+
+        [Fact]
         public void Devices_AccessCodeShowsItsQrPictureAndListsTheUser()
         {
             Ui.Run(async () =>

@@ -245,6 +245,7 @@ namespace tormerix
                 {
                     _WordWrap = value;
                     txt_texto.WordWrap = _Multiline && value;
+                    ApplyScrollBars();
                 }
             }
         }
@@ -259,8 +260,8 @@ namespace tormerix
                 if (_ScrollBars != value)
                 {
                     _ScrollBars = value;
-                    // ApplyScrollBars is not called again when Multiline or WordWrap change, so
-                    // the inner box keeps its last scrollbar setting until this property is set
+                    // ApplyScrollBars is not called again when Multiline changes, so the inner
+                    // box keeps its last scrollbar setting until this property or WordWrap is set
                     // again.
                     ApplyScrollBars();
                 }
@@ -763,9 +764,9 @@ namespace tormerix
                 return;
             }
 
-            // Without word wrap a horizontal scrollbar is dropped, and only a vertical one is
-            // shown.
-            if (!_WordWrap && (_ScrollBars == ScrollBars.Horizontal || _ScrollBars == ScrollBars.Both))
+            // With word wrap no line runs past the box, so a horizontal scrollbar is dropped,
+            // and only a vertical one is shown.
+            if (_WordWrap && (_ScrollBars == ScrollBars.Horizontal || _ScrollBars == ScrollBars.Both))
             {
                 txt_texto.ScrollBars = ScrollBars.Vertical;
                 return;
