@@ -248,6 +248,22 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void TextBox_ActionHotKey_PassesOnItsHandlersFailure()
+        {
+            Ui.Run(async () =>
+            {
+                await Task.Yield();
+                using (var box = new tormerix.sam_textbox { ActionButtonIcon = tormerix.SamActionIcon.search, ActionButtonHotKey = tormerix.HotKeys.F5 })
+                {
+                    box.ActionButtonKeyPressed += (s, e) => throw new System.InvalidOperationException("cuenta no encontrada");
+                    var onKeyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    var ex = Assert.Throws<System.Reflection.TargetInvocationException>(() => onKeyDown.Invoke(box.Controls["txt_texto"], new object[] { new KeyEventArgs(Keys.F5) }));
+                    Assert.Equal("cuenta no encontrada", ex.InnerException.Message);
+                }
+            });
+        }
+
+        [Fact]
         public void Devices_AccessCodeShowsItsQrPictureAndListsTheUser()
         {
             Ui.Run(async () =>

@@ -653,7 +653,8 @@ namespace tormerix
                     this.FindForm()?.SelectNextControl(this, true, true, true, true);
                 }
             }
-            catch { }
+            // A subscriber's failure is passed on, as on a click of the action button.
+            catch { throw; }
             OnKeyDown(e); // forward other events
         }
 
