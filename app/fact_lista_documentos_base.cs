@@ -221,11 +221,12 @@ namespace sam3_api
         protected void Ver<T>(Action<T> consultar) where T : Form, new()
         {
             T form = (T)sam3_core.FormaGetObj(typeof(T).Name);
-            if (form == null)
+            if (form != null)
             {
-                form = new T();
-                form.MdiParent = this.MdiParent;
+                form.Close();
             }
+            form = new T();
+            form.MdiParent = this.MdiParent;
             consultar(form);
             form.Show();
             form.Focus();

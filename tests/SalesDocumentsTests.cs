@@ -343,6 +343,37 @@ namespace sam3_tests
             });
         }
 
+        // Viewing a second quotation while the first one's viewer is open shows only the second one's lines.
+        [Fact]
+        public void Proforma_ViewedWhileAnotherIsOpen_ShowsOnlyItsLines()
+        {
+            Run(async main =>
+            {
+                var nums = new System.Collections.Generic.List<string>();
+                foreach (var (art, desc) in new[] { ("A1", "ARTICULO CON IVA"), ("A2", "ARTICULO SIN IVA") })
+                {
+                    var prof = new SamServer.grp_fact_proformas
+                    {
+                        fact_prof_head = new SamServer.mod_fact_prof_head { profh_sucursal = 1, profh_bodega = 1, profh_fecha = DateTime.Today, profh_formpago = 1, profh_cliente = 1, profh_clientenombre = "CONSUMIDOR FINAL", profh_iva_paga = "S", profh_vendedor = 1 },
+                        fact_prof_det = new System.Collections.Generic.List<SamServer.mod_fact_prof_det> { new SamServer.mod_fact_prof_det { profd_sucursal = 1, profd_linea = 1, profd_bodega = 1, profd_articulo = art, profd_descripcion = desc, profd_cantidad = 1, profd_precio = 5m, profd_preciobase = 5m, profd_tipo_precio = 1, profd_parcial = 5m } },
+                    };
+                    var saved = await new sam3_apiclass().Api_Post(prof, "srv_fact", "fact_trans_proforma_data_save", "esnuevo=1");
+                    nums.Add(JObject.Parse(saved.content)["fbres_numero"].ToString());
+                }
+                var list = await Open(main, "mnu_fact_trans_proformas", "fact_trans_proformas");
+                var g = Ui.Find<C1FlexGrid>(list, "grid_lista");
+                foreach (var (num, desc) in new[] { (nums[0], "ARTICULO CON IVA"), (nums[1], "ARTICULO SIN IVA") })
+                {
+                    await Listed(list, "profh_numero", num);
+                    g.Row = Enumerable.Range(1, g.Rows.Count - 1).First(r => g[r, "profh_numero"]?.ToString() == num);
+                    Click(list, "cmd_consultar");
+                    await Ui.Until(() => Ui.Open("fact_trans_proformas_ver") is Form v && Enumerable.Range(1, Ui.Find<C1FlexGrid>(v, "grid_detalle").Rows.Count - 1).Any(r => Ui.Find<C1FlexGrid>(v, "grid_detalle")[r, "descripcion"]?.ToString() == desc), "proforma " + num + " cargada");
+                }
+                var d = Ui.Find<C1FlexGrid>(Ui.Open("fact_trans_proformas_ver"), "grid_detalle");
+                Assert.Equal(new[] { "ARTICULO SIN IVA" }, Enumerable.Range(1, d.Rows.Count - 1).Select(r => d[r, "descripcion"]?.ToString()).ToArray());
+            });
+        }
+
         // A line added to a quotation opened for editing gets an id after its loaded lines' ids.
         [Fact]
         public void Proforma_LineAddedWhileEditing_GetsANewLineId()
