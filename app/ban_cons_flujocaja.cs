@@ -536,8 +536,8 @@ namespace sam3_api
                 sam3_styles.Beep();
                 return;
             }
-            // A row must be selected before delete is offered, although the id sent to the server
-            // comes from the period combo.
+            // A row must be selected before delete is offered, although the report deleted is the
+            // one of the year, month and module chosen above.
             if (grid_lista.SelectedIndex >= 0)
             {
                 if (clscom.msgyesno("Eliminar reporte en fecha indicada?", ""))
@@ -545,7 +545,7 @@ namespace sam3_api
                     this.loadcircle.Start();
                     //borra                                
                     string ls_id = combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString();
-                    var respuesta = await clscom.Api_Post(null, "srv_comp", "comp_cons_estad_analisisrot_del", "id=" + ls_id);
+                    var respuesta = await clscom.Api_Post(null, "srv_ban", "ban_cons_flojocaja_saldos_del", "anio=" + Mycls.toint(txt_anio.Value).ToString() + "&mes=" + ls_id + "&modulo=" + combo_modulo.Columns[1].CellValue(combo_modulo.SelectedIndex).ToString());
                     if (respuesta.valido == true)
                     {
                         // The row is removed from the view only, after the server confirms the

@@ -369,6 +369,30 @@ namespace sam3_tests
             System.IO.File.Delete(path);
         }
 
+        /// <summary>Deleting the cash-flow report of a month leaves the purchases rotation analysis whose id is that month's number.</summary>
+        [Fact]
+        public void CashFlowDelete_KeepsTheRotationAnalysisOfTheMonthsNumber()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Open(main, "mnu_ban_cons_flujocaja", "ban_cons_flujocaja");
+                var meses = Ui.Find<C1.Win.C1List.C1Combo>(f, "combo_periodo");
+                await Ui.Until(() => meses.SelectedIndex >= 0, "mes del flujo");
+                Ui.Find<Button>(f, "cmd_actualizar").PerformClick();
+                var grid = Ui.Find<Syncfusion.WinForms.DataGrid.SfDataGrid>(f, "grid_lista");
+                await Ui.Until(() => grid.SelectedIndex >= 0, "filas del flujo");
+                string mes = meses.Columns[1].CellValue(meses.SelectedIndex).ToString();
+                Assert.True((await clscom.Api_Post(new mod_comp_estad_analisisrot_conf { id = mes, mesespromedio = 2, minimoprc = 50, maximofactor = 3, bodegas = "1" },
+                    "srv_comp", "comp_cons_estad_analisisrot_crear", "nuevo=1", true)).valido);
+                f.BeginInvoke((Action)(() => Ui.Find<Button>(f, "cmd_eliminar").PerformClick()));
+                await Ui.Until(() => Ui.Messages.Contains("Eliminar reporte en fecha indicada?"), "pregunta de eliminar");
+                await Ui.Settled();
+                var ids = await clscom.Api_Get("srv_comp", "comp_cons_estad_analisisrot_getids", "id=" + mes + "&limit=1", true);
+                Assert.Single(Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<mod_comp_estad_analisisrot_conf>>(ids.content));
+            });
+        }
+
         private static async Task<decimal> Saldo(Form main, string item, string form, string col, string cuenta, string saldo)
         {
             var f = await Listed(main, item, form, col, cuenta);
