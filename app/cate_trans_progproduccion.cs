@@ -37,6 +37,7 @@ namespace sam3_api
         /// </summary>
         DateTime fechaendata1 = DateTime.MinValue;
         DateTime fechaendata2 = DateTime.MinValue;
+        string sqlendata = "";
         /// <summary>
         /// Last client id that was looked up; compared in Validating so leaving the field without a
         /// change does not repeat the server lookup.
@@ -258,10 +259,11 @@ namespace sam3_api
                     JObject dbmodel = JsonConvert.DeserializeObject<dynamic>(x.content);
                     grid_lista.DataSource = JsonConvert.DeserializeObject<DataTable>(dbmodel["cate_programacion"].ToString());
 
-                    // Set only after a successful load, so cmd_modificar's fallback range always
-                    // matches the rows on screen.
+                    // Set only after a successful load, so cmd_modificar's fallback range and the
+                    // export always match the rows on screen.
                     fechaendata1 = fecha1;
                     fechaendata2 = fecha2;
+                    sqlendata = sqlget;
                     // Row 0 is the fixed header row, so a count of 1 means no data rows.
                     if (grid_lista.Rows.Count == 1)// No hay registros
                     {
@@ -440,17 +442,8 @@ namespace sam3_api
             try
             {
 
-                // The same selection as the list (GridLista_Cargar), exported by its own task.
-                DateTime fecha1 = Mycls.todate(txt_fecha1.Value);
-                DateTime fecha2 = Mycls.todate(txt_fecha2.Value);
-                int sucursal = combo_sucursal.SelectedIndex >= 0 ? Mycls.toint(combo_sucursal.Columns[1].CellValue(combo_sucursal.SelectedIndex)) : 0;
-                int horario = Mycls.toint(combo_horario.Columns[1].CellValue(combo_horario.SelectedIndex));
-                string sqlget = "cliente=" + txt_cliente.Value;
-                sqlget += "&sucursal=" + sucursal;
-                sqlget += "&fecha1=" + fecha1.ToString("yyyy-MM-dd") + "&fecha2=" + fecha2.ToString("yyyy-MM-dd") + "&horario=" + horario;
-                sqlget += "&grpdias=" + combo_grp_fechas.SelectedIndex;
-                sqlget += "&grpopciones=" + combo_grp_opciones.SelectedIndex;
-                mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_programacion_bajarxls", sqlget, true, e_servidor.local);
+                // The selection on screen (GridLista_Cargar), exported by its own task.
+                mod_apiresp x = await clscom.Api_Get("srv_food", "cate_trans_programacion_bajarxls", sqlendata, true, e_servidor.local);
                 if (x.valido == true)
                 {
                     mod_imagen arc = JsonConvert.DeserializeObject<mod_imagen>(x.content);
