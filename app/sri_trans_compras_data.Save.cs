@@ -495,8 +495,8 @@ namespace sam3_api
                     }
                 }
                 // Type 41 carries reimbursement detail. When the document has bases, the detail
-                // rows must be present and their combined base must stay strictly below the
-                // document's combined base. A detail sum equal to the base is also rejected.
+                // rows must be present and their combined base may not exceed the document's
+                // combined base. A detail sum equal to the base is accepted.
                 if (tipodoc == 41)
                 {
                     decimal val_basereembolso = 0M;
@@ -515,7 +515,7 @@ namespace sam3_api
                         }
                         campo_error = true;
                     }
-                    else if (val_basereembolso >= (Mycls.todec(this.txt_baseimp.Value) + Mycls.todec(this.txt_baseimpgrav.Value) + Mycls.todec(this.txt_baseimpnograv.Value)))
+                    else if (val_basereembolso > (Mycls.todec(this.txt_baseimp.Value) + Mycls.todec(this.txt_baseimpgrav.Value) + Mycls.todec(this.txt_baseimpnograv.Value)))
                     {
                         verificaciones = verificaciones + "El monto de detalle de comprobantes que sustenta reembolso es mayor a la suma de las bases del comprobante!" + Environment.NewLine;
                         if (!campo_error)

@@ -576,6 +576,66 @@ namespace sam3_tests
         }
 
         [Fact]
+        public void PurchasesAnnex_ReimbursementDetailEqualToTheBases_IsSaved()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                await Periodo();
+                await Post(new mod_sri_conceptrets { ret_codigo = "332", ret_descripcion = "PAGOS NO SUJETOS A RETENCION", ret_valor = 0m, ret_fvalidez = new DateTime(2026, 1, 1) }, "srv_sri", "sri_mant_conceptorets_save");
+                var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
+                await Loaded(f);
+                await EnPeriodo(f);
+                Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
+                await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
+                var d = Ui.Open("sri_trans_compras_data");
+                C1.Win.C1List.C1Combo Combo(string n) => Ui.Find<C1.Win.C1List.C1Combo>(d, n);
+                void Num(string n, decimal v) => Ui.Find<C1NumericEdit>(d, n).Value = v;
+                Combo("combo_tipoidprov").SelectedIndex = 0;   // RUC
+                Ui.Find<Control>(d, "txt_identificacion").Text = "1712345678001";
+                Ui.Find<Control>(d, "txt_proveedor").Focus();
+                Assert.Equal("Proveedor no encontrado.", await Message());
+                Ui.Find<Control>(d, "txt_proveedor").Text = "FERRETERIA CENTRAL";
+                Combo("combo_sustento").SelectedIndex = Combo("combo_sustento").FindStringExact("1", 0, 1);
+                // The stand-in has no voucher type 41: its entry as the voucher list builds it.
+                Combo("combo_comprobante").AddItem("041 - COMPROBANTE DE VENTA EMITIDO POR REEMBOLSO;41;41-COMPROBANTE DE VENTA EMITIDO POR REEMBOLSO");
+                Combo("combo_comprobante").SelectedIndex = Combo("combo_comprobante").FindStringExact("41", 0, 1);
+                Num("txt_doc_establecimiento", 1); Num("txt_doc_local", 1); Num("txt_doc_secuencial", 4101);
+                Ui.Find<Control>(d, "txt_doc_autorizacion").Text = "1234567890";
+                Ui.Find<C1DateEdit>(d, "txt_fechaemision").Value = new DateTime(Anio, 10, 15);
+                Ui.Find<C1DateEdit>(d, "txt_fecharegistro").Value = new DateTime(Anio, 10, 15);
+                Num("txt_baseimp", 100);
+                Click(d, "cmd_ret_add");
+                await Until(() => Ui.Open("sri_trans_compras_air") != null, "retención");
+                var air = Ui.Open("sri_trans_compras_air");
+                var concepto = Ui.Find<C1.Win.C1List.C1Combo>(air, "combo_retencion");
+                concepto.SelectedIndex = concepto.FindStringExact("332", 0, 1);
+                Ui.Find<C1NumericEdit>(air, "txt_baseimpair").Value = 100m;
+                Ui.Find<Button>(air, "cmd_ok").PerformClick();
+                await Until(() => Convert.ToString(Ui.Find<C1FlexGrid>(d, "grid_retenciones")[1, "codretair"]) == "332", "línea de retención");
+                // One reimbursed voucher whose bases add up to the document's 100.
+                Ui.Find<TabControl>(d, "tab_compras").SelectedIndex = 3;
+                Click(d, "cmd_reembolsos_add");
+                await Until(() => Ui.Open("sri_trans_compras_reembolso") != null, "reembolso");
+                var r = Ui.Open("sri_trans_compras_reembolso");
+                Ui.Find<Control>(r, "txt_identificacion").Focus();
+                Ui.Find<Control>(r, "txt_identificacion").Text = "0923456781001";
+                Ui.Find<Control>(r, "txt_doc_autorizacion").Focus();
+                Assert.Equal("Proveedor no encontrado.", await Message(2));
+                var rc = Ui.Find<C1.Win.C1List.C1Combo>(r, "combo_comprobante");
+                rc.SelectedIndex = rc.FindStringExact("1", 0, 1);
+                Ui.Find<C1NumericEdit>(r, "txt_doc_establecimiento").Value = 1; Ui.Find<C1NumericEdit>(r, "txt_doc_local").Value = 1; Ui.Find<C1NumericEdit>(r, "txt_doc_secuencial").Value = 55;
+                Ui.Find<Control>(r, "txt_doc_autorizacion").Text = "1122334455";
+                Ui.Find<C1NumericEdit>(r, "txt_baseimp").Value = 60m; Ui.Find<C1NumericEdit>(r, "txt_baseimpnograv").Value = 40m;
+                Ui.Find<Button>(r, "cmd_ok").PerformClick();
+                await Until(() => Mycls.tolng(Ui.Find<C1FlexGrid>(d, "grid_reembolsos")[1, "secuencial"]) == 55, "línea de reembolso");
+                await Ui.Settled();
+                Ui.Find<Button>(d, "cmd_grabar").PerformClick();
+                await Until(() => Ui.Open("sri_trans_compras_data") == null, "compra grabada");
+            });
+        }
+
+        [Fact]
         public void ReceivedDocuments_LotImportedFromItsTextFileIsListedWithItsEmitter_OnlyForTheCompanysRuc()
         {
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "acc_lote_" + Guid.NewGuid().ToString("N"));
