@@ -597,8 +597,6 @@ namespace sam3_tests
                 Assert.Equal("Proveedor no encontrado.", await Message());
                 Ui.Find<Control>(d, "txt_proveedor").Text = "FERRETERIA CENTRAL";
                 Combo("combo_sustento").SelectedIndex = Combo("combo_sustento").FindStringExact("1", 0, 1);
-                // The stand-in has no voucher type 41: its entry as the voucher list builds it.
-                Combo("combo_comprobante").AddItem("041 - COMPROBANTE DE VENTA EMITIDO POR REEMBOLSO;41;41-COMPROBANTE DE VENTA EMITIDO POR REEMBOLSO");
                 Combo("combo_comprobante").SelectedIndex = Combo("combo_comprobante").FindStringExact("41", 0, 1);
                 Num("txt_doc_establecimiento", 1); Num("txt_doc_local", 1); Num("txt_doc_secuencial", 4101);
                 Ui.Find<Control>(d, "txt_doc_autorizacion").Text = "1234567890";
