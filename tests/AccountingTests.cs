@@ -91,6 +91,34 @@ namespace sam3_tests
                 await Post(new mod_cont_cuentas { cta_codigo = cta, cta_nombre = nombre, cta_auxiliar = aux, cta_nivel = cta.Length == 1 ? 1 : 3, cta_ctagen = cta.Length == 1 ? "" : "101", cta_tipo = "" }, "srv_cont", "cont_mant_cuentas_data_save");
         }
 
+        /// <summary>The annex purchases list, in the period of Periodo().</summary>
+        private static async Task<Form> Compras(Form main)
+        {
+            var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
+            await Loaded(f);
+            await EnPeriodo(f);
+            return f;
+        }
+
+        /// <summary>A new purchase of the annex, opened from its list (which stays open).</summary>
+        private static async Task<Form> NuevaCompra(Form main)
+        {
+            Ui.Find<Button>(await Compras(main), "cmd_nuevo").PerformClick();
+            await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
+            return Ui.Open("sri_trans_compras_data");
+        }
+
+        /// <summary>Closes the purchases list, lists it again and opens the purchase of that supplier for changes.</summary>
+        private static async Task ModificarCompra(Form main, string ruc)
+        {
+            Ui.Open("sri_trans_compras").Close();
+            var f = await Compras(main);
+            var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
+            await Until(() => Row(g, "comp_idprov", ruc) > 0, "compra listada");
+            g.Select(Row(g, "comp_idprov", ruc), 1);
+            Ui.Find<Button>(f, "cmd_modificar").PerformClick();
+        }
+
         private static async Task<cont_trans_diarios_data> NuevoDiario(Form main)
         {
             var lista = await Open(main, "mnu_cont_trans_diarios", "cont_trans_diarios");
@@ -459,12 +487,7 @@ namespace sam3_tests
                 var main = await Ui.SignIn();
                 await Periodo();
                 await Post(new mod_sri_conceptrets { ret_codigo = "312", ret_descripcion = "TRANSFERENCIA DE BIENES MUEBLES", ret_valor = 1.75m, ret_fvalidez = new DateTime(2026, 1, 1) }, "srv_sri", "sri_mant_conceptorets_save");
-                var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
-                await Loaded(f);
-                await EnPeriodo(f);
-                Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
-                await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
-                var d = Ui.Open("sri_trans_compras_data");
+                var d = await NuevaCompra(main);
                 C1.Win.C1List.C1Combo Combo(string n) => Ui.Find<C1.Win.C1List.C1Combo>(d, n);
                 void Num(string n, decimal v) => Ui.Find<C1NumericEdit>(d, n).Value = v;
                 Combo("combo_tipoidprov").SelectedIndex = 0;   // RUC
@@ -504,14 +527,7 @@ namespace sam3_tests
                 Ui.Find<C1DateEdit>(d, "txt_ret1_fecha").Value = new DateTime(Anio, 10, 16);
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
                 await Until(() => Ui.Open("sri_trans_compras_data") == null, "compra grabada");
-                f.Close();
-                f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
-                await Loaded(f);
-                await EnPeriodo(f);
-                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                await Until(() => Row(g, "comp_idprov", "1710034065001") > 0, "compra listada");
-                g.Select(Row(g, "comp_idprov", "1710034065001"), 1);
-                Ui.Find<Button>(f, "cmd_modificar").PerformClick();
+                await ModificarCompra(main, "1710034065001");
                 await Until(() => Ui.Open("sri_trans_compras_data") is Form m && Ui.Find<C1FlexGrid>(m, "grid_retenciones") is C1FlexGrid r && r.Rows.Count > 1 && Convert.ToString(r[1, "codretair"]) == "312", "compra cargada con su retención");
                 Assert.Equal(1.75m, Mycls.todec(Ui.Find<C1FlexGrid>(Ui.Open("sri_trans_compras_data"), "grid_retenciones")[1, "valretair"]));
             });
@@ -526,12 +542,7 @@ namespace sam3_tests
                 await Periodo();
                 await Post(new mod_mant_config { config_grupo = "GENERAL", config_desc = "VALOR_IVA", config_tipo = "N", config_num = 15 }, "srv_app", "sist_compania_configsave");
                 await Post(new mod_sri_conceptrets { ret_codigo = "312", ret_descripcion = "TRANSFERENCIA DE BIENES MUEBLES", ret_valor = 1.75m, ret_fvalidez = new DateTime(2026, 1, 1) }, "srv_sri", "sri_mant_conceptorets_save");
-                var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
-                await Loaded(f);
-                await EnPeriodo(f);
-                Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
-                await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
-                var d = Ui.Open("sri_trans_compras_data");
+                var d = await NuevaCompra(main);
                 C1.Win.C1List.C1Combo Combo(string n) => Ui.Find<C1.Win.C1List.C1Combo>(d, n);
                 void Num(string n, decimal v) => Ui.Find<C1NumericEdit>(d, n).Value = v;
                 Combo("combo_tipoidprov").SelectedIndex = 0;   // RUC
@@ -562,14 +573,7 @@ namespace sam3_tests
                 Ui.Find<C1DateEdit>(d, "txt_ret1_fecha").Value = new DateTime(Anio, 10, 16);
                 Ui.Find<Button>(d, "cmd_grabar").PerformClick();
                 await Until(() => Ui.Open("sri_trans_compras_data") == null, "compra grabada");
-                f.Close();
-                f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
-                await Loaded(f);
-                await EnPeriodo(f);
-                var g = Ui.Find<C1FlexGrid>(f, "grid_lista");
-                await Until(() => Row(g, "comp_idprov", "1790011674001") > 0, "compra listada");
-                g.Select(Row(g, "comp_idprov", "1790011674001"), 1);
-                Ui.Find<Button>(f, "cmd_modificar").PerformClick();
+                await ModificarCompra(main, "1790011674001");
                 await Until(() => Ui.Open("sri_trans_compras_data") is Form m && Mycls.todec(Ui.Find<C1NumericEdit>(m, "txt_montoiva").Value) == 15m, "compra cargada");
                 Assert.Equal(7.50m, Mycls.todec(Ui.Find<C1NumericEdit>(Ui.Open("sri_trans_compras_data"), "txt_retiva50").Value));
             });
@@ -583,12 +587,7 @@ namespace sam3_tests
                 var main = await Ui.SignIn();
                 await Periodo();
                 await Post(new mod_sri_conceptrets { ret_codigo = "332", ret_descripcion = "PAGOS NO SUJETOS A RETENCION", ret_valor = 0m, ret_fvalidez = new DateTime(2026, 1, 1) }, "srv_sri", "sri_mant_conceptorets_save");
-                var f = await Open(main, "mnu_sri_trans_compras", "sri_trans_compras");
-                await Loaded(f);
-                await EnPeriodo(f);
-                Ui.Find<Button>(f, "cmd_nuevo").PerformClick();
-                await Until(() => Ui.Open("sri_trans_compras_data") is Form x && Ui.Find<C1.Win.C1List.C1Combo>(x, "combo_sustento").ListCount > 1, "compra nueva");
-                var d = Ui.Open("sri_trans_compras_data");
+                var d = await NuevaCompra(main);
                 C1.Win.C1List.C1Combo Combo(string n) => Ui.Find<C1.Win.C1List.C1Combo>(d, n);
                 void Num(string n, decimal v) => Ui.Find<C1NumericEdit>(d, n).Value = v;
                 Combo("combo_tipoidprov").SelectedIndex = 0;   // RUC
