@@ -64,6 +64,8 @@ namespace sam3_tests
             {
                 var main = await Ui.SignIn();
                 await Ui.Until(() => Ui.Find<ToolStrip>(main, "ToolBar").Items["tool_logout"].Visible, "botón de salida");
+                // What the sign-in loads is in before the session ends.
+                await Ui.Settled();
                 // The program ends with its main window: what is not done when it has closed is never done.
                 int signedInWhenClosed = -1;
                 main.FormClosed += (s, e) => signedInWhenClosed = sam3_core.m_usersession.user_logged;
