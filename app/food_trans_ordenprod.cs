@@ -482,9 +482,9 @@ namespace sam3_api
             {
                 int _bod = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
                 long _num = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
-                if (!sam3_core.FormaExiste("inv_trans_pedidos_data"))
+                if (!sam3_core.FormaExiste("food_trans_ordenprod_data"))
                 {
-                    inv_trans_pedidos_data frm = new inv_trans_pedidos_data();
+                    food_trans_ordenprod_data frm = new food_trans_ordenprod_data();
                     frm.Transacc_Modificar(_bod, _num);
                     frm.MdiParent = sam3_core.m_mainform;
                     frm.Show();
@@ -494,7 +494,7 @@ namespace sam3_api
                 else
                 {
                     clscom.msgexcl("Ya existe un comprobante en creación/modificación");
-                    sam3_core.FormaEnfocarSiExiste("inv_trans_pedidos_data", sam3_core.m_mainform);
+                    sam3_core.FormaEnfocarSiExiste("food_trans_ordenprod_data", sam3_core.m_mainform);
                 }
             }
             else
