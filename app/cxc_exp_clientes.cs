@@ -277,43 +277,50 @@ namespace sam3_api
 		}
 		private async void descargar()
         {
-			mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_proc_exportclients_bajarxls", "pid=" + m_pid.ToString(), true, e_servidor.local);
-			if (resp.valido == true)
+			try
 			{
-				mod_imagen id = JsonConvert.DeserializeObject<mod_imagen>(resp.content);
-				if (id.valido == 1)
+				mod_apiresp resp = await clscom.Api_Get("srv_cxc", "cxc_proc_exportclients_bajarxls", "pid=" + m_pid.ToString(), true, e_servidor.local);
+				if (resp.valido == true)
 				{
-					//Ubicación guardar
-					SaveFileDialog im = new SaveFileDialog();
-					im.RestoreDirectory = true;
-					im.Filter = "XLSX|*.xlsx";
-					im.Title = "Exportar Excel";
-					// Default file name comes from the server response.
-					im.FileName = id.id;
-
-					if (im.ShowDialog() == DialogResult.OK)
+					mod_imagen id = JsonConvert.DeserializeObject<mod_imagen>(resp.content);
+					if (id.valido == 1)
 					{
-						if (im.FileName != "")
-						{
-							//Guarda el archivo
-							FileStream fs = new FileStream(im.FileName, FileMode.Create);
-							// The workbook arrives as Base64 text inside the JSON.
-							byte[] b = Convert.FromBase64String(id.imagen);
-							fs.Write(b, 0, b.Length);
-							fs.Close();
+						//Ubicación guardar
+						SaveFileDialog im = new SaveFileDialog();
+						im.RestoreDirectory = true;
+						im.Filter = "XLSX|*.xlsx";
+						im.Title = "Exportar Excel";
+						// Default file name comes from the server response.
+						im.FileName = id.id;
 
-							//Abre el archivo
-							System.Diagnostics.Process proc = new System.Diagnostics.Process
+						if (im.ShowDialog() == DialogResult.OK)
+						{
+							if (im.FileName != "")
 							{
-								StartInfo = { FileName = im.FileName, UseShellExecute = true, RedirectStandardOutput = false }
-							};
-							proc.Start();
-							proc.Dispose();
+								//Guarda el archivo
+								FileStream fs = new FileStream(im.FileName, FileMode.Create);
+								// The workbook arrives as Base64 text inside the JSON.
+								byte[] b = Convert.FromBase64String(id.imagen);
+								fs.Write(b, 0, b.Length);
+								fs.Close();
+
+								//Abre el archivo
+								System.Diagnostics.Process proc = new System.Diagnostics.Process
+								{
+									StartInfo = { FileName = im.FileName, UseShellExecute = true, RedirectStandardOutput = false }
+								};
+								proc.Start();
+								proc.Dispose();
+							}
 						}
 					}
+					else
+						MessageBox.Show("[LOCAL] Archivo XLS no es válido");
 				}
-				else
-					MessageBox.Show("[LOCAL] Archivo XLS no es válido");
+			}
+			catch (Exception ex)
+			{
+				clscom.msgerror_ex(ex, "", "");
 			}
 
 		}

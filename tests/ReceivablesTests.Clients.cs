@@ -87,7 +87,7 @@ namespace sam3_tests
         /// <summary>The clients export, already finished on the server when the screen first asks for its state,
         /// offers its workbook to be saved.</summary>
         [Fact]
-        public void ClientsExport_FinishedByTheFirstPoll_OffersTheWorkbook()
+        public void ClientsExport_FinishedByTheFirstPoll_OffersTheWorkbook_AWriteThatFailsIsShown()
         {
             Ui.Run(async () =>
             {
@@ -99,7 +99,11 @@ namespace sam3_tests
                 Form Dialog() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") && f.Visible);
                 await Ui.Until(() => Dialog() != null, "diálogo para grabar el libro");
                 Assert.Equal(new[] { "Confirma la exportación de clientes?" }, Ui.Messages);
-                Ui.Controls(Dialog()).OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+                // /proc takes no new file: the failure to write the workbook is shown in the screen
+                Ui.Controls(Dialog()).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = "/proc/clientes.xlsx";
+                Ui.Controls(Dialog()).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                await Ui.Until(() => Ui.Messages.Any(m => m.StartsWith("[LOCAL]")), "la falla al grabar el libro");
+                Assert.False(Ui.Open("cxc_exp_clientes").IsDisposed);
             });
         }
     }
