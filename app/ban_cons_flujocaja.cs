@@ -461,9 +461,9 @@ namespace sam3_api
                     // calculation recomputes them.
                     grid_lista.DataSource = new DataTable();
 
-                    // Starts the calculation on the server. If the post succeeds, the controls are
-                    // locked and the status poll begins.
-                    var respuesta = await clscom.Api_Post(null, "srv_fact", "fact_cons_prodsugeridos_runasync", "id=" + this.combo_periodo.Text);
+                    // Starts the calculation of the year, month and module on the server. If the
+                    // post succeeds, the controls are locked and the status poll begins.
+                    var respuesta = await clscom.Api_Post(null, "srv_ban", "ban_cons_flojocaja_saldos_runasync", "anio=" + Mycls.toint(txt_anio.Value).ToString() + "&mes=" + combo_periodo.Columns[1].CellValue(combo_periodo.SelectedIndex).ToString() + "&modulo=" + combo_modulo.Columns[1].CellValue(combo_modulo.SelectedIndex).ToString());
                     if (respuesta.valido == true)
                     {
                         this.IniciarProceso(true);

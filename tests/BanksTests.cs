@@ -369,6 +369,23 @@ namespace sam3_tests
             System.IO.File.Delete(path);
         }
 
+        /// <summary>Processing the cash flow of a month runs the cash-flow calculation, and the report is shown again when it ends.</summary>
+        [Fact]
+        public void CashFlowProcess_EndsAndShowsTheReportAgain()
+        {
+            Ui.Run(async () =>
+            {
+                var main = await Ui.SignIn();
+                var f = await Open(main, "mnu_ban_cons_flujocaja", "ban_cons_flujocaja");
+                await Ui.Until(() => Ui.Find<Control>(f, "combo_periodo").Text != "", "mes del flujo");
+                Ui.Find<Button>(f, "cmd_procesar").PerformClick();
+                await Ui.Until(() => Ui.Messages.Count > 0, "fin del cálculo");
+                Assert.Equal(new[] { "Cálculo finalizado correctamente..." }, Ui.Messages);
+                var grid = Ui.Find<Syncfusion.WinForms.DataGrid.SfDataGrid>(f, "grid_lista");
+                await Ui.Until(() => grid.SelectedIndex >= 0, "filas del flujo");
+            });
+        }
+
         /// <summary>Deleting the cash-flow report of a month leaves the purchases rotation analysis whose id is that month's number.</summary>
         [Fact]
         public void CashFlowDelete_KeepsTheRotationAnalysisOfTheMonthsNumber()
