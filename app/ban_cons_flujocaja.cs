@@ -548,9 +548,9 @@ namespace sam3_api
                     var respuesta = await clscom.Api_Post(null, "srv_ban", "ban_cons_flojocaja_saldos_del", "anio=" + Mycls.toint(txt_anio.Value).ToString() + "&mes=" + ls_id + "&modulo=" + combo_modulo.Columns[1].CellValue(combo_modulo.SelectedIndex).ToString());
                     if (respuesta.valido == true)
                     {
-                        // The row is removed from the view only, after the server confirms the
-                        // delete. The grid is not reloaded.
-                        grid_lista.View.RemoveAt(grid_lista.SelectedIndex);
+                        // The whole report of the period is deleted, so once the server confirms
+                        // it the list of that period is loaded again.
+                        Lista_Cargar();
                     }
                 }
             }
