@@ -463,8 +463,8 @@ namespace sam3_api
 		}
 
 		/// <summary>
-		/// The group and description of the selected row identify the record; the description may
-		/// be changed in the dialog while the group is sent unchanged.
+		/// The group and description of the selected row identify the record; the dialog keeps
+		/// the description from being changed, and both are sent unchanged.
 		/// </summary>
 		private async void cmd_modificar_Click(object sender,EventArgs e)
 		{
