@@ -452,9 +452,9 @@ namespace sam3_api
 			{
 				int sucursal = Mycls.toint(grid_lista[grid_lista.Row, "pedh_bodega"]);
 				long numero = Mycls.tolng(grid_lista[grid_lista.Row, "pedh_num"]);
-				if (!sam3_core.FormaExiste("inv_trans_pedidos_data"))
+				if (!sam3_core.FormaExiste("food_trans_transform_cons_data"))
 				{
-					inv_trans_pedidos_data winform = new inv_trans_pedidos_data();
+					food_trans_transform_cons_data winform = new food_trans_transform_cons_data();
 					winform.Transacc_Modificar(sucursal, numero);
 					winform.MdiParent = sam3_core.m_mainform;
 					winform.Show();
@@ -464,7 +464,7 @@ namespace sam3_api
 				else
 				{
 					clscom.msgexcl("Ya existe un comprobante en creación/modificación", "");
-					sam3_core.FormaEnfocarSiExiste("inv_trans_pedidos_data", sam3_core.m_mainform);
+					sam3_core.FormaEnfocarSiExiste("food_trans_transform_cons_data", sam3_core.m_mainform);
 				}
 			}
 			else
