@@ -357,8 +357,7 @@ namespace sam3_tests
                 Ui.Controls(Open2("MessageBoxForm")).OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
                 await Ui.Until(() => Open2("DialogForm") != null || Ui.Messages.Count > 0, "diálogo para grabar el libro");
                 Assert.True(Open2("DialogForm") != null, string.Join(" / ", Ui.Messages));
-                Ui.Controls(Open2("DialogForm")).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                Ui.Controls(Open2("DialogForm")).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                await Ui.FileDialog(path);
                 await Ui.Until(() => Ui.Messages.Contains("Archivo Excel ha sido exportado..."), "archivo exportado");
                 using (var x = new OfficeOpenXml.ExcelPackage(new System.IO.FileInfo(path)))
                 {

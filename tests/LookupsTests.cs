@@ -64,16 +64,6 @@ namespace sam3_tests
         private static async Task Post(object record, string srv, string task)
             => Assert.True((await clscom.Api_Post(record, srv, task, "esnuevo=0", true)).valido, task);
 
-        /// <summary>Answers the open/save file dialog the screen shows by typing the file's full path.</summary>
-        private static async Task FileDialog(string path)
-        {
-            Form Dialog() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") && f.Visible);
-            await Until(() => Dialog() != null, "diálogo de archivo");
-            var d = Dialog();
-            Ui.Controls(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-            Ui.Controls(d).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-        }
-
         private static SamServer.mod_inv_articulos Articulo(string code, string name, decimal price) => new SamServer.mod_inv_articulos
         {
             art_codigo = code, art_descripcion = name, art_unidad = "UNI", art_linea = 1, art_manstock = 1, art_cobra_iva = 0,
@@ -258,7 +248,7 @@ namespace sam3_tests
                 await Until(() => Row(g, "art_codigo", "LK30") > 0, "artículo en los índices");
                 int filas = g.Rows.Count - 1;
                 Click(f, "cmd_exportar");
-                await FileDialog(path);
+                await Ui.FileDialog(path);
                 await Until(() => Ui.Messages.Contains("Archivo Excel ha sido exportado..."), "archivo exportado");
                 using (var x = new ExcelPackage(new FileInfo(path)))
                 {
@@ -292,7 +282,7 @@ namespace sam3_tests
                 await Until(() => Ui.Open("inv_mant_articulos_import") is Form i && i.Visible, "importación de artículos");
                 var f = Ui.Open("inv_mant_articulos_import");
                 Click(f, "cmd_pegardata");
-                await FileDialog(path);
+                await Ui.FileDialog(path);
                 await Until(() => Ui.Messages.Any(m => m.StartsWith("Carga finalizada")), "carga verificada");
                 Click(f, "cmd_grabar");
                 // the program's own message box once the rows are sent

@@ -100,8 +100,7 @@ namespace sam3_tests
                 await Ui.Until(() => Dialog() != null, "diálogo para grabar el libro");
                 Assert.Equal(new[] { "Confirma la exportación de clientes?" }, Ui.Messages);
                 // /proc takes no new file: the failure to write the workbook is shown in the screen
-                Ui.Controls(Dialog()).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = "/proc/clientes.xlsx";
-                Ui.Controls(Dialog()).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                await Ui.FileDialog("/proc/clientes.xlsx");
                 await Ui.Until(() => Ui.Messages.Any(m => m.StartsWith("[LOCAL]")), "la falla al grabar el libro");
                 Assert.False(Ui.Open("cxc_exp_clientes").IsDisposed);
             });

@@ -162,6 +162,16 @@ namespace sam3_tests
         public static T Find<T>(Control parent, string name) where T : Control
             => (T)parent.Controls.Find(name, true).First();
 
+        /// <summary>Answers the open/save file dialog the screen shows by typing the file's full path.</summary>
+        public static async Task FileDialog(string path)
+        {
+            Form Dialog() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") && f.Visible);
+            await Until(() => Dialog() != null, "diálogo de archivo");
+            var d = Dialog();
+            Controls(d).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Controls(d).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+        }
+
         /// <summary>Lets the message loop run until the condition holds.</summary>
         public static async Task Until(Func<bool> condition, string what, int timeoutMs = 20000)
         {
